@@ -1,0 +1,283 @@
+#pragma warning disable CS1591, CS0612
+
+public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
+  /// <summary>
+  /// Reads a ResponseWerwolfOperationClientCmd, filling obj if one is passed in or creating one
+  /// otherwise. Field 1 is ret, and every other field is kept as extension data.
+  /// </summary>
+  static global::ProtoCmd.ResponseWerwolfOperationClientCmd Read(global::ProtoCmd.ResponseWerwolfOperationClientCmd obj, global::ProtoBuf.ProtoReader reader) {
+      int key;
+      // The loop ends when ReadFieldHeader returns 0, at the end of the message. If field 1
+      // appears twice, the second value overwrites the first.
+      while((key = reader.ReadFieldHeader()) > 0) switch(key) {
+        case 1: {
+        if (obj == null) {
+          obj = new global::ProtoCmd.ResponseWerwolfOperationClientCmd(); 
+          // The new object is registered with the reader as soon as it exists, before any of its
+          // fields are read, so that reference tracking sees it.
+          global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        }
+        uint tmp1;
+            
+        tmp1 = reader.ReadUInt32();
+                                obj.ret = tmp1;
+continue;
+        }
+        default: {
+         if (obj == null) {
+           obj = new global::ProtoCmd.ResponseWerwolfOperationClientCmd();
+           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+         }
+         // Unknown fields are stored on obj so that Write can emit them again unchanged.
+         reader.AppendExtensionData(obj);
+         continue;
+        }
+      }
+      // With no fields at all, the result is a fresh instance with every member at its default, so
+      // an empty message gives ret 0.
+      if (obj == null) {
+      obj = new global::ProtoCmd.ResponseWerwolfOperationClientCmd();
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+      return obj;		}
+  /// <summary>
+  /// Writes a WerwolfTransferClientCmd, which has no known fields. Only extension data captured on
+  /// read reaches the wire.
+  /// </summary>
+  static void Write(global::ProtoCmd.WerwolfTransferClientCmd obj, global::ProtoBuf.ProtoWriter writer) {
+    // Only the exact type may be written, because a subclass's extra members would be silently
+    // dropped. Any subtype throws here.
+    if (((object)obj).GetType() != typeof(global::ProtoCmd.WerwolfTransferClientCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.WerwolfTransferClientCmd), obj.GetType());
+    // Stored unknown fields are appended after the known ones, which lets a message round-trip
+    // fields this model does not define.
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  static global::ProtoCmd.WerwolfTransferClientCmd Read(global::ProtoCmd.WerwolfTransferClientCmd obj, global::ProtoBuf.ProtoReader reader) {
+      int key;
+      // Because there is no case for any field number, every field lands in extension data.
+      while((key = reader.ReadFieldHeader()) > 0) switch(key) {
+        default: {
+         if (obj == null) {
+           obj = new global::ProtoCmd.WerwolfTransferClientCmd();
+           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+         }
+         reader.AppendExtensionData(obj);
+         continue;
+        }
+      }
+      if (obj == null) {
+      obj = new global::ProtoCmd.WerwolfTransferClientCmd();
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+      return obj;		}
+  static void Write(global::ProtoCmd.ResponseWerwolfTransferClientCmd obj, global::ProtoBuf.ProtoWriter writer) {
+    if (((object)obj).GetType() != typeof(global::ProtoCmd.ResponseWerwolfTransferClientCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ResponseWerwolfTransferClientCmd), obj.GetType());
+    uint tmp1 = obj.ret;
+    // A ret of 0 is left off the wire. On read, the missing field leaves ret at 0, so the value
+    // still round-trips. An empty message therefore means ret 0.
+    if(tmp1 != default(uint)) {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteUInt32(tmp1, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  static global::ProtoCmd.ResponseWerwolfTransferClientCmd Read(global::ProtoCmd.ResponseWerwolfTransferClientCmd obj, global::ProtoBuf.ProtoReader reader) {
+      int key;
+      while((key = reader.ReadFieldHeader()) > 0) switch(key) {
+        case 1: {
+        if (obj == null) {
+          obj = new global::ProtoCmd.ResponseWerwolfTransferClientCmd(); 
+          global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        }
+        uint tmp3;
+            
+        tmp3 = reader.ReadUInt32();
+                                obj.ret = tmp3;
+continue;
+        }
+        default: {
+         if (obj == null) {
+           obj = new global::ProtoCmd.ResponseWerwolfTransferClientCmd();
+           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+         }
+         reader.AppendExtensionData(obj);
+         continue;
+        }
+      }
+      if (obj == null) {
+      obj = new global::ProtoCmd.ResponseWerwolfTransferClientCmd();
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+      return obj;		}
+  static void Write(global::ProtoCmd.WerwolfRestoreClientCmd obj, global::ProtoBuf.ProtoWriter writer) {
+    if (((object)obj).GetType() != typeof(global::ProtoCmd.WerwolfRestoreClientCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.WerwolfRestoreClientCmd), obj.GetType());
+    uint tmp5 = obj.player_id;
+    // Unlike ret, player_id is written even when it is 0, so the field is always present on the
+    // wire.
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteUInt32(tmp5, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  static global::ProtoCmd.WerwolfRestoreClientCmd Read(global::ProtoCmd.WerwolfRestoreClientCmd obj, global::ProtoBuf.ProtoReader reader) {
+      int key;
+      while((key = reader.ReadFieldHeader()) > 0) switch(key) {
+        case 1: {
+        if (obj == null) {
+          obj = new global::ProtoCmd.WerwolfRestoreClientCmd(); 
+          global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        }
+        uint tmp7;
+            
+        tmp7 = reader.ReadUInt32();
+                                obj.player_id = tmp7;
+continue;
+        }
+        default: {
+         if (obj == null) {
+           obj = new global::ProtoCmd.WerwolfRestoreClientCmd();
+           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+         }
+         reader.AppendExtensionData(obj);
+         continue;
+        }
+      }
+      if (obj == null) {
+      obj = new global::ProtoCmd.WerwolfRestoreClientCmd();
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+      return obj;		}
+  static void Write(global::ProtoCmd.SyncMoonClientCmd obj, global::ProtoBuf.ProtoWriter writer) {
+    if (((object)obj).GetType() != typeof(global::ProtoCmd.SyncMoonClientCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.SyncMoonClientCmd), obj.GetType());
+    // moon is written unconditionally, including 0, in the same way as player_id.
+    uint tmp9 = obj.moon;
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteUInt32(tmp9, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  static global::ProtoCmd.SyncMoonClientCmd Read(global::ProtoCmd.SyncMoonClientCmd obj, global::ProtoBuf.ProtoReader reader) {
+      int key;
+      while((key = reader.ReadFieldHeader()) > 0) switch(key) {
+        case 1: {
+        if (obj == null) {
+          obj = new global::ProtoCmd.SyncMoonClientCmd(); 
+          global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        }
+        uint tmp11;
+            
+        tmp11 = reader.ReadUInt32();
+                                obj.moon = tmp11;
+continue;
+        }
+        default: {
+         if (obj == null) {
+           obj = new global::ProtoCmd.SyncMoonClientCmd();
+           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+         }
+         reader.AppendExtensionData(obj);
+         continue;
+        }
+      }
+      if (obj == null) {
+      obj = new global::ProtoCmd.SyncMoonClientCmd();
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+      return obj;		}
+  /// <summary>
+  /// Enum writers emit the value as field 1 with an explicit wire number per member. Changing a
+  /// number breaks compatibility with peers that still use the old one.
+  /// </summary>
+  static void Write(global::ProtoCmd.AchievementStatus value, global::ProtoBuf.ProtoWriter writer) {
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    switch(value) {
+      case global::ProtoCmd.AchievementStatus.ACHIEVEMENT_NOT_COMPLETED: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+      case global::ProtoCmd.AchievementStatus.ACHIEVEMENT_COMPLETED_NOT_CLAIMED: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+      case global::ProtoCmd.AchievementStatus.ACHIEVEMENT_COMPLETED_CLAIMED: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+      // Any value outside the listed members, such as an int cast to the enum, throws rather than
+      // being written.
+      default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
+    }
+  }
+  /// <summary>
+  /// The incoming value parameter is ignored, so the result depends only on the number read.
+  /// </summary>
+  static global::ProtoCmd.AchievementStatus Read(global::ProtoCmd.AchievementStatus value, global::ProtoBuf.ProtoReader reader) {
+    int number = reader.ReadInt32();
+    switch(number) {
+      case (int)0: return global::ProtoCmd.AchievementStatus.ACHIEVEMENT_NOT_COMPLETED;
+      case (int)1: return global::ProtoCmd.AchievementStatus.ACHIEVEMENT_COMPLETED_NOT_CLAIMED;
+      case (int)2: return global::ProtoCmd.AchievementStatus.ACHIEVEMENT_COMPLETED_CLAIMED;
+      // The return exists because the compiler requires a value on every path. A number outside 0
+      // to 2 is rejected through ThrowEnumException.
+      default: reader.ThrowEnumException(typeof(global::ProtoCmd.AchievementStatus), number); return default(global::ProtoCmd.AchievementStatus);
+    }
+  }
+
+  /// <summary>
+  /// Wire numbers here are not contiguous: 4 and 5 are unused, and AWARD_ZOMBIE_CHOP_CHOP is 6.
+  /// </summary>
+  static void Write(global::ProtoCmd.AchievementRewardType value, global::ProtoBuf.ProtoWriter writer) {
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    switch(value) {
+      case global::ProtoCmd.AchievementRewardType.AWARD_PIRATE_SPARROW: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AWARD_PIRATE_PARROT: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AWARD_PIRATE_WHIRLWIND: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AWARD_VIP_1_CARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AWARD_ZOMBIE_CHOP_CHOP: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+      default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
+    }
+  }
+  static global::ProtoCmd.AchievementRewardType Read(global::ProtoCmd.AchievementRewardType value, global::ProtoBuf.ProtoReader reader) {
+    int number = reader.ReadInt32();
+    switch(number) {
+      case (int)0: return global::ProtoCmd.AchievementRewardType.AWARD_PIRATE_SPARROW;
+      case (int)1: return global::ProtoCmd.AchievementRewardType.AWARD_PIRATE_PARROT;
+      case (int)2: return global::ProtoCmd.AchievementRewardType.AWARD_PIRATE_WHIRLWIND;
+      case (int)3: return global::ProtoCmd.AchievementRewardType.AWARD_VIP_1_CARD;
+      // Because nothing maps 4 or 5, reading either of them falls to the default case and is
+      // rejected.
+      case (int)6: return global::ProtoCmd.AchievementRewardType.AWARD_ZOMBIE_CHOP_CHOP;
+      default: reader.ThrowEnumException(typeof(global::ProtoCmd.AchievementRewardType), number); return default(global::ProtoCmd.AchievementRewardType);
+    }
+  }
+
+  /// <summary>
+  /// RankType members map one to one onto wire numbers 0 to 12 in declaration order.
+  /// </summary>
+  static void Write(global::ProtoCmd.RankType value, global::ProtoBuf.ProtoWriter writer) {
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    switch(value) {
+      case global::ProtoCmd.RankType.RANK_BASED: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+      case global::ProtoCmd.RankType.RANK_WON: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+      case global::ProtoCmd.RankType.RANK_LOSS: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+      case global::ProtoCmd.RankType.RANK_BANNED: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+      case global::ProtoCmd.RankType.RANK_CHAMPION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+      case global::ProtoCmd.RankType.RANK_COINS_RECEIVED: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+      case global::ProtoCmd.RankType.RANK_MAX_COINS: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+      case global::ProtoCmd.RankType.RANK_COINS_DONATED: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+      case global::ProtoCmd.RankType.RANK_ACHIEVEMENT_COUNTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+      case global::ProtoCmd.RankType.RANK_DIAMONDS_RECEIVED: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+      case global::ProtoCmd.RankType.RANK_MAX_DIAMONDS: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+      case global::ProtoCmd.RankType.RANK_WOLF_HUNTER_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+      case global::ProtoCmd.RankType.RANK_WEREWOLF_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+      default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
+    }
+  }
+  /// <summary>
+  /// Any number outside 0 to 12, including a negative one, falls to the default case and is
+  /// rejected.
+  /// </summary>
+  static global::ProtoCmd.RankType Read(global::ProtoCmd.RankType value, global::ProtoBuf.ProtoReader reader) {
+    int number = reader.ReadInt32();
+    switch(number) {
+      case (int)0: return global::ProtoCmd.RankType.RANK_BASED;
+      case (int)1: return global::ProtoCmd.RankType.RANK_WON;
+      case (int)2: return global::ProtoCmd.RankType.RANK_LOSS;
+      case (int)3: return global::ProtoCmd.RankType.RANK_BANNED;
+      case (int)4: return global::ProtoCmd.RankType.RANK_CHAMPION;
+      case (int)5: return global::ProtoCmd.RankType.RANK_COINS_RECEIVED;
+      case (int)6: return global::ProtoCmd.RankType.RANK_MAX_COINS;
+      case (int)7: return global::ProtoCmd.RankType.RANK_COINS_DONATED;
+      case (int)8: return global::ProtoCmd.RankType.RANK_ACHIEVEMENT_COUNTER;
+      case (int)9: return global::ProtoCmd.RankType.RANK_DIAMONDS_RECEIVED;
+      case (int)10: return global::ProtoCmd.RankType.RANK_MAX_DIAMONDS;
+      case (int)11: return global::ProtoCmd.RankType.RANK_WOLF_HUNTER_RANK;
+      case (int)12: return global::ProtoCmd.RankType.RANK_WEREWOLF_RANK;
+      default: reader.ThrowEnumException(typeof(global::ProtoCmd.RankType), number); return default(global::ProtoCmd.RankType);
+    }
+  }
+}

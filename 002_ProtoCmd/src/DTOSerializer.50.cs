@@ -1,0 +1,921 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+public sealed partial class DTOSerializer : TypeModel
+{
+    /// <summary>
+    /// Merges fields from the stream into value, or into a new instance if value is null. A field
+    /// may appear more than once; for scalars the last occurrence wins, while byte fields go
+    /// through AppendBytes and so may be appended to the existing buffer. The object is created
+    /// lazily and registered with NoteObject before any field is assigned, so reference tracking in
+    /// the reader sees the same instance the caller receives.
+    /// </summary>
+    private static ProtoCmd.GmPlayerCostInfo Read(ProtoCmd.GmPlayerCostInfo value, ProtoReader source)
+    {
+        int num;
+        // ReadFieldHeader returns zero at the end of the message or sub-message, which ends the
+        // loop; each case must consume its own payload or the next header read would be
+        // misaligned.
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            uint u8;
+            switch (num)
+            {
+            case 1:
+                if (value == null)
+                {
+                    ProtoCmd.GmPlayerCostInfo _ = new ProtoCmd.GmPlayerCostInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u8 = source.ReadUInt32();
+                value.charid = u8;
+                break;
+            case 2:
+                if (value == null)
+                {
+                    ProtoCmd.GmPlayerCostInfo _ = new ProtoCmd.GmPlayerCostInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u8 = source.ReadUInt32();
+                value.level = u8;
+                break;
+            case 3:
+                if (value == null)
+                {
+                    ProtoCmd.GmPlayerCostInfo _ = new ProtoCmd.GmPlayerCostInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u8 = source.ReadUInt32();
+                value.actionid = u8;
+                break;
+            case 4:
+                if (value == null)
+                {
+                    ProtoCmd.GmPlayerCostInfo _ = new ProtoCmd.GmPlayerCostInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                // AppendBytes is handed the current buffer, so a repeated field 4 on a message
+                // that already has an action array may extend it rather than replace it. The null
+                // check keeps the existing array when nothing is returned.
+                byte[] buffer2 = ProtoReader.AppendBytes(value.action, source);
+                if (buffer2 != null)
+                {
+                    value.action = buffer2;
+                }
+                break;
+            case 5:
+                if (value == null)
+                {
+                    ProtoCmd.GmPlayerCostInfo _ = new ProtoCmd.GmPlayerCostInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                ulong uv8 = source.ReadUInt64();
+                value.before_count = uv8;
+                break;
+            case 6:
+                if (value == null)
+                {
+                    ProtoCmd.GmPlayerCostInfo _ = new ProtoCmd.GmPlayerCostInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                // change_count is the only signed 64-bit field here, read with ReadInt64, while
+                // the counts before and after are unsigned; a negative change is therefore
+                // representable, but before_count and after_count cannot go below zero.
+                long num2 = source.ReadInt64();
+                value.change_count = num2;
+                break;
+            case 7:
+                if (value == null)
+                {
+                    ProtoCmd.GmPlayerCostInfo _ = new ProtoCmd.GmPlayerCostInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                uv8 = source.ReadUInt64();
+                value.after_count = uv8;
+                break;
+            case 8:
+                if (value == null)
+                {
+                    ProtoCmd.GmPlayerCostInfo _ = new ProtoCmd.GmPlayerCostInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u8 = source.ReadUInt32();
+                value.recordtime = u8;
+                break;
+            case 9:
+                if (value == null)
+                {
+                    ProtoCmd.GmPlayerCostInfo _ = new ProtoCmd.GmPlayerCostInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u8 = source.ReadUInt32();
+                value.pid = u8;
+                break;
+            case 10:
+                if (value == null)
+                {
+                    ProtoCmd.GmPlayerCostInfo _ = new ProtoCmd.GmPlayerCostInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u8 = source.ReadUInt32();
+                value.itemid = u8;
+                break;
+            case 11:
+                if (value == null)
+                {
+                    ProtoCmd.GmPlayerCostInfo _ = new ProtoCmd.GmPlayerCostInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                byte[] buffer9 = ProtoReader.AppendBytes(value.itemname, source);
+                if (buffer9 != null)
+                {
+                    value.itemname = buffer9;
+                }
+                break;
+            // Unknown field numbers are kept as extension data rather than dropped, so a message
+            // from a newer peer can be written back out with those fields intact.
+            default:
+                if (value == null)
+                {
+                    ProtoCmd.GmPlayerCostInfo _ = new ProtoCmd.GmPlayerCostInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                source.AppendExtensionData(value);
+                break;
+            }
+        }
+        // An empty stream, or one holding only an end marker, still yields a default instance
+        // rather than null, so callers never receive null from this method.
+        if (value == null)
+        {
+            ProtoCmd.GmPlayerCostInfo _ = new ProtoCmd.GmPlayerCostInfo();
+            ProtoReader.NoteObject(_, source);
+            value = _;
+        }
+        return value;
+    }
+    /// <summary>
+    /// Writes only the fields that differ from their defaults: a null ip and a zero port are
+    /// omitted entirely, so a reader gets the type's default values for them.
+    /// </summary>
+    private static void Write(ProtoCmd.RedirectIpPort value, ProtoWriter dest)
+    {
+        // Only the exact type is supported; a subclass would carry fields this writer does not
+        // know about, so it throws instead of silently writing a truncated message.
+        if (value.GetType() != typeof(ProtoCmd.RedirectIpPort))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RedirectIpPort), value.GetType());
+        }
+        byte[] byteArray1 = value.ip;
+        if (byteArray1 != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteBytes(byteArray1, dest);
+        }
+        uint uInt1 = value.port;
+        if (uInt1 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt1, dest);
+        }
+        // Extension data captured during a previous Read is written after the known fields,
+        // preserving unknown fields on a round trip.
+        ProtoWriter.AppendExtensionData(value, dest);
+    }
+    /// <summary>
+    /// Same merge rules as the other readers: later occurrences of field 2 overwrite earlier ones,
+    /// and ip bytes go through AppendBytes on the existing buffer.
+    /// </summary>
+    private static ProtoCmd.RedirectIpPort Read(ProtoCmd.RedirectIpPort value, ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+            case 1:
+                if (value == null)
+                {
+                    ProtoCmd.RedirectIpPort _ = new ProtoCmd.RedirectIpPort();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                byte[] buffer2 = ProtoReader.AppendBytes(value.ip, source);
+                if (buffer2 != null)
+                {
+                    value.ip = buffer2;
+                }
+                break;
+            case 2:
+                if (value == null)
+                {
+                    ProtoCmd.RedirectIpPort _ = new ProtoCmd.RedirectIpPort();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                uint num = source.ReadUInt32();
+                value.port = num;
+                break;
+            default:
+                if (value == null)
+                {
+                    ProtoCmd.RedirectIpPort _ = new ProtoCmd.RedirectIpPort();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                source.AppendExtensionData(value);
+                break;
+            }
+        }
+        if (value == null)
+        {
+            ProtoCmd.RedirectIpPort _ = new ProtoCmd.RedirectIpPort();
+            ProtoReader.NoteObject(_, source);
+            value = _;
+        }
+        return value;
+    }
+    /// <summary>
+    /// Both a null and an empty key are omitted, so on the wire an empty key is indistinguishable
+    /// from an unset one; after reading, key keeps whatever value the type gives it by default.
+    /// </summary>
+    private static void Write(ProtoCmd.GmKeyInfo value, ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(ProtoCmd.GmKeyInfo))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmKeyInfo), value.GetType());
+        }
+        string str1 = value.key;
+        if (str1 != null)
+        {
+            if (str1 != "")
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                ProtoWriter.WriteString(str1, dest);
+            }
+        }
+        bool flag1 = value.general;
+        // general is written only when true; false is the default and is left out.
+        if (flag1)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(flag1, dest);
+        }
+        uint uInt1 = value.begintime;
+        if (uInt1 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt1, dest);
+        }
+        uint uInt2 = value.endtime;
+        if (uInt2 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt2, dest);
+        }
+        uint uInt3 = value.srvid;
+        if (uInt3 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt3, dest);
+        }
+        uint uInt4 = value.charid;
+        if (uInt4 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt4, dest);
+        }
+        uint uInt5 = value.usetime;
+        if (uInt5 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt5, dest);
+        }
+        ProtoWriter.AppendExtensionData(value, dest);
+    }
+    /// <summary>
+    /// Reads a GmKeyInfo by the same merge pattern; a null string from ReadString is skipped so
+    /// that an existing key is not cleared.
+    /// </summary>
+    private static ProtoCmd.GmKeyInfo Read(ProtoCmd.GmKeyInfo value, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            string text1;
+            switch (num)
+            {
+            case 1:
+                if (value == null)
+                {
+                    ProtoCmd.GmKeyInfo _ = new ProtoCmd.GmKeyInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                text1 = source.ReadString();
+                if (text1 != null)
+                {
+                    value.key = text1;
+                }
+                break;
+            case 2:
+                if (value == null)
+                {
+                    ProtoCmd.GmKeyInfo _ = new ProtoCmd.GmKeyInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                bool num1 = source.ReadBoolean();
+                value.general = num1;
+                break;
+            case 3:
+                if (value == null)
+                {
+                    ProtoCmd.GmKeyInfo _ = new ProtoCmd.GmKeyInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                uint num2 = source.ReadUInt32();
+                value.begintime = num2;
+                break;
+            case 4:
+                if (value == null)
+                {
+                    ProtoCmd.GmKeyInfo _ = new ProtoCmd.GmKeyInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                num2 = source.ReadUInt32();
+                value.endtime = num2;
+                break;
+            case 5:
+                if (value == null)
+                {
+                    ProtoCmd.GmKeyInfo _ = new ProtoCmd.GmKeyInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                num2 = source.ReadUInt32();
+                value.srvid = num2;
+                break;
+            case 6:
+                if (value == null)
+                {
+                    ProtoCmd.GmKeyInfo _ = new ProtoCmd.GmKeyInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                num2 = source.ReadUInt32();
+                value.charid = num2;
+                break;
+            case 7:
+                if (value == null)
+                {
+                    ProtoCmd.GmKeyInfo _ = new ProtoCmd.GmKeyInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                num2 = source.ReadUInt32();
+                value.usetime = num2;
+                break;
+            default:
+                if (value == null)
+                {
+                    ProtoCmd.GmKeyInfo _ = new ProtoCmd.GmKeyInfo();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                source.AppendExtensionData(value);
+                break;
+            }
+        }
+        if (value == null)
+        {
+            ProtoCmd.GmKeyInfo _ = new ProtoCmd.GmKeyInfo();
+            ProtoReader.NoteObject(_, source);
+            value = _;
+        }
+        return value;
+    }
+    /// <summary>
+    /// All three counts are omitted when zero; a message with giftid, usednum and unusednum all
+    /// zero serializes to just any extension data.
+    /// </summary>
+    private static void Write(ProtoCmd.GmKeyNum value, ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(ProtoCmd.GmKeyNum))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmKeyNum), value.GetType());
+        }
+        uint uInt1 = value.giftid;
+        if (uInt1 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt1, dest);
+        }
+        uint uInt2 = value.usednum;
+        if (uInt2 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt2, dest);
+        }
+        uint uInt3 = value.unusednum;
+        if (uInt3 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt3, dest);
+        }
+        ProtoWriter.AppendExtensionData(value, dest);
+    }
+    private static ProtoCmd.GmKeyNum Read(ProtoCmd.GmKeyNum value, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            uint u32;
+            switch (num)
+            {
+            case 1:
+                if (value == null)
+                {
+                    ProtoCmd.GmKeyNum _ = new ProtoCmd.GmKeyNum();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u32 = source.ReadUInt32();
+                value.giftid = u32;
+                break;
+            case 2:
+                if (value == null)
+                {
+                    ProtoCmd.GmKeyNum _ = new ProtoCmd.GmKeyNum();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u32 = source.ReadUInt32();
+                value.usednum = u32;
+                break;
+            case 3:
+                if (value == null)
+                {
+                    ProtoCmd.GmKeyNum _ = new ProtoCmd.GmKeyNum();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u32 = source.ReadUInt32();
+                value.unusednum = u32;
+                break;
+            default:
+                if (value == null)
+                {
+                    ProtoCmd.GmKeyNum _ = new ProtoCmd.GmKeyNum();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                source.AppendExtensionData(value);
+                break;
+            }
+        }
+        if (value == null)
+        {
+            ProtoCmd.GmKeyNum _ = new ProtoCmd.GmKeyNum();
+            ProtoReader.NoteObject(_, source);
+            value = _;
+        }
+        return value;
+    }
+    /// <summary>
+    /// Unlike the other writers, fields 1 to 4 are always written, even when zero, so these fields
+    /// are always present on the wire. For example id 0 still costs a header byte and a one-byte
+    /// varint.
+    /// </summary>
+    private static void Write(ProtoCmd.GmProblemBase value, ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(ProtoCmd.GmProblemBase))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmProblemBase), value.GetType());
+        }
+        uint uInt1 = value.id;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteUInt32(uInt1, dest);
+        uint uInt2 = value.zoneid;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteUInt32(uInt2, dest);
+        uint uInt3 = value.type;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+        ProtoWriter.WriteUInt32(uInt3, dest);
+        uint uInt4 = value.time;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+        ProtoWriter.WriteUInt32(uInt4, dest);
+        // name is written whenever it is non-null, including an empty string, while content below
+        // is skipped when empty; an empty name therefore reaches the reader as a present
+        // zero-length field.
+        string str1 = value.name;
+        if (str1 != null)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(str1, dest);
+        }
+        string str2 = value.content;
+        if (str2 != null)
+        {
+            if (str2 != "")
+            {
+                ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+                ProtoWriter.WriteString(str2, dest);
+            }
+        }
+        uint uInt5 = value.state;
+        if (uInt5 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt5, dest);
+        }
+        ProtoWriter.AppendExtensionData(value, dest);
+    }
+    /// <summary>
+    /// Merges field by field; name and content are set only when ReadString returns non-null.
+    /// </summary>
+    private static ProtoCmd.GmProblemBase Read(ProtoCmd.GmProblemBase value, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            uint u32;
+            switch (num)
+            {
+            case 1:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemBase _ = new ProtoCmd.GmProblemBase();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u32 = source.ReadUInt32();
+                value.id = u32;
+                break;
+            case 2:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemBase _ = new ProtoCmd.GmProblemBase();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u32 = source.ReadUInt32();
+                value.zoneid = u32;
+                break;
+            case 3:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemBase _ = new ProtoCmd.GmProblemBase();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u32 = source.ReadUInt32();
+                value.type = u32;
+                break;
+            case 4:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemBase _ = new ProtoCmd.GmProblemBase();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u32 = source.ReadUInt32();
+                value.time = u32;
+                break;
+            case 5:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemBase _ = new ProtoCmd.GmProblemBase();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                string text1 = source.ReadString();
+                if (text1 != null)
+                {
+                    value.name = text1;
+                }
+                break;
+            case 6:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemBase _ = new ProtoCmd.GmProblemBase();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                text1 = source.ReadString();
+                if (text1 != null)
+                {
+                    value.content = text1;
+                }
+                break;
+            case 7:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemBase _ = new ProtoCmd.GmProblemBase();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u32 = source.ReadUInt32();
+                value.state = u32;
+                break;
+            default:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemBase _ = new ProtoCmd.GmProblemBase();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                source.AppendExtensionData(value);
+                break;
+            }
+        }
+        if (value == null)
+        {
+            ProtoCmd.GmProblemBase _ = new ProtoCmd.GmProblemBase();
+            ProtoReader.NoteObject(_, source);
+            value = _;
+        }
+        return value;
+    }
+    /// <summary>
+    /// The nested GmProblemBase is written as a length-delimited sub-message. StartSubItem and
+    /// EndSubItem must bracket the nested Write so the length prefix matches the bytes written
+    /// between them.
+    /// </summary>
+    private static void Write(ProtoCmd.GmProblem value, ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(ProtoCmd.GmProblem))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmProblem), value.GetType());
+        }
+        ProtoCmd.GmProblemBase gmProblemBase1 = value.@base;
+        if (gmProblemBase1 != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            SubItemToken token1 = ProtoWriter.StartSubItem(gmProblemBase1, dest);
+            Write(gmProblemBase1, dest);
+            ProtoWriter.EndSubItem(token1, dest);
+        }
+        // This content is independent of the content inside base and is written when non-null even
+        // if empty, unlike GmProblemBase.content.
+        string str1 = value.content;
+        if (str1 != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(str1, dest);
+        }
+        ProtoWriter.AppendExtensionData(value, dest);
+    }
+    private static ProtoCmd.GmProblem Read(ProtoCmd.GmProblem value, ProtoReader source)
+    {
+        int num1;
+        while ((num1 = source.ReadFieldHeader()) > 0)
+        {
+            string text1;
+            switch (num1)
+            {
+            case 1:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblem _ = new ProtoCmd.GmProblem();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                // The existing base is passed in so that a repeated field 1 merges into the same
+                // nested object instead of replacing it; a new one is created by the nested Read
+                // only when base is null.
+                ProtoCmd.GmProblemBase gmProblemBase1 = value.@base;
+                // The token limits the nested Read to the sub-message length; EndSubItem must
+                // follow before reading the next outer header.
+                SubItemToken token1 = ProtoReader.StartSubItem(source);
+                ProtoCmd.GmProblemBase gmProblemBase2 = Read(gmProblemBase1, source);
+                ProtoReader.EndSubItem(token1, source);
+                ProtoCmd.GmProblemBase gmProblemBase3 = gmProblemBase2;
+                // The nested Read never returns null, so base is always set once field 1 is seen.
+                if (gmProblemBase3 != null)
+                {
+                    value.@base = gmProblemBase3;
+                }
+                break;
+            case 2:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblem _ = new ProtoCmd.GmProblem();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                text1 = source.ReadString();
+                if (text1 != null)
+                {
+                    value.content = text1;
+                }
+                break;
+            default:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblem _ = new ProtoCmd.GmProblem();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                source.AppendExtensionData(value);
+                break;
+            }
+        }
+        if (value == null)
+        {
+            ProtoCmd.GmProblem _ = new ProtoCmd.GmProblem();
+            ProtoReader.NoteObject(_, source);
+            value = _;
+        }
+        return value;
+    }
+    /// <summary>
+    /// Fields 1 to 4 are always written, so a search filter with zeros still sends them explicitly;
+    /// name is sent when non-null, even if empty, and state only when nonzero.
+    /// </summary>
+    private static void Write(ProtoCmd.GmProblemCond value, ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(ProtoCmd.GmProblemCond))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmProblemCond), value.GetType());
+        }
+        uint uInt1 = value.zoneid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteUInt32(uInt1, dest);
+        uint uInt2 = value.type;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteUInt32(uInt2, dest);
+        uint uInt3 = value.begtime;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+        ProtoWriter.WriteUInt32(uInt3, dest);
+        uint uInt4 = value.endtime;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+        ProtoWriter.WriteUInt32(uInt4, dest);
+        string str1 = value.name;
+        if (str1 != null)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(str1, dest);
+        }
+        uint uInt5 = value.state;
+        if (uInt5 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt5, dest);
+        }
+        ProtoWriter.AppendExtensionData(value, dest);
+    }
+    /// <summary>
+    /// Same merge pattern as the other readers; fields not present keep their current or default
+    /// values.
+    /// </summary>
+    private static ProtoCmd.GmProblemCond Read(ProtoCmd.GmProblemCond value, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            uint u32;
+            switch (num)
+            {
+            case 1:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemCond _ = new ProtoCmd.GmProblemCond();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u32 = source.ReadUInt32();
+                value.zoneid = u32;
+                break;
+            case 2:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemCond _ = new ProtoCmd.GmProblemCond();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u32 = source.ReadUInt32();
+                value.type = u32;
+                break;
+            case 3:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemCond _ = new ProtoCmd.GmProblemCond();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u32 = source.ReadUInt32();
+                value.begtime = u32;
+                break;
+            case 4:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemCond _ = new ProtoCmd.GmProblemCond();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u32 = source.ReadUInt32();
+                value.endtime = u32;
+                break;
+            case 5:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemCond _ = new ProtoCmd.GmProblemCond();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                string text1 = source.ReadString();
+                if (text1 != null)
+                {
+                    value.name = text1;
+                }
+                break;
+            case 6:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemCond _ = new ProtoCmd.GmProblemCond();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                u32 = source.ReadUInt32();
+                value.state = u32;
+                break;
+            default:
+                if (value == null)
+                {
+                    ProtoCmd.GmProblemCond _ = new ProtoCmd.GmProblemCond();
+                    ProtoReader.NoteObject(_, source);
+                    value = _;
+                }
+                source.AppendExtensionData(value);
+                break;
+            }
+        }
+        if (value == null)
+        {
+            ProtoCmd.GmProblemCond _ = new ProtoCmd.GmProblemCond();
+            ProtoReader.NoteObject(_, source);
+            value = _;
+        }
+        return value;
+    }
+    /// <summary>
+    /// Empty or null desc and any zero id or count are omitted, so a GmMallData with all defaults
+    /// produces no known fields on the wire.
+    /// </summary>
+    private static void Write(ProtoCmd.GmMallData value, ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(ProtoCmd.GmMallData))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmMallData), value.GetType());
+        }
+        string str1 = value.desc;
+        if (str1 != null)
+        {
+            if (str1 != "")
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                ProtoWriter.WriteString(str1, dest);
+            }
+        }
+        uint uInt1 = value.sellid;
+        if (uInt1 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt1, dest);
+        }
+        uint uInt2 = value.sellnum;
+        if (uInt2 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt2, dest);
+        }
+        uint uInt3 = value.costid;
+        if (uInt3 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt3, dest);
+        }
+        uint uInt4 = value.costnum;
+        if (uInt4 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(uInt4, dest);
+        }
+        ProtoWriter.AppendExtensionData(value, dest);
+    }
+}

@@ -1,0 +1,42 @@
+using UnityEngine;
+using ProtoTable;
+
+/// <summary>
+/// Popup of actions on the player named Name. Every button also hides the popup.
+/// </summary>
+class ChatTips : MonoBehaviour
+{
+	public uint id;
+    public string Name = string.Empty;
+    public GameObject button_Chat;
+    public GameObject button_AddFriend;
+    public GameObject button_Check;
+
+	// Use this for initialization
+	void Start () 
+    {
+        UIEventListener.Get(button_Check).onClick += OnClickCheck;
+        UIEventListener.Get(button_AddFriend).onClick += OnClickAdd;
+        UIEventListener.Get(button_Chat).onClick += OnClickChat;
+	}
+
+    void OnClickChat(GameObject go)
+    {
+        // The channel is switched to person chat first, then the target name is sent.
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWnd_Chat, EnWndMsgID.Chat_ChangeToChannelChat, ProtoCmd.ChatType_Client.CT_PERSON);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWnd_Chat, EnWndMsgID.Chat_ToTransfer, Name);
+        this.gameObject.SetActive(false);
+    }
+
+    void OnClickAdd(GameObject go)
+    {
+        FriendNetWork.GetInstance().SendAddFriend( Name );
+        this.gameObject.SetActive(false);
+    }
+
+    void OnClickCheck(GameObject go)
+    {
+        this.gameObject.SetActive(false);
+        FriendNetWork.GetInstance().SendViewPlayerInfo(Name); 
+    }
+}

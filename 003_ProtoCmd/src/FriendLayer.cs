@@ -1,0 +1,43 @@
+using UnityEngine;
+
+
+/// <summary>
+/// Row buttons only forward a message to FRIEND_MAIN. The messages carry no parameter, and id and
+/// layerName are not sent with them.
+/// </summary>
+class FriendLayer : MonoBehaviour
+{
+    public GameObject buttonCheck;
+    public GameObject buttonDel;
+    public GameObject buttonChat;
+    public GameObject buttonSend;
+    public int id;
+    public string layerName = string.Empty;
+
+    void Start()
+    {
+        UIEventListener.Get(buttonChat).onClick += OnClickChat;
+        UIEventListener.Get(buttonCheck).onClick += OnClickCheck;
+        UIEventListener.Get(buttonDel).onClick += OnClickDel;
+        UIEventListener.Get(buttonSend).onClick += OnClickSend;
+    }
+
+    private void OnClickSend(GameObject go)
+    {
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.FRIEND_MAIN, EnWndMsgID.FRIEND_MAIN_CLICKED_INVITE);
+    }
+
+    private void OnClickDel(GameObject go)
+    {
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.FRIEND_MAIN, EnWndMsgID.FRIEND_MAIN_CLICKED_DEL);
+    }
+
+    private void OnClickCheck(GameObject go)
+    {
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.FRIEND_MAIN, EnWndMsgID.FRIEND_MAIN_CLICKED_DETAIL);
+    }
+    private void OnClickChat(GameObject go)
+    {
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.FRIEND_MAIN, EnWndMsgID.FRIEND_MAIN_SELECT_ONE);
+    }
+}

@@ -1,0 +1,44 @@
+using UnityEngine;
+
+/// <summary>
+/// Search result. Start hooks only the add button, which adds by name; the other handlers use the
+/// id.
+/// </summary>
+class ItemSearch : ItemFriendBase
+{
+    public GameObject buttonAdd;
+    void Start()
+    {
+        UIEventListener.Get(buttonAdd).onClick += OnClickAdd;
+    }
+
+    void OnClickAdd(GameObject go)
+    {
+        FriendNetWork.GetInstance().SendAddFriend(playerName);
+    }
+
+    void OnClickWard(GameObject go)
+    {
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIEND, EnWndMsgID.WND_MSG_FRIEND_KICK, playerId);
+    }
+
+    void OnClickChat(GameObject go)
+    {
+        UIManager.GetInstance().HideWndUI(EnWndID.WND_FRIEND);
+        // The privacy channel is selected first, then the target name is sent to the same chat
+        // panel.
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT_PANEL, EnWndMsgID.WND_MSG_CHAT_SELECTCHANNEL, ProtoCmd.ChatType_Client.CHAT_PRIVACY);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT_PANEL, EnWndMsgID.WND_MSG_CHAT_PRIVACY, playerName);
+    }
+
+    void OnClickBlack(GameObject go)
+    {
+        FriendNetWork.GetInstance().SendAddBlack(playerId);
+    }
+
+    void OnClickDelete(GameObject go)
+    {
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIEND, EnWndMsgID.WND_MSG_FRIEND_CHAT_WITH, playerId);
+        FriendNetWork.GetInstance().SendDeleteFriend(playerId);
+    }
+}

@@ -1,0 +1,103 @@
+using UnityEngine;
+
+/// <summary>
+/// Hosts the card, home and tongling tabs.
+/// </summary>
+public class SacrificeUI : WndBase {
+
+	public CardUI cardUI;
+
+	public CardFMUI cardFMUI;
+
+	public PsychicUI psyUI;
+
+	/// <summary>
+	/// Set by a tab switch in OnMsg so the next OnInitUIData keeps the chosen tab instead of
+	/// resetting to home. It is cleared after one use.
+	/// </summary>
+	private bool m_bCalledAfterOnMsg;
+
+	public override void OnInitUIData ()
+	{
+		// 是聚灵界面交互关闭的话，执行onMsg下不要调用，保留之前点击的界面
+		if (!m_bCalledAfterOnMsg)
+		{
+			base.OnInitUIData ();
+			cardUI.gameObject.SetActive (false);
+			psyUI.gameObject.SetActive (false);
+			cardFMUI.gameObject.SetActive (true);
+			cardFMUI.ShowOverViewFM ();
+		}
+
+		// 恢复数值
+		if (m_bCalledAfterOnMsg) {
+			m_bCalledAfterOnMsg = false;
+		}
+	}
+
+	public void OnDisable()
+	{
+		// 预防程序重新运行时
+		m_bCalledAfterOnMsg = false;
+	}
+
+	public override bool OnMsg (EnWndMsgID eMsgID, object objParam)
+	{
+		if ((int)eMsgID == (int)EnWndMsgID.WM_CHANGE_TOP_TAG) {
+			if ((int)objParam == (int)EnWndID.SACRIFICE_HOME)
+			{
+				SetMyEnWndID( EnWndID.SACRIFICE_HOME, EnWndID.INVALID );
+
+				base.OnInitUIData ();
+				TestWorldMap.info ("<祭祀标签切换> 显示祭祀");
+				cardUI.gameObject.SetActive (false);
+				cardFMUI.gameObject.SetActive (true);
+				psyUI.gameObject.SetActive (false);
+				cardFMUI.ShowOverViewFM ();
+				m_bCalledAfterOnMsg = true;
+			}
+			else if((int)objParam == (int)EnWndID.SACRIFICE_TUJIAN)
+			{
+				SetMyEnWndID( EnWndID.SACRIFICE_TUJIAN, EnWndID.INVALID );
+
+				base.OnInitUIData ();
+				TestWorldMap.info ("<祭祀标签切换> 显示图鉴");
+				cardUI.gameObject.SetActive (true);
+				cardFMUI.gameObject.SetActive (false);
+				psyUI.gameObject.SetActive (false);
+				// The card and tongling tabs also run OnCloseUI, clearing Selector and cardFMUI.
+				// The home tab does not.
+				OnCloseUI();
+				m_bCalledAfterOnMsg = true;
+			}
+			else if((int)objParam == (int)EnWndID.SACRIFICE_TONGLING)
+			{
+				TestWorldMap.info ("<祭祀标签切换> 显示通灵");
+				SetMyEnWndID( EnWndID.SACRIFICE_TONGLING, EnWndID.INVALID );
+
+				base.OnInitUIData ();
+				cardUI.gameObject.SetActive (false);
+				cardFMUI.gameObject.SetActive (false);
+				psyUI.gameObject.SetActive (true);
+				OnCloseUI();
+				m_bCalledAfterOnMsg = true;
+			}
+		}
+		
+		return true;
+	}
+
+	public override void OnCloseUI ()
+	{
+		base.OnCloseUI ();
+
+		if (Selector.GetSingleton () != null)
+			Selector.GetSingleton ().Clear ();
+
+		cardFMUI.Clear();
+	}
+
+	void OnDestroy() {
+		TestWorldMap.info(" --------------destory 祭祀系统UI --------------");
+	}
+}

@@ -1,0 +1,73 @@
+using ProtoCmd;
+/// <summary>
+/// Story network handling.
+/// </summary>
+class StoryNetWork
+{
+    static StoryNetWork Instance = null;
+
+    /// <summary>
+    /// Created on the first call and shared afterwards.
+    /// </summary>
+    public static StoryNetWork GetInstance()
+    {
+        if (Instance == null)
+            Instance = new StoryNetWork();
+
+        return Instance;
+    }
+
+    /// <summary>
+    /// Must run after GameNetwork.m_service exists. Otherwise it only logs, and no story message
+    /// gets a handler.
+    /// </summary>
+    public void Init()
+    {
+        if (GameNetwork.m_service == null)
+        {
+            Logger.Error(LoggerType.LOG_CLIENT, "net work is not init");
+            return;
+        }
+        GameNetwork.m_service.RegParseFun(ParseStoryList , ProtoCmd.CmdNumber.EC_REFRESH_STORY_LIST);
+        GameNetwork.m_service.RegParseFun(ParseAddDoingStory, ProtoCmd.CmdNumber.EC_ADD_DOING_STORY);
+        GameNetwork.m_service.RegParseFun(ParseAddFinishStory, ProtoCmd.CmdNumber.EC_ADD_FINISH_STORY);
+    }
+
+
+    /// <summary>
+    /// A story the server reports as finished is dropped from the pending trigger list.
+    /// </summary>
+    bool ParseAddFinishStory(ProtoCmd.Message message)
+    {
+        AddFinishStoryClientCmd rev = (AddFinishStoryClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(AddFinishStoryClientCmd));
+        StoryTriggerMgr.Instance.RemoveStory((int)(rev.id));
+        return true;
+    }
+
+    bool ParseAddDoingStory(ProtoCmd.Message message)
+    {
+        AddDoingStoryClientCmd rev = (AddDoingStoryClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(AddDoingStoryClientCmd));
+        StoryTriggerMgr.Instance.AddStoryTrigger(rev);
+        return true;
+    }
+
+    /// <summary>
+    /// The full list from the server replaces the local one.
+    /// </summary>
+    bool ParseStoryList(ProtoCmd.Message message)
+    {
+        RefreshStoryListClientCmd rev = (RefreshStoryListClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RefreshStoryListClientCmd));
+        StoryTriggerMgr.Instance.SetStoryTrigger(rev);
+        return true;
+    }
+    /// <summary>
+    /// Sends the request finish story.
+    /// </summary>
+    public void SendRequestFinishStory(int id)
+    {
+        RequestFinishStoryClientCmd send = new RequestFinishStoryClientCmd();
+        // The ID goes out as uint, so a negative id would wrap to a large value.
+        send.id = (uint)id;
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CC_REQUEST_FINISH_STORY , send);
+    }
+}

@@ -1,0 +1,116 @@
+using UnityEngine;
+using DataTable;
+using ProtoBuf; 
+using ProtoCmd;
+
+/// <summary>
+/// This is a lobby status badge. It shows the room name with either the member count out of 3 or a
+/// matching notice, and clicking it opens the window for that room type.
+/// </summary>
+public class TipsTeam : MonoBehaviour
+{
+    public UILabel labelInfo;
+
+    public GameObject goSprite;
+
+    public GameObject goEffectFull;
+
+
+    ProtoCmd.RoomType teamType;
+    ProtoCmd.RoomSubType subTeamType;
+
+	// Use this for initialization
+	void Start () 
+    {
+        // This is added once in Start; a second subscription would open the window twice per
+        // click.
+        UIEventListener.Get(goSprite).onClick += onClickOpenTeamUI;
+	}
+
+    /// <summary>
+    /// Types other than PAI_DUI, ARENA and PK leave the label text unchanged, but they are still
+    /// stored for the click.
+    /// </summary>
+    public void InitLabelInfo(ProtoCmd.RoomType type, int iNum, ProtoCmd.RoomSubType subType = ProtoCmd.RoomSubType.BATTLE_EXTERMINATE)
+    {
+        activeEffectFull(iNum, subType);
+        if (type == ProtoCmd.RoomType.PAI_DUI)
+        {
+            if (subType == ProtoCmd.RoomSubType.MATCHING)
+            {
+                labelInfo.text = LanguageMgr.Instance.GetText("LONGXI_PLACE") + " " + LanguageMgr.Instance.GetText("TEXT_BATTLEGROUND_PIPEIZHONG");
+            }
+            else
+            {
+                labelInfo.text = LanguageMgr.Instance.GetText("LONGXI_PLACE") + " " + iNum.ToString() + "/3";
+            }
+        }
+        else if (type == ProtoCmd.RoomType.ARENA)
+        {
+            if (subType == ProtoCmd.RoomSubType.MATCHING)
+            {
+                // Only the arena matching state is recorded. The click handler reads it to choose
+                // between the quick-arena and booty windows.
+                subTeamType = subType;
+                labelInfo.text = LanguageMgr.Instance.GetText("ZHANCHANG_PVP") + " " + LanguageMgr.Instance.GetText("TEXT_BATTLEGROUND_PIPEIZHONG");
+            }
+            else
+            {
+                labelInfo.text = LanguageMgr.Instance.GetText("ZHANCHANG_PVP") + " " + iNum.ToString() + "/3";
+            }
+        }
+        else if (type == ProtoCmd.RoomType.PK)
+        {
+            if (subType == ProtoCmd.RoomSubType.MATCHING)
+            {
+                labelInfo.text = LanguageMgr.Instance.GetText("JINGJI_PVP") + " " + LanguageMgr.Instance.GetText("TEXT_BATTLEGROUND_PIPEIZHONG");
+            }
+            else
+            {
+                labelInfo.text = LanguageMgr.Instance.GetText("JINGJI_PVP") + " " + iNum.ToString() + "/3";
+            }
+        }
+        // This is stored last. Clicks route by the most recent type, even if the label was not
+        // changed.
+        teamType = type;
+    }
+
+    void activeEffectFull(int iNum, ProtoCmd.RoomSubType subType = ProtoCmd.RoomSubType.BATTLE_EXTERMINATE)
+    {
+        // The full-team effect needs exactly 3 members and a non-matching state. Callers that omit
+        // subType get the default, so 3 alone lights it.
+        if (iNum == 3 && subType != ProtoCmd.RoomSubType.MATCHING)
+        {
+            goEffectFull.SetActive(true);
+        }
+        else
+        {
+            goEffectFull.SetActive(false);
+        }
+    }
+
+    void onClickOpenTeamUI(GameObject go)
+    {
+        if (teamType == ProtoCmd.RoomType.PAI_DUI)
+        {
+            UIManager.GetInstance().ShowWndUI(EnWndID.OPERATION_PAIDUI, true, false, false);
+        }
+        else if (teamType == ProtoCmd.RoomType.PK)
+        {
+            UIManager.GetInstance().ShowWndUI(EnWndID.OPERATION_ARENA, true, false, false);
+        }
+        else if (teamType == ProtoCmd.RoomType.ARENA)
+        {
+            // When the arena is matching, the quick-arena window opens; in any other arena state,
+            // the booty window opens.
+            if (subTeamType == ProtoCmd.RoomSubType.MATCHING)
+            {
+                UIManager.GetInstance().ShowWndUI(EnWndID.OPERATION_QUICK_ARENA, true, false, false);
+            }
+            else
+            {
+                UIManager.GetInstance().ShowWndUI(EnWndID.OPERATION_BOOTY, true, false, false);
+            }
+        }
+    }
+}

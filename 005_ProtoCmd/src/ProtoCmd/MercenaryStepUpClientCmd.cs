@@ -1,0 +1,26 @@
+using System;
+using ProtoBuf;
+using System.ComponentModel;
+            namespace ProtoCmd
+{
+                /// <summary>
+                /// Request message. The id is omitted when it is zero.
+                /// </summary>
+                [Serializable, ProtoContract(Name=@"MercenaryStepUpClientCmd")]
+  public class MercenaryStepUpClientCmd : IExtensible
+  {
+   
+    private uint _id = default(uint);
+    [ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(uint))]
+    public uint id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}
