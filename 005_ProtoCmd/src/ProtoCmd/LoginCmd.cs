@@ -132,6 +132,14 @@ namespace ProtoCmd
       get { return _session; }
       set { _session = value; }
     }
+    private byte[] _data = null;
+    [DefaultValue(null)]
+    [ProtoMember(9, IsRequired = false, Name=@"data", DataFormat = ProtoBuf.DataFormat.Default)]
+    public byte[] data
+    {
+      get { return _data; }
+      set { _data = value; }
+    }
     private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
       { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
