@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"ArenaGoods")]
+public class ArenaGoods : IExtensible
+{
+  private uint _id;
+  [ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint id
+  {
+    get { return _id; }
+    set { _id = value; }
+  }
+  private uint _type;
+  [ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint type
+  {
+    get { return _type; }
+    set { _type = value; }
+  }
+  private byte[] _name;
+  [ProtoMember(3, IsRequired = false, Name=@"name", DataFormat = DataFormat.Default)]
+  [DefaultValue(null)]
+  public byte[] name
+  {
+    get { return _name; }
+    set { _name = value; }
+  }
+  private uint _level;
+  [ProtoMember(4, IsRequired = false, Name=@"level", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint level
+  {
+    get { return _level; }
+    set { _level = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"BidMarketGoodsClientCmd")]
+public class BidMarketGoodsClientCmd : IExtensible
+{
+  private uint _thisid;
+  [ProtoMember(1, IsRequired = false, Name=@"thisid", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint thisid
+  {
+    get { return _thisid; }
+    set { _thisid = value; }
+  }
+  private uint _price;
+  [ProtoMember(2, IsRequired = false, Name=@"price", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint price
+  {
+    get { return _price; }
+    set { _price = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

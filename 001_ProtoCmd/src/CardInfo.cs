@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"CardInfo")]
+public class CardInfo : IExtensible
+{
+  private uint _comp_id;
+  [ProtoMember(1, IsRequired = false, Name=@"comp_id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint comp_id
+  {
+    get { return _comp_id; }
+    set { _comp_id = value; }
+  }
+  private uint _edge_types;
+  [ProtoMember(2, IsRequired = false, Name=@"edge_types", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint edge_types
+  {
+    get { return _edge_types; }
+    set { _edge_types = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

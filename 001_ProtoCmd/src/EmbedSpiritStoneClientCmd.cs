@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"EmbedSpiritStoneClientCmd")]
+public class EmbedSpiritStoneClientCmd : IExtensible
+{
+  private uint _weapon_thisid;
+  [ProtoMember(1, IsRequired = false, Name=@"weapon_thisid", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint weapon_thisid
+  {
+    get { return _weapon_thisid; }
+    set { _weapon_thisid = value; }
+  }
+  private uint _spirit_stone_thisid;
+  [ProtoMember(2, IsRequired = false, Name=@"spirit_stone_thisid", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint spirit_stone_thisid
+  {
+    get { return _spirit_stone_thisid; }
+    set { _spirit_stone_thisid = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"FirstRecharge")]
+public class FirstRecharge : IExtensible
+{
+  private uint _id;
+  [ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint id
+  {
+    get { return _id; }
+    set { _id = value; }
+  }
+  private uint _first;
+  [ProtoMember(2, IsRequired = false, Name=@"first", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint first
+  {
+    get { return _first; }
+    set { _first = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"GetArenaShopListClientCmd")]
+public class GetArenaShopListClientCmd : IExtensible
+{
+  private uint _type;
+  [ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint type
+  {
+    get { return _type; }
+    set { _type = value; }
+  }
+  private uint _career;
+  [ProtoMember(2, IsRequired = false, Name=@"career", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint career
+  {
+    get { return _career; }
+    set { _career = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

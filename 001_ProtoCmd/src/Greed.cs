@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"Greed")]
+public class Greed : IExtensible
+{
+  private uint _id;
+  [ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint id
+  {
+    get { return _id; }
+    set { _id = value; }
+  }
+  private uint _pid;
+  [ProtoMember(2, IsRequired = false, Name=@"pid", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint pid
+  {
+    get { return _pid; }
+    set { _pid = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"LeaveMultyFbClientCmd")]
+public class LeaveMultyFbClientCmd : IExtensible
+{
+  private uint _playerid;
+  [ProtoMember(1, IsRequired = false, Name=@"playerid", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint playerid
+  {
+    get { return _playerid; }
+    set { _playerid = value; }
+  }
+  private uint _errcode;
+  [ProtoMember(2, IsRequired = false, Name=@"errcode", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint errcode
+  {
+    get { return _errcode; }
+    set { _errcode = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"MarkRuneClientCmd")]
+public class MarkRuneClientCmd : IExtensible
+{
+  private uint _thisid;
+  [ProtoMember(1, IsRequired = false, Name=@"thisid", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint thisid
+  {
+    get { return _thisid; }
+    set { _thisid = value; }
+  }
+  private uint _hole_id;
+  [ProtoMember(2, IsRequired = false, Name=@"hole_id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint hole_id
+  {
+    get { return _hole_id; }
+    set { _hole_id = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"RemoveGuardianClientCmd")]
+public class RemoveGuardianClientCmd : IExtensible
+{
+  private uint _guardian_type;
+  [ProtoMember(1, IsRequired = false, Name=@"guardian_type", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint guardian_type
+  {
+    get { return _guardian_type; }
+    set { _guardian_type = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}
