@@ -1,0 +1,38 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"ReputationExchangeItemClientCmd")]
+public class ReputationExchangeItemClientCmd : IExtensible
+{
+  private uint _type;
+  [ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint type
+  {
+    get { return _type; }
+    set { _type = value; }
+  }
+  private uint _item_baseid;
+  [ProtoMember(2, IsRequired = false, Name=@"item_baseid", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint item_baseid
+  {
+    get { return _item_baseid; }
+    set { _item_baseid = value; }
+  }
+  private uint _num;
+  [ProtoMember(3, IsRequired = false, Name=@"num", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint num
+  {
+    get { return _num; }
+    set { _num = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"ReqRefreshOfferRewardListClientCmd")]
+public class ReqRefreshOfferRewardListClientCmd : IExtensible
+{
+  private bool _is_free;
+  [ProtoMember(1, IsRequired = false, Name=@"is_free", DataFormat = DataFormat.Default)]
+  [DefaultValue(default(bool))]
+  public bool is_free
+  {
+    get { return _is_free; }
+    set { _is_free = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"ReqWashCardEdgeClientCmd")]
+public class ReqWashCardEdgeClientCmd : IExtensible
+{
+  private uint _comp_id;
+  [ProtoMember(1, IsRequired = false, Name=@"comp_id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint comp_id
+  {
+    get { return _comp_id; }
+    set { _comp_id = value; }
+  }
+  private uint _wash_edges;
+  [ProtoMember(2, IsRequired = false, Name=@"wash_edges", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint wash_edges
+  {
+    get { return _wash_edges; }
+    set { _wash_edges = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"RobBusinessClientCmd")]
+public class RobBusinessClientCmd : IExtensible
+{
+  private uint _playerid;
+  [ProtoMember(1, IsRequired = false, Name=@"playerid", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint playerid
+  {
+    get { return _playerid; }
+    set { _playerid = value; }
+  }
+  private uint _ret;
+  [ProtoMember(2, IsRequired = false, Name=@"ret", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint ret
+  {
+    get { return _ret; }
+    set { _ret = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

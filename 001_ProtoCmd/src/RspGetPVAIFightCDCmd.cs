@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"RspGetPVAIFightCDCmd")]
+public class RspGetPVAIFightCDCmd : IExtensible
+{
+  private uint _remain;
+  [ProtoMember(1, IsRequired = false, Name=@"remain", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint remain
+  {
+    get { return _remain; }
+    set { _remain = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"RspSwapRankCmd")]
+public class RspSwapRankCmd : IExtensible
+{
+  private PlayerRankBase _player;
+  [ProtoMember(1, IsRequired = false, Name=@"player", DataFormat = DataFormat.Default)]
+  [DefaultValue(null)]
+  public PlayerRankBase player
+  {
+    get { return _player; }
+    set { _player = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"RspVipRightsBuyCmd")]
+public class RspVipRightsBuyCmd : IExtensible
+{
+  private uint _id;
+  [ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint id
+  {
+    get { return _id; }
+    set { _id = value; }
+  }
+  private uint _num;
+  [ProtoMember(2, IsRequired = false, Name=@"num", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint num
+  {
+    get { return _num; }
+    set { _num = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

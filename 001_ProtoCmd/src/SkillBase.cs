@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"SkillBase")]
+public class SkillBase : IExtensible
+{
+  private uint _id;
+  [ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint id
+  {
+    get { return _id; }
+    set { _id = value; }
+  }
+  private uint _level;
+  [ProtoMember(2, IsRequired = false, Name=@"level", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint level
+  {
+    get { return _level; }
+    set { _level = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"UpdateAuguryRecordClientCmd")]
+public class UpdateAuguryRecordClientCmd : IExtensible
+{
+  private AuguryRecord _record;
+  [ProtoMember(1, IsRequired = false, Name=@"record", DataFormat = DataFormat.Default)]
+  [DefaultValue(null)]
+  public AuguryRecord record
+  {
+    get { return _record; }
+    set { _record = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

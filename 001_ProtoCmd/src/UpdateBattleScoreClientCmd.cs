@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"UpdateBattleScoreClientCmd")]
+public class UpdateBattleScoreClientCmd : IExtensible
+{
+  private uint _player_id;
+  [ProtoMember(1, IsRequired = false, Name=@"player_id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint player_id
+  {
+    get { return _player_id; }
+    set { _player_id = value; }
+  }
+  private uint _battle_score;
+  [ProtoMember(2, IsRequired = false, Name=@"battle_score", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint battle_score
+  {
+    get { return _battle_score; }
+    set { _battle_score = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

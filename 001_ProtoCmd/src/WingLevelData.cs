@@ -1,0 +1,54 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"WingLevelData")]
+public class WingLevelData : IExtensible
+{
+  private uint _id;
+  [ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint id
+  {
+    get { return _id; }
+    set { _id = value; }
+  }
+  private byte[] _name;
+  [ProtoMember(2, IsRequired = false, Name=@"name", DataFormat = DataFormat.Default)]
+  [DefaultValue(null)]
+  public byte[] name
+  {
+    get { return _name; }
+    set { _name = value; }
+  }
+  private uint _step;
+  [ProtoMember(3, IsRequired = false, Name=@"step", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint step
+  {
+    get { return _step; }
+    set { _step = value; }
+  }
+  private uint _level;
+  [ProtoMember(4, IsRequired = false, Name=@"level", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint level
+  {
+    get { return _level; }
+    set { _level = value; }
+  }
+  private uint _rank;
+  [ProtoMember(5, IsRequired = false, Name=@"rank", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint rank
+  {
+    get { return _rank; }
+    set { _rank = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}
