@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+[Serializable, ProtoContract(Name=@"UpdateFlowerPropGiveClientCmd")]
+public class UpdateFlowerPropGiveClientCmd : IExtensible
+{
+  private FlowerPropGive _data;
+  [ProtoMember(1, IsRequired = false, Name=@"data", DataFormat = DataFormat.Default)]
+  [DefaultValue(null)]
+  public FlowerPropGive data
+  {
+    get { return _data; }
+    set { _data = value; }
+  }
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}
