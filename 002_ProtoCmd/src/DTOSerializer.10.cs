@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Hand-written serializer for the arena and augury command messages. Each Write/Read pair must use
 /// the same field numbers and wire types, or the other side will misread the data.
 /// </summary>
-public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Serializes an ArenaShopOpenClientCmd. Only the exact type is accepted; a subclass throws,
@@ -21,7 +21,7 @@ public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel
         // missing and the round trip still matches.
         if (num1 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
         }
         // Fields that were read but not recognised are written back last, so a message passed
@@ -71,14 +71,14 @@ public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel
         // Unlike the other fields, id is always written, even when it is zero, so the receiver
         // always sees field 1.
         int num = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // WriteInt32 encodes negative ids as ten-byte varints; for example -1 takes 10 bytes,
         // while 1 takes 1.
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         uint num1 = obj.num;
         if (num1 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
@@ -128,13 +128,13 @@ public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel
         uint num1 = obj.id;
         if (num1 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
         }
         uint num2 = obj.type;
         if (num2 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
         }
         byte[] numArray = obj.name;
@@ -148,7 +148,7 @@ public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel
         uint num3 = obj.level;
         if (num3 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
@@ -282,13 +282,13 @@ public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel
         uint num1 = obj.type;
         if (num1 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
         }
         uint num2 = obj.career;
         if (num2 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
@@ -426,13 +426,13 @@ public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel
         uint num1 = obj.type;
         if (num1 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
         }
         uint num2 = obj.tid;
         if (num2 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
@@ -478,7 +478,7 @@ public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel
         uint num1 = obj.worshiptype;
         if (num1 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
@@ -524,13 +524,13 @@ public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel
         int num = obj.optype;
         if (num != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         uint num1 = obj.ret;
         if (num1 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
@@ -582,19 +582,19 @@ public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel
         uint num1 = obj.augury_count;
         if (num1 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
         }
         uint num2 = obj.free_change_count;
         if (num2 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
         }
         uint num3 = obj.change_count;
         if (num3 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
@@ -649,13 +649,13 @@ public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel
         bool num1 = obj.enable;
         if (num1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(num1, dest);
         }
         uint num2 = obj.bless_count;
         if (num2 != 0U)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
         }
         List<uint> numList = obj.ball;
@@ -665,7 +665,7 @@ public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel
             // an empty list writes nothing.
             foreach (uint num3 in numList)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
             }
         }
@@ -719,7 +719,7 @@ public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Reads varints until the length-delimited block is used up, so an empty block
                     // adds no elements.
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         nums.Add(source.ReadUInt32());
                     ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
                 }

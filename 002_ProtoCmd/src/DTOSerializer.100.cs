@@ -2,7 +2,7 @@
 /// This is a TypeModel holding a static Write and Read pair for each message type in ProtoCmd.
 /// Field numbers and wire types must match on both sides and on every peer.
 /// </summary>
-public sealed class DTOSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Field 3 is read as a varint uint, and fields 1 and 2 as 4-byte floats. A type mismatch on the
   /// wire is left to the reader to reject.

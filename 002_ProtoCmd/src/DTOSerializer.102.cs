@@ -65,14 +65,14 @@ public sealed partial class DTOSerializer : TypeModel
                 {
                     // The header is (field << 3) | wire type. For field 1 as a varint that is
                     // 0x08. A value of 300 then follows as the two bytes 0xAC 0x02.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
         { uint value = obj.value;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
@@ -117,35 +117,35 @@ public sealed partial class DTOSerializer : TypeModel
         { uint value = obj.id;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
         { uint value = obj.quality;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
         { uint value = obj.level;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
         { uint value = obj.skill_id;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
         { uint value = obj.skill_level;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
@@ -172,20 +172,20 @@ public sealed partial class DTOSerializer : TypeModel
         { bool value = obj.is_mine;
             // A bool is written only when true, as the single byte 1. A false value is omitted.
             if(value) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
                 }
         }
         { bool value = obj.is_mythical;
             if(value) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
                 }
         }
         { uint value = obj.exp;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
@@ -194,7 +194,7 @@ public sealed partial class DTOSerializer : TypeModel
                 {
                     // Field 10 as a varint gives the header 80 = 0x50. It still fits in one byte,
                     // which holds for all field numbers up to 15.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
@@ -287,14 +287,14 @@ public sealed partial class DTOSerializer : TypeModel
         { uint value = obj.soul;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
         { uint value = obj.played_id;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
@@ -418,13 +418,13 @@ public sealed partial class DTOSerializer : TypeModel
         { uint value = obj.domestication;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
         { bool value = obj.is_self;
             if(value) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
                 }
         }
@@ -468,7 +468,7 @@ public sealed partial class DTOSerializer : TypeModel
         { uint value = obj.soul;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
@@ -507,7 +507,7 @@ public sealed partial class DTOSerializer : TypeModel
         { uint value = obj.id;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
@@ -545,20 +545,20 @@ public sealed partial class DTOSerializer : TypeModel
             {TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.DomesticateCleintCmd), ((object)obj).GetType());}
         { bool value = obj.is_free;
             if(!value) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
                 }
         }
         { bool value = obj.is_all;
             if(value) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
                 }
         }
         { uint value = obj.playerid;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
@@ -606,13 +606,13 @@ public sealed partial class DTOSerializer : TypeModel
         { uint value = obj.id;
             if(value != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
                 }
         }
         { bool value = obj.is_fight;
             if(value) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
                 }
         }

@@ -20,7 +20,7 @@ public sealed partial class DTOSerializer : TypeModel
         if (playedId != 0U)
         {
             // 序列化宠物播放ID
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(playedId, protoWriter);
         }
         // Unknown fields collected by Read are written back after the known ones. A message that
@@ -87,7 +87,7 @@ public sealed partial class DTOSerializer : TypeModel
         if (id != 0U)
         {
             // 序列化神兽ID
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(id, protoWriter);
         }
         ProtoWriter.AppendExtensionData(activeMythicalAnimalClientCmd, protoWriter);
@@ -143,7 +143,7 @@ public sealed partial class DTOSerializer : TypeModel
         if (id != 0U)
         {
             // 序列化神兽ID
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(id, protoWriter);
         }
         bool isAdvance = mythicalAnimalInheritClientCmd.is_advance;
@@ -151,7 +151,7 @@ public sealed partial class DTOSerializer : TypeModel
         if (isAdvance)
         {
             // 序列化是否进阶标志
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
             ProtoWriter.WriteBoolean(isAdvance, protoWriter);
         }
         uint num = mythicalAnimalInheritClientCmd.num;
@@ -161,7 +161,7 @@ public sealed partial class DTOSerializer : TypeModel
         if (num != 1U)
         {
             // 序列化数量
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(num, protoWriter);
         }
         ProtoWriter.AppendExtensionData(mythicalAnimalInheritClientCmd, protoWriter);
@@ -252,21 +252,21 @@ public sealed partial class DTOSerializer : TypeModel
         if (num != 0U)
         {
             // 序列化当前经验值
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(num, protoWriter);
         }
         uint maxExp = mythicalAnimalExp.max_exp;
         if (maxExp != 0U)
         {
             // 序列化最大经验值
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(maxExp, protoWriter);
         }
         uint level = mythicalAnimalExp.level;
         if (level != 0U)
         {
             // 序列化等级
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(level, protoWriter);
         }
         ProtoWriter.AppendExtensionData(mythicalAnimalExp, protoWriter);
@@ -437,14 +437,14 @@ public sealed partial class DTOSerializer : TypeModel
         if (id != 0U)
         {
             // 序列化神兽ID
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(id, protoWriter);
         }
         bool isAdvance = mythicalAnimalEvolveClientCmd.is_advance;
         if (isAdvance)
         {
             // 序列化是否进阶标志
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
             ProtoWriter.WriteBoolean(isAdvance, protoWriter);
         }
         uint num = mythicalAnimalEvolveClientCmd.num;
@@ -454,7 +454,7 @@ public sealed partial class DTOSerializer : TypeModel
         if (num != 1U)
         {
             // 序列化数量
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(num, protoWriter);
         }
         ProtoWriter.AppendExtensionData(mythicalAnimalEvolveClientCmd, protoWriter);
@@ -546,7 +546,7 @@ public sealed partial class DTOSerializer : TypeModel
                     // Values are written unpacked, one tag byte per entry. Unlike the scalar
                     // fields, zero entries are written, so a 0 in the list is kept, and so is its
                     // position.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
                     ProtoWriter.WriteUInt32(current, protoWriter);
                 }
             }
@@ -592,7 +592,7 @@ public sealed partial class DTOSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(protoReader);
                     // HasSubValue stays true until the packed block's declared length is used up,
                     // so a zero-length block (0A 00) adds no entries and is not an error.
-                    while (ProtoReader.HasSubValue(WireType.Varint, protoReader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, protoReader))
                     {
                         list.Add(protoReader.ReadUInt32());
                     }
@@ -633,70 +633,70 @@ public sealed partial class DTOSerializer : TypeModel
         if (thisid != 0U)
         {
             // 序列化ThisId
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(thisid, protoWriter);
         }
         uint id = mercenaryBaseData.id;
         if (id != 0U)
         {
             // 序列化佣兵ID
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(id, protoWriter);
         }
         uint level = mercenaryBaseData.level;
         if (level != 0U)
         {
             // 序列化等级
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(level, protoWriter);
         }
         uint exp = mercenaryBaseData.exp;
         if (exp != 0U)
         {
             // 序列化经验值
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(exp, protoWriter);
         }
         uint step = mercenaryBaseData.step;
         if (step != 0U)
         {
             // 序列化进度
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(step, protoWriter);
         }
         uint state = mercenaryBaseData.state;
         if (state != 0U)
         {
             // 序列化状态
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(state, protoWriter);
         }
         uint fight = mercenaryBaseData.fight;
         if (fight != 0U)
         {
             // 序列化战力
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(fight, protoWriter);
         }
         uint offlineTime = mercenaryBaseData.offline_time;
         if (offlineTime != 0U)
         {
             // 序列化离线时间
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(offlineTime, protoWriter);
         }
         uint offlineExp = mercenaryBaseData.offline_exp;
         if (offlineExp != 0U)
         {
             // 序列化离线经验
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(offlineExp, protoWriter);
         }
         uint costDiamond = mercenaryBaseData.cost_diamond;
         if (costDiamond != 0U)
         {
             // 序列化消耗钻石
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(costDiamond, protoWriter);
         }
         uint costMoney = mercenaryBaseData.cost_money;
@@ -705,7 +705,7 @@ public sealed partial class DTOSerializer : TypeModel
         if (costMoney != 0U)
         {
             // 序列化消耗金币
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(costMoney, protoWriter);
         }
         // Extension data goes last, after the eleven known fields.
@@ -885,7 +885,7 @@ public sealed partial class DTOSerializer : TypeModel
         if (item_id != 0U)
         {
             // 序列化物品ID
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(item_id, protoWriter);
         }
         uint index = mercenaryItem.index;
@@ -893,7 +893,7 @@ public sealed partial class DTOSerializer : TypeModel
         if (index != 0U)
         {
             // 序列化索引位置
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
             ProtoWriter.WriteUInt32(index, protoWriter);
         }
         ProtoWriter.AppendExtensionData(mercenaryItem, protoWriter);

@@ -430,9 +430,9 @@ public sealed partial class DTOSerializer : TypeModel
                 // in Read.
                 switch (enum_val)
                 {
-                    case ProtoCmd.MercenaryAddExpType.OFFLINE: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.MercenaryAddExpType.OFFLINE, dest); break;
-                    case ProtoCmd.MercenaryAddExpType.NORMAL_LEVELUP: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.MercenaryAddExpType.NORMAL_LEVELUP, dest); break;
-                    case ProtoCmd.MercenaryAddExpType.MERGE: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.MercenaryAddExpType.MERGE, dest); break;
+                    case ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Null: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Null, dest); break;
+                    case ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Money: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Money, dest); break;
+                    case ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Diamond: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Diamond, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, enum_val); break;
                 }
             }
@@ -470,9 +470,9 @@ public sealed partial class DTOSerializer : TypeModel
                 var enum_val = source.ReadInt32();
                 switch (enum_val)
                 {
-                    case (int)ProtoCmd.MercenaryAddExpType.OFFLINE: enum_val = (int)ProtoCmd.MercenaryAddExpType.OFFLINE; break;
-                    case (int)ProtoCmd.MercenaryAddExpType.NORMAL_LEVELUP: enum_val = (int)ProtoCmd.MercenaryAddExpType.NORMAL_LEVELUP; break;
-                    case (int)ProtoCmd.MercenaryAddExpType.MERGE: enum_val = (int)ProtoCmd.MercenaryAddExpType.MERGE; break;
+                    case (int)ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Null: enum_val = (int)ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Null; break;
+                    case (int)ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Money: enum_val = (int)ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Money; break;
+                    case (int)ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Diamond: enum_val = (int)ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Diamond; break;
                     default: source.ThrowEnumException(typeof(ProtoCmd.MercenaryAddExpType), enum_val); break;
                 }
                 // Reached only for one of the listed values, since the default case throws.
@@ -730,8 +730,8 @@ public sealed partial class DTOSerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 switch (enum_val)
                 {
-                    case ProtoCmd.MercenaryState.HIDE: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.MercenaryState.HIDE, dest); break;
-                    case ProtoCmd.MercenaryState.SHOW: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.MercenaryState.SHOW, dest); break;
+                    case ProtoCmd.MercenaryState.MercenaryState_Null: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.MercenaryState.MercenaryState_Null, dest); break;
+                    case ProtoCmd.MercenaryState.MercenaryState_Battle: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.MercenaryState.MercenaryState_Battle, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, enum_val); break;
                 }
             }
@@ -769,8 +769,8 @@ public sealed partial class DTOSerializer : TypeModel
                 var enum_val = source.ReadInt32();
                 switch (enum_val)
                 {
-                    case (int)ProtoCmd.MercenaryState.HIDE: enum_val = (int)ProtoCmd.MercenaryState.HIDE; break;
-                    case (int)ProtoCmd.MercenaryState.SHOW: enum_val = (int)ProtoCmd.MercenaryState.SHOW; break;
+                    case (int)ProtoCmd.MercenaryState.MercenaryState_Null: enum_val = (int)ProtoCmd.MercenaryState.MercenaryState_Null; break;
+                    case (int)ProtoCmd.MercenaryState.MercenaryState_Battle: enum_val = (int)ProtoCmd.MercenaryState.MercenaryState_Battle; break;
                     default: source.ThrowEnumException(typeof(ProtoCmd.MercenaryState), enum_val); break;
                 }
                 var value = (ProtoCmd.MercenaryState)enum_val;

@@ -502,22 +502,22 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 		// RENE_TRANS_LEVEL_0 is the default and stays off the wire. The switch maps each known
 		// level to its number, so RENE_TRANS_LEVEL_2 is written as varint 2. Any other enum value
 		// throws instead of writing a number the switch does not map.
-		if(instance.trans_level != ProtoCmd.TransformLevel.RENE_TRANS_LEVEL_0)
+		if(instance.trans_level != ProtoCmd.TransformLevel.TransformLevel_Green)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoCmd.TransformLevel tmp3 = instance.trans_level;
 			switch(tmp3)
 			{
-				case ProtoCmd.TransformLevel.RENE_TRANS_LEVEL_0:
+				case ProtoCmd.TransformLevel.TransformLevel_Green:
 					ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 					break;
-				case ProtoCmd.TransformLevel.RENE_TRANS_LEVEL_1:
+				case ProtoCmd.TransformLevel.TransformLevel_Blue:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case ProtoCmd.TransformLevel.RENE_TRANS_LEVEL_2:
+				case ProtoCmd.TransformLevel.TransformLevel_Purple:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case ProtoCmd.TransformLevel.RENE_TRANS_LEVEL_3:
+				case ProtoCmd.TransformLevel.TransformLevel_Orange:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
 				default:

@@ -90,10 +90,10 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 					int enumValue = source.ReadInt32();
 					switch (enumValue)
 					{
-						case 0: newVal0 = global::ProtoCmd.TransformLevel.ENUMCrystal; break;
-						case 1: newVal0 = global::ProtoCmd.TransformLevel.Red; break;
-						case 2: newVal0 = global::ProtoCmd.TransformLevel.Brilliance; break;
-						case 3: newVal0 = global::ProtoCmd.TransformLevel.BlackStar; break;
+						case 0: newVal0 = global::ProtoCmd.TransformLevel.TransformLevel_Green; break;
+						case 1: newVal0 = global::ProtoCmd.TransformLevel.TransformLevel_Blue; break;
+						case 2: newVal0 = global::ProtoCmd.TransformLevel.TransformLevel_Purple; break;
+						case 3: newVal0 = global::ProtoCmd.TransformLevel.TransformLevel_Orange; break;
 						// An enum value outside 0..3 throws and aborts the whole message instead
 						// of storing an unnamed value.
 						default: source.ThrowEnumException(typeof(global::ProtoCmd.TransformLevel), enumValue); break;
@@ -184,7 +184,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 		// false, so both ends agree.
 		if (oldVal)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(oldVal, dest);
 		}
 		// Unknown fields kept from an earlier read are appended after the known fields.
@@ -246,17 +246,17 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 		global::ProtoCmd.PrayType oldVal0 = instance.type;
 		// PRAY_RESET is wire value 0, the default, so it is left out like other zero values. A
 		// missing field 2 reads back as PRAY_RESET.
-		if (oldVal0 != global::ProtoCmd.PrayType.PRAY_RESET)
+		if (oldVal0 != global::ProtoCmd.PrayType.PrayType_None)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			// Each enum member is mapped to a fixed wire number, so the wire values stay the same
 			// even if the member order changes. Any other value throws instead of writing an
 			// unknown number.
 			switch(oldVal0) {
-				case global::ProtoCmd.PrayType.PRAY_RESET: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-				case global::ProtoCmd.PrayType.PRAY_ONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-				case global::ProtoCmd.PrayType.PRAY_TEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-				case global::ProtoCmd.PrayType.PRAY_ONE_TEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+				case global::ProtoCmd.PrayType.PrayType_None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+				case global::ProtoCmd.PrayType.PrayType_Rune: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+				case global::ProtoCmd.PrayType.PrayType_Clip: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+				case global::ProtoCmd.PrayType.PrayType_Transform: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, oldVal0); break;
 			}
 		}
@@ -265,13 +265,13 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 		// round trip.
 		if (oldVal1 != default(uint))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(oldVal1, dest);
 		}
 		uint oldVal2 = instance.old_index;
 		if (oldVal2 != default(uint))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(oldVal2, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -313,10 +313,10 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 					int enumValue = source.ReadInt32();
 					switch (enumValue)
 					{
-						case 0: newVal0 = global::ProtoCmd.PrayType.PRAY_RESET; break;
-						case 1: newVal0 = global::ProtoCmd.PrayType.PRAY_ONE; break;
-						case 2: newVal0 = global::ProtoCmd.PrayType.PRAY_TEN; break;
-						case 3: newVal0 = global::ProtoCmd.PrayType.PRAY_ONE_TEN; break;
+						case 0: newVal0 = global::ProtoCmd.PrayType.PrayType_None; break;
+						case 1: newVal0 = global::ProtoCmd.PrayType.PrayType_Rune; break;
+						case 2: newVal0 = global::ProtoCmd.PrayType.PrayType_Clip; break;
+						case 3: newVal0 = global::ProtoCmd.PrayType.PrayType_Transform; break;
 						default: source.ThrowEnumException(typeof(global::ProtoCmd.PrayType), enumValue); break;
 					}
 					instance.type = newVal0;
@@ -372,7 +372,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 		bool oldVal = instance.is_auto;
 		if (oldVal)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(oldVal, dest);
 		}
 		var list = instance.record;
@@ -459,7 +459,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 		uint oldVal = instance.chip_num;
 		if (oldVal != default(uint))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(oldVal, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -521,7 +521,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 		if (oldVal)
 		{
 			// A false notify is omitted, and the reader's default is false.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(oldVal, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -596,7 +596,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 			foreach(var item in list) {
 				// Every id is written unpacked, with its own header. Read accepts this and also
 				// the packed form.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
 			}
 		}
@@ -635,7 +635,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// Values are read until the packed block's length is used up. An empty
 						// block adds nothing but still counts as field 1 being present.
-						while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, source))
+						while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							oldVal.Add(source.ReadUInt32());
 						}
@@ -671,14 +671,14 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 		// absent one.
 		if (oldVal != default(uint))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(oldVal, dest);
 		}
 		uint oldVal0 = instance.hole_id;
 		// hole_id follows the same rule: 0 is never on the wire.
 		if (oldVal0 != default(uint))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(oldVal0, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -740,7 +740,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 		// A zero hole_id is skipped, and the reader leaves it at 0.
 		if (oldVal != default(uint))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(oldVal, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -789,7 +789,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 		// A zero thisid is not written and comes back as 0.
 		if (oldVal != default(uint))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(oldVal, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

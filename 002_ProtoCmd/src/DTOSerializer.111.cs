@@ -16,7 +16,7 @@ public sealed partial class DTOSerializer : TypeModel
 		// its default.
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(num, b);
 		}
 		// Unknown fields kept from an earlier read are appended after the known ones so they
@@ -82,7 +82,7 @@ public sealed partial class DTOSerializer : TypeModel
 			while (enumerator.MoveNext())
 			{
 				uint num = enumerator.Current;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 				ProtoWriter.WriteUInt32(num, b);
 			}
 		}
@@ -142,7 +142,7 @@ public sealed partial class DTOSerializer : TypeModel
 					// Packed form: values are read until the sub-item's length is used up, so an
 					// empty block adds nothing.
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Varint, b))
+					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
 						thisid.Add(b.ReadUInt32());
 					}
@@ -171,13 +171,13 @@ public sealed partial class DTOSerializer : TypeModel
 		// negative change is encoded as a ten-byte varint.
 		if (change != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(change, b);
 		}
 		uint intell = a.intell;
 		if (intell != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(intell, b);
 		}
 		IExtensible extensionObject = a;
@@ -401,19 +401,19 @@ public sealed partial class DTOSerializer : TypeModel
 		global::ProtoCmd.TransformLevel trans_level = a.trans_level;
 		// Only a non-default level is written; TRANS_NONE is left off the wire, so a reader that
 		// never sees field 1 keeps the enum default.
-		if (trans_level != global::ProtoCmd.TransformLevel.TRANS_NONE)
+		if (trans_level != global::ProtoCmd.TransformLevel.TransformLevel_Green)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			global::ProtoCmd.TransformLevel transformLevel = trans_level;
 			// Each known level maps to a fixed wire number: NONE 0, CHANGE 1, ENHANCE 2, JUDGE 3.
 			// Renumbering a level here without the matching branch in Read breaks round-tripping.
-			if (transformLevel != global::ProtoCmd.TransformLevel.TRANS_NONE)
+			if (transformLevel != global::ProtoCmd.TransformLevel.TransformLevel_Green)
 			{
-				if (transformLevel != global::ProtoCmd.TransformLevel.TRANS_CHANGE)
+				if (transformLevel != global::ProtoCmd.TransformLevel.TransformLevel_Blue)
 				{
-					if (transformLevel != global::ProtoCmd.TransformLevel.TRANS_ENHANCE)
+					if (transformLevel != global::ProtoCmd.TransformLevel.TransformLevel_Purple)
 					{
-						if (transformLevel != global::ProtoCmd.TransformLevel.TRANS_JUDGE)
+						if (transformLevel != global::ProtoCmd.TransformLevel.TransformLevel_Orange)
 						{
 							// A level outside the four known values throws here instead of writing
 							// a number a reader could not map back.
@@ -485,22 +485,22 @@ public sealed partial class DTOSerializer : TypeModel
 							}
 							else
 							{
-								transformLevel = global::ProtoCmd.TransformLevel.TRANS_JUDGE;
+								transformLevel = global::ProtoCmd.TransformLevel.TransformLevel_Orange;
 							}
 						}
 						else
 						{
-							transformLevel = global::ProtoCmd.TransformLevel.TRANS_ENHANCE;
+							transformLevel = global::ProtoCmd.TransformLevel.TransformLevel_Purple;
 						}
 					}
 					else
 					{
-						transformLevel = global::ProtoCmd.TransformLevel.TRANS_CHANGE;
+						transformLevel = global::ProtoCmd.TransformLevel.TransformLevel_Blue;
 					}
 				}
 				else
 				{
-					transformLevel = global::ProtoCmd.TransformLevel.TRANS_NONE;
+					transformLevel = global::ProtoCmd.TransformLevel.TransformLevel_Green;
 				}
 				global::ProtoCmd.TransformLevel trans_level = transformLevel;
 				a.trans_level = trans_level;
@@ -623,7 +623,7 @@ public sealed partial class DTOSerializer : TypeModel
 			while (enumerator2.MoveNext())
 			{
 				uint num = enumerator2.Current;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 				ProtoWriter.WriteUInt32(num, b);
 			}
 		}
@@ -678,7 +678,7 @@ public sealed partial class DTOSerializer : TypeModel
 					else
 					{
 						SubItemToken token = ProtoReader.StartSubItem(b);
-						while (ProtoReader.HasSubValue(WireType.Varint, b))
+						while (ProtoReader.HasSubValue(WireType.Variant, b))
 						{
 							skill_id.Add(b.ReadUInt32());
 						}
@@ -732,7 +732,7 @@ public sealed partial class DTOSerializer : TypeModel
 		uint id = a.id;
 		// id is always written, even when zero, unlike the zero-skipping fields above, so readers
 		// always see field 1.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteUInt32(id, b);
 		System.Collections.Generic.List<global::ProtoCmd.SpreadAttrInfo> attr = a.attr;
 		if (attr != null)
@@ -829,10 +829,10 @@ public sealed partial class DTOSerializer : TypeModel
 		uint num = a.num;
 		// num and cost are always written, zero included, so both fields are present on the wire
 		// for every message.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteUInt32(num, b);
 		uint cost = a.cost;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteUInt32(cost, b);
 		IExtensible extensionObject = a;
 		ProtoWriter.AppendExtensionData(extensionObject, b);
@@ -898,7 +898,7 @@ public sealed partial class DTOSerializer : TypeModel
 		}
 		uint comp_id = a.comp_id;
 		// comp_id is always written, zero included.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteUInt32(comp_id, b);
 		IExtensible extensionObject = a;
 		ProtoWriter.AppendExtensionData(extensionObject, b);

@@ -2,7 +2,7 @@
 using ProtoBuf.Meta;
 
 #pragma warning disable CS0169, CS0649, CS8981
-public sealed class DTOSerializer : TypeModel
+public sealed partial class DTOSerializer : TypeModel
 {
     /// <summary>
     /// Builds a RspLoadSkillClientCmd from the stream, field by field, until the current message or

@@ -91,13 +91,13 @@ public sealed partial class DTOSerializer : TypeModel {
         // it is rejected here.
         if (obj.GetType() != typeof(ProtoCmd.CardInfoSlot)) { TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.CardInfoSlot), obj.GetType()); }
         uint tmp0 = obj.slot;
-        P::ProtoWriter.WriteFieldHeader(1, P::WireType.Varint, writer);
+        P::ProtoWriter.WriteFieldHeader(1, P::WireType.Variant, writer);
         P::ProtoWriter.WriteUInt32(tmp0, writer);
         uint tmp1 = obj.comp_id;
-        P::ProtoWriter.WriteFieldHeader(2, P::WireType.Varint, writer);
+        P::ProtoWriter.WriteFieldHeader(2, P::WireType.Variant, writer);
         P::ProtoWriter.WriteUInt32(tmp1, writer);
         uint tmp2 = obj.edge_types;
-        P::ProtoWriter.WriteFieldHeader(3, P::WireType.Varint, writer);
+        P::ProtoWriter.WriteFieldHeader(3, P::WireType.Variant, writer);
         P::ProtoWriter.WriteUInt32(tmp2, writer);
         // Extension data is written after the known fields, so unknown fields captured on read
         // survive a round trip.
@@ -152,10 +152,10 @@ public sealed partial class DTOSerializer : TypeModel {
     static void Write(ProtoCmd.SpreadDetailInfo obj, P::ProtoWriter writer) {
         if (obj.GetType() != typeof(ProtoCmd.SpreadDetailInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.SpreadDetailInfo), obj.GetType()); }
         uint tmp0 = obj.id;
-        P::ProtoWriter.WriteFieldHeader(1, P::WireType.Varint, writer);
+        P::ProtoWriter.WriteFieldHeader(1, P::WireType.Variant, writer);
         P::ProtoWriter.WriteUInt32(tmp0, writer);
         uint tmp1 = obj.score;
-        P::ProtoWriter.WriteFieldHeader(2, P::WireType.Varint, writer);
+        P::ProtoWriter.WriteFieldHeader(2, P::WireType.Variant, writer);
         P::ProtoWriter.WriteUInt32(tmp1, writer);
         List<ProtoCmd.CardInfoSlot> tmp2 = obj.card;
         // A null list and an empty list both write nothing, so the reader cannot tell them apart.
@@ -257,7 +257,7 @@ public sealed partial class DTOSerializer : TypeModel {
         } }
         List<uint> tmp3 = obj.skill_id;
         if (tmp3 != null) { foreach(uint tmp4 in tmp3) {
-            P::ProtoWriter.WriteFieldHeader(2, P::WireType.Varint, writer);
+            P::ProtoWriter.WriteFieldHeader(2, P::WireType.Variant, writer);
             P::ProtoWriter.WriteUInt32(tmp4, writer);
         } }
         P::ProtoWriter.AppendExtensionData(obj, writer);
@@ -302,7 +302,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         do { list.Add(reader.ReadUInt32()); } while (reader.TryReadFieldHeader(i));
                     } else {
                         P::SubItemToken token = P::ProtoReader.StartSubItem(reader);
-                        while (P::ProtoReader.HasSubValue(P::WireType.Varint, reader)) list.Add(reader.ReadUInt32());
+                        while (P::ProtoReader.HasSubValue(P::WireType.Variant, reader)) list.Add(reader.ReadUInt32());
                         P::ProtoReader.EndSubItem(token, reader);
                     }
                 } break;
@@ -374,34 +374,34 @@ public sealed partial class DTOSerializer : TypeModel {
     static void Write(ProtoCmd.PayForGoods obj, P::ProtoWriter writer) {
         if (obj.GetType() != typeof(ProtoCmd.PayForGoods)) { TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.PayForGoods), obj.GetType()); }
         uint tmp0 = obj.player_id;
-        P::ProtoWriter.WriteFieldHeader(1, P::WireType.Varint, writer);
+        P::ProtoWriter.WriteFieldHeader(1, P::WireType.Variant, writer);
         P::ProtoWriter.WriteUInt32(tmp0, writer);
         uint tmp1 = obj.platform_id;
-        P::ProtoWriter.WriteFieldHeader(2, P::WireType.Varint, writer);
+        P::ProtoWriter.WriteFieldHeader(2, P::WireType.Variant, writer);
         P::ProtoWriter.WriteUInt32(tmp1, writer);
         uint tmp2 = obj.goods_id;
-        P::ProtoWriter.WriteFieldHeader(3, P::WireType.Varint, writer);
+        P::ProtoWriter.WriteFieldHeader(3, P::WireType.Variant, writer);
         P::ProtoWriter.WriteUInt32(tmp2, writer);
         uint tmp3 = obj.goods_num;
         // A zero value is not written, so the reader leaves the member at whatever the instance
         // already holds. For example, goods_num 0 produces no field-4 bytes at all.
         if (tmp3 != (uint)0) {
-            P::ProtoWriter.WriteFieldHeader(4, P::WireType.Varint, writer);
+            P::ProtoWriter.WriteFieldHeader(4, P::WireType.Variant, writer);
             P::ProtoWriter.WriteUInt32(tmp3, writer);
         }
         uint tmp4 = obj.rmb;
         if (tmp4 != (uint)0) {
-            P::ProtoWriter.WriteFieldHeader(5, P::WireType.Varint, writer);
+            P::ProtoWriter.WriteFieldHeader(5, P::WireType.Variant, writer);
             P::ProtoWriter.WriteUInt32(tmp4, writer);
         }
         uint tmp5 = obj.virtual_currency;
         if (tmp5 != (uint)0) {
-            P::ProtoWriter.WriteFieldHeader(6, P::WireType.Varint, writer);
+            P::ProtoWriter.WriteFieldHeader(6, P::WireType.Variant, writer);
             P::ProtoWriter.WriteUInt32(tmp5, writer);
         }
         uint tmp6 = obj.actual_vc;
         if (tmp6 != (uint)0) {
-            P::ProtoWriter.WriteFieldHeader(7, P::WireType.Varint, writer);
+            P::ProtoWriter.WriteFieldHeader(7, P::WireType.Variant, writer);
             P::ProtoWriter.WriteUInt32(tmp6, writer);
         }
         byte[] tmp7 = obj.inner_order;

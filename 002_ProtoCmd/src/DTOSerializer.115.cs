@@ -13,7 +13,7 @@ public sealed partial class DTOSerializer : TypeModel
 			// platform_id is written even when zero, unlike result below. A zero value costs two
 			// bytes: header 0x08 (field 1 << 3, wire type 0) and then 0x00.
 			uint val = x.platform_id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 		}
 		{
@@ -39,7 +39,7 @@ public sealed partial class DTOSerializer : TypeModel
 			// side.
 			if (val != default(uint))
 			{
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}
 		}
@@ -111,7 +111,7 @@ public sealed partial class DTOSerializer : TypeModel
 		if (x.GetType() != typeof(ProtoCmd.RspGetChargeResultCommand)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RspGetChargeResultCommand), x.GetType());
 		{
 			uint val = x.platform_id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 		}
 		{
@@ -161,12 +161,12 @@ public sealed partial class DTOSerializer : TypeModel
 		if (x.GetType() != typeof(ProtoCmd.ReqQueryPayKeyCommand)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ReqQueryPayKeyCommand), x.GetType());
 		{
 			uint val = x.key_type;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 		}
 		{
 			uint val = x.platform_id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(x, writer);
@@ -207,12 +207,12 @@ public sealed partial class DTOSerializer : TypeModel
 		if (x.GetType() != typeof(ProtoCmd.RspQueryPayKeyCommand)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RspQueryPayKeyCommand), x.GetType());
 		{
 			uint val = x.key_type;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 		}
 		{
 			uint val = x.platform_id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 		}
 		{
@@ -373,7 +373,7 @@ public sealed partial class DTOSerializer : TypeModel
 		if (x.GetType() != typeof(ProtoCmd.ReqSyncBalanceCmd)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ReqSyncBalanceCmd), x.GetType());
 		{
 			uint val = x.platform_id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 		}
 		{
@@ -435,19 +435,19 @@ public sealed partial class DTOSerializer : TypeModel
 			// current or initial state for that field.
 			if (val != default(ProtoCmd.OrderStateDefine))
 			{
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			// Each member is mapped to an explicit wire number (0 to 6), so the wire value does
 			// not depend on the enum's underlying values. Any other value raises an exception
 			// after the field header has already been written.
 			switch (val)
 			{
-				case ProtoCmd.OrderStateDefine.NO_FUNCTION: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-				case ProtoCmd.OrderStateDefine.ORDER_CREATED: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-				case ProtoCmd.OrderStateDefine.ORDER_CONFIRM_TO_PAY: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-				case ProtoCmd.OrderStateDefine.ORDER_PAYED: ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-				case ProtoCmd.OrderStateDefine.ORDER_SEND_TO_THIRD: ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-				case ProtoCmd.OrderStateDefine.ORDER_COMPLETED: ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-				case ProtoCmd.OrderStateDefine.ORDER_CANCEL: ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_None: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_Wait_Pay: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_Pay_Success: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_Pay_Failed: ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_Wait_Recharge: ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_Recharge_Failed: ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_Success: ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
 				default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
 			}
 			}
@@ -468,7 +468,7 @@ public sealed partial class DTOSerializer : TypeModel
 			uint val = x.create;
 			if (val != default(uint))
 			{
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}
 		}
@@ -499,13 +499,13 @@ public sealed partial class DTOSerializer : TypeModel
 					int readval = reader.ReadInt32();
 					switch (readval)
 					{
-						case (int)0: writeval = ProtoCmd.OrderStateDefine.NO_FUNCTION; break;
-						case (int)1: writeval = ProtoCmd.OrderStateDefine.ORDER_CREATED; break;
-						case (int)2: writeval = ProtoCmd.OrderStateDefine.ORDER_CONFIRM_TO_PAY; break;
-						case (int)3: writeval = ProtoCmd.OrderStateDefine.ORDER_PAYED; break;
-						case (int)4: writeval = ProtoCmd.OrderStateDefine.ORDER_SEND_TO_THIRD; break;
-						case (int)5: writeval = ProtoCmd.OrderStateDefine.ORDER_COMPLETED; break;
-						case (int)6: writeval = ProtoCmd.OrderStateDefine.ORDER_CANCEL; break;
+						case (int)0: writeval = ProtoCmd.OrderStateDefine.eOrderState_None; break;
+						case (int)1: writeval = ProtoCmd.OrderStateDefine.eOrderState_Wait_Pay; break;
+						case (int)2: writeval = ProtoCmd.OrderStateDefine.eOrderState_Pay_Success; break;
+						case (int)3: writeval = ProtoCmd.OrderStateDefine.eOrderState_Pay_Failed; break;
+						case (int)4: writeval = ProtoCmd.OrderStateDefine.eOrderState_Wait_Recharge; break;
+						case (int)5: writeval = ProtoCmd.OrderStateDefine.eOrderState_Recharge_Failed; break;
+						case (int)6: writeval = ProtoCmd.OrderStateDefine.eOrderState_Success; break;
 						default: reader.ThrowEnumException(typeof(ProtoCmd.OrderStateDefine), readval); break;
 					}
 					x.state = writeval;
@@ -542,17 +542,17 @@ public sealed partial class DTOSerializer : TypeModel
 			// game, zone and version are always written, even at zero. A negative int is written
 			// as a ten-byte varint, so -1 costs 1 + 10 bytes.
 			int val = x.game;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		{
 			int val = x.zone;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		{
 			int val = x.version;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(x, writer);
@@ -602,7 +602,7 @@ public sealed partial class DTOSerializer : TypeModel
 			// A zero num is omitted, and the reader keeps its initial value.
 			if (val != default(int))
 			{
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 			}
 		}

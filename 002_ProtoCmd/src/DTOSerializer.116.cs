@@ -138,7 +138,7 @@ public sealed partial class DTOSerializer : TypeModel
     // A charid of zero is not written; the reader then leaves charid at whatever the instance
     // already held, so zero and "absent" cannot be told apart.
     if((val = value.charid) != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
@@ -180,7 +180,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CreateRandomRoleNameClientCmd), value.GetType());
     uint val;
     if((val = value.sex) != default(uint)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
     }
     string str;
@@ -252,7 +252,7 @@ public sealed partial class DTOSerializer : TypeModel
     }
     int val;
     if((val = value.err_code) != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
@@ -307,7 +307,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DeleteSelectClientCmd), value.GetType());
     int val;
     if((val = value.charid) != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
     }
     string str;
@@ -367,30 +367,30 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReturnDeleteSelectClientCmd), value.GetType());
     int val;
     if((val = value.charid) != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
     }
     ProtoCmd.DeleteCharRet val0;
     // DELETECHAR_RET_SUCCESS is treated as the default and not written, so a success result
     // travels as an absent field 2.
-    if((val0 = value.ret) != DeleteCharRet.DELETECHAR_RET_SUCCESS) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+    if((val0 = value.ret) != DeleteCharRet.DeleteCharRet_OK) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         // Only the four listed outcomes can be encoded; any other enum value throws instead of
         // writing an unknown number.
         switch(val0) {
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val0); break;
-            case DeleteCharRet.DELETECHAR_RET_SUCCESS:
-                ProtoBuf.ProtoWriter.WriteInt32((int)DeleteCharRet.DELETECHAR_RET_SUCCESS, dest);
+            case DeleteCharRet.DeleteCharRet_OK:
+                ProtoBuf.ProtoWriter.WriteInt32((int)DeleteCharRet.DeleteCharRet_OK, dest);
                 break;
-            case DeleteCharRet.DELETECHAR_RET_UNION:
-                ProtoBuf.ProtoWriter.WriteInt32((int)DeleteCharRet.DELETECHAR_RET_UNION, dest);
+            case DeleteCharRet.DeleteCharRet_RS_ERROR:
+                ProtoBuf.ProtoWriter.WriteInt32((int)DeleteCharRet.DeleteCharRet_RS_ERROR, dest);
                 break;
-            case DeleteCharRet.DELETECHAR_RET_TIME:
-                ProtoBuf.ProtoWriter.WriteInt32((int)DeleteCharRet.DELETECHAR_RET_TIME, dest);
+            case DeleteCharRet.DeleteCharRet_RS_ERROR_IsArmyLeader:
+                ProtoBuf.ProtoWriter.WriteInt32((int)DeleteCharRet.DeleteCharRet_RS_ERROR_IsArmyLeader, dest);
                 break;
-            case DeleteCharRet.DELETECHAR_RET_FAILED:
-                ProtoBuf.ProtoWriter.WriteInt32((int)DeleteCharRet.DELETECHAR_RET_FAILED, dest);
+            case DeleteCharRet.DeleteCharRet_DS_ERROR:
+                ProtoBuf.ProtoWriter.WriteInt32((int)DeleteCharRet.DeleteCharRet_DS_ERROR, dest);
                 break;
         }
 
@@ -425,13 +425,13 @@ public sealed partial class DTOSerializer : TypeModel
                 default:
                     source.ThrowEnumException(typeof(ProtoCmd.DeleteCharRet), enumValue); break;
                 case 1:
-                    thisValue = DeleteCharRet.DELETECHAR_RET_SUCCESS; break;
+                    thisValue = DeleteCharRet.DeleteCharRet_OK; break;
                 case 2:
-                    thisValue = DeleteCharRet.DELETECHAR_RET_UNION; break;
+                    thisValue = DeleteCharRet.DeleteCharRet_RS_ERROR; break;
                 case 3:
-                    thisValue = DeleteCharRet.DELETECHAR_RET_TIME; break;
+                    thisValue = DeleteCharRet.DeleteCharRet_RS_ERROR_IsArmyLeader; break;
                 case 4:
-                    thisValue = DeleteCharRet.DELETECHAR_RET_FAILED; break;
+                    thisValue = DeleteCharRet.DeleteCharRet_DS_ERROR; break;
             }
 
             // The value is assigned only after a known wire number has been mapped, so an unknown
@@ -496,7 +496,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqPassword2SelectClientCmd), value.GetType());
     int val;
     if((val = value.retcode) != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
@@ -586,33 +586,33 @@ public sealed partial class DTOSerializer : TypeModel
     ProtoCmd.LoginStep val0;
     // LoginIng is treated as the default and not written, so an in-progress step travels as an
     // absent field 1.
-    if((val0 = value.step) != LoginStep.LoginIng) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    if((val0 = value.step) != LoginStep.LoginStep_None) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Only the seven listed steps can be encoded; any other value throws instead of writing an
         // unknown number.
         switch(val0) {
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val0); break;
-            case LoginStep.LoginIng:
-                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginIng, dest);
+            case LoginStep.LoginStep_None:
+                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginStep_None, dest);
                 break;
-            case LoginStep.LoginSuccess:
-                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginSuccess, dest);
+            case LoginStep.LoginStep_Access:
+                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginStep_Access, dest);
                 break;
-            case LoginStep.LoginFailVerified:
-                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginFailVerified, dest);
+            case LoginStep.LoginStep_Relation:
+                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginStep_Relation, dest);
                 break;
-            case LoginStep.LoginFailVersion:
-                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginFailVersion, dest);
+            case LoginStep.LoginStep_Control:
+                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginStep_Control, dest);
                 break;
-            case LoginStep.LoginFailRand:
-                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginFailRand, dest);
+            case LoginStep.LoginStep_Database:
+                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginStep_Database, dest);
                 break;
-            case LoginStep.LoginFailIp:
-                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginFailIp, dest);
+            case LoginStep.LoginStep_Game:
+                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginStep_Game, dest);
                 break;
-            case LoginStep.LoginLingdiAvailable:
-                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginLingdiAvailable, dest);
+            case LoginStep.LoginStep_Done:
+                ProtoBuf.ProtoWriter.WriteInt32((int)LoginStep.LoginStep_Done, dest);
                 break;
         }
 
@@ -641,19 +641,19 @@ public sealed partial class DTOSerializer : TypeModel
                 default:
                     source.ThrowEnumException(typeof(ProtoCmd.LoginStep), enumValue); break;
                 case 1:
-                    thisValue = LoginStep.LoginIng; break;
+                    thisValue = LoginStep.LoginStep_None; break;
                 case 2:
-                    thisValue = LoginStep.LoginSuccess; break;
+                    thisValue = LoginStep.LoginStep_Access; break;
                 case 3:
-                    thisValue = LoginStep.LoginFailVerified; break;
+                    thisValue = LoginStep.LoginStep_Relation; break;
                 case 4:
-                    thisValue = LoginStep.LoginFailVersion; break;
+                    thisValue = LoginStep.LoginStep_Control; break;
                 case 5:
-                    thisValue = LoginStep.LoginFailRand; break;
+                    thisValue = LoginStep.LoginStep_Database; break;
                 case 6:
-                    thisValue = LoginStep.LoginFailIp; break;
+                    thisValue = LoginStep.LoginStep_Game; break;
                 case 7:
-                    thisValue = LoginStep.LoginLingdiAvailable; break;
+                    thisValue = LoginStep.LoginStep_Done; break;
             }
 
             instance.step = thisValue;
@@ -683,7 +683,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SendClientIPSelectClientCmd), value.GetType());
     int val;
     if((val = value.ip) != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // A negative int written as a varint takes ten bytes, so addresses with the high bit set
         // cost more on the wire.
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -730,7 +730,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SendPhysicalAddressSelectClientCmd), value.GetType());
     int val;
     if((val = value.mac) != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);

@@ -462,10 +462,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
             // matching case in Read.
             switch (y)
             {
-                case ProtoCmd.SignInReward.RewardType.EmptyRewardRewardType: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.SignInReward.RewardType.EmptyRewardRewardType, dest); break;
-                case ProtoCmd.SignInReward.RewardType.ItemReward: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.SignInReward.RewardType.ItemReward, dest); break;
-                case ProtoCmd.SignInReward.RewardType.GoldReward: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.SignInReward.RewardType.GoldReward, dest); break;
-                case ProtoCmd.SignInReward.RewardType.VipGoldReward: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.SignInReward.RewardType.VipGoldReward, dest); break;
+                case ProtoCmd.SignInReward.RewardType.RWType_BindGold: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.SignInReward.RewardType.RWType_BindGold, dest); break;
+                case ProtoCmd.SignInReward.RewardType.RWType_DYB: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.SignInReward.RewardType.RWType_DYB, dest); break;
+                case ProtoCmd.SignInReward.RewardType.RWType_Sword: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.SignInReward.RewardType.RWType_Sword, dest); break;
+                case ProtoCmd.SignInReward.RewardType.RWType_Skill: ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.SignInReward.RewardType.RWType_Skill, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, y); break;
             }
         }
@@ -507,10 +507,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     // fields are.
                     switch (enumValue)
                     {
-                        case 0: value.type = ProtoCmd.SignInReward.RewardType.EmptyRewardRewardType; break;
-                        case 1: value.type = ProtoCmd.SignInReward.RewardType.ItemReward; break;
-                        case 2: value.type = ProtoCmd.SignInReward.RewardType.GoldReward; break;
-                        case 3: value.type = ProtoCmd.SignInReward.RewardType.VipGoldReward; break;
+                        case 0: value.type = ProtoCmd.SignInReward.RewardType.RWType_BindGold; break;
+                        case 1: value.type = ProtoCmd.SignInReward.RewardType.RWType_DYB; break;
+                        case 2: value.type = ProtoCmd.SignInReward.RewardType.RWType_Sword; break;
+                        case 3: value.type = ProtoCmd.SignInReward.RewardType.RWType_Skill; break;
                         default: source.ThrowEnumException(typeof(ProtoCmd.SignInReward.RewardType), enumValue); break;
                     }
                     continue;

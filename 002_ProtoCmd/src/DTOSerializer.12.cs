@@ -19,7 +19,7 @@ public sealed partial class DTOSerializer : TypeModel
 		switch (num)
 		{
 		default:
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
 			break;
 		case 0u:
@@ -29,7 +29,7 @@ public sealed partial class DTOSerializer : TypeModel
 		switch (sendPlayerid)
 		{
 		default:
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(sendPlayerid, writer);
 			break;
 		case 0u:
@@ -47,7 +47,7 @@ public sealed partial class DTOSerializer : TypeModel
 		bool is_recruit = obj.is_recruit;
 		if (is_recruit)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(is_recruit, writer);
 		}
 		global::ProtoCmd.ChatParams chat_params = obj.chat_params;
@@ -65,13 +65,13 @@ public sealed partial class DTOSerializer : TypeModel
 		// type's default has to stay true or a free send would decode as paid.
 		if (!is_free)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(is_free, writer);
 		}
 		global::ProtoCmd.MoneyType money_type = obj.money_type;
-		if (money_type != global::ProtoCmd.MoneyType.INVALID)
+		if (money_type != global::ProtoCmd.MoneyType.MoneyType_Money)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			// The enum-to-number mapping here must mirror the read side exactly: MAX goes on the
 			// wire as 999, not as its position, and an unlisted enum value throws.
 			switch (money_type)
@@ -79,39 +79,39 @@ public sealed partial class DTOSerializer : TypeModel
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)money_type);
 				break;
-			case global::ProtoCmd.MoneyType.MAX:
+			case global::ProtoCmd.MoneyType.MoneyType_None:
 				global::ProtoBuf.ProtoWriter.WriteInt32(999, writer);
 				break;
 			// Unreachable while the INVALID check above skips field 7, but it keeps the mapping
 			// complete.
-			case global::ProtoCmd.MoneyType.INVALID:
+			case global::ProtoCmd.MoneyType.MoneyType_Money:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::ProtoCmd.MoneyType.COPPER:
+			case global::ProtoCmd.MoneyType.MoneyType_Diamond:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::ProtoCmd.MoneyType.GOLD:
+			case global::ProtoCmd.MoneyType.MoneyType_ArenaCredits:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::ProtoCmd.MoneyType.BOUND_GOLD:
+			case global::ProtoCmd.MoneyType.MoneyType_Contrib:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::ProtoCmd.MoneyType.POINT:
+			case global::ProtoCmd.MoneyType.MoneyType_Prestige:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::ProtoCmd.MoneyType.GUILD_GOLD:
+			case global::ProtoCmd.MoneyType.MoneyType_Soul:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::ProtoCmd.MoneyType.BOUND_GOLD_CRYSTAL:
+			case global::ProtoCmd.MoneyType.MoneyType_Guild_Exp:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case global::ProtoCmd.MoneyType.BOUND_COUPONS:
+			case global::ProtoCmd.MoneyType.MoneyType_Guild_Money:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case global::ProtoCmd.MoneyType.UNBOUND_GOLD:
+			case global::ProtoCmd.MoneyType.MoneyType_WishScore:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case global::ProtoCmd.MoneyType.MALL_EXPLORE_MOENY:
+			case global::ProtoCmd.MoneyType.MoneyType_End:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
 			}
@@ -226,7 +226,7 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				// A field 7 value outside 0 to 9 and 999 throws rather than falling back to
 				// INVALID; this local only holds INVALID until the switch assigns it.
-				global::ProtoCmd.MoneyType money_type = global::ProtoCmd.MoneyType.INVALID;
+				global::ProtoCmd.MoneyType money_type = global::ProtoCmd.MoneyType.MoneyType_Money;
 				if (obj == null)
 				{
 					obj = new global::ProtoCmd.ChatTextClientCmd();
@@ -239,37 +239,37 @@ public sealed partial class DTOSerializer : TypeModel
 					reader.ThrowEnumException(typeof(global::ProtoCmd.MoneyType), num3);
 					break;
 				case 999:
-					money_type = global::ProtoCmd.MoneyType.MAX;
+					money_type = global::ProtoCmd.MoneyType.MoneyType_None;
 					break;
 				case 0:
-					money_type = global::ProtoCmd.MoneyType.INVALID;
+					money_type = global::ProtoCmd.MoneyType.MoneyType_Money;
 					break;
 				case 1:
-					money_type = global::ProtoCmd.MoneyType.COPPER;
+					money_type = global::ProtoCmd.MoneyType.MoneyType_Diamond;
 					break;
 				case 2:
-					money_type = global::ProtoCmd.MoneyType.GOLD;
+					money_type = global::ProtoCmd.MoneyType.MoneyType_ArenaCredits;
 					break;
 				case 3:
-					money_type = global::ProtoCmd.MoneyType.BOUND_GOLD;
+					money_type = global::ProtoCmd.MoneyType.MoneyType_Contrib;
 					break;
 				case 4:
-					money_type = global::ProtoCmd.MoneyType.POINT;
+					money_type = global::ProtoCmd.MoneyType.MoneyType_Prestige;
 					break;
 				case 5:
-					money_type = global::ProtoCmd.MoneyType.GUILD_GOLD;
+					money_type = global::ProtoCmd.MoneyType.MoneyType_Soul;
 					break;
 				case 6:
-					money_type = global::ProtoCmd.MoneyType.BOUND_GOLD_CRYSTAL;
+					money_type = global::ProtoCmd.MoneyType.MoneyType_Guild_Exp;
 					break;
 				case 7:
-					money_type = global::ProtoCmd.MoneyType.BOUND_COUPONS;
+					money_type = global::ProtoCmd.MoneyType.MoneyType_Guild_Money;
 					break;
 				case 8:
-					money_type = global::ProtoCmd.MoneyType.UNBOUND_GOLD;
+					money_type = global::ProtoCmd.MoneyType.MoneyType_WishScore;
 					break;
 				case 9:
-					money_type = global::ProtoCmd.MoneyType.MALL_EXPLORE_MOENY;
+					money_type = global::ProtoCmd.MoneyType.MoneyType_End;
 					break;
 				}
 				global::ProtoCmd.MoneyType money_type2 = money_type;

@@ -47,7 +47,7 @@ public sealed partial class DTOSerializer : TypeModel
                         var tmp = arr[i];
                         // Ints use plain varint, not zigzag, so a negative value such as -1 always
                         // costs 10 bytes while small positives cost 1.
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(tmp, dest);
                         
                     }
@@ -114,7 +114,7 @@ public sealed partial class DTOSerializer : TypeModel
                     else
                     {
                         var token = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             list.Add(source.ReadInt32());
                         }
@@ -154,7 +154,7 @@ public sealed partial class DTOSerializer : TypeModel
                         var tmp = arr[i];
                         // Skill ids are unsigned varints: ids below 128 take one byte, and 300
                         // takes two.
-                        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(tmp, dest);
                         
                     }
@@ -188,7 +188,7 @@ public sealed partial class DTOSerializer : TypeModel
                     else
                     {
                         var token = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             list.Add(source.ReadUInt32());
                         }

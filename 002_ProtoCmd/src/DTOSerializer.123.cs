@@ -12,7 +12,7 @@ public sealed partial class DTOSerializer : TypeModel
 		// reads back as 0 on a fresh object.
 		if (val0 != default(uint))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
 		}
 		// Unknown fields captured by Read are written back here, so a round trip keeps them.

@@ -53,19 +53,19 @@ public sealed partial class DTOSerializer : TypeModel
         // position of 0 produces no bytes.
         if (skill_id != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(skill_id, dest);
         }
         int src_pos = obj.src_pos;
         if (src_pos != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(src_pos, dest);
         }
         int dst_pos = obj.dst_pos;
         if (dst_pos != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(dst_pos, dest);
         }
         global::ProtoCmd.ErrorCode ret = obj.ret;
@@ -73,7 +73,7 @@ public sealed partial class DTOSerializer : TypeModel
         // range.
         if (ret != default(global::ProtoCmd.ErrorCode))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoCmd.ErrorCode value = ret;
             // Each enum value is checked against the wire table. An enum can hold any int, so this
             // check stops undeclared codes from being sent.

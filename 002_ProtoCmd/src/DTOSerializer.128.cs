@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// A TypeModel that writes protocol-buffer messages by hand for each known type. The methods check
 /// the exact runtime type and map each enum value to a fixed wire number.
 /// </summary>
-public sealed class DTOSerializer : TypeModel
+public sealed partial class DTOSerializer : TypeModel
 {
     /// <summary>
     /// Writes one OperSkillClientCmd as protocol-buffer fields: field 1 holds type, field 2 holds
@@ -35,7 +35,7 @@ public sealed class DTOSerializer : TypeModel
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (instance.type)
                 {
-                    case global::ProtoCmd.OperSkillClientCmd.Type.CLIENT:
+                    case global::ProtoCmd.OperSkillClientCmd.Type.DoubleSkill:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
@@ -43,7 +43,7 @@ public sealed class DTOSerializer : TypeModel
                     // explicitly and does not depend on where the member sits in the enum.
                     // Changing it breaks decoding on the other side even if the enum name stays
                     // the same.
-                    case global::ProtoCmd.OperSkillClientCmd.Type.SERVER:
+                    case global::ProtoCmd.OperSkillClientCmd.Type.SwitchSkill:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
@@ -56,7 +56,7 @@ public sealed class DTOSerializer : TypeModel
 
                 break;
 
-            case global::ProtoCmd.OperSkillClientCmd.Type.CLIENT:
+            case global::ProtoCmd.OperSkillClientCmd.Type.DoubleSkill:
                 break;
         }
 
@@ -71,2585 +71,2585 @@ public sealed class DTOSerializer : TypeModel
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (instance.ret)
                 {
-                    case global::ProtoCmd.ErrorCode.Success:
+                    case global::ProtoCmd.ErrorCode.ERR_SUCCESS:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AccountNoExist:
+                    case global::ProtoCmd.ErrorCode.ERR_UNKNOWN:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AccountExist:
+                    case global::ProtoCmd.ErrorCode.ERR_VERIFY_FAIL:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.UserNameExist:
+                    case global::ProtoCmd.ErrorCode.ERR_CHECKNAME_INVALID:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.RoleNoExist:
+                    case global::ProtoCmd.ErrorCode.ERR_CREATECHAR_DB:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BagFull:
+                    case global::ProtoCmd.ErrorCode.ERR_APPPLCHECK_CONN:
                         ProtoWriter.WriteInt32(5, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MoneyNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_APPPLCHECK_INVALID:
                         ProtoWriter.WriteInt32(6, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.RedemontionNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_APPPLINVOICE_INVALID:
                         ProtoWriter.WriteInt32(7, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.HonourNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_APPPLINVOICE_DEALING:
                         ProtoWriter.WriteInt32(8, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExpNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_CHANGENAME_CD:
                         ProtoWriter.WriteInt32(9, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TicketNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_APPNOT_SUPPORT:
                         ProtoWriter.WriteInt32(10, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TongbiNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_SERVER_OPEN_INTERNAL:
                         ProtoWriter.WriteInt32(11, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ContributionNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_GAME_VERSION:
                         ProtoWriter.WriteInt32(12, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.StardustNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_GAME_PASSWD:
                         ProtoWriter.WriteInt32(13, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.StoneNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_MUTI_LOGIN:
                         ProtoWriter.WriteInt32(14, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BattleValueNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_MUTI_NAME:
                         ProtoWriter.WriteInt32(15, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.RMBNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_NOGAMESERVER:
                         ProtoWriter.WriteInt32(16, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AchievementNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_NOFINDSERVER:
                         ProtoWriter.WriteInt32(17, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ItemNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ACCESSNOSTART:
                         ProtoWriter.WriteInt32(18, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.VipLevNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_USERMAX:
                         ProtoWriter.WriteInt32(19, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.RoleLevelNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_CDKEY_INVALID:
                         ProtoWriter.WriteInt32(20, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PreMission:
+                    case global::ProtoCmd.ErrorCode.ERR_CDKEY_USED:
                         ProtoWriter.WriteInt32(21, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MissionNoExist:
+                    case global::ProtoCmd.ErrorCode.ERR_ACCESS_NOT_EXISTS:
                         ProtoWriter.WriteInt32(22, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MissionNotFinish:
+                    case global::ProtoCmd.ErrorCode.ERR_ACCESS_HAS_LOGIN:
                         ProtoWriter.WriteInt32(23, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MissionAlreadyGotAward:
+                    case global::ProtoCmd.ErrorCode.ERR_ACCESS_TIME_OUT:
                         ProtoWriter.WriteInt32(24, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MissionRemain:
+                    case global::ProtoCmd.ErrorCode.ERR_NAME_TOOLONG:
                         ProtoWriter.WriteInt32(25, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MissionCanNotEscape:
+                    case global::ProtoCmd.ErrorCode.ERR_ORDER_INVALID:
                         ProtoWriter.WriteInt32(26, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MissionHaveJoined:
+                    case global::ProtoCmd.ErrorCode.ERR_DB_ERROR:
                         ProtoWriter.WriteInt32(27, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MissionHaveNotEscape:
+                    case global::ProtoCmd.ErrorCode.ERR_CHANGENAME_NOCARD:
                         ProtoWriter.WriteInt32(28, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MissionFull:
+                    case global::ProtoCmd.ErrorCode.ERR_CHANGENAME_EXISTED:
                         ProtoWriter.WriteInt32(29, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MissionNotStart:
+                    case global::ProtoCmd.ErrorCode.ERR_COMM_GOLDNOTENOUGH:
                         ProtoWriter.WriteInt32(30, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MissionNotHard:
+                    case global::ProtoCmd.ErrorCode.ERR_COMM_DIAMONDNOTENOUGH:
                         ProtoWriter.WriteInt32(31, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MissionWin:
+                    case global::ProtoCmd.ErrorCode.ERR_COMM_TABLE:
                         ProtoWriter.WriteInt32(32, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MissionMaxCount:
+                    case global::ProtoCmd.ErrorCode.ERR_COMM_ITEMNOTENOUGH:
                         ProtoWriter.WriteInt32(33, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NpcIDNotMatch:
+                    case global::ProtoCmd.ErrorCode.ERR_COMM_PLAYER_INVALID:
                         ProtoWriter.WriteInt32(34, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PropsNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_COMM_PROTO_PRASE:
                         ProtoWriter.WriteInt32(35, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.RankValueNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_COMM_PVP_SCORE_NOT_ENOUGH:
                         ProtoWriter.WriteInt32(36, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PurpleValueNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_COMM_NUM_ERR:
                         ProtoWriter.WriteInt32(37, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.LifeNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_COMM_WISH_SCORE_NOT_ENOUGH:
                         ProtoWriter.WriteInt32(38, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.FriendshipValueNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_ADVANCElEVELLIMIT:
                         ProtoWriter.WriteInt32(40, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ArenaCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_NOAGATE:
                         ProtoWriter.WriteInt32(41, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_LOCK_ERR:
                         ProtoWriter.WriteInt32(42, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CourageCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_IS_NOT_AGATE:
                         ProtoWriter.WriteInt32(43, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GodCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_STONELEVELLIMIT:
                         ProtoWriter.WriteInt32(44, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildActivityCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMESTONE:
                         ProtoWriter.WriteInt32(45, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.FriendPointsCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMERUNE:
                         ProtoWriter.WriteInt32(46, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SoulcoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_SAMERUNETYPE:
                         ProtoWriter.WriteInt32(47, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.HuobiNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_HOLENORUNE:
                         ProtoWriter.WriteInt32(48, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DevilCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_NOPART:
                         ProtoWriter.WriteInt32(49, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExploitNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_FAIL:
                         ProtoWriter.WriteInt32(50, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DontExgift:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTEXIST:
                         ProtoWriter.WriteInt32(51, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExgiftOver:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTINPACK:
                         ProtoWriter.WriteInt32(52, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PvpScoreNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTEQUIP:
                         ProtoWriter.WriteInt32(53, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MuqinCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTENOUGH:
                         ProtoWriter.WriteInt32(54, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BaoshiCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTREACHLEVEL:
                         ProtoWriter.WriteInt32(55, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.YujueCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_ISLOCKED:
                         ProtoWriter.WriteInt32(56, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.JunliCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_MATERIALNOTENOUGH:
                         ProtoWriter.WriteInt32(57, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BossCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_INEQUIPPACK:
                         ProtoWriter.WriteInt32(58, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.HdCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_PACKFULL:
                         ProtoWriter.WriteInt32(59, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CostHpNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_CANOTADVANCE:
                         ProtoWriter.WriteInt32(60, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.LanternNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_QUALITYLIMIT:
                         ProtoWriter.WriteInt32(61, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.JungongNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_USE_ERRSTATE:
                         ProtoWriter.WriteInt32(62, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExploreExploitNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTSTONE:
                         ProtoWriter.WriteInt32(63, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildSkillAddExpNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_HOLEDISENABLE:
                         ProtoWriter.WriteInt32(64, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MazeCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_HOLENOSTONE:
                         ProtoWriter.WriteInt32(65, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MazeCoin2NotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_HOLEHASSTONE:
                         ProtoWriter.WriteInt32(66, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DiaryCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_HOLEIDERR:
                         ProtoWriter.WriteInt32(67, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SpriteCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_STONETYPEERR:
                         ProtoWriter.WriteInt32(68, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ProsnalWingNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_HOLENOTMAKED:
                         ProtoWriter.WriteInt32(69, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MonkKillPointNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_USE_NOTAR:
                         ProtoWriter.WriteInt32(70, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.HangUpTimeNoEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_USE_TOOFAR:
                         ProtoWriter.WriteInt32(71, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TreatCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_STRENGTHENLIMIT:
                         ProtoWriter.WriteInt32(72, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DreamlandGoldNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTWING:
                         ProtoWriter.WriteInt32(73, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ModelCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_EQUIPROLEERR:
                         ProtoWriter.WriteInt32(74, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SuiyueCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_SAMESTONETYPE:
                         ProtoWriter.WriteInt32(75, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GhnrCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_CANNOTFUSE:
                         ProtoWriter.WriteInt32(76, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.LvupActivityCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_MONEYLIMIT:
                         ProtoWriter.WriteInt32(77, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WorldChampionCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_MONEYNOTENOUGH:
                         ProtoWriter.WriteInt32(78, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.JourneyCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_ERRCONFIGDATA:
                         ProtoWriter.WriteInt32(79, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExploreStep:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_NOFASHION:
                         ProtoWriter.WriteInt32(80, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.StarDusCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_CANOTMERGE:
                         ProtoWriter.WriteInt32(81, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExploreAgainEvent:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_FASHIONCANOTDEC:
                         ProtoWriter.WriteInt32(83, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExploreCommit:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_WINGADVANCEFAIL:
                         ProtoWriter.WriteInt32(84, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NoAwardRetrieve:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_PACKFULLSENDMAIL:
                         ProtoWriter.WriteInt32(85, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NoResearch:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTWEAPON:
                         ProtoWriter.WriteInt32(86, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.Justbattle:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_WEAPON_NO_SPIRIT_STONE:
                         ProtoWriter.WriteInt32(87, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PreNoFinish:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_OrderLimit:
                         ProtoWriter.WriteInt32(88, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TimeOut:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_Lock:
                         ProtoWriter.WriteInt32(89, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EditName:
+                    case global::ProtoCmd.ErrorCode.ERR_ITEM_REFORM_ATTR_MAX:
                         ProtoWriter.WriteInt32(90, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.Editsigature:
+                    case global::ProtoCmd.ErrorCode.ERR_EQUIPREFORM_LEVEL_ERR:
                         ProtoWriter.WriteInt32(91, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CreateName:
+                    case global::ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHPLAYER:
                         ProtoWriter.WriteInt32(100, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CreateType:
+                    case global::ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHARC:
                         ProtoWriter.WriteInt32(101, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildRankOut:
+                    case global::ProtoCmd.ErrorCode.ERR_SCIENCE_TIMECOOL:
                         ProtoWriter.WriteInt32(102, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildInfoNotExist:
+                    case global::ProtoCmd.ErrorCode.ERR_SCIENCE_GOLDNOTENOUGH:
                         ProtoWriter.WriteInt32(103, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildNotExist:
+                    case global::ProtoCmd.ErrorCode.ERR_SCIENCE_CRYSTALNOTENOUGH:
                         ProtoWriter.WriteInt32(104, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildMemberOut:
+                    case global::ProtoCmd.ErrorCode.ERR_PRATICE_DOINGPRATICE:
                         ProtoWriter.WriteInt32(105, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.UserNoExist:
+                    case global::ProtoCmd.ErrorCode.ERR_PRATICE_REPEAT:
                         ProtoWriter.WriteInt32(106, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.UserExist:
+                    case global::ProtoCmd.ErrorCode.ERR_ARENA_FIGHT_COOLTIME:
                         ProtoWriter.WriteInt32(107, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.UserNameNoExist:
+                    case global::ProtoCmd.ErrorCode.ERR_MAZE_GET:
                         ProtoWriter.WriteInt32(130, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EmptyName:
+                    case global::ProtoCmd.ErrorCode.ERR_MAZE_NOTMONEY:
                         ProtoWriter.WriteInt32(131, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EmptyContent:
+                    case global::ProtoCmd.ErrorCode.ERR_MAZE_OVERMAXLAYER:
                         ProtoWriter.WriteInt32(132, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.RoleNoOnline:
+                    case global::ProtoCmd.ErrorCode.ERR_MAZE_NOTTIMES:
                         ProtoWriter.WriteInt32(133, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EmailSendTimeOut:
+                    case global::ProtoCmd.ErrorCode.ERR_MAZE_NOTRESUR:
                         ProtoWriter.WriteInt32(134, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SendSecondAccept:
+                    case global::ProtoCmd.ErrorCode.ERR_MAZE_OVERCURLAYER:
                         ProtoWriter.WriteInt32(135, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.OnlyHeroBoss:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_UNKNOWN:
                         ProtoWriter.WriteInt32(150, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ChatTimeOut:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_MAILNOTEXIST:
                         ProtoWriter.WriteInt32(151, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ChatTimeOutError:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_TARGETNOTEXIST:
                         ProtoWriter.WriteInt32(152, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WordCountOut:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_NOCONTENT:
                         ProtoWriter.WriteInt32(153, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.UploadFaceError:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_CONTENTTOOLONG:
                         ProtoWriter.WriteInt32(154, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EmailTitleCountOut:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_TARGETBOXFULL:
                         ProtoWriter.WriteInt32(155, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EmailEmptyTitle:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_NOATTACHMENT:
                         ProtoWriter.WriteInt32(156, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WishingNoFull:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_NOITEMEXIST:
                         ProtoWriter.WriteInt32(157, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WishingFull:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_NOMONEYTOGET:
                         ProtoWriter.WriteInt32(158, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CannotTreat:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_PACKISFULL:
                         ProtoWriter.WriteInt32(159, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ActivityTimeOver:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_PAYTIMETYPEWRONG:
                         ProtoWriter.WriteInt32(167, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ActivityScoreNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_ITEMIDREPEAT:
                         ProtoWriter.WriteInt32(168, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExchangeGiftWrongTime:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_MONEYNOTENOUGH:
                         ProtoWriter.WriteInt32(169, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExchangeActCodeRight:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_ITEMNOTEXIST:
                         ProtoWriter.WriteInt32(170, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExchangeActCodeWrongOtf:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_ITEMCANNOTTRADE:
                         ProtoWriter.WriteInt32(172, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExchangeActCodeWrongType:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_PAYITEMNOPRICE:
                         ProtoWriter.WriteInt32(173, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExchangeActBagFull:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_NOTALLOWKICK:
                         ProtoWriter.WriteInt32(174, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExchangeMoneyNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_NOTARGET:
                         ProtoWriter.WriteInt32(175, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PvpNotEnoughTimes:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_HASATTACHMENT:
                         ProtoWriter.WriteInt32(176, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.JungongNotEnoughAward:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_ISPROCESSING:
                         ProtoWriter.WriteInt32(177, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.JungongOverClamp:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_CANNOTSENDTOSELF:
                         ProtoWriter.WriteInt32(178, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AlreadyBuy:
+                    case global::ProtoCmd.ErrorCode.ERR_MAIL_TYPEWRONG:
                         ProtoWriter.WriteInt32(180, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ReceiveBagFull:
+                    case global::ProtoCmd.ErrorCode.ERR_COMPFURM_ALEADYLEARN:
                         ProtoWriter.WriteInt32(185, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DisableSendToStrange:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_CFGERR:
                         ProtoWriter.WriteInt32(190, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.StrangeStranger:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYLEARN:
                         ProtoWriter.WriteInt32(191, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.StrangerAccept:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOENOUGHPOINT:
                         ProtoWriter.WriteInt32(192, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.StrangerUnAccept:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNPRESKILL:
                         ProtoWriter.WriteInt32(193, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EvaluationCount:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNLASTLV:
                         ProtoWriter.WriteInt32(194, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.UseBagItemLevelNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_DEFAULTSKILL:
                         ProtoWriter.WriteInt32(195, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExchangeCountNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKEXP:
                         ProtoWriter.WriteInt32(196, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AwardAlReadyRetrieve:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKMONEY:
                         ProtoWriter.WriteInt32(197, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.IronTimesNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKITEM:
                         ProtoWriter.WriteInt32(198, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MoveCityFunc:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLELV:
                         ProtoWriter.WriteInt32(199, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MoveCityLevel:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLETYPE:
                         ProtoWriter.WriteInt32(200, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MoveCity:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNSKILL:
                         ProtoWriter.WriteInt32(201, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PartMoveCity:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYDOUBLESKILL:
                         ProtoWriter.WriteInt32(202, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CityConnect:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTDOUBLESKILL:
                         ProtoWriter.WriteInt32(203, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GiftTypeWrong:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_GENFAULT:
                         ProtoWriter.WriteInt32(204, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GiftTimeWrong:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOLEARNTIME:
                         ProtoWriter.WriteInt32(205, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GiftServerWrong:
+                    case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTENOUGHCHROMOSOME:
                         ProtoWriter.WriteInt32(206, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GiftNotExchange:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_UNKNOW:
                         ProtoWriter.WriteInt32(211, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GiftSaleOver:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_TIMEINTERLIMIT:
                         ProtoWriter.WriteInt32(212, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildManorNoOpen:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_CONTENTTOOLONG:
                         ProtoWriter.WriteInt32(213, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildManorErrorPlan:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_TARGETOFFLINE:
                         ProtoWriter.WriteInt32(214, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildManorJoinCdTime:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_CANNOTSENDTOSELF:
                         ProtoWriter.WriteInt32(215, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildManorRoleFight:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTSELF:
                         ProtoWriter.WriteInt32(216, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildManorRoleFlag:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTTARGET:
                         ProtoWriter.WriteInt32(217, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildManorMemberNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_LEVTOOLOW:
                         ProtoWriter.WriteInt32(218, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ManorLeaveError:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_MONEYNOTENOUGH:
                         ProtoWriter.WriteInt32(219, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ManorDoneError:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_LACKITEM:
                         ProtoWriter.WriteInt32(220, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ManorCancelError:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_NOTTEAM:
                         ProtoWriter.WriteInt32(221, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ManorEndError:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_NOTARMY:
                         ProtoWriter.WriteInt32(222, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ManorInNoman:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_TARGETNOTEXIST:
                         ProtoWriter.WriteInt32(223, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ManorChangeJoinTime:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_NOTSOCIATY:
                         ProtoWriter.WriteInt32(224, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ManorInBattle:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_DISABLECHAT:
                         ProtoWriter.WriteInt32(225, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ManorBattleStarted:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_FREECOUNTLIMIT:
                         ProtoWriter.WriteInt32(226, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.JoinSkillNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_CREATE_SINGLEFB:
                         ProtoWriter.WriteInt32(240, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BuyTransferItem:
+                    case global::ProtoCmd.ErrorCode.ERR_NOFIND_SINGLEFB:
                         ProtoWriter.WriteInt32(241, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BuyDestination:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLEINIT_SINGLEFB:
                         ProtoWriter.WriteInt32(242, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BuydestinationCrossEx:
+                    case global::ProtoCmd.ErrorCode.ERR_BOSSNOTKILL_SINGLEFB:
                         ProtoWriter.WriteInt32(243, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BuydestinationArriveEx:
+                    case global::ProtoCmd.ErrorCode.ERR_LOADMAPFAILTRUE_FB:
                         ProtoWriter.WriteInt32(244, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BuydestinationBanEx:
+                    case global::ProtoCmd.ErrorCode.ERR_MONSTERTEAMNOFIND_FB:
                         ProtoWriter.WriteInt32(245, writer);
                         break;
 
                     // This wire number is lower than those of the cases just above it. The pairing
                     // is by name, not by position in the list.
-                    case global::ProtoCmd.ErrorCode.TransferItemsNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_RELIVE_NUM_INVALID:
                         ProtoWriter.WriteInt32(239, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BuyTransferRouteLimit:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_CREATEROOM:
                         ProtoWriter.WriteInt32(246, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BuyTransferProhibit:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_PASSWORD:
                         ProtoWriter.WriteInt32(247, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferWorldMaperror:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_PLAYERLEVEL:
                         ProtoWriter.WriteInt32(248, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferMoveForib:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_FINDROOM:
                         ProtoWriter.WriteInt32(249, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferZoneError:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_PLAYERBATTLE:
                         ProtoWriter.WriteInt32(250, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferBattuStatuserror:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_PLAYERINROOM:
                         ProtoWriter.WriteInt32(251, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferNotbuyroute:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_ZHENFA:
                         ProtoWriter.WriteInt32(252, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferNotInTime:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_NOTFBNUM:
                         ProtoWriter.WriteInt32(253, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferPrisonNotbuyroute:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTPLAN:
                         ProtoWriter.WriteInt32(254, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferIsdeaderror:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_NOTLEADER:
                         ProtoWriter.WriteInt32(255, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferPrisonLimit:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_FBEXIST:
                         ProtoWriter.WriteInt32(256, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferNotOpen:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_NOTFINFISHPREFB:
                         ProtoWriter.WriteInt32(257, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferBuyTransferItem:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_NOTKICKPLAYER:
                         ProtoWriter.WriteInt32(258, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferBuyDestination:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_ROOMPLAYERFULL:
                         ProtoWriter.WriteInt32(259, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferArriveError:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_ZHENFAPOSHAVEPLAYER:
                         ProtoWriter.WriteInt32(260, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferNotInTransfer:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTLINE:
                         ProtoWriter.WriteInt32(261, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferNoTransferItem:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_LEATERNOTSETOUT:
                         ProtoWriter.WriteInt32(262, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferNoBuyDestination:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTSETOUT:
                         ProtoWriter.WriteInt32(263, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferHasInPrison:
+                    case global::ProtoCmd.ErrorCode.ERR_SCENE_TYPE_INVALID:
                         ProtoWriter.WriteInt32(264, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferNotInPrison:
+                    case global::ProtoCmd.ErrorCode.ERR_INTO_SCENE_INVALID:
                         ProtoWriter.WriteInt32(265, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferIgnoreRouteLimit:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_LEADER_LEAVE:
                         ProtoWriter.WriteInt32(266, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferConvExpired:
+                    case global::ProtoCmd.ErrorCode.ERR_TEAM_MATCH_FAIL:
                         ProtoWriter.WriteInt32(267, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferProhibitedRoute:
+                    case global::ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTMONEY:
                         ProtoWriter.WriteInt32(280, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferProhibitedBuy:
+                    case global::ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTITEM:
                         ProtoWriter.WriteInt32(281, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferBuyTimesOver:
+                    case global::ProtoCmd.ErrorCode.ERR_STAGEDROP_ITEMEXIST:
                         ProtoWriter.WriteInt32(282, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotEnoughPurple:
+                    case global::ProtoCmd.ErrorCode.ERR_STAGEDROP_FINISH:
                         ProtoWriter.WriteInt32(283, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.IllegalOperation:
+                    case global::ProtoCmd.ErrorCode.ERR_TASK_FINISH:
                         ProtoWriter.WriteInt32(300, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotEnoughFool:
+                    case global::ProtoCmd.ErrorCode.ERR_TASK_FAIL:
                         ProtoWriter.WriteInt32(301, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.InvalidAction:
+                    case global::ProtoCmd.ErrorCode.ERR_TASK_PLAYERSTATEERR:
                         ProtoWriter.WriteInt32(302, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.IllegalInvite:
+                    case global::ProtoCmd.ErrorCode.ERR_TASK_PACKAGEFULL:
                         ProtoWriter.WriteInt32(303, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExpeditionEnd:
+                    case global::ProtoCmd.ErrorCode.ERR_TASK_SELECTREVARD:
                         ProtoWriter.WriteInt32(304, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExpeditionFinish:
+                    case global::ProtoCmd.ErrorCode.ERR_TASK_MAILREWARDITEM:
                         ProtoWriter.WriteInt32(305, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ChatStillLock:
+                    case global::ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSPRITE:
                         ProtoWriter.WriteInt32(340, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ChatGmUnlock:
+                    case global::ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTPEOPLE:
                         ProtoWriter.WriteInt32(341, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ChatUlReason:
+                    case global::ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTMONEY:
                         ProtoWriter.WriteInt32(342, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ChatIsGivenGM:
+                    case global::ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSOLDIER:
                         ProtoWriter.WriteInt32(343, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ChatNotFoundUser:
+                    case global::ProtoCmd.ErrorCode.ERR_SOLDIERS_OVERPLAYERSOLDIERSBAL:
                         ProtoWriter.WriteInt32(344, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ForgenNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLE_UNKNOW:
                         ProtoWriter.WriteInt32(361, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ForgenOverClamp:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLE_COOLTIME:
                         ProtoWriter.WriteInt32(362, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ForgenOverReset:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLE_SKILLNOEXIST:
                         ProtoWriter.WriteInt32(363, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ForgenSSInvalid:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLE_ANGRYNOTENOUGH:
                         ProtoWriter.WriteInt32(364, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ForgenNothingCanDecompose:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLE_SKILLLOCK:
                         ProtoWriter.WriteInt32(365, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ForgenLevelColorInValidAll:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLE_SKILLRANGETARGET:
                         ProtoWriter.WriteInt32(366, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ForgenLevelColorInValidPartial:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLE_INIT:
                         ProtoWriter.WriteInt32(367, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ForgenValuableEquipUninvestigative:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLE_BATTLEPOS:
                         ProtoWriter.WriteInt32(368, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ForgenColorMaxed:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLE_OBJNOTEXIST:
                         ProtoWriter.WriteInt32(369, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ArenaRankNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLEAWARD_NOT:
                         ProtoWriter.WriteInt32(420, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ArenaRankDifference:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLEAWARD_LOCAL:
                         ProtoWriter.WriteInt32(421, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ArenaNotEnoughTimes:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLEAWARD_PARAM:
                         ProtoWriter.WriteInt32(422, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ArenaNotAskOwnRank:
+                    case global::ProtoCmd.ErrorCode.ERR_BATTLEAWARD_GAINITEM:
                         ProtoWriter.WriteInt32(423, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TheVarietyError:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NOTREACHLAYER:
                         ProtoWriter.WriteInt32(440, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildNameExist:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_MallTypeError:
                         ProtoWriter.WriteInt32(441, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EmptyGuildName:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NOTGold:
                         ProtoWriter.WriteInt32(442, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EmptyGuildCreed:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NOTNum:
                         ProtoWriter.WriteInt32(443, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildNameTooLong:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NOTDisplay:
                         ProtoWriter.WriteInt32(444, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildCreedTooLong:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NOTVIPLevel:
                         ProtoWriter.WriteInt32(445, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildIsFull:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NOTItem:
                         ProtoWriter.WriteInt32(446, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildIsJoin:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NumErr:
                         ProtoWriter.WriteInt32(447, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildLevelNotEnought:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_BuyNumLimit:
                         ProtoWriter.WriteInt32(448, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotJoinGuild:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NoBuyNum:
                         ProtoWriter.WriteInt32(449, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.HaveNotAuthority:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NoMoney:
                         ProtoWriter.WriteInt32(450, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotGuildConsortia:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NoDiamond:
                         ProtoWriter.WriteInt32(451, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ConsortiaIsFull:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NoRuneClip:
                         ProtoWriter.WriteInt32(452, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ConsortiaNameExist:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_RefreshNumLimit:
                         ProtoWriter.WriteInt32(453, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildAuthCantChange:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NoCredits:
                         ProtoWriter.WriteInt32(454, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ConsortiaApplyFull:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NoFreeRefresh:
                         ProtoWriter.WriteInt32(455, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.LogGameToEmpty:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_IsInsure:
                         ProtoWriter.WriteInt32(456, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ContributionPind:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NoBusiness:
                         ProtoWriter.WriteInt32(457, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AlreadyOffline:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_RobTimeLimit:
                         ProtoWriter.WriteInt32(458, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ConsortiaDismissForbid:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_RobbedTimesLimit:
                         ProtoWriter.WriteInt32(459, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.HaveNotConsortia:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_RobbingLimit:
                         ProtoWriter.WriteInt32(460, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildNoApply:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_HasBusiness:
                         ProtoWriter.WriteInt32(461, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotApply:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_BusinessTimesLimit:
                         ProtoWriter.WriteInt32(462, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.OnlyValidMember:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_BusinessIsFinish:
                         ProtoWriter.WriteInt32(463, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TargetMemberIsFull:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_BusinessIsEnd:
                         ProtoWriter.WriteInt32(464, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TargetMemberJoinTooLong:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_BusinessIsDoing:
                         ProtoWriter.WriteInt32(465, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NeedUseContribute:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_CanotRobMyself:
                         ProtoWriter.WriteInt32(466, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ConsortiaImpeach:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_NoRobTimes:
                         ProtoWriter.WriteInt32(467, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ImpeachTimeNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_CanotRefreshMall:
                         ProtoWriter.WriteInt32(468, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ConsortiaHasImpeach:
+                    case global::ProtoCmd.ErrorCode.ERR_AUGURY_NoAuguryCount:
                         ProtoWriter.WriteInt32(469, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TargetImpeachIng:
+                    case global::ProtoCmd.ErrorCode.ERR_AUGURY_NofreeChange:
                         ProtoWriter.WriteInt32(470, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ImpeachIsToping:
+                    case global::ProtoCmd.ErrorCode.ERR_AUGURY_NoReward:
                         ProtoWriter.WriteInt32(471, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ImpeachNoToping:
+                    case global::ProtoCmd.ErrorCode.ERR_AUGURY_HasReward:
                         ProtoWriter.WriteInt32(472, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ConsortiaEmitStop:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_RobCDLimit:
                         ProtoWriter.WriteInt32(473, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ConsortiaHasEmit:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_CanRob:
                         ProtoWriter.WriteInt32(474, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ConsortiaEmitEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_AUGURY_ChangeFateLimit:
                         ProtoWriter.WriteInt32(475, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotToConsortiaSysMessage:
+                    case global::ProtoCmd.ErrorCode.ERR_MALL_HaveFashion:
                         ProtoWriter.WriteInt32(476, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailIsFull:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_NameTooLong:
                         ProtoWriter.WriteInt32(500, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailIsDelivery:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_InvalidString:
                         ProtoWriter.WriteInt32(501, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailNoContent:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildExist:
                         ProtoWriter.WriteInt32(502, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailAcceptorNameIsNotEmpty:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildNotExist:
                         ProtoWriter.WriteInt32(503, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailAcceptorNoExist:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildMemberFull:
                         ProtoWriter.WriteInt32(504, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailAcceptorLevelNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildMoneyNotEnough:
                         ProtoWriter.WriteInt32(505, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailAcceptorIsFull:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildLvTooLow:
                         ProtoWriter.WriteInt32(506, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailWriteLimit:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildLvFull:
                         ProtoWriter.WriteInt32(507, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailTitleEmpty:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyHasGuild:
                         ProtoWriter.WriteInt32(508, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailOverdue:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyApplied:
                         ProtoWriter.WriteInt32(509, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailSysOverdue:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyMember:
                         ProtoWriter.WriteInt32(510, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailTargetForbidden:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerLvNotReach:
                         ProtoWriter.WriteInt32(511, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailReceiveBagFull:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerLeaveTimeLimit:
                         ProtoWriter.WriteInt32(512, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailAttachItemExpire:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerMoneyNotEnough:
                         ProtoWriter.WriteInt32(513, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailAttachCoinToMe:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotGuildMember:
                         ProtoWriter.WriteInt32(514, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailAttachImageCfgID:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontHaveRight:
                         ProtoWriter.WriteInt32(515, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailNotFoundMail:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontOnline:
                         ProtoWriter.WriteInt32(516, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailReadErrorType:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontApply:
                         ProtoWriter.WriteInt32(517, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailIsReaded:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontBeInvite:
                         ProtoWriter.WriteInt32(518, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailNoCoin:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotFind:
                         ProtoWriter.WriteInt32(519, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailNoGetItem:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotInGuild:
                         ProtoWriter.WriteInt32(520, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailMoveCoinErrorType:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_LeaderCantQuit:
                         ProtoWriter.WriteInt32(521, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailMoveAllCoinErrorType:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_CantKickOfficer:
                         ProtoWriter.WriteInt32(522, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailMoveItemErrorType:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_CantKickYourself:
                         ProtoWriter.WriteInt32(523, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailBoxNotOpen:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildExpNotEnough:
                         ProtoWriter.WriteInt32(524, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MailNotOver:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildPositionFull:
                         ProtoWriter.WriteInt32(525, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionItemNotCanTrade:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_SkillLvFull:
                         ProtoWriter.WriteInt32(526, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionContentWrong:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerSkillLvFull:
                         ProtoWriter.WriteInt32(527, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionNoCoinToSale:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoCnt:
                         ProtoWriter.WriteInt32(528, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionContentNotExist:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoFreeCnt:
                         ProtoWriter.WriteInt32(529, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionLeaseTimeMax:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_Mine_MaxEarnTimes:
                         ProtoWriter.WriteInt32(530, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionOverdueTime:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_ContributionNotEnough:
                         ProtoWriter.WriteInt32(531, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionCantCancel:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_ShopNotSellItem:
                         ProtoWriter.WriteInt32(532, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionBuyCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_ShopLvTooLow:
                         ProtoWriter.WriteInt32(533, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionGetOverTime:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_NotCooling:
                         ProtoWriter.WriteInt32(534, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionGetCoinErrorType:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PromotPostionLow:
                         ProtoWriter.WriteInt32(535, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionCircumstances:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_BlessCountLimit:
                         ProtoWriter.WriteInt32(536, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionNotOwner:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PackageFull:
                         ProtoWriter.WriteInt32(537, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionLevelWrong:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_BlessNoReward:
                         ProtoWriter.WriteInt32(538, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionCateWrong:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_ApplyMuch:
                         ProtoWriter.WriteInt32(539, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuctionOverTime:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_TreasureCountLimit:
                         ProtoWriter.WriteInt32(540, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CannotLater:
+                    case global::ProtoCmd.ErrorCode.ERR_TREASURE_NoTreasure:
                         ProtoWriter.WriteInt32(541, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ArenaCoinNotEnough2:
+                    case global::ProtoCmd.ErrorCode.ERR_TREASURE_IsNotTreasure:
                         ProtoWriter.WriteInt32(542, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TotalGuildcoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_TIME:
                         ProtoWriter.WriteInt32(543, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TotalSoulcoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_MUTI:
                         ProtoWriter.WriteInt32(544, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TotalMuqincoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_RECORD:
                         ProtoWriter.WriteInt32(545, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TotalCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_MATCH:
                         ProtoWriter.WriteInt32(546, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PinchTitleViolation:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_NoBlessReward:
                         ProtoWriter.WriteInt32(547, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PinchContentViolation:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_VipLevelLimit:
                         ProtoWriter.WriteInt32(548, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PinchIBSVipError:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_MATCH_FAIL:
                         ProtoWriter.WriteInt32(549, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PinchIBSTotalMoneyError:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_Unknown_MineIdx:
                         ProtoWriter.WriteInt32(550, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PinchIBSActivityError:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_MineStatusWrong:
                         ProtoWriter.WriteInt32(551, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotInviteTarget:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_MineNoneGain:
                         ProtoWriter.WriteInt32(552, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.IsTheirOwnInvite:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_MineGainFail:
                         ProtoWriter.WriteInt32(553, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.HaveNotBeingInvited:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_NoMineFB:
                         ProtoWriter.WriteInt32(554, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ItemNotExist:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLF_PlayerLevelNotEnough:
                         ProtoWriter.WriteInt32(560, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MagicNecankNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLF_WerwolfLevelLimit:
                         ProtoWriter.WriteInt32(561, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.VipExpNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLF_ERRCONFIGDATA:
                         ProtoWriter.WriteInt32(562, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.IsOwnGuild:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLF_MaterialError:
                         ProtoWriter.WriteInt32(563, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BloodCoinNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLF_FAIL:
                         ProtoWriter.WriteInt32(564, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SummoningItemNotExist:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLF_NoMaterial:
                         ProtoWriter.WriteInt32(565, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TargetCannotBeInvited:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLF_NoMoney:
                         ProtoWriter.WriteInt32(566, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TargetIsInOtherTeam:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLF_AlreadyTransfer:
                         ProtoWriter.WriteInt32(567, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TargetNotFound:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLF_ForceTransfer:
                         ProtoWriter.WriteInt32(568, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TeamTypeError:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerNotExist:
                         ProtoWriter.WriteInt32(600, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TeamAlreadyApply:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_CanNotAddMeFriend:
                         ProtoWriter.WriteInt32(601, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TeamMemberOver:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInFriendList:
                         ProtoWriter.WriteInt32(602, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TeamMemberFull:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_MyFriendLimit:
                         ProtoWriter.WriteInt32(603, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TeamApplyValid:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerFriendLimit:
                         ProtoWriter.WriteInt32(604, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TeamLevelNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_WaitForAnswer:
                         ProtoWriter.WriteInt32(605, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TeamNotExist:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerOffline:
                         ProtoWriter.WriteInt32(606, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PGoldNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotFriend:
                         ProtoWriter.WriteInt32(607, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AddPGolds:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInBlacklist:
                         ProtoWriter.WriteInt32(608, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TargetReceiveOver:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotInBlacklist:
                         ProtoWriter.WriteInt32(609, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MyselfReceiveOver:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsMyGuaidian:
                         ProtoWriter.WriteInt32(610, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MinLevelNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_SameGuaidianType:
                         ProtoWriter.WriteInt32(611, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MaxLevelNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_NewsNotExist:
                         ProtoWriter.WriteInt32(612, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BattleValueNotEnough2:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_GuaidianTypeNone:
                         ProtoWriter.WriteInt32(613, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.VipLevelNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_NewsIsPraised:
                         ProtoWriter.WriteInt32(614, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MaxVipLevelNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotMyGuaidian:
                         ProtoWriter.WriteInt32(615, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.UpdatingSelfApplySelf:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_IsNotSocialProp:
                         ProtoWriter.WriteInt32(618, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.UpdatingTargetApplySelf:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_InviteLimit:
                         ProtoWriter.WriteInt32(619, writer);
                         break;
 
                     // This wire number is lower than those of the two cases just above it. It is
                     // tied to this member, not to its place in the list.
-                    case global::ProtoCmd.ErrorCode.TeamTargetError:
+                    case global::ProtoCmd.ErrorCode.ERR_FRIEND_SearchSuccess:
                         ProtoWriter.WriteInt32(616, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ParamError:
+                    case global::ProtoCmd.ErrorCode.ERR_SPRITE_NoSprite:
                         ProtoWriter.WriteInt32(620, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GMCommandError:
+                    case global::ProtoCmd.ErrorCode.ERR_SPRITE_NoItemToFeed:
                         ProtoWriter.WriteInt32(621, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CanNotSkillCuePoint:
+                    case global::ProtoCmd.ErrorCode.ERR_SPRITE_NotFeedType:
                         ProtoWriter.WriteInt32(622, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CanNotCheat:
+                    case global::ProtoCmd.ErrorCode.ERR_SPRITE_MaxIntell:
                         ProtoWriter.WriteInt32(623, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WitchGmSoWitch:
+                    case global::ProtoCmd.ErrorCode.ERR_SPRITE_LevelLimit:
                         ProtoWriter.WriteInt32(624, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WitchUnlockNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_SPRITE_SpriteIsFight:
                         ProtoWriter.WriteInt32(625, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WitchNotFoundUser:
+                    case global::ProtoCmd.ErrorCode.ERR_SPRITE_NickNameIsNULL:
                         ProtoWriter.WriteInt32(626, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WitchTargetGm:
+                    case global::ProtoCmd.ErrorCode.ERR_SPRITE_PromoteFault:
                         ProtoWriter.WriteInt32(627, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildRankError:
+                    case global::ProtoCmd.ErrorCode.ERR_PET_NoPet:
                         ProtoWriter.WriteInt32(630, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CanNotJoinGuild:
+                    case global::ProtoCmd.ErrorCode.ERR_PET_CanotSoulDomesAll:
                         ProtoWriter.WriteInt32(631, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildEmailCountOut:
+                    case global::ProtoCmd.ErrorCode.ERR_PET_PetLevelLimit:
                         ProtoWriter.WriteInt32(632, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SearchFied:
+                    case global::ProtoCmd.ErrorCode.ERR_PET_CfgErr:
                         ProtoWriter.WriteInt32(633, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferIdError:
+                    case global::ProtoCmd.ErrorCode.ERR_PET_NoPetSoul:
                         ProtoWriter.WriteInt32(634, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferLevelError:
+                    case global::ProtoCmd.ErrorCode.ERR_PET_SoulActiveFail:
                         ProtoWriter.WriteInt32(635, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TransferOutPut:
+                    case global::ProtoCmd.ErrorCode.ERR_PET_Mining:
                         ProtoWriter.WriteInt32(636, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GetGoodSear:
+                    case global::ProtoCmd.ErrorCode.ERR_PET_Fighting:
                         ProtoWriter.WriteInt32(637, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ItemNoType:
+                    case global::ProtoCmd.ErrorCode.ERR_PET_NoMining:
                         ProtoWriter.WriteInt32(638, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ItemNoSubType:
+                    case global::ProtoCmd.ErrorCode.ERR_PET_IS_ACTIVE:
                         ProtoWriter.WriteInt32(639, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ItemNoPos:
+                    case global::ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NoAchievement:
                         ProtoWriter.WriteInt32(640, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotEnoughOtfCoin:
+                    case global::ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_Finish:
                         ProtoWriter.WriteInt32(641, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotEnoughAcCoin:
+                    case global::ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NotActive:
                         ProtoWriter.WriteInt32(642, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AchievementDoing:
+                    case global::ProtoCmd.ErrorCode.ERR_MARKET_itemNotExist:
                         ProtoWriter.WriteInt32(650, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AchieveScessError:
+                    case global::ProtoCmd.ErrorCode.ERR_MARKET_itemBind:
                         ProtoWriter.WriteInt32(651, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AchieveNoeError:
+                    case global::ProtoCmd.ErrorCode.ERR_MARKET_itemLocked:
                         ProtoWriter.WriteInt32(652, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EF_QuestDoing:
+                    case global::ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsNumLimit:
                         ProtoWriter.WriteInt32(653, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EF_NoQuest:
+                    case global::ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsFail:
                         ProtoWriter.WriteInt32(654, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EF_QuestTypeError:
+                    case global::ProtoCmd.ErrorCode.ERR_MARKET_MoneyNotEnough:
                         ProtoWriter.WriteInt32(655, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EF_QuestNotFinish:
+                    case global::ProtoCmd.ErrorCode.ERR_MARKET_PriceIsChanged:
                         ProtoWriter.WriteInt32(656, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EF_QuestCfg:
+                    case global::ProtoCmd.ErrorCode.ERR_MARKET_SellerIsMyself:
                         ProtoWriter.WriteInt32(657, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EF_NoCharge:
+                    case global::ProtoCmd.ErrorCode.ERR_MARKET_LastBidderIsMyself:
                         ProtoWriter.WriteInt32(658, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EF_RewardError:
+                    case global::ProtoCmd.ErrorCode.ERR_MARKET_SellTypeErr:
                         ProtoWriter.WriteInt32(659, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SealLevelError:
+                    case global::ProtoCmd.ErrorCode.ERR_REPUTATION_TypeErr:
                         ProtoWriter.WriteInt32(670, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SealCarryError:
+                    case global::ProtoCmd.ErrorCode.ERR_REPUTATION_ReputationNotEnough:
                         ProtoWriter.WriteInt32(671, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SealAlreadyGet:
+                    case global::ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemErr:
                         ProtoWriter.WriteInt32(672, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SealIdNotEquip:
+                    case global::ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemNumErr:
                         ProtoWriter.WriteInt32(673, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SealIdNotMatch:
+                    case global::ProtoCmd.ErrorCode.ERR_REPUTATION_ConfigFileErr:
                         ProtoWriter.WriteInt32(674, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SealBagError:
+                    case global::ProtoCmd.ErrorCode.ERR_REPUTATION_AddItemErr:
                         ProtoWriter.WriteInt32(675, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.IndependenceAnsError:
+                    case global::ProtoCmd.ErrorCode.ERR_TITLE_TitleNotExist:
                         ProtoWriter.WriteInt32(680, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.RewardHaveOpen:
+                    case global::ProtoCmd.ErrorCode.ERR_TITLE_TitleNotGain:
                         ProtoWriter.WriteInt32(681, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyNoPublish:
+                    case global::ProtoCmd.ErrorCode.ERR_GIFT_NoGift:
                         ProtoWriter.WriteInt32(690, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PublishMessageError:
+                    case global::ProtoCmd.ErrorCode.ERR_GIFT_GiftHasTaken:
                         ProtoWriter.WriteInt32(691, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PublishTimeCdError:
+                    case global::ProtoCmd.ErrorCode.ERR_GIFT_NotActive:
                         ProtoWriter.WriteInt32(692, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyPublishError:
+                    case global::ProtoCmd.ErrorCode.ERR_GIFT_PackageNoSpace:
                         ProtoWriter.WriteInt32(693, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyNoCannotPublish:
+                    case global::ProtoCmd.ErrorCode.ERR_GIFT_KeyErr:
                         ProtoWriter.WriteInt32(694, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyAccept:
+                    case global::ProtoCmd.ErrorCode.ERR_GIFT_KeyTimeLimit:
                         ProtoWriter.WriteInt32(695, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyAccomplish:
+                    case global::ProtoCmd.ErrorCode.ERR_GIFT_KeyNotActive:
                         ProtoWriter.WriteInt32(696, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyNoOverdue:
+                    case global::ProtoCmd.ErrorCode.ERR_GIFT_KeyHasTaken:
                         ProtoWriter.WriteInt32(697, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyAlreadyAccept:
+                    case global::ProtoCmd.ErrorCode.ERR_GIFT_YouHasTakenMediaGift:
                         ProtoWriter.WriteInt32(698, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyAcceptNum:
+                    case global::ProtoCmd.ErrorCode.ERR_GIFT_ShareFaile:
                         ProtoWriter.WriteInt32(699, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyNotCanAccept:
+                    case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_SignInAlready:
                         ProtoWriter.WriteInt32(700, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AcceptNoPublish:
+                    case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_NoGold:
                         ProtoWriter.WriteInt32(701, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyNotCancel:
+                    case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_CardTypeErr:
                         ProtoWriter.WriteInt32(702, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyNoAccept:
+                    case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_NoSignIn:
                         ProtoWriter.WriteInt32(703, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyIsAccepting:
+                    case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_CardNumNotEnough:
                         ProtoWriter.WriteInt32(704, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyIsAddIng:
+                    case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuTypeErr:
                         ProtoWriter.WriteInt32(705, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyMessageEmpty:
+                    case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftNotActive:
                         ProtoWriter.WriteInt32(706, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BountyTypeError:
+                    case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftHasTaken:
                         ProtoWriter.WriteInt32(707, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.VigorNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_SorceressIndexErr:
                         ProtoWriter.WriteInt32(730, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.VigorPowerOverLimit:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_PrayPackageLimit:
                         ProtoWriter.WriteInt32(731, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.StarDestinationAlreadyGained:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_ConfigFileErr:
                         ProtoWriter.WriteInt32(732, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MonthlyCardGained:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_NoMoney:
                         ProtoWriter.WriteInt32(733, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PayPrizeGained:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_NoRune:
                         ProtoWriter.WriteInt32(734, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.VipWeekPrizeGained:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_RunePackageLimit:
                         ProtoWriter.WriteInt32(735, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PriestBowlRefined:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_NoMaterial:
                         ProtoWriter.WriteInt32(736, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SignInNotSigned:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_CanotDevourSelf:
                         ProtoWriter.WriteInt32(737, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SignInSumRewardGot:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_SorceressNotActivate:
                         ProtoWriter.WriteInt32(738, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SignInFillRewardGot:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsActivate:
                         ProtoWriter.WriteInt32(739, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PriestBowlAlreadyPoured:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_NotHaveContractItem:
                         ProtoWriter.WriteInt32(740, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.FirstPayRewardGained:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsEnable:
                         ProtoWriter.WriteInt32(741, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.OnlineRewardGained:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_SorceressCanotEnable:
                         ProtoWriter.WriteInt32(742, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GiftPackageExpired:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_NoDiamond:
                         ProtoWriter.WriteInt32(743, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GiftPackageBought:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_NoIntell:
                         ProtoWriter.WriteInt32(744, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GiftPackageNotOnSale:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_RuneLevelLimit:
                         ProtoWriter.WriteInt32(745, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.OnlineRewardNotYet:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_HoleIDErr:
                         ProtoWriter.WriteInt32(746, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DailySignInNotFound:
+                    case global::ProtoCmd.ErrorCode.ERR_RUNE_HoleNotEnable:
                         ProtoWriter.WriteInt32(747, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.RMechanized:
+                    case global::ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoStone:
                         ProtoWriter.WriteInt32(760, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BNotForRMech:
+                    case global::ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_LevelLimit:
                         ProtoWriter.WriteInt32(761, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ModelMechanized:
+                    case global::ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoMaterial:
                         ProtoWriter.WriteInt32(762, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ModelNotMechanized:
+                    case global::ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_MaterialErr:
                         ProtoWriter.WriteInt32(763, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MIsRMech:
+                    case global::ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoReform:
                         ProtoWriter.WriteInt32(764, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.RIsMMech:
+                    case global::ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoSpace:
                         ProtoWriter.WriteInt32(765, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.InCurseNinMist:
+                    case global::ProtoCmd.ErrorCode.ERR_ENTERFB_LEVEL_INVALID:
                         ProtoWriter.WriteInt32(800, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotInCurseNinMist:
+                    case global::ProtoCmd.ErrorCode.ERR_ENTERFB_POWER_INVALID:
                         ProtoWriter.WriteInt32(801, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.InCopyCurseNinMist:
+                    case global::ProtoCmd.ErrorCode.ERR_ENTERFB_UNLOCK_INVALID:
                         ProtoWriter.WriteInt32(802, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.IllegalPartner:
+                    case global::ProtoCmd.ErrorCode.ERR_ENTERFB_NUM_INVALID:
                         ProtoWriter.WriteInt32(803, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.InPublish:
+                    case global::ProtoCmd.ErrorCode.ERR_ENTERFB_TIME_INVALID:
                         ProtoWriter.WriteInt32(804, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.InAccept:
+                    case global::ProtoCmd.ErrorCode.ERR_ENTERFB_ID_INVALID:
                         ProtoWriter.WriteInt32(805, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.HaveApplyed:
+                    case global::ProtoCmd.ErrorCode.ERR_ENTERFB_START_INVALID:
                         ProtoWriter.WriteInt32(806, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ApplyCdTime:
+                    case global::ProtoCmd.ErrorCode.ERR_ENTERFB_NOT_TRIGGERED:
                         ProtoWriter.WriteInt32(807, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CancelCdTime:
+                    case global::ProtoCmd.ErrorCode.ERR_ENTERFB_CD_INVALID:
                         ProtoWriter.WriteInt32(808, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.InApply:
+                    case global::ProtoCmd.ErrorCode.ERR_ENTERFB_QUEST_INVALID:
                         ProtoWriter.WriteInt32(809, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotInApply:
+                    case global::ProtoCmd.ErrorCode.ERR_AI_PLAYER_INVALID:
                         ProtoWriter.WriteInt32(810, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotInAccept:
+                    case global::ProtoCmd.ErrorCode.ERR_AI_FIGHTING_INVALID:
                         ProtoWriter.WriteInt32(811, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.InSaveCdTime:
+                    case global::ProtoCmd.ErrorCode.ERR_AI_READY_NUM_INVALID:
                         ProtoWriter.WriteInt32(812, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.InDeleteCdTime:
+                    case global::ProtoCmd.ErrorCode.ERR_AI_PVAI_FIGHT_CD:
                         ProtoWriter.WriteInt32(813, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TargetCantApply:
+                    case global::ProtoCmd.ErrorCode.ERR_INVITER_INVALID:
                         ProtoWriter.WriteInt32(814, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CantGainApplyInfo:
+                    case global::ProtoCmd.ErrorCode.ERR_INVITER_IN_ROOM:
                         ProtoWriter.WriteInt32(815, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CreateParamErr:
+                    case global::ProtoCmd.ErrorCode.ERR_INVITEE_IN_ROOM:
                         ProtoWriter.WriteInt32(816, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SealIdHasEquiped:
+                    case global::ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_NOTCDSTATUS:
                         ProtoWriter.WriteInt32(820, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NoBountyWhereComplete:
+                    case global::ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_DIAMONDNOTENOUGH:
                         ProtoWriter.WriteInt32(821, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotInEndlessStair:
+                    case global::ProtoCmd.ErrorCode.ERR_COMPASS_NOITEMS:
                         ProtoWriter.WriteInt32(830, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.FamousNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_TREASURECHEST_INVALIDCHEST:
                         ProtoWriter.WriteInt32(835, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WorshipFriendsMax:
+                    case global::ProtoCmd.ErrorCode.ERR_TREASURECHEST_NOFREECNT:
                         ProtoWriter.WriteInt32(836, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WorshipTodayByTheStyleMax:
+                    case global::ProtoCmd.ErrorCode.ERR_TREASURECHEST_CDSTATUS:
                         ProtoWriter.WriteInt32(837, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WorshipByTheStyleBigOrSmall:
+                    case global::ProtoCmd.ErrorCode.ERR_TREASURECHEST_VIPLEVELTOOLOW:
                         ProtoWriter.WriteInt32(838, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WorshipTodayByTheRoleMax:
+                    case global::ProtoCmd.ErrorCode.ERR_VIP_BUY_POWER_LIMIT:
                         ProtoWriter.WriteInt32(840, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WorshipByTheRoleBigOrSmall:
+                    case global::ProtoCmd.ErrorCode.ERR_VIP_BUY_LEVEL_LIMIT:
                         ProtoWriter.WriteInt32(841, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CanNotWorship:
+                    case global::ProtoCmd.ErrorCode.ERR_VIP_CONSUME_CLEAR_CD:
                         ProtoWriter.WriteInt32(842, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WorshipTimesMax:
+                    case global::ProtoCmd.ErrorCode.ERR_VIP_PHYSICAL_MAX_LIMIT:
                         ProtoWriter.WriteInt32(843, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WorshipTimesMin:
+                    case global::ProtoCmd.ErrorCode.ERR_VIP_PRAY_LEVEL_LIMIT:
                         ProtoWriter.WriteInt32(844, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotEnoughBlessTime:
+                    case global::ProtoCmd.ErrorCode.ERR_VIP_BUY_TYPE_INVALID:
                         ProtoWriter.WriteInt32(845, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.LevelRewardAlreadyGained:
+                    case global::ProtoCmd.ErrorCode.ERR_VIP_LEVEL_LIMIT:
                         ProtoWriter.WriteInt32(846, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotLoginYet:
+                    case global::ProtoCmd.ErrorCode.ERR_VIP_BUY_MAX:
                         ProtoWriter.WriteInt32(847, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.RMonsterTypeError:
+                    case global::ProtoCmd.ErrorCode.ERR_WIPE_ITEM_NOT_ENOUGH:
                         ProtoWriter.WriteInt32(860, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CannotFix:
+                    case global::ProtoCmd.ErrorCode.ERR_WIPE_TYPE_INVALID:
                         ProtoWriter.WriteInt32(861, writer);
                         break;
 
                     // This wire number is higher than those of the three cases that follow. The
                     // order of the cases does not affect what is written.
-                    case global::ProtoCmd.ErrorCode.cCountMax:
+                    case global::ProtoCmd.ErrorCode.ERR_DEATHTOWER_NOREFRESHTIMES:
                         ProtoWriter.WriteInt32(865, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SoulCountMax:
+                    case global::ProtoCmd.ErrorCode.ERR_FB_HAS_CREATED:
                         ProtoWriter.WriteInt32(862, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SoulCountMin:
+                    case global::ProtoCmd.ErrorCode.ERR_FB_CREATE_ROOM_FAIL:
                         ProtoWriter.WriteInt32(863, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.JunLiNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_FB_JOIN_ROOM_FAIL:
                         ProtoWriter.WriteInt32(864, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.FriendPlaceError:
+                    case global::ProtoCmd.ErrorCode.ERR_PVP_CREATE_REPEAT:
                         ProtoWriter.WriteInt32(880, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.FriendLevelError:
+                    case global::ProtoCmd.ErrorCode.ERR_PVP_JOIN_REPEAT:
                         ProtoWriter.WriteInt32(881, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.FriendIsMaxError:
+                    case global::ProtoCmd.ErrorCode.ERR_PVP_CAN_NOT_FIND:
                         ProtoWriter.WriteInt32(882, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.FriendApplyIsMaxError:
+                    case global::ProtoCmd.ErrorCode.ERR_PVP_CREATE_FAIL:
                         ProtoWriter.WriteInt32(883, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.LastPlayCountNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_WING_TYPE_INVALID:
                         ProtoWriter.WriteInt32(900, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TodayPlayTimeNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_WING_SWAP_INVALID:
                         ProtoWriter.WriteInt32(901, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DungeonNotConfirm:
+                    case global::ProtoCmd.ErrorCode.ERR_WING_LOCK_INVALID:
                         ProtoWriter.WriteInt32(902, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MemberFull:
+                    case global::ProtoCmd.ErrorCode.ERR_WING_UNLOCK_MAXID_INVALID:
                         ProtoWriter.WriteInt32(903, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GroupNotExist:
+                    case global::ProtoCmd.ErrorCode.ERR_WING_UNLOCK_PLAYER_INVALID:
                         ProtoWriter.WriteInt32(904, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.InTeamNeedConsult:
+                    case global::ProtoCmd.ErrorCode.ERR_WING_UNLOCK_LEVEL_INVALID:
                         ProtoWriter.WriteInt32(905, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DungeonNotMatch:
+                    case global::ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_INVALID:
                         ProtoWriter.WriteInt32(906, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.LevelCanNotEnter:
+                    case global::ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_FREE_NUM:
                         ProtoWriter.WriteInt32(907, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.LevelSourceDataInvalid:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_INVALID:
                         ProtoWriter.WriteInt32(910, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.LevelPassDataInvalid:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_NOTOPEN:
                         ProtoWriter.WriteInt32(911, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.LevelGroupDataInvalid:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_CHIP_NOTENOUGH:
                         ProtoWriter.WriteInt32(912, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MissionLevelNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_INVALID:
                         ProtoWriter.WriteInt32(913, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GuildRankNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_CALLED:
                         ProtoWriter.WriteInt32(914, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.VipLevNotEnough2:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNCALLED:
                         ProtoWriter.WriteInt32(915, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.HeadImageCanNotSet:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOADED:
                         ProtoWriter.WriteInt32(916, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PreResurgence:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNLOADED:
                         ProtoWriter.WriteInt32(917, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotEnemy:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_NOTMATCH:
                         ProtoWriter.WriteInt32(918, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AlreadyChallenge:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_QUALITY_FULL:
                         ProtoWriter.WriteInt32(919, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ChallengeNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOCK_INVALID:
                         ProtoWriter.WriteInt32(920, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ImprintNoStudy:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_LOADED:
                         ProtoWriter.WriteInt32(922, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ImprintHaveStudy:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_INVALID:
                         ProtoWriter.WriteInt32(923, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AlreadyComboActive:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_SLOT_INVALID:
                         ProtoWriter.WriteInt32(924, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ComboActiveConditionNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_FIGHTING:
                         ProtoWriter.WriteInt32(925, writer);
                         break;
 
                     // This code is much larger than its neighbours, and at 51003 it takes three
                     // varint bytes instead of two. Values from 16384 to 2097151 need three bytes.
-                    case global::ProtoCmd.ErrorCode.WorldBossAlreadySendHp:
+                    case global::ProtoCmd.ErrorCode.ERR_PSYCHIC_CHALLENG_MAX_COUNT:
                         ProtoWriter.WriteInt32(51003, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WrReceiveReward:
+                    case global::ProtoCmd.ErrorCode.ERR_TRANSFORM_TRANSFORMED:
                         ProtoWriter.WriteInt32(930, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WrHaveregAward:
+                    case global::ProtoCmd.ErrorCode.ERR_TRANSFORM_MOON_NOTFULL:
                         ProtoWriter.WriteInt32(931, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.WrNoFight:
+                    case global::ProtoCmd.ErrorCode.ERR_TRANSFORM_NOTFIGHTING:
                         ProtoWriter.WriteInt32(932, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CongRole:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_INVALID:
                         ProtoWriter.WriteInt32(940, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CongFull:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_SEAT_INVALID:
                         ProtoWriter.WriteInt32(941, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SameCong:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_PLAYER:
                         ProtoWriter.WriteInt32(942, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DyingMoney:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_STATE_INVALID:
                         ProtoWriter.WriteInt32(943, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DyingRebirth:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_TIME_INVALID:
                         ProtoWriter.WriteInt32(944, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.RolesLevelLow:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_NUM_INVALID:
                         ProtoWriter.WriteInt32(945, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CongNoExist:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_GEN_MINE_CD:
                         ProtoWriter.WriteInt32(946, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CanNotReceive:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_WAR_TIME_INVALID:
                         ProtoWriter.WriteInt32(947, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.FreshmanReceiveOver:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_DEFEND:
                         ProtoWriter.WriteInt32(948, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.InChat:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_JOIN:
                         ProtoWriter.WriteInt32(949, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NoAugury:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_ATTACK:
                         ProtoWriter.WriteInt32(950, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AuguryCount:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_HAS_NOT_START:
                         ProtoWriter.WriteInt32(951, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MoveCityIsNormal:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_ATTACK_CD:
                         ProtoWriter.WriteInt32(952, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExpeditionHelpTooMuch:
+                    case global::ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_FULL:
                         ProtoWriter.WriteInt32(960, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExpeditionNoHelp:
+                    case global::ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_NOT_FULL:
                         ProtoWriter.WriteInt32(961, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExpeditionHelpTimesEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_MRANK_PRESTIGE_NOT_ENOUGH:
                         ProtoWriter.WriteInt32(962, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExpeditionHelpedTooMuch:
+                    case global::ProtoCmd.ErrorCode.ERR_MRANK_STAGE_FULL:
                         ProtoWriter.WriteInt32(963, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExpeditionHaveHlped:
+                    case global::ProtoCmd.ErrorCode.ERR_MRANK_PLAYER_LEVEL_TOOLOW:
                         ProtoWriter.WriteInt32(964, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ExpeditionCanNotHelp:
+                    case global::ProtoCmd.ErrorCode.ERR_MRANK_FB_NOT_PASS:
                         ProtoWriter.WriteInt32(965, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AggressiveNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_MRANK_CONTRIB_NOT_ENOUGH:
                         ProtoWriter.WriteInt32(966, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.LogInvalid:
+                    case global::ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_EXISTS:
                         ProtoWriter.WriteInt32(980, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PasRight:
+                    case global::ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_ACTIVE:
                         ProtoWriter.WriteInt32(981, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PrizeNo:
+                    case global::ProtoCmd.ErrorCode.ERR_ACTIVITY_TAKEN:
                         ProtoWriter.WriteInt32(982, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AlreadyReceive:
+                    case global::ProtoCmd.ErrorCode.ERR_ACTIVITY_IS_END:
                         ProtoWriter.WriteInt32(983, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.VipEmpty:
+                    case global::ProtoCmd.ErrorCode.ERR_REWARD_NOT_EXISTS:
                         ProtoWriter.WriteInt32(990, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.StarRinged:
+                    case global::ProtoCmd.ErrorCode.ERR_REWARD_TAKEN:
                         ProtoWriter.WriteInt32(991, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.StarRingeTakeOff:
+                    case global::ProtoCmd.ErrorCode.ERR_LOTTERY_NO_TICKET:
                         ProtoWriter.WriteInt32(1000, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.GradeNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_LOTTERY_NO_REWARD:
                         ProtoWriter.WriteInt32(1001, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MinibossAlreadyPrizeByLevel:
+                    case global::ProtoCmd.ErrorCode.ERR_INVITE_GIFT_IS_INVITED:
                         ProtoWriter.WriteInt32(1011, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MinibossAlreadyPrizeByTurn:
+                    case global::ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CODE_ERR:
                         ProtoWriter.WriteInt32(1012, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MinibossAlreadyAttackRight:
+                    case global::ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CANOT_INVITE_YOURSELF:
                         ProtoWriter.WriteInt32(1013, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MinibossAlreadyPrizeOverCount:
+                    case global::ProtoCmd.ErrorCode.ERR_INVITE_GIFT_LEVEL_LIMIT:
                         ProtoWriter.WriteInt32(1014, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SpiritNoLucklySpirit:
+                    case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CREATE:
                         ProtoWriter.WriteInt32(1020, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SpritePrizeOver:
+                    case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_JOIN:
                         ProtoWriter.WriteInt32(1021, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ConditionNotMatch:
+                    case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_LEAVE:
                         ProtoWriter.WriteInt32(1022, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.InArmy:
+                    case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIND:
                         ProtoWriter.WriteInt32(1023, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AlreadyLost:
+                    case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_ALL_READY:
                         ProtoWriter.WriteInt32(1024, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.InHelpBattleCd:
+                    case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CANT_NOT_ENTER:
                         ProtoWriter.WriteInt32(1025, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.InvincibleTown:
+                    case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_PASSWORD_INVALID:
                         ProtoWriter.WriteInt32(1026, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotRigthRoad:
+                    case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIGHT_INVALID:
                         ProtoWriter.WriteInt32(1027, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SameRoad:
+                    case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_ROLE_INVALID:
                         ProtoWriter.WriteInt32(1028, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SoulAlreadyReleased:
+                    case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_REQ_PASSWD:
                         ProtoWriter.WriteInt32(1029, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SoulOneAlreadyReleased:
+                    case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_REQ_FIGHT:
                         ProtoWriter.WriteInt32(1030, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SoulAlreadyReceived:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_EXISTS:
                         ProtoWriter.WriteInt32(1031, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SoulOneAlreadyReceived:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NOT_EXIST:
                         ProtoWriter.WriteInt32(1032, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.FourSoulSqr:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NUM:
                         ProtoWriter.WriteInt32(1033, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.OneSoulSqr:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_NAME_EXISTS:
                         ProtoWriter.WriteInt32(1034, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.FourAndOneSoulLackLevel:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_NAME_INVALID:
                         ProtoWriter.WriteInt32(1035, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.AntiAddictionOffline:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PLAYER_HAS_GUILD:
                         ProtoWriter.WriteInt32(1036, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.SoulReleaseNeedSpirit:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_GUILD_NOT_EXISTS:
                         ProtoWriter.WriteInt32(1037, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MakingRoleTime:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_POWER_NOT_ENOUGH:
                         ProtoWriter.WriteInt32(1038, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MakingRoleFirstTime:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_APPLY_NOT_EXIST:
                         ProtoWriter.WriteInt32(1039, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MakingRoleOver:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_LEADER_LEAVE_INVALID:
                         ProtoWriter.WriteInt32(1040, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MakingRoleName:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_POSITION_FULL:
                         ProtoWriter.WriteInt32(1041, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MakingRoleNum:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_KICK_POSITION:
                         ProtoWriter.WriteInt32(1042, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MakingRoleDate:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_LEADER:
                         ProtoWriter.WriteInt32(1043, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MakingRoleTel:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_CREATE_MONEY:
                         ProtoWriter.WriteInt32(1044, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MakingRoleProb:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_GUILD:
                         ProtoWriter.WriteInt32(1045, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MakingRoleSpe:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_PROTECTED_CD:
                         ProtoWriter.WriteInt32(1046, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MakingRoleIcon:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_MONEY:
                         ProtoWriter.WriteInt32(1047, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MakingRoleWeapon:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_DIAMOND:
                         ProtoWriter.WriteInt32(1048, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MakingRoleCloth:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_RATIO:
                         ProtoWriter.WriteInt32(1049, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.MakingRoleChatTime:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_POSITION:
                         ProtoWriter.WriteInt32(1050, writer);
                         break;
 
                     // This code sits far outside the range around it. It still fits in two varint
                     // bytes, since 7785 is below 16384.
-                    case global::ProtoCmd.ErrorCode.GuildRenameLessLimit:
+                    case global::ProtoCmd.ErrorCode.ERR_GUEST_LOGIN:
                         ProtoWriter.WriteInt32(7785, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BuyGoldRechargeTimeLimit:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_EXISTS:
                         ProtoWriter.WriteInt32(1101, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BuyGoldRechargePadingCnt:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_OWNER:
                         ProtoWriter.WriteInt32(1102, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BuyGoldRechargeFinished:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_OWN_NUM:
                         ProtoWriter.WriteInt32(1103, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BuyGoldRechargePaied:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_HAS_ATTACK:
                         ProtoWriter.WriteInt32(1104, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PayOrderCreateByOtherIap:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_COOLTIME:
                         ProtoWriter.WriteInt32(1105, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PrefPlayerIDInvalid:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_WAR_RANK_INVALID:
                         ProtoWriter.WriteInt32(1201, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PrefPlayerExisted:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_START:
                         ProtoWriter.WriteInt32(1202, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PrefplayerCntReachedMax:
+                    case global::ProtoCmd.ErrorCode.ERR_GUILD_WAR_MEMBER_NOT_MATCH:
                         ProtoWriter.WriteInt32(1205, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PvpPropsInvalid:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_PVP_INVITEE_VALID:
                         ProtoWriter.WriteInt32(1301, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ArenaPvpAlreadyLocked:
+                    case global::ProtoCmd.ErrorCode.ERR_CHAT_PVP_IN_TEAM:
                         ProtoWriter.WriteInt32(1302, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.PlayerHadNotBoughtInt:
+                    case global::ProtoCmd.ErrorCode.ERR_TIME_LIMITED_GIFT_NOT_EXISTS:
                         ProtoWriter.WriteInt32(1321, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowNotOpen:
+                    case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_FREE_REFRESH:
                         ProtoWriter.WriteInt32(1331, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowOverdue:
+                    case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_DOING:
                         ProtoWriter.WriteInt32(1332, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowNotCast:
+                    case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_EXISTS:
                         ProtoWriter.WriteInt32(1333, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowHaveCast:
+                    case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_FINISH:
                         ProtoWriter.WriteInt32(1334, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowNotTake:
+                    case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_FINISH:
                         ProtoWriter.WriteInt32(1335, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowHaveTake:
+                    case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CANNOT_ACCEPT:
                         ProtoWriter.WriteInt32(1336, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowCostZero:
+                    case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CD:
                         ProtoWriter.WriteInt32(1337, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowOver:
+                    case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NUM_LIMIT:
                         ProtoWriter.WriteInt32(1338, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowNotKill:
+                    case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_LUCK_LEAF:
                         ProtoWriter.WriteInt32(1339, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowTakeSoul:
+                    case global::ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD:
                         ProtoWriter.WriteInt32(1341, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowResultNot:
+                    case global::ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD:
                         ProtoWriter.WriteInt32(1342, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowEnoughTime:
+                    case global::ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD_MUTI:
                         ProtoWriter.WriteInt32(1343, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowNotOpened:
+                    case global::ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD_MUTI:
                         ProtoWriter.WriteInt32(1344, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowNoTitle:
+                    case global::ProtoCmd.ErrorCode.ERR_RED_PACKET_NOT_EXISTS:
                         ProtoWriter.WriteInt32(1350, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowNoType:
+                    case global::ProtoCmd.ErrorCode.ERR_RED_PACKET_NUM_LIMIT:
                         ProtoWriter.WriteInt32(1351, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowNotCut:
+                    case global::ProtoCmd.ErrorCode.ERR_RED_PACKET_NO_RED_PACKET:
                         ProtoWriter.WriteInt32(1352, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowWithoutPPT:
+                    case global::ProtoCmd.ErrorCode.ERR_RED_PACKET_GRABBED:
                         ProtoWriter.WriteInt32(1353, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CommentHasSupport:
+                    case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NOT_EXISTS:
                         ProtoWriter.WriteInt32(1360, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CommentHasNotSupport:
+                    case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_IS_ACTIVE:
                         ProtoWriter.WriteInt32(1361, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CommentCanNotSupport:
+                    case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_CAN_NOT_ACTIVE:
                         ProtoWriter.WriteInt32(1362, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CommentHasDeleted:
+                    case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_PRE_PET_ORDER_LIMIT:
                         ProtoWriter.WriteInt32(1363, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CommentNotFound:
+                    case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_LEVEL_LIMIT:
                         ProtoWriter.WriteInt32(1364, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CommentNotDelete:
+                    case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_LIMIT:
                         ProtoWriter.WriteInt32(1365, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CommentBeSupportOut:
+                    case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_MAX:
                         ProtoWriter.WriteInt32(1366, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.BlackShadowDisplayLimit:
+                    case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NEED_LEVEL:
                         ProtoWriter.WriteInt32(1367, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DataNalityNotOpen:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGENOTSAME:
                         ProtoWriter.WriteInt32(1370, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardNum:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGEFULL:
                         ProtoWriter.WriteInt32(1371, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardInfo:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_POSINVALID:
                         ProtoWriter.WriteInt32(1372, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardOrder:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPEINVALID:
                         ProtoWriter.WriteInt32(1373, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardOccupy:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPENOTSAME:
                         ProtoWriter.WriteInt32(1374, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardStack:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEFAILED:
                         ProtoWriter.WriteInt32(1375, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardEquipped:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STRENGTHENFULL:
                         ProtoWriter.WriteInt32(1376, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardScience:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEMATERIALNOTENOUGH:
                         ProtoWriter.WriteInt32(1377, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardGridNum:
+                    case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_COMPOSEMATERIALNOTENOUGH:
                         ProtoWriter.WriteInt32(1378, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardNotReach:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_NOT_EXISTS:
                         ProtoWriter.WriteInt32(1380, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_STEPUP_ITEM:
                         ProtoWriter.WriteInt32(1381, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardNonUpdate:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_BIND_ITEM:
                         ProtoWriter.WriteInt32(1382, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardMaxLevel:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_BING_LEVEL:
                         ProtoWriter.WriteInt32(1383, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardNotFind:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_ITEM:
                         ProtoWriter.WriteInt32(1384, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DiaryTimeOver:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_FAIL:
                         ProtoWriter.WriteInt32(1385, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardMoveForbidden:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_ADD_OFFLINE_EXP:
                         ProtoWriter.WriteInt32(1386, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardPutFree:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_LEVEL:
                         ProtoWriter.WriteInt32(1387, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardThisOrderFought:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_SAME_TYPE_HAVE:
                         ProtoWriter.WriteInt32(1388, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardBagItemIsNotCard:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_CREATE_FAIL:
                         ProtoWriter.WriteInt32(1389, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardBagItemIsNotCardOfRate:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_LEVEL:
                         ProtoWriter.WriteInt32(1390, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardBagItemCountNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_STEP:
                         ProtoWriter.WriteInt32(1391, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardBagItemNotFind:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_FOUND:
                         ProtoWriter.WriteInt32(1392, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardBagItemUseTimesOut:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_ENOUGH:
                         ProtoWriter.WriteInt32(1393, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CardBagItemRateTimesOut:
+                    case global::ProtoCmd.ErrorCode.ERR_MERCENARY_BATTLE_LEV:
                         ProtoWriter.WriteInt32(1394, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CanNotShowLeisure:
+                    case global::ProtoCmd.ErrorCode.ERR_FLOWER_NOT_FREE:
                         ProtoWriter.WriteInt32(1400, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotFound:
+                    case global::ProtoCmd.ErrorCode.ERR_FLOWER_NO_FREE_COUNT:
                         ProtoWriter.WriteInt32(1401, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.LeisureTimeOver:
+                    case global::ProtoCmd.ErrorCode.ERR_FLOWER_NO_GIVE_NUM_LIMIT:
                         ProtoWriter.WriteInt32(1402, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EF_VIPNotEnough:
+                    case global::ProtoCmd.ErrorCode.ERR_GEM_CUT_INVALID:
                         ProtoWriter.WriteInt32(1410, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.EF_RePay:
+                    case global::ProtoCmd.ErrorCode.ERR_GEM_CUT_VALUE_LIMIT:
                         ProtoWriter.WriteInt32(1411, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotOnCollectTime:
+                    case global::ProtoCmd.ErrorCode.ERR_GAMETIMER_ORDER_NO_GUILD:
                         ProtoWriter.WriteInt32(1450, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CommonActivityProgressNotReach:
+                    case global::ProtoCmd.ErrorCode.ERR_WING_HAS_TRANSFORM:
                         ProtoWriter.WriteInt32(1471, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DoActivityConditionPermissionNotReach:
+                    case global::ProtoCmd.ErrorCode.ERR_RANK_NO_REWARD:
                         ProtoWriter.WriteInt32(1500, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.RedPadding:
+                    case global::ProtoCmd.ErrorCode.ERR_ACCOUNT_NULL:
                         ProtoWriter.WriteInt32(1551, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.OffLineReward:
+                    case global::ProtoCmd.ErrorCode.ERR_TREASURE_NUM_INVALID:
                         ProtoWriter.WriteInt32(1561, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TreasureTime:
+                    case global::ProtoCmd.ErrorCode.ERR_TREASURE_ID_INVALID:
                         ProtoWriter.WriteInt32(1562, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.TreasureIllegal:
+                    case global::ProtoCmd.ErrorCode.ERR_TREASURE_LEVEL_INVALID:
                         ProtoWriter.WriteInt32(1563, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DressPageUnchangeable:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_MARSFILE_ERROR:
                         ProtoWriter.WriteInt32(1570, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DressPageNameTooLong:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_MARS_BIZHONG_ERROR:
                         ProtoWriter.WriteInt32(1571, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DressPageNameContainsForbiddenChars:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_CREATE_LEVEL_ERROR:
                         ProtoWriter.WriteInt32(1572, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DressPageNameEmpty:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_CREATE_MILISTAGE_ERROR:
                         ProtoWriter.WriteInt32(1573, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DressPageIdOutOfRange:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_CREATE_PRESTIGE_ERROR:
                         ProtoWriter.WriteInt32(1574, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DressPageIdInvalid:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_CREATE_ERROR:
                         ProtoWriter.WriteInt32(1575, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DressLayerNotActivated:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_CLICK_PARAM_ERROR:
                         ProtoWriter.WriteInt32(1576, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DressPageIsActivated:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_OPTTYPE_ERROR:
                         ProtoWriter.WriteInt32(1577, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NoDressDefaultAward:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_PRESTIGE_ERROR:
                         ProtoWriter.WriteInt32(1578, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.HasGotDressDefaultAward:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_MATERIAL_ERROR:
                         ProtoWriter.WriteInt32(1579, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NoMoreDressPageAvailable:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_COST_MATERIAL_ERROR:
                         ProtoWriter.WriteInt32(1580, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DependenceAnnouncementtimeLess:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_LEVEL_ERROR:
                         ProtoWriter.WriteInt32(1581, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DependenceAnnouncementtimeMore:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_STEPS_ERROR:
                         ProtoWriter.WriteInt32(1582, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DependenceNowTimeLess:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_MAT_COMP_TID_ERROR:
                         ProtoWriter.WriteInt32(1583, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DependenceNowTimeMore:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_COUNT_ERROR:
                         ProtoWriter.WriteInt32(1584, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.ServerMaintained:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_GUILD_WORSHIP_OPTTYPE_ERR:
                         ProtoWriter.WriteInt32(1585, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.CreateRoleBan:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_LEVEL_ERROR:
                         ProtoWriter.WriteInt32(1586, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotToken:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_DIAMOND_ERR:
                         ProtoWriter.WriteInt32(1587, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.DragoonCfgError:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_GUILD_ARES_ERROR:
                         ProtoWriter.WriteInt32(1588, writer);
                         break;
 
-                    case global::ProtoCmd.ErrorCode.NotInSameMap:
+                    case global::ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_ERR:
                         ProtoWriter.WriteInt32(1589, writer);
                         break;
 
@@ -2663,7 +2663,7 @@ public sealed class DTOSerializer : TypeModel
 
                 break;
 
-            case global::ProtoCmd.ErrorCode.Success:
+            case global::ProtoCmd.ErrorCode.ERR_SUCCESS:
                 break;
         }
 

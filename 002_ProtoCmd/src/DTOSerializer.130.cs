@@ -191,10 +191,10 @@ public sealed partial class DTOSerializer : TypeModel {
         ProtoCmd.GeneResearchType val__ = obj.type;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, ser);
         switch (val__) {
-        case ProtoCmd.GeneResearchType.BLOOD: ProtoWriter.WriteInt32(((int)(0)), ser); break;
-        case ProtoCmd.GeneResearchType.HARD: ProtoWriter.WriteInt32(((int)(1)), ser); break;
-        case ProtoCmd.GeneResearchType.MATT: ProtoWriter.WriteInt32(((int)(2)), ser); break;
-        case ProtoCmd.GeneResearchType.BREED: ProtoWriter.WriteInt32(((int)(3)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_None: ProtoWriter.WriteInt32(((int)(0)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Human: ProtoWriter.WriteInt32(((int)(1)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Wolf: ProtoWriter.WriteInt32(((int)(2)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Vampire: ProtoWriter.WriteInt32(((int)(3)), ser); break;
         default:
         // Any enum value without a case, such as an out-of-range cast, aborts the write instead of
         // sending a number the reader would reject.
@@ -273,10 +273,10 @@ public sealed partial class DTOSerializer : TypeModel {
             // An older client therefore fails on a newer research type instead of misreading it.
             int enumVal__ = ser.ReadInt32();
             switch (enumVal__) {
-                case 0: type__ = ProtoCmd.GeneResearchType.BLOOD; break;
-                case 1: type__ = ProtoCmd.GeneResearchType.HARD; break;
-                case 2: type__ = ProtoCmd.GeneResearchType.MATT; break;
-                case 3: type__ = ProtoCmd.GeneResearchType.BREED; break;
+                case 0: type__ = ProtoCmd.GeneResearchType.GeneResearchType_None; break;
+                case 1: type__ = ProtoCmd.GeneResearchType.GeneResearchType_Human; break;
+                case 2: type__ = ProtoCmd.GeneResearchType.GeneResearchType_Wolf; break;
+                case 3: type__ = ProtoCmd.GeneResearchType.GeneResearchType_Vampire; break;
                 default:
                 ser.ThrowEnumException(typeof (ProtoCmd.GeneResearchType), enumVal__);
                 break;
@@ -310,10 +310,10 @@ public sealed partial class DTOSerializer : TypeModel {
         ProtoCmd.GeneResearchType val__ = obj.type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, ser);
         switch (val__) {
-        case ProtoCmd.GeneResearchType.BLOOD: ProtoWriter.WriteInt32(((int)(0)), ser); break;
-        case ProtoCmd.GeneResearchType.HARD: ProtoWriter.WriteInt32(((int)(1)), ser); break;
-        case ProtoCmd.GeneResearchType.MATT: ProtoWriter.WriteInt32(((int)(2)), ser); break;
-        case ProtoCmd.GeneResearchType.BREED: ProtoWriter.WriteInt32(((int)(3)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_None: ProtoWriter.WriteInt32(((int)(0)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Human: ProtoWriter.WriteInt32(((int)(1)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Wolf: ProtoWriter.WriteInt32(((int)(2)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Vampire: ProtoWriter.WriteInt32(((int)(3)), ser); break;
         default:
         ProtoWriter.ThrowEnumException(ser, val__);
         break;
@@ -344,10 +344,10 @@ public sealed partial class DTOSerializer : TypeModel {
             }
             int enumVal__ = ser.ReadInt32();
             switch (enumVal__) {
-                case 0: type__ = ProtoCmd.GeneResearchType.BLOOD; break;
-                case 1: type__ = ProtoCmd.GeneResearchType.HARD; break;
-                case 2: type__ = ProtoCmd.GeneResearchType.MATT; break;
-                case 3: type__ = ProtoCmd.GeneResearchType.BREED; break;
+                case 0: type__ = ProtoCmd.GeneResearchType.GeneResearchType_None; break;
+                case 1: type__ = ProtoCmd.GeneResearchType.GeneResearchType_Human; break;
+                case 2: type__ = ProtoCmd.GeneResearchType.GeneResearchType_Wolf; break;
+                case 3: type__ = ProtoCmd.GeneResearchType.GeneResearchType_Vampire; break;
                 default:
                 ser.ThrowEnumException(typeof (ProtoCmd.GeneResearchType), enumVal__);
                 break;
@@ -514,10 +514,10 @@ public sealed partial class DTOSerializer : TypeModel {
         ProtoCmd.GeneResearchType val__ = obj.type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, ser);
         switch (val__) {
-        case ProtoCmd.GeneResearchType.BLOOD: ProtoWriter.WriteInt32(((int)(0)), ser); break;
-        case ProtoCmd.GeneResearchType.HARD: ProtoWriter.WriteInt32(((int)(1)), ser); break;
-        case ProtoCmd.GeneResearchType.MATT: ProtoWriter.WriteInt32(((int)(2)), ser); break;
-        case ProtoCmd.GeneResearchType.BREED: ProtoWriter.WriteInt32(((int)(3)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_None: ProtoWriter.WriteInt32(((int)(0)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Human: ProtoWriter.WriteInt32(((int)(1)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Wolf: ProtoWriter.WriteInt32(((int)(2)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Vampire: ProtoWriter.WriteInt32(((int)(3)), ser); break;
         default:
         ProtoWriter.ThrowEnumException(ser, val__);
         break;
@@ -538,10 +538,10 @@ public sealed partial class DTOSerializer : TypeModel {
             }
             int enumVal__ = ser.ReadInt32();
             switch (enumVal__) {
-                case 0: type__ = ProtoCmd.GeneResearchType.BLOOD; break;
-                case 1: type__ = ProtoCmd.GeneResearchType.HARD; break;
-                case 2: type__ = ProtoCmd.GeneResearchType.MATT; break;
-                case 3: type__ = ProtoCmd.GeneResearchType.BREED; break;
+                case 0: type__ = ProtoCmd.GeneResearchType.GeneResearchType_None; break;
+                case 1: type__ = ProtoCmd.GeneResearchType.GeneResearchType_Human; break;
+                case 2: type__ = ProtoCmd.GeneResearchType.GeneResearchType_Wolf; break;
+                case 3: type__ = ProtoCmd.GeneResearchType.GeneResearchType_Vampire; break;
                 default:
                 ser.ThrowEnumException(typeof (ProtoCmd.GeneResearchType), enumVal__);
                 break;

@@ -19,7 +19,7 @@ public sealed partial class DTOSerializer : TypeModel
         // False is the protobuf default, so it is omitted; a reader that sees no field 1 leaves
         // is_weapon false, giving the same result.
         if(value) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value, writer);
         }
         }
@@ -28,7 +28,7 @@ public sealed partial class DTOSerializer : TypeModel
         // Zero is skipped for the same reason: an absent field reads back as zero, so a thisid of
         // 0 cannot be told apart from "not sent".
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
@@ -158,14 +158,14 @@ public sealed partial class DTOSerializer : TypeModel
         {
         bool value = obj.is_weapon;
         if(value) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value, writer);
         }
         }
         {
         uint value = obj.thisid;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
@@ -227,14 +227,14 @@ public sealed partial class DTOSerializer : TypeModel
         {
         uint value = obj.weapon_thisid;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
         {
         uint value = obj.spirit_stone_thisid;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
@@ -293,7 +293,7 @@ public sealed partial class DTOSerializer : TypeModel
         {
         uint value = obj.weapon_thisid;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
@@ -341,14 +341,14 @@ public sealed partial class DTOSerializer : TypeModel
         {
         bool value = obj.is_weapon;
         if(value) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value, writer);
         }
         }
         {
         uint value = obj.thisid;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
@@ -360,7 +360,7 @@ public sealed partial class DTOSerializer : TypeModel
             using(List<uint>.Enumerator enumerator = items.GetEnumerator()) {
                 while(enumerator.MoveNext()) {
                     uint item = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteUInt32(item, writer);
                 }
             }
@@ -423,7 +423,7 @@ public sealed partial class DTOSerializer : TypeModel
                     // read until the block is used up.
                     SubItemToken token;
                     token = ProtoReader.StartSubItem(reader);
-                    while(ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                    while(ProtoReader.HasSubValue(WireType.Variant, reader)) {
                         list.Add(reader.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, reader);
@@ -455,14 +455,14 @@ public sealed partial class DTOSerializer : TypeModel
         {
         uint value = obj.op_type;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
         {
         uint value = obj.ret;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
@@ -520,14 +520,14 @@ public sealed partial class DTOSerializer : TypeModel
         {
         uint value = obj.playerid;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
         {
         uint value = obj.guardian_type;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
@@ -582,7 +582,7 @@ public sealed partial class DTOSerializer : TypeModel
         {
         uint value = obj.guardian_type;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
@@ -629,14 +629,14 @@ public sealed partial class DTOSerializer : TypeModel
         {
         uint value = obj.src_guardian_type;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
         {
         uint value = obj.dest_guardian_type;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
@@ -695,14 +695,14 @@ public sealed partial class DTOSerializer : TypeModel
         {
         uint value = obj.type;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
         {
         uint value = obj.value;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
@@ -761,35 +761,35 @@ public sealed partial class DTOSerializer : TypeModel
         {
         uint value = obj.baseid;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
         {
         uint value = obj.level;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
         {
         uint value = obj.exp;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
         {
         uint value = obj.next_exp;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
         {
         bool value = obj.is_fight;
         if(value) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value, writer);
         }
         }
@@ -815,14 +815,14 @@ public sealed partial class DTOSerializer : TypeModel
         {
         uint value = obj.quality;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }
         {
         uint value = obj.next_peace;
         if(value != default(uint)) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(value, writer);
         }
         }

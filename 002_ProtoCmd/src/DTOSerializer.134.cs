@@ -17,7 +17,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         global::System.UInt32 val0 = ((ProtoCmd.RequestAcceptQuestQuestClientCmd)(object)Cast).quest_id;
         if (val0 != (global::System.UInt32)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         }
         // Unknown fields captured on read are written back after field 1, so data from newer
@@ -63,7 +63,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         global::System.UInt32 val0 = ((ProtoCmd.RequestFinishQuestQuestClientCmd)(object)Cast).quest_id;
         if (val0 != (global::System.UInt32)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoCmd.RequestFinishQuestQuestClientCmd)(object)Cast), dest);

@@ -39,7 +39,7 @@ public sealed partial class DTOSerializer  : ProtoBuf.Meta.TypeModel {
 			uint num = value.quest_id;
 			if (num != default(uint))
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
 			}
 		}
@@ -49,7 +49,7 @@ public sealed partial class DTOSerializer  : ProtoBuf.Meta.TypeModel {
 			// 2 as zero.
 			if (num != default(ProtoCmd.ErrorCode))
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				// Codes outside every range throw instead of being written. For example, 39 falls
 				// between 0-38 and 40-81 and is rejected, while 7785 is accepted.
 				if (IsKnownQuestNotifyQuestClientCmdRet((int)num))

@@ -262,22 +262,22 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 		QuestRewardType type = value.type;
 		// REWARD_TYPE_NONE is omitted as the default. Members outside 0 to 6 throw, so every
 		// reward type written here must also be accepted by the reader.
-		if (type != QuestRewardType.REWARD_TYPE_NONE) {
+		if (type != QuestRewardType.QuestRewardType_None) {
 			ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
 			QuestRewardType questRewardType = type;
-			if (questRewardType == QuestRewardType.REWARD_TYPE_NONE) {
+			if (questRewardType == QuestRewardType.QuestRewardType_None) {
 				ProtoWriter.WriteInt32 (0, writer);
-			} else if (questRewardType == QuestRewardType.REWARD_TYPE_ITEM) {
+			} else if (questRewardType == QuestRewardType.QuestRewardType_Money) {
 				ProtoWriter.WriteInt32 (1, writer);
-			} else if (questRewardType == QuestRewardType.REWARD_TYPE_Gold) {
+			} else if (questRewardType == QuestRewardType.QuestRewardType_Item) {
 				ProtoWriter.WriteInt32 (2, writer);
-			} else if (questRewardType == QuestRewardType.REWARD_TYPE_Money) {
+			} else if (questRewardType == QuestRewardType.QuestRewardType_Exp) {
 				ProtoWriter.WriteInt32 (3, writer);
-			} else if (questRewardType == QuestRewardType.REWARD_TYPE_Stamina) {
+			} else if (questRewardType == QuestRewardType.QuestRewardType_Sprite) {
 				ProtoWriter.WriteInt32 (4, writer);
-			} else if (questRewardType == QuestRewardType.REWARD_TYPE_Experience) {
+			} else if (questRewardType == QuestRewardType.QuestRewardType_Soul) {
 				ProtoWriter.WriteInt32 (5, writer);
-			} else if (questRewardType == QuestRewardType.REWARD_TYPE_ROLE) {
+			} else if (questRewardType == QuestRewardType.QuestRewardType_Max) {
 				ProtoWriter.WriteInt32 (6, writer);
 			} else {
 				ProtoWriter.ThrowEnumException (writer, questRewardType);
@@ -337,17 +337,17 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 				int num2 = reader.ReadInt32 ();
 				QuestRewardType type;
 				if (num2 == 0) {
-					type = QuestRewardType.REWARD_TYPE_NONE;
+					type = QuestRewardType.QuestRewardType_None;
 				} else if (num2 == 1) {
-					type = QuestRewardType.REWARD_TYPE_ITEM;
+					type = QuestRewardType.QuestRewardType_Money;
 				} else if (num2 == 2) {
-					type = QuestRewardType.REWARD_TYPE_Gold;
+					type = QuestRewardType.QuestRewardType_Item;
 				} else if (num2 == 3) {
-					type = QuestRewardType.REWARD_TYPE_Money;
+					type = QuestRewardType.QuestRewardType_Exp;
 				} else if (num2 == 4) {
-					type = QuestRewardType.REWARD_TYPE_Stamina;
+					type = QuestRewardType.QuestRewardType_Sprite;
 				} else if (num2 == 5) {
-					type = QuestRewardType.REWARD_TYPE_Experience;
+					type = QuestRewardType.QuestRewardType_Soul;
 				} else {
 					if (num2 != 6) {
 						// Numbers above 6 or below 0 are rejected. The matching Write throws for
@@ -355,7 +355,7 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 						reader.ThrowEnumException (typeof(QuestRewardType), num2);
 						type = default(QuestRewardType);
 					} else {
-						type = QuestRewardType.REWARD_TYPE_ROLE;
+						type = QuestRewardType.QuestRewardType_Max;
 					}
 				}
 				value.type = type;
@@ -474,22 +474,22 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 		QuestElementType type = value.type;
 		// The element type follows the same pattern: zero is omitted and members other than 0 to 6
 		// throw.
-		if (type != QuestElementType.QUEST_ELEMENT_TYPE_NONE) {
+		if (type != QuestElementType.QuestElementType_None) {
 			ProtoWriter.WriteFieldHeader (3, WireType.Variant, writer);
 			QuestElementType questElementType = type;
-			if (questElementType == QuestElementType.QUEST_ELEMENT_TYPE_NONE) {
+			if (questElementType == QuestElementType.QuestElementType_None) {
 				ProtoWriter.WriteInt32 (0, writer);
-			} else if (questElementType == QuestElementType.QUEST_ELEMENT_TYPE_MONSTER) {
+			} else if (questElementType == QuestElementType.QuestElementType_Monster) {
 				ProtoWriter.WriteInt32 (1, writer);
-			} else if (questElementType == QuestElementType.QUEST_ELEMENT_TYPE_ITEM) {
+			} else if (questElementType == QuestElementType.QuestElementType_CollectItem) {
 				ProtoWriter.WriteInt32 (2, writer);
-			} else if (questElementType == QuestElementType.QUEST_ELEMENT_TYPE_CHAPTER) {
+			} else if (questElementType == QuestElementType.QuestElementType_MonsterItem) {
 				ProtoWriter.WriteInt32 (3, writer);
-			} else if (questElementType == QuestElementType.QUEST_ELEMENT_TYPE_ROLE_UPDATE) {
+			} else if (questElementType == QuestElementType.QuestElementType_TriggerOper) {
 				ProtoWriter.WriteInt32 (4, writer);
-			} else if (questElementType == QuestElementType.QUEST_ELEMENT_TYPE_EQUIP_STRENGTH) {
+			} else if (questElementType == QuestElementType.QuestElementType_TriggerData) {
 				ProtoWriter.WriteInt32 (5, writer);
-			} else if (questElementType == QuestElementType.QUEST_ELEMENT_TYPE_AWAKE_COUNT) {
+			} else if (questElementType == QuestElementType.QuestElementType_Max) {
 				ProtoWriter.WriteInt32 (6, writer);
 			} else {
 				ProtoWriter.ThrowEnumException (writer, questElementType);
@@ -568,24 +568,24 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 						int num2 = reader.ReadInt32 ();
 						QuestElementType type;
 						if (num2 == 0) {
-							type = QuestElementType.QUEST_ELEMENT_TYPE_NONE;
+							type = QuestElementType.QuestElementType_None;
 						} else if (num2 == 1) {
-							type = QuestElementType.QUEST_ELEMENT_TYPE_MONSTER;
+							type = QuestElementType.QuestElementType_Monster;
 						} else if (num2 == 2) {
-							type = QuestElementType.QUEST_ELEMENT_TYPE_ITEM;
+							type = QuestElementType.QuestElementType_CollectItem;
 						} else if (num2 == 3) {
-							type = QuestElementType.QUEST_ELEMENT_TYPE_CHAPTER;
+							type = QuestElementType.QuestElementType_MonsterItem;
 						} else if (num2 == 4) {
-							type = QuestElementType.QUEST_ELEMENT_TYPE_ROLE_UPDATE;
+							type = QuestElementType.QuestElementType_TriggerOper;
 						} else if (num2 == 5) {
-							type = QuestElementType.QUEST_ELEMENT_TYPE_EQUIP_STRENGTH;
+							type = QuestElementType.QuestElementType_TriggerData;
 						} else {
 							// Wire values outside 0 to 6 are rejected for the element type.
 							if (num2 != 6) {
 								reader.ThrowEnumException (typeof(QuestElementType), num2);
 								type = default(QuestElementType);
 							} else {
-								type = QuestElementType.QUEST_ELEMENT_TYPE_AWAKE_COUNT;
+								type = QuestElementType.QuestElementType_Max;
 							}
 						}
 						value.type = type;

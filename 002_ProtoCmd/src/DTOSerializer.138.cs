@@ -76,9 +76,9 @@ public sealed partial class DTOSerializer : TypeModel
         // The writer always uses the unpacked form, one header per id. The header byte is (1 << 3)
         // | 0 = 0x08, and id 300 follows as AC 02. A null list and an empty list both write
         // nothing, so a reader cannot tell them apart.
-        if(titleIds != null) { foreach (uint id in titleIds) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest); } }
+        if(titleIds != null) { foreach (uint id in titleIds) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest); } }
         var condIds = obj.cond_id;
-        if(condIds != null) { foreach (uint id in condIds) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest); } }
+        if(condIds != null) { foreach (uint id in condIds) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest); } }
             // Extension data from an earlier read is written after the known fields. Readers match
             // by field number, so that position does not change what they decode.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -106,7 +106,7 @@ public sealed partial class DTOSerializer : TypeModel
                 else { global::ProtoBuf.SubItemToken titleToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // In the packed form HasSubValue turns false once the length given in the
                     // block is used up, so an empty packed block adds nothing and ends cleanly.
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             titleIds.Add(source.ReadUInt32());
                     global::ProtoBuf.ProtoReader.EndSubItem(titleToken, source); }
                 continue;
@@ -123,7 +123,7 @@ public sealed partial class DTOSerializer : TypeModel
                         } while (source.TryReadFieldHeader(condField));
      }
                 else { global::ProtoBuf.SubItemToken condToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             condIds.Add(source.ReadUInt32());
                     global::ProtoBuf.ProtoReader.EndSubItem(condToken, source); }
                 continue;
@@ -142,9 +142,9 @@ public sealed partial class DTOSerializer : TypeModel
         var titleIds = obj.title_id;
         // Every id gets its own header here as well: 0x08 for title_id and 0x10 for cond_id.
         // Duplicate ids are written as many times as they appear.
-        if(titleIds != null) { foreach (uint id in titleIds) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest); } }
+        if(titleIds != null) { foreach (uint id in titleIds) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest); } }
         var condIds = obj.cond_id;
-        if(condIds != null) { foreach (uint id in condIds) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest); } }
+        if(condIds != null) { foreach (uint id in condIds) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest); } }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     } 
     private static global::ProtoCmd.LostTitleClientCmd Read(global::ProtoCmd.LostTitleClientCmd result, global::ProtoBuf.ProtoReader source)
@@ -164,7 +164,7 @@ public sealed partial class DTOSerializer : TypeModel
                         } while (source.TryReadFieldHeader(titleField));
      }
                 else { global::ProtoBuf.SubItemToken titleToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             titleIds.Add(source.ReadUInt32());
                     global::ProtoBuf.ProtoReader.EndSubItem(titleToken, source); }
                 continue;
@@ -180,7 +180,7 @@ public sealed partial class DTOSerializer : TypeModel
                         } while (source.TryReadFieldHeader(condField));
      }
                 else { global::ProtoBuf.SubItemToken condToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             condIds.Add(source.ReadUInt32());
                     global::ProtoBuf.ProtoReader.EndSubItem(condToken, source); }
                 continue;
@@ -197,14 +197,14 @@ public sealed partial class DTOSerializer : TypeModel
     {
         if(((object)obj).GetType() != typeof(global::ProtoCmd.SendTitlesClientCmd)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.SendTitlesClientCmd), ((object)obj).GetType());
         var titleIds = obj.title_id;
-        if(titleIds != null) { foreach (uint id in titleIds) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest); } }
+        if(titleIds != null) { foreach (uint id in titleIds) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest); } }
         // Unlike the companion fields further down, used_title_id is written even when it is zero.
         // A zero title still costs two bytes here, the header 0x10 and the value 0x00.
-        var usedTitleId = obj.used_title_id;global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(usedTitleId, dest);
+        var usedTitleId = obj.used_title_id;global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(usedTitleId, dest);
         var condIds = obj.cond_id;
         // cond_id is field 3 in this message, so each id carries header 0x18, not the 0x10 used by
         // the gain and lose messages.
-        if(condIds != null) { foreach (uint id in condIds) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest); } }
+        if(condIds != null) { foreach (uint id in condIds) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest); } }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     } 
     private static global::ProtoCmd.SendTitlesClientCmd Read(global::ProtoCmd.SendTitlesClientCmd result, global::ProtoBuf.ProtoReader source)
@@ -224,7 +224,7 @@ public sealed partial class DTOSerializer : TypeModel
                         } while (source.TryReadFieldHeader(titleField));
      }
                 else { global::ProtoBuf.SubItemToken titleToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             titleIds.Add(source.ReadUInt32());
                     global::ProtoBuf.ProtoReader.EndSubItem(titleToken, source); }
                 continue;
@@ -247,7 +247,7 @@ public sealed partial class DTOSerializer : TypeModel
                         } while (source.TryReadFieldHeader(condField));
      }
                 else { global::ProtoBuf.SubItemToken condToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             condIds.Add(source.ReadUInt32());
                     global::ProtoBuf.ProtoReader.EndSubItem(condToken, source); }
                 continue;
@@ -265,7 +265,7 @@ public sealed partial class DTOSerializer : TypeModel
         if(((object)obj).GetType() != typeof(global::ProtoCmd.ReqUseTitleClientCmd)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ReqUseTitleClientCmd), ((object)obj).GetType());
         // title_id is written even when zero, so the shortest message is 08 00 plus any extension
         // data.
-        var titleId = obj.title_id;global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(titleId, dest);
+        var titleId = obj.title_id;global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(titleId, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     } 
     private static global::ProtoCmd.ReqUseTitleClientCmd Read(global::ProtoCmd.ReqUseTitleClientCmd result, global::ProtoBuf.ProtoReader source)
@@ -290,7 +290,7 @@ public sealed partial class DTOSerializer : TypeModel
     private static void Write(global::ProtoCmd.RspUseTitleClientCmd obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(((object)obj).GetType() != typeof(global::ProtoCmd.RspUseTitleClientCmd)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.RspUseTitleClientCmd), ((object)obj).GetType());
-        var titleId = obj.title_id;global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(titleId, dest);
+        var titleId = obj.title_id;global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(titleId, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     } 
     private static global::ProtoCmd.RspUseTitleClientCmd Read(global::ProtoCmd.RspUseTitleClientCmd result, global::ProtoBuf.ProtoReader source)
@@ -317,12 +317,12 @@ public sealed partial class DTOSerializer : TypeModel
         if(((object)obj).GetType() != typeof(global::ProtoCmd.RefreshWerwolfDataClientCmd)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.RefreshWerwolfDataClientCmd), ((object)obj).GetType());
         // Zero values are not written. A reader that finds a field absent keeps the value the
         // instance already holds, so zero and absent look the same on the wire.
-        var quality = obj.quality;if(quality != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(quality, dest);}
-        var intell = obj.intell;if(intell != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(intell, dest);}
-        var selfControlLv = obj.self_control_lv;if(selfControlLv != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(selfControlLv, dest);}
-        var subLevel = obj.sub_level;if(subLevel != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(subLevel, dest);}
-        var lucky1 = obj.lucky1;if(lucky1 != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(lucky1, dest);}
-        var lucky2 = obj.lucky2;if(lucky2 != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(lucky2, dest);}
+        var quality = obj.quality;if(quality != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(quality, dest);}
+        var intell = obj.intell;if(intell != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(intell, dest);}
+        var selfControlLv = obj.self_control_lv;if(selfControlLv != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(selfControlLv, dest);}
+        var subLevel = obj.sub_level;if(subLevel != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(subLevel, dest);}
+        var lucky1 = obj.lucky1;if(lucky1 != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(lucky1, dest);}
+        var lucky2 = obj.lucky2;if(lucky2 != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(lucky2, dest);}
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     } 
     private static global::ProtoCmd.RefreshWerwolfDataClientCmd Read(global::ProtoCmd.RefreshWerwolfDataClientCmd result, global::ProtoBuf.ProtoReader source)
@@ -374,9 +374,9 @@ public sealed partial class DTOSerializer : TypeModel
     private static void Write(global::ProtoCmd.ImproveWerwolfIntellClientCmd obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(((object)obj).GetType() != typeof(global::ProtoCmd.ImproveWerwolfIntellClientCmd)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ImproveWerwolfIntellClientCmd), ((object)obj).GetType());
-        var materThisId = obj.mater_thisid;if(materThisId != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(materThisId, dest);}
+        var materThisId = obj.mater_thisid;if(materThisId != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(materThisId, dest);}
         // Likewise false is not written, and only true puts field 2 on the wire.
-        var isAuto = obj.is_auto;if(isAuto != default(global::System.Boolean)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteBoolean(isAuto, dest);}
+        var isAuto = obj.is_auto;if(isAuto != default(global::System.Boolean)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteBoolean(isAuto, dest);}
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     } 
     private static global::ProtoCmd.ImproveWerwolfIntellClientCmd Read(global::ProtoCmd.ImproveWerwolfIntellClientCmd result, global::ProtoBuf.ProtoReader source)
@@ -408,8 +408,8 @@ public sealed partial class DTOSerializer : TypeModel
     private static void Write(global::ProtoCmd.ImproveWerwolfSelfControlClientCmd obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(((object)obj).GetType() != typeof(global::ProtoCmd.ImproveWerwolfSelfControlClientCmd)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ImproveWerwolfSelfControlClientCmd), ((object)obj).GetType());
-        var materThisId = obj.mater_thisid;if(materThisId != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(materThisId, dest);}
-        var isAuto = obj.is_auto;if(isAuto != default(global::System.Boolean)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteBoolean(isAuto, dest);}
+        var materThisId = obj.mater_thisid;if(materThisId != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(materThisId, dest);}
+        var isAuto = obj.is_auto;if(isAuto != default(global::System.Boolean)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteBoolean(isAuto, dest);}
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     } 
     private static global::ProtoCmd.ImproveWerwolfSelfControlClientCmd Read(global::ProtoCmd.ImproveWerwolfSelfControlClientCmd result, global::ProtoBuf.ProtoReader source)
@@ -441,7 +441,7 @@ public sealed partial class DTOSerializer : TypeModel
         if(((object)obj).GetType() != typeof(global::ProtoCmd.ResponseWerwolfOperationClientCmd)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ResponseWerwolfOperationClientCmd), ((object)obj).GetType());
         // A zero ret is skipped. Without extension data, a ret of 0 therefore gives an empty
         // message, and the reader keeps the new instance's own value for ret.
-        var ret = obj.ret;if(ret != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(ret, dest);}
+        var ret = obj.ret;if(ret != default(global::System.UInt32)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteUInt32(ret, dest);}
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     } 
 }

@@ -74,7 +74,7 @@ continue;
     // A ret of 0 is left off the wire. On read, the missing field leaves ret at 0, so the value
     // still round-trips. An empty message therefore means ret 0.
     if(tmp1 != default(uint)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(tmp1, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -111,7 +111,7 @@ continue;
     uint tmp5 = obj.player_id;
     // Unlike ret, player_id is written even when it is 0, so the field is always present on the
     // wire.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(tmp5, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -146,7 +146,7 @@ continue;
     if (((object)obj).GetType() != typeof(global::ProtoCmd.SyncMoonClientCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.SyncMoonClientCmd), obj.GetType());
     // moon is written unconditionally, including 0, in the same way as player_id.
     uint tmp9 = obj.moon;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(tmp9, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -182,11 +182,11 @@ continue;
   /// number breaks compatibility with peers that still use the old one.
   /// </summary>
   static void Write(global::ProtoCmd.AchievementStatus value, global::ProtoBuf.ProtoWriter writer) {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
-      case global::ProtoCmd.AchievementStatus.ACHIEVEMENT_NOT_COMPLETED: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-      case global::ProtoCmd.AchievementStatus.ACHIEVEMENT_COMPLETED_NOT_CLAIMED: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-      case global::ProtoCmd.AchievementStatus.ACHIEVEMENT_COMPLETED_CLAIMED: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+      case global::ProtoCmd.AchievementStatus.AchievementStatus_NotActive: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+      case global::ProtoCmd.AchievementStatus.AchievementStatus_Active: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+      case global::ProtoCmd.AchievementStatus.AchievementStatus_Taken: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
       // Any value outside the listed members, such as an int cast to the enum, throws rather than
       // being written.
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
@@ -198,9 +198,9 @@ continue;
   static global::ProtoCmd.AchievementStatus Read(global::ProtoCmd.AchievementStatus value, global::ProtoBuf.ProtoReader reader) {
     int number = reader.ReadInt32();
     switch(number) {
-      case (int)0: return global::ProtoCmd.AchievementStatus.ACHIEVEMENT_NOT_COMPLETED;
-      case (int)1: return global::ProtoCmd.AchievementStatus.ACHIEVEMENT_COMPLETED_NOT_CLAIMED;
-      case (int)2: return global::ProtoCmd.AchievementStatus.ACHIEVEMENT_COMPLETED_CLAIMED;
+      case (int)0: return global::ProtoCmd.AchievementStatus.AchievementStatus_NotActive;
+      case (int)1: return global::ProtoCmd.AchievementStatus.AchievementStatus_Active;
+      case (int)2: return global::ProtoCmd.AchievementStatus.AchievementStatus_Taken;
       // The return exists because the compiler requires a value on every path. A number outside 0
       // to 2 is rejected through ThrowEnumException.
       default: reader.ThrowEnumException(typeof(global::ProtoCmd.AchievementStatus), number); return default(global::ProtoCmd.AchievementStatus);
@@ -211,26 +211,26 @@ continue;
   /// Wire numbers here are not contiguous: 4 and 5 are unused, and AWARD_ZOMBIE_CHOP_CHOP is 6.
   /// </summary>
   static void Write(global::ProtoCmd.AchievementRewardType value, global::ProtoBuf.ProtoWriter writer) {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
-      case global::ProtoCmd.AchievementRewardType.AWARD_PIRATE_SPARROW: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-      case global::ProtoCmd.AchievementRewardType.AWARD_PIRATE_PARROT: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-      case global::ProtoCmd.AchievementRewardType.AWARD_PIRATE_WHIRLWIND: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-      case global::ProtoCmd.AchievementRewardType.AWARD_VIP_1_CARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-      case global::ProtoCmd.AchievementRewardType.AWARD_ZOMBIE_CHOP_CHOP: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_Money: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_Diamond: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_Honor: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_Pet: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
     }
   }
   static global::ProtoCmd.AchievementRewardType Read(global::ProtoCmd.AchievementRewardType value, global::ProtoBuf.ProtoReader reader) {
     int number = reader.ReadInt32();
     switch(number) {
-      case (int)0: return global::ProtoCmd.AchievementRewardType.AWARD_PIRATE_SPARROW;
-      case (int)1: return global::ProtoCmd.AchievementRewardType.AWARD_PIRATE_PARROT;
-      case (int)2: return global::ProtoCmd.AchievementRewardType.AWARD_PIRATE_WHIRLWIND;
-      case (int)3: return global::ProtoCmd.AchievementRewardType.AWARD_VIP_1_CARD;
+      case (int)0: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_None;
+      case (int)1: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_Money;
+      case (int)2: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_Diamond;
+      case (int)3: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_Honor;
       // Because nothing maps 4 or 5, reading either of them falls to the default case and is
       // rejected.
-      case (int)6: return global::ProtoCmd.AchievementRewardType.AWARD_ZOMBIE_CHOP_CHOP;
+      case (int)6: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_Pet;
       default: reader.ThrowEnumException(typeof(global::ProtoCmd.AchievementRewardType), number); return default(global::ProtoCmd.AchievementRewardType);
     }
   }
@@ -239,21 +239,21 @@ continue;
   /// RankType members map one to one onto wire numbers 0 to 12 in declaration order.
   /// </summary>
   static void Write(global::ProtoCmd.RankType value, global::ProtoBuf.ProtoWriter writer) {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
-      case global::ProtoCmd.RankType.RANK_BASED: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-      case global::ProtoCmd.RankType.RANK_WON: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-      case global::ProtoCmd.RankType.RANK_LOSS: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-      case global::ProtoCmd.RankType.RANK_BANNED: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-      case global::ProtoCmd.RankType.RANK_CHAMPION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-      case global::ProtoCmd.RankType.RANK_COINS_RECEIVED: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-      case global::ProtoCmd.RankType.RANK_MAX_COINS: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-      case global::ProtoCmd.RankType.RANK_COINS_DONATED: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-      case global::ProtoCmd.RankType.RANK_ACHIEVEMENT_COUNTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-      case global::ProtoCmd.RankType.RANK_DIAMONDS_RECEIVED: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-      case global::ProtoCmd.RankType.RANK_MAX_DIAMONDS: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
-      case global::ProtoCmd.RankType.RANK_WOLF_HUNTER_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
-      case global::ProtoCmd.RankType.RANK_WEREWOLF_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+      case global::ProtoCmd.RankType.RankType_None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+      case global::ProtoCmd.RankType.RankType_Battle: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+      case global::ProtoCmd.RankType.RankType_PvP: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+      case global::ProtoCmd.RankType.RankType_EndlessTower: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+      case global::ProtoCmd.RankType.RankType_LocalEndlessTower: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+      case global::ProtoCmd.RankType.RankType_DailyRecharge: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+      case global::ProtoCmd.RankType.RankType_DailyConsume: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+      case global::ProtoCmd.RankType.RankType_WeekRecharge: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+      case global::ProtoCmd.RankType.RankType_WingLevel: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+      case global::ProtoCmd.RankType.RankType_OrangeEdge: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+      case global::ProtoCmd.RankType.RankType_BlessDiamond: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+      case global::ProtoCmd.RankType.RankType_Belief: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+      case global::ProtoCmd.RankType.RankType_AresLevel: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
     }
   }
@@ -264,19 +264,19 @@ continue;
   static global::ProtoCmd.RankType Read(global::ProtoCmd.RankType value, global::ProtoBuf.ProtoReader reader) {
     int number = reader.ReadInt32();
     switch(number) {
-      case (int)0: return global::ProtoCmd.RankType.RANK_BASED;
-      case (int)1: return global::ProtoCmd.RankType.RANK_WON;
-      case (int)2: return global::ProtoCmd.RankType.RANK_LOSS;
-      case (int)3: return global::ProtoCmd.RankType.RANK_BANNED;
-      case (int)4: return global::ProtoCmd.RankType.RANK_CHAMPION;
-      case (int)5: return global::ProtoCmd.RankType.RANK_COINS_RECEIVED;
-      case (int)6: return global::ProtoCmd.RankType.RANK_MAX_COINS;
-      case (int)7: return global::ProtoCmd.RankType.RANK_COINS_DONATED;
-      case (int)8: return global::ProtoCmd.RankType.RANK_ACHIEVEMENT_COUNTER;
-      case (int)9: return global::ProtoCmd.RankType.RANK_DIAMONDS_RECEIVED;
-      case (int)10: return global::ProtoCmd.RankType.RANK_MAX_DIAMONDS;
-      case (int)11: return global::ProtoCmd.RankType.RANK_WOLF_HUNTER_RANK;
-      case (int)12: return global::ProtoCmd.RankType.RANK_WEREWOLF_RANK;
+      case (int)0: return global::ProtoCmd.RankType.RankType_None;
+      case (int)1: return global::ProtoCmd.RankType.RankType_Battle;
+      case (int)2: return global::ProtoCmd.RankType.RankType_PvP;
+      case (int)3: return global::ProtoCmd.RankType.RankType_EndlessTower;
+      case (int)4: return global::ProtoCmd.RankType.RankType_LocalEndlessTower;
+      case (int)5: return global::ProtoCmd.RankType.RankType_DailyRecharge;
+      case (int)6: return global::ProtoCmd.RankType.RankType_DailyConsume;
+      case (int)7: return global::ProtoCmd.RankType.RankType_WeekRecharge;
+      case (int)8: return global::ProtoCmd.RankType.RankType_WingLevel;
+      case (int)9: return global::ProtoCmd.RankType.RankType_OrangeEdge;
+      case (int)10: return global::ProtoCmd.RankType.RankType_BlessDiamond;
+      case (int)11: return global::ProtoCmd.RankType.RankType_Belief;
+      case (int)12: return global::ProtoCmd.RankType.RankType_AresLevel;
       default: reader.ThrowEnumException(typeof(global::ProtoCmd.RankType), number); return default(global::ProtoCmd.RankType);
     }
   }

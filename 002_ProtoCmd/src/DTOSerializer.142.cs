@@ -18,37 +18,37 @@ ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // MoneyType_Any is sent as 999, not 0, because 0 already belongs to Copper. On the wire 999
       // is the two-byte varint E7 07 (999 = 7 * 128 + 103, low group 103 | 0x80 = 0xE7), so the
       // whole field is 08 E7 07, against 08 00 for Copper.
-      case global::ProtoCmd.MoneyType.MoneyType_Any :
+      case global::ProtoCmd.MoneyType.MoneyType_None :
           ProtoWriter.WriteInt32(999, dest);
           break;
-      case global::ProtoCmd.MoneyType.Copper :
+      case global::ProtoCmd.MoneyType.MoneyType_Money :
           ProtoWriter.WriteInt32(0, dest);
           break;
-      case global::ProtoCmd.MoneyType.Jade :
+      case global::ProtoCmd.MoneyType.MoneyType_Diamond :
           ProtoWriter.WriteInt32(1, dest);
           break;
-      case global::ProtoCmd.MoneyType.Gift :
+      case global::ProtoCmd.MoneyType.MoneyType_ArenaCredits :
           ProtoWriter.WriteInt32(2, dest);
           break;
-      case global::ProtoCmd.MoneyType.ArenaScore :
+      case global::ProtoCmd.MoneyType.MoneyType_Contrib :
           ProtoWriter.WriteInt32(3, dest);
           break;
-      case global::ProtoCmd.MoneyType.WorldBossScore :
+      case global::ProtoCmd.MoneyType.MoneyType_Prestige :
           ProtoWriter.WriteInt32(4, dest);
           break;
-      case global::ProtoCmd.MoneyType.WorldBossHonor :
+      case global::ProtoCmd.MoneyType.MoneyType_Soul :
           ProtoWriter.WriteInt32(5, dest);
           break;
-      case global::ProtoCmd.MoneyType.Stamina :
+      case global::ProtoCmd.MoneyType.MoneyType_Guild_Exp :
           ProtoWriter.WriteInt32(6, dest);
           break;
-      case global::ProtoCmd.MoneyType.Lv :
+      case global::ProtoCmd.MoneyType.MoneyType_Guild_Money :
           ProtoWriter.WriteInt32(7, dest);
           break;
-      case global::ProtoCmd.MoneyType.Train :
+      case global::ProtoCmd.MoneyType.MoneyType_WishScore :
           ProtoWriter.WriteInt32(8, dest);
           break;
-      case global::ProtoCmd.MoneyType.Jiaozi :
+      case global::ProtoCmd.MoneyType.MoneyType_End :
           ProtoWriter.WriteInt32(9, dest);
           break;
       default:
@@ -70,17 +70,17 @@ switch(num)
 {
    // This must stay the exact inverse of the writer's 999 so MoneyType_Any survives a round trip.
    // Any other number above 9 is rejected.
-   case 999: obj = global::ProtoCmd.MoneyType.MoneyType_Any; break;
-   case 0: obj = global::ProtoCmd.MoneyType.Copper; break;
-   case 1: obj = global::ProtoCmd.MoneyType.Jade; break;
-   case 2: obj = global::ProtoCmd.MoneyType.Gift; break;
-   case 3: obj = global::ProtoCmd.MoneyType.ArenaScore; break;
-   case 4: obj = global::ProtoCmd.MoneyType.WorldBossScore; break;
-   case 5: obj = global::ProtoCmd.MoneyType.WorldBossHonor; break;
-   case 6: obj = global::ProtoCmd.MoneyType.Stamina; break;
-   case 7: obj = global::ProtoCmd.MoneyType.Lv; break;
-   case 8: obj = global::ProtoCmd.MoneyType.Train; break;
-   case 9: obj = global::ProtoCmd.MoneyType.Jiaozi; break;
+   case 999: obj = global::ProtoCmd.MoneyType.MoneyType_None; break;
+   case 0: obj = global::ProtoCmd.MoneyType.MoneyType_Money; break;
+   case 1: obj = global::ProtoCmd.MoneyType.MoneyType_Diamond; break;
+   case 2: obj = global::ProtoCmd.MoneyType.MoneyType_ArenaCredits; break;
+   case 3: obj = global::ProtoCmd.MoneyType.MoneyType_Contrib; break;
+   case 4: obj = global::ProtoCmd.MoneyType.MoneyType_Prestige; break;
+   case 5: obj = global::ProtoCmd.MoneyType.MoneyType_Soul; break;
+   case 6: obj = global::ProtoCmd.MoneyType.MoneyType_Guild_Exp; break;
+   case 7: obj = global::ProtoCmd.MoneyType.MoneyType_Guild_Money; break;
+   case 8: obj = global::ProtoCmd.MoneyType.MoneyType_WishScore; break;
+   case 9: obj = global::ProtoCmd.MoneyType.MoneyType_End; break;
    // Every number without a case goes here, including negatives and gaps inside the range, so a
    // newer peer's extra values are rejected and not passed through.
    default: source.ThrowEnumException(typeof(global::ProtoCmd.MoneyType), num); break;
@@ -95,13 +95,13 @@ private static void Write(ProtoCmd.ProblemType obj, ProtoWriter dest)
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
-      case global::ProtoCmd.ProblemType.ProblemType_ProblemType :
+      case global::ProtoCmd.ProblemType.ProblemType_Bug :
           ProtoWriter.WriteInt32(1, dest);
           break;
-      case global::ProtoCmd.ProblemType.ProblemType_FeedBack :
+      case global::ProtoCmd.ProblemType.ProblemType_Proposal :
           ProtoWriter.WriteInt32(2, dest);
           break;
-      case global::ProtoCmd.ProblemType.ProblemType_Compeat :
+      case global::ProtoCmd.ProblemType.ProblemType_Other :
           ProtoWriter.WriteInt32(3, dest);
           break;
       default:
@@ -115,9 +115,9 @@ int num = @source.ReadInt32();
 switch(num)
 {
    // 0 is rejected here because ProblemType has no member sent as 0.
-   case 1: obj = global::ProtoCmd.ProblemType.ProblemType_ProblemType; break;
-   case 2: obj = global::ProtoCmd.ProblemType.ProblemType_FeedBack; break;
-   case 3: obj = global::ProtoCmd.ProblemType.ProblemType_Compeat; break;
+   case 1: obj = global::ProtoCmd.ProblemType.ProblemType_Bug; break;
+   case 2: obj = global::ProtoCmd.ProblemType.ProblemType_Proposal; break;
+   case 3: obj = global::ProtoCmd.ProblemType.ProblemType_Other; break;
    default: source.ThrowEnumException(typeof(global::ProtoCmd.ProblemType), num); break;
 }
 return obj;
@@ -128,19 +128,19 @@ ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
       // FbDifficulty is contiguous from 0 to 4, so any value above 4 read back is an error.
-      case global::ProtoCmd.FbDifficulty.Easy :
+      case global::ProtoCmd.FbDifficulty.FbDifficulty_Simple :
           ProtoWriter.WriteInt32(0, dest);
           break;
-      case global::ProtoCmd.FbDifficulty.Hard :
+      case global::ProtoCmd.FbDifficulty.FbDifficulty_Normal :
           ProtoWriter.WriteInt32(1, dest);
           break;
-      case global::ProtoCmd.FbDifficulty.CrazyHard :
+      case global::ProtoCmd.FbDifficulty.FbDifficulty_Hard :
           ProtoWriter.WriteInt32(2, dest);
           break;
-      case global::ProtoCmd.FbDifficulty.NightMare :
+      case global::ProtoCmd.FbDifficulty.FbDifficulty_Damon :
           ProtoWriter.WriteInt32(3, dest);
           break;
-      case global::ProtoCmd.FbDifficulty.ThreeTimesXP :
+      case global::ProtoCmd.FbDifficulty.FbDifficulty_Purgatory :
           ProtoWriter.WriteInt32(4, dest);
           break;
       default:
@@ -153,11 +153,11 @@ private static global::ProtoCmd.FbDifficulty Read(global::ProtoCmd.FbDifficulty 
 int num = @source.ReadInt32();
 switch(num)
 {
-   case 0: obj = global::ProtoCmd.FbDifficulty.Easy; break;
-   case 1: obj = global::ProtoCmd.FbDifficulty.Hard; break;
-   case 2: obj = global::ProtoCmd.FbDifficulty.CrazyHard; break;
-   case 3: obj = global::ProtoCmd.FbDifficulty.NightMare; break;
-   case 4: obj = global::ProtoCmd.FbDifficulty.ThreeTimesXP; break;
+   case 0: obj = global::ProtoCmd.FbDifficulty.FbDifficulty_Simple; break;
+   case 1: obj = global::ProtoCmd.FbDifficulty.FbDifficulty_Normal; break;
+   case 2: obj = global::ProtoCmd.FbDifficulty.FbDifficulty_Hard; break;
+   case 3: obj = global::ProtoCmd.FbDifficulty.FbDifficulty_Damon; break;
+   case 4: obj = global::ProtoCmd.FbDifficulty.FbDifficulty_Purgatory; break;
    default: source.ThrowEnumException(typeof(global::ProtoCmd.FbDifficulty), num); break;
 }
 return obj;
@@ -169,42 +169,42 @@ ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    {
       // Contiguous from 0 to 4, then a gap at 5, then 6 to 12. Adding a member at 5 needs a case
       // in both this writer and the reader.
-      case global::ProtoCmd.SceneEntryType.Prison :
+      case global::ProtoCmd.SceneEntryType.SceneEntry_Invalid :
           ProtoWriter.WriteInt32(0, dest);
           break;
-      case global::ProtoCmd.SceneEntryType.RefineOre :
+      case global::ProtoCmd.SceneEntryType.SceneEntry_Player :
           ProtoWriter.WriteInt32(1, dest);
           break;
-      case global::ProtoCmd.SceneEntryType.RestoreHunger :
+      case global::ProtoCmd.SceneEntryType.SceneEntry_Monster :
           ProtoWriter.WriteInt32(2, dest);
           break;
-      case global::ProtoCmd.SceneEntryType.RestoreMedicine :
+      case global::ProtoCmd.SceneEntryType.SceneEntry_LostItem :
           ProtoWriter.WriteInt32(3, dest);
           break;
-      case global::ProtoCmd.SceneEntryType.RestoreMedal :
+      case global::ProtoCmd.SceneEntryType.SceneEntry_Army :
           ProtoWriter.WriteInt32(4, dest);
           break;
       // Wire number 5 is skipped. StrengthStone goes out as 6, so the numbers here are not the
       // case positions.
-      case global::ProtoCmd.SceneEntryType.StrengthStone :
+      case global::ProtoCmd.SceneEntryType.SceneEntry_Subaltern :
           ProtoWriter.WriteInt32(6, dest);
           break;
-      case global::ProtoCmd.SceneEntryType.TrainHunter :
+      case global::ProtoCmd.SceneEntryType.SceneEntry_Machine :
           ProtoWriter.WriteInt32(7, dest);
           break;
-      case global::ProtoCmd.SceneEntryType.FearlessKungfu :
+      case global::ProtoCmd.SceneEntryType.SceneEntry_Escort :
           ProtoWriter.WriteInt32(8, dest);
           break;
-      case global::ProtoCmd.SceneEntryType.RefineChip :
+      case global::ProtoCmd.SceneEntryType.SceneEntry_Soldiers :
           ProtoWriter.WriteInt32(9, dest);
           break;
-      case global::ProtoCmd.SceneEntryType.RefineGem :
+      case global::ProtoCmd.SceneEntryType.SceneEntry_VirtualPlayer :
           ProtoWriter.WriteInt32(10, dest);
           break;
-      case global::ProtoCmd.SceneEntryType.FindDiamond :
+      case global::ProtoCmd.SceneEntryType.SceneEntry_Mercenary :
           ProtoWriter.WriteInt32(11, dest);
           break;
-      case global::ProtoCmd.SceneEntryType.RefineEquipment :
+      case global::ProtoCmd.SceneEntryType.SceneEntry_MAXV :
           ProtoWriter.WriteInt32(12, dest);
           break;
       default:
@@ -217,20 +217,20 @@ private static global::ProtoCmd.SceneEntryType Read(global::ProtoCmd.SceneEntryT
 int num = @source.ReadInt32();
 switch(num)
 {
-   case 0: obj = global::ProtoCmd.SceneEntryType.Prison; break;
-   case 1: obj = global::ProtoCmd.SceneEntryType.RefineOre; break;
-   case 2: obj = global::ProtoCmd.SceneEntryType.RestoreHunger; break;
-   case 3: obj = global::ProtoCmd.SceneEntryType.RestoreMedicine; break;
-   case 4: obj = global::ProtoCmd.SceneEntryType.RestoreMedal; break;
+   case 0: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Invalid; break;
+   case 1: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Player; break;
+   case 2: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Monster; break;
+   case 3: obj = global::ProtoCmd.SceneEntryType.SceneEntry_LostItem; break;
+   case 4: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Army; break;
    // Because 5 has no case, an incoming 5 falls to the default branch and is rejected, like any
    // other gap.
-   case 6: obj = global::ProtoCmd.SceneEntryType.StrengthStone; break;
-   case 7: obj = global::ProtoCmd.SceneEntryType.TrainHunter; break;
-   case 8: obj = global::ProtoCmd.SceneEntryType.FearlessKungfu; break;
-   case 9: obj = global::ProtoCmd.SceneEntryType.RefineChip; break;
-   case 10: obj = global::ProtoCmd.SceneEntryType.RefineGem; break;
-   case 11: obj = global::ProtoCmd.SceneEntryType.FindDiamond; break;
-   case 12: obj = global::ProtoCmd.SceneEntryType.RefineEquipment; break;
+   case 6: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Subaltern; break;
+   case 7: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Machine; break;
+   case 8: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Escort; break;
+   case 9: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Soldiers; break;
+   case 10: obj = global::ProtoCmd.SceneEntryType.SceneEntry_VirtualPlayer; break;
+   case 11: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Mercenary; break;
+   case 12: obj = global::ProtoCmd.SceneEntryType.SceneEntry_MAXV; break;
    default: source.ThrowEnumException(typeof(global::ProtoCmd.SceneEntryType), num); break;
 }
 return obj;
@@ -241,10 +241,10 @@ ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
       // Only 0 and 1 are valid for this enum. Any other value makes both writer and reader throw.
-      case global::ProtoCmd.StatusTriggerType.Crit :
+      case global::ProtoCmd.StatusTriggerType.StatusTriggerType_None :
           ProtoWriter.WriteInt32(0, dest);
           break;
-      case global::ProtoCmd.StatusTriggerType.BeShot :
+      case global::ProtoCmd.StatusTriggerType.StatusTriggerType_Skill :
           ProtoWriter.WriteInt32(1, dest);
           break;
       default:
@@ -257,8 +257,8 @@ private static global::ProtoCmd.StatusTriggerType Read(global::ProtoCmd.StatusTr
 int num = @source.ReadInt32();
 switch(num)
 {
-   case 0: obj = global::ProtoCmd.StatusTriggerType.Crit; break;
-   case 1: obj = global::ProtoCmd.StatusTriggerType.BeShot; break;
+   case 0: obj = global::ProtoCmd.StatusTriggerType.StatusTriggerType_None; break;
+   case 1: obj = global::ProtoCmd.StatusTriggerType.StatusTriggerType_Skill; break;
    default: source.ThrowEnumException(typeof(global::ProtoCmd.StatusTriggerType), num); break;
 }
 return obj;
@@ -268,31 +268,31 @@ private static void Write(ProtoCmd.DropResType obj, ProtoWriter dest)
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
-      case global::ProtoCmd.DropResType.DropResType_DropResType :
+      case global::ProtoCmd.DropResType.DropResType_Money :
           ProtoWriter.WriteInt32(0, dest);
           break;
-      case global::ProtoCmd.DropResType.DropResType_Effect :
+      case global::ProtoCmd.DropResType.DropResType_Cachet :
           ProtoWriter.WriteInt32(1, dest);
           break;
-      case global::ProtoCmd.DropResType.DropResType_Item :
+      case global::ProtoCmd.DropResType.DropResType_KeAng :
           ProtoWriter.WriteInt32(2, dest);
           break;
-      case global::ProtoCmd.DropResType.DropResType_Army :
+      case global::ProtoCmd.DropResType.DropResType_Moon :
           ProtoWriter.WriteInt32(3, dest);
           break;
-      case global::ProtoCmd.DropResType.DropResType_Attrib :
+      case global::ProtoCmd.DropResType.DropResType_QuestItem :
           ProtoWriter.WriteInt32(4, dest);
           break;
-      case global::ProtoCmd.DropResType.DropResType_Skill :
+      case global::ProtoCmd.DropResType.DropResType_Item :
           ProtoWriter.WriteInt32(5, dest);
           break;
-      case global::ProtoCmd.DropResType.DropResType_GiftType :
+      case global::ProtoCmd.DropResType.DropResType_Rune :
           ProtoWriter.WriteInt32(6, dest);
           break;
-      case global::ProtoCmd.DropResType.DropResType_Ingots :
+      case global::ProtoCmd.DropResType.DropResType_Equip :
           ProtoWriter.WriteInt32(7, dest);
           break;
-      case global::ProtoCmd.DropResType.DropResType_Money :
+      case global::ProtoCmd.DropResType.DropResType_Material :
           ProtoWriter.WriteInt32(8, dest);
           break;
       default:
@@ -306,15 +306,15 @@ int num = @source.ReadInt32();
 switch(num)
 {
    // DropResType_DropResType takes wire 0, and the other members follow contiguously up to 8.
-   case 0: obj = global::ProtoCmd.DropResType.DropResType_DropResType; break;
-   case 1: obj = global::ProtoCmd.DropResType.DropResType_Effect; break;
-   case 2: obj = global::ProtoCmd.DropResType.DropResType_Item; break;
-   case 3: obj = global::ProtoCmd.DropResType.DropResType_Army; break;
-   case 4: obj = global::ProtoCmd.DropResType.DropResType_Attrib; break;
-   case 5: obj = global::ProtoCmd.DropResType.DropResType_Skill; break;
-   case 6: obj = global::ProtoCmd.DropResType.DropResType_GiftType; break;
-   case 7: obj = global::ProtoCmd.DropResType.DropResType_Ingots; break;
-   case 8: obj = global::ProtoCmd.DropResType.DropResType_Money; break;
+   case 0: obj = global::ProtoCmd.DropResType.DropResType_Money; break;
+   case 1: obj = global::ProtoCmd.DropResType.DropResType_Cachet; break;
+   case 2: obj = global::ProtoCmd.DropResType.DropResType_KeAng; break;
+   case 3: obj = global::ProtoCmd.DropResType.DropResType_Moon; break;
+   case 4: obj = global::ProtoCmd.DropResType.DropResType_QuestItem; break;
+   case 5: obj = global::ProtoCmd.DropResType.DropResType_Item; break;
+   case 6: obj = global::ProtoCmd.DropResType.DropResType_Rune; break;
+   case 7: obj = global::ProtoCmd.DropResType.DropResType_Equip; break;
+   case 8: obj = global::ProtoCmd.DropResType.DropResType_Material; break;
    default: source.ThrowEnumException(typeof(global::ProtoCmd.DropResType), num); break;
 }
 return obj;
@@ -324,13 +324,13 @@ private static void Write(ProtoCmd.AIStateType obj, ProtoWriter dest)
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
-      case global::ProtoCmd.AIStateType.Normal :
+      case global::ProtoCmd.AIStateType.AIState_None :
           ProtoWriter.WriteInt32(0, dest);
           break;
-      case global::ProtoCmd.AIStateType.Confusion :
+      case global::ProtoCmd.AIStateType.AIState_Querying :
           ProtoWriter.WriteInt32(1, dest);
           break;
-      case global::ProtoCmd.AIStateType.Tease :
+      case global::ProtoCmd.AIStateType.AIState_Fighting :
           ProtoWriter.WriteInt32(2, dest);
           break;
       default:
@@ -343,9 +343,9 @@ private static global::ProtoCmd.AIStateType Read(global::ProtoCmd.AIStateType ob
 int num = @source.ReadInt32();
 switch(num)
 {
-   case 0: obj = global::ProtoCmd.AIStateType.Normal; break;
-   case 1: obj = global::ProtoCmd.AIStateType.Confusion; break;
-   case 2: obj = global::ProtoCmd.AIStateType.Tease; break;
+   case 0: obj = global::ProtoCmd.AIStateType.AIState_None; break;
+   case 1: obj = global::ProtoCmd.AIStateType.AIState_Querying; break;
+   case 2: obj = global::ProtoCmd.AIStateType.AIState_Fighting; break;
    default: source.ThrowEnumException(typeof(global::ProtoCmd.AIStateType), num); break;
 }
 return obj;
@@ -356,25 +356,25 @@ ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
       // RoomType is contiguous from 0 to 6, and the reader accepts exactly the same set.
-      case global::ProtoCmd.RoomType.Private :
+      case global::ProtoCmd.RoomType.RoomType_PPVE :
           ProtoWriter.WriteInt32(0, dest);
           break;
-      case global::ProtoCmd.RoomType.Hall :
+      case global::ProtoCmd.RoomType.RoomType_MultiPVP :
           ProtoWriter.WriteInt32(1, dest);
           break;
-      case global::ProtoCmd.RoomType.Dojo :
+      case global::ProtoCmd.RoomType.RoomType_SinglePVP :
           ProtoWriter.WriteInt32(2, dest);
           break;
-      case global::ProtoCmd.RoomType.Secret :
+      case global::ProtoCmd.RoomType.RoomType_BattleField :
           ProtoWriter.WriteInt32(3, dest);
           break;
-      case global::ProtoCmd.RoomType.LiftingStone :
+      case global::ProtoCmd.RoomType.RoomType_OtherWorld :
           ProtoWriter.WriteInt32(4, dest);
           break;
-      case global::ProtoCmd.RoomType.Crypt :
+      case global::ProtoCmd.RoomType.RoomType_DragonLand :
           ProtoWriter.WriteInt32(5, dest);
           break;
-      case global::ProtoCmd.RoomType.Seat :
+      case global::ProtoCmd.RoomType.RoomType_SingleBattleField :
           ProtoWriter.WriteInt32(6, dest);
           break;
       default:
@@ -387,13 +387,13 @@ private static global::ProtoCmd.RoomType Read(global::ProtoCmd.RoomType obj, Pro
 int num = @source.ReadInt32();
 switch(num)
 {
-   case 0: obj = global::ProtoCmd.RoomType.Private; break;
-   case 1: obj = global::ProtoCmd.RoomType.Hall; break;
-   case 2: obj = global::ProtoCmd.RoomType.Dojo; break;
-   case 3: obj = global::ProtoCmd.RoomType.Secret; break;
-   case 4: obj = global::ProtoCmd.RoomType.LiftingStone; break;
-   case 5: obj = global::ProtoCmd.RoomType.Crypt; break;
-   case 6: obj = global::ProtoCmd.RoomType.Seat; break;
+   case 0: obj = global::ProtoCmd.RoomType.RoomType_PPVE; break;
+   case 1: obj = global::ProtoCmd.RoomType.RoomType_MultiPVP; break;
+   case 2: obj = global::ProtoCmd.RoomType.RoomType_SinglePVP; break;
+   case 3: obj = global::ProtoCmd.RoomType.RoomType_BattleField; break;
+   case 4: obj = global::ProtoCmd.RoomType.RoomType_OtherWorld; break;
+   case 5: obj = global::ProtoCmd.RoomType.RoomType_DragonLand; break;
+   case 6: obj = global::ProtoCmd.RoomType.RoomType_SingleBattleField; break;
    default: source.ThrowEnumException(typeof(global::ProtoCmd.RoomType), num); break;
 }
 return obj;
@@ -404,10 +404,10 @@ ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
       // Two members on 0 and 1. Adding a third needs matching cases in both methods.
-      case global::ProtoCmd.FbActivityState.KillMoreBoss :
+      case global::ProtoCmd.FbActivityState.FbActivityState_Close :
           ProtoWriter.WriteInt32(0, dest);
           break;
-      case global::ProtoCmd.FbActivityState.DoubleTime :
+      case global::ProtoCmd.FbActivityState.FbActivityState_Open :
           ProtoWriter.WriteInt32(1, dest);
           break;
       default:
@@ -420,8 +420,8 @@ private static global::ProtoCmd.FbActivityState Read(global::ProtoCmd.FbActivity
 int num = @source.ReadInt32();
 switch(num)
 {
-   case 0: obj = global::ProtoCmd.FbActivityState.KillMoreBoss; break;
-   case 1: obj = global::ProtoCmd.FbActivityState.DoubleTime; break;
+   case 0: obj = global::ProtoCmd.FbActivityState.FbActivityState_Close; break;
+   case 1: obj = global::ProtoCmd.FbActivityState.FbActivityState_Open; break;
    default: source.ThrowEnumException(typeof(global::ProtoCmd.FbActivityState), num); break;
 }
 return obj;
@@ -432,19 +432,19 @@ ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
       // RoleDefine_Zero goes out as 1, not 0. This enum has no wire 0 at all.
-      case global::ProtoCmd.RoleDefine.RoleDefine_Zero :
+      case global::ProtoCmd.RoleDefine.Role_Fighter :
           ProtoWriter.WriteInt32(1, dest);
           break;
-      case global::ProtoCmd.RoleDefine.RoleDefine_Tank :
+      case global::ProtoCmd.RoleDefine.Role_Assassin :
           ProtoWriter.WriteInt32(2, dest);
           break;
-      case global::ProtoCmd.RoleDefine.RoleDefine_MeleeJob :
+      case global::ProtoCmd.RoleDefine.Role_Hunter :
           ProtoWriter.WriteInt32(3, dest);
           break;
-      case global::ProtoCmd.RoleDefine.RoleDefine_Physicians :
+      case global::ProtoCmd.RoleDefine.Role_Mage :
           ProtoWriter.WriteInt32(4, dest);
           break;
-      case global::ProtoCmd.RoleDefine.RoleDefine_MagicianDPS :
+      case global::ProtoCmd.RoleDefine.Role_Max :
           ProtoWriter.WriteInt32(5, dest);
           break;
       default:
@@ -458,11 +458,11 @@ int num = @source.ReadInt32();
 switch(num)
 {
    // Input 0 has no case here, so it is rejected instead of being read as RoleDefine_Zero.
-   case 1: obj = global::ProtoCmd.RoleDefine.RoleDefine_Zero; break;
-   case 2: obj = global::ProtoCmd.RoleDefine.RoleDefine_Tank; break;
-   case 3: obj = global::ProtoCmd.RoleDefine.RoleDefine_MeleeJob; break;
-   case 4: obj = global::ProtoCmd.RoleDefine.RoleDefine_Physicians; break;
-   case 5: obj = global::ProtoCmd.RoleDefine.RoleDefine_MagicianDPS; break;
+   case 1: obj = global::ProtoCmd.RoleDefine.Role_Fighter; break;
+   case 2: obj = global::ProtoCmd.RoleDefine.Role_Assassin; break;
+   case 3: obj = global::ProtoCmd.RoleDefine.Role_Hunter; break;
+   case 4: obj = global::ProtoCmd.RoleDefine.Role_Mage; break;
+   case 5: obj = global::ProtoCmd.RoleDefine.Role_Max; break;
    default: source.ThrowEnumException(typeof(global::ProtoCmd.RoleDefine), num); break;
 }
 return obj;
@@ -473,10 +473,10 @@ ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
       // DuelRoom is 0 and TeamRoom is 1. The reader rejects anything else.
-      case global::ProtoCmd.RoomSubType.DuelRoom :
+      case global::ProtoCmd.RoomSubType.RoomSubType_Normal :
           ProtoWriter.WriteInt32(0, dest);
           break;
-      case global::ProtoCmd.RoomSubType.TeamRoom :
+      case global::ProtoCmd.RoomSubType.RoomSubType_SingleQueue :
           ProtoWriter.WriteInt32(1, dest);
           break;
       default:
@@ -489,8 +489,8 @@ private static global::ProtoCmd.RoomSubType Read(global::ProtoCmd.RoomSubType ob
 int num = @source.ReadInt32();
 switch(num)
 {
-   case 0: obj = global::ProtoCmd.RoomSubType.DuelRoom; break;
-   case 1: obj = global::ProtoCmd.RoomSubType.TeamRoom; break;
+   case 0: obj = global::ProtoCmd.RoomSubType.RoomSubType_Normal; break;
+   case 1: obj = global::ProtoCmd.RoomSubType.RoomSubType_SingleQueue; break;
    default: source.ThrowEnumException(typeof(global::ProtoCmd.RoomSubType), num); break;
 }
 return obj;
@@ -501,25 +501,25 @@ ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
       // CampType starts at 1 with World, so 0 is not a valid faction on the wire.
-      case global::ProtoCmd.CampType.World :
+      case global::ProtoCmd.CampType.CampType_Challenger :
           ProtoWriter.WriteInt32(1, dest);
           break;
-      case global::ProtoCmd.CampType.Cheetah :
+      case global::ProtoCmd.CampType.CampType_Accepter :
           ProtoWriter.WriteInt32(2, dest);
           break;
-      case global::ProtoCmd.CampType.Squid :
+      case global::ProtoCmd.CampType.CampType_Neutral :
           ProtoWriter.WriteInt32(3, dest);
           break;
-      case global::ProtoCmd.CampType.Bat :
+      case global::ProtoCmd.CampType.CampType_Safety :
           ProtoWriter.WriteInt32(4, dest);
           break;
-      case global::ProtoCmd.CampType.Giraffe :
+      case global::ProtoCmd.CampType.CampType_Entire :
           ProtoWriter.WriteInt32(5, dest);
           break;
-      case global::ProtoCmd.CampType.Lion :
+      case global::ProtoCmd.CampType.CampType_Team :
           ProtoWriter.WriteInt32(6, dest);
           break;
-      case global::ProtoCmd.CampType.Chameleo :
+      case global::ProtoCmd.CampType.CampType_Guild :
           ProtoWriter.WriteInt32(7, dest);
           break;
       default:
@@ -533,13 +533,13 @@ int num = @source.ReadInt32();
 switch(num)
 {
    // An incoming 0 falls to the default branch because World is 1.
-   case 1: obj = global::ProtoCmd.CampType.World; break;
-   case 2: obj = global::ProtoCmd.CampType.Cheetah; break;
-   case 3: obj = global::ProtoCmd.CampType.Squid; break;
-   case 4: obj = global::ProtoCmd.CampType.Bat; break;
-   case 5: obj = global::ProtoCmd.CampType.Giraffe; break;
-   case 6: obj = global::ProtoCmd.CampType.Lion; break;
-   case 7: obj = global::ProtoCmd.CampType.Chameleo; break;
+   case 1: obj = global::ProtoCmd.CampType.CampType_Challenger; break;
+   case 2: obj = global::ProtoCmd.CampType.CampType_Accepter; break;
+   case 3: obj = global::ProtoCmd.CampType.CampType_Neutral; break;
+   case 4: obj = global::ProtoCmd.CampType.CampType_Safety; break;
+   case 5: obj = global::ProtoCmd.CampType.CampType_Entire; break;
+   case 6: obj = global::ProtoCmd.CampType.CampType_Team; break;
+   case 7: obj = global::ProtoCmd.CampType.CampType_Guild; break;
    default: source.ThrowEnumException(typeof(global::ProtoCmd.CampType), num); break;
 }
 return obj;
@@ -550,10 +550,10 @@ ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
       // Tired is 0 and Resurgence is 1, both written as one-byte varints after the header.
-      case global::ProtoCmd.WorldBossMask.Tired :
+      case global::ProtoCmd.WorldBossMask.WorldBossMask_Close :
           ProtoWriter.WriteInt32(0, dest);
           break;
-      case global::ProtoCmd.WorldBossMask.Resurgence :
+      case global::ProtoCmd.WorldBossMask.WorldBossMask_Open :
           ProtoWriter.WriteInt32(1, dest);
           break;
       default:
@@ -566,8 +566,8 @@ private static global::ProtoCmd.WorldBossMask Read(global::ProtoCmd.WorldBossMas
 int num = @source.ReadInt32();
 switch(num)
 {
-   case 0: obj = global::ProtoCmd.WorldBossMask.Tired; break;
-   case 1: obj = global::ProtoCmd.WorldBossMask.Resurgence; break;
+   case 0: obj = global::ProtoCmd.WorldBossMask.WorldBossMask_Close; break;
+   case 1: obj = global::ProtoCmd.WorldBossMask.WorldBossMask_Open; break;
    default: source.ThrowEnumException(typeof(global::ProtoCmd.WorldBossMask), num); break;
 }
 return obj;
@@ -578,10 +578,10 @@ ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
       // WorldBossType starts at 1. The reader below rejects 0.
-      case global::ProtoCmd.WorldBossType.CommonMask :
+      case global::ProtoCmd.WorldBossType.WorldBossType_Rank :
           ProtoWriter.WriteInt32(1, dest);
           break;
-      case global::ProtoCmd.WorldBossType.HighMask :
+      case global::ProtoCmd.WorldBossType.WorldBossType_Luck :
           ProtoWriter.WriteInt32(2, dest);
           break;
       default:
@@ -594,8 +594,8 @@ private static global::ProtoCmd.WorldBossType Read(global::ProtoCmd.WorldBossTyp
 int num = @source.ReadInt32();
 switch(num)
 {
-   case 1: obj = global::ProtoCmd.WorldBossType.CommonMask; break;
-   case 2: obj = global::ProtoCmd.WorldBossType.HighMask; break;
+   case 1: obj = global::ProtoCmd.WorldBossType.WorldBossType_Rank; break;
+   case 2: obj = global::ProtoCmd.WorldBossType.WorldBossType_Luck; break;
    default: source.ThrowEnumException(typeof(global::ProtoCmd.WorldBossType), num); break;
 }
 return obj;
@@ -609,44 +609,44 @@ private static void Write(ProtoCmd.GiftItemData.RewardType obj, ProtoWriter dest
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
-      case global::ProtoCmd.GiftItemData.RewardType.RewardItem :
+      case global::ProtoCmd.GiftItemData.RewardType.TypeEquip :
           ProtoWriter.WriteInt32(1, dest);
           break;
-      case global::ProtoCmd.GiftItemData.RewardType.RewardGift :
+      case global::ProtoCmd.GiftItemData.RewardType.TypeMoney :
           ProtoWriter.WriteInt32(2, dest);
           break;
-      case global::ProtoCmd.GiftItemData.RewardType.RewardDrop :
+      case global::ProtoCmd.GiftItemData.RewardType.TypeSpecialMoney :
           ProtoWriter.WriteInt32(3, dest);
           break;
-      case global::ProtoCmd.GiftItemData.RewardType.RewardMoney :
+      case global::ProtoCmd.GiftItemData.RewardType.TypeExp :
           ProtoWriter.WriteInt32(4, dest);
           break;
-      case global::ProtoCmd.GiftItemData.RewardType.RewardActor :
+      case global::ProtoCmd.GiftItemData.RewardType.TypeItem :
           ProtoWriter.WriteInt32(5, dest);
           break;
-      case global::ProtoCmd.GiftItemData.RewardType.RewardExp :
+      case global::ProtoCmd.GiftItemData.RewardType.TypeVip :
           ProtoWriter.WriteInt32(6, dest);
           break;
       // 7 is skipped here, so RewardUniteSkill is 8 and everything after it is shifted by one from
       // its case position.
-      case global::ProtoCmd.GiftItemData.RewardType.RewardUniteSkill :
+      case global::ProtoCmd.GiftItemData.RewardType.TypeMonth :
           ProtoWriter.WriteInt32(8, dest);
           break;
-      case global::ProtoCmd.GiftItemData.RewardType.RewardSoldier :
+      case global::ProtoCmd.GiftItemData.RewardType.TypeBox :
           ProtoWriter.WriteInt32(9, dest);
           break;
-      case global::ProtoCmd.GiftItemData.RewardType.RewardEffect :
+      case global::ProtoCmd.GiftItemData.RewardType.TypeAchievement :
           ProtoWriter.WriteInt32(10, dest);
           break;
-      case global::ProtoCmd.GiftItemData.RewardType.RewardAttrib :
+      case global::ProtoCmd.GiftItemData.RewardType.TypeLifetime :
           ProtoWriter.WriteInt32(11, dest);
           break;
-      case global::ProtoCmd.GiftItemData.RewardType.RewardMedal :
+      case global::ProtoCmd.GiftItemData.RewardType.TypeGrow :
           ProtoWriter.WriteInt32(12, dest);
           break;
       // RewardProb jumps to 20. This writer never produces 7 or 13 to 19, so a peer expecting
       // those numbers gets nothing from this side.
-      case global::ProtoCmd.GiftItemData.RewardType.RewardProb :
+      case global::ProtoCmd.GiftItemData.RewardType.TypePickItem :
           ProtoWriter.WriteInt32(20, dest);
           break;
       default:

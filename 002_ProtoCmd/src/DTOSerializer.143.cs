@@ -47,9 +47,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Notice: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-      case global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.QQ: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Wechat: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+      case global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.GuildName: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+      case global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Introduce: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+      case global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Announce: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
       // Only Notice, QQ and Wechat have wire numbers. Any other value of this type cannot be
       // written.
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
@@ -65,9 +65,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num)
     {
-      case 0: result = global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Notice; break;
-      case 1: result = global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.QQ; break;
-      case 2: result = global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Wechat; break;
+      case 0: result = global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.GuildName; break;
+      case 1: result = global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Introduce; break;
+      case 2: result = global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Announce; break;
       default: source.ThrowEnumException(typeof(global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type), num); break;
     }
     return result;
@@ -80,8 +80,8 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.RankGuildType.RankGuildType_Level: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.RankGuildType.RankGuildType_Prestige: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+      case global::ProtoCmd.RankGuildType.RankGuild_Level: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+      case global::ProtoCmd.RankGuildType.RankGuild_War: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -94,8 +94,8 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num)
     {
-      case 1: result = global::ProtoCmd.RankGuildType.RankGuildType_Level; break;
-      case 2: result = global::ProtoCmd.RankGuildType.RankGuildType_Prestige; break;
+      case 1: result = global::ProtoCmd.RankGuildType.RankGuild_Level; break;
+      case 2: result = global::ProtoCmd.RankGuildType.RankGuild_War; break;
       default: source.ThrowEnumException(typeof(global::ProtoCmd.RankGuildType), num); break;
     }
     return result;
@@ -108,11 +108,11 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.WarGroupState.WarGroupState_PrepareEnroll: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-      case global::ProtoCmd.WarGroupState.WarGroupState_StartEnroll: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.WarGroupState.WarGroupState_EndEnroll: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::ProtoCmd.WarGroupState.WarGroupState_WarStart: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-      case global::ProtoCmd.WarGroupState.WarGroupState_WarEnd: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+      case global::ProtoCmd.WarGroupState.WarGroupState_NULL: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+      case global::ProtoCmd.WarGroupState.WarGroupState_Ready: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+      case global::ProtoCmd.WarGroupState.WarGroupState_Fight: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+      case global::ProtoCmd.WarGroupState.WarGroupState_Reward: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+      case global::ProtoCmd.WarGroupState.WarGroupState_Destory: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -126,11 +126,11 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num)
     {
-      case 0: result = global::ProtoCmd.WarGroupState.WarGroupState_PrepareEnroll; break;
-      case 1: result = global::ProtoCmd.WarGroupState.WarGroupState_StartEnroll; break;
-      case 2: result = global::ProtoCmd.WarGroupState.WarGroupState_EndEnroll; break;
-      case 3: result = global::ProtoCmd.WarGroupState.WarGroupState_WarStart; break;
-      case 4: result = global::ProtoCmd.WarGroupState.WarGroupState_WarEnd; break;
+      case 0: result = global::ProtoCmd.WarGroupState.WarGroupState_NULL; break;
+      case 1: result = global::ProtoCmd.WarGroupState.WarGroupState_Ready; break;
+      case 2: result = global::ProtoCmd.WarGroupState.WarGroupState_Fight; break;
+      case 3: result = global::ProtoCmd.WarGroupState.WarGroupState_Reward; break;
+      case 4: result = global::ProtoCmd.WarGroupState.WarGroupState_Destory; break;
       default: source.ThrowEnumException(typeof(global::ProtoCmd.WarGroupState), num); break;
     }
     return result;
@@ -143,10 +143,10 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.ResourceStatus.Status_Discover: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-      case global::ProtoCmd.ResourceStatus.Status_Occupy_Guild: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.ResourceStatus.Status_Occupy_NPC: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::ProtoCmd.ResourceStatus.Status_Deadline: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+      case global::ProtoCmd.ResourceStatus.ResourceStatus_Normal: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+      case global::ProtoCmd.ResourceStatus.ResourceStatus_Protected: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+      case global::ProtoCmd.ResourceStatus.ResourceStatus_Attacked: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+      case global::ProtoCmd.ResourceStatus.ResourceStatus_GiveUp: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -160,10 +160,10 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num)
     {
-      case 0: result = global::ProtoCmd.ResourceStatus.Status_Discover; break;
-      case 1: result = global::ProtoCmd.ResourceStatus.Status_Occupy_Guild; break;
-      case 2: result = global::ProtoCmd.ResourceStatus.Status_Occupy_NPC; break;
-      case 3: result = global::ProtoCmd.ResourceStatus.Status_Deadline; break;
+      case 0: result = global::ProtoCmd.ResourceStatus.ResourceStatus_Normal; break;
+      case 1: result = global::ProtoCmd.ResourceStatus.ResourceStatus_Protected; break;
+      case 2: result = global::ProtoCmd.ResourceStatus.ResourceStatus_Attacked; break;
+      case 3: result = global::ProtoCmd.ResourceStatus.ResourceStatus_GiveUp; break;
       default: source.ThrowEnumException(typeof(global::ProtoCmd.ResourceStatus), num); break;
     }
     return result;
@@ -176,9 +176,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.StrongHoldSupportType.StrongHoldSupportType_AtkLhp: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.StrongHoldSupportType.StrongHoldSupportType_DefLhp: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::ProtoCmd.StrongHoldSupportType.StrongHoldSupportType_Silver: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+      case global::ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Low: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+      case global::ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Mid: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+      case global::ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Hig: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -191,9 +191,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num)
     {
-      case 1: result = global::ProtoCmd.StrongHoldSupportType.StrongHoldSupportType_AtkLhp; break;
-      case 2: result = global::ProtoCmd.StrongHoldSupportType.StrongHoldSupportType_DefLhp; break;
-      case 3: result = global::ProtoCmd.StrongHoldSupportType.StrongHoldSupportType_Silver; break;
+      case 1: result = global::ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Low; break;
+      case 2: result = global::ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Mid; break;
+      case 3: result = global::ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Hig; break;
       default: source.ThrowEnumException(typeof(global::ProtoCmd.StrongHoldSupportType), num); break;
     }
     return result;
@@ -206,9 +206,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.GiftStatus.GiftStatus_Ready: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-      case global::ProtoCmd.GiftStatus.GiftStatus_Open: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.GiftStatus.GiftStatus_Over: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+      case global::ProtoCmd.GiftStatus.GiftStatus_NotActive: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+      case global::ProtoCmd.GiftStatus.GiftStatus_Active: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+      case global::ProtoCmd.GiftStatus.GiftStatus_Taken: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -222,9 +222,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num)
     {
-      case 0: result = global::ProtoCmd.GiftStatus.GiftStatus_Ready; break;
-      case 1: result = global::ProtoCmd.GiftStatus.GiftStatus_Open; break;
-      case 2: result = global::ProtoCmd.GiftStatus.GiftStatus_Over; break;
+      case 0: result = global::ProtoCmd.GiftStatus.GiftStatus_NotActive; break;
+      case 1: result = global::ProtoCmd.GiftStatus.GiftStatus_Active; break;
+      case 2: result = global::ProtoCmd.GiftStatus.GiftStatus_Taken; break;
       default: source.ThrowEnumException(typeof(global::ProtoCmd.GiftStatus), num); break;
     }
     return result;
@@ -238,8 +238,8 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.GuildStorOperItemClientCmd.Type.PUT: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-      case global::ProtoCmd.GuildStorOperItemClientCmd.Type.TAKE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+      case global::ProtoCmd.GuildStorOperItemClientCmd.Type.Close: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+      case global::ProtoCmd.GuildStorOperItemClientCmd.Type.Open: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -253,8 +253,8 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num)
     {
-      case 0: result = global::ProtoCmd.GuildStorOperItemClientCmd.Type.PUT; break;
-      case 1: result = global::ProtoCmd.GuildStorOperItemClientCmd.Type.TAKE; break;
+      case 0: result = global::ProtoCmd.GuildStorOperItemClientCmd.Type.Close; break;
+      case 1: result = global::ProtoCmd.GuildStorOperItemClientCmd.Type.Open; break;
       default: source.ThrowEnumException(typeof(global::ProtoCmd.GuildStorOperItemClientCmd.Type), num); break;
     }
     return result;
@@ -268,9 +268,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.EquipGoldAction.EquipGoldAction_NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.EquipGoldAction.EquipGoldAction_DEMONIC: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::ProtoCmd.EquipGoldAction.EquipGoldAction_HOLY: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+      case global::ProtoCmd.EquipGoldAction.EquipGoldAction_Upgrade: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+      case global::ProtoCmd.EquipGoldAction.EquipGoldAction_Transfer: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+      case global::ProtoCmd.EquipGoldAction.EquipGoldAction_Inherit: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -283,9 +283,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num)
     {
-      case 1: result = global::ProtoCmd.EquipGoldAction.EquipGoldAction_NORMAL; break;
-      case 2: result = global::ProtoCmd.EquipGoldAction.EquipGoldAction_DEMONIC; break;
-      case 3: result = global::ProtoCmd.EquipGoldAction.EquipGoldAction_HOLY; break;
+      case 1: result = global::ProtoCmd.EquipGoldAction.EquipGoldAction_Upgrade; break;
+      case 2: result = global::ProtoCmd.EquipGoldAction.EquipGoldAction_Transfer; break;
+      case 3: result = global::ProtoCmd.EquipGoldAction.EquipGoldAction_Inherit; break;
       default: source.ThrowEnumException(typeof(global::ProtoCmd.EquipGoldAction), num); break;
     }
     return result;
@@ -298,9 +298,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.WingStrengthType.WingStrengthType_NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.WingStrengthType.WingStrengthType_DEMONIC: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::ProtoCmd.WingStrengthType.WingStrengthType_HOLY: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+      case global::ProtoCmd.WingStrengthType.WingStrengthType_Low: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+      case global::ProtoCmd.WingStrengthType.WingStrengthType_Hig: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+      case global::ProtoCmd.WingStrengthType.WingStrengthType_Super: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -313,9 +313,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num)
     {
-      case 1: result = global::ProtoCmd.WingStrengthType.WingStrengthType_NORMAL; break;
-      case 2: result = global::ProtoCmd.WingStrengthType.WingStrengthType_DEMONIC; break;
-      case 3: result = global::ProtoCmd.WingStrengthType.WingStrengthType_HOLY; break;
+      case 1: result = global::ProtoCmd.WingStrengthType.WingStrengthType_Low; break;
+      case 2: result = global::ProtoCmd.WingStrengthType.WingStrengthType_Hig; break;
+      case 3: result = global::ProtoCmd.WingStrengthType.WingStrengthType_Super; break;
       default: source.ThrowEnumException(typeof(global::ProtoCmd.WingStrengthType), num); break;
     }
     return result;
@@ -328,7 +328,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGON_RETURN_ACCOUNTSUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
       case global::ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
       case global::ProtoCmd.LoginReturn.LOGIN_RET_NAME_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
       case global::ProtoCmd.LoginReturn.LOGIN_RET_VER_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
@@ -370,7 +370,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num)
     {
-      case 0: result = global::ProtoCmd.LoginReturn.LOGIN_RET_OK; break;
+      case 0: result = global::ProtoCmd.LoginReturn.LOGON_RETURN_ACCOUNTSUCCESS; break;
       case 1: result = global::ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_INVALID; break;
       case 2: result = global::ProtoCmd.LoginReturn.LOGIN_RET_NAME_INVALID; break;
       case 3: result = global::ProtoCmd.LoginReturn.LOGIN_RET_VER_INVALID; break;
@@ -409,7 +409,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.ClientMachineType.ClientMachine_UNKNOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+      case global::ProtoCmd.ClientMachineType.ClientMachineType_Unknow: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
       case global::ProtoCmd.ClientMachineType.ClientMachine_WINDOWS: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
       case global::ProtoCmd.ClientMachineType.ClientMachine_IOS: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
       case global::ProtoCmd.ClientMachineType.ClientMachine_BIG_IOS: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
@@ -431,7 +431,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num)
     {
-      case 0: result = global::ProtoCmd.ClientMachineType.ClientMachine_UNKNOWN; break;
+      case 0: result = global::ProtoCmd.ClientMachineType.ClientMachineType_Unknow; break;
       case 1: result = global::ProtoCmd.ClientMachineType.ClientMachine_WINDOWS; break;
       case 2: result = global::ProtoCmd.ClientMachineType.ClientMachine_IOS; break;
       case 3: result = global::ProtoCmd.ClientMachineType.ClientMachine_BIG_IOS; break;

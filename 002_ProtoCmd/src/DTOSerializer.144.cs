@@ -63,11 +63,11 @@ public sealed partial class DTOSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Each test compares against a different member, so the order of the chain does not change
         // the result. Only the number written in each branch matters.
-        if (value != SuspendType.STYPE_ACTOR)
+        if (value != SuspendType.SuspendType_Null)
         {
-            if (value != SuspendType.STYPE_EXTRADYE)
+            if (value != SuspendType.SuspendType_Silent)
             {
-                if (value != SuspendType.STYPE_REWARD)
+                if (value != SuspendType.SuspendType_Ban)
                 {
                     ProtoWriter.ThrowEnumException(writer, value);
                 }
@@ -98,15 +98,15 @@ public sealed partial class DTOSerializer : TypeModel
         switch (number)
         {
             case 0:
-                type = SuspendType.STYPE_ACTOR;
+                type = SuspendType.SuspendType_Null;
                 break;
 
             case 1:
-                type = SuspendType.STYPE_EXTRADYE;
+                type = SuspendType.SuspendType_Silent;
                 break;
 
             case 2:
-                type = SuspendType.STYPE_REWARD;
+                type = SuspendType.SuspendType_Ban;
                 break;
 
             default:
@@ -123,23 +123,23 @@ public sealed partial class DTOSerializer : TypeModel
     private static void Write(OfferRewardState value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value != OfferRewardState.OFFER_REWARD_FALSE)
+        if (value != OfferRewardState.OfferRewardState_None)
         {
             switch (value)
             {
-                case OfferRewardState.OFFER_REWARD_UNDEFINED:
+                case OfferRewardState.OfferRewardState_Accept:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
 
-                case OfferRewardState.OFFER_REWARD_NOT_ACCEPT:
+                case OfferRewardState.OfferRewardState_Finish:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
 
-                case OfferRewardState.OFFER_REWARD_CAN_COMMIT:
+                case OfferRewardState.OfferRewardState_Done:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
 
-                case OfferRewardState.OFFER_REWARD_CAN_ACCEPT:
+                case OfferRewardState.OfferRewardState_Fail:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
 
@@ -165,23 +165,23 @@ public sealed partial class DTOSerializer : TypeModel
         switch (number)
         {
             case 0:
-                state = OfferRewardState.OFFER_REWARD_FALSE;
+                state = OfferRewardState.OfferRewardState_None;
                 break;
 
             case 1:
-                state = OfferRewardState.OFFER_REWARD_UNDEFINED;
+                state = OfferRewardState.OfferRewardState_Accept;
                 break;
 
             case 2:
-                state = OfferRewardState.OFFER_REWARD_NOT_ACCEPT;
+                state = OfferRewardState.OfferRewardState_Finish;
                 break;
 
             case 3:
-                state = OfferRewardState.OFFER_REWARD_CAN_COMMIT;
+                state = OfferRewardState.OfferRewardState_Done;
                 break;
 
             case 4:
-                state = OfferRewardState.OFFER_REWARD_CAN_ACCEPT;
+                state = OfferRewardState.OfferRewardState_Fail;
                 break;
 
             default:
@@ -198,15 +198,15 @@ public sealed partial class DTOSerializer : TypeModel
     private static void Write(MercenaryAddExpType value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value != MercenaryAddExpType.MERCENARY_Add_Attack)
+        if (value != MercenaryAddExpType.MercenaryAddExpType_Null)
         {
             switch (value)
             {
-                case MercenaryAddExpType.MERCENARY_Add_BeAttack:
+                case MercenaryAddExpType.MercenaryAddExpType_Money:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
 
-                case MercenaryAddExpType.MERCENARY_Add_Kill:
+                case MercenaryAddExpType.MercenaryAddExpType_Diamond:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
 
@@ -228,15 +228,15 @@ public sealed partial class DTOSerializer : TypeModel
         switch (number)
         {
             case 0:
-                type = MercenaryAddExpType.MERCENARY_Add_Attack;
+                type = MercenaryAddExpType.MercenaryAddExpType_Null;
                 break;
 
             case 1:
-                type = MercenaryAddExpType.MERCENARY_Add_BeAttack;
+                type = MercenaryAddExpType.MercenaryAddExpType_Money;
                 break;
 
             case 2:
-                type = MercenaryAddExpType.MERCENARY_Add_Kill;
+                type = MercenaryAddExpType.MercenaryAddExpType_Diamond;
                 break;
 
             default:
@@ -252,9 +252,9 @@ public sealed partial class DTOSerializer : TypeModel
     private static void Write(MercenaryState value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value != MercenaryState.MERCENARY_DIE)
+        if (value != MercenaryState.MercenaryState_Null)
         {
-            if (value != MercenaryState.MERCENARY_LIVE)
+            if (value != MercenaryState.MercenaryState_Battle)
             {
                 ProtoWriter.ThrowEnumException(writer, value);
             }
@@ -276,11 +276,11 @@ public sealed partial class DTOSerializer : TypeModel
         switch (number)
         {
             case 0:
-                state = MercenaryState.MERCENARY_DIE;
+                state = MercenaryState.MercenaryState_Null;
                 break;
 
             case 1:
-                state = MercenaryState.MERCENARY_LIVE;
+                state = MercenaryState.MercenaryState_Battle;
                 break;
 
             default:
@@ -296,15 +296,15 @@ public sealed partial class DTOSerializer : TypeModel
     private static void Write(RankStatus value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value != RankStatus.RSTATUS_CLOSED)
+        if (value != RankStatus.RankStatus_None)
         {
             switch (value)
             {
-                case RankStatus.RSTATUS_OPENED:
+                case RankStatus.RankStatus_Reward:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
 
-                case RankStatus.RSTATUS_IN_SETTLING:
+                case RankStatus.RankStatus_Reward_Taked:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
 
@@ -326,15 +326,15 @@ public sealed partial class DTOSerializer : TypeModel
         switch (number)
         {
             case 0:
-                status = RankStatus.RSTATUS_CLOSED;
+                status = RankStatus.RankStatus_None;
                 break;
 
             case 1:
-                status = RankStatus.RSTATUS_OPENED;
+                status = RankStatus.RankStatus_Reward;
                 break;
 
             case 2:
-                status = RankStatus.RSTATUS_IN_SETTLING;
+                status = RankStatus.RankStatus_Reward_Taked;
                 break;
 
             default:
@@ -352,7 +352,7 @@ public sealed partial class DTOSerializer : TypeModel
     private static void Write(TransformLevel value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == TransformLevel.TLEVEL_FAIL)
+        if (value == TransformLevel.TransformLevel_Green)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
@@ -360,15 +360,15 @@ public sealed partial class DTOSerializer : TypeModel
         {
             switch (value)
             {
-                case TransformLevel.TLEVEL_DOWNGRADE:
+                case TransformLevel.TransformLevel_Blue:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
 
-                case TransformLevel.TLEVEL_INTACT:
+                case TransformLevel.TransformLevel_Purple:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
 
-                case TransformLevel.TLEVEL_UPGRADE:
+                case TransformLevel.TransformLevel_Orange:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
 
@@ -386,19 +386,19 @@ public sealed partial class DTOSerializer : TypeModel
         switch (number)
         {
             case 0:
-                level = TransformLevel.TLEVEL_FAIL;
+                level = TransformLevel.TransformLevel_Green;
                 break;
 
             case 1:
-                level = TransformLevel.TLEVEL_DOWNGRADE;
+                level = TransformLevel.TransformLevel_Blue;
                 break;
 
             case 2:
-                level = TransformLevel.TLEVEL_INTACT;
+                level = TransformLevel.TransformLevel_Purple;
                 break;
 
             case 3:
-                level = TransformLevel.TLEVEL_UPGRADE;
+                level = TransformLevel.TransformLevel_Orange;
                 break;
 
             default:
@@ -414,13 +414,13 @@ public sealed partial class DTOSerializer : TypeModel
     private static void Write(PrayType value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value != PrayType.PRAY_FAILED)
+        if (value != PrayType.PrayType_None)
         {
-            if (value != PrayType.PRAY_SUCCESS)
+            if (value != PrayType.PrayType_Rune)
             {
-                if (value != PrayType.PRAY_OTHER_FAILED)
+                if (value != PrayType.PrayType_Clip)
                 {
-                    if (value != PrayType.PRAY_OTHER_SUCCESS)
+                    if (value != PrayType.PrayType_Transform)
                     {
                         ProtoWriter.ThrowEnumException(writer, value);
                     }
@@ -452,19 +452,19 @@ public sealed partial class DTOSerializer : TypeModel
         switch (number)
         {
             case 0:
-                type = PrayType.PRAY_FAILED;
+                type = PrayType.PrayType_None;
                 break;
 
             case 1:
-                type = PrayType.PRAY_SUCCESS;
+                type = PrayType.PrayType_Rune;
                 break;
 
             case 2:
-                type = PrayType.PRAY_OTHER_FAILED;
+                type = PrayType.PrayType_Clip;
                 break;
 
             case 3:
-                type = PrayType.PRAY_OTHER_SUCCESS;
+                type = PrayType.PrayType_Transform;
                 break;
 
             default:
@@ -482,19 +482,19 @@ public sealed partial class DTOSerializer : TypeModel
     private static void Write(OrderStateDefine value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value != OrderStateDefine.ORDER_Create)
+        if (value != OrderStateDefine.eOrderState_None)
         {
-            if (value != OrderStateDefine.ORDER_Pay)
+            if (value != OrderStateDefine.eOrderState_Wait_Pay)
             {
-                if (value != OrderStateDefine.ORDER_Achieve)
+                if (value != OrderStateDefine.eOrderState_Pay_Success)
                 {
-                    if (value != OrderStateDefine.ORDER_UnRead)
+                    if (value != OrderStateDefine.eOrderState_Pay_Failed)
                     {
-                        if (value != OrderStateDefine.ORDER_Verify)
+                        if (value != OrderStateDefine.eOrderState_Wait_Recharge)
                         {
-                            if (value != OrderStateDefine.ORDER_Released)
+                            if (value != OrderStateDefine.eOrderState_Recharge_Failed)
                             {
-                                if (value != OrderStateDefine.ORDER_Refuse)
+                                if (value != OrderStateDefine.eOrderState_Success)
                                 {
                                     ProtoWriter.ThrowEnumException(writer, value);
                                 }
@@ -544,31 +544,31 @@ public sealed partial class DTOSerializer : TypeModel
         switch (number)
         {
             case 0:
-                define = OrderStateDefine.ORDER_Create;
+                define = OrderStateDefine.eOrderState_None;
                 break;
 
             case 1:
-                define = OrderStateDefine.ORDER_Pay;
+                define = OrderStateDefine.eOrderState_Wait_Pay;
                 break;
 
             case 2:
-                define = OrderStateDefine.ORDER_Achieve;
+                define = OrderStateDefine.eOrderState_Pay_Success;
                 break;
 
             case 3:
-                define = OrderStateDefine.ORDER_UnRead;
+                define = OrderStateDefine.eOrderState_Pay_Failed;
                 break;
 
             case 4:
-                define = OrderStateDefine.ORDER_Verify;
+                define = OrderStateDefine.eOrderState_Wait_Recharge;
                 break;
 
             case 5:
-                define = OrderStateDefine.ORDER_Released;
+                define = OrderStateDefine.eOrderState_Recharge_Failed;
                 break;
 
             case 6:
-                define = OrderStateDefine.ORDER_Refuse;
+                define = OrderStateDefine.eOrderState_Success;
                 break;
 
             default:
@@ -585,19 +585,19 @@ public sealed partial class DTOSerializer : TypeModel
     private static void Write(DeleteCharRet value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value != DeleteCharRet.RET_SUCCESS)
+        if (value != DeleteCharRet.DeleteCharRet_OK)
         {
             switch (value)
             {
-                case DeleteCharRet.RET_UNEXIST:
+                case DeleteCharRet.DeleteCharRet_RS_ERROR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
 
-                case DeleteCharRet.RET_PASSWORD_ERR:
+                case DeleteCharRet.DeleteCharRet_RS_ERROR_IsArmyLeader:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
 
-                case DeleteCharRet.RET_FAMILY_ERR:
+                case DeleteCharRet.DeleteCharRet_DS_ERROR:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
 
@@ -623,19 +623,19 @@ public sealed partial class DTOSerializer : TypeModel
         switch (number)
         {
             case 1:
-                ret = DeleteCharRet.RET_SUCCESS;
+                ret = DeleteCharRet.DeleteCharRet_OK;
                 break;
 
             case 2:
-                ret = DeleteCharRet.RET_UNEXIST;
+                ret = DeleteCharRet.DeleteCharRet_RS_ERROR;
                 break;
 
             case 3:
-                ret = DeleteCharRet.RET_PASSWORD_ERR;
+                ret = DeleteCharRet.DeleteCharRet_RS_ERROR_IsArmyLeader;
                 break;
 
             case 4:
-                ret = DeleteCharRet.RET_FAMILY_ERR;
+                ret = DeleteCharRet.DeleteCharRet_DS_ERROR;
                 break;
 
             default:
@@ -652,19 +652,19 @@ public sealed partial class DTOSerializer : TypeModel
     private static void Write(LoginStep value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value != LoginStep.LoginStep_Charlist)
+        if (value != LoginStep.LoginStep_None)
         {
-            if (value != LoginStep.LoginStep_GetGas)
+            if (value != LoginStep.LoginStep_Access)
             {
-                if (value != LoginStep.LoginStep_RestoreChar)
+                if (value != LoginStep.LoginStep_Relation)
                 {
-                    if (value != LoginStep.LoginStep_DHData)
+                    if (value != LoginStep.LoginStep_Control)
                     {
-                        if (value != LoginStep.LoginStep_Enter)
+                        if (value != LoginStep.LoginStep_Database)
                         {
-                            if (value != LoginStep.LoginStep_Setting)
+                            if (value != LoginStep.LoginStep_Game)
                             {
-                                if (value != LoginStep.LoginStep_AntiAaddiction)
+                                if (value != LoginStep.LoginStep_Done)
                                 {
                                     ProtoWriter.ThrowEnumException(writer, value);
                                 }
@@ -714,31 +714,31 @@ public sealed partial class DTOSerializer : TypeModel
         switch (number)
         {
             case 1:
-                step = LoginStep.LoginStep_Charlist;
+                step = LoginStep.LoginStep_None;
                 break;
 
             case 2:
-                step = LoginStep.LoginStep_GetGas;
+                step = LoginStep.LoginStep_Access;
                 break;
 
             case 3:
-                step = LoginStep.LoginStep_RestoreChar;
+                step = LoginStep.LoginStep_Relation;
                 break;
 
             case 4:
-                step = LoginStep.LoginStep_DHData;
+                step = LoginStep.LoginStep_Control;
                 break;
 
             case 5:
-                step = LoginStep.LoginStep_Enter;
+                step = LoginStep.LoginStep_Database;
                 break;
 
             case 6:
-                step = LoginStep.LoginStep_Setting;
+                step = LoginStep.LoginStep_Game;
                 break;
 
             case 7:
-                step = LoginStep.LoginStep_AntiAaddiction;
+                step = LoginStep.LoginStep_Done;
                 break;
 
             default:
@@ -887,9 +887,9 @@ public sealed partial class DTOSerializer : TypeModel
     private static void Write(OperSkillClientCmd.Type value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value != OperSkillClientCmd.Type.Delete)
+        if (value != OperSkillClientCmd.Type.DoubleSkill)
         {
-            if (value != OperSkillClientCmd.Type.Upgrade)
+            if (value != OperSkillClientCmd.Type.SwitchSkill)
             {
                 ProtoWriter.ThrowEnumException(writer, value);
             }
@@ -915,11 +915,11 @@ public sealed partial class DTOSerializer : TypeModel
         switch (number)
         {
             case 1:
-                delete = OperSkillClientCmd.Type.Delete;
+                delete = OperSkillClientCmd.Type.DoubleSkill;
                 break;
 
             case 2:
-                delete = OperSkillClientCmd.Type.Upgrade;
+                delete = OperSkillClientCmd.Type.SwitchSkill;
                 break;
 
             default:

@@ -14,13 +14,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			// The header is written before the value is checked, so an unknown value throws after
 			// field 1's header is already on the writer.
 			ProtoWriter.WriteFieldHeader (1, WireType.Variant, b);
-			if (a == GeneResearchType.GeneResearchTypeForce) {
+			if (a == GeneResearchType.GeneResearchType_None) {
 				ProtoWriter.WriteInt32 (0, b);
-			} else if (a == GeneResearchType.GeneResearchTypeSpeed) {
+			} else if (a == GeneResearchType.GeneResearchType_Human) {
 				ProtoWriter.WriteInt32 (1, b);
-			} else if (a == GeneResearchType.GeneResearchTypeDefense) {
+			} else if (a == GeneResearchType.GeneResearchType_Wolf) {
 				ProtoWriter.WriteInt32 (2, b);
-			} else if (a == GeneResearchType.GeneResearchTypeLife) {
+			} else if (a == GeneResearchType.GeneResearchType_Vampire) {
 				ProtoWriter.WriteInt32 (3, b);
 			} else {
 				// Any value outside the four known members, such as a cast integer, throws instead
@@ -40,13 +40,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			// Negative or out-of-range numbers, for example 4, fall through to the else branch.
 			int d = b.ReadInt32 ();
 			if (d == 0) {
-				c = GeneResearchType.GeneResearchTypeForce;
+				c = GeneResearchType.GeneResearchType_None;
 			} else if (d == 1) {
-				c = GeneResearchType.GeneResearchTypeSpeed;
+				c = GeneResearchType.GeneResearchType_Human;
 			} else if (d == 2) {
-				c = GeneResearchType.GeneResearchTypeDefense;
+				c = GeneResearchType.GeneResearchType_Wolf;
 			} else if (d == 3) {
-				c = GeneResearchType.GeneResearchTypeLife;
+				c = GeneResearchType.GeneResearchType_Vampire;
 			} else {
 				// The number is rejected rather than mapped, so a peer that sends a member unknown
 				// here fails the whole read.
@@ -60,25 +60,25 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 		/// </summary>
 		private static void Write (QuestState a, ProtoWriter b) {
 			ProtoWriter.WriteFieldHeader (1, WireType.Variant, b);
-			if (a == QuestState.QuestStateAcceptable) {
+			if (a == QuestState.QUEST_STATE_NONE) {
 				ProtoWriter.WriteInt32 (0, b);
-			} else if (a == QuestState.QuestStateAccepted) {
+			} else if (a == QuestState.QUEST_STATE_UNACCEPTED) {
 				ProtoWriter.WriteInt32 (1, b);
-			} else if (a == QuestState.QuestStateCompleted) {
+			} else if (a == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH) {
 				ProtoWriter.WriteInt32 (2, b);
-			} else if (a == QuestState.QuestStateGot) {
+			} else if (a == QuestState.QUEST_STATE_ACCEPT_COMPLETED) {
 				ProtoWriter.WriteInt32 (3, b);
-			} else if (a == QuestState.QuestStateUnAcceptable) {
+			} else if (a == QuestState.QUEST_STATE_ACCEPT_UNCOMMIT) {
 				ProtoWriter.WriteInt32 (4, b);
-			} else if (a == QuestState.QuestStateOld) {
+			} else if (a == QuestState.QUEST_STATE_NO_EXIST) {
 				ProtoWriter.WriteInt32 (5, b);
-			} else if (a == QuestState.QuestStateExpired) {
+			} else if (a == QuestState.QUEST_STATE_COMMIT_COMPLETED) {
 				ProtoWriter.WriteInt32 (6, b);
-			} else if (a == QuestState.QuestStateExpiredCanNotAccept) {
+			} else if (a == QuestState.QUEST_STATE_FELLOW_COMPLETED) {
 				ProtoWriter.WriteInt32 (7, b);
-			} else if (a == QuestState.QuestStateFiltered) {
+			} else if (a == QuestState.QUEST_STATE_LIMIT_END) {
 				ProtoWriter.WriteInt32 (8, b);
-			} else if (a == QuestState.QuestStateGiveUped) {
+			} else if (a == QuestState.QUEST_STATE_SEVEN_LOCK) {
 				ProtoWriter.WriteInt32 (9, b);
 			} else {
 				ProtoWriter.ThrowEnumException (b, a);
@@ -93,25 +93,25 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			QuestState c = default (QuestState);
 			int d = b.ReadInt32 ();
 			if (d == 0) {
-				c = QuestState.QuestStateAcceptable;
+				c = QuestState.QUEST_STATE_NONE;
 			} else if (d == 1) {
-				c = QuestState.QuestStateAccepted;
+				c = QuestState.QUEST_STATE_UNACCEPTED;
 			} else if (d == 2) {
-				c = QuestState.QuestStateCompleted;
+				c = QuestState.QUEST_STATE_ACCEPT_NOT_FINISH;
 			} else if (d == 3) {
-				c = QuestState.QuestStateGot;
+				c = QuestState.QUEST_STATE_ACCEPT_COMPLETED;
 			} else if (d == 4) {
-				c = QuestState.QuestStateUnAcceptable;
+				c = QuestState.QUEST_STATE_ACCEPT_UNCOMMIT;
 			} else if (d == 5) {
-				c = QuestState.QuestStateOld;
+				c = QuestState.QUEST_STATE_NO_EXIST;
 			} else if (d == 6) {
-				c = QuestState.QuestStateExpired;
+				c = QuestState.QUEST_STATE_COMMIT_COMPLETED;
 			} else if (d == 7) {
-				c = QuestState.QuestStateExpiredCanNotAccept;
+				c = QuestState.QUEST_STATE_FELLOW_COMPLETED;
 			} else if (d == 8) {
-				c = QuestState.QuestStateFiltered;
+				c = QuestState.QUEST_STATE_LIMIT_END;
 			} else if (d == 9) {
-				c = QuestState.QuestStateGiveUped;
+				c = QuestState.QUEST_STATE_SEVEN_LOCK;
 			} else {
 				b.ThrowEnumException (typeof(QuestState), d);
 			}
@@ -123,25 +123,25 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 		/// </summary>
 		private static void Write (QuestType a, ProtoWriter b) {
 			ProtoWriter.WriteFieldHeader (1, WireType.Variant, b);
-			if (a == QuestType.RED) {
+			if (a == QuestType.QUEST_TYPE_NONE) {
 				ProtoWriter.WriteInt32 (0, b);
-			} else if (a == QuestType.YELLOW) {
+			} else if (a == QuestType.QUEST_TYPE_MAIN) {
 				ProtoWriter.WriteInt32 (1, b);
-			} else if (a == QuestType.GREEN) {
+			} else if (a == QuestType.QUEST_TYPE_GUILD) {
 				ProtoWriter.WriteInt32 (2, b);
-			} else if (a == QuestType.BLUE) {
+			} else if (a == QuestType.QUEST_TYPE_VIP) {
 				ProtoWriter.WriteInt32 (3, b);
-			} else if (a == QuestType.FROZEN) {
+			} else if (a == QuestType.QUEST_TYPE_DAILY) {
 				ProtoWriter.WriteInt32 (4, b);
-			} else if (a == QuestType.TYPE_N) {
+			} else if (a == QuestType.QUEST_TYPE_SEVEN) {
 				ProtoWriter.WriteInt32 (5, b);
-			} else if (a == QuestType.TYPE_ONE) {
+			} else if (a == QuestType.QUEST_TYPE_WEEK) {
 				ProtoWriter.WriteInt32 (6, b);
-			} else if (a == QuestType.TYPE_TWO) {
+			} else if (a == QuestType.QUEST_TYPE_LIMIT) {
 				ProtoWriter.WriteInt32 (7, b);
-			} else if (a == QuestType.TYPE_THREE) {
+			} else if (a == QuestType.QUEST_TYPE_GIFT) {
 				ProtoWriter.WriteInt32 (8, b);
-			} else if (a == QuestType.TYPE_FOUR) {
+			} else if (a == QuestType.QUEST_TYPE_DELETE) {
 				ProtoWriter.WriteInt32 (9, b);
 			} else {
 				ProtoWriter.ThrowEnumException (b, a);
@@ -155,25 +155,25 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			QuestType c = default (QuestType);
 			int d = b.ReadInt32 ();
 			if (d == 0) {
-				c = QuestType.RED;
+				c = QuestType.QUEST_TYPE_NONE;
 			} else if (d == 1) {
-				c = QuestType.YELLOW;
+				c = QuestType.QUEST_TYPE_MAIN;
 			} else if (d == 2) {
-				c = QuestType.GREEN;
+				c = QuestType.QUEST_TYPE_GUILD;
 			} else if (d == 3) {
-				c = QuestType.BLUE;
+				c = QuestType.QUEST_TYPE_VIP;
 			} else if (d == 4) {
-				c = QuestType.FROZEN;
+				c = QuestType.QUEST_TYPE_DAILY;
 			} else if (d == 5) {
-				c = QuestType.TYPE_N;
+				c = QuestType.QUEST_TYPE_SEVEN;
 			} else if (d == 6) {
-				c = QuestType.TYPE_ONE;
+				c = QuestType.QUEST_TYPE_WEEK;
 			} else if (d == 7) {
-				c = QuestType.TYPE_TWO;
+				c = QuestType.QUEST_TYPE_LIMIT;
 			} else if (d == 8) {
-				c = QuestType.TYPE_THREE;
+				c = QuestType.QUEST_TYPE_GIFT;
 			} else if (d == 9) {
-				c = QuestType.TYPE_FOUR;
+				c = QuestType.QUEST_TYPE_DELETE;
 			} else {
 				b.ThrowEnumException (typeof(QuestType), d);
 			}
@@ -184,19 +184,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 		/// </summary>
 		private static void Write (QuestRewardType a, ProtoWriter b) {
 			ProtoWriter.WriteFieldHeader (1, WireType.Variant, b);
-			if (a == QuestRewardType.QuestRewardItem) {
+			if (a == QuestRewardType.QuestRewardType_None) {
 				ProtoWriter.WriteInt32 (0, b);
-			} else if (a == QuestRewardType.QuestRewardExp) {
+			} else if (a == QuestRewardType.QuestRewardType_Money) {
 				ProtoWriter.WriteInt32 (1, b);
-			} else if (a == QuestRewardType.QuestRewardPlayerExp) {
+			} else if (a == QuestRewardType.QuestRewardType_Item) {
 				ProtoWriter.WriteInt32 (2, b);
-			} else if (a == QuestRewardType.QuestRewardDimond) {
+			} else if (a == QuestRewardType.QuestRewardType_Exp) {
 				ProtoWriter.WriteInt32 (3, b);
-			} else if (a == QuestRewardType.QuestRewardGem) {
+			} else if (a == QuestRewardType.QuestRewardType_Sprite) {
 				ProtoWriter.WriteInt32 (4, b);
-			} else if (a == QuestRewardType.QuestRewardGold) {
+			} else if (a == QuestRewardType.QuestRewardType_Soul) {
 				ProtoWriter.WriteInt32 (5, b);
-			} else if (a == QuestRewardType.QuestRewardBindDimond) {
+			} else if (a == QuestRewardType.QuestRewardType_Max) {
 				ProtoWriter.WriteInt32 (6, b);
 			} else {
 				ProtoWriter.ThrowEnumException (b, a);
@@ -207,19 +207,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			QuestRewardType c = default (QuestRewardType);
 			int d = b.ReadInt32 ();
 			if (d == 0) {
-				c = QuestRewardType.QuestRewardItem;
+				c = QuestRewardType.QuestRewardType_None;
 			} else if (d == 1) {
-				c = QuestRewardType.QuestRewardExp;
+				c = QuestRewardType.QuestRewardType_Money;
 			} else if (d == 2) {
-				c = QuestRewardType.QuestRewardPlayerExp;
+				c = QuestRewardType.QuestRewardType_Item;
 			} else if (d == 3) {
-				c = QuestRewardType.QuestRewardDimond;
+				c = QuestRewardType.QuestRewardType_Exp;
 			} else if (d == 4) {
-				c = QuestRewardType.QuestRewardGem;
+				c = QuestRewardType.QuestRewardType_Sprite;
 			} else if (d == 5) {
-				c = QuestRewardType.QuestRewardGold;
+				c = QuestRewardType.QuestRewardType_Soul;
 			} else if (d == 6) {
-				c = QuestRewardType.QuestRewardBindDimond;
+				c = QuestRewardType.QuestRewardType_Max;
 			} else {
 				b.ThrowEnumException (typeof(QuestRewardType), d);
 			}
@@ -230,19 +230,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 		/// </summary>
 		private static void Write (QuestElementType a, ProtoWriter b) {
 			ProtoWriter.WriteFieldHeader (1, WireType.Variant, b);
-			if (a == QuestElementType.QuestElementCreature) {
+			if (a == QuestElementType.QuestElementType_None) {
 				ProtoWriter.WriteInt32 (0, b);
-			} else if (a == QuestElementType.QuestElementMapId) {
+			} else if (a == QuestElementType.QuestElementType_Monster) {
 				ProtoWriter.WriteInt32 (1, b);
-			} else if (a == QuestElementType.QuestElementMapPosition) {
+			} else if (a == QuestElementType.QuestElementType_CollectItem) {
 				ProtoWriter.WriteInt32 (2, b);
-			} else if (a == QuestElementType.QuestElementMapRange) {
+			} else if (a == QuestElementType.QuestElementType_MonsterItem) {
 				ProtoWriter.WriteInt32 (3, b);
-			} else if (a == QuestElementType.QuestElementNpc) {
+			} else if (a == QuestElementType.QuestElementType_TriggerOper) {
 				ProtoWriter.WriteInt32 (4, b);
-			} else if (a == QuestElementType.QuestElementItem) {
+			} else if (a == QuestElementType.QuestElementType_TriggerData) {
 				ProtoWriter.WriteInt32 (5, b);
-			} else if (a == QuestElementType.QuestElementKillByRange) {
+			} else if (a == QuestElementType.QuestElementType_Max) {
 				ProtoWriter.WriteInt32 (6, b);
 			} else {
 				ProtoWriter.ThrowEnumException (b, a);
@@ -253,19 +253,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			QuestElementType c = default (QuestElementType);
 			int d = b.ReadInt32 ();
 			if (d == 0) {
-				c = QuestElementType.QuestElementCreature;
+				c = QuestElementType.QuestElementType_None;
 			} else if (d == 1) {
-				c = QuestElementType.QuestElementMapId;
+				c = QuestElementType.QuestElementType_Monster;
 			} else if (d == 2) {
-				c = QuestElementType.QuestElementMapPosition;
+				c = QuestElementType.QuestElementType_CollectItem;
 			} else if (d == 3) {
-				c = QuestElementType.QuestElementMapRange;
+				c = QuestElementType.QuestElementType_MonsterItem;
 			} else if (d == 4) {
-				c = QuestElementType.QuestElementNpc;
+				c = QuestElementType.QuestElementType_TriggerOper;
 			} else if (d == 5) {
-				c = QuestElementType.QuestElementItem;
+				c = QuestElementType.QuestElementType_TriggerData;
 			} else if (d == 6) {
-				c = QuestElementType.QuestElementKillByRange;
+				c = QuestElementType.QuestElementType_Max;
 			} else {
 				b.ThrowEnumException (typeof(QuestElementType), d);
 			}
@@ -277,21 +277,21 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 		/// </summary>
 		private static void Write (TriggerType a, ProtoWriter b) {
 			ProtoWriter.WriteFieldHeader (1, WireType.Variant, b);
-			if (a == TriggerType.TriggerCreatureKilled) {
+			if (a == TriggerType.TriggerType_None) {
 				ProtoWriter.WriteInt32 (0, b);
-			} else if (a == TriggerType.TriggerOnMap) {
+			} else if (a == TriggerType.TriggerType_PassFB) {
 				ProtoWriter.WriteInt32 (1, b);
-			} else if (a == TriggerType.TriggerTalkWithNpc) {
+			} else if (a == TriggerType.TriggerType_Level) {
 				ProtoWriter.WriteInt32 (2, b);
-			} else if (a == TriggerType.TriggerUseItem) {
+			} else if (a == TriggerType.TriggerType_FBFail) {
 				ProtoWriter.WriteInt32 (3, b);
-			} else if (a == TriggerType.TriggerPackageHasItem) {
+			} else if (a == TriggerType.TriggerType_FinishTask) {
 				ProtoWriter.WriteInt32 (4, b);
-			} else if (a == TriggerType.TriggerHasItem) {
+			} else if (a == TriggerType.TriggerType_VIPLevel) {
 				ProtoWriter.WriteInt32 (5, b);
-			} else if (a == TriggerType.TriggerPackageSpace) {
+			} else if (a == TriggerType.TriggerType_Sys) {
 				ProtoWriter.WriteInt32 (6, b);
-			} else if (a == TriggerType.TriggerKillCreatureByRange) {
+			} else if (a == TriggerType.TriggerType_Max) {
 				ProtoWriter.WriteInt32 (7, b);
 			} else {
 				ProtoWriter.ThrowEnumException (b, a);
@@ -302,21 +302,21 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			TriggerType c = default (TriggerType);
 			int d = b.ReadInt32 ();
 			if (d == 0) {
-				c = TriggerType.TriggerCreatureKilled;
+				c = TriggerType.TriggerType_None;
 			} else if (d == 1) {
-				c = TriggerType.TriggerOnMap;
+				c = TriggerType.TriggerType_PassFB;
 			} else if (d == 2) {
-				c = TriggerType.TriggerTalkWithNpc;
+				c = TriggerType.TriggerType_Level;
 			} else if (d == 3) {
-				c = TriggerType.TriggerUseItem;
+				c = TriggerType.TriggerType_FBFail;
 			} else if (d == 4) {
-				c = TriggerType.TriggerPackageHasItem;
+				c = TriggerType.TriggerType_FinishTask;
 			} else if (d == 5) {
-				c = TriggerType.TriggerHasItem;
+				c = TriggerType.TriggerType_VIPLevel;
 			} else if (d == 6) {
-				c = TriggerType.TriggerPackageSpace;
+				c = TriggerType.TriggerType_Sys;
 			} else if (d == 7) {
-				c = TriggerType.TriggerKillCreatureByRange;
+				c = TriggerType.TriggerType_Max;
 			} else {
 				b.ThrowEnumException (typeof(TriggerType), d);
 			}
@@ -328,37 +328,37 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 		/// </summary>
 		private static void Write (SysTriggerType a, ProtoWriter b) {
 			ProtoWriter.WriteFieldHeader (1, WireType.Variant, b);
-			if (a == SysTriggerType.SysTriggerQuestChanged) {
+			if (a == SysTriggerType.SysTriggerType_None) {
 				ProtoWriter.WriteInt32 (0, b);
-			} else if (a == SysTriggerType.SysTriggerCreatureKilled) {
+			} else if (a == SysTriggerType.SysTriggerType_Reform) {
 				ProtoWriter.WriteInt32 (1, b);
-			} else if (a == SysTriggerType.SysTriggerItemAdd) {
+			} else if (a == SysTriggerType.SysTriggerType_WeaponStrengthen) {
 				ProtoWriter.WriteInt32 (2, b);
-			} else if (a == SysTriggerType.SysTriggerItemRemoved) {
+			} else if (a == SysTriggerType.SysTriggerType_GemstoneAdvance) {
 				ProtoWriter.WriteInt32 (3, b);
-			} else if (a == SysTriggerType.SysTriggerTalkWithNpc) {
+			} else if (a == SysTriggerType.SysTriggerType_SkillUpgrade) {
 				ProtoWriter.WriteInt32 (4, b);
-			} else if (a == SysTriggerType.SysTriggerPackageSpaceChanged) {
+			} else if (a == SysTriggerType.SysTriggerType_WashEdge) {
 				ProtoWriter.WriteInt32 (5, b);
-			} else if (a == SysTriggerType.SysTriggerEnterMap) {
+			} else if (a == SysTriggerType.SysTriggerType_CardUpgrade) {
 				ProtoWriter.WriteInt32 (6, b);
-			} else if (a == SysTriggerType.SysTriggerLeaveMap) {
+			} else if (a == SysTriggerType.SysTriggerType_PetActive) {
 				ProtoWriter.WriteInt32 (7, b);
-			} else if (a == SysTriggerType.SysTriggerQiangHua) {
+			} else if (a == SysTriggerType.SysTriggerType_WingAdvance) {
 				ProtoWriter.WriteInt32 (8, b);
-			} else if (a == SysTriggerType.SysTriggerGemInlay) {
+			} else if (a == SysTriggerType.SysTriggerType_RuneUpgrade) {
 				ProtoWriter.WriteInt32 (9, b);
-			} else if (a == SysTriggerType.SysTriggerLevelUp) {
+			} else if (a == SysTriggerType.SysTriggerType_MilitaryRankPromote) {
 				ProtoWriter.WriteInt32 (10, b);
-			} else if (a == SysTriggerType.SysTriggerTrainedGene) {
+			} else if (a == SysTriggerType.SysTriggerType_MercenaryUpgrade) {
 				ProtoWriter.WriteInt32 (11, b);
-			} else if (a == SysTriggerType.SysTriggerItemEquiped) {
+			} else if (a == SysTriggerType.SysTriggerType_WerewolfCompound) {
 				ProtoWriter.WriteInt32 (12, b);
-			} else if (a == SysTriggerType.SysTriggerGetDropItem) {
+			} else if (a == SysTriggerType.SysTriggerType_GoldTransfer) {
 				ProtoWriter.WriteInt32 (13, b);
-			} else if (a == SysTriggerType.SysTriggerWingLevelUp) {
+			} else if (a == SysTriggerType.SysTriggerType_MythicalAnimalInherit) {
 				ProtoWriter.WriteInt32 (14, b);
-			} else if (a == SysTriggerType.SysTriggerTriggerCountChanged) {
+			} else if (a == SysTriggerType.SysTriggerType_MythicalAnimalEvolve) {
 				ProtoWriter.WriteInt32 (15, b);
 			} else {
 				ProtoWriter.ThrowEnumException (b, a);
@@ -372,37 +372,37 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			SysTriggerType c = default (SysTriggerType);
 			int d = b.ReadInt32 ();
 			if (d == 0) {
-				c = SysTriggerType.SysTriggerQuestChanged;
+				c = SysTriggerType.SysTriggerType_None;
 			} else if (d == 1) {
-				c = SysTriggerType.SysTriggerCreatureKilled;
+				c = SysTriggerType.SysTriggerType_Reform;
 			} else if (d == 2) {
-				c = SysTriggerType.SysTriggerItemAdd;
+				c = SysTriggerType.SysTriggerType_WeaponStrengthen;
 			} else if (d == 3) {
-				c = SysTriggerType.SysTriggerItemRemoved;
+				c = SysTriggerType.SysTriggerType_GemstoneAdvance;
 			} else if (d == 4) {
-				c = SysTriggerType.SysTriggerTalkWithNpc;
+				c = SysTriggerType.SysTriggerType_SkillUpgrade;
 			} else if (d == 5) {
-				c = SysTriggerType.SysTriggerPackageSpaceChanged;
+				c = SysTriggerType.SysTriggerType_WashEdge;
 			} else if (d == 6) {
-				c = SysTriggerType.SysTriggerEnterMap;
+				c = SysTriggerType.SysTriggerType_CardUpgrade;
 			} else if (d == 7) {
-				c = SysTriggerType.SysTriggerLeaveMap;
+				c = SysTriggerType.SysTriggerType_PetActive;
 			} else if (d == 8) {
-				c = SysTriggerType.SysTriggerQiangHua;
+				c = SysTriggerType.SysTriggerType_WingAdvance;
 			} else if (d == 9) {
-				c = SysTriggerType.SysTriggerGemInlay;
+				c = SysTriggerType.SysTriggerType_RuneUpgrade;
 			} else if (d == 10) {
-				c = SysTriggerType.SysTriggerLevelUp;
+				c = SysTriggerType.SysTriggerType_MilitaryRankPromote;
 			} else if (d == 11) {
-				c = SysTriggerType.SysTriggerTrainedGene;
+				c = SysTriggerType.SysTriggerType_MercenaryUpgrade;
 			} else if (d == 12) {
-				c = SysTriggerType.SysTriggerItemEquiped;
+				c = SysTriggerType.SysTriggerType_WerewolfCompound;
 			} else if (d == 13) {
-				c = SysTriggerType.SysTriggerGetDropItem;
+				c = SysTriggerType.SysTriggerType_GoldTransfer;
 			} else if (d == 14) {
-				c = SysTriggerType.SysTriggerWingLevelUp;
+				c = SysTriggerType.SysTriggerType_MythicalAnimalInherit;
 			} else if (d == 15) {
-				c = SysTriggerType.SysTriggerTriggerCountChanged;
+				c = SysTriggerType.SysTriggerType_MythicalAnimalEvolve;
 			} else {
 				b.ThrowEnumException (typeof(SysTriggerType), d);
 			}

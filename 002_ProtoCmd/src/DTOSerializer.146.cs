@@ -12,7 +12,7 @@ public sealed partial class DTOSerializer : TypeModel
 	/// gives to the value's type. The method returns nothing, so a caller cannot tell a key that
 	/// matched no case from a type whose Write emitted no bytes.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoWriter dest)
 	{
 // Keys run without gaps from 0 to 1085, one type per key. Anything outside that range, negative
 // keys included, matches no case and leaves dest unchanged, with no exception.

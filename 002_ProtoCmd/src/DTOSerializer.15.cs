@@ -61,1958 +61,1958 @@ using ProtoBuf.Meta;
         // Reordering or renumbering the enum leaves the encoding unchanged, but changing a literal
         // here changes what the receiver decodes.
         switch(value4) {
-                                    case global::ProtoCmd.ErrorCode.ERROR_UNKNOWN:
+                                    case global::ProtoCmd.ErrorCode.ERR_SUCCESS:
                 // The wire value 0 is written explicitly here. This case is only reached when
                 // ERROR_UNKNOWN's underlying value is nonzero, because the check above filters out
                 // zero before the switch.
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_LONGER_PARTY_MEMBER:
+                            case global::ProtoCmd.ErrorCode.ERR_UNKNOWN:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_LONGER_GUILD_MEMBER:
+                            case global::ProtoCmd.ErrorCode.ERR_VERIFY_FAIL:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_LONGER_FRIEND:
+                            case global::ProtoCmd.ErrorCode.ERR_CHECKNAME_INVALID:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GUILD_POST_NO_PERMISSION:
+                            case global::ProtoCmd.ErrorCode.ERR_CREATECHAR_DB:
                 ProtoWriter.WriteInt32((int)4, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GUILD_SEARCH_NO_RESULT:
+                            case global::ProtoCmd.ErrorCode.ERR_APPPLCHECK_CONN:
                 ProtoWriter.WriteInt32((int)5, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GUILD_ALREADY_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_APPPLCHECK_INVALID:
                 ProtoWriter.WriteInt32((int)6, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NOT_ENOUGH_GOLD:
+                            case global::ProtoCmd.ErrorCode.ERR_APPPLINVOICE_INVALID:
                 ProtoWriter.WriteInt32((int)7, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NOT_ENOUGH_PAPER:
+                            case global::ProtoCmd.ErrorCode.ERR_APPPLINVOICE_DEALING:
                 ProtoWriter.WriteInt32((int)8, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NOT_ENOUGH_CONTRIBUTION:
+                            case global::ProtoCmd.ErrorCode.ERR_CHANGENAME_CD:
                 ProtoWriter.WriteInt32((int)9, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NOT_ENOUGH_LEVEL:
+                            case global::ProtoCmd.ErrorCode.ERR_APPNOT_SUPPORT:
                 ProtoWriter.WriteInt32((int)10, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_MORE_FREE_MAIL:
+                            case global::ProtoCmd.ErrorCode.ERR_SERVER_OPEN_INTERNAL:
                 ProtoWriter.WriteInt32((int)11, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_FUNC_UNLOCKED:
+                            case global::ProtoCmd.ErrorCode.ERR_GAME_VERSION:
                 ProtoWriter.WriteInt32((int)12, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GUILD_CONTRIBUTE_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_GAME_PASSWD:
                 ProtoWriter.WriteInt32((int)13, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GUILD_HELP_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_MUTI_LOGIN:
                 ProtoWriter.WriteInt32((int)14, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GUILD_QUEST_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_MUTI_NAME:
                 ProtoWriter.WriteInt32((int)15, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GUILD_MATCH_TIME_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_NOGAMESERVER:
                 ProtoWriter.WriteInt32((int)16, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_MORE_FREE_BAG:
+                            case global::ProtoCmd.ErrorCode.ERR_NOFINDSERVER:
                 ProtoWriter.WriteInt32((int)17, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PARTY_JOIN_NEED_LEADER:
+                            case global::ProtoCmd.ErrorCode.ERR_ACCESSNOSTART:
                 ProtoWriter.WriteInt32((int)18, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GUILD_MATCH_HP_IS_ZERO:
+                            case global::ProtoCmd.ErrorCode.ERR_USERMAX:
                 ProtoWriter.WriteInt32((int)19, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALREADY_IN_PARTY:
+                            case global::ProtoCmd.ErrorCode.ERR_CDKEY_INVALID:
                 ProtoWriter.WriteInt32((int)20, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PARTY_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_CDKEY_USED:
                 ProtoWriter.WriteInt32((int)21, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALREADY_END:
+                            case global::ProtoCmd.ErrorCode.ERR_ACCESS_NOT_EXISTS:
                 ProtoWriter.WriteInt32((int)22, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_QA_CANT_COMMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_ACCESS_HAS_LOGIN:
                 ProtoWriter.WriteInt32((int)23, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_QA_ANSWER_WRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_ACCESS_TIME_OUT:
                 ProtoWriter.WriteInt32((int)24, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_QA_SCORE_ALREADY_GOT:
+                            case global::ProtoCmd.ErrorCode.ERR_NAME_TOOLONG:
                 ProtoWriter.WriteInt32((int)25, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EMBLEM_ACTIVE_ALREADY:
+                            case global::ProtoCmd.ErrorCode.ERR_ORDER_INVALID:
                 ProtoWriter.WriteInt32((int)26, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EMBLEM_LEVEL_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_DB_ERROR:
                 ProtoWriter.WriteInt32((int)27, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_ALREADY_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_CHANGENAME_NOCARD:
                 ProtoWriter.WriteInt32((int)28, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_CHANGENAME_EXISTED:
                 ProtoWriter.WriteInt32((int)29, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_STATE_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_COMM_GOLDNOTENOUGH:
                 ProtoWriter.WriteInt32((int)30, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_TAX_MIN_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_COMM_DIAMONDNOTENOUGH:
                 ProtoWriter.WriteInt32((int)31, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_BIDDING_MORE_THEN_ONE:
+                            case global::ProtoCmd.ErrorCode.ERR_COMM_TABLE:
                 ProtoWriter.WriteInt32((int)32, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_NOT_FOUND:
+                            case global::ProtoCmd.ErrorCode.ERR_COMM_ITEMNOTENOUGH:
                 ProtoWriter.WriteInt32((int)33, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_CANT_FOR:
+                            case global::ProtoCmd.ErrorCode.ERR_COMM_PLAYER_INVALID:
                 ProtoWriter.WriteInt32((int)34, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_TOP1:
+                            case global::ProtoCmd.ErrorCode.ERR_COMM_PROTO_PRASE:
                 ProtoWriter.WriteInt32((int)35, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_MAIL_RECEIVED:
+                            case global::ProtoCmd.ErrorCode.ERR_COMM_PVP_SCORE_NOT_ENOUGH:
                 ProtoWriter.WriteInt32((int)36, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_LEVEL_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_COMM_NUM_ERR:
                 ProtoWriter.WriteInt32((int)37, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LEVEL_UP:
+                            case global::ProtoCmd.ErrorCode.ERR_COMM_WISH_SCORE_NOT_ENOUGH:
                 ProtoWriter.WriteInt32((int)38, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BATTLE_NUM_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_ADVANCElEVELLIMIT:
                 // The numbering goes from 38 straight to 40. No case writes 39, so 39 never
                 // appears on the wire from this method.
                 ProtoWriter.WriteInt32((int)40, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_MASK_DAILY_NUM_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_NOAGATE:
                 ProtoWriter.WriteInt32((int)41, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_MASK_WEEK_NUM_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_LOCK_ERR:
                 ProtoWriter.WriteInt32((int)42, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_MASK_STATE_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_IS_NOT_AGATE:
                 ProtoWriter.WriteInt32((int)43, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_MASK_TIMES_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_STONELEVELLIMIT:
                 ProtoWriter.WriteInt32((int)44, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_MASK_COOLING_TIME:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMESTONE:
                 ProtoWriter.WriteInt32((int)45, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_MASK_LOCK:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMERUNE:
                 ProtoWriter.WriteInt32((int)46, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_MASK_UPDATE_MASK_CONFIRM_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_SAMERUNETYPE:
                 ProtoWriter.WriteInt32((int)47, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_MASK_LEVEL_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_HOLENORUNE:
                 ProtoWriter.WriteInt32((int)48, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BESKILL_LOCK:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_NOPART:
                 ProtoWriter.WriteInt32((int)49, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BESKILL_NOT_IS_SUCCESIVE:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_FAIL:
                 ProtoWriter.WriteInt32((int)50, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BESKILL_SUCCESIVE_LOCK:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTEXIST:
                 ProtoWriter.WriteInt32((int)51, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BESKILL_NOT_FOUND:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTINPACK:
                 ProtoWriter.WriteInt32((int)52, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BESKILL_CONFIG_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTEQUIP:
                 ProtoWriter.WriteInt32((int)53, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BESKILL_NO_ITEM:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTENOUGH:
                 ProtoWriter.WriteInt32((int)54, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EXCHANGE_TIME_LIMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTREACHLEVEL:
                 ProtoWriter.WriteInt32((int)55, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NPC_SERVICE_TIMES_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_ISLOCKED:
                 ProtoWriter.WriteInt32((int)56, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TRADE_MAIL_SEND_FAILED:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_MATERIALNOTENOUGH:
                 ProtoWriter.WriteInt32((int)57, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TRADE_ITEM_IS_PACKAGE:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_INEQUIPPACK:
                 ProtoWriter.WriteInt32((int)58, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TRADE_NOT_IN_HIS_BAG:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_PACKFULL:
                 ProtoWriter.WriteInt32((int)59, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TRADE_ITEM_IS_USING:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_CANOTADVANCE:
                 ProtoWriter.WriteInt32((int)60, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BATTLE_END:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_QUALITYLIMIT:
                 ProtoWriter.WriteInt32((int)61, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BATTLE_INPUT:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_USE_ERRSTATE:
                 ProtoWriter.WriteInt32((int)62, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_PLAYER:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTSTONE:
                 ProtoWriter.WriteInt32((int)63, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TASK_COMMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_HOLEDISENABLE:
                 ProtoWriter.WriteInt32((int)64, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TASK_GIVEUP:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_HOLENOSTONE:
                 ProtoWriter.WriteInt32((int)65, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NOT_ENOUGH_SVRCOIN:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_HOLEHASSTONE:
                 ProtoWriter.WriteInt32((int)66, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NOT_ENOUGH_ITEM:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_HOLEIDERR:
                 ProtoWriter.WriteInt32((int)67, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SAVEFILE_DATAWRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_STONETYPEERR:
                 ProtoWriter.WriteInt32((int)68, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SAVEFILE_NOTEXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_HOLENOTMAKED:
                 ProtoWriter.WriteInt32((int)69, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SAVEFILE_SETFAIL:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_USE_NOTAR:
                 ProtoWriter.WriteInt32((int)70, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SAVEFILE_LOADFAIL:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_USE_TOOFAR:
                 ProtoWriter.WriteInt32((int)71, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SMS_TIME_INTERVAL:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_STRENGTHENLIMIT:
                 ProtoWriter.WriteInt32((int)72, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_CANDY_TIMES:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTWING:
                 ProtoWriter.WriteInt32((int)73, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_MSG_NEED_BINGPHONE:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_EQUIPROLEERR:
                 ProtoWriter.WriteInt32((int)74, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PACKAGE_TIMESMAX:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_SAMESTONETYPE:
                 ProtoWriter.WriteInt32((int)75, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PACKAGE_PRIZE:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_CANNOTFUSE:
                 ProtoWriter.WriteInt32((int)76, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DEPOSIT_NO_REQUEST:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_MONEYLIMIT:
                 ProtoWriter.WriteInt32((int)77, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DEPOSIT_REFUNDED:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_MONEYNOTENOUGH:
                 ProtoWriter.WriteInt32((int)78, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DEPOSIT_REFUND_DATE:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_ERRCONFIGDATA:
                 ProtoWriter.WriteInt32((int)79, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DEPOSIT_HOURS_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_NOFASHION:
                 ProtoWriter.WriteInt32((int)80, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ONLINE_TASK_COMPLETE:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_CANOTMERGE:
                 ProtoWriter.WriteInt32((int)81, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EVENT_TIMER_OFF:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_FASHIONCANOTDEC:
                 // The numbering goes from 81 straight to 83. No case writes 82.
                 ProtoWriter.WriteInt32((int)83, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EVENT_SCORE_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_WINGADVANCEFAIL:
                 ProtoWriter.WriteInt32((int)84, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EVENT_EXCHANGE_TIMES_LIMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_PACKFULLSENDMAIL:
                 ProtoWriter.WriteInt32((int)85, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CARNIVAL_EXCHANGE_TIMES:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_NOTWEAPON:
                 ProtoWriter.WriteInt32((int)86, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RESALER_NOT_FOUND:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_WEAPON_NO_SPIRIT_STONE:
                 ProtoWriter.WriteInt32((int)87, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ACTIVATION_CODE_NOT_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_OrderLimit:
                 ProtoWriter.WriteInt32((int)88, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ACTIVATION_CODE_IS_USED:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_Lock:
                 ProtoWriter.WriteInt32((int)89, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ACTIVATION_CODE_IS_BIND:
+                            case global::ProtoCmd.ErrorCode.ERR_ITEM_REFORM_ATTR_MAX:
                 ProtoWriter.WriteInt32((int)90, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_STORE_BAG_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_EQUIPREFORM_LEVEL_ERR:
                 ProtoWriter.WriteInt32((int)91, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_XINWU:
+                            case global::ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHPLAYER:
                 // The numbering jumps from 91 to 100 here. The ranges 92–99 and 108–129 are never
                 // written by this switch.
                 ProtoWriter.WriteInt32((int)100, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_FLOWER:
+                            case global::ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHARC:
                 ProtoWriter.WriteInt32((int)101, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_HUNSA:
+                            case global::ProtoCmd.ErrorCode.ERR_SCIENCE_TIMECOOL:
                 ProtoWriter.WriteInt32((int)102, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_PANTS:
+                            case global::ProtoCmd.ErrorCode.ERR_SCIENCE_GOLDNOTENOUGH:
                 ProtoWriter.WriteInt32((int)103, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_TIARA:
+                            case global::ProtoCmd.ErrorCode.ERR_SCIENCE_CRYSTALNOTENOUGH:
                 ProtoWriter.WriteInt32((int)104, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_SHOES:
+                            case global::ProtoCmd.ErrorCode.ERR_PRATICE_DOINGPRATICE:
                 ProtoWriter.WriteInt32((int)105, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_CAR:
+                            case global::ProtoCmd.ErrorCode.ERR_PRATICE_REPEAT:
                 ProtoWriter.WriteInt32((int)106, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_BOUQUET:
+                            case global::ProtoCmd.ErrorCode.ERR_ARENA_FIGHT_COOLTIME:
                 ProtoWriter.WriteInt32((int)107, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CAVE_USE_ITEM_NO:
+                            case global::ProtoCmd.ErrorCode.ERR_MAZE_GET:
                 ProtoWriter.WriteInt32((int)130, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CAVE_BOSS_USE_ITEM_NO:
+                            case global::ProtoCmd.ErrorCode.ERR_MAZE_NOTMONEY:
                 ProtoWriter.WriteInt32((int)131, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CAVE_NO_MONSTER:
+                            case global::ProtoCmd.ErrorCode.ERR_MAZE_OVERMAXLAYER:
                 ProtoWriter.WriteInt32((int)132, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CAVE_OVER_RANK:
+                            case global::ProtoCmd.ErrorCode.ERR_MAZE_NOTTIMES:
                 ProtoWriter.WriteInt32((int)133, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CAVE_NO_REWARD:
+                            case global::ProtoCmd.ErrorCode.ERR_MAZE_NOTRESUR:
                 ProtoWriter.WriteInt32((int)134, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CAVE_HAS_REWARD:
+                            case global::ProtoCmd.ErrorCode.ERR_MAZE_OVERCURLAYER:
                 ProtoWriter.WriteInt32((int)135, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_LIST_CTF_NOT_QUALITY:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_UNKNOWN:
                 // A new range starts at 150. The values 136–149 have no case.
                 ProtoWriter.WriteInt32((int)150, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_LIST_CTF_NO_RIGHT:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_MAILNOTEXIST:
                 ProtoWriter.WriteInt32((int)151, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_LIST_CTF_NO_GUILD:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_TARGETNOTEXIST:
                 ProtoWriter.WriteInt32((int)152, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_LIST_CTF_SETTING_NOT_END:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_NOCONTENT:
                 ProtoWriter.WriteInt32((int)153, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_LIST_CTF_NO_SIGN:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_CONTENTTOOLONG:
                 ProtoWriter.WriteInt32((int)154, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_LINEUP_INIT:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_TARGETBOXFULL:
                 ProtoWriter.WriteInt32((int)155, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_LINEUP_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_NOATTACHMENT:
                 ProtoWriter.WriteInt32((int)156, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_LINEUP_CRAP:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_NOITEMEXIST:
                 ProtoWriter.WriteInt32((int)157, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_LINEUP_MAKING:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_NOMONEYTOGET:
                 ProtoWriter.WriteInt32((int)158, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_LINEUP_INCITE:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_PACKISFULL:
                 ProtoWriter.WriteInt32((int)159, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_CARD_COMPOSE_UNQUALIFIED:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_PAYTIMETYPEWRONG:
                 ProtoWriter.WriteInt32((int)167, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_CARD_IS_ALREADY_LEADER:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_ITEMIDREPEAT:
                 ProtoWriter.WriteInt32((int)168, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_UPDATE_FIGHTER:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_MONEYNOTENOUGH:
                 ProtoWriter.WriteInt32((int)169, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_DOCK_EMPTY:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_ITEMNOTEXIST:
                 ProtoWriter.WriteInt32((int)170, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_CTF_SIGN_DELETED:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_ITEMCANNOTTRADE:
                 ProtoWriter.WriteInt32((int)172, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_SOCIETY_HAVE_SHIP_CARD:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_PAYITEMNOPRICE:
                 ProtoWriter.WriteInt32((int)173, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_SOCIETY_HAVE_SOCIETY_SHIP_CARD:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_NOTALLOWKICK:
                 ProtoWriter.WriteInt32((int)174, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_SOCIETY_SHIP_LIST_EMPTY:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_NOTARGET:
                 ProtoWriter.WriteInt32((int)175, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_SOCIETY_LEADER_SHIP_CARD:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_HASATTACHMENT:
                 ProtoWriter.WriteInt32((int)176, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHIP_SOCIETY_CACHE_SHIP_CARD:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_ISPROCESSING:
                 ProtoWriter.WriteInt32((int)177, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BAG_NOT_FREE:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_CANNOTSENDTOSELF:
                 ProtoWriter.WriteInt32((int)178, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SOCIETY_SIGN_SUCCESS:
+                            case global::ProtoCmd.ErrorCode.ERR_MAIL_TYPEWRONG:
                 ProtoWriter.WriteInt32((int)180, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_STOREROOM_BUY_ITEM_LENGTH_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_COMPFURM_ALEADYLEARN:
                 ProtoWriter.WriteInt32((int)185, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RUNE_ITEM_EQUIPED:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_CFGERR:
                 ProtoWriter.WriteInt32((int)190, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RUNE_ITEM_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYLEARN:
                 ProtoWriter.WriteInt32((int)191, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RUNE_NEED_EQUIP:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOENOUGHPOINT:
                 ProtoWriter.WriteInt32((int)192, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RUNE_ITEM_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNPRESKILL:
                 ProtoWriter.WriteInt32((int)193, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RUNE_NOT_COMPOSE:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNLASTLV:
                 ProtoWriter.WriteInt32((int)194, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RUNE_BAG_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_DEFAULTSKILL:
                 ProtoWriter.WriteInt32((int)195, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RUNE_LV_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKEXP:
                 ProtoWriter.WriteInt32((int)196, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RUNE_ITEM_REWORKED:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKMONEY:
                 ProtoWriter.WriteInt32((int)197, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RUNE_ITEM_ISNOT_EPIC:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKITEM:
                 ProtoWriter.WriteInt32((int)198, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RUNE_NOT_ENOUGH_LUNA:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLELV:
                 ProtoWriter.WriteInt32((int)199, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_STOREHOUSE_NOT_ENOUGH_LUNA:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLETYPE:
                 ProtoWriter.WriteInt32((int)200, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_UNION_PLAYER_LEVELGAPMAX:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNSKILL:
                 ProtoWriter.WriteInt32((int)201, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_UNION_CANCEL_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYDOUBLESKILL:
                 ProtoWriter.WriteInt32((int)202, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_UNION_SIGN_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTDOUBLESKILL:
                 ProtoWriter.WriteInt32((int)203, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_UNION_ALREADY:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_GENFAULT:
                 ProtoWriter.WriteInt32((int)204, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_UNION_LEVELGAPMAX:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOLEARNTIME:
                 ProtoWriter.WriteInt32((int)205, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_UNION_OPEN_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTENOUGHCHROMOSOME:
                 ProtoWriter.WriteInt32((int)206, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_MAIN_COIN_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_UNKNOW:
                 ProtoWriter.WriteInt32((int)211, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_USE_ITEM_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_TIMEINTERLIMIT:
                 ProtoWriter.WriteInt32((int)212, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CAVE_CEN_STEP_FAIL_NEXT_NO:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_CONTENTTOOLONG:
                 ProtoWriter.WriteInt32((int)213, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_STORE_CARD_COUNT_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_TARGETOFFLINE:
                 ProtoWriter.WriteInt32((int)214, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CAVE_CEN_NOT_DOING_NO_ENTER:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_CANNOTSENDTOSELF:
                 ProtoWriter.WriteInt32((int)215, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_UNION_CLOSE_COUNTDOWN:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTSELF:
                 ProtoWriter.WriteInt32((int)216, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_UNION_CANCEL_SUCCESS:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTTARGET:
                 ProtoWriter.WriteInt32((int)217, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_OCTO_CAPTURE_FINISHED:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_LEVTOOLOW:
                 ProtoWriter.WriteInt32((int)218, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_OCTO_SCORE_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_MONEYNOTENOUGH:
                 ProtoWriter.WriteInt32((int)219, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_OCTO_CAPTURE_SUCCESS:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_LACKITEM:
                 ProtoWriter.WriteInt32((int)220, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_OCTO_FORCE_MATCH_SIGNED:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_NOTTEAM:
                 ProtoWriter.WriteInt32((int)221, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_OCTO_NOT_CAPTURE_TIME:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_NOTARMY:
                 ProtoWriter.WriteInt32((int)222, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_OCTO_HAS_BEEN_OCCUPIED:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_TARGETNOTEXIST:
                 ProtoWriter.WriteInt32((int)223, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_OCTO_DEFEND_FINISHED:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_NOTSOCIATY:
                 ProtoWriter.WriteInt32((int)224, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_OCTO_PLAYER_NUMBER_OVERFLOW:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_DISABLECHAT:
                 ProtoWriter.WriteInt32((int)225, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_OCTO_CONTINUOUS_SUCCESS:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_FREECOUNTLIMIT:
                 ProtoWriter.WriteInt32((int)226, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_UNLOCKED:
+                            case global::ProtoCmd.ErrorCode.ERR_CREATE_SINGLEFB:
                 ProtoWriter.WriteInt32((int)240, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_NOT_IS_CHECK_ANSWER_TIME:
+                            case global::ProtoCmd.ErrorCode.ERR_NOFIND_SINGLEFB:
                 ProtoWriter.WriteInt32((int)241, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_NOT_HAVE_ANSWER_SCORE_ID:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLEINIT_SINGLEFB:
                 ProtoWriter.WriteInt32((int)242, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_ALREADY_ANSWER:
+                            case global::ProtoCmd.ErrorCode.ERR_BOSSNOTKILL_SINGLEFB:
                 ProtoWriter.WriteInt32((int)243, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_ANSWER_WRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_LOADMAPFAILTRUE_FB:
                 ProtoWriter.WriteInt32((int)244, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_LOSER_RECIVED:
+                            case global::ProtoCmd.ErrorCode.ERR_MONSTERTEAMNOFIND_FB:
                 ProtoWriter.WriteInt32((int)245, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_NOT_QUALIFICATION:
+                            case global::ProtoCmd.ErrorCode.ERR_RELIVE_NUM_INVALID:
                 // ERROR_PVP_NOT_QUALIFICATION writes 239, one below the 240 that starts the PVP
                 // block, even though its case sits between 245 and 246. The order of cases has no
                 // effect on the encoding.
                 ProtoWriter.WriteInt32((int)239, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_WINNER_RECIVED:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_CREATEROOM:
                 ProtoWriter.WriteInt32((int)246, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_ALREADY_OUTED:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_PASSWORD:
                 ProtoWriter.WriteInt32((int)247, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_NOT_LOGON_PVP_CENTER:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_PLAYERLEVEL:
                 ProtoWriter.WriteInt32((int)248, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_LOGON_FAIL:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_FINDROOM:
                 ProtoWriter.WriteInt32((int)249, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_ALREADY_IN_GROUP:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_PLAYERBATTLE:
                 ProtoWriter.WriteInt32((int)250, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_NOT_HAVE_GROUP_ID:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_PLAYERINROOM:
                 ProtoWriter.WriteInt32((int)251, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_INVITE_ALREADY_USED:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_ZHENFA:
                 ProtoWriter.WriteInt32((int)252, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_GROUP_IS_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_NOTFBNUM:
                 ProtoWriter.WriteInt32((int)253, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_NOT_IS_LEADER:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTPLAN:
                 ProtoWriter.WriteInt32((int)254, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_OUTGROUP_FAIL:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_NOTLEADER:
                 ProtoWriter.WriteInt32((int)255, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_GROUP_NOT_EXIT:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_FBEXIST:
                 ProtoWriter.WriteInt32((int)256, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_GROUP_ALREADY_END:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_NOTFINFISHPREFB:
                 ProtoWriter.WriteInt32((int)257, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_ANSWER_ALREADY_END:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_NOTKICKPLAYER:
                 ProtoWriter.WriteInt32((int)258, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_ARENA_IS_UPDATE:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_ROOMPLAYERFULL:
                 ProtoWriter.WriteInt32((int)259, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_NOT_REACH_SCORE:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_ZHENFAPOSHAVEPLAYER:
                 ProtoWriter.WriteInt32((int)260, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_BATTLE_NUM_LOW:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTLINE:
                 ProtoWriter.WriteInt32((int)261, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_POS_NOT_COMPLETE:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_LEATERNOTSETOUT:
                 ProtoWriter.WriteInt32((int)262, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_POS_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTSETOUT:
                 ProtoWriter.WriteInt32((int)263, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_GROUP_GIVEUP:
+                            case global::ProtoCmd.ErrorCode.ERR_SCENE_TYPE_INVALID:
                 ProtoWriter.WriteInt32((int)264, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_PLAYER_OFFLINE:
+                            case global::ProtoCmd.ErrorCode.ERR_INTO_SCENE_INVALID:
                 ProtoWriter.WriteInt32((int)265, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_TOP1_RANKING_GIVEUP:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_LEADER_LEAVE:
                 ProtoWriter.WriteInt32((int)266, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PVP_POS_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_TEAM_MATCH_FAIL:
                 ProtoWriter.WriteInt32((int)267, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DRESS_HAS_OWNED:
+                            case global::ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTMONEY:
                 ProtoWriter.WriteInt32((int)280, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DRESS_REFIT:
+                            case global::ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTITEM:
                 ProtoWriter.WriteInt32((int)281, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DRESS_NOT_OWN:
+                            case global::ProtoCmd.ErrorCode.ERR_STAGEDROP_ITEMEXIST:
                 ProtoWriter.WriteInt32((int)282, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_UPDATE_STRING_LANDWORDS_EMPTY:
+                            case global::ProtoCmd.ErrorCode.ERR_STAGEDROP_FINISH:
                 ProtoWriter.WriteInt32((int)283, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_COUNT_25:
+                            case global::ProtoCmd.ErrorCode.ERR_TASK_FINISH:
                 // A block starts at 300 here. The values 284–299 are unused in this mapping.
                 ProtoWriter.WriteInt32((int)300, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_COUNT_30:
+                            case global::ProtoCmd.ErrorCode.ERR_TASK_FAIL:
                 ProtoWriter.WriteInt32((int)301, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_IIROIIRO_NO_CURR_GROUP:
+                            case global::ProtoCmd.ErrorCode.ERR_TASK_PLAYERSTATEERR:
                 ProtoWriter.WriteInt32((int)302, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_IIROIIRO_QUEST_NO_READY:
+                            case global::ProtoCmd.ErrorCode.ERR_TASK_PACKAGEFULL:
                 ProtoWriter.WriteInt32((int)303, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_IIROIIRO_CANT_COMMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_TASK_SELECTREVARD:
                 ProtoWriter.WriteInt32((int)304, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_IIROIIRO_ALREADY_COMMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_TASK_MAILREWARDITEM:
                 ProtoWriter.WriteInt32((int)305, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_ITEM_ALREADY_CANCEL:
+                            case global::ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSPRITE:
                 ProtoWriter.WriteInt32((int)340, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_CANCEL_TIME_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTPEOPLE:
                 ProtoWriter.WriteInt32((int)341, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_ITEM_CANCEL_INGORE_OWNER:
+                            case global::ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTMONEY:
                 ProtoWriter.WriteInt32((int)342, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_ITEM_ALREADY_SOLD:
+                            case global::ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSOLDIER:
                 ProtoWriter.WriteInt32((int)343, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUCTION_ITEM_NOT_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_SOLDIERS_OVERPLAYERSOLDIERSBAL:
                 ProtoWriter.WriteInt32((int)344, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_QUEST_TYPE_UNNEED:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLE_UNKNOW:
                 ProtoWriter.WriteInt32((int)361, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NOT_MATCH_CANDIDATES:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLE_COOLTIME:
                 ProtoWriter.WriteInt32((int)362, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_HOW_MUCH_ARE_YOU:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLE_SKILLNOEXIST:
                 ProtoWriter.WriteInt32((int)363, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_XDEYES_INVESTING:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLE_ANGRYNOTENOUGH:
                 ProtoWriter.WriteInt32((int)364, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_XDEYES_MORE_THAN_ONCE:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLE_SKILLLOCK:
                 ProtoWriter.WriteInt32((int)365, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_XDEYES_CANDIDATES_NUM_WRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLE_SKILLRANGETARGET:
                 ProtoWriter.WriteInt32((int)366, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_XDEYES_MATCH_END_TIMER_NOT_WITHIN_AWARD_TIME:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLE_INIT:
                 ProtoWriter.WriteInt32((int)367, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_XDEYES_MATCH_END_NOT_WITHIN_AWARD_TIME:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLE_BATTLEPOS:
                 ProtoWriter.WriteInt32((int)368, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_XDEYES_MATCH_END_BUT_NO_AWARD:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLE_OBJNOTEXIST:
                 ProtoWriter.WriteInt32((int)369, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIGWHEEL_ID_NOT_FOUND:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLEAWARD_NOT:
                 ProtoWriter.WriteInt32((int)420, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIGWHEEL_CAN_NOT_TWICE:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLEAWARD_LOCAL:
                 ProtoWriter.WriteInt32((int)421, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIGWHEEL_NO_AWARD:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLEAWARD_PARAM:
                 ProtoWriter.WriteInt32((int)422, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIGWHEEL_NEED_BIND_PHONE:
+                            case global::ProtoCmd.ErrorCode.ERR_BATTLEAWARD_GAINITEM:
                 ProtoWriter.WriteInt32((int)423, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIGWHEEL_CHANGED_SLOTMACHINE:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NOTREACHLAYER:
                 ProtoWriter.WriteInt32((int)440, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIGWHEEL_ACTIVITY_CLOSED:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_MallTypeError:
                 ProtoWriter.WriteInt32((int)441, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIGWHEEL_MONEY_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NOTGold:
                 ProtoWriter.WriteInt32((int)442, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIGWHEEL_TIMES_LIMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NOTNum:
                 ProtoWriter.WriteInt32((int)443, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIGWHEEL_RESULT_NOT_FOUND:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NOTDisplay:
                 ProtoWriter.WriteInt32((int)444, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIGWHEEL_COINTYPE_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NOTVIPLevel:
                 ProtoWriter.WriteInt32((int)445, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIGWHEEL_COST_TYPE_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NOTItem:
                 ProtoWriter.WriteInt32((int)446, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIGWHEEL_TIMES_PER_LOTTERY_INVALID:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NumErr:
                 ProtoWriter.WriteInt32((int)447, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIGWHEEL_NOT_ENOUGH_REDSTRIPE:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_BuyNumLimit:
                 ProtoWriter.WriteInt32((int)448, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIG_SALES_CAN_NOT_TWICE:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NoBuyNum:
                 ProtoWriter.WriteInt32((int)449, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIG_SALES_NOT_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NoMoney:
                 ProtoWriter.WriteInt32((int)450, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIG_SALES_SCORE_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NoDiamond:
                 ProtoWriter.WriteInt32((int)451, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIG_SALES_SCORE_NOT_ENOUGH_TO_DEL:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NoRuneClip:
                 ProtoWriter.WriteInt32((int)452, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIG_SALES_EXCHANGE_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_RefreshNumLimit:
                 ProtoWriter.WriteInt32((int)453, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIG_SALES_ID_NOT_FOUND:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NoCredits:
                 ProtoWriter.WriteInt32((int)454, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIG_SALES_NOT_BIND_PHONE:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NoFreeRefresh:
                 ProtoWriter.WriteInt32((int)455, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIG_SALES_NOT_BIND_PHONE_NO_DRAW:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_IsInsure:
                 ProtoWriter.WriteInt32((int)456, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIG_SALES_DRAW_ALLREADY:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NoBusiness:
                 ProtoWriter.WriteInt32((int)457, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIG_SALES_NOT_BIND_PHONE_NO_EXCHAGE:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_RobTimeLimit:
                 ProtoWriter.WriteInt32((int)458, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ANIMAL_RIDDLE_WRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_RobbedTimesLimit:
                 ProtoWriter.WriteInt32((int)459, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ANIMAL_ALREADY_GUESSED:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_RobbingLimit:
                 ProtoWriter.WriteInt32((int)460, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ANIMAL_POS_NOT_COMPLETE:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_HasBusiness:
                 ProtoWriter.WriteInt32((int)461, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_COIN_MONEY_WRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_BusinessTimesLimit:
                 ProtoWriter.WriteInt32((int)462, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_COIN_ALREADY_GUESSED:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_BusinessIsFinish:
                 ProtoWriter.WriteInt32((int)463, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ANIMAL_POS_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_BusinessIsEnd:
                 ProtoWriter.WriteInt32((int)464, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ANIMAL_START:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_BusinessIsDoing:
                 ProtoWriter.WriteInt32((int)465, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_HAPPY_DRAW_SOLD:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_CanotRobMyself:
                 ProtoWriter.WriteInt32((int)466, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_HAPPY_DRAW_DEL_LOCK:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_NoRobTimes:
                 ProtoWriter.WriteInt32((int)467, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_HAPPY_DRAW_NONELOCK:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_CanotRefreshMall:
                 ProtoWriter.WriteInt32((int)468, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_HAPPY_DRAW_PALYERMAX:
+                            case global::ProtoCmd.ErrorCode.ERR_AUGURY_NoAuguryCount:
                 ProtoWriter.WriteInt32((int)469, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SLOTMACHINE_FREE_TIMES_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_AUGURY_NofreeChange:
                 ProtoWriter.WriteInt32((int)470, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SLOTMACHINE_SPECIAL_NOT_DRAWTIME:
+                            case global::ProtoCmd.ErrorCode.ERR_AUGURY_NoReward:
                 ProtoWriter.WriteInt32((int)471, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SLOTMACHINE_SPECIAL_SLOTTIMES_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_AUGURY_HasReward:
                 ProtoWriter.WriteInt32((int)472, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SLOTMACHINE_SPECIAL_ALREADYDRAW:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_RobCDLimit:
                 ProtoWriter.WriteInt32((int)473, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIG_SALES_NOT_ENOUGH_RIGHT:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_CanRob:
                 ProtoWriter.WriteInt32((int)474, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIG_SALES_RETVAL_FAILED:
+                            case global::ProtoCmd.ErrorCode.ERR_AUGURY_ChangeFateLimit:
                 ProtoWriter.WriteInt32((int)475, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BIG_SALES_NOT_ENOUGH_EXC:
+                            case global::ProtoCmd.ErrorCode.ERR_MALL_HaveFashion:
                 ProtoWriter.WriteInt32((int)476, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHAKE_ALREADY_FOLLOW:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_NameTooLong:
                 ProtoWriter.WriteInt32((int)500, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHAKE_ALREADY_SHAKE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_InvalidString:
                 ProtoWriter.WriteInt32((int)501, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHAKE_NEED_FOLLOW:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildExist:
                 ProtoWriter.WriteInt32((int)502, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHAKE_NEED_BIND_PHONE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildNotExist:
                 ProtoWriter.WriteInt32((int)503, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RETURNGIFT_NOEXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildMemberFull:
                 ProtoWriter.WriteInt32((int)504, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RETURNGIFT_ALREADY_SUBMITED:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildMoneyNotEnough:
                 ProtoWriter.WriteInt32((int)505, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CARNIVAL_VIP_NO_MAX_ITEM:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildLvTooLow:
                 ProtoWriter.WriteInt32((int)506, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RETURNGIFT_VIPLIMIT_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildLvFull:
                 ProtoWriter.WriteInt32((int)507, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SIGN_NOT_VIP:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyHasGuild:
                 ProtoWriter.WriteInt32((int)508, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SIGN_GOT_VIP_ITEM:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyApplied:
                 ProtoWriter.WriteInt32((int)509, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TAXI_ALREADY_TAKE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyMember:
                 ProtoWriter.WriteInt32((int)510, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TAXI_CANT_RESEND:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerLvNotReach:
                 ProtoWriter.WriteInt32((int)511, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TAXI_NO_MORE_FREE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerLeaveTimeLimit:
                 ProtoWriter.WriteInt32((int)512, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CARNIVAL_NO_MORE_FREE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerMoneyNotEnough:
                 ProtoWriter.WriteInt32((int)513, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CARNIVAL_GOT:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotGuildMember:
                 ProtoWriter.WriteInt32((int)514, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PACKAGE_NO_TIMES:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontHaveRight:
                 ProtoWriter.WriteInt32((int)515, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PACKAGE_TIMESGIFT_UNENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontOnline:
                 ProtoWriter.WriteInt32((int)516, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SIGN_MONTH_CAN_NOT_BUCHANG:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontApply:
                 ProtoWriter.WriteInt32((int)517, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SIGN_DAY_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontBeInvite:
                 ProtoWriter.WriteInt32((int)518, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PACKAGE_NO_WANT_ROLE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotFind:
                 ProtoWriter.WriteInt32((int)519, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BUSY_AT_PRESENT:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotInGuild:
                 ProtoWriter.WriteInt32((int)520, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_INVITE_INTERVAL:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_LeaderCantQuit:
                 ProtoWriter.WriteInt32((int)521, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DISSENT_TOO_LONG:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_CantKickOfficer:
                 ProtoWriter.WriteInt32((int)522, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_IN_PREPARATION:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_CantKickYourself:
                 ProtoWriter.WriteInt32((int)523, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_IS_SINGLE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildExpNotEnough:
                 ProtoWriter.WriteInt32((int)524, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ADD_NOT_FOUND:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_GuildPositionFull:
                 ProtoWriter.WriteInt32((int)525, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CODE_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_SkillLvFull:
                 ProtoWriter.WriteInt32((int)526, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_CANCEL_INTERVAL:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PlayerSkillLvFull:
                 ProtoWriter.WriteInt32((int)527, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALREADY_MARRIED:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoCnt:
                 ProtoWriter.WriteInt32((int)528, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ROOM_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoFreeCnt:
                 ProtoWriter.WriteInt32((int)529, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_COSTUME_OWNED:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_Mine_MaxEarnTimes:
                 ProtoWriter.WriteInt32((int)530, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALREADY_IN_SHAKEDICE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_ContributionNotEnough:
                 ProtoWriter.WriteInt32((int)531, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SHAKE_SKILLPOINT_WRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_ShopNotSellItem:
                 ProtoWriter.WriteInt32((int)532, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ATKALL_CD:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_ShopLvTooLow:
                 ProtoWriter.WriteInt32((int)533, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SIGN_RECORDING_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_NotCooling:
                 ProtoWriter.WriteInt32((int)534, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SIGN_REACH_MAXTIMES:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PromotPostionLow:
                 ProtoWriter.WriteInt32((int)535, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SIGN_NOT_REACH_MAXTIMES:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_BlessCountLimit:
                 ProtoWriter.WriteInt32((int)536, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TREASURE_VIP_REACH_MAXTIMES:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PackageFull:
                 ProtoWriter.WriteInt32((int)537, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TREASURE_CAN_NOT_DIG_NOW:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_BlessNoReward:
                 ProtoWriter.WriteInt32((int)538, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TREASURE_DIG_HISTORY_INCORRECT:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_ApplyMuch:
                 ProtoWriter.WriteInt32((int)539, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TREASURE_FRIEND_HELP:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_TreasureCountLimit:
                 ProtoWriter.WriteInt32((int)540, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TREASURE_BAG_SHORTAGE:
+                            case global::ProtoCmd.ErrorCode.ERR_TREASURE_NoTreasure:
                 ProtoWriter.WriteInt32((int)541, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TREASURE_STATUE_NOT_FINISHED:
+                            case global::ProtoCmd.ErrorCode.ERR_TREASURE_IsNotTreasure:
                 ProtoWriter.WriteInt32((int)542, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TREASURE_NOT_NEED_HELP:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_TIME:
                 ProtoWriter.WriteInt32((int)543, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_MAIL_RETURN_SENT:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_MUTI:
                 ProtoWriter.WriteInt32((int)544, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_UPDATE_OR_PK_CRYSTAL_SCENE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_RECORD:
                 ProtoWriter.WriteInt32((int)545, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_IN_CRYSTAL_SPACE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_MATCH:
                 ProtoWriter.WriteInt32((int)546, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_IN_WEDDING_SPACE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_NoBlessReward:
                 ProtoWriter.WriteInt32((int)547, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_IN_PVP_CENTER_SPACE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_VipLevelLimit:
                 ProtoWriter.WriteInt32((int)548, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_IN_CT_SPACE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_MATCH_FAIL:
                 ProtoWriter.WriteInt32((int)549, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_IN_DICE_SPACE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_Unknown_MineIdx:
                 ProtoWriter.WriteInt32((int)550, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_IN_OSC_SPACE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_MineStatusWrong:
                 ProtoWriter.WriteInt32((int)551, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_IN_MSC_SPACE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_MineNoneGain:
                 ProtoWriter.WriteInt32((int)552, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CAN_USE_ONLY_NEW_ITEM_IN_OSC:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_MineGainFail:
                 ProtoWriter.WriteInt32((int)553, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CAN_USE_ONLY_NEW_ITEM_IN_MSC:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_NoMineFB:
                 ProtoWriter.WriteInt32((int)554, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BULLETIN_EDIT_EXCEPTION:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLF_PlayerLevelNotEnough:
                 ProtoWriter.WriteInt32((int)560, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ZY_CHOSEN_COUNT_UPPER_LIMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLF_WerwolfLevelLimit:
                 ProtoWriter.WriteInt32((int)561, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PRANK_EXISTED:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLF_ERRCONFIGDATA:
                 ProtoWriter.WriteInt32((int)562, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PRANK_ALREADY_REQUESTED:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLF_MaterialError:
                 ProtoWriter.WriteInt32((int)563, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PRANK_CARRIED:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLF_FAIL:
                 ProtoWriter.WriteInt32((int)564, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NOT_USE_LEAVE:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLF_NoMaterial:
                 ProtoWriter.WriteInt32((int)565, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PRANK_NO_MORE_FREE:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLF_NoMoney:
                 ProtoWriter.WriteInt32((int)566, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PRANK_REQUEST_TIRED:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLF_AlreadyTransfer:
                 ProtoWriter.WriteInt32((int)567, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PRANK_ONEDAY_ONCE:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLF_ForceTransfer:
                 ProtoWriter.WriteInt32((int)568, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_ALREADY_IN:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerNotExist:
                 ProtoWriter.WriteInt32((int)600, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_ALREADY_IN_SPECIAL_TEAM:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_CanNotAddMeFriend:
                 ProtoWriter.WriteInt32((int)601, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_APPLY_SENT:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInFriendList:
                 ProtoWriter.WriteInt32((int)602, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_NEED_PASS:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_MyFriendLimit:
                 ProtoWriter.WriteInt32((int)603, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_NOT_IN_ANY:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerFriendLimit:
                 ProtoWriter.WriteInt32((int)604, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_TOO_RICH:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_WaitForAnswer:
                 ProtoWriter.WriteInt32((int)605, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_TOO_POOR:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerOffline:
                 ProtoWriter.WriteInt32((int)606, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_NO_SUIT_ITEM:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotFriend:
                 ProtoWriter.WriteInt32((int)607, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_TEAM_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInBlacklist:
                 ProtoWriter.WriteInt32((int)608, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_TEAM_ALREADY_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotInBlacklist:
                 ProtoWriter.WriteInt32((int)609, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_TEAM_HAS_END:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsMyGuaidian:
                 ProtoWriter.WriteInt32((int)610, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_MATCHING_STATUE_NO_EXIT:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_SameGuaidianType:
                 ProtoWriter.WriteInt32((int)611, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_ALREADY_MATCHING:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_NewsNotExist:
                 ProtoWriter.WriteInt32((int)612, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_NO_SUIT_PLAYER:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_GuaidianTypeNone:
                 ProtoWriter.WriteInt32((int)613, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_NOT_IN_GROUP:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_NewsIsPraised:
                 ProtoWriter.WriteInt32((int)614, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_MATCHING_PEOPLE_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotMyGuaidian:
                 ProtoWriter.WriteInt32((int)615, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_MATCHING_HELP_GUILD:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_IsNotSocialProp:
                 ProtoWriter.WriteInt32((int)618, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_MATCHING_HELP_SOUZOKU:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_InviteLimit:
                 ProtoWriter.WriteInt32((int)619, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_ALREADY_HELP:
+                            case global::ProtoCmd.ErrorCode.ERR_FRIEND_SearchSuccess:
                 // ERROR_NEWWORLD_ALREADY_HELP writes 616, even though it is listed after 618 and
                 // 619. 617 is not produced by any case in this switch.
                 ProtoWriter.WriteInt32((int)616, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_NO_CONDITIONS:
+                            case global::ProtoCmd.ErrorCode.ERR_SPRITE_NoSprite:
                 ProtoWriter.WriteInt32((int)620, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_NO_HELPS:
+                            case global::ProtoCmd.ErrorCode.ERR_SPRITE_NoItemToFeed:
                 ProtoWriter.WriteInt32((int)621, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_DUNGEON_NO_OPEN:
+                            case global::ProtoCmd.ErrorCode.ERR_SPRITE_NotFeedType:
                 ProtoWriter.WriteInt32((int)622, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_SCORE_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_SPRITE_MaxIntell:
                 ProtoWriter.WriteInt32((int)623, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_CAN_NOT_STUDY_SKILL:
+                            case global::ProtoCmd.ErrorCode.ERR_SPRITE_LevelLimit:
                 ProtoWriter.WriteInt32((int)624, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_GET_ONCE_MORE:
+                            case global::ProtoCmd.ErrorCode.ERR_SPRITE_SpriteIsFight:
                 ProtoWriter.WriteInt32((int)625, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_SPECIAL_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_SPRITE_NickNameIsNULL:
                 ProtoWriter.WriteInt32((int)626, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_SEND_WHILE_PASS:
+                            case global::ProtoCmd.ErrorCode.ERR_SPRITE_PromoteFault:
                 ProtoWriter.WriteInt32((int)627, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_NTF_OTHER_LIMIT_CONDITION:
+                            case global::ProtoCmd.ErrorCode.ERR_PET_NoPet:
                 ProtoWriter.WriteInt32((int)630, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_NO_MOVE_ACTION:
+                            case global::ProtoCmd.ErrorCode.ERR_PET_CanotSoulDomesAll:
                 ProtoWriter.WriteInt32((int)631, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_ACTION_INCONCORDANT:
+                            case global::ProtoCmd.ErrorCode.ERR_PET_PetLevelLimit:
                 ProtoWriter.WriteInt32((int)632, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_ACTION_STEP_TIMES:
+                            case global::ProtoCmd.ErrorCode.ERR_PET_CfgErr:
                 ProtoWriter.WriteInt32((int)633, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_INTERACT_NOT_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_PET_NoPetSoul:
                 ProtoWriter.WriteInt32((int)634, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_INTERACT_ALREADY_DONE:
+                            case global::ProtoCmd.ErrorCode.ERR_PET_SoulActiveFail:
                 ProtoWriter.WriteInt32((int)635, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_INTERACT_SITE_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_PET_Mining:
                 ProtoWriter.WriteInt32((int)636, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_AWARD_SITE_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_PET_Fighting:
                 ProtoWriter.WriteInt32((int)637, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_DUNGEON_AWARD_ALREADY_HAD:
+                            case global::ProtoCmd.ErrorCode.ERR_PET_NoMining:
                 ProtoWriter.WriteInt32((int)638, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_SKILL_POINT_DEFICIENCE:
+                            case global::ProtoCmd.ErrorCode.ERR_PET_IS_ACTIVE:
                 ProtoWriter.WriteInt32((int)639, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_NO_SKILL_POINT:
+                            case global::ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NoAchievement:
                 ProtoWriter.WriteInt32((int)640, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_SKILL_LV_LIMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_Finish:
                 ProtoWriter.WriteInt32((int)641, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEWWORLD_SKILL_OPEN_LIMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NotActive:
                 ProtoWriter.WriteInt32((int)642, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ARENA_SIGNED:
+                            case global::ProtoCmd.ErrorCode.ERR_MARKET_itemNotExist:
                 ProtoWriter.WriteInt32((int)650, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ARENA_NOT_SIGN:
+                            case global::ProtoCmd.ErrorCode.ERR_MARKET_itemBind:
                 ProtoWriter.WriteInt32((int)651, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ARENA_IN_AREA_WAIT:
+                            case global::ProtoCmd.ErrorCode.ERR_MARKET_itemLocked:
                 ProtoWriter.WriteInt32((int)652, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ARENA_NOT_IN_WAIT:
+                            case global::ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsNumLimit:
                 ProtoWriter.WriteInt32((int)653, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ARENA_IN_AREA_FIGHTING:
+                            case global::ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsFail:
                 ProtoWriter.WriteInt32((int)654, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ARENA_NOT_TARGET:
+                            case global::ProtoCmd.ErrorCode.ERR_MARKET_MoneyNotEnough:
                 ProtoWriter.WriteInt32((int)655, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ARENA_TARGET_POW_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_MARKET_PriceIsChanged:
                 ProtoWriter.WriteInt32((int)656, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ARENA_NOT_ENOUGH_ARENA_COIN:
+                            case global::ProtoCmd.ErrorCode.ERR_MARKET_SellerIsMyself:
                 ProtoWriter.WriteInt32((int)657, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ARENA_PLAYER_DATA_WRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_MARKET_LastBidderIsMyself:
                 ProtoWriter.WriteInt32((int)658, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_FORBIDEN_TO_DELETE:
+                            case global::ProtoCmd.ErrorCode.ERR_MARKET_SellTypeErr:
                 ProtoWriter.WriteInt32((int)659, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NT_ALRADY_GIVE_UP_OTHERS_GIVEUP:
+                            case global::ProtoCmd.ErrorCode.ERR_REPUTATION_TypeErr:
                 ProtoWriter.WriteInt32((int)670, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALREADY_DEAD:
+                            case global::ProtoCmd.ErrorCode.ERR_REPUTATION_ReputationNotEnough:
                 ProtoWriter.WriteInt32((int)671, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALREADY_IN_WAR:
+                            case global::ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemErr:
                 ProtoWriter.WriteInt32((int)672, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_KILLNUM_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemNumErr:
                 ProtoWriter.WriteInt32((int)673, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WAR_NO_COUNT:
+                            case global::ProtoCmd.ErrorCode.ERR_REPUTATION_ConfigFileErr:
                 ProtoWriter.WriteInt32((int)674, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WAR_BUFF_LIFE_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_REPUTATION_AddItemErr:
                 ProtoWriter.WriteInt32((int)675, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WAR_STAR_REWARDED:
+                            case global::ProtoCmd.ErrorCode.ERR_TITLE_TitleNotExist:
                 ProtoWriter.WriteInt32((int)680, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CHAT_ALREADY_INSILENCE:
+                            case global::ProtoCmd.ErrorCode.ERR_TITLE_TitleNotGain:
                 ProtoWriter.WriteInt32((int)681, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_ALREADY_ASSIGNED:
+                            case global::ProtoCmd.ErrorCode.ERR_GIFT_NoGift:
                 ProtoWriter.WriteInt32((int)690, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_ALREADY_APPLIED:
+                            case global::ProtoCmd.ErrorCode.ERR_GIFT_GiftHasTaken:
                 ProtoWriter.WriteInt32((int)691, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_NOT_APPLIED:
+                            case global::ProtoCmd.ErrorCode.ERR_GIFT_NotActive:
                 ProtoWriter.WriteInt32((int)692, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_ALREADY_IN_LINEUP:
+                            case global::ProtoCmd.ErrorCode.ERR_GIFT_PackageNoSpace:
                 ProtoWriter.WriteInt32((int)693, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_VICECAPTAIN_FAIL:
+                            case global::ProtoCmd.ErrorCode.ERR_GIFT_KeyErr:
                 ProtoWriter.WriteInt32((int)694, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_PLAYER_NOT_FOUND:
+                            case global::ProtoCmd.ErrorCode.ERR_GIFT_KeyTimeLimit:
                 ProtoWriter.WriteInt32((int)695, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_NAP_3STARS_FAIL:
+                            case global::ProtoCmd.ErrorCode.ERR_GIFT_KeyNotActive:
                 ProtoWriter.WriteInt32((int)696, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_NOT_ENOUGH_BE_INVITED_COUNT:
+                            case global::ProtoCmd.ErrorCode.ERR_GIFT_KeyHasTaken:
                 ProtoWriter.WriteInt32((int)697, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_ALREADY_SIGNUP:
+                            case global::ProtoCmd.ErrorCode.ERR_GIFT_YouHasTakenMediaGift:
                 ProtoWriter.WriteInt32((int)698, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_PLAYER_OFFLINE:
+                            case global::ProtoCmd.ErrorCode.ERR_GIFT_ShareFaile:
                 ProtoWriter.WriteInt32((int)699, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_NOT_BE_SIGNED_UP:
+                            case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_SignInAlready:
                 ProtoWriter.WriteInt32((int)700, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_NOT_BE_ASSIGNED:
+                            case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_NoGold:
                 ProtoWriter.WriteInt32((int)701, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_GAINED_AWARDED:
+                            case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_CardTypeErr:
                 ProtoWriter.WriteInt32((int)702, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_MATCH_ALREADY_START:
+                            case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_NoSignIn:
                 ProtoWriter.WriteInt32((int)703, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_CAPTAIN_CANNOT_APPLY:
+                            case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_CardNumNotEnough:
                 ProtoWriter.WriteInt32((int)704, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_UNDER_18_AFTER_HOUR:
+                            case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuTypeErr:
                 ProtoWriter.WriteInt32((int)705, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_PACKET_SUCCESS:
+                            case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftNotActive:
                 ProtoWriter.WriteInt32((int)706, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BMW_HURT_FAIL:
+                            case global::ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftHasTaken:
                 ProtoWriter.WriteInt32((int)707, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_UNION_CHARGE_OPEN_TIMER:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_SorceressIndexErr:
                 ProtoWriter.WriteInt32((int)730, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_UNION_CHARGE_ITEM_NOT_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_PrayPackageLimit:
                 ProtoWriter.WriteInt32((int)731, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_UNION_CHARGE_TIMES_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_ConfigFileErr:
                 ProtoWriter.WriteInt32((int)732, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EMERGENCY_OPEN_DUNGEON_ALREADY_OPEN:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_NoMoney:
                 ProtoWriter.WriteInt32((int)733, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EMERGENCY_OPEN_DUNGEON_NOT_OPEN:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_NoRune:
                 ProtoWriter.WriteInt32((int)734, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EMERGENCY_OPEN_DUNGEON_OFF_TIMER:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_RunePackageLimit:
                 ProtoWriter.WriteInt32((int)735, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EMERGENCY_OPEN_DUNGEON_ID_OVERFLOW:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_NoMaterial:
                 ProtoWriter.WriteInt32((int)736, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EMERGENCY_OPEN_NOT_IN_LEVEL:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_CanotDevourSelf:
                 ProtoWriter.WriteInt32((int)737, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EMERGENCY_OPEN_PROGRESS_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_SorceressNotActivate:
                 ProtoWriter.WriteInt32((int)738, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EMERGENCY_OPEN_MAIL_LIST_UPPER_LIMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsActivate:
                 ProtoWriter.WriteInt32((int)739, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EMERGENCY_OPEN_CAN_NOT_COMMIT_ALREADY:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_NotHaveContractItem:
                 ProtoWriter.WriteInt32((int)740, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EMERGENCY_OPEN_CAN_NOT_COMMIT_TIMES:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsEnable:
                 ProtoWriter.WriteInt32((int)741, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EMERGENCY_OPEN_TASK_NOT_FINISHED:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_SorceressCanotEnable:
                 ProtoWriter.WriteInt32((int)742, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EMERGENCY_OPEN_STEP_ALREADY_START:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_NoDiamond:
                 ProtoWriter.WriteInt32((int)743, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SGS_ALREADY_END:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_NoIntell:
                 ProtoWriter.WriteInt32((int)744, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALREADY_GOT_TASK_AWARD:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_RuneLevelLimit:
                 ProtoWriter.WriteInt32((int)745, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SGS_APPLY_TIMELIMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_HoleIDErr:
                 ProtoWriter.WriteInt32((int)746, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SGS_CAN_NOT_APPLY:
+                            case global::ProtoCmd.ErrorCode.ERR_RUNE_HoleNotEnable:
                 ProtoWriter.WriteInt32((int)747, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BATTLE_FAILED_TASK_ALREADY_END:
+                            case global::ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoStone:
                 ProtoWriter.WriteInt32((int)760, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PRANK_SHORTCUT_TASK_ALREADY_END:
+                            case global::ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_LevelLimit:
                 ProtoWriter.WriteInt32((int)761, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_SPECIFIED_ITEM:
+                            case global::ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoMaterial:
                 ProtoWriter.WriteInt32((int)762, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_FREE_PASSION_EVENT_ALREADY_GOT:
+                            case global::ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_MaterialErr:
                 ProtoWriter.WriteInt32((int)763, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_FREE_PASSION_EVENT_MORE_THAN_ONCE:
+                            case global::ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoReform:
                 ProtoWriter.WriteInt32((int)764, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_FREE_PASSION_EVENT_NOT_YET_MET:
+                            case global::ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoSpace:
                 ProtoWriter.WriteInt32((int)765, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EQUIP_LV_ALREADY_OPEN:
+                            case global::ProtoCmd.ErrorCode.ERR_ENTERFB_LEVEL_INVALID:
                 ProtoWriter.WriteInt32((int)800, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EQUIP_LV_OPEN_ITEM_NOT_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_ENTERFB_POWER_INVALID:
                 ProtoWriter.WriteInt32((int)801, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EQUIP_LV_WRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_ENTERFB_UNLOCK_INVALID:
                 ProtoWriter.WriteInt32((int)802, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EQUIP_HAS_NO_GEM_HOLE:
+                            case global::ProtoCmd.ErrorCode.ERR_ENTERFB_NUM_INVALID:
                 ProtoWriter.WriteInt32((int)803, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEM_HOLE_ALREADY_OPEN:
+                            case global::ProtoCmd.ErrorCode.ERR_ENTERFB_TIME_INVALID:
                 ProtoWriter.WriteInt32((int)804, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEM_HOLE_NOT_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_ENTERFB_ID_INVALID:
                 ProtoWriter.WriteInt32((int)805, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEM_HOLE_NO_NEED_UNEMBED:
+                            case global::ProtoCmd.ErrorCode.ERR_ENTERFB_START_INVALID:
                 ProtoWriter.WriteInt32((int)806, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEM_HOLE_ALREADY_EMBED:
+                            case global::ProtoCmd.ErrorCode.ERR_ENTERFB_NOT_TRIGGERED:
                 ProtoWriter.WriteInt32((int)807, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEM_ITEM_NOT_FIND:
+                            case global::ProtoCmd.ErrorCode.ERR_ENTERFB_CD_INVALID:
                 ProtoWriter.WriteInt32((int)808, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEM_ID_WRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_ENTERFB_QUEST_INVALID:
                 ProtoWriter.WriteInt32((int)809, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEM_ITEM_LEVEL_WRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_AI_PLAYER_INVALID:
                 ProtoWriter.WriteInt32((int)810, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_COMPOSE_ITEM_NOT_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_AI_FIGHTING_INVALID:
                 ProtoWriter.WriteInt32((int)811, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEM_ITEM_NUM_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_AI_READY_NUM_INVALID:
                 ProtoWriter.WriteInt32((int)812, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DRAW_CARD_TYPE_WRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_AI_PVAI_FIGHT_CD:
                 ProtoWriter.WriteInt32((int)813, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DRAW_CARD_METHOD_WRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_INVITER_INVALID:
                 ProtoWriter.WriteInt32((int)814, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DRAW_CARD_FREE_TIMES_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_INVITER_IN_ROOM:
                 ProtoWriter.WriteInt32((int)815, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DRAW_CARD_TICKET_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_INVITEE_IN_ROOM:
                 ProtoWriter.WriteInt32((int)816, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DRAW_CARD_DIAMOND_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_NOTCDSTATUS:
                 ProtoWriter.WriteInt32((int)820, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DRAW_CARD_VIP_LEVEL_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_DIAMONDNOTENOUGH:
                 ProtoWriter.WriteInt32((int)821, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DRAW_CARD_MAIL_ITEM_MISSED:
+                            case global::ProtoCmd.ErrorCode.ERR_COMPASS_NOITEMS:
                 ProtoWriter.WriteInt32((int)830, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_FRIEND_WISH_ALREADY_SEND_BEFORE:
+                            case global::ProtoCmd.ErrorCode.ERR_TREASURECHEST_INVALIDCHEST:
                 ProtoWriter.WriteInt32((int)835, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_FRIEND_WISH_TIME_LIMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_TREASURECHEST_NOFREECNT:
                 ProtoWriter.WriteInt32((int)836, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_FRIEND_WISH_LIST_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_TREASURECHEST_CDSTATUS:
                 ProtoWriter.WriteInt32((int)837, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_FRIEND_WISH_TARGET_LIST_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_TREASURECHEST_VIPLEVELTOOLOW:
                 ProtoWriter.WriteInt32((int)838, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SOUL_CARD_LIST_EMPTY:
+                            case global::ProtoCmd.ErrorCode.ERR_VIP_BUY_POWER_LIMIT:
                 ProtoWriter.WriteInt32((int)840, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SOUL_CARD_PRESENT_ALREADY_USED:
+                            case global::ProtoCmd.ErrorCode.ERR_VIP_BUY_LEVEL_LIMIT:
                 ProtoWriter.WriteInt32((int)841, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SOUL_OUTPUT_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_VIP_CONSUME_CLEAR_CD:
                 ProtoWriter.WriteInt32((int)842, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SOUL_EQUIP_ALREADY_USED_NOT_UPGRADE:
+                            case global::ProtoCmd.ErrorCode.ERR_VIP_PHYSICAL_MAX_LIMIT:
                 ProtoWriter.WriteInt32((int)843, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_IS_EASY_MODEL:
+                            case global::ProtoCmd.ErrorCode.ERR_VIP_PRAY_LEVEL_LIMIT:
                 ProtoWriter.WriteInt32((int)844, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CHATOPERA_ALREADY_QUIT:
+                            case global::ProtoCmd.ErrorCode.ERR_VIP_BUY_TYPE_INVALID:
                 ProtoWriter.WriteInt32((int)845, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_HOST_REFUSE:
+                            case global::ProtoCmd.ErrorCode.ERR_VIP_LEVEL_LIMIT:
                 ProtoWriter.WriteInt32((int)846, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_UNFREE:
+                            case global::ProtoCmd.ErrorCode.ERR_VIP_BUY_MAX:
                 ProtoWriter.WriteInt32((int)847, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PLAYER_NO_SOCIETY:
+                            case global::ProtoCmd.ErrorCode.ERR_WIPE_ITEM_NOT_ENOUGH:
                 ProtoWriter.WriteInt32((int)860, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WAREHOUSE_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_WIPE_TYPE_INVALID:
                 ProtoWriter.WriteInt32((int)861, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WEDDING_LOWER_IDENTITY:
+                            case global::ProtoCmd.ErrorCode.ERR_DEATHTOWER_NOREFRESHTIMES:
                 // ERROR_WEDDING_LOWER_IDENTITY writes 865, ahead of the 862–864 that follow it in
                 // this list. Only the literal matters.
                 ProtoWriter.WriteInt32((int)865, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_HELP_PROMPT_ALREADY_READ:
+                            case global::ProtoCmd.ErrorCode.ERR_FB_HAS_CREATED:
                 ProtoWriter.WriteInt32((int)862, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ELITE_DRAW_LOTTERY_COUNT_LIMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_FB_CREATE_ROOM_FAIL:
                 ProtoWriter.WriteInt32((int)863, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ELITE_DRAW_THANKS_COUNT_NONE:
+                            case global::ProtoCmd.ErrorCode.ERR_FB_JOIN_ROOM_FAIL:
                 ProtoWriter.WriteInt32((int)864, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_COLLECTION_HAS_RECEIVED:
+                            case global::ProtoCmd.ErrorCode.ERR_PVP_CREATE_REPEAT:
                 ProtoWriter.WriteInt32((int)880, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_COLLECTION_ALREADY_COMPLETED:
+                            case global::ProtoCmd.ErrorCode.ERR_PVP_JOIN_REPEAT:
                 ProtoWriter.WriteInt32((int)881, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_COLLECTION_LACK_OF_ITEM:
+                            case global::ProtoCmd.ErrorCode.ERR_PVP_CAN_NOT_FIND:
                 ProtoWriter.WriteInt32((int)882, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_COLLECTION_ALREADY_COMPLETED_DUAL:
+                            case global::ProtoCmd.ErrorCode.ERR_PVP_CREATE_FAIL:
                 ProtoWriter.WriteInt32((int)883, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NPCCHAT_CLOSED:
+                            case global::ProtoCmd.ErrorCode.ERR_WING_TYPE_INVALID:
                 ProtoWriter.WriteInt32((int)900, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NPCCHAT_FREE:
+                            case global::ProtoCmd.ErrorCode.ERR_WING_SWAP_INVALID:
                 ProtoWriter.WriteInt32((int)901, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NPCCHAT_LEVELLOWER:
+                            case global::ProtoCmd.ErrorCode.ERR_WING_LOCK_INVALID:
                 ProtoWriter.WriteInt32((int)902, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NPCCHAT_VIPLOWER:
+                            case global::ProtoCmd.ErrorCode.ERR_WING_UNLOCK_MAXID_INVALID:
                 ProtoWriter.WriteInt32((int)903, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NPCCHAT_NOT_FOLLOWED:
+                            case global::ProtoCmd.ErrorCode.ERR_WING_UNLOCK_PLAYER_INVALID:
                 ProtoWriter.WriteInt32((int)904, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NPCCHAT_TIMEINTERVAL:
+                            case global::ProtoCmd.ErrorCode.ERR_WING_UNLOCK_LEVEL_INVALID:
                 ProtoWriter.WriteInt32((int)905, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NPCCHAT_SERVERCHECKOUT_SUCCESS:
+                            case global::ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_INVALID:
                 ProtoWriter.WriteInt32((int)906, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NPCCHAT_SERVERCHECKOUT_FAILED:
+                            case global::ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_FREE_NUM:
                 ProtoWriter.WriteInt32((int)907, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NPCCAHT_HAVE_PULL_BLACK:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_INVALID:
                 ProtoWriter.WriteInt32((int)910, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NPCCAHT_AVAILABLE_TIME:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_NOTOPEN:
                 ProtoWriter.WriteInt32((int)911, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NPCCHAT_NOT_CHAT_TIMES_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_CHIP_NOTENOUGH:
                 ProtoWriter.WriteInt32((int)912, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NPCCHAT_NOT_VIP_TIMES_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_INVALID:
                 ProtoWriter.WriteInt32((int)913, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ROWE_INVALID_PLAYER:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_CALLED:
                 ProtoWriter.WriteInt32((int)914, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEM_LOCK:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNCALLED:
                 ProtoWriter.WriteInt32((int)915, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEM_UNLOCK:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOADED:
                 ProtoWriter.WriteInt32((int)916, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEM_GROW:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNLOADED:
                 ProtoWriter.WriteInt32((int)917, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEMS_NOT_SAME:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_NOTMATCH:
                 ProtoWriter.WriteInt32((int)918, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEMS_NOT_GROW:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_QUALITY_FULL:
                 ProtoWriter.WriteInt32((int)919, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEMS_NOT_OPEN:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOCK_INVALID:
                 ProtoWriter.WriteInt32((int)920, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEM_ITEM_LEVEL_WRONG_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_LOADED:
                 ProtoWriter.WriteInt32((int)922, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SAME_MSG:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_INVALID:
                 ProtoWriter.WriteInt32((int)923, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GEM_BAG_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_SLOT_INVALID:
                 ProtoWriter.WriteInt32((int)924, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_COMPOSE_ITEM_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_FIGHTING:
                 ProtoWriter.WriteInt32((int)925, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_MANUAL_ALREADY_REBUILD:
+                            case global::ProtoCmd.ErrorCode.ERR_PSYCHIC_CHALLENG_MAX_COUNT:
                 // This wire number is far outside the ranges of its neighbours. 51003 is encoded
                 // as a three-byte varint, because it is at least 16384 (2^14) and below 2097152
                 // (2^21). Keep it as it stands; the receiving schema expects this exact number.
                 ProtoWriter.WriteInt32((int)51003, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ANNOUNCEMENT_EXCEED_LIMIT:
+                            case global::ProtoCmd.ErrorCode.ERR_TRANSFORM_TRANSFORMED:
                 ProtoWriter.WriteInt32((int)930, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ANNOUNCEMENT_COST_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_TRANSFORM_MOON_NOTFULL:
                 ProtoWriter.WriteInt32((int)931, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ANNOUNCEMENT_FORMAT_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_TRANSFORM_NOTFIGHTING:
                 ProtoWriter.WriteInt32((int)932, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LINK_IS_ALREADY_EXPIRED:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_INVALID:
                 ProtoWriter.WriteInt32((int)940, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LINK_REACH_MAX_ACCEPT_NUMBER:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_SEAT_INVALID:
                 ProtoWriter.WriteInt32((int)941, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LINK_IS_OWNER_OF_THE_LINK:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_PLAYER:
                 ProtoWriter.WriteInt32((int)942, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LINK_IS_NOT_LINK_RECEIVER:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_STATE_INVALID:
                 ProtoWriter.WriteInt32((int)943, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LINK_RECEIVE_TASTELISTING_IS_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_TIME_INVALID:
                 ProtoWriter.WriteInt32((int)944, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LINK_IS_ALREADY_ACCEPTED:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_NUM_INVALID:
                 ProtoWriter.WriteInt32((int)945, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_HAS_CUR_ACTIVE_LINK:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_GEN_MINE_CD:
                 ProtoWriter.WriteInt32((int)946, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ST_NOT_ENOUGH_ITEM:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_WAR_TIME_INVALID:
                 ProtoWriter.WriteInt32((int)947, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ST_SCORE_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_DEFEND:
                 ProtoWriter.WriteInt32((int)948, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ST_ALREADY_LEARN_SKILL:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_JOIN:
                 ProtoWriter.WriteInt32((int)949, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_ST:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_ATTACK:
                 ProtoWriter.WriteInt32((int)950, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ST_INVALID_OPERA:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_HAS_NOT_START:
                 ProtoWriter.WriteInt32((int)951, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ST_TIME_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_ATTACK_CD:
                 ProtoWriter.WriteInt32((int)952, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ST_VERIFY_ID_SIGN:
+                            case global::ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_FULL:
                 ProtoWriter.WriteInt32((int)960, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ST_VERIFY_ID_SERVER:
+                            case global::ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_NOT_FULL:
                 ProtoWriter.WriteInt32((int)961, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ST_VERIFY_ID_TOSTRING:
+                            case global::ProtoCmd.ErrorCode.ERR_MRANK_PRESTIGE_NOT_ENOUGH:
                 ProtoWriter.WriteInt32((int)962, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ST_VERIFY_ID_TYPE:
+                            case global::ProtoCmd.ErrorCode.ERR_MRANK_STAGE_FULL:
                 ProtoWriter.WriteInt32((int)963, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ST_VERIFY_ID_TIMEOUT:
+                            case global::ProtoCmd.ErrorCode.ERR_MRANK_PLAYER_LEVEL_TOOLOW:
                 ProtoWriter.WriteInt32((int)964, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ST_VERIFY_ID_NUMBER:
+                            case global::ProtoCmd.ErrorCode.ERR_MRANK_FB_NOT_PASS:
                 ProtoWriter.WriteInt32((int)965, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ST_VERIFY_ID_NOONE:
+                            case global::ProtoCmd.ErrorCode.ERR_MRANK_CONTRIB_NOT_ENOUGH:
                 ProtoWriter.WriteInt32((int)966, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ITEM_ALREADY_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_EXISTS:
                 ProtoWriter.WriteInt32((int)980, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ITEM_CANT_EXCHANGE:
+                            case global::ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_ACTIVE:
                 ProtoWriter.WriteInt32((int)981, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ITEM_EXCHANGE_NOT_ENOUGH_EXP:
+                            case global::ProtoCmd.ErrorCode.ERR_ACTIVITY_TAKEN:
                 ProtoWriter.WriteInt32((int)982, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ITEM_EXCHANGE_SAME_ITEM:
+                            case global::ProtoCmd.ErrorCode.ERR_ACTIVITY_IS_END:
                 ProtoWriter.WriteInt32((int)983, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ITEM_EXCHANGE_LOW_RANK:
+                            case global::ProtoCmd.ErrorCode.ERR_REWARD_NOT_EXISTS:
                 ProtoWriter.WriteInt32((int)990, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ITEM_EXCHANGE_GIFT:
+                            case global::ProtoCmd.ErrorCode.ERR_REWARD_TAKEN:
                 ProtoWriter.WriteInt32((int)991, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EXCHANGE_CD:
+                            case global::ProtoCmd.ErrorCode.ERR_LOTTERY_NO_TICKET:
                 // The wire number 1000 also needs a two-byte varint, like every value from 128 up
                 // to 16383. For example, 300 is encoded as the bytes 0xAC 0x02.
                 ProtoWriter.WriteInt32((int)1000, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EXCHANGE_HINT:
+                            case global::ProtoCmd.ErrorCode.ERR_LOTTERY_NO_REWARD:
                 ProtoWriter.WriteInt32((int)1001, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GUILD_POST_SENSITIVE:
+                            case global::ProtoCmd.ErrorCode.ERR_INVITE_GIFT_IS_INVITED:
                 ProtoWriter.WriteInt32((int)1011, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_POST_ENQUEUE_FULL:
+                            case global::ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CODE_ERR:
                 ProtoWriter.WriteInt32((int)1012, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GUILD_POST_TITLE_WRONG:
+                            case global::ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CANOT_INVITE_YOURSELF:
                 ProtoWriter.WriteInt32((int)1013, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GROW_GUILD_COUNT:
+                            case global::ProtoCmd.ErrorCode.ERR_INVITE_GIFT_LEVEL_LIMIT:
                 ProtoWriter.WriteInt32((int)1014, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SOUL_SAME:
+                            case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CREATE:
                 ProtoWriter.WriteInt32((int)1020, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_RESERVE_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_JOIN:
                 ProtoWriter.WriteInt32((int)1021, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CANCEL_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_LEAVE:
                 ProtoWriter.WriteInt32((int)1022, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NAME_FILTER:
+                            case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIND:
                 ProtoWriter.WriteInt32((int)1023, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NAME_CONTAINS_UIN:
+                            case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_ALL_READY:
                 ProtoWriter.WriteInt32((int)1024, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NAME_LENGTH_OUT:
+                            case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CANT_NOT_ENTER:
                 ProtoWriter.WriteInt32((int)1025, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NAME_REPEATED:
+                            case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_PASSWORD_INVALID:
                 ProtoWriter.WriteInt32((int)1026, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_USE_ENOE_SOUL:
+                            case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIGHT_INVALID:
                 ProtoWriter.WriteInt32((int)1027, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_HONOR_PLAYER:
+                            case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_ROLE_INVALID:
                 ProtoWriter.WriteInt32((int)1028, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_LEVEL_RANKING_PLAYER:
+                            case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_REQ_PASSWD:
                 ProtoWriter.WriteInt32((int)1029, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LAMPION_STOP_TIMER:
+                            case global::ProtoCmd.ErrorCode.ERR_PPVE_ROOM_REQ_FIGHT:
                 ProtoWriter.WriteInt32((int)1030, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LAMPION_PLAY_TIMES:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_EXISTS:
                 ProtoWriter.WriteInt32((int)1031, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_DROP_NOT_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NOT_EXIST:
                 ProtoWriter.WriteInt32((int)1032, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALL_FORCE_CAN_NOT_BE_REMOVED:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NUM:
                 ProtoWriter.WriteInt32((int)1033, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALL_FORCE_NOT_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_NAME_EXISTS:
                 ProtoWriter.WriteInt32((int)1034, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALL_FORCE_NOT_MATCH:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_NAME_INVALID:
                 ProtoWriter.WriteInt32((int)1035, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALL_FORCE_ONLINE_BUT_IN_VICE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PLAYER_HAS_GUILD:
                 ProtoWriter.WriteInt32((int)1036, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALL_FORCE_ADD_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_GUILD_NOT_EXISTS:
                 ProtoWriter.WriteInt32((int)1037, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALL_FORCE_NOT_AVAILABLE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_POWER_NOT_ENOUGH:
                 ProtoWriter.WriteInt32((int)1038, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALL_FORCE_DUPLICATE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_APPLY_NOT_EXIST:
                 ProtoWriter.WriteInt32((int)1039, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GETITEM_ALREADY_GET:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_LEADER_LEAVE_INVALID:
                 ProtoWriter.WriteInt32((int)1040, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TONGTIAN_INVALID_QUESTION_ID:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_POSITION_FULL:
                 ProtoWriter.WriteInt32((int)1041, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TONGTIAN_INVALID_ANSWER:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_KICK_POSITION:
                 ProtoWriter.WriteInt32((int)1042, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TONGTIAN_DAILY_RESET_DONE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_LEADER:
                 ProtoWriter.WriteInt32((int)1043, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TONGTIAN_DUPLICATE_ANSWER:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_CREATE_MONEY:
                 ProtoWriter.WriteInt32((int)1044, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TONGTIAN_INVALID_COST:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_GUILD:
                 ProtoWriter.WriteInt32((int)1045, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TONGTIAN_NOT_ENOUGH_SCORE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_PROTECTED_CD:
                 ProtoWriter.WriteInt32((int)1046, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TONGTIAN_NOT_ENOUGH_ANSWER_TIMES:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_MONEY:
                 ProtoWriter.WriteInt32((int)1047, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TONGTIAN_INVALID_STOREHOUSE_ID:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_DIAMOND:
                 ProtoWriter.WriteInt32((int)1048, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TONGTIAN_STOREHOUSE_DONE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_RATIO:
                 ProtoWriter.WriteInt32((int)1049, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_VIP_SHOPPING_HAS_BOUGHT:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_POSITION:
                 ProtoWriter.WriteInt32((int)1050, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TIMING_ACTIVITY_OPEN_NOT:
+                            case global::ProtoCmd.ErrorCode.ERR_GUEST_LOGIN:
                 // This wire number, 7785, does not follow the 1050 and 1101 around it. The value
                 // comes from the schema, not from the position in this list, so it must not be
                 // "corrected" to fit the sequence.
                 ProtoWriter.WriteInt32((int)7785, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_VIP_LEVEL_NOT_SATISFY:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_EXISTS:
                 ProtoWriter.WriteInt32((int)1101, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALREADY_ACTIVE_RECALL:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_OWNER:
                 ProtoWriter.WriteInt32((int)1102, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ONE_RECALL_SUCCESS_NO_NEED:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_OWN_NUM:
                 ProtoWriter.WriteInt32((int)1103, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TWO_RECALL_SUCCESS_NO_NEED:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_HAS_ATTACK:
                 ProtoWriter.WriteInt32((int)1104, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_THREE_RECALL_SUCCESS_NO_NEED:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_COOLTIME:
                 ProtoWriter.WriteInt32((int)1105, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NOT_VIP:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_WAR_RANK_INVALID:
                 ProtoWriter.WriteInt32((int)1201, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALREADY_GOT_VIP_GIFT:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_START:
                 ProtoWriter.WriteInt32((int)1202, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_STORE_ACT_SALE:
+                            case global::ProtoCmd.ErrorCode.ERR_GUILD_WAR_MEMBER_NOT_MATCH:
                 ProtoWriter.WriteInt32((int)1205, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LEVEL_GIFT_INVALID:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_PVP_INVITEE_VALID:
                 ProtoWriter.WriteInt32((int)1301, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LEVEL_GIFT_ALREADY_GET:
+                            case global::ProtoCmd.ErrorCode.ERR_CHAT_PVP_IN_TEAM:
                 ProtoWriter.WriteInt32((int)1302, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SENIOR_UPGRADE_NOT_OWEND_ITEM:
+                            case global::ProtoCmd.ErrorCode.ERR_TIME_LIMITED_GIFT_NOT_EXISTS:
                 ProtoWriter.WriteInt32((int)1321, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUTO_BATTLE_OPERATION:
+                            case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_FREE_REFRESH:
                 ProtoWriter.WriteInt32((int)1331, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_AUTO_BATTLE_ALREADY_SAVE:
+                            case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_DOING:
                 ProtoWriter.WriteInt32((int)1332, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ENERGY_NO_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_EXISTS:
                 ProtoWriter.WriteInt32((int)1333, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NEVER_START_AUTO_BATTLE:
+                            case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_FINISH:
                 ProtoWriter.WriteInt32((int)1334, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_ALREADY_STOP_LONGTIME_AUTOBATTLE:
+                            case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_FINISH:
                 ProtoWriter.WriteInt32((int)1335, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CANCEL_AUTO_BATTLE:
+                            case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CANNOT_ACCEPT:
                 ProtoWriter.WriteInt32((int)1336, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_QUICKALL_ALREADY_COMPLETED:
+                            case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CD:
                 ProtoWriter.WriteInt32((int)1337, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_QUICKALL_VIP_LV_INVALID:
+                            case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NUM_LIMIT:
                 ProtoWriter.WriteInt32((int)1338, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_QUICKALL_LOW_LEVEL:
+                            case global::ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_LUCK_LEAF:
                 ProtoWriter.WriteInt32((int)1339, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_QUICKSAVE_TASK_NOT_FINISH:
+                            case global::ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD:
                 ProtoWriter.WriteInt32((int)1341, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_QUICKSAVE_ALREADY_COMPLETED:
+                            case global::ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD:
                 ProtoWriter.WriteInt32((int)1342, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_QUICKSAVE_LOW_LEVEL:
+                            case global::ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD_MUTI:
                 ProtoWriter.WriteInt32((int)1343, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_HANDBOOK_UPDATE_REWARD:
+                            case global::ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD_MUTI:
                 ProtoWriter.WriteInt32((int)1344, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BOUTIQUE_STORE_WRONG_ID_OR_TIME:
+                            case global::ProtoCmd.ErrorCode.ERR_RED_PACKET_NOT_EXISTS:
                 ProtoWriter.WriteInt32((int)1350, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BOUTIQUE_STORE_NOT_ENERGH_FOR_BUY:
+                            case global::ProtoCmd.ErrorCode.ERR_RED_PACKET_NUM_LIMIT:
                 ProtoWriter.WriteInt32((int)1351, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BOUTIQUE_STORE_BOUGHT_ALREADY:
+                            case global::ProtoCmd.ErrorCode.ERR_RED_PACKET_NO_RED_PACKET:
                 ProtoWriter.WriteInt32((int)1352, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EXP_ITEM_PLAYER_LEVEL:
+                            case global::ProtoCmd.ErrorCode.ERR_RED_PACKET_GRABBED:
                 ProtoWriter.WriteInt32((int)1353, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_REBUILD_LV0:
+                            case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NOT_EXISTS:
                 ProtoWriter.WriteInt32((int)1360, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_REBUILD_LV_LOW:
+                            case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_IS_ACTIVE:
                 ProtoWriter.WriteInt32((int)1361, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_REBUILD_REPUTATION_INSUFFICIENT:
+                            case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_CAN_NOT_ACTIVE:
                 ProtoWriter.WriteInt32((int)1362, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_FUSION_STAR_LV_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_PRE_PET_ORDER_LIMIT:
                 ProtoWriter.WriteInt32((int)1363, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_FUSION_PRO_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_LEVEL_LIMIT:
                 ProtoWriter.WriteInt32((int)1364, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_FUSION_NOT_TARGET_OR_SOURCE:
+                            case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_LIMIT:
                 ProtoWriter.WriteInt32((int)1365, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_FUSION_SAME_ITEM:
+                            case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_MAX:
                 ProtoWriter.WriteInt32((int)1366, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_FUSION_STAR_AMOUNT:
+                            case global::ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NEED_LEVEL:
                 ProtoWriter.WriteInt32((int)1367, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TRANS_CONFLIST_EMPTY:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGENOTSAME:
                 ProtoWriter.WriteInt32((int)1370, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TRANS_LIST_ALREADY_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGEFULL:
                 ProtoWriter.WriteInt32((int)1371, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TRANS_PRO_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_POSINVALID:
                 ProtoWriter.WriteInt32((int)1372, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TRANS_FAIL:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPEINVALID:
                 ProtoWriter.WriteInt32((int)1373, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TRANS_REBUILD_LV_LOW:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPENOTSAME:
                 ProtoWriter.WriteInt32((int)1374, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TRANS_TIPS_NOT_SHOW:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEFAILED:
                 ProtoWriter.WriteInt32((int)1375, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TRANS_TIPS_NOT_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STRENGTHENFULL:
                 ProtoWriter.WriteInt32((int)1376, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TASTELISTING_REACH_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEMATERIALNOTENOUGH:
                 ProtoWriter.WriteInt32((int)1377, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TASTELISTING_NOT_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_COMPOSEMATERIALNOTENOUGH:
                 ProtoWriter.WriteInt32((int)1378, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TASTELISTING_ALREADY_ADD:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_NOT_EXISTS:
                 ProtoWriter.WriteInt32((int)1380, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TASTELISTING_MY_QUESTION:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_STEPUP_ITEM:
                 ProtoWriter.WriteInt32((int)1381, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TASTELISTING_NOT_RIGHT_ANSWER:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_BIND_ITEM:
                 ProtoWriter.WriteInt32((int)1382, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TASTELISTING_ALREADY_SEND:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_BING_LEVEL:
                 ProtoWriter.WriteInt32((int)1383, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TASTELISTING_ALREADY_OPEN:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_ITEM:
                 ProtoWriter.WriteInt32((int)1384, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TASTELISTING_ALREADY_RANDOM:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_FAIL:
                 ProtoWriter.WriteInt32((int)1385, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_TASTELISTING_MATCH_NUM_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_ADD_OFFLINE_EXP:
                 ProtoWriter.WriteInt32((int)1386, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_GETITEM_NO_SPACE:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_LEVEL:
                 ProtoWriter.WriteInt32((int)1387, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PLAY_TURNPLATE_CD:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_SAME_TYPE_HAVE:
                 ProtoWriter.WriteInt32((int)1388, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PLAY_TURNPLATE_CD_MSG:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_CREATE_FAIL:
                 ProtoWriter.WriteInt32((int)1389, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PLAY_TURNPLATE_WITHOUT_SAVEMONEY:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_LEVEL:
                 ProtoWriter.WriteInt32((int)1390, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PLAY_TURNPLATE_MONEY:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_STEP:
                 ProtoWriter.WriteInt32((int)1391, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PLAY_TURNPLATE_PPT:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_FOUND:
                 ProtoWriter.WriteInt32((int)1392, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PLAY_TURNPLATE_CD_PAYMENT:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_ENOUGH:
                 ProtoWriter.WriteInt32((int)1393, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PLAY_TURNPLATE_PAYMENT:
+                            case global::ProtoCmd.ErrorCode.ERR_MERCENARY_BATTLE_LEV:
                 ProtoWriter.WriteInt32((int)1394, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LOGIN_NOT_IN_LOGIN_QUEUE:
+                            case global::ProtoCmd.ErrorCode.ERR_FLOWER_NOT_FREE:
                 ProtoWriter.WriteInt32((int)1400, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LOGIN_ALREADY_IN_QUEUE:
+                            case global::ProtoCmd.ErrorCode.ERR_FLOWER_NO_FREE_COUNT:
                 ProtoWriter.WriteInt32((int)1401, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_LOGIN_LINE_NOT_CHANGED:
+                            case global::ProtoCmd.ErrorCode.ERR_FLOWER_NO_GIVE_NUM_LIMIT:
                 ProtoWriter.WriteInt32((int)1402, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_CARD_RESULT:
+                            case global::ProtoCmd.ErrorCode.ERR_GEM_CUT_INVALID:
                 ProtoWriter.WriteInt32((int)1410, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_CONTRIBUTE_PRO_LV_ERROR:
+                            case global::ProtoCmd.ErrorCode.ERR_GEM_CUT_VALUE_LIMIT:
                 ProtoWriter.WriteInt32((int)1411, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_PLAYER_IN_VICE_BOX:
+                            case global::ProtoCmd.ErrorCode.ERR_GAMETIMER_ORDER_NO_GUILD:
                 ProtoWriter.WriteInt32((int)1450, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_USE_ITEM_MORE_4:
+                            case global::ProtoCmd.ErrorCode.ERR_WING_HAS_TRANSFORM:
                 ProtoWriter.WriteInt32((int)1471, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_MULTITEAM_MORE_4:
+                            case global::ProtoCmd.ErrorCode.ERR_RANK_NO_REWARD:
                 ProtoWriter.WriteInt32((int)1500, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_OBSERVATION_ALREADY_IN_BATTLE:
+                            case global::ProtoCmd.ErrorCode.ERR_ACCOUNT_NULL:
                 ProtoWriter.WriteInt32((int)1551, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EXCHANGE_ITEM_NOSPACE:
+                            case global::ProtoCmd.ErrorCode.ERR_TREASURE_NUM_INVALID:
                 ProtoWriter.WriteInt32((int)1561, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EXCHANGE_REMOVE_ITEM_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_TREASURE_ID_INVALID:
                 ProtoWriter.WriteInt32((int)1562, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_EXCHANGE_DIAMOND_NOT_ENOUGH:
+                            case global::ProtoCmd.ErrorCode.ERR_TREASURE_LEVEL_INVALID:
                 ProtoWriter.WriteInt32((int)1563, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WORLD_TEAM_NULL:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_MARSFILE_ERROR:
                 ProtoWriter.WriteInt32((int)1570, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WORLD_TEAM_ALREADY:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_MARS_BIZHONG_ERROR:
                 ProtoWriter.WriteInt32((int)1571, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_NO_WORLD_TEAM_INVITE:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_CREATE_LEVEL_ERROR:
                 ProtoWriter.WriteInt32((int)1572, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WORLD_TEAM_IN_BATTLE_INVITE:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_CREATE_MILISTAGE_ERROR:
                 ProtoWriter.WriteInt32((int)1573, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WORLD_TEAM_LEVEL_LIMIT_INVITE:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_CREATE_PRESTIGE_ERROR:
                 ProtoWriter.WriteInt32((int)1574, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_WORLD_TEAM_FULL_INVITE:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_CREATE_ERROR:
                 ProtoWriter.WriteInt32((int)1575, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SNOW_MAN_FIGHT_JOB_ERR:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_CLICK_PARAM_ERROR:
                 ProtoWriter.WriteInt32((int)1576, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SNOW_MAN_SECRETE_ERR:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_OPTTYPE_ERROR:
                 ProtoWriter.WriteInt32((int)1577, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SNOW_MAN_STORY_LEAD_ERR:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_PRESTIGE_ERROR:
                 ProtoWriter.WriteInt32((int)1578, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SNOW_MAN_SILVER_MIN:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_MATERIAL_ERROR:
                 ProtoWriter.WriteInt32((int)1579, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SNOW_MAN_GOLD_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_COST_MATERIAL_ERROR:
                 ProtoWriter.WriteInt32((int)1580, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_SNOW_MAN_DIAMOND_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_LEVEL_ERROR:
                 ProtoWriter.WriteInt32((int)1581, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BW_NOT_APPLY_NOT_BACK:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_STEPS_ERROR:
                 ProtoWriter.WriteInt32((int)1582, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BW_HAVE_SIGN:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_MAT_COMP_TID_ERROR:
                 ProtoWriter.WriteInt32((int)1583, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BW_PIT_HAVE_SIGN:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_COUNT_ERROR:
                 ProtoWriter.WriteInt32((int)1584, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BW_CAN_NOT_SIGN:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_GUILD_WORSHIP_OPTTYPE_ERR:
                 ProtoWriter.WriteInt32((int)1585, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BW_NOT_SUCCESS:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_LEVEL_ERROR:
                 ProtoWriter.WriteInt32((int)1586, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BW_SIGN_MAX:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_DIAMOND_ERR:
                 ProtoWriter.WriteInt32((int)1587, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BW_NO_CAMP:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_GUILD_ARES_ERROR:
                 ProtoWriter.WriteInt32((int)1588, dest);
                 break;
-                            case global::ProtoCmd.ErrorCode.ERROR_BW_ALREADY_EXIST:
+                            case global::ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_ERR:
                 ProtoWriter.WriteInt32((int)1589, dest);
                 break;
             default:

@@ -74,1930 +74,1930 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 						errCode = ProtoCmd.ErrorCode.ERR_SUCCESS;
 						break;
 					case 1:
-						errCode = ProtoCmd.ErrorCode.ERR_ATHANOR_VIP_REACH_LIMIT;
+						errCode = ProtoCmd.ErrorCode.ERR_UNKNOWN;
 						break;
 					case 2:
-						errCode = ProtoCmd.ErrorCode.CLT_THIS_MONEY_IS_NOT_ENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_VERIFY_FAIL;
 						break;
 					case 3:
-						errCode = ProtoCmd.ErrorCode.CLT_THIS_HONOR_IS_NOT_ENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_CHECKNAME_INVALID;
 						break;
 					case 4:
-						errCode = ProtoCmd.ErrorCode.CLT_ERRBAGISFULL;
+						errCode = ProtoCmd.ErrorCode.ERR_CREATECHAR_DB;
 						break;
 					case 5:
-						errCode = ProtoCmd.ErrorCode.ERR_ALCHEMYISMAX;
+						errCode = ProtoCmd.ErrorCode.ERR_APPPLCHECK_CONN;
 						break;
 					case 6:
-						errCode = ProtoCmd.ErrorCode.ERR_NO_ALCHEMY;
+						errCode = ProtoCmd.ErrorCode.ERR_APPPLCHECK_INVALID;
 						break;
 					case 7:
-						errCode = ProtoCmd.ErrorCode.ERR_CANNOT_BE_ALCHEMIZED;
+						errCode = ProtoCmd.ErrorCode.ERR_APPPLINVOICE_INVALID;
 						break;
 					case 8:
-						errCode = ProtoCmd.ErrorCode.ERR_NOHASLOST;
+						errCode = ProtoCmd.ErrorCode.ERR_APPPLINVOICE_DEALING;
 						break;
 					case 9:
-						errCode = ProtoCmd.ErrorCode.ERR_HASUSERFORTUNEWHEEL;
+						errCode = ProtoCmd.ErrorCode.ERR_CHANGENAME_CD;
 						break;
 					case 10:
-						errCode = ProtoCmd.ErrorCode.ERR_NONEISNEEDGIVE;
+						errCode = ProtoCmd.ErrorCode.ERR_APPNOT_SUPPORT;
 						break;
 					case 11:
-						errCode = ProtoCmd.ErrorCode.ERR_LEVELNOTENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_SERVER_OPEN_INTERNAL;
 						break;
 					case 12:
-						errCode = ProtoCmd.ErrorCode.ERR_NOTENOUGHDEVOTION;
+						errCode = ProtoCmd.ErrorCode.ERR_GAME_VERSION;
 						break;
 					case 13:
-						errCode = ProtoCmd.ErrorCode.ERR_NOTENOUGHMASTERY;
+						errCode = ProtoCmd.ErrorCode.ERR_GAME_PASSWD;
 						break;
 					case 14:
-						errCode = ProtoCmd.ErrorCode.ERR_ITEMISRIGHT;
+						errCode = ProtoCmd.ErrorCode.ERR_MUTI_LOGIN;
 						break;
 					case 15:
-						errCode = ProtoCmd.ErrorCode.ERR_NOSPACE;
+						errCode = ProtoCmd.ErrorCode.ERR_MUTI_NAME;
 						break;
 					case 16:
-						errCode = ProtoCmd.ErrorCode.ERR_NOSPACE_INTIANSUIT;
+						errCode = ProtoCmd.ErrorCode.ERR_NOGAMESERVER;
 						break;
 					case 17:
-						errCode = ProtoCmd.ErrorCode.ERR_NOWHERE_ERODE;
+						errCode = ProtoCmd.ErrorCode.ERR_NOFINDSERVER;
 						break;
 					case 18:
-						errCode = ProtoCmd.ErrorCode.ERR_HASEEROD;
+						errCode = ProtoCmd.ErrorCode.ERR_ACCESSNOSTART;
 						break;
 					case 19:
-						errCode = ProtoCmd.ErrorCode.ERR_GEMSREACHMAKER;
+						errCode = ProtoCmd.ErrorCode.ERR_USERMAX;
 						break;
 					case 20:
-						errCode = ProtoCmd.ErrorCode.ERR_ROLE_SELL_LIMIT;
+						errCode = ProtoCmd.ErrorCode.ERR_CDKEY_INVALID;
 						break;
 					case 21:
-						errCode = ProtoCmd.ErrorCode.ERR_SELLONLY_BINDUSE;
+						errCode = ProtoCmd.ErrorCode.ERR_CDKEY_USED;
 						break;
 					case 22:
-						errCode = ProtoCmd.ErrorCode.ERR_SELLONLY_UNBINDUSE;
+						errCode = ProtoCmd.ErrorCode.ERR_ACCESS_NOT_EXISTS;
 						break;
 					case 23:
-						errCode = ProtoCmd.ErrorCode.ERR_SYSINTROERR;
+						errCode = ProtoCmd.ErrorCode.ERR_ACCESS_HAS_LOGIN;
 						break;
 					case 24:
-						errCode = ProtoCmd.ErrorCode.ERR_NOLANTERN;
+						errCode = ProtoCmd.ErrorCode.ERR_ACCESS_TIME_OUT;
 						break;
 					case 25:
-						errCode = ProtoCmd.ErrorCode.ERR_NOPATCH;
+						errCode = ProtoCmd.ErrorCode.ERR_NAME_TOOLONG;
 						break;
 					case 26:
-						errCode = ProtoCmd.ErrorCode.ERR_PATCHNOFUNCTION;
+						errCode = ProtoCmd.ErrorCode.ERR_ORDER_INVALID;
 						break;
 					case 27:
-						errCode = ProtoCmd.ErrorCode.ERR_FUNCNOOPEN;
+						errCode = ProtoCmd.ErrorCode.ERR_DB_ERROR;
 						break;
 					case 28:
-						errCode = ProtoCmd.ErrorCode.ERR_COLOURERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_CHANGENAME_NOCARD;
 						break;
 					case 29:
-						errCode = ProtoCmd.ErrorCode.ERR_OPPWINGNEEDLOST;
+						errCode = ProtoCmd.ErrorCode.ERR_CHANGENAME_EXISTED;
 						break;
 					case 30:
-						errCode = ProtoCmd.ErrorCode.ERR_LETTER_NOEXIST;
+						errCode = ProtoCmd.ErrorCode.ERR_COMM_GOLDNOTENOUGH;
 						break;
 					case 31:
-						errCode = ProtoCmd.ErrorCode.ERR_LETTER_MAXSIZE;
+						errCode = ProtoCmd.ErrorCode.ERR_COMM_DIAMONDNOTENOUGH;
 						break;
 					case 32:
-						errCode = ProtoCmd.ErrorCode.ERR_NOT_AUTO;
+						errCode = ProtoCmd.ErrorCode.ERR_COMM_TABLE;
 						break;
 					case 33:
-						errCode = ProtoCmd.ErrorCode.ERR_NOTOPEN;
+						errCode = ProtoCmd.ErrorCode.ERR_COMM_ITEMNOTENOUGH;
 						break;
 					case 34:
-						errCode = ProtoCmd.ErrorCode.ERR_TIMENOTCOMING;
+						errCode = ProtoCmd.ErrorCode.ERR_COMM_PLAYER_INVALID;
 						break;
 					case 35:
-						errCode = ProtoCmd.ErrorCode.ERR_HASGETED;
+						errCode = ProtoCmd.ErrorCode.ERR_COMM_PROTO_PRASE;
 						break;
 					case 36:
-						errCode = ProtoCmd.ErrorCode.ERR_ALREADYGET;
+						errCode = ProtoCmd.ErrorCode.ERR_COMM_PVP_SCORE_NOT_ENOUGH;
 						break;
 					case 37:
-						errCode = ProtoCmd.ErrorCode.ERR_PATCHFUCTING;
+						errCode = ProtoCmd.ErrorCode.ERR_COMM_NUM_ERR;
 						break;
 					case 38:
-						errCode = ProtoCmd.ErrorCode.ERR_TIMENOINTIME;
+						errCode = ProtoCmd.ErrorCode.ERR_COMM_WISH_SCORE_NOT_ENOUGH;
 						break;
 					case 40:
-						errCode = ProtoCmd.ErrorCode.ERR_NO_YUELIBOXSKILL_YET;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_ADVANCElEVELLIMIT;
 						break;
 					case 41:
-						errCode = ProtoCmd.ErrorCode.ERR_YUELIBOXSKILL_COOLDOWN;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOAGATE;
 						break;
 					case 42:
-						errCode = ProtoCmd.ErrorCode.ERR_CURRENCY_SKILLSTARTERR;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_LOCK_ERR;
 						break;
 					case 43:
-						errCode = ProtoCmd.ErrorCode.ERR_CURRENCY_NOHAVEBOX;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_IS_NOT_AGATE;
 						break;
 					case 44:
-						errCode = ProtoCmd.ErrorCode.ERR_BOXTYPENEEDLEVELUP;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_STONELEVELLIMIT;
 						break;
 					case 45:
-						errCode = ProtoCmd.ErrorCode.ERR_CURRENCY_GIVEALL;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMESTONE;
 						break;
 					case 46:
-						errCode = ProtoCmd.ErrorCode.ERR_CURRENCY_GIVEWASTESP;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMERUNE;
 						break;
 					case 47:
-						errCode = ProtoCmd.ErrorCode.ERR_CURRENCY_NOLEVELUP;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_SAMERUNETYPE;
 						break;
 					case 48:
-						errCode = ProtoCmd.ErrorCode.ERR_CURRENCY_SKILLISNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_HOLENORUNE;
 						break;
 					case 49:
-						errCode = ProtoCmd.ErrorCode.ERR_CURRENCY_NOSP;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOPART;
 						break;
 					case 50:
-						errCode = ProtoCmd.ErrorCode.ERR_CURRENCY_BOXHASFULL;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_FAIL;
 						break;
 					case 51:
-						errCode = ProtoCmd.ErrorCode.ERR_CONTANCTNUMNOEXIT;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTEXIST;
 						break;
 					case 52:
-						errCode = ProtoCmd.ErrorCode.ERR_GIFTNOEXIT;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTINPACK;
 						break;
 					case 53:
-						errCode = ProtoCmd.ErrorCode.ERR_GIFTFORMATERR;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTEQUIP;
 						break;
 					case 54:
-						errCode = ProtoCmd.ErrorCode.ERR_FRIENDLYNOEXIT;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTENOUGH;
 						break;
 					case 55:
-						errCode = ProtoCmd.ErrorCode.ERR_NOFRIENDLY;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTREACHLEVEL;
 						break;
 					case 56:
-						errCode = ProtoCmd.ErrorCode.ERR_NEWYEARFRIENDLYNOUSING;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_ISLOCKED;
 						break;
 					case 57:
-						errCode = ProtoCmd.ErrorCode.ERR_NEWYEARFRIENDLYNOUSINGACTIVITY;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_MATERIALNOTENOUGH;
 						break;
 					case 58:
-						errCode = ProtoCmd.ErrorCode.ERR_ACTIVITYISNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_INEQUIPPACK;
 						break;
 					case 59:
-						errCode = ProtoCmd.ErrorCode.ERR_FRIENDLYISNOTWEEKNO;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_PACKFULL;
 						break;
 					case 60:
-						errCode = ProtoCmd.ErrorCode.ERR_MAXWEEK;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_CANOTADVANCE;
 						break;
 					case 61:
-						errCode = ProtoCmd.ErrorCode.ERR_PACKISNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_QUALITYLIMIT;
 						break;
 					case 62:
-						errCode = ProtoCmd.ErrorCode.ERR_ACCUMONEYNOT;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_USE_ERRSTATE;
 						break;
 					case 63:
-						errCode = ProtoCmd.ErrorCode.ERR_AUTOWANKICK;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTSTONE;
 						break;
 					case 64:
-						errCode = ProtoCmd.ErrorCode.ERR_CLIENTTIMENOMATCH;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_HOLEDISENABLE;
 						break;
 					case 65:
-						errCode = ProtoCmd.ErrorCode.ERR_CLIENTPROPNOMATCH;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_HOLENOSTONE;
 						break;
 					case 66:
-						errCode = ProtoCmd.ErrorCode.ERR_SERVERTIMENOMATCH;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_HOLEHASSTONE;
 						break;
 					case 67:
-						errCode = ProtoCmd.ErrorCode.ERR_SVRPROPNOMATCH;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_HOLEIDERR;
 						break;
 					case 68:
-						errCode = ProtoCmd.ErrorCode.ERR_WRONGUSERIP;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_STONETYPEERR;
 						break;
 					case 69:
-						errCode = ProtoCmd.ErrorCode.ERR_WRONGLOGINSVRIP;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_HOLENOTMAKED;
 						break;
 					case 70:
-						errCode = ProtoCmd.ErrorCode.ERR_USERACCOUNTMATERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_USE_NOTAR;
 						break;
 					case 71:
-						errCode = ProtoCmd.ErrorCode.ERR_USERACCOUNT;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_USE_TOOFAR;
 						break;
 					case 72:
-						errCode = ProtoCmd.ErrorCode.ERR_CLIENTDISCONNECT;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_STRENGTHENLIMIT;
 						break;
 					case 73:
-						errCode = ProtoCmd.ErrorCode.ERR_ACCNEXIT;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTWING;
 						break;
 					case 74:
-						errCode = ProtoCmd.ErrorCode.ERR_CHANGINGMAP;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_EQUIPROLEERR;
 						break;
 					case 75:
-						errCode = ProtoCmd.ErrorCode.ERR_ACCOUNTACTION;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_SAMESTONETYPE;
 						break;
 					case 76:
-						errCode = ProtoCmd.ErrorCode.ERR_ACCOUNTPERMISSION;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_CANNOTFUSE;
 						break;
 					case 77:
-						errCode = ProtoCmd.ErrorCode.ERR_ACCOUNTSTATE;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_MONEYLIMIT;
 						break;
 					case 78:
-						errCode = ProtoCmd.ErrorCode.ERR_ACCOUNTCEASE;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_MONEYNOTENOUGH;
 						break;
 					case 79:
-						errCode = ProtoCmd.ErrorCode.ERR_ACCOUNTCPS;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_ERRCONFIGDATA;
 						break;
 					case 80:
-						errCode = ProtoCmd.ErrorCode.ERR_ACCBILLMONEYSHORTAGE;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOFASHION;
 						break;
 					case 81:
-						errCode = ProtoCmd.ErrorCode.ERR_ACCGOBUYED;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_CANOTMERGE;
 						break;
 					case 83:
-						errCode = ProtoCmd.ErrorCode.CLT_SPLITITEM_POSERR;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_FASHIONCANOTDEC;
 						break;
 					case 84:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_ACCOUNT_LOGIN_IN_OTHER_PLACE;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_WINGADVANCEFAIL;
 						break;
 					case 85:
-						errCode = ProtoCmd.ErrorCode.CLT_SVR_OUT_CONNECT;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_PACKFULLSENDMAIL;
 						break;
 					case 86:
-						errCode = ProtoCmd.ErrorCode.CLT_CTRL_LOCK;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTWEAPON;
 						break;
 					case 87:
-						errCode = ProtoCmd.ErrorCode.CLT_SPLIT_SESSION_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_WEAPON_NO_SPIRIT_STONE;
 						break;
 					case 88:
-						errCode = ProtoCmd.ErrorCode.CLT_LOGIN_REPEAT;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_OrderLimit;
 						break;
 					case 89:
-						errCode = ProtoCmd.ErrorCode.CLT_LOGIN_REPEAT_LODDING_FALIUE;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_Lock;
 						break;
 					case 90:
-						errCode = ProtoCmd.ErrorCode.CLT_GM_LOCK_ACCOUNT;
+						errCode = ProtoCmd.ErrorCode.ERR_ITEM_REFORM_ATTR_MAX;
 						break;
 					case 91:
-						errCode = ProtoCmd.ErrorCode.CLT_DATA_NOT_CHANGE;
+						errCode = ProtoCmd.ErrorCode.ERR_EQUIPREFORM_LEVEL_ERR;
 						break;
 					case 100:
-						errCode = ProtoCmd.ErrorCode.ERR_FINDNOFINDLEADER;
+						errCode = ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHPLAYER;
 						break;
 					case 101:
-						errCode = ProtoCmd.ErrorCode.ERR_LEADERISONLINE;
+						errCode = ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHARC;
 						break;
 					case 102:
-						errCode = ProtoCmd.ErrorCode.ERR_LEADERNOINTEAM;
+						errCode = ProtoCmd.ErrorCode.ERR_SCIENCE_TIMECOOL;
 						break;
 					case 103:
-						errCode = ProtoCmd.ErrorCode.CLT_TEAM_MEMBERNOTFOUNT;
+						errCode = ProtoCmd.ErrorCode.ERR_SCIENCE_GOLDNOTENOUGH;
 						break;
 					case 104:
-						errCode = ProtoCmd.ErrorCode.CLT_TEAM_MEMBERMASTER;
+						errCode = ProtoCmd.ErrorCode.ERR_SCIENCE_CRYSTALNOTENOUGH;
 						break;
 					case 105:
-						errCode = ProtoCmd.ErrorCode.CLT_TEAM_SELFMASTER;
+						errCode = ProtoCmd.ErrorCode.ERR_PRATICE_DOINGPRATICE;
 						break;
 					case 106:
-						errCode = ProtoCmd.ErrorCode.CLT_TEAM_MEMBERNOTCHANGE;
+						errCode = ProtoCmd.ErrorCode.ERR_PRATICE_REPEAT;
 						break;
 					case 107:
-						errCode = ProtoCmd.ErrorCode.CLT_TEAM_PROCESS;
+						errCode = ProtoCmd.ErrorCode.ERR_ARENA_FIGHT_COOLTIME;
 						break;
 					case 130:
-						errCode = ProtoCmd.ErrorCode.ERR_LOTTERYGIVE;
+						errCode = ProtoCmd.ErrorCode.ERR_MAZE_GET;
 						break;
 					case 131:
-						errCode = ProtoCmd.ErrorCode.ERR_REFRESH;
+						errCode = ProtoCmd.ErrorCode.ERR_MAZE_NOTMONEY;
 						break;
 					case 132:
-						errCode = ProtoCmd.ErrorCode.ERR_FATE;
+						errCode = ProtoCmd.ErrorCode.ERR_MAZE_OVERMAXLAYER;
 						break;
 					case 133:
-						errCode = ProtoCmd.ErrorCode.ERR_ACCOUNT;
+						errCode = ProtoCmd.ErrorCode.ERR_MAZE_NOTTIMES;
 						break;
 					case 134:
-						errCode = ProtoCmd.ErrorCode.ERR_LEVELFALSE;
+						errCode = ProtoCmd.ErrorCode.ERR_MAZE_NOTRESUR;
 						break;
 					case 135:
-						errCode = ProtoCmd.ErrorCode.ERR_GETAGIN;
+						errCode = ProtoCmd.ErrorCode.ERR_MAZE_OVERCURLAYER;
 						break;
 					case 150:
-						errCode = ProtoCmd.ErrorCode.ERR_NOREFINING;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_UNKNOWN;
 						break;
 					case 151:
-						errCode = ProtoCmd.ErrorCode.ERR_MAXREFININGLEVEL;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_MAILNOTEXIST;
 						break;
 					case 152:
-						errCode = ProtoCmd.ErrorCode.ERR_NOENOUGHMONEY;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_TARGETNOTEXIST;
 						break;
 					case 153:
-						errCode = ProtoCmd.ErrorCode.ERR_NOENOUGHSTARSTONE;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_NOCONTENT;
 						break;
 					case 154:
-						errCode = ProtoCmd.ErrorCode.ERR_WITHOUTCERTAINSOUL;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_CONTENTTOOLONG;
 						break;
 					case 155:
-						errCode = ProtoCmd.ErrorCode.ERR_WITHOUTTHELEVEL;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_TARGETBOXFULL;
 						break;
 					case 156:
-						errCode = ProtoCmd.ErrorCode.ERR_FORBIDSA;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_NOATTACHMENT;
 						break;
 					case 157:
-						errCode = ProtoCmd.ErrorCode.ERR_FAILCOPY;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_NOITEMEXIST;
 						break;
 					case 158:
-						errCode = ProtoCmd.ErrorCode.ERR_NOENOUGHEXCASH;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_NOMONEYTOGET;
 						break;
 					case 159:
-						errCode = ProtoCmd.ErrorCode.ERR_ORANGENOYET;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_PACKISFULL;
 						break;
 					case 167:
-						errCode = ProtoCmd.ErrorCode.ERR_WITHOUTTITLETOQUERY;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_PAYTIMETYPEWRONG;
 						break;
 					case 168:
-						errCode = ProtoCmd.ErrorCode.ERR_NOENOUGHCACHESLOT;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_ITEMIDREPEAT;
 						break;
 					case 169:
-						errCode = ProtoCmd.ErrorCode.ERR_NOAVAILABLESLOT;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_MONEYNOTENOUGH;
 						break;
 					case 170:
-						errCode = ProtoCmd.ErrorCode.ERR_AUTOMATCHSTAMPNEXIT;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_ITEMNOTEXIST;
 						break;
 					case 172:
-						errCode = ProtoCmd.ErrorCode.CTS_HAVE_NO_WINGS;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_ITEMCANNOTTRADE;
 						break;
 					case 173:
-						errCode = ProtoCmd.ErrorCode.CTS_NO_GM_PRI;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_PAYITEMNOPRICE;
 						break;
 					case 174:
-						errCode = ProtoCmd.ErrorCode.CTS_NOT_RACE_FOR_BALCK;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_NOTALLOWKICK;
 						break;
 					case 175:
-						errCode = ProtoCmd.ErrorCode.CTS_IN_GROUP;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_NOTARGET;
 						break;
 					case 176:
-						errCode = ProtoCmd.ErrorCode.CTS_NOT_GO_ON;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_HASATTACHMENT;
 						break;
 					case 177:
-						errCode = ProtoCmd.ErrorCode.CTS_HAVE_SKILL;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_ISPROCESSING;
 						break;
 					case 178:
-						errCode = ProtoCmd.ErrorCode.CTS_HB_FAIL;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_CANNOTSENDTOSELF;
 						break;
 					case 180:
-						errCode = ProtoCmd.ErrorCode.CLT_LOOKPLAY_NOT_CHALLANGE;
+						errCode = ProtoCmd.ErrorCode.ERR_MAIL_TYPEWRONG;
 						break;
 					case 185:
-						errCode = ProtoCmd.ErrorCode.CLT_RETIONNOTOPEN;
+						errCode = ProtoCmd.ErrorCode.ERR_COMPFURM_ALEADYLEARN;
 						break;
 					case 190:
-						errCode = ProtoCmd.ErrorCode.ERR_WITHOUTFINDNPC;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_CFGERR;
 						break;
 					case 191:
-						errCode = ProtoCmd.ErrorCode.ERR_ITEMNOFIND;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYLEARN;
 						break;
 					case 192:
-						errCode = ProtoCmd.ErrorCode.ERR_NONEED;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOENOUGHPOINT;
 						break;
 					case 193:
-						errCode = ProtoCmd.ErrorCode.ERR_WITHOUTITEMMATCH;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNPRESKILL;
 						break;
 					case 194:
-						errCode = ProtoCmd.ErrorCode.ERR_REQITEMNOFIND;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNLASTLV;
 						break;
 					case 195:
-						errCode = ProtoCmd.ErrorCode.ERR_PRICEFALSE;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_DEFAULTSKILL;
 						break;
 					case 196:
-						errCode = ProtoCmd.ErrorCode.ERR_NO_ALCHEMY_XP;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKEXP;
 						break;
 					case 197:
-						errCode = ProtoCmd.ErrorCode.ERR_SKILLNOTFOUND;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKMONEY;
 						break;
 					case 198:
-						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEVELMAX;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKITEM;
 						break;
 					case 199:
-						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEVELFALSE;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLELV;
 						break;
 					case 200:
-						errCode = ProtoCmd.ErrorCode.ERR_SKILLNOACTIVE;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLETYPE;
 						break;
 					case 201:
-						errCode = ProtoCmd.ErrorCode.ERR_NIIGHTMARE;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNSKILL;
 						break;
 					case 202:
-						errCode = ProtoCmd.ErrorCode.ERR_BLENDINGSKILL;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYDOUBLESKILL;
 						break;
 					case 203:
-						errCode = ProtoCmd.ErrorCode.ERR_LEVELNOTHIGH;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTDOUBLESKILL;
 						break;
 					case 204:
-						errCode = ProtoCmd.ErrorCode.ERR_NOLINGERLEVEL;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_GENFAULT;
 						break;
 					case 205:
-						errCode = ProtoCmd.ErrorCode.ERR_NOMORELEARNINGPOINT;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOLEARNTIME;
 						break;
 					case 206:
-						errCode = ProtoCmd.ErrorCode.ERR_RETURNSOUL;
+						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTENOUGHCHROMOSOME;
 						break;
 					case 211:
-						errCode = ProtoCmd.ErrorCode.ERR_CONTACTNOTOPEN;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_UNKNOW;
 						break;
 					case 212:
-						errCode = ProtoCmd.ErrorCode.ERR_CONTACTNOFIND;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_TIMEINTERLIMIT;
 						break;
 					case 213:
-						errCode = ProtoCmd.ErrorCode.ERR_NOFINDTITLE;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_CONTENTTOOLONG;
 						break;
 					case 214:
-						errCode = ProtoCmd.ErrorCode.ERR_ALREADYHAVE_TITLE;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_TARGETOFFLINE;
 						break;
 					case 215:
-						errCode = ProtoCmd.ErrorCode.ERR_USING_TITLE;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_CANNOTSENDTOSELF;
 						break;
 					case 216:
-						errCode = ProtoCmd.ErrorCode.ERR_TITLEHAVE;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTSELF;
 						break;
 					case 217:
-						errCode = ProtoCmd.ErrorCode.ERR_NOENOUGHGIFT;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTTARGET;
 						break;
 					case 218:
-						errCode = ProtoCmd.ErrorCode.ERR_NOITEMAWARD;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_LEVTOOLOW;
 						break;
 					case 219:
-						errCode = ProtoCmd.ErrorCode.ERR_TITLEISNEW;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_MONEYNOTENOUGH;
 						break;
 					case 220:
-						errCode = ProtoCmd.ErrorCode.ERR_TITLENOTINBAG;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_LACKITEM;
 						break;
 					case 221:
-						errCode = ProtoCmd.ErrorCode.ERR_NOLEVELTOOK;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_NOTTEAM;
 						break;
 					case 222:
-						errCode = ProtoCmd.ErrorCode.ERR_NOENOUGHRUNSKILL;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_NOTARMY;
 						break;
 					case 223:
-						errCode = ProtoCmd.ErrorCode.ERR_OPENTITLE;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_TARGETNOTEXIST;
 						break;
 					case 224:
-						errCode = ProtoCmd.ErrorCode.ERR_HAVENOTITLE;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_NOTSOCIATY;
 						break;
 					case 225:
-						errCode = ProtoCmd.ErrorCode.ERR_NOTARGETPLAYER;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_DISABLECHAT;
 						break;
 					case 226:
-						errCode = ProtoCmd.ErrorCode.ERR_GENBUFFER_NOT_TYPED;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_FREECOUNTLIMIT;
 						break;
 					case 240:
-						errCode = ProtoCmd.ErrorCode.ERR_NOTYPE;
+						errCode = ProtoCmd.ErrorCode.ERR_CREATE_SINGLEFB;
 						break;
 					case 241:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_NEEDBLUE;
+						errCode = ProtoCmd.ErrorCode.ERR_NOFIND_SINGLEFB;
 						break;
 					case 242:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_NEEDPURPLE;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLEINIT_SINGLEFB;
 						break;
 					case 243:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_NEEDORANGE;
+						errCode = ProtoCmd.ErrorCode.ERR_BOSSNOTKILL_SINGLEFB;
 						break;
 					case 244:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_PRICEERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_LOADMAPFAILTRUE_FB;
 						break;
 					case 245:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_NEEDPRICE;
+						errCode = ProtoCmd.ErrorCode.ERR_MONSTERTEAMNOFIND_FB;
 						break;
 					case 239:
-						errCode = ProtoCmd.ErrorCode.ERR_CHANGEONLY_CHILD;
+						errCode = ProtoCmd.ErrorCode.ERR_RELIVE_NUM_INVALID;
 						break;
 					case 246:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_ONPRICEBLUE;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_CREATEROOM;
 						break;
 					case 247:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_ONPRICEPURPLE;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_PASSWORD;
 						break;
 					case 248:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_ONPRICEORANGE;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERLEVEL;
 						break;
 					case 249:
-						errCode = ProtoCmd.ErrorCode.ERR_EQUIPCOLOUR_NOTBOWLOW;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_FINDROOM;
 						break;
 					case 250:
-						errCode = ProtoCmd.ErrorCode.ERR_EQUIPATT_NOTHIGH;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERBATTLE;
 						break;
 					case 251:
-						errCode = ProtoCmd.ErrorCode.ERR_CHANGENOT_CHILD;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERINROOM;
 						break;
 					case 252:
-						errCode = ProtoCmd.ErrorCode.ERR_EQUIPATTOFF_OPNOTHIGH;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_ZHENFA;
 						break;
 					case 253:
-						errCode = ProtoCmd.ErrorCode.ERR_OPMONEY;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_NOTFBNUM;
 						break;
 					case 254:
-						errCode = ProtoCmd.ErrorCode.ERR_EQUIPATTOFF_EQUIPNOTBOWLOW;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTPLAN;
 						break;
 					case 255:
-						errCode = ProtoCmd.ErrorCode.ERR_EQUIPATTOFF_EQUIPNOTHIGHT;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_NOTLEADER;
 						break;
 					case 256:
-						errCode = ProtoCmd.ErrorCode.ERR_MONEY;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_FBEXIST;
 						break;
 					case 257:
-						errCode = ProtoCmd.ErrorCode.ERR_SYSTEMMAIL;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_NOTFINFISHPREFB;
 						break;
 					case 258:
-						errCode = ProtoCmd.ErrorCode.ERR_NEWMAIL;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_NOTKICKPLAYER;
 						break;
 					case 259:
-						errCode = ProtoCmd.ErrorCode.ERR_MAILNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_ROOMPLAYERFULL;
 						break;
 					case 260:
-						errCode = ProtoCmd.ErrorCode.ERR_SENDMAILTOBANISH;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_ZHENFAPOSHAVEPLAYER;
 						break;
 					case 261:
-						errCode = ProtoCmd.ErrorCode.ERR_NO_RECVMONEY_INMAILPARAM;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTLINE;
 						break;
 					case 262:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_ONSHELVES;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_LEATERNOTSETOUT;
 						break;
 					case 263:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_OFFSHELVES;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTSETOUT;
 						break;
 					case 264:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_NEWCUSTOM;
+						errCode = ProtoCmd.ErrorCode.ERR_SCENE_TYPE_INVALID;
 						break;
 					case 265:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_NEWREBATE;
+						errCode = ProtoCmd.ErrorCode.ERR_INTO_SCENE_INVALID;
 						break;
 					case 266:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_OFFSHELVESTIME;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_LEADER_LEAVE;
 						break;
 					case 267:
-						errCode = ProtoCmd.ErrorCode.ERR_AUCTION_BUYHIDE;
+						errCode = ProtoCmd.ErrorCode.ERR_TEAM_MATCH_FAIL;
 						break;
 					case 280:
-						errCode = ProtoCmd.ErrorCode.ERR_NOSPORTSTIME;
+						errCode = ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTMONEY;
 						break;
 					case 281:
-						errCode = ProtoCmd.ErrorCode.ERR_NOKATAEXISTS;
+						errCode = ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTITEM;
 						break;
 					case 282:
-						errCode = ProtoCmd.ErrorCode.ERR_NAMEEXISTS;
+						errCode = ProtoCmd.ErrorCode.ERR_STAGEDROP_ITEMEXIST;
 						break;
 					case 283:
-						errCode = ProtoCmd.ErrorCode.ERR_NOKRSIGNUP;
+						errCode = ProtoCmd.ErrorCode.ERR_STAGEDROP_FINISH;
 						break;
 					case 300:
-						errCode = ProtoCmd.ErrorCode.ERR_FACTIONEXISTS;
+						errCode = ProtoCmd.ErrorCode.ERR_TASK_FINISH;
 						break;
 					case 301:
-						errCode = ProtoCmd.ErrorCode.ERR_NOFACTION;
+						errCode = ProtoCmd.ErrorCode.ERR_TASK_FAIL;
 						break;
 					case 302:
-						errCode = ProtoCmd.ErrorCode.ERR_NOLEVALIEID;
+						errCode = ProtoCmd.ErrorCode.ERR_TASK_PLAYERSTATEERR;
 						break;
 					case 303:
-						errCode = ProtoCmd.ErrorCode.ERR_NAMELENGTHFORBITDE;
+						errCode = ProtoCmd.ErrorCode.ERR_TASK_PACKAGEFULL;
 						break;
 					case 304:
-						errCode = ProtoCmd.ErrorCode.ERR_INAPPROPRIATENUMBER;
+						errCode = ProtoCmd.ErrorCode.ERR_TASK_SELECTREVARD;
 						break;
 					case 305:
-						errCode = ProtoCmd.ErrorCode.ERR_FUNNAMEEXIST;
+						errCode = ProtoCmd.ErrorCode.ERR_TASK_MAILREWARDITEM;
 						break;
 					case 340:
-						errCode = ProtoCmd.ErrorCode.ERR_RANKNOEXIST;
+						errCode = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSPRITE;
 						break;
 					case 341:
-						errCode = ProtoCmd.ErrorCode.ERR_FACTIONZERO;
+						errCode = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTPEOPLE;
 						break;
 					case 342:
-						errCode = ProtoCmd.ErrorCode.ERR_FUNNOSPACE;
+						errCode = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTMONEY;
 						break;
 					case 343:
-						errCode = ProtoCmd.ErrorCode.ERR_NOINVITE;
+						errCode = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSOLDIER;
 						break;
 					case 344:
-						errCode = ProtoCmd.ErrorCode.CLT_SIGNNAME_EXSIT;
+						errCode = ProtoCmd.ErrorCode.ERR_SOLDIERS_OVERPLAYERSOLDIERSBAL;
 						break;
 					case 361:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_SILVER;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLE_UNKNOW;
 						break;
 					case 362:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_WSILVER;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLE_COOLTIME;
 						break;
 					case 363:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_WSILVER_NOT_ONOUT;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLE_SKILLNOEXIST;
 						break;
 					case 364:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_WSILVER_OUTMAX;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLE_ANGRYNOTENOUGH;
 						break;
 					case 365:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_COIN;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLE_SKILLLOCK;
 						break;
 					case 366:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_WCOIN;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLE_SKILLRANGETARGET;
 						break;
 					case 367:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_NOT_VIP;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLE_INIT;
 						break;
 					case 368:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_LKJB;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLE_BATTLEPOS;
 						break;
 					case 369:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_YYB;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLE_OBJNOTEXIST;
 						break;
 					case 420:
-						errCode = ProtoCmd.ErrorCode.ERR_ITEMRESET_FALSE;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_NOT;
 						break;
 					case 421:
-						errCode = ProtoCmd.ErrorCode.ERR_RARITYISUPPER;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_LOCAL;
 						break;
 					case 422:
-						errCode = ProtoCmd.ErrorCode.ERR_MATERIALISMORE;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_PARAM;
 						break;
 					case 423:
-						errCode = ProtoCmd.ErrorCode.ERR_EQUADYTARGUE;
+						errCode = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_GAINITEM;
 						break;
 					case 440:
-						errCode = ProtoCmd.ErrorCode.ERR_EXTEND_ITEMISRIGHT;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NOTREACHLAYER;
 						break;
 					case 441:
-						errCode = ProtoCmd.ErrorCode.ERR_EXTENDISZERO;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_MallTypeError;
 						break;
 					case 442:
-						errCode = ProtoCmd.ErrorCode.ERR_CARDISNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NOTGold;
 						break;
 					case 443:
-						errCode = ProtoCmd.ErrorCode.ERR_EXTENDISUPPER;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NOTNum;
 						break;
 					case 444:
-						errCode = ProtoCmd.ErrorCode.ERR_EXTENDATTR_LOCK;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NOTDisplay;
 						break;
 					case 445:
-						errCode = ProtoCmd.ErrorCode.ERR_EXTENDATTR_AWAKEN;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NOTVIPLevel;
 						break;
 					case 446:
-						errCode = ProtoCmd.ErrorCode.ERR_EXTENDISNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NOTItem;
 						break;
 					case 447:
-						errCode = ProtoCmd.ErrorCode.ERR_EXTENDEXIST;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NumErr;
 						break;
 					case 448:
-						errCode = ProtoCmd.ErrorCode.ERR_MATERIAL;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_BuyNumLimit;
 						break;
 					case 449:
-						errCode = ProtoCmd.ErrorCode.ERR_SOULFORMERLY;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NoBuyNum;
 						break;
 					case 450:
-						errCode = ProtoCmd.ErrorCode.ERR_SOULHASUSING;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NoMoney;
 						break;
 					case 451:
-						errCode = ProtoCmd.ErrorCode.ERR_EXTENDISSTUDYING;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NoDiamond;
 						break;
 					case 452:
-						errCode = ProtoCmd.ErrorCode.ERR_SOULTYPEFORMERLY;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NoRuneClip;
 						break;
 					case 453:
-						errCode = ProtoCmd.ErrorCode.ERR_UPGRADE_ISMAX;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_RefreshNumLimit;
 						break;
 					case 454:
-						errCode = ProtoCmd.ErrorCode.ERR_UPGRADE_CONFIGISNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NoCredits;
 						break;
 					case 455:
-						errCode = ProtoCmd.ErrorCode.ERR_UPGRADE_TGLZ;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NoFreeRefresh;
 						break;
 					case 456:
-						errCode = ProtoCmd.ErrorCode.ERR_UPGRADE_FALSE;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_IsInsure;
 						break;
 					case 457:
-						errCode = ProtoCmd.ErrorCode.ERR_BAPTIZE_DP;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NoBusiness;
 						break;
 					case 458:
-						errCode = ProtoCmd.ErrorCode.ERR_BAPTIZE_TYPE;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_RobTimeLimit;
 						break;
 					case 459:
-						errCode = ProtoCmd.ErrorCode.ERR_BAPTIZE_TRAIN;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_RobbedTimesLimit;
 						break;
 					case 460:
-						errCode = ProtoCmd.ErrorCode.ERR_DAIMONSAVECOLDTIME;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_RobbingLimit;
 						break;
 					case 461:
-						errCode = ProtoCmd.ErrorCode.ERR_DAIMONOPENCOLDTIME;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_HasBusiness;
 						break;
 					case 462:
-						errCode = ProtoCmd.ErrorCode.ERR_KEYNOTNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_BusinessTimesLimit;
 						break;
 					case 463:
-						errCode = ProtoCmd.ErrorCode.ERR_NOGETSOULNUM;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_BusinessIsFinish;
 						break;
 					case 464:
-						errCode = ProtoCmd.ErrorCode.ERR_NOGETTEMPLATEID;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_BusinessIsEnd;
 						break;
 					case 465:
-						errCode = ProtoCmd.ErrorCode.ERR_NOGETIP;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_BusinessIsDoing;
 						break;
 					case 466:
-						errCode = ProtoCmd.ErrorCode.ERR_NOCHARGE;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_CanotRobMyself;
 						break;
 					case 467:
-						errCode = ProtoCmd.ErrorCode.ERR_NOGETRACEID;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_NoRobTimes;
 						break;
 					case 468:
-						errCode = ProtoCmd.ErrorCode.ERR_NOGETTIME;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_CanotRefreshMall;
 						break;
 					case 469:
-						errCode = ProtoCmd.ErrorCode.ERR_SOULTYPENOTEXIST;
+						errCode = ProtoCmd.ErrorCode.ERR_AUGURY_NoAuguryCount;
 						break;
 					case 470:
-						errCode = ProtoCmd.ErrorCode.ERR_SOULNUMNOTEXIST;
+						errCode = ProtoCmd.ErrorCode.ERR_AUGURY_NofreeChange;
 						break;
 					case 471:
-						errCode = ProtoCmd.ErrorCode.ERR_NOGETPARS;
+						errCode = ProtoCmd.ErrorCode.ERR_AUGURY_NoReward;
 						break;
 					case 472:
-						errCode = ProtoCmd.ErrorCode.ERR_USERIDNOTMATCH;
+						errCode = ProtoCmd.ErrorCode.ERR_AUGURY_HasReward;
 						break;
 					case 473:
-						errCode = ProtoCmd.ErrorCode.ERR_THISTIMENOCHARGE;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_RobCDLimit;
 						break;
 					case 474:
-						errCode = ProtoCmd.ErrorCode.ERR_DIAMONDNOTENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_CanRob;
 						break;
 					case 475:
-						errCode = ProtoCmd.ErrorCode.ERR_ITEMBREAKOFF;
+						errCode = ProtoCmd.ErrorCode.ERR_AUGURY_ChangeFateLimit;
 						break;
 					case 476:
-						errCode = ProtoCmd.ErrorCode.ERR_ITEMNOATTR;
+						errCode = ProtoCmd.ErrorCode.ERR_MALL_HaveFashion;
 						break;
 					case 500:
-						errCode = ProtoCmd.ErrorCode.ERR_CHARACTERFAlSE;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_NameTooLong;
 						break;
 					case 501:
-						errCode = ProtoCmd.ErrorCode.ERR_NAMENULL;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_InvalidString;
 						break;
 					case 502:
-						errCode = ProtoCmd.ErrorCode.ERR_FALSECHRARACTER;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildExist;
 						break;
 					case 503:
-						errCode = ProtoCmd.ErrorCode.ERR_SKILLEQUIP;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildNotExist;
 						break;
 					case 504:
-						errCode = ProtoCmd.ErrorCode.ERR_NOTRONGSKILL;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildMemberFull;
 						break;
 					case 505:
-						errCode = ProtoCmd.ErrorCode.ERR_SKILLISNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildMoneyNotEnough;
 						break;
 					case 506:
-						errCode = ProtoCmd.ErrorCode.ERR_NOLEVELUP;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildLvTooLow;
 						break;
 					case 507:
-						errCode = ProtoCmd.ErrorCode.ERR_ADDPOINTSPAC;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildLvFull;
 						break;
 					case 508:
-						errCode = ProtoCmd.ErrorCode.ERR_SELECTHIGH;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyHasGuild;
 						break;
 					case 509:
-						errCode = ProtoCmd.ErrorCode.ERR_SELECTEND;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyApplied;
 						break;
 					case 510:
-						errCode = ProtoCmd.ErrorCode.ERR_FINISHXG;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyMember;
 						break;
 					case 511:
-						errCode = ProtoCmd.ErrorCode.ERR_SKILLBUTTON;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerLvNotReach;
 						break;
 					case 512:
-						errCode = ProtoCmd.ErrorCode.ERR_NOONLIEN;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerLeaveTimeLimit;
 						break;
 					case 513:
-						errCode = ProtoCmd.ErrorCode.ERR_NOHANG;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerMoneyNotEnough;
 						break;
 					case 514:
-						errCode = ProtoCmd.ErrorCode.ERR_TEAMNOEXITS;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotGuildMember;
 						break;
 					case 515:
-						errCode = ProtoCmd.ErrorCode.ERR_USERISNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontHaveRight;
 						break;
 					case 516:
-						errCode = ProtoCmd.ErrorCode.ERR_TEAMLEADER;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontOnline;
 						break;
 					case 517:
-						errCode = ProtoCmd.ErrorCode.ERR_BLOCKERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontApply;
 						break;
 					case 518:
-						errCode = ProtoCmd.ErrorCode.ERR_RESERTERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontBeInvite;
 						break;
 					case 519:
-						errCode = ProtoCmd.ErrorCode.ERR_CHARACTERERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotFind;
 						break;
 					case 520:
-						errCode = ProtoCmd.ErrorCode.ERR_PROFESSIONERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotInGuild;
 						break;
 					case 521:
-						errCode = ProtoCmd.ErrorCode.ERR_SEXERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_LeaderCantQuit;
 						break;
 					case 522:
-						errCode = ProtoCmd.ErrorCode.ERR_HEADERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_CantKickOfficer;
 						break;
 					case 523:
-						errCode = ProtoCmd.ErrorCode.ERR_HAVEEQUIP;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_CantKickYourself;
 						break;
 					case 524:
-						errCode = ProtoCmd.ErrorCode.ERR_CHANGENOOPEN;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildExpNotEnough;
 						break;
 					case 525:
-						errCode = ProtoCmd.ErrorCode.ERR_HRADEROPEN;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildPositionFull;
 						break;
 					case 526:
-						errCode = ProtoCmd.ErrorCode.ERR_ATTACK;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_SkillLvFull;
 						break;
 					case 527:
-						errCode = ProtoCmd.ErrorCode.ERR_CHANGEEQUIP;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerSkillLvFull;
 						break;
 					case 528:
-						errCode = ProtoCmd.ErrorCode.ERR_GROWUPNOOPEN;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoCnt;
 						break;
 					case 529:
-						errCode = ProtoCmd.ErrorCode.ERR_BUYRACETIME;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoFreeCnt;
 						break;
 					case 530:
-						errCode = ProtoCmd.ErrorCode.ERR_BUYRACE;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_Mine_MaxEarnTimes;
 						break;
 					case 531:
-						errCode = ProtoCmd.ErrorCode.ERR_NOHAD;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_ContributionNotEnough;
 						break;
 					case 532:
-						errCode = ProtoCmd.ErrorCode.ERR_COOKFLSE;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_ShopNotSellItem;
 						break;
 					case 533:
-						errCode = ProtoCmd.ErrorCode.ERR_SKILLNOTSAME;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_ShopLvTooLow;
 						break;
 					case 534:
-						errCode = ProtoCmd.ErrorCode.ERR_SKILLLEVELFULL;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_NotCooling;
 						break;
 					case 535:
-						errCode = ProtoCmd.ErrorCode.ERR_NOLEVELENOUP;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PromotPostionLow;
 						break;
 					case 536:
-						errCode = ProtoCmd.ErrorCode.ERR_NOORCNOUP;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_BlessCountLimit;
 						break;
 					case 537:
-						errCode = ProtoCmd.ErrorCode.ERR_GROWUPISNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PackageFull;
 						break;
 					case 538:
-						errCode = ProtoCmd.ErrorCode.ERR_NOPROP;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_BlessNoReward;
 						break;
 					case 539:
-						errCode = ProtoCmd.ErrorCode.ERR_NOPERATIVESKILL;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_ApplyMuch;
 						break;
 					case 540:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_ISMAX;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_TreasureCountLimit;
 						break;
 					case 541:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_LEVEL;
+						errCode = ProtoCmd.ErrorCode.ERR_TREASURE_NoTreasure;
 						break;
 					case 542:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_COST;
+						errCode = ProtoCmd.ErrorCode.ERR_TREASURE_IsNotTreasure;
 						break;
 					case 543:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_FALSE;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_TIME;
 						break;
 					case 544:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_LOCK;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_MUTI;
 						break;
 					case 545:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_BUY;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_RECORD;
 						break;
 					case 546:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_ISNOMATCH;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_MATCH;
 						break;
 					case 547:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_OFFISNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_NoBlessReward;
 						break;
 					case 548:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_ALLISNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_VipLevelLimit;
 						break;
 					case 549:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_CONDTGLZ;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_MATCH_FAIL;
 						break;
 					case 550:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_NOPVPMODE;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_Unknown_MineIdx;
 						break;
 					case 551:
-						errCode = ProtoCmd.ErrorCode.ERR_GROWISGETED;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_MineStatusWrong;
 						break;
 					case 552:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_SKILL_INISNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_MineNoneGain;
 						break;
 					case 553:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_SKILL_ONISNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_MineGainFail;
 						break;
 					case 554:
-						errCode = ProtoCmd.ErrorCode.ERR_GROW_SKILL_INEQUIPUP;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_NoMineFB;
 						break;
 					case 560:
-						errCode = ProtoCmd.ErrorCode.ERR_MASTERLEVELUP;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_PlayerLevelNotEnough;
 						break;
 					case 561:
-						errCode = ProtoCmd.ErrorCode.ERR_MASTERSCORE;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_WerwolfLevelLimit;
 						break;
 					case 562:
-						errCode = ProtoCmd.ErrorCode.ERR_MASTERLEVEL;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_ERRCONFIGDATA;
 						break;
 					case 563:
-						errCode = ProtoCmd.ErrorCode.ERR_MASTERNOGIVE;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_MaterialError;
 						break;
 					case 564:
-						errCode = ProtoCmd.ErrorCode.ERR_MASTERNOGET;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_FAIL;
 						break;
 					case 565:
-						errCode = ProtoCmd.ErrorCode.ERR_MASTERNEXIT;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_NoMaterial;
 						break;
 					case 566:
-						errCode = ProtoCmd.ErrorCode.ERR_MASTERALLEXIT;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_NoMoney;
 						break;
 					case 567:
-						errCode = ProtoCmd.ErrorCode.ERR_MASTERTIMEOUT;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_AlreadyTransfer;
 						break;
 					case 568:
-						errCode = ProtoCmd.ErrorCode.ERR_MASTERISONLINE;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_ForceTransfer;
 						break;
 					case 600:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_LEVELERR;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerNotExist;
 						break;
 					case 601:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_RETION_LIMIT;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_CanNotAddMeFriend;
 						break;
 					case 602:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_NOT_NUM;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInFriendList;
 						break;
 					case 603:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_NUM_MAX;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_MyFriendLimit;
 						break;
 					case 604:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_NUMEXIST;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerFriendLimit;
 						break;
 					case 605:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_STATEERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_WaitForAnswer;
 						break;
 					case 606:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_NOT_ALONG;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerOffline;
 						break;
 					case 607:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_NOT_HELP;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotFriend;
 						break;
 					case 608:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_NOT_HELP_OTHER;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInBlacklist;
 						break;
 					case 609:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_NOT_GIVEUP;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotInBlacklist;
 						break;
 					case 610:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_PAY_ERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsMyGuaidian;
 						break;
 					case 611:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_BAGLEASE_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_SameGuaidianType;
 						break;
 					case 612:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_GIVEUP_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_NewsNotExist;
 						break;
 					case 613:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_SELL_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_GuaidianTypeNone;
 						break;
 					case 614:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_DRAMA_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_NewsIsPraised;
 						break;
 					case 615:
-						errCode = ProtoCmd.ErrorCode.ERR_WAREHOUSE;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotMyGuaidian;
 						break;
 					case 618:
-						errCode = ProtoCmd.ErrorCode.CLT_THE_PET_NO_TIAOJIE;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_IsNotSocialProp;
 						break;
 					case 619:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_NPC_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_InviteLimit;
 						break;
 					case 616:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_WSILVER_LOW;
+						errCode = ProtoCmd.ErrorCode.ERR_FRIEND_SearchSuccess;
 						break;
 					case 620:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_TASKNOT_STARTRETION;
+						errCode = ProtoCmd.ErrorCode.ERR_SPRITE_NoSprite;
 						break;
 					case 621:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_NOTIN_RETIONMAP;
+						errCode = ProtoCmd.ErrorCode.ERR_SPRITE_NoItemToFeed;
 						break;
 					case 622:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_TASKNOT_GIVEUP;
+						errCode = ProtoCmd.ErrorCode.ERR_SPRITE_NotFeedType;
 						break;
 					case 623:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_ACTINVTY_SWITCH;
+						errCode = ProtoCmd.ErrorCode.ERR_SPRITE_MaxIntell;
 						break;
 					case 624:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_ACTINVTY_BEGIN;
+						errCode = ProtoCmd.ErrorCode.ERR_SPRITE_LevelLimit;
 						break;
 					case 625:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_ACTINVTY_END;
+						errCode = ProtoCmd.ErrorCode.ERR_SPRITE_SpriteIsFight;
 						break;
 					case 626:
-						errCode = ProtoCmd.ErrorCode.CLT_ATHANOR_IS_FIVE_TIMES;
+						errCode = ProtoCmd.ErrorCode.ERR_SPRITE_NickNameIsNULL;
 						break;
 					case 627:
-						errCode = ProtoCmd.ErrorCode.CLT_OLD_CHARACTER_NOT_PASS_REVIEW;
+						errCode = ProtoCmd.ErrorCode.ERR_SPRITE_PromoteFault;
 						break;
 					case 630:
-						errCode = ProtoCmd.ErrorCode.CLT_PROSPECT_BEGIN_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_PET_NoPet;
 						break;
 					case 631:
-						errCode = ProtoCmd.ErrorCode.CLT_PROSPECT_CONT_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_PET_CanotSoulDomesAll;
 						break;
 					case 632:
-						errCode = ProtoCmd.ErrorCode.CLT_GIANT_BEGIN_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_PET_PetLevelLimit;
 						break;
 					case 633:
-						errCode = ProtoCmd.ErrorCode.CLT_GIANT_CONT_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_PET_CfgErr;
 						break;
 					case 634:
-						errCode = ProtoCmd.ErrorCode.CLT_GIANT_END_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_PET_NoPetSoul;
 						break;
 					case 635:
-						errCode = ProtoCmd.ErrorCode.CLT_PROSPECT_DRAMA_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_PET_SoulActiveFail;
 						break;
 					case 636:
-						errCode = ProtoCmd.ErrorCode.CLT_THIS_SERVERPLAYER_NOTENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_PET_Mining;
 						break;
 					case 637:
-						errCode = ProtoCmd.ErrorCode.CLT_ACTIONOVER;
+						errCode = ProtoCmd.ErrorCode.ERR_PET_Fighting;
 						break;
 					case 638:
-						errCode = ProtoCmd.ErrorCode.CLT_SKILLCDERR;
+						errCode = ProtoCmd.ErrorCode.ERR_PET_NoMining;
 						break;
 					case 639:
-						errCode = ProtoCmd.ErrorCode.CLT_CAPACITY_NOTENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_PET_IS_ACTIVE;
 						break;
 					case 640:
-						errCode = ProtoCmd.ErrorCode.CLT_MEMBERCOUNT_NOTENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NoAchievement;
 						break;
 					case 641:
-						errCode = ProtoCmd.ErrorCode.CLT_TRAMPLELIMIT;
+						errCode = ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_Finish;
 						break;
 					case 642:
-						errCode = ProtoCmd.ErrorCode.CLT_ASSIST_FINDLESS;
+						errCode = ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NotActive;
 						break;
 					case 650:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_NAME_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_MARKET_itemNotExist;
 						break;
 					case 651:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_NICKNAME_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_MARKET_itemBind;
 						break;
 					case 652:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_TITLE_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_MARKET_itemLocked;
 						break;
 					case 653:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_DEAD;
+						errCode = ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsNumLimit;
 						break;
 					case 654:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_LEAVE;
+						errCode = ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsFail;
 						break;
 					case 655:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_UESD;
+						errCode = ProtoCmd.ErrorCode.ERR_MARKET_MoneyNotEnough;
 						break;
 					case 656:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_NOT_FOLLOW;
+						errCode = ProtoCmd.ErrorCode.ERR_MARKET_PriceIsChanged;
 						break;
 					case 657:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_COLD_TIME;
+						errCode = ProtoCmd.ErrorCode.ERR_MARKET_SellerIsMyself;
 						break;
 					case 658:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_CANT_GROWUP;
+						errCode = ProtoCmd.ErrorCode.ERR_MARKET_LastBidderIsMyself;
 						break;
 					case 659:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_CANT_HATCHIN;
+						errCode = ProtoCmd.ErrorCode.ERR_MARKET_SellTypeErr;
 						break;
 					case 670:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_TRAIN_METHOD_UP_TIMES;
+						errCode = ProtoCmd.ErrorCode.ERR_REPUTATION_TypeErr;
 						break;
 					case 671:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_TRAIN_YUANBAO_NOT_ENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_REPUTATION_ReputationNotEnough;
 						break;
 					case 672:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_TRAIN_METHOD_UNTRAINED;
+						errCode = ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemErr;
 						break;
 					case 673:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_TRAIN_ITEM_NOT_ENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemNumErr;
 						break;
 					case 674:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_TRAIN_REPLACE_ALLDONE;
+						errCode = ProtoCmd.ErrorCode.ERR_REPUTATION_ConfigFileErr;
 						break;
 					case 675:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_PK_VALUE_ERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_REPUTATION_AddItemErr;
 						break;
 					case 680:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_WASHFLAWL_AWARDUNFETCH;
+						errCode = ProtoCmd.ErrorCode.ERR_TITLE_TitleNotExist;
 						break;
 					case 681:
-						errCode = ProtoCmd.ErrorCode.CLT_BABY_WASHFLAWL_ISDOING;
+						errCode = ProtoCmd.ErrorCode.ERR_TITLE_TitleNotGain;
 						break;
 					case 690:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_WRONG_CDTYPE;
+						errCode = ProtoCmd.ErrorCode.ERR_GIFT_NoGift;
 						break;
 					case 691:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_START_CD_AGAIN;
+						errCode = ProtoCmd.ErrorCode.ERR_GIFT_GiftHasTaken;
 						break;
 					case 692:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_WRONG_CDINDEX;
+						errCode = ProtoCmd.ErrorCode.ERR_GIFT_NotActive;
 						break;
 					case 693:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_NOT_IN_CD;
+						errCode = ProtoCmd.ErrorCode.ERR_GIFT_PackageNoSpace;
 						break;
 					case 694:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_REWARD_GET;
+						errCode = ProtoCmd.ErrorCode.ERR_GIFT_KeyErr;
 						break;
 					case 695:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_WRONG_REWARD_INDEX;
+						errCode = ProtoCmd.ErrorCode.ERR_GIFT_KeyTimeLimit;
 						break;
 					case 696:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_NOT_TIMES;
+						errCode = ProtoCmd.ErrorCode.ERR_GIFT_KeyNotActive;
 						break;
 					case 697:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_IN_CD;
+						errCode = ProtoCmd.ErrorCode.ERR_GIFT_KeyHasTaken;
 						break;
 					case 698:
-						errCode = ProtoCmd.ErrorCode.WARE_ADDFLAMEPOINT_LIMIT;
+						errCode = ProtoCmd.ErrorCode.ERR_GIFT_YouHasTakenMediaGift;
 						break;
 					case 699:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_REWARD_NO_VAILD;
+						errCode = ProtoCmd.ErrorCode.ERR_GIFT_ShareFaile;
 						break;
 					case 700:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_REWARD_NO_ITEM;
+						errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_SignInAlready;
 						break;
 					case 701:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_REWARD_NEED_SURE;
+						errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_NoGold;
 						break;
 					case 702:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_ING_NOT_OPINTRANCE_REWARD;
+						errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_CardTypeErr;
 						break;
 					case 703:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_REWARD_NO_VAILD_RIDD;
+						errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_NoSignIn;
 						break;
 					case 704:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_REWARD_NO_ITEM_RIDD;
+						errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_CardNumNotEnough;
 						break;
 					case 705:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_REWARD_OVER_ITEM_RIDD;
+						errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuTypeErr;
 						break;
 					case 706:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_START_COUNT;
+						errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftNotActive;
 						break;
 					case 707:
-						errCode = ProtoCmd.ErrorCode.CLT_FATIGUE_USE_COUNT;
+						errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftHasTaken;
 						break;
 					case 730:
-						errCode = ProtoCmd.ErrorCode.CLT_SERVERFORNEWPLAYERNOTSUPPORTED;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_SorceressIndexErr;
 						break;
 					case 731:
-						errCode = ProtoCmd.ErrorCode.CLT_SUPERMARKET_LOCK;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_PrayPackageLimit;
 						break;
 					case 732:
-						errCode = ProtoCmd.ErrorCode.CLT_SUPERMARKET_ROLE_MONEY_NO_ENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_ConfigFileErr;
 						break;
 					case 733:
-						errCode = ProtoCmd.ErrorCode.CLT_SUPERMARKET_ROLE_MONEY_OVERFLOW;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_NoMoney;
 						break;
 					case 734:
-						errCode = ProtoCmd.ErrorCode.CLT_SUPERMARKET_MONEY_OVERFLOW;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_NoRune;
 						break;
 					case 735:
-						errCode = ProtoCmd.ErrorCode.CLT_SUPERMARKET_BUYNUM_OVER;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_RunePackageLimit;
 						break;
 					case 736:
-						errCode = ProtoCmd.ErrorCode.CLT_SUPERMARKET_ITEM_NOT_EXIST;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_NoMaterial;
 						break;
 					case 737:
-						errCode = ProtoCmd.ErrorCode.CLT_SUPERMARKET_ITEM_BUYNUM_OVER;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_CanotDevourSelf;
 						break;
 					case 738:
-						errCode = ProtoCmd.ErrorCode.CLT_SUPERMARKET_ITEM_BUYCOUNT_NOT;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_SorceressNotActivate;
 						break;
 					case 739:
-						errCode = ProtoCmd.ErrorCode.CLT_SUPERMARKET_ITEM_BITEM_FAIL;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsActivate;
 						break;
 					case 740:
-						errCode = ProtoCmd.ErrorCode.CLT_SETUP_LIHEICONFIRM_TIMES;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_NotHaveContractItem;
 						break;
 					case 741:
-						errCode = ProtoCmd.ErrorCode.CLT_SETUP_LIHEI_UNLOCK;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsEnable;
 						break;
 					case 742:
-						errCode = ProtoCmd.ErrorCode.CLT_SETUP_PERMISSION;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_SorceressCanotEnable;
 						break;
 					case 743:
-						errCode = ProtoCmd.ErrorCode.CLT_SETUP_NEXT_FUNC_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_NoDiamond;
 						break;
 					case 744:
-						errCode = ProtoCmd.ErrorCode.CLT_SETUP_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_NoIntell;
 						break;
 					case 745:
-						errCode = ProtoCmd.ErrorCode.CLT_SETUP_PASS_LEVE1;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_RuneLevelLimit;
 						break;
 					case 746:
-						errCode = ProtoCmd.ErrorCode.CLT_SETUPDATA_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_HoleIDErr;
 						break;
 					case 747:
-						errCode = ProtoCmd.ErrorCode.CLT_SETUP_UNLOCK;
+						errCode = ProtoCmd.ErrorCode.ERR_RUNE_HoleNotEnable;
 						break;
 					case 760:
-						errCode = ProtoCmd.ErrorCode.CLT_BOSSLEAVE_REWARDGOT;
+						errCode = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoStone;
 						break;
 					case 761:
-						errCode = ProtoCmd.ErrorCode.CLT_BOSSLEAVE_MINLEVEL;
+						errCode = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_LevelLimit;
 						break;
 					case 762:
-						errCode = ProtoCmd.ErrorCode.CLT_SATORI_LEVELLOW;
+						errCode = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoMaterial;
 						break;
 					case 763:
-						errCode = ProtoCmd.ErrorCode.CLT_SATORI_TOWERNOTPASS;
+						errCode = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_MaterialErr;
 						break;
 					case 764:
-						errCode = ProtoCmd.ErrorCode.CLT_SATORI_AREANOTPASS;
+						errCode = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoReform;
 						break;
 					case 765:
-						errCode = ProtoCmd.ErrorCode.CLT_DIGGING_TIMES;
+						errCode = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoSpace;
 						break;
 					case 800:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_NOT_OPEN;
+						errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_LEVEL_INVALID;
 						break;
 					case 801:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_HAVE_OPENED;
+						errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_POWER_INVALID;
 						break;
 					case 802:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_GET_VEIN_REWARD_FAIL;
+						errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_UNLOCK_INVALID;
 						break;
 					case 803:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_NO_MISSION_ACCEPT;
+						errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_NUM_INVALID;
 						break;
 					case 804:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_VEIN_IS_LIGHTTING;
+						errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_TIME_INVALID;
 						break;
 					case 805:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_VEIN_IS_LIGHTED;
+						errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_ID_INVALID;
 						break;
 					case 806:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_VEIN_ALREADY_HAVE_BEEN_LIGHTTING;
+						errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_START_INVALID;
 						break;
 					case 807:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_VEIN_IS_LIGHTTING_AND_TIME_IS_ENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_NOT_TRIGGERED;
 						break;
 					case 808:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_NOT_ONEKEY_LIGHT_VENT_LIGHT_ERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_CD_INVALID;
 						break;
 					case 809:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_OPEN_FAILED;
+						errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_QUEST_INVALID;
 						break;
 					case 810:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_OPEN_FAILED_FOR_SERVER;
+						errCode = ProtoCmd.ErrorCode.ERR_AI_PLAYER_INVALID;
 						break;
 					case 811:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_STUDY_SKILL_FAIL;
+						errCode = ProtoCmd.ErrorCode.ERR_AI_FIGHTING_INVALID;
 						break;
 					case 812:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_NO_MISSION;
+						errCode = ProtoCmd.ErrorCode.ERR_AI_READY_NUM_INVALID;
 						break;
 					case 813:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_ONEKEY_LIGHT_NO_NEED;
+						errCode = ProtoCmd.ErrorCode.ERR_AI_PVAI_FIGHT_CD;
 						break;
 					case 814:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_ONEKEY_LIGHT_WAIT;
+						errCode = ProtoCmd.ErrorCode.ERR_INVITER_INVALID;
 						break;
 					case 815:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_ONEKEY_MISSION_OVERTIMES;
+						errCode = ProtoCmd.ErrorCode.ERR_INVITER_IN_ROOM;
 						break;
 					case 816:
-						errCode = ProtoCmd.ErrorCode.ERR_DRAGONVEIN_ONEKEY_LIGHT_VEIN_ERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_INVITEE_IN_ROOM;
 						break;
 					case 820:
-						errCode = ProtoCmd.ErrorCode.ERR_MAGIC_FIGHT_TOP_REWARD_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_NOTCDSTATUS;
 						break;
 					case 821:
-						errCode = ProtoCmd.ErrorCode.ERR_MAGIC_FIGHT_STAR_REWARD_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_DIAMONDNOTENOUGH;
 						break;
 					case 830:
-						errCode = ProtoCmd.ErrorCode.ERR_UPGRACE_VEIN_NOTMEET;
+						errCode = ProtoCmd.ErrorCode.ERR_COMPASS_NOITEMS;
 						break;
 					case 835:
-						errCode = ProtoCmd.ErrorCode.CLT_UINE_BAGIN_BEFORE;
+						errCode = ProtoCmd.ErrorCode.ERR_TREASURECHEST_INVALIDCHEST;
 						break;
 					case 836:
-						errCode = ProtoCmd.ErrorCode.CLT_UINE_BAGIN_NO_MISSION;
+						errCode = ProtoCmd.ErrorCode.ERR_TREASURECHEST_NOFREECNT;
 						break;
 					case 837:
-						errCode = ProtoCmd.ErrorCode.CLT_UINE_BAGIN_LEVEL_MAX;
+						errCode = ProtoCmd.ErrorCode.ERR_TREASURECHEST_CDSTATUS;
 						break;
 					case 838:
-						errCode = ProtoCmd.ErrorCode.CLT_UINE_BAGIN_START_NEXT;
+						errCode = ProtoCmd.ErrorCode.ERR_TREASURECHEST_VIPLEVELTOOLOW;
 						break;
 					case 840:
-						errCode = ProtoCmd.ErrorCode.CLT_UINE_LOTTERY_NO_BEGIN;
+						errCode = ProtoCmd.ErrorCode.ERR_VIP_BUY_POWER_LIMIT;
 						break;
 					case 841:
-						errCode = ProtoCmd.ErrorCode.CLT_UINE_LOTTERY_NO_OWNER;
+						errCode = ProtoCmd.ErrorCode.ERR_VIP_BUY_LEVEL_LIMIT;
 						break;
 					case 842:
-						errCode = ProtoCmd.ErrorCode.CLT_UINE_LOTTERY_MONEY_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_VIP_CONSUME_CLEAR_CD;
 						break;
 					case 843:
-						errCode = ProtoCmd.ErrorCode.CLT_UINE_LOTTERY_INDEX_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_VIP_PHYSICAL_MAX_LIMIT;
 						break;
 					case 844:
-						errCode = ProtoCmd.ErrorCode.CLT_UINE_LOTTERY_SEND_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_VIP_PRAY_LEVEL_LIMIT;
 						break;
 					case 845:
-						errCode = ProtoCmd.ErrorCode.CLT_UINE_LOTTERY_NO_GET;
+						errCode = ProtoCmd.ErrorCode.ERR_VIP_BUY_TYPE_INVALID;
 						break;
 					case 846:
-						errCode = ProtoCmd.ErrorCode.CLT_UINE_LOTTERY_ERR_GET;
+						errCode = ProtoCmd.ErrorCode.ERR_VIP_LEVEL_LIMIT;
 						break;
 					case 847:
-						errCode = ProtoCmd.ErrorCode.CLT_UINE_LOTTERY_GETED;
+						errCode = ProtoCmd.ErrorCode.ERR_VIP_BUY_MAX;
 						break;
 					case 860:
-						errCode = ProtoCmd.ErrorCode.PR_MONEY_NOTENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_WIPE_ITEM_NOT_ENOUGH;
 						break;
 					case 861:
-						errCode = ProtoCmd.ErrorCode.PR_BLOCK_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_WIPE_TYPE_INVALID;
 						break;
 					case 865:
-						errCode = ProtoCmd.ErrorCode.PR_LEVEL_LESS;
+						errCode = ProtoCmd.ErrorCode.ERR_DEATHTOWER_NOREFRESHTIMES;
 						break;
 					case 862:
-						errCode = ProtoCmd.ErrorCode.PR_UPPRO_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_FB_HAS_CREATED;
 						break;
 					case 863:
-						errCode = ProtoCmd.ErrorCode.PR_UPPRO_NOLEVELITEM;
+						errCode = ProtoCmd.ErrorCode.ERR_FB_CREATE_ROOM_FAIL;
 						break;
 					case 864:
-						errCode = ProtoCmd.ErrorCode.PR_UPPRO_ITEMERR;
+						errCode = ProtoCmd.ErrorCode.ERR_FB_JOIN_ROOM_FAIL;
 						break;
 					case 880:
-						errCode = ProtoCmd.ErrorCode.CGMD_INITMSGERR;
+						errCode = ProtoCmd.ErrorCode.ERR_PVP_CREATE_REPEAT;
 						break;
 					case 881:
-						errCode = ProtoCmd.ErrorCode.CGMD_SENDTIME;
+						errCode = ProtoCmd.ErrorCode.ERR_PVP_JOIN_REPEAT;
 						break;
 					case 882:
-						errCode = ProtoCmd.ErrorCode.CGMD_SENDMAX;
+						errCode = ProtoCmd.ErrorCode.ERR_PVP_CAN_NOT_FIND;
 						break;
 					case 883:
-						errCode = ProtoCmd.ErrorCode.CGMD_SENDRECORD;
+						errCode = ProtoCmd.ErrorCode.ERR_PVP_CREATE_FAIL;
 						break;
 					case 900:
-						errCode = ProtoCmd.ErrorCode.CLT_NO_USERFORTUNEWHEEL;
+						errCode = ProtoCmd.ErrorCode.ERR_WING_TYPE_INVALID;
 						break;
 					case 901:
-						errCode = ProtoCmd.ErrorCode.CLT_LUCKY_USERING;
+						errCode = ProtoCmd.ErrorCode.ERR_WING_SWAP_INVALID;
 						break;
 					case 902:
-						errCode = ProtoCmd.ErrorCode.CLT_LUCKY_NO_BEGIN;
+						errCode = ProtoCmd.ErrorCode.ERR_WING_LOCK_INVALID;
 						break;
 					case 903:
-						errCode = ProtoCmd.ErrorCode.CLT_LUCKY_USED;
+						errCode = ProtoCmd.ErrorCode.ERR_WING_UNLOCK_MAXID_INVALID;
 						break;
 					case 904:
-						errCode = ProtoCmd.ErrorCode.CLT_LUCKY_GETED;
+						errCode = ProtoCmd.ErrorCode.ERR_WING_UNLOCK_PLAYER_INVALID;
 						break;
 					case 905:
-						errCode = ProtoCmd.ErrorCode.CLT_LUCKY_NO_HAVE;
+						errCode = ProtoCmd.ErrorCode.ERR_WING_UNLOCK_LEVEL_INVALID;
 						break;
 					case 906:
-						errCode = ProtoCmd.ErrorCode.CLT_LUCKY_NO_USE;
+						errCode = ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_INVALID;
 						break;
 					case 907:
-						errCode = ProtoCmd.ErrorCode.CLT_LUCKY_DAY_LIMIT;
+						errCode = ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_FREE_NUM;
 						break;
 					case 910:
-						errCode = ProtoCmd.ErrorCode.CLT_BUSINESS_BEGIN_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_INVALID;
 						break;
 					case 911:
-						errCode = ProtoCmd.ErrorCode.CLT_BUSINESS_CONT_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_NOTOPEN;
 						break;
 					case 912:
-						errCode = ProtoCmd.ErrorCode.CLT_BUSINESS_SHOW_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CHIP_NOTENOUGH;
 						break;
 					case 913:
-						errCode = ProtoCmd.ErrorCode.CLT_BUSINESS_NO_BEGIN_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_INVALID;
 						break;
 					case 914:
-						errCode = ProtoCmd.ErrorCode.CLT_NO_MAKEUP;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_CALLED;
 						break;
 					case 915:
-						errCode = ProtoCmd.ErrorCode.CLT_NOT_MAKEUP_SCORE;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNCALLED;
 						break;
 					case 916:
-						errCode = ProtoCmd.ErrorCode.CLT_NO_BUSSINESS_ITEM;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOADED;
 						break;
 					case 917:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_BUSSINESS_ITEMNUM;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNLOADED;
 						break;
 					case 918:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_BUSSINESS_INROAD;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_NOTMATCH;
 						break;
 					case 919:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_BUSSINESS_ZERO;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_QUALITY_FULL;
 						break;
 					case 920:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_BUSSINESS_BLUE;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOCK_INVALID;
 						break;
 					case 922:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_BUSSINESS_BLOCK;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_LOADED;
 						break;
 					case 923:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_BUSSINESS_MAX;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_INVALID;
 						break;
 					case 924:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_BUSSINESS_NOT_READY;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_SLOT_INVALID;
 						break;
 					case 925:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_BUSSINESS_EXCHANGE_FAIL;
+						errCode = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_FIGHTING;
 						break;
 					case 51003:
-						errCode = ProtoCmd.ErrorCode.CLT_ERR_DICHONUM;
+						errCode = ProtoCmd.ErrorCode.ERR_PSYCHIC_CHALLENG_MAX_COUNT;
 						break;
 					case 930:
-						errCode = ProtoCmd.ErrorCode.CLT_BUSINESS_NIGHTBEGIN_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_TRANSFORM_TRANSFORMED;
 						break;
 					case 931:
-						errCode = ProtoCmd.ErrorCode.CLT_BUSINESS_NIGHTCONT_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_TRANSFORM_MOON_NOTFULL;
 						break;
 					case 932:
-						errCode = ProtoCmd.ErrorCode.CLT_BUSINESS_NIGHTSHOW_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_TRANSFORM_NOTFIGHTING;
 						break;
 					case 940:
-						errCode = ProtoCmd.ErrorCode.ALLY_NOEXIT;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_INVALID;
 						break;
 					case 941:
-						errCode = ProtoCmd.ErrorCode.ALLY_ALREADYOTHER;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_INVALID;
 						break;
 					case 942:
-						errCode = ProtoCmd.ErrorCode.ALLY_LEVEL;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_PLAYER;
 						break;
 					case 943:
-						errCode = ProtoCmd.ErrorCode.ALLY_MYOUT;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_STATE_INVALID;
 						break;
 					case 944:
-						errCode = ProtoCmd.ErrorCode.ALLY_NOTMEMBER;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_TIME_INVALID;
 						break;
 					case 945:
-						errCode = ProtoCmd.ErrorCode.ALLY_TONGBAO;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_NUM_INVALID;
 						break;
 					case 946:
-						errCode = ProtoCmd.ErrorCode.ALLY_ENEMY;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_GEN_MINE_CD;
 						break;
 					case 947:
-						errCode = ProtoCmd.ErrorCode.ALLY_OTHERCOUNT;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_WAR_TIME_INVALID;
 						break;
 					case 948:
-						errCode = ProtoCmd.ErrorCode.ALLY_ALREADYENEMY;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_DEFEND;
 						break;
 					case 949:
-						errCode = ProtoCmd.ErrorCode.ALLY_ISNOFUN;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_JOIN;
 						break;
 					case 950:
-						errCode = ProtoCmd.ErrorCode.ALLY_APPLYED;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_ATTACK;
 						break;
 					case 951:
-						errCode = ProtoCmd.ErrorCode.ALLY_APPLYERR;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_HAS_NOT_START;
 						break;
 					case 952:
-						errCode = ProtoCmd.ErrorCode.ALLY_ISFUN;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_ATTACK_CD;
 						break;
 					case 960:
-						errCode = ProtoCmd.ErrorCode.AC_ITEMNULL;
+						errCode = ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_FULL;
 						break;
 					case 961:
-						errCode = ProtoCmd.ErrorCode.AC_NOTEMPLATEID;
+						errCode = ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_NOT_FULL;
 						break;
 					case 962:
-						errCode = ProtoCmd.ErrorCode.AC_NOTIME;
+						errCode = ProtoCmd.ErrorCode.ERR_MRANK_PRESTIGE_NOT_ENOUGH;
 						break;
 					case 963:
-						errCode = ProtoCmd.ErrorCode.AC_NOEXCHANGETIME;
+						errCode = ProtoCmd.ErrorCode.ERR_MRANK_STAGE_FULL;
 						break;
 					case 964:
-						errCode = ProtoCmd.ErrorCode.ITEM_IS_BINDUSE_SELL_ERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_MRANK_PLAYER_LEVEL_TOOLOW;
 						break;
 					case 965:
-						errCode = ProtoCmd.ErrorCode.AC_ITEMRIGHT;
+						errCode = ProtoCmd.ErrorCode.ERR_MRANK_FB_NOT_PASS;
 						break;
 					case 966:
-						errCode = ProtoCmd.ErrorCode.AC_ITEMCANNOT_EXCHANGE;
+						errCode = ProtoCmd.ErrorCode.ERR_MRANK_CONTRIB_NOT_ENOUGH;
 						break;
 					case 980:
-						errCode = ProtoCmd.ErrorCode.ERR_MOUNTSPEED_FALSE;
+						errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_EXISTS;
 						break;
 					case 981:
-						errCode = ProtoCmd.ErrorCode.ERR_MOUNT_ISMAX;
+						errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_ACTIVE;
 						break;
 					case 982:
-						errCode = ProtoCmd.ErrorCode.ERR_MOUNT_COST;
+						errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_TAKEN;
 						break;
 					case 983:
-						errCode = ProtoCmd.ErrorCode.ERR_MOUNT_FAILED;
+						errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_IS_END;
 						break;
 					case 990:
-						errCode = ProtoCmd.ErrorCode.HITRO_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_REWARD_NOT_EXISTS;
 						break;
 					case 991:
-						errCode = ProtoCmd.ErrorCode.ERR_MISSNOTCOMPLETION;
+						errCode = ProtoCmd.ErrorCode.ERR_REWARD_TAKEN;
 						break;
 					case 1000:
-						errCode = ProtoCmd.ErrorCode.MAPROLLBACKEDWITHERR;
+						errCode = ProtoCmd.ErrorCode.ERR_LOTTERY_NO_TICKET;
 						break;
 					case 1001:
-						errCode = ProtoCmd.ErrorCode.LASTMAERR_AREA;
+						errCode = ProtoCmd.ErrorCode.ERR_LOTTERY_NO_REWARD;
 						break;
 					case 1011:
-						errCode = ProtoCmd.ErrorCode.ERR_CANNOTABANDONED;
+						errCode = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_IS_INVITED;
 						break;
 					case 1012:
-						errCode = ProtoCmd.ErrorCode.ERR_MSVN;
+						errCode = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CODE_ERR;
 						break;
 					case 1013:
-						errCode = ProtoCmd.ErrorCode.ERR_MAVN;
+						errCode = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CANOT_INVITE_YOURSELF;
 						break;
 					case 1014:
-						errCode = ProtoCmd.ErrorCode.ERR_NOEXITSMAP;
+						errCode = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_LEVEL_LIMIT;
 						break;
 					case 1020:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_EXITSROLE;
+						errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CREATE;
 						break;
 					case 1021:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_EXITSROLEBAD;
+						errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_JOIN;
 						break;
 					case 1022:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_OUTRESTRAIN;
+						errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_LEAVE;
 						break;
 					case 1023:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_CANTFIND;
+						errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIND;
 						break;
 					case 1024:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_AVAILABLESMN;
+						errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_ALL_READY;
 						break;
 					case 1025:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_GOONSUITFORS;
+						errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CANT_NOT_ENTER;
 						break;
 					case 1026:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_NOFIRENC;
+						errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_PASSWORD_INVALID;
 						break;
 					case 1027:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_FULLENERGY;
+						errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIGHT_INVALID;
 						break;
 					case 1028:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_NOENOUGHEN;
+						errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_ROLE_INVALID;
 						break;
 					case 1029:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_NOWORKED;
+						errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_REQ_PASSWD;
 						break;
 					case 1030:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_GOONRES;
+						errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_REQ_FIGHT;
 						break;
 					case 1031:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_ACCOUNTNOEXITS;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_EXISTS;
 						break;
 					case 1032:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_CONSUMELIMIT;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NOT_EXIST;
 						break;
 					case 1033:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_TIMELIMIT;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NUM;
 						break;
 					case 1034:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_ACCOUNTWRONG;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_NAME_EXISTS;
 						break;
 					case 1035:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_OUTMIN;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_NAME_INVALID;
 						break;
 					case 1036:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_SAMETEAM;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PLAYER_HAS_GUILD;
 						break;
 					case 1037:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_ASSIGNED;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_GUILD_NOT_EXISTS;
 						break;
 					case 1038:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_EQUIPNOTEMPTY;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_POWER_NOT_ENOUGH;
 						break;
 					case 1039:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_NOTOPENWING;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_APPLY_NOT_EXIST;
 						break;
 					case 1040:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_OPENWING;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_LEADER_LEAVE_INVALID;
 						break;
 					case 1041:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_HADWINGITEM;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_POSITION_FULL;
 						break;
 					case 1042:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_PATCHLEVELFALSE;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_KICK_POSITION;
 						break;
 					case 1043:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_WINGLEVELCAN;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_LEADER;
 						break;
 					case 1044:
-						errCode = ProtoCmd.ErrorCode.CSTR_ORCAST_CONTRIBUTION_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_CREATE_MONEY;
 						break;
 					case 1045:
-						errCode = ProtoCmd.ErrorCode.CSTR_ORCAST_PERMISSION_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_GUILD;
 						break;
 					case 1046:
-						errCode = ProtoCmd.ErrorCode.CSTR_SORCAST_FIVE_TIMES;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_PROTECTED_CD;
 						break;
 					case 1047:
-						errCode = ProtoCmd.ErrorCode.CSTR_SORCAST_API;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_MONEY;
 						break;
 					case 1048:
-						errCode = ProtoCmd.ErrorCode.CSTR_SORCAST_EQUIPADD;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_DIAMOND;
 						break;
 					case 1049:
-						errCode = ProtoCmd.ErrorCode.CSTR_SORCAST_LUCKY_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_RATIO;
 						break;
 					case 1050:
-						errCode = ProtoCmd.ErrorCode.CSTRSORCAST_DES;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_POSITION;
 						break;
 					case 7785:
-						errCode = ProtoCmd.ErrorCode.ERR_PARSE;
+						errCode = ProtoCmd.ErrorCode.ERR_GUEST_LOGIN;
 						break;
 					case 1101:
-						errCode = ProtoCmd.ErrorCode.ERR_CISHAMAX;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_EXISTS;
 						break;
 					case 1102:
-						errCode = ProtoCmd.ErrorCode.ERR_CISHAMAXDAY;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_OWNER;
 						break;
 					case 1103:
-						errCode = ProtoCmd.ErrorCode.ERR_CISHAMAXWEEK;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_OWN_NUM;
 						break;
 					case 1104:
-						errCode = ProtoCmd.ErrorCode.ERR_CISHAMAXMONTH;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_HAS_ATTACK;
 						break;
 					case 1105:
-						errCode = ProtoCmd.ErrorCode.ERR_CISHGETITEMTYPE;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_COOLTIME;
 						break;
 					case 1201:
-						errCode = ProtoCmd.ErrorCode.SENCETEMPLATE_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_WAR_RANK_INVALID;
 						break;
 					case 1202:
-						errCode = ProtoCmd.ErrorCode.SENCE_MONSTER_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_START;
 						break;
 					case 1205:
-						errCode = ProtoCmd.ErrorCode.SENCEPATCHDOING_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_GUILD_WAR_MEMBER_NOT_MATCH;
 						break;
 					case 1301:
-						errCode = ProtoCmd.ErrorCode.CST_ALLSYMBOL_DROPED;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_PVP_INVITEE_VALID;
 						break;
 					case 1302:
-						errCode = ProtoCmd.ErrorCode.CST_DROPAFTERMAIL;
+						errCode = ProtoCmd.ErrorCode.ERR_CHAT_PVP_IN_TEAM;
 						break;
 					case 1321:
-						errCode = ProtoCmd.ErrorCode.ERR_ACTIVITYMAPAREA;
+						errCode = ProtoCmd.ErrorCode.ERR_TIME_LIMITED_GIFT_NOT_EXISTS;
 						break;
 					case 1331:
-						errCode = ProtoCmd.ErrorCode.CST_MOUNTISOPEN;
+						errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_FREE_REFRESH;
 						break;
 					case 1332:
-						errCode = ProtoCmd.ErrorCode.CST_RIDINGONTILT;
+						errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_DOING;
 						break;
 					case 1333:
-						errCode = ProtoCmd.ErrorCode.CST_NOMOUNT;
+						errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_EXISTS;
 						break;
 					case 1334:
-						errCode = ProtoCmd.ErrorCode.CST_MOUNTSKILLING;
+						errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_FINISH;
 						break;
 					case 1335:
-						errCode = ProtoCmd.ErrorCode.CST_NOCLIMBING;
+						errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_FINISH;
 						break;
 					case 1336:
-						errCode = ProtoCmd.ErrorCode.CST_SKILLNOTTONE;
+						errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CANNOT_ACCEPT;
 						break;
 					case 1337:
-						errCode = ProtoCmd.ErrorCode.CST_MOUNTNOING;
+						errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CD;
 						break;
 					case 1338:
-						errCode = ProtoCmd.ErrorCode.CST_RIDING;
+						errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NUM_LIMIT;
 						break;
 					case 1339:
-						errCode = ProtoCmd.ErrorCode.CST_NOSUPPORT_RIDING;
+						errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_LUCK_LEAF;
 						break;
 					case 1341:
-						errCode = ProtoCmd.ErrorCode.CST_MOUNTSKILLING1;
+						errCode = ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD;
 						break;
 					case 1342:
-						errCode = ProtoCmd.ErrorCode.CST_NOUSEMOUNT;
+						errCode = ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD;
 						break;
 					case 1343:
-						errCode = ProtoCmd.ErrorCode.CST_NOUPONBLOCK;
+						errCode = ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD_MUTI;
 						break;
 					case 1344:
-						errCode = ProtoCmd.ErrorCode.CST_NOUPONREGION;
+						errCode = ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD_MUTI;
 						break;
 					case 1350:
-						errCode = ProtoCmd.ErrorCode.CST_ULTIMATE_MANY;
+						errCode = ProtoCmd.ErrorCode.ERR_RED_PACKET_NOT_EXISTS;
 						break;
 					case 1351:
-						errCode = ProtoCmd.ErrorCode.CST_ULTIMATE_FULL;
+						errCode = ProtoCmd.ErrorCode.ERR_RED_PACKET_NUM_LIMIT;
 						break;
 					case 1352:
-						errCode = ProtoCmd.ErrorCode.CST_JENGRY_MOUNTCOLING;
+						errCode = ProtoCmd.ErrorCode.ERR_RED_PACKET_NO_RED_PACKET;
 						break;
 					case 1353:
-						errCode = ProtoCmd.ErrorCode.CST_ULTIMATE_NOT_EXSIT;
+						errCode = ProtoCmd.ErrorCode.ERR_RED_PACKET_GRABBED;
 						break;
 					case 1360:
-						errCode = ProtoCmd.ErrorCode.CST_GIANT_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NOT_EXISTS;
 						break;
 					case 1361:
-						errCode = ProtoCmd.ErrorCode.CST_GIANT_NULL_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_IS_ACTIVE;
 						break;
 					case 1362:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_LEVEL_LESS;
+						errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_CAN_NOT_ACTIVE;
 						break;
 					case 1363:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_HAS_MISSION;
+						errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_PRE_PET_ORDER_LIMIT;
 						break;
 					case 1364:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_NOT_EXIST_MISSION;
+						errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_LEVEL_LIMIT;
 						break;
 					case 1365:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_HAS_MISSION_OTHRE;
+						errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_LIMIT;
 						break;
 					case 1366:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_MISSION_OTHRE_DELETE;
+						errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_MAX;
 						break;
 					case 1367:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_MISSION_OTHRE_NOT_START;
+						errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NEED_LEVEL;
 						break;
 					case 1370:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_MISSION_OTHRE_NOT_FAST;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGENOTSAME;
 						break;
 					case 1371:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_MISSION_NOT_REWARD;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGEFULL;
 						break;
 					case 1372:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_STATE_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_POSINVALID;
 						break;
 					case 1373:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_VIP_FULL_DAILY;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPEINVALID;
 						break;
 					case 1374:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_NOT_TASK_ACCEPT;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPENOTSAME;
 						break;
 					case 1375:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_TASK_ALL_COMPLETE;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEFAILED;
 						break;
 					case 1376:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_NOT_EVENT;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STRENGTHENFULL;
 						break;
 					case 1377:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_TASK_THINGS;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEMATERIALNOTENOUGH;
 						break;
 					case 1378:
-						errCode = ProtoCmd.ErrorCode.CST_ENTRUST_BABY_SATORI;
+						errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_COMPOSEMATERIALNOTENOUGH;
 						break;
 					case 1380:
-						errCode = ProtoCmd.ErrorCode.CST_CLIMB_ALREADY_COMPLETE;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_NOT_EXISTS;
 						break;
 					case 1381:
-						errCode = ProtoCmd.ErrorCode.CST_CLIMB_NOT_PASS;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_STEPUP_ITEM;
 						break;
 					case 1382:
-						errCode = ProtoCmd.ErrorCode.CST_CLIMB_ALREADY_PASS;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_BIND_ITEM;
 						break;
 					case 1383:
-						errCode = ProtoCmd.ErrorCode.CST_CLIMB_ALL_PASS;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_BING_LEVEL;
 						break;
 					case 1384:
-						errCode = ProtoCmd.ErrorCode.CST_CLIMB_DONT_REWARD;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_ITEM;
 						break;
 					case 1385:
-						errCode = ProtoCmd.ErrorCode.CST_CLIMB_NOT_CAN_CHALLENGE;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_FAIL;
 						break;
 					case 1386:
-						errCode = ProtoCmd.ErrorCode.CST_CLIMB_MAX_PASS;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_ADD_OFFLINE_EXP;
 						break;
 					case 1387:
-						errCode = ProtoCmd.ErrorCode.CST_CLIMB_TASK_FAIL_ERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_LEVEL;
 						break;
 					case 1388:
-						errCode = ProtoCmd.ErrorCode.CST_CLIMB_CONSUME_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_SAME_TYPE_HAVE;
 						break;
 					case 1389:
-						errCode = ProtoCmd.ErrorCode.CST_CLIMB_GOLD_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_CREATE_FAIL;
 						break;
 					case 1390:
-						errCode = ProtoCmd.ErrorCode.CST_CAN_NOT_WORK;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_LEVEL;
 						break;
 					case 1391:
-						errCode = ProtoCmd.ErrorCode.CST_NOT_TOWERSTATE;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_STEP;
 						break;
 					case 1392:
-						errCode = ProtoCmd.ErrorCode.CST_NOT_THE_FLOOR;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_FOUND;
 						break;
 					case 1393:
-						errCode = ProtoCmd.ErrorCode.CST_TOWER_ERR_FLOORREWARD;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_ENOUGH;
 						break;
 					case 1394:
-						errCode = ProtoCmd.ErrorCode.CST_BABY_TOO_LOW;
+						errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_BATTLE_LEV;
 						break;
 					case 1400:
-						errCode = ProtoCmd.ErrorCode.ERR_WARBEGINREAD;
+						errCode = ProtoCmd.ErrorCode.ERR_FLOWER_NOT_FREE;
 						break;
 					case 1401:
-						errCode = ProtoCmd.ErrorCode.ERR_WARBEGINEXECUTE;
+						errCode = ProtoCmd.ErrorCode.ERR_FLOWER_NO_FREE_COUNT;
 						break;
 					case 1402:
-						errCode = ProtoCmd.ErrorCode.ERR_HOLD;
+						errCode = ProtoCmd.ErrorCode.ERR_FLOWER_NO_GIVE_NUM_LIMIT;
 						break;
 					case 1410:
-						errCode = ProtoCmd.ErrorCode.ERR_CONVOY;
+						errCode = ProtoCmd.ErrorCode.ERR_GEM_CUT_INVALID;
 						break;
 					case 1411:
-						errCode = ProtoCmd.ErrorCode.ERR_CONVOYBEGIN;
+						errCode = ProtoCmd.ErrorCode.ERR_GEM_CUT_VALUE_LIMIT;
 						break;
 					case 1450:
-						errCode = ProtoCmd.ErrorCode.CLT_HALL_OF_FAME_NOT_OPEN;
+						errCode = ProtoCmd.ErrorCode.ERR_GAMETIMER_ORDER_NO_GUILD;
 						break;
 					case 1471:
-						errCode = ProtoCmd.ErrorCode.CLT_SHENLONG_BEGIN_ERR;
+						errCode = ProtoCmd.ErrorCode.ERR_WING_HAS_TRANSFORM;
 						break;
 					case 1500:
-						errCode = ProtoCmd.ErrorCode.SQL_ERROR;
+						errCode = ProtoCmd.ErrorCode.ERR_RANK_NO_REWARD;
 						break;
 					case 1551:
-						errCode = ProtoCmd.ErrorCode.CLT_DEIFY_ERR_SILVER;
+						errCode = ProtoCmd.ErrorCode.ERR_ACCOUNT_NULL;
 						break;
 					case 1561:
-						errCode = ProtoCmd.ErrorCode.ERR_ROLEFORTUNERANKERR;
+						errCode = ProtoCmd.ErrorCode.ERR_TREASURE_NUM_INVALID;
 						break;
 					case 1562:
-						errCode = ProtoCmd.ErrorCode.ERR_ROLECOOLDOWNERR;
+						errCode = ProtoCmd.ErrorCode.ERR_TREASURE_ID_INVALID;
 						break;
 					case 1563:
-						errCode = ProtoCmd.ErrorCode.ERR_ROLEFORTUNEEND;
+						errCode = ProtoCmd.ErrorCode.ERR_TREASURE_LEVEL_INVALID;
 						break;
 					case 1570:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_POOL_ABSENCE;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_MARSFILE_ERROR;
 						break;
 					case 1571:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_IN_WAIT;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_MARS_BIZHONG_ERROR;
 						break;
 					case 1572:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_OP_CON_OFTEN;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_CREATE_LEVEL_ERROR;
 						break;
 					case 1573:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_ABSENCE;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_CREATE_MILISTAGE_ERROR;
 						break;
 					case 1574:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_IN_CONSIGN;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_CREATE_PRESTIGE_ERROR;
 						break;
 					case 1575:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_QUEUE_NOENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_CREATE_ERROR;
 						break;
 					case 1576:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_LEVE_NOENOUGH;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_CLICK_PARAM_ERROR;
 						break;
 					case 1577:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_POOL_FULL;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_OPTTYPE_ERROR;
 						break;
 					case 1578:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_IN_OPEN_NOTCON;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_PRESTIGE_ERROR;
 						break;
 					case 1579:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_IN_BATTLE;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_MATERIAL_ERROR;
 						break;
 					case 1580:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_OP_NO_QUEUE;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_COST_MATERIAL_ERROR;
 						break;
 					case 1581:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_NO_CONSIGN;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_LEVEL_ERROR;
 						break;
 					case 1582:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_NO_MPVE;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_STEPS_ERROR;
 						break;
 					case 1583:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_NO_REWARD;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_MAT_COMP_TID_ERROR;
 						break;
 					case 1584:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_NO_SKILL2;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_COUNT_ERROR;
 						break;
 					case 1585:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_NO_OPEN_SPRINT;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_GUILD_WORSHIP_OPTTYPE_ERR;
 						break;
 					case 1586:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_NO_ENOUGH_SP;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_LEVEL_ERROR;
 						break;
 					case 1587:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_NO_FIND_SP;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_DIAMOND_ERR;
 						break;
 					case 1588:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_LEVE_CANT_ZJTY;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_GUILD_ARES_ERROR;
 						break;
 					case 1589:
-						errCode = ProtoCmd.ErrorCode.CPTCMB_NOT_UPGEAR;
+						errCode = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_ERR;
 						break;
 					// An unmapped number is reported through the reader as an enum error, which
 					// aborts reading this message. a.errCode keeps its previous value in that

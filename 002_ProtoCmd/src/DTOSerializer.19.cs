@@ -105,7 +105,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var __pbn__type = obj.errCode;
             // Success is the default and is never written, so the first case below cannot be
             // reached from this path.
-            if (__pbn__type != ProtoCmd.ErrorCode.ERRORCODE_SUCCESS)
+            if (__pbn__type != ProtoCmd.ErrorCode.ERR_SUCCESS)
             {
                 // The header is written before the value is checked, so if the default branch
                 // throws, the writer is left holding a header with no value.
@@ -114,440 +114,440 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                 // does not have to match the enum's own value.
                 switch((ProtoCmd.ErrorCode)__pbn__type)
                 {
-                    case ProtoCmd.ErrorCode.ERRORCODE_SUCCESS:
+                    case ProtoCmd.ErrorCode.ERR_SUCCESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_UNKNOWN:
+                    case ProtoCmd.ErrorCode.ERR_UNKNOWN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_USERNOTFOUND:
+                    case ProtoCmd.ErrorCode.ERR_VERIFY_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FRIENDONLY:
+                    case ProtoCmd.ErrorCode.ERR_CHECKNAME_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_TARGETFACTIONBATTLE:
+                    case ProtoCmd.ErrorCode.ERR_CREATECHAR_DB:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FACTIONONLY:
+                    case ProtoCmd.ErrorCode.ERR_APPPLCHECK_CONN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_LEVELTOLOW:
+                    case ProtoCmd.ErrorCode.ERR_APPPLCHECK_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_NOTAVAILABLE:
+                    case ProtoCmd.ErrorCode.ERR_APPPLINVOICE_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MSGTOOLONG:
+                    case ProtoCmd.ErrorCode.ERR_APPPLINVOICE_DEALING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_SHOWITEM_FAILED:
+                    case ProtoCmd.ErrorCode.ERR_CHANGENAME_CD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ItemLack:
+                    case ProtoCmd.ErrorCode.ERR_APPNOT_SUPPORT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_GUILDONLY:
+                    case ProtoCmd.ErrorCode.ERR_SERVER_OPEN_INTERNAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_TEAM_ONLY:
+                    case ProtoCmd.ErrorCode.ERR_GAME_VERSION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MANYTIMES:
+                    case ProtoCmd.ErrorCode.ERR_GAME_PASSWD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_NOT_IN_FORBIDDEN_CHAT_LIST:
+                    case ProtoCmd.ErrorCode.ERR_MUTI_LOGIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_IN_FORBIDDEN_CHAT_LIST:
+                    case ProtoCmd.ErrorCode.ERR_MUTI_NAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ALREADY_SITTED:
+                    case ProtoCmd.ErrorCode.ERR_NOGAMESERVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_CHAT_INPUT_SWITCH:
+                    case ProtoCmd.ErrorCode.ERR_NOFINDSERVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ROOM_DISMISS:
+                    case ProtoCmd.ErrorCode.ERR_ACCESSNOSTART:
                     global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MSGTOOLONG_DB4:
+                    case ProtoCmd.ErrorCode.ERR_USERMAX:
                     global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ROOM_PWD_MISMATCH:
+                    case ProtoCmd.ErrorCode.ERR_CDKEY_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ALREADYIN_ROOM:
+                    case ProtoCmd.ErrorCode.ERR_CDKEY_USED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ROOM_AMOUNTMAX:
+                    case ProtoCmd.ErrorCode.ERR_ACCESS_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ROOM_NOT_FIND:
+                    case ProtoCmd.ErrorCode.ERR_ACCESS_HAS_LOGIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ROOM_CANNOT_EXIT:
+                    case ProtoCmd.ErrorCode.ERR_ACCESS_TIME_OUT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ROOM_CONFIG_ERROR:
+                    case ProtoCmd.ErrorCode.ERR_NAME_TOOLONG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ROOM_NOT_IN:
+                    case ProtoCmd.ErrorCode.ERR_ORDER_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ROOM_NOT_CREATOR:
+                    case ProtoCmd.ErrorCode.ERR_DB_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_NOT_IN_ACTIVE:
+                    case ProtoCmd.ErrorCode.ERR_CHANGENAME_NOCARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_THROTTLED:
+                    case ProtoCmd.ErrorCode.ERR_CHANGENAME_EXISTED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_NOT_COUNTRY_USER:
+                    case ProtoCmd.ErrorCode.ERR_COMM_GOLDNOTENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_IGNORE_CHAT:
+                    case ProtoCmd.ErrorCode.ERR_COMM_DIAMONDNOTENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_HAVE_NO_TEAM:
+                    case ProtoCmd.ErrorCode.ERR_COMM_TABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_NOMARRIEDFEMALE_ONLY:
+                    case ProtoCmd.ErrorCode.ERR_COMM_ITEMNOTENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MARRIEDFEMALE_ONLY:
+                    case ProtoCmd.ErrorCode.ERR_COMM_PLAYER_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PracticeFarmer_OnlyDiceto10:
+                    case ProtoCmd.ErrorCode.ERR_COMM_PROTO_PRASE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PracticeFarmer_OnlyDicetoUPPER10:
+                    case ProtoCmd.ErrorCode.ERR_COMM_PVP_SCORE_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_CANT_NOTICE_YOURSELF:
+                    case ProtoCmd.ErrorCode.ERR_COMM_NUM_ERR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MATCH_MAXCOUNT:
+                    case ProtoCmd.ErrorCode.ERR_COMM_WISH_SCORE_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                     break;
                     // No named case writes 39; that number can only go out through the range check
                     // below, and it falls in no pair, so it is refused.
-                    case ProtoCmd.ErrorCode.ERRORCODE_MATCH_LVNotMeet:
+                    case ProtoCmd.ErrorCode.ERR_ITEM_ADVANCElEVELLIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ISMYFRIEND:
+                    case ProtoCmd.ErrorCode.ERR_ITEM_NOAGATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_UNDEFINED_FEMALE:
+                    case ProtoCmd.ErrorCode.ERR_ITEM_LOCK_ERR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MATCH_TooShorttime:
+                    case ProtoCmd.ErrorCode.ERR_ITEM_IS_NOT_AGATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MATCH_GenderMeet:
+                    case ProtoCmd.ErrorCode.ERR_ITEM_STONELEVELLIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_NotLevelDiceRight:
+                    case ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMESTONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ItemIdError:
+                    case ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMERUNE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_ItemTypeError:
+                    case ProtoCmd.ErrorCode.ERR_ITEM_SAMERUNETYPE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_IsOtherPracticeFarmer:
+                    case ProtoCmd.ErrorCode.ERR_ITEM_HOLENORUNE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_OtherPracticeFarmerNotLevelDiceRight:
+                    case ProtoCmd.ErrorCode.ERR_ITEM_NOPART:
                     global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FriendCountMax:
+                    case ProtoCmd.ErrorCode.ERR_ITEM_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_InBlackList:
+                    case ProtoCmd.ErrorCode.ERR_ITEM_NOTEXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_IDIP_BAN_IN_CHAT:
+                    case ProtoCmd.ErrorCode.ERR_GUEST_LOGIN:
                     // One named code maps to a value well above the rest; the number is fixed here
                     // and not taken from the enum.
                     global::ProtoBuf.ProtoWriter.WriteInt32(7785, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ILLEGAL_ROLEID_NO_EXIST:
+                    case ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1101, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ILLEGAL_NEED_LEVEL:
+                    case ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_OWNER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1102, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ILLEGAL_NEED_FRIEND:
+                    case ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_OWN_NUM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1103, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ILLEGAL_NEED_FACTION:
+                    case ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_HAS_ATTACK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1104, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ILLEGAL_MAX_SEND_TIMES_EVERYDAY:
+                    case ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_COOLTIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1105, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ILLEGAL_CONTENT_BAN:
+                    case ProtoCmd.ErrorCode.ERR_GUILD_WAR_RANK_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1201, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ILLEGAL_CONTENT_BLANK:
+                    case ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_START:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1202, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_SUBJECT_ERROR_MASKWORDS:
+                    case ProtoCmd.ErrorCode.ERR_GUILD_WAR_MEMBER_NOT_MATCH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1205, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ILLEGAL_GOODS_GAIN_FIRST:
+                    case ProtoCmd.ErrorCode.ERR_CHAT_PVP_INVITEE_VALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1301, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ILLEGAL_GOODS_ID:
+                    case ProtoCmd.ErrorCode.ERR_CHAT_PVP_IN_TEAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1302, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_MONEY_ERROR_MONEYNUM:
+                    case ProtoCmd.ErrorCode.ERR_TIME_LIMITED_GIFT_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1321, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ATTACHMENT_ERROR_TOOMANY:
+                    case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_FREE_REFRESH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1331, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ATTACHMENT_ERROR_EXPIRE:
+                    case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_DOING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1332, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ATTACHMENT_ERROR_HaveFetch:
+                    case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1333, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ATTACHMENT_ERROR_FREESLOT_NOT_ENOUGH:
+                    case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1334, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ATTACHMENT_ERROR_BAG_WEIGHT_LIMIT:
+                    case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1335, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ATTACHMENT_ERROR_MAIL_IS_OLD:
+                    case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CANNOT_ACCEPT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1336, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_SYSTEM_ERROR:
+                    case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1337, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_RECV_TOO_MUCH:
+                    case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NUM_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1338, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_QUERY_SENDLIST_IN_CD:
+                    case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_LUCK_LEAF:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1339, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_MONEYNUM_NOT_ENOUGH:
+                    case ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1341, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ROLEID_NOT_VALID:
+                    case ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1342, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_DELETE_BECAUSEOF_TIMEOUT:
+                    case ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD_MUTI:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1343, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_MAIL_ECODE_CHARGEBONUS_OPEN_FULLMAIL:
+                    case ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD_MUTI:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1344, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PreferenceName_DBErr:
+                    case ProtoCmd.ErrorCode.ERR_RED_PACKET_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1350, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PreferenceName_IllegalString:
+                    case ProtoCmd.ErrorCode.ERR_RED_PACKET_NUM_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1351, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PreferenceName_TooLong:
+                    case ProtoCmd.ErrorCode.ERR_RED_PACKET_NO_RED_PACKET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1352, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PreferenceName_TooShort:
+                    case ProtoCmd.ErrorCode.ERR_RED_PACKET_GRABBED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1353, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_SwitchGenderDoing:
+                    case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1360, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_SwitchGenderCoolTime:
+                    case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_IS_ACTIVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1361, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_SwitchGenderCondition_MakeOver:
+                    case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_CAN_NOT_ACTIVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1362, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_SwitchGenderCondition_Pet:
+                    case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_PRE_PET_ORDER_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1363, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_OP_DB_FAIL:
+                    case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_LEVEL_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1364, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_OP_FREQUENT:
+                    case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1365, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_OP_SYSTEM_ERROR:
+                    case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_MAX:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1366, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_UNLOCK_PREFERENCE_SYSTEM_ERROR:
+                    case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NEED_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1367, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PREFERENCE_ALREADY_UNLOCK:
+                    case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGENOTSAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1370, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PREFERENCE_DB_WRITE_FAILED:
+                    case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGEFULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1371, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PREFERENCE_SAME_SHOW_ID:
+                    case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_POSINVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1372, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PREFERENCE_INFO_SET_FAILED:
+                    case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPEINVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1373, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PREFERENCE_COOL_TIME:
+                    case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPENOTSAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1374, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PreferencePointOn_IllegalGameid:
+                    case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEFAILED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1375, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PreferencePointOn_IllegalShowid:
+                    case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STRENGTHENFULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1376, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PreferencePointOn_DBFail:
+                    case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEMATERIALNOTENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1377, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PreferencePointOn_FuncUnlock:
+                    case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_COMPOSEMATERIALNOTENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1378, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_AdventureTermNameSet_DbFail:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1380, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_AdventureTermNameSet_StringNameIllegal:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_STEPUP_ITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1381, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_AdventureTermNameSet_StringNameTooLong:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_BIND_ITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1382, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_AdventureTermNameSet_StringDescIllegal:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_BING_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1383, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_AdventureTermNameSet_StringDescTooLong:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_ITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1384, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_AdventureTermNameSet_Frequently:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1385, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FriendQueryTeamInfo_ByFriendNotOnline:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_ADD_OFFLINE_EXP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1386, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FriendQueryTeamInfo_ByFriendHaveTeam:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1387, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FriendQueryTeamInfo_BySelfNotOpen:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_SAME_TYPE_HAVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1388, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FriendQueryTeamInfo_ByMapNotVisable:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_CREATE_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1389, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FriendQueryTeamInfo_ByOtherNotFriend:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1390, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FriendQueryTeamInfo_ByInfoSetNotOpen:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_STEP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1391, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FriendQueryTeamInfo_ByGetTeamFromTeamSvrTimeOut:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_FOUND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1392, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FriendQueryTeamInfo_ByCloseQueryFailed:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1393, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FriendQueryTeamInfo_ByNoTeam:
+                    case ProtoCmd.ErrorCode.ERR_MERCENARY_BATTLE_LEV:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1394, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FriendQueryTeamInfo_ByOnlyFetchOnceOneSec:
+                    case ProtoCmd.ErrorCode.ERR_FLOWER_NOT_FREE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1400, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FriendQueryOtherTeamInfo_ByOthers:
+                    case ProtoCmd.ErrorCode.ERR_FLOWER_NO_FREE_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1401, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_FriendQueryOtherTeamInfo_ByInfoSetNotOpen:
+                    case ProtoCmd.ErrorCode.ERR_FLOWER_NO_GIVE_NUM_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1402, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_SquareCoin_NotEnough:
+                    case ProtoCmd.ErrorCode.ERR_GEM_CUT_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1410, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_SquarePutUp_InCD:
+                    case ProtoCmd.ErrorCode.ERR_GEM_CUT_VALUE_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1411, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_CALLBACKAMS_NOTICE_TEXT:
+                    case ProtoCmd.ErrorCode.ERR_GAMETIMER_ORDER_NO_GUILD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1450, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_CUSTOM_SET:
+                    case ProtoCmd.ErrorCode.ERR_WING_HAS_TRANSFORM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1471, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_EXPRESSION_SET:
+                    case ProtoCmd.ErrorCode.ERR_RANK_NO_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1500, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_NEED_SELF_HAVE:
+                    case ProtoCmd.ErrorCode.ERR_ACCOUNT_NULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1551, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_TRADE_GRID_NOT_ENOUGH:
+                    case ProtoCmd.ErrorCode.ERR_TREASURE_NUM_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1561, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_TRADE_CHECK_KNAPSACK:
+                    case ProtoCmd.ErrorCode.ERR_TREASURE_ID_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1562, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_TRADE_CHECK_KNAPSACK_WEIGHT:
+                    case ProtoCmd.ErrorCode.ERR_TREASURE_LEVEL_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1563, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_VALIDATE_KEY:
+                    case ProtoCmd.ErrorCode.ERR_ARES_MARSFILE_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1570, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_VALIDATE_FAIL:
+                    case ProtoCmd.ErrorCode.ERR_ARES_MARS_BIZHONG_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1571, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_NOT_EXIST:
+                    case ProtoCmd.ErrorCode.ERR_ARES_CREATE_LEVEL_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1572, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_DB_ERROR:
+                    case ProtoCmd.ErrorCode.ERR_ARES_CREATE_MILISTAGE_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1573, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_NOT_LOAD_COUNTRYSVR:
+                    case ProtoCmd.ErrorCode.ERR_ARES_CREATE_PRESTIGE_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1574, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_HTTPTIMEROUT:
+                    case ProtoCmd.ErrorCode.ERR_ARES_CREATE_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1575, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_HTTPERROR:
+                    case ProtoCmd.ErrorCode.ERR_ARES_CLICK_PARAM_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1576, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_HTTPPARSE:
+                    case ProtoCmd.ErrorCode.ERR_ARES_OPTTYPE_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1577, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_HTTPAUTH:
+                    case ProtoCmd.ErrorCode.ERR_ARES_PRESTIGE_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1578, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_HTTPUNAUTH:
+                    case ProtoCmd.ErrorCode.ERR_ARES_MATERIAL_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1579, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_NOT_FIT_SCREEN:
+                    case ProtoCmd.ErrorCode.ERR_ARES_COST_MATERIAL_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1580, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_CREDIT_FIT_SCREEN:
+                    case ProtoCmd.ErrorCode.ERR_ARES_LEVEL_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1581, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_NAME_FIT_SCREEN:
+                    case ProtoCmd.ErrorCode.ERR_ARES_STEPS_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1582, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_FEATURE_FIT_SCREEN:
+                    case ProtoCmd.ErrorCode.ERR_ARES_MAT_COMP_TID_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1583, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_LOGO_FIT_SCREEN:
+                    case ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_COUNT_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1584, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_ILLEGAL_KEY:
+                    case ProtoCmd.ErrorCode.ERR_ARES_GUILD_WORSHIP_OPTTYPE_ERR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1585, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_SET_CACHE:
+                    case ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_LEVEL_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1586, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_ILLEGAL_CHAR:
+                    case ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_DIAMOND_ERR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1587, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_BLACK_NOT_EXIST:
+                    case ProtoCmd.ErrorCode.ERR_ARES_GUILD_ARES_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1588, writer);
                     break;
-                    case ProtoCmd.ErrorCode.ERRORCODE_PERSONALINFO_BLACK_EXIST:
+                    case ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_ERR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1589, writer);
                     break;
                     default:

@@ -124,13 +124,13 @@ public sealed partial class DTOSerializer : TypeModel
 		// instead of sending an unknown number.
 		switch (type)
 		{
-		case ProtoCmd.ProblemType.PROBLEM_BUG:
+		case ProtoCmd.ProblemType.ProblemType_Bug:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case ProtoCmd.ProblemType.PROBLEM_SUGGESTION:
+		case ProtoCmd.ProblemType.ProblemType_Proposal:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case ProtoCmd.ProblemType.PROBLEM_OTHER:
+		case ProtoCmd.ProblemType.ProblemType_Other:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
 		default:
@@ -210,17 +210,17 @@ public sealed partial class DTOSerializer : TypeModel
 								}
 								else
 								{
-									type = ProtoCmd.ProblemType.PROBLEM_OTHER;
+									type = ProtoCmd.ProblemType.ProblemType_Other;
 								}
 							}
 							else
 							{
-								type = ProtoCmd.ProblemType.PROBLEM_SUGGESTION;
+								type = ProtoCmd.ProblemType.ProblemType_Proposal;
 							}
 						}
 						else
 						{
-							type = ProtoCmd.ProblemType.PROBLEM_BUG;
+							type = ProtoCmd.ProblemType.ProblemType_Bug;
 						}
 						a.type = type;
 					}

@@ -487,19 +487,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)difficulty);
                     break;
-                case ProtoCmd.FbDifficulty.FB_EASY:
+                case ProtoCmd.FbDifficulty.FbDifficulty_Simple:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case ProtoCmd.FbDifficulty.FB_NORMAL:
+                case ProtoCmd.FbDifficulty.FbDifficulty_Normal:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case ProtoCmd.FbDifficulty.FB_HARD:
+                case ProtoCmd.FbDifficulty.FbDifficulty_Hard:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case ProtoCmd.FbDifficulty.FB_SUPER:
+                case ProtoCmd.FbDifficulty.FbDifficulty_Damon:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case ProtoCmd.FbDifficulty.FB_SECRET:
+                case ProtoCmd.FbDifficulty.FbDifficulty_Purgatory:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
             }
@@ -544,19 +544,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                             source.ThrowEnumException(typeof(ProtoCmd.FbDifficulty), num2);
                             break;
                         case 0:
-                            difficulty = ProtoCmd.FbDifficulty.FB_EASY;
+                            difficulty = ProtoCmd.FbDifficulty.FbDifficulty_Simple;
                             break;
                         case 1:
-                            difficulty = ProtoCmd.FbDifficulty.FB_NORMAL;
+                            difficulty = ProtoCmd.FbDifficulty.FbDifficulty_Normal;
                             break;
                         case 2:
-                            difficulty = ProtoCmd.FbDifficulty.FB_HARD;
+                            difficulty = ProtoCmd.FbDifficulty.FbDifficulty_Hard;
                             break;
                         case 3:
-                            difficulty = ProtoCmd.FbDifficulty.FB_SUPER;
+                            difficulty = ProtoCmd.FbDifficulty.FbDifficulty_Damon;
                             break;
                         case 4:
-                            difficulty = ProtoCmd.FbDifficulty.FB_SECRET;
+                            difficulty = ProtoCmd.FbDifficulty.FbDifficulty_Purgatory;
                             break;
                     }
                     ProtoCmd.FbDifficulty fbDifficulty = difficulty;

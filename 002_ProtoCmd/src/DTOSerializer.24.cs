@@ -123,7 +123,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         // always carries field 1. A reader gets 0 either way, but the byte output differs: field 1
         // with wire type Varint has tag byte (1 << 3) | 0 = 0x08, and id = 0 becomes the two bytes
         // 08 00.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         global::ProtoCmd.PkEntry ser;
         ser = instance.target;
@@ -146,7 +146,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         {
             // Field numbers 1, 2 and 5 match those used for the same members of SyncBuffCmd.
             // Fields 3 and 4 are not written for this type.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         // Unknown fields kept by Read are written back here, so data from a peer with more fields
@@ -224,7 +224,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::ProtoCmd.TrapClientCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.TrapClientCmd), instance.GetType());
         uint val;
         val = instance.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         global::ProtoCmd.PkEntry ser;
         ser = instance.target;
@@ -301,37 +301,37 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         // the type at its default value, so the value still round-trips.
         if (enumVal != default(global::ProtoCmd.DropResType))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Each enum member is mapped to an explicit wire number, so reordering or renumbering
             // the C# enum does not change the bytes. Any new member must be added here and to the
             // switch in Read, or writing it throws.
             switch (enumVal)
             {
-                case global::ProtoCmd.DropResType.DroptypeMoney:
+                case global::ProtoCmd.DropResType.DropResType_Money:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::ProtoCmd.DropResType.DroptypeExp:
+                case global::ProtoCmd.DropResType.DropResType_Cachet:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::ProtoCmd.DropResType.DroptypeArtifact:
+                case global::ProtoCmd.DropResType.DropResType_KeAng:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::ProtoCmd.DropResType.DroptypeMaterial:
+                case global::ProtoCmd.DropResType.DropResType_Moon:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::ProtoCmd.DropResType.DroptypeDiamond:
+                case global::ProtoCmd.DropResType.DropResType_QuestItem:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::ProtoCmd.DropResType.DroptypeItem:
+                case global::ProtoCmd.DropResType.DropResType_Item:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::ProtoCmd.DropResType.DroptypeEquip:
+                case global::ProtoCmd.DropResType.DropResType_Rune:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::ProtoCmd.DropResType.DroptypeFood:
+                case global::ProtoCmd.DropResType.DropResType_Equip:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::ProtoCmd.DropResType.DroptypeLottery:
+                case global::ProtoCmd.DropResType.DropResType_Material:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 default:
@@ -344,19 +344,19 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         val = instance.id;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.thisid;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.num;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -386,31 +386,31 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (enumVal)
                     {
                         case 0:
-                            value = global::ProtoCmd.DropResType.DroptypeMoney;
+                            value = global::ProtoCmd.DropResType.DropResType_Money;
                             break;
                         case 1:
-                            value = global::ProtoCmd.DropResType.DroptypeExp;
+                            value = global::ProtoCmd.DropResType.DropResType_Cachet;
                             break;
                         case 2:
-                            value = global::ProtoCmd.DropResType.DroptypeArtifact;
+                            value = global::ProtoCmd.DropResType.DropResType_KeAng;
                             break;
                         case 3:
-                            value = global::ProtoCmd.DropResType.DroptypeMaterial;
+                            value = global::ProtoCmd.DropResType.DropResType_Moon;
                             break;
                         case 4:
-                            value = global::ProtoCmd.DropResType.DroptypeDiamond;
+                            value = global::ProtoCmd.DropResType.DropResType_QuestItem;
                             break;
                         case 5:
-                            value = global::ProtoCmd.DropResType.DroptypeItem;
+                            value = global::ProtoCmd.DropResType.DropResType_Item;
                             break;
                         case 6:
-                            value = global::ProtoCmd.DropResType.DroptypeEquip;
+                            value = global::ProtoCmd.DropResType.DropResType_Rune;
                             break;
                         case 7:
-                            value = global::ProtoCmd.DropResType.DroptypeFood;
+                            value = global::ProtoCmd.DropResType.DropResType_Equip;
                             break;
                         case 8:
-                            value = global::ProtoCmd.DropResType.DroptypeLottery;
+                            value = global::ProtoCmd.DropResType.DropResType_Material;
                             break;
                         default:
                             // This rejects the whole message, so a peer sending a newer drop type
@@ -474,10 +474,10 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         val = instance.id;
         // Both id and num are written unconditionally, so every lottery entry carries fields 1 and
         // 2 even when they are zero.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         val = instance.num;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -534,10 +534,10 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         uint val;
         val = instance.rank_old;
         // Both ranks are always written, so a rank of 0 is still present in the encoded data.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         val = instance.rank_new;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -603,55 +603,55 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         val = instance.win;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.type;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.subtype;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.fb_id;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.exp;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.money;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.fight_time;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.max_combo;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.diamond;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         // score is signed. WriteInt32 encodes a negative value as a sign-extended varint of 10
@@ -659,31 +659,31 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         intVal = instance.score;
         if (intVal != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(intVal, dest);
         }
         val = instance.hurt;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.rank;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.cur_layer;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.courage;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         // Each element gets its own field 15 header, so the list is written unpacked, in list
@@ -693,7 +693,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         {
             foreach (var item in intSeq)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -704,7 +704,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         {
             foreach (var item in intSeq)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -748,62 +748,62 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         val = instance.material_baseid;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.material_num;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.guild_money;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.monster_soul;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.prestige_award;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.otherworld_score;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.guild_exp;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.reward_guild_money;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         val = instance.contrib;
         if (val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         // extra_score is signed like score, so a negative value also takes 10 bytes on the wire.
         intVal = instance.extra_score;
         if (intVal != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(intVal, dest);
         }
         // Extension data is appended after field 29, so fields kept from an earlier read come

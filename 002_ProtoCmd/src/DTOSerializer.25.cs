@@ -10,7 +10,7 @@ using ProtoCmd;
 /// emits the fields to a ProtoWriter. Field numbers and wire types must match on both sides, or
 /// peers will misread the stream.
 /// </summary>
-public sealed class DTOSerializer : TypeModel
+public sealed partial class DTOSerializer : TypeModel
 {
     #region Read FbSettlementDataCmd
     /// <summary>

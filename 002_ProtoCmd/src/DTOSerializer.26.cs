@@ -19,7 +19,7 @@ public sealed partial class DTOSerializer : TypeModel
             // Field numbers and wire types are the contract with the other side. Changing 1 or
             // Varint breaks decoding of data already produced. For example, room_id 300 costs one
             // header byte plus a two-byte varint.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(room_id, writer);
         }
         // Unknown fields kept from an earlier read are written after the known ones. This lets a
@@ -117,13 +117,13 @@ public sealed partial class DTOSerializer : TypeModel
         // Every uint field here follows the same rule: 0 is omitted and reads back as 0.
         if ((room_id = instance.room_id) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(room_id, writer);
         }
         uint player_id;
         if ((player_id = instance.player_id) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(player_id, writer);
         }
         uint error;
@@ -131,7 +131,7 @@ public sealed partial class DTOSerializer : TypeModel
         // as no error on the wire.
         if ((error = instance.error) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(error, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -183,7 +183,7 @@ public sealed partial class DTOSerializer : TypeModel
         uint room_id;
         if ((room_id = instance.room_id) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(room_id, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -235,13 +235,13 @@ public sealed partial class DTOSerializer : TypeModel
         // room_id is written after the list, but the reader accepts fields in any order.
         if ((room_id = instance.room_id) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(room_id, writer);
         }
         uint error;
         if ((error = instance.error) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(error, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -309,19 +309,19 @@ public sealed partial class DTOSerializer : TypeModel
         uint fbid;
         if ((fbid = instance.fbid) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(fbid, writer);
         }
         uint error;
         if ((error = instance.error) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(error, writer);
         }
         uint room_id;
         if ((room_id = instance.room_id) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(room_id, writer);
         }
         uint fb_num;
@@ -329,13 +329,13 @@ public sealed partial class DTOSerializer : TypeModel
         // either write or read.
         if ((fb_num = instance.fb_num) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(fb_num, writer);
         }
         uint max_fb_num;
         if ((max_fb_num = instance.max_fb_num) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(max_fb_num, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -396,7 +396,7 @@ public sealed partial class DTOSerializer : TypeModel
         uint room_id;
         if ((room_id = instance.room_id) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(room_id, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -430,7 +430,7 @@ public sealed partial class DTOSerializer : TypeModel
         uint room_id;
         if ((room_id = instance.room_id) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(room_id, writer);
         }
         byte[] password;
@@ -487,7 +487,7 @@ public sealed partial class DTOSerializer : TypeModel
         // to particular values.
         if ((type = instance.type) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(type, writer);
         }
         List<TeamPlayerData> playerlists;
@@ -555,7 +555,7 @@ public sealed partial class DTOSerializer : TypeModel
         uint player_id;
         if ((player_id = instance.player_id) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(player_id, writer);
         }
         uint password;
@@ -563,19 +563,19 @@ public sealed partial class DTOSerializer : TypeModel
         // password of 0 is not sent.
         if ((password = instance.password) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(password, writer);
         }
         uint room_id;
         if ((room_id = instance.room_id) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(room_id, writer);
         }
         uint error;
         if ((error = instance.error) != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(error, writer);
         }
         byte[] inviteplayername;

@@ -62,7 +62,7 @@ public sealed partial class DTOSerializer : TypeModel {
       // Example: id 300 is written as header 0x08, then varint bytes 0xAC 0x02.
       if (val != default(uint))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val, dest);
       }
       // Unknown fields kept by Read are written after the known ones, so a message passed through
@@ -114,7 +114,7 @@ public sealed partial class DTOSerializer : TypeModel {
       val = instance.id;
       if (val != default(uint))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val, dest);
       }
       ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
@@ -230,15 +230,15 @@ public sealed partial class DTOSerializer : TypeModel {
       // charid and rank are written even when zero, unlike the other numeric fields, so every
       // entry from this writer carries fields 1 and 2 on the wire.
       val = instance.charid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteUInt32(val, dest);
       val = instance.rank;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteUInt32(val, dest);
       val = instance.highest;
       if (val != default(uint))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val, dest);
       }
       {
@@ -255,25 +255,25 @@ public sealed partial class DTOSerializer : TypeModel {
       val = instance.role;
       if (val != default(uint))
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val, dest);
       }
       val = instance.level;
       if (val != default(uint))
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val, dest);
       }
       val = instance.fight;
       if (val != default(uint))
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val, dest);
       }
       val = instance.score;
       if (val != default(uint))
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val, dest);
       }
       {
@@ -283,19 +283,19 @@ public sealed partial class DTOSerializer : TypeModel {
         // instance already has it.
         if (val3 != default(global::ProtoCmd.AIStateType))
         {
-          ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
           // Members are mapped to wire numbers explicitly rather than cast, so the wire values
           // stay 0, 1 and 2 whatever numeric values the enum declares. Any other value throws
           // instead of sending an unknown number. The header here is (9 << 3) | 0 = 72.
           switch (((global::ProtoCmd.AIStateType) val3))
           {
-            case ProtoCmd.AIStateType.POLICALLY_SAFE:
+            case ProtoCmd.AIStateType.AIState_None:
               ProtoWriter.WriteInt32((int)0, dest);
               break;
-            case ProtoCmd.AIStateType.NORMAL_RECOVER:
+            case ProtoCmd.AIStateType.AIState_Querying:
               ProtoWriter.WriteInt32((int)1, dest);
               break;
-            case ProtoCmd.AIStateType.HOME_RECOVER:
+            case ProtoCmd.AIStateType.AIState_Fighting:
               ProtoWriter.WriteInt32((int)2, dest);
               break;
             default:
@@ -438,13 +438,13 @@ public sealed partial class DTOSerializer : TypeModel {
               switch(val2)
               {
                 case 0:
-                  val3 = ProtoCmd.AIStateType.POLICALLY_SAFE;
+                  val3 = ProtoCmd.AIStateType.AIState_None;
                   break;
                 case 1:
-                  val3 = ProtoCmd.AIStateType.NORMAL_RECOVER;
+                  val3 = ProtoCmd.AIStateType.AIState_Querying;
                   break;
                 case 2:
-                  val3 = ProtoCmd.AIStateType.HOME_RECOVER;
+                  val3 = ProtoCmd.AIStateType.AIState_Fighting;
                   break;
                 // A wire number outside 0 to 2 throws. The following assignment only gives val3 a
                 // definite value for the compiler.
@@ -571,12 +571,12 @@ public sealed partial class DTOSerializer : TypeModel {
               {
         // start and end are written even when zero, so the request always carries both bounds.
         val = instance.start;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val, dest);
       }
               {
         val = instance.end;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val, dest);
       }
       ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
@@ -748,7 +748,7 @@ public sealed partial class DTOSerializer : TypeModel {
       // An index of zero is not written.
       if (val2 != default(uint))
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val2, dest);
       }
       ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);

@@ -279,7 +279,7 @@ public sealed partial class DTOSerializer : TypeModel {
         ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ReqInitPvAiCmd), obj.GetType());
     // No zero check here, so field 1 is present in every encoded message.
     uint val_charid = ((uint)obj.charid);
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteUInt32(val_charid, writer);
     byte[] val_name = ((byte[])obj.name);
     // A null name is omitted. An empty array is still written as a zero-length field.
@@ -290,7 +290,7 @@ public sealed partial class DTOSerializer : TypeModel {
     // A zero level_id is not sent. The reader then keeps the initial value of a new object.
     uint val_level_id = ((uint)obj.level_id);
     if (val_level_id != default(uint)) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_level_id, writer);
     }
     if (obj is global::ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -354,7 +354,7 @@ public sealed partial class DTOSerializer : TypeModel {
     if (obj.GetType() != typeof(global::ProtoCmd.ReqAILoginCmd))
         ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ReqAILoginCmd), obj.GetType());
     uint val_charid = ((uint)obj.charid);
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteUInt32(val_charid, writer);
     byte[] val_name = ((byte[])obj.name);
     if (val_name != null) {
@@ -363,7 +363,7 @@ public sealed partial class DTOSerializer : TypeModel {
     }
     uint val_level_id = ((uint)obj.level_id);
     if (val_level_id != default(uint)) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_level_id, writer);
     }
     if (obj is global::ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -421,7 +421,7 @@ public sealed partial class DTOSerializer : TypeModel {
         ThrowUnexpectedSubtype(typeof(global::ProtoCmd.RspInitPvAiCmd), obj.GetType());
     // Booleans go out as a varint, 0 or 1.
     bool val_succ = ((bool)obj.succ);
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteBoolean(val_succ, writer);
     byte[] val_name = ((byte[])obj.name);
     if (val_name != null) {
@@ -432,37 +432,37 @@ public sealed partial class DTOSerializer : TypeModel {
     // its initial value.
     uint val_charid = ((uint)obj.charid);
     if (val_charid != default(uint)) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_charid, writer);
     }
     uint val_role = ((uint)obj.role);
     if (val_role != default(uint)) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_role, writer);
     }
     uint val_sex = ((uint)obj.sex);
     if (val_sex != default(uint)) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_sex, writer);
     }
     uint val_fight = ((uint)obj.fight);
     if (val_fight != default(uint)) {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_fight, writer);
     }
     uint val_level = ((uint)obj.level);
     if (val_level != default(uint)) {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_level, writer);
     }
     uint val_vip_level = ((uint)obj.vip_level);
     if (val_vip_level != default(uint)) {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_vip_level, writer);
     }
     uint val_type = ((uint)obj.type);
     if (val_type != default(uint)) {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_type, writer);
     }
     if (obj is global::ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -561,10 +561,10 @@ public sealed partial class DTOSerializer : TypeModel {
     // level_id is tag 1 here, unlike ReqInitPvAiCmd where it is tag 3. The tag numbers belong to
     // each message separately.
     uint val_level_id = ((uint)obj.level_id);
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteUInt32(val_level_id, writer);
     uint val_charid = ((uint)obj.charid);
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteUInt32(val_charid, writer);
     if (obj is global::ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
   }

@@ -127,13 +127,13 @@ public sealed partial class DTOSerializer : TypeModel
         uint implValue = obj.element_id;
         if(implValue != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(implValue, dest);
         }
         implValue = obj.status;
         if(implValue != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(implValue, dest);
         }
         // Unknown fields captured during an earlier Read are written last, after the known fields.
@@ -177,7 +177,7 @@ public sealed partial class DTOSerializer : TypeModel
         int implValue = obj.charid;
         if(implValue != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(implValue, dest);
         }
         string implValue5 = obj.maxplayerrole1;
@@ -229,13 +229,13 @@ public sealed partial class DTOSerializer : TypeModel
         int implValue9 = obj.cooltime;
         if(implValue9 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(implValue9, dest);
         }
         int implValue10 = obj.rewardtime;
         if(implValue10 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(implValue10, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -320,25 +320,25 @@ public sealed partial class DTOSerializer : TypeModel
         int implValue = obj.gold;
         if(implValue != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(implValue, dest);
         }
         int implValue2 = obj.sprite;
         if(implValue2 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(implValue2, dest);
         }
         int implValue3 = obj.ranking;
         if(implValue3 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(implValue3, dest);
         }
         int implValue4 = obj.getnextreward;
         if(implValue4 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(implValue4, dest);
         }
         // A bool goes out as a varint of 1 when true. False is the default, so it is never
@@ -346,7 +346,7 @@ public sealed partial class DTOSerializer : TypeModel
         bool implValue5 = obj.getreward;
         if(implValue5 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(implValue5, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -487,13 +487,13 @@ public sealed partial class DTOSerializer : TypeModel
         uint implValue = obj.groupid;
         if(implValue != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(implValue, dest);
         }
         bool implValue2 = obj.agree;
         if(implValue2 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(implValue2, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -531,13 +531,13 @@ public sealed partial class DTOSerializer : TypeModel
         int implValue = obj.type;
         if(implValue != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(implValue, dest);
         }
         uint implValue2 = obj.firend;
         if(implValue2 != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(implValue2, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);

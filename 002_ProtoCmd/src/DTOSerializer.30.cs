@@ -85,10 +85,10 @@ public sealed partial class DTOSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ReqSwapRankCmd), type);
 		}
 		var tmp0 = obj.me;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(tmp0, writer);
 		var tmp1 = obj.ai;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(tmp1, writer);
 		// Unknown fields captured on read are written after the known ones, so a pass-through
 		// keeps them.
@@ -370,7 +370,7 @@ public sealed partial class DTOSerializer : TypeModel
 		// and keeps its own default.
 		if (tmp1 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(tmp1, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -432,13 +432,13 @@ public sealed partial class DTOSerializer : TypeModel
 		var tmp0 = obj.fin_layer_cnt;
 		if (tmp0 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(tmp0, writer);
 		}
 		var tmp1 = obj.left_refresh_cnt;
 		if (tmp1 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(tmp1, writer);
 		}
 		// Each info entry is written as its own length-delimited field 3, in list order; a null or

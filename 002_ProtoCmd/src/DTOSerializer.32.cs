@@ -10,7 +10,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         // value.
         uint num = a.remain;
 		// Field 1 with wire type Varint gives header byte (1 << 3) | 0 = 0x08.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteUInt32(num, b);
 		// Unknown fields captured during Read are re-emitted after the known fields, which keeps
 		// data from newer peers intact across a round trip.
@@ -54,7 +54,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		// charid, hurt and rank are always written, even at 0, while name is written only when
 		// non-null. An empty byte array is still sent as a zero-length field.
 		uint num1 = a.charid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteUInt32(num1, b);
 		if(a.name != null)
 		{
@@ -62,10 +62,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteBytes(a.name, b);
 		}
 		uint num2 = a.hurt;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteUInt32(num2, b);
 		uint num3 = a.rank;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteUInt32(num3, b);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
     }
@@ -176,7 +176,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		uint num = a.num;
 		if(num != 0U)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(num, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
@@ -293,7 +293,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		uint num = a.num;
 		if(num != 0U)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(num, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
@@ -364,18 +364,18 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		// need_verify is always written, including false, while rand_seed and auto_check are sent
 		// only when non-zero or true.
 		bool num1 = a.need_verify;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteBoolean(num1, b);
 		uint num2 = a.rand_seed;
 		if(num2 != 0U)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(num2, b);
 		}
 		bool num3 = a.auto_check;
 		if(num3)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(num3, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
@@ -448,7 +448,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		// level_id is written even when 0, unlike the optional fields below, which are skipped at
 		// 0.
 		uint num1 = a.level_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteUInt32(num1, b);
 		// count is omitted when it equals 1, not 0. A reader that finds no field 2 therefore has
 		// to start count at 1 for the value to survive a round trip, because Read never assigns a
@@ -456,25 +456,25 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		uint num2 = a.count;
 		if(num2 != 1U)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(num2, b);
 		}
 		uint num3 = a.wipe_lower;
 		if(num3 != 0U)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(num3, b);
 		}
 		uint num4 = a.wipe_high;
 		if(num4 != 0U)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(num4, b);
 		}
 		uint num5 = a.diamond;
 		if(num5 != 0U)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(num5, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
@@ -531,7 +531,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		uint num = a.level_id;
 		if(num != 0U)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(num, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
@@ -566,7 +566,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		uint num = a.level_id;
 		if(num != 0U)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(num, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
@@ -600,10 +600,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ReqStartPVECmd), a.GetType());
 		// Both fields are written unconditionally, so 0 values are still present on the wire.
 		uint num1 = a.level_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteUInt32(num1, b);
 		uint num2 = a.charid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteUInt32(num2, b);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
     }
@@ -643,7 +643,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		bool num = a.added;
 		if(num)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(num, b);
 		}
 		// Activity ids are written unpacked, with every value under its own field-2 varint header.
@@ -661,7 +661,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					while(enumerator.MoveNext())
 					{
 						uint num1 = enumerator.Current;
-						ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 						ProtoBuf.ProtoWriter.WriteUInt32(num1, b);
 					}
 				}

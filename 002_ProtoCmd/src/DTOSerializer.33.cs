@@ -194,7 +194,7 @@ public sealed partial class DTOSerializer : TypeModel
         ProtoCmd.RoomType type = obj.type;
         // PVP_TYPE_2 is never written. A reader that sees no field 2 leaves type at whatever the
         // newly created object holds, so changing this check changes what omitted data decodes to.
-        if (type != ProtoCmd.RoomType.PVP_TYPE_2)
+        if (type != ProtoCmd.RoomType.RoomType_SinglePVP)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // Enum members map explicitly to wire numbers 0 to 6. Reordering the enum declaration
@@ -202,25 +202,25 @@ public sealed partial class DTOSerializer : TypeModel
             // in every matching read switch.
             switch (type)
             {
-                case ProtoCmd.RoomType.PVP_TYPE_NONE:
+                case ProtoCmd.RoomType.RoomType_PPVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_TYPE_1:
+                case ProtoCmd.RoomType.RoomType_MultiPVP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_TYPE_2:
+                case ProtoCmd.RoomType.RoomType_SinglePVP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_TYPE_3:
+                case ProtoCmd.RoomType.RoomType_BattleField:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_GRAB_BUNT:
+                case ProtoCmd.RoomType.RoomType_OtherWorld:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_TOWER:
+                case ProtoCmd.RoomType.RoomType_DragonLand:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ProtoCmd.RoomType.ANSWER:
+                case ProtoCmd.RoomType.RoomType_SingleBattleField:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 default:
@@ -269,25 +269,25 @@ public sealed partial class DTOSerializer : TypeModel
                 switch (num2)
                 {
                     case 0:
-                        type = ProtoCmd.RoomType.PVP_TYPE_NONE;
+                        type = ProtoCmd.RoomType.RoomType_PPVE;
                         break;
                     case 1:
-                        type = ProtoCmd.RoomType.PVP_TYPE_1;
+                        type = ProtoCmd.RoomType.RoomType_MultiPVP;
                         break;
                     case 2:
-                        type = ProtoCmd.RoomType.PVP_TYPE_2;
+                        type = ProtoCmd.RoomType.RoomType_SinglePVP;
                         break;
                     case 3:
-                        type = ProtoCmd.RoomType.PVP_TYPE_3;
+                        type = ProtoCmd.RoomType.RoomType_BattleField;
                         break;
                     case 4:
-                        type = ProtoCmd.RoomType.PVP_GRAB_BUNT;
+                        type = ProtoCmd.RoomType.RoomType_OtherWorld;
                         break;
                     case 5:
-                        type = ProtoCmd.RoomType.PVP_TOWER;
+                        type = ProtoCmd.RoomType.RoomType_DragonLand;
                         break;
                     case 6:
-                        type = ProtoCmd.RoomType.ANSWER;
+                        type = ProtoCmd.RoomType.RoomType_SingleBattleField;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(ProtoCmd.RoomType), num2);
@@ -353,30 +353,30 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
         }
         ProtoCmd.RoomType type = obj.type;
-        if (type != ProtoCmd.RoomType.PVP_TYPE_2)
+        if (type != ProtoCmd.RoomType.RoomType_SinglePVP)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             switch (type)
             {
-                case ProtoCmd.RoomType.PVP_TYPE_NONE:
+                case ProtoCmd.RoomType.RoomType_PPVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_TYPE_1:
+                case ProtoCmd.RoomType.RoomType_MultiPVP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_TYPE_2:
+                case ProtoCmd.RoomType.RoomType_SinglePVP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_TYPE_3:
+                case ProtoCmd.RoomType.RoomType_BattleField:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_GRAB_BUNT:
+                case ProtoCmd.RoomType.RoomType_OtherWorld:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_TOWER:
+                case ProtoCmd.RoomType.RoomType_DragonLand:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ProtoCmd.RoomType.ANSWER:
+                case ProtoCmd.RoomType.RoomType_SingleBattleField:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 default:
@@ -459,25 +459,25 @@ public sealed partial class DTOSerializer : TypeModel
                 switch (num2)
                 {
                     case 0:
-                        type = ProtoCmd.RoomType.PVP_TYPE_NONE;
+                        type = ProtoCmd.RoomType.RoomType_PPVE;
                         break;
                     case 1:
-                        type = ProtoCmd.RoomType.PVP_TYPE_1;
+                        type = ProtoCmd.RoomType.RoomType_MultiPVP;
                         break;
                     case 2:
-                        type = ProtoCmd.RoomType.PVP_TYPE_2;
+                        type = ProtoCmd.RoomType.RoomType_SinglePVP;
                         break;
                     case 3:
-                        type = ProtoCmd.RoomType.PVP_TYPE_3;
+                        type = ProtoCmd.RoomType.RoomType_BattleField;
                         break;
                     case 4:
-                        type = ProtoCmd.RoomType.PVP_GRAB_BUNT;
+                        type = ProtoCmd.RoomType.RoomType_OtherWorld;
                         break;
                     case 5:
-                        type = ProtoCmd.RoomType.PVP_TOWER;
+                        type = ProtoCmd.RoomType.RoomType_DragonLand;
                         break;
                     case 6:
-                        type = ProtoCmd.RoomType.ANSWER;
+                        type = ProtoCmd.RoomType.RoomType_SingleBattleField;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(ProtoCmd.RoomType), num2);
@@ -554,30 +554,30 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.SendCancelPVPCmd), obj.GetType());
         }
         ProtoCmd.RoomType type = obj.type;
-        if (type != ProtoCmd.RoomType.PVP_TYPE_2)
+        if (type != ProtoCmd.RoomType.RoomType_SinglePVP)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (type)
             {
-                case ProtoCmd.RoomType.PVP_TYPE_NONE:
+                case ProtoCmd.RoomType.RoomType_PPVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_TYPE_1:
+                case ProtoCmd.RoomType.RoomType_MultiPVP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_TYPE_2:
+                case ProtoCmd.RoomType.RoomType_SinglePVP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_TYPE_3:
+                case ProtoCmd.RoomType.RoomType_BattleField:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_GRAB_BUNT:
+                case ProtoCmd.RoomType.RoomType_OtherWorld:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ProtoCmd.RoomType.PVP_TOWER:
+                case ProtoCmd.RoomType.RoomType_DragonLand:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ProtoCmd.RoomType.ANSWER:
+                case ProtoCmd.RoomType.RoomType_SingleBattleField:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 default:
@@ -610,25 +610,25 @@ public sealed partial class DTOSerializer : TypeModel
                 switch (num2)
                 {
                     case 0:
-                        type = ProtoCmd.RoomType.PVP_TYPE_NONE;
+                        type = ProtoCmd.RoomType.RoomType_PPVE;
                         break;
                     case 1:
-                        type = ProtoCmd.RoomType.PVP_TYPE_1;
+                        type = ProtoCmd.RoomType.RoomType_MultiPVP;
                         break;
                     case 2:
-                        type = ProtoCmd.RoomType.PVP_TYPE_2;
+                        type = ProtoCmd.RoomType.RoomType_SinglePVP;
                         break;
                     case 3:
-                        type = ProtoCmd.RoomType.PVP_TYPE_3;
+                        type = ProtoCmd.RoomType.RoomType_BattleField;
                         break;
                     case 4:
-                        type = ProtoCmd.RoomType.PVP_GRAB_BUNT;
+                        type = ProtoCmd.RoomType.RoomType_OtherWorld;
                         break;
                     case 5:
-                        type = ProtoCmd.RoomType.PVP_TOWER;
+                        type = ProtoCmd.RoomType.RoomType_DragonLand;
                         break;
                     case 6:
-                        type = ProtoCmd.RoomType.ANSWER;
+                        type = ProtoCmd.RoomType.RoomType_SingleBattleField;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(ProtoCmd.RoomType), num2);
@@ -733,15 +733,15 @@ public sealed partial class DTOSerializer : TypeModel
         ProtoCmd.FbActivityState state = obj.state;
         // CLOSE is wire value 0. Only OPEN (1) is ever written, so readers must treat an absent
         // field 2 as whatever the new instance defaults to.
-        if (state != ProtoCmd.FbActivityState.CLOSE)
+        if (state != ProtoCmd.FbActivityState.FbActivityState_Close)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (state)
             {
-                case ProtoCmd.FbActivityState.CLOSE:
+                case ProtoCmd.FbActivityState.FbActivityState_Close:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ProtoCmd.FbActivityState.OPEN:
+                case ProtoCmd.FbActivityState.FbActivityState_Open:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -786,10 +786,10 @@ public sealed partial class DTOSerializer : TypeModel
                 switch (num2)
                 {
                     case 0:
-                        fbActivityState = ProtoCmd.FbActivityState.CLOSE;
+                        fbActivityState = ProtoCmd.FbActivityState.FbActivityState_Close;
                         break;
                     case 1:
-                        fbActivityState = ProtoCmd.FbActivityState.OPEN;
+                        fbActivityState = ProtoCmd.FbActivityState.FbActivityState_Open;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(ProtoCmd.FbActivityState), num2);

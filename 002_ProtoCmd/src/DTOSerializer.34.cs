@@ -62,19 +62,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     // throws. Roles use wire values 1 to 5, and none maps to 0.
                     switch (roleDefine2)
                     {
-                        case ProtoCmd.RoleDefine.COLONEL:
+                        case ProtoCmd.RoleDefine.Role_Fighter:
                             ProtoBuf.ProtoWriter.WriteInt32(1, b);
                             break;
-                        case ProtoCmd.RoleDefine.COMMAANDER:
+                        case ProtoCmd.RoleDefine.Role_Assassin:
                             ProtoBuf.ProtoWriter.WriteInt32(2, b);
                             break;
-                        case ProtoCmd.RoleDefine.SOLDIER:
+                        case ProtoCmd.RoleDefine.Role_Hunter:
                             ProtoBuf.ProtoWriter.WriteInt32(3, b);
                             break;
-                        case ProtoCmd.RoleDefine.DANCER:
+                        case ProtoCmd.RoleDefine.Role_Mage:
                             ProtoBuf.ProtoWriter.WriteInt32(4, b);
                             break;
-                        case ProtoCmd.RoleDefine.DOCTOR:
+                        case ProtoCmd.RoleDefine.Role_Max:
                             ProtoBuf.ProtoWriter.WriteInt32(5, b);
                             break;
                         default:
@@ -89,31 +89,31 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         ProtoCmd.RoomType roomType = a.type;
         // STANDARD is the implied default and is not sent. A reader that sees no field 6 keeps the
         // type of a fresh instance.
-        if (roomType != ProtoCmd.RoomType.STANDARD)
+        if (roomType != ProtoCmd.RoomType.RoomType_PPVE)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
             ProtoCmd.RoomType roomType2 = roomType;
             switch (roomType2)
             {
-                case ProtoCmd.RoomType.STANDARD:
+                case ProtoCmd.RoomType.RoomType_PPVE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case ProtoCmd.RoomType.TRANING:
+                case ProtoCmd.RoomType.RoomType_MultiPVP:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
-                case ProtoCmd.RoomType.FIGHT:
+                case ProtoCmd.RoomType.RoomType_SinglePVP:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
-                case ProtoCmd.RoomType.TRAP:
+                case ProtoCmd.RoomType.RoomType_BattleField:
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
-                case ProtoCmd.RoomType.ARENA:
+                case ProtoCmd.RoomType.RoomType_OtherWorld:
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
-                case ProtoCmd.RoomType.HELL:
+                case ProtoCmd.RoomType.RoomType_DragonLand:
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
-                case ProtoCmd.RoomType.SURVIVE:
+                case ProtoCmd.RoomType.RoomType_SingleBattleField:
                     ProtoBuf.ProtoWriter.WriteInt32(6, b);
                     break;
                 default:
@@ -130,16 +130,16 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         ProtoCmd.RoomSubType roomSubType = a.sub_type;
         // SUB_STANDARD is likewise the implied default. SUB_FREE goes out as 1, and any other
         // value throws.
-        if (roomSubType != ProtoCmd.RoomSubType.SUB_STANDARD)
+        if (roomSubType != ProtoCmd.RoomSubType.RoomSubType_Normal)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
             ProtoCmd.RoomSubType roomSubType2 = roomSubType;
             switch (roomSubType2)
             {
-                case ProtoCmd.RoomSubType.SUB_STANDARD:
+                case ProtoCmd.RoomSubType.RoomSubType_Normal:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case ProtoCmd.RoomSubType.SUB_FREE:
+                case ProtoCmd.RoomSubType.RoomSubType_SingleQueue:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
                 default:
@@ -249,19 +249,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                             switch (num4)
                             {
                                 case 1:
-                                    roleDefine = ProtoCmd.RoleDefine.COLONEL;
+                                    roleDefine = ProtoCmd.RoleDefine.Role_Fighter;
                                     break;
                                 case 2:
-                                    roleDefine = ProtoCmd.RoleDefine.COMMAANDER;
+                                    roleDefine = ProtoCmd.RoleDefine.Role_Assassin;
                                     break;
                                 case 3:
-                                    roleDefine = ProtoCmd.RoleDefine.SOLDIER;
+                                    roleDefine = ProtoCmd.RoleDefine.Role_Hunter;
                                     break;
                                 case 4:
-                                    roleDefine = ProtoCmd.RoleDefine.DANCER;
+                                    roleDefine = ProtoCmd.RoleDefine.Role_Mage;
                                     break;
                                 case 5:
-                                    roleDefine = ProtoCmd.RoleDefine.DOCTOR;
+                                    roleDefine = ProtoCmd.RoleDefine.Role_Max;
                                     break;
                                 default:
                                     // ThrowEnumException does not return normally, and the default
@@ -288,19 +288,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         switch (num4)
                         {
                             case 1:
-                                roleDefine = ProtoCmd.RoleDefine.COLONEL;
+                                roleDefine = ProtoCmd.RoleDefine.Role_Fighter;
                                 break;
                             case 2:
-                                roleDefine = ProtoCmd.RoleDefine.COMMAANDER;
+                                roleDefine = ProtoCmd.RoleDefine.Role_Assassin;
                                 break;
                             case 3:
-                                roleDefine = ProtoCmd.RoleDefine.SOLDIER;
+                                roleDefine = ProtoCmd.RoleDefine.Role_Hunter;
                                 break;
                             case 4:
-                                roleDefine = ProtoCmd.RoleDefine.DANCER;
+                                roleDefine = ProtoCmd.RoleDefine.Role_Mage;
                                 break;
                             case 5:
-                                roleDefine = ProtoCmd.RoleDefine.DOCTOR;
+                                roleDefine = ProtoCmd.RoleDefine.Role_Max;
                                 break;
                             default:
                                 b.ThrowEnumException(typeof(ProtoCmd.RoleDefine), num4);
@@ -326,25 +326,25 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     switch (num5)
                     {
                         case 0:
-                            roomType = ProtoCmd.RoomType.STANDARD;
+                            roomType = ProtoCmd.RoomType.RoomType_PPVE;
                             break;
                         case 1:
-                            roomType = ProtoCmd.RoomType.TRANING;
+                            roomType = ProtoCmd.RoomType.RoomType_MultiPVP;
                             break;
                         case 2:
-                            roomType = ProtoCmd.RoomType.FIGHT;
+                            roomType = ProtoCmd.RoomType.RoomType_SinglePVP;
                             break;
                         case 3:
-                            roomType = ProtoCmd.RoomType.TRAP;
+                            roomType = ProtoCmd.RoomType.RoomType_BattleField;
                             break;
                         case 4:
-                            roomType = ProtoCmd.RoomType.ARENA;
+                            roomType = ProtoCmd.RoomType.RoomType_OtherWorld;
                             break;
                         case 5:
-                            roomType = ProtoCmd.RoomType.HELL;
+                            roomType = ProtoCmd.RoomType.RoomType_DragonLand;
                             break;
                         case 6:
-                            roomType = ProtoCmd.RoomType.SURVIVE;
+                            roomType = ProtoCmd.RoomType.RoomType_SingleBattleField;
                             break;
                         default:
                             b.ThrowEnumException(typeof(ProtoCmd.RoomType), num5);
@@ -377,10 +377,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     switch (num7)
                     {
                         case 0:
-                            roomSubType = ProtoCmd.RoomSubType.SUB_STANDARD;
+                            roomSubType = ProtoCmd.RoomSubType.RoomSubType_Normal;
                             break;
                         case 1:
-                            roomSubType = ProtoCmd.RoomSubType.SUB_FREE;
+                            roomSubType = ProtoCmd.RoomSubType.RoomSubType_SingleQueue;
                             break;
                         default:
                             b.ThrowEnumException(typeof(ProtoCmd.RoomSubType), num7);
@@ -444,31 +444,31 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteUInt32(id, b);
         // STANDARD is omitted, so the reader keeps the default of a fresh instance.
         ProtoCmd.RoomType roomType = a.type;
-        if (roomType != ProtoCmd.RoomType.STANDARD)
+        if (roomType != ProtoCmd.RoomType.RoomType_PPVE)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoCmd.RoomType roomType2 = roomType;
             switch (roomType2)
             {
-                case ProtoCmd.RoomType.STANDARD:
+                case ProtoCmd.RoomType.RoomType_PPVE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case ProtoCmd.RoomType.TRANING:
+                case ProtoCmd.RoomType.RoomType_MultiPVP:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
-                case ProtoCmd.RoomType.FIGHT:
+                case ProtoCmd.RoomType.RoomType_SinglePVP:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
-                case ProtoCmd.RoomType.TRAP:
+                case ProtoCmd.RoomType.RoomType_BattleField:
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
-                case ProtoCmd.RoomType.ARENA:
+                case ProtoCmd.RoomType.RoomType_OtherWorld:
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
-                case ProtoCmd.RoomType.HELL:
+                case ProtoCmd.RoomType.RoomType_DragonLand:
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
-                case ProtoCmd.RoomType.SURVIVE:
+                case ProtoCmd.RoomType.RoomType_SingleBattleField:
                     ProtoBuf.ProtoWriter.WriteInt32(6, b);
                     break;
                 default:
@@ -530,25 +530,25 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            roomType = ProtoCmd.RoomType.STANDARD;
+                            roomType = ProtoCmd.RoomType.RoomType_PPVE;
                             break;
                         case 1:
-                            roomType = ProtoCmd.RoomType.TRANING;
+                            roomType = ProtoCmd.RoomType.RoomType_MultiPVP;
                             break;
                         case 2:
-                            roomType = ProtoCmd.RoomType.FIGHT;
+                            roomType = ProtoCmd.RoomType.RoomType_SinglePVP;
                             break;
                         case 3:
-                            roomType = ProtoCmd.RoomType.TRAP;
+                            roomType = ProtoCmd.RoomType.RoomType_BattleField;
                             break;
                         case 4:
-                            roomType = ProtoCmd.RoomType.ARENA;
+                            roomType = ProtoCmd.RoomType.RoomType_OtherWorld;
                             break;
                         case 5:
-                            roomType = ProtoCmd.RoomType.HELL;
+                            roomType = ProtoCmd.RoomType.RoomType_DragonLand;
                             break;
                         case 6:
-                            roomType = ProtoCmd.RoomType.SURVIVE;
+                            roomType = ProtoCmd.RoomType.RoomType_SingleBattleField;
                             break;
                         default:
                             b.ThrowEnumException(typeof(ProtoCmd.RoomType), num2);
@@ -589,31 +589,31 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RspCloseRoomCmd), a.GetType());
         // STANDARD is the implied default and writes no field 1.
         ProtoCmd.RoomType roomType = a.type;
-        if (roomType != ProtoCmd.RoomType.STANDARD)
+        if (roomType != ProtoCmd.RoomType.RoomType_PPVE)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoCmd.RoomType roomType2 = roomType;
             switch (roomType2)
             {
-                case ProtoCmd.RoomType.STANDARD:
+                case ProtoCmd.RoomType.RoomType_PPVE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case ProtoCmd.RoomType.TRANING:
+                case ProtoCmd.RoomType.RoomType_MultiPVP:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
-                case ProtoCmd.RoomType.FIGHT:
+                case ProtoCmd.RoomType.RoomType_SinglePVP:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
-                case ProtoCmd.RoomType.TRAP:
+                case ProtoCmd.RoomType.RoomType_BattleField:
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
-                case ProtoCmd.RoomType.ARENA:
+                case ProtoCmd.RoomType.RoomType_OtherWorld:
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
-                case ProtoCmd.RoomType.HELL:
+                case ProtoCmd.RoomType.RoomType_DragonLand:
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
-                case ProtoCmd.RoomType.SURVIVE:
+                case ProtoCmd.RoomType.RoomType_SingleBattleField:
                     ProtoBuf.ProtoWriter.WriteInt32(6, b);
                     break;
                 default:
@@ -648,25 +648,25 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     switch (num1)
                     {
                         case 0:
-                            roomType = ProtoCmd.RoomType.STANDARD;
+                            roomType = ProtoCmd.RoomType.RoomType_PPVE;
                             break;
                         case 1:
-                            roomType = ProtoCmd.RoomType.TRANING;
+                            roomType = ProtoCmd.RoomType.RoomType_MultiPVP;
                             break;
                         case 2:
-                            roomType = ProtoCmd.RoomType.FIGHT;
+                            roomType = ProtoCmd.RoomType.RoomType_SinglePVP;
                             break;
                         case 3:
-                            roomType = ProtoCmd.RoomType.TRAP;
+                            roomType = ProtoCmd.RoomType.RoomType_BattleField;
                             break;
                         case 4:
-                            roomType = ProtoCmd.RoomType.ARENA;
+                            roomType = ProtoCmd.RoomType.RoomType_OtherWorld;
                             break;
                         case 5:
-                            roomType = ProtoCmd.RoomType.HELL;
+                            roomType = ProtoCmd.RoomType.RoomType_DragonLand;
                             break;
                         case 6:
-                            roomType = ProtoCmd.RoomType.SURVIVE;
+                            roomType = ProtoCmd.RoomType.RoomType_SingleBattleField;
                             break;
                         default:
                             b.ThrowEnumException(typeof(ProtoCmd.RoomType), num1);
@@ -709,31 +709,31 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteUInt32(id, b);
         ProtoCmd.RoomType roomType = a.type;
-        if (roomType != ProtoCmd.RoomType.STANDARD)
+        if (roomType != ProtoCmd.RoomType.RoomType_PPVE)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoCmd.RoomType roomType2 = roomType;
             switch (roomType2)
             {
-                case ProtoCmd.RoomType.STANDARD:
+                case ProtoCmd.RoomType.RoomType_PPVE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case ProtoCmd.RoomType.TRANING:
+                case ProtoCmd.RoomType.RoomType_MultiPVP:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
-                case ProtoCmd.RoomType.FIGHT:
+                case ProtoCmd.RoomType.RoomType_SinglePVP:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
-                case ProtoCmd.RoomType.TRAP:
+                case ProtoCmd.RoomType.RoomType_BattleField:
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
-                case ProtoCmd.RoomType.ARENA:
+                case ProtoCmd.RoomType.RoomType_OtherWorld:
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
-                case ProtoCmd.RoomType.HELL:
+                case ProtoCmd.RoomType.RoomType_DragonLand:
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
-                case ProtoCmd.RoomType.SURVIVE:
+                case ProtoCmd.RoomType.RoomType_SingleBattleField:
                     ProtoBuf.ProtoWriter.WriteInt32(6, b);
                     break;
                 default:
@@ -786,25 +786,25 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            roomType = ProtoCmd.RoomType.STANDARD;
+                            roomType = ProtoCmd.RoomType.RoomType_PPVE;
                             break;
                         case 1:
-                            roomType = ProtoCmd.RoomType.TRANING;
+                            roomType = ProtoCmd.RoomType.RoomType_MultiPVP;
                             break;
                         case 2:
-                            roomType = ProtoCmd.RoomType.FIGHT;
+                            roomType = ProtoCmd.RoomType.RoomType_SinglePVP;
                             break;
                         case 3:
-                            roomType = ProtoCmd.RoomType.TRAP;
+                            roomType = ProtoCmd.RoomType.RoomType_BattleField;
                             break;
                         case 4:
-                            roomType = ProtoCmd.RoomType.ARENA;
+                            roomType = ProtoCmd.RoomType.RoomType_OtherWorld;
                             break;
                         case 5:
-                            roomType = ProtoCmd.RoomType.HELL;
+                            roomType = ProtoCmd.RoomType.RoomType_DragonLand;
                             break;
                         case 6:
-                            roomType = ProtoCmd.RoomType.SURVIVE;
+                            roomType = ProtoCmd.RoomType.RoomType_SingleBattleField;
                             break;
                         default:
                             b.ThrowEnumException(typeof(ProtoCmd.RoomType), num2);
@@ -859,31 +859,31 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteUInt32(id, b);
         ProtoCmd.RoomType roomType = a.type;
         // STANDARD is not sent, so the reader keeps the default.
-        if (roomType != ProtoCmd.RoomType.STANDARD)
+        if (roomType != ProtoCmd.RoomType.RoomType_PPVE)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoCmd.RoomType roomType2 = roomType;
             switch (roomType2)
             {
-                case ProtoCmd.RoomType.STANDARD:
+                case ProtoCmd.RoomType.RoomType_PPVE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case ProtoCmd.RoomType.TRANING:
+                case ProtoCmd.RoomType.RoomType_MultiPVP:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
-                case ProtoCmd.RoomType.FIGHT:
+                case ProtoCmd.RoomType.RoomType_SinglePVP:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
-                case ProtoCmd.RoomType.TRAP:
+                case ProtoCmd.RoomType.RoomType_BattleField:
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
-                case ProtoCmd.RoomType.ARENA:
+                case ProtoCmd.RoomType.RoomType_OtherWorld:
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
-                case ProtoCmd.RoomType.HELL:
+                case ProtoCmd.RoomType.RoomType_DragonLand:
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
-                case ProtoCmd.RoomType.SURVIVE:
+                case ProtoCmd.RoomType.RoomType_SingleBattleField:
                     ProtoBuf.ProtoWriter.WriteInt32(6, b);
                     break;
                 default:

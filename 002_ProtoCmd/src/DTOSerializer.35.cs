@@ -36,25 +36,25 @@ public sealed partial class DTOSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					roomType = ProtoCmd.RoomType.RoomType_Begin;
+					roomType = ProtoCmd.RoomType.RoomType_PPVE;
 					break;
 				case 1:
-					roomType = ProtoCmd.RoomType.RoomType_Guild;
+					roomType = ProtoCmd.RoomType.RoomType_MultiPVP;
 					break;
 				case 2:
-					roomType = ProtoCmd.RoomType.RoomType_Cross;
+					roomType = ProtoCmd.RoomType.RoomType_SinglePVP;
 					break;
 				case 3:
-					roomType = ProtoCmd.RoomType.RoomType_Hegemony;
+					roomType = ProtoCmd.RoomType.RoomType_BattleField;
 					break;
 				case 4:
-					roomType = ProtoCmd.RoomType.RoomType_ThreeKingdoms;
+					roomType = ProtoCmd.RoomType.RoomType_OtherWorld;
 					break;
 				case 5:
-					roomType = ProtoCmd.RoomType.RoomType_ResourceWar;
+					roomType = ProtoCmd.RoomType.RoomType_DragonLand;
 					break;
 				case 6:
-					roomType = ProtoCmd.RoomType.RoomType_End;
+					roomType = ProtoCmd.RoomType.RoomType_SingleBattleField;
 					break;
 				default:
 					// Numbers outside 0..6 throw instead of being stored as a raw enum value, so
@@ -99,30 +99,30 @@ public sealed partial class DTOSerializer : TypeModel
 		ProtoCmd.RoomType roomType = obj.type;
 		// RoomType_Begin (wire 0) is never written. The reader then leaves type as the object was
 		// constructed, so a round trip only restores Begin if construction sets it.
-		if (roomType != ProtoCmd.RoomType.RoomType_Begin)
+		if (roomType != ProtoCmd.RoomType.RoomType_PPVE)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			switch (roomType)
 			{
-			case ProtoCmd.RoomType.RoomType_Begin:
+			case ProtoCmd.RoomType.RoomType_PPVE:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_Guild:
+			case ProtoCmd.RoomType.RoomType_MultiPVP:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_Cross:
+			case ProtoCmd.RoomType.RoomType_SinglePVP:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_Hegemony:
+			case ProtoCmd.RoomType.RoomType_BattleField:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_ThreeKingdoms:
+			case ProtoCmd.RoomType.RoomType_OtherWorld:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_ResourceWar:
+			case ProtoCmd.RoomType.RoomType_DragonLand:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_End:
+			case ProtoCmd.RoomType.RoomType_SingleBattleField:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
@@ -162,25 +162,25 @@ public sealed partial class DTOSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					roomType = ProtoCmd.RoomType.RoomType_Begin;
+					roomType = ProtoCmd.RoomType.RoomType_PPVE;
 					break;
 				case 1:
-					roomType = ProtoCmd.RoomType.RoomType_Guild;
+					roomType = ProtoCmd.RoomType.RoomType_MultiPVP;
 					break;
 				case 2:
-					roomType = ProtoCmd.RoomType.RoomType_Cross;
+					roomType = ProtoCmd.RoomType.RoomType_SinglePVP;
 					break;
 				case 3:
-					roomType = ProtoCmd.RoomType.RoomType_Hegemony;
+					roomType = ProtoCmd.RoomType.RoomType_BattleField;
 					break;
 				case 4:
-					roomType = ProtoCmd.RoomType.RoomType_ThreeKingdoms;
+					roomType = ProtoCmd.RoomType.RoomType_OtherWorld;
 					break;
 				case 5:
-					roomType = ProtoCmd.RoomType.RoomType_ResourceWar;
+					roomType = ProtoCmd.RoomType.RoomType_DragonLand;
 					break;
 				case 6:
-					roomType = ProtoCmd.RoomType.RoomType_End;
+					roomType = ProtoCmd.RoomType.RoomType_SingleBattleField;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(ProtoCmd.RoomType), rawValue);
@@ -211,30 +211,30 @@ public sealed partial class DTOSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ReqStartRoomCmd), obj.GetType());
 		}
 		ProtoCmd.RoomType roomType = obj.type;
-		if (roomType != ProtoCmd.RoomType.RoomType_Begin)
+		if (roomType != ProtoCmd.RoomType.RoomType_PPVE)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (roomType)
 			{
-			case ProtoCmd.RoomType.RoomType_Begin:
+			case ProtoCmd.RoomType.RoomType_PPVE:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_Guild:
+			case ProtoCmd.RoomType.RoomType_MultiPVP:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_Cross:
+			case ProtoCmd.RoomType.RoomType_SinglePVP:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_Hegemony:
+			case ProtoCmd.RoomType.RoomType_BattleField:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_ThreeKingdoms:
+			case ProtoCmd.RoomType.RoomType_OtherWorld:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_ResourceWar:
+			case ProtoCmd.RoomType.RoomType_DragonLand:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_End:
+			case ProtoCmd.RoomType.RoomType_SingleBattleField:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
@@ -273,25 +273,25 @@ public sealed partial class DTOSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					roomType = ProtoCmd.RoomType.RoomType_Begin;
+					roomType = ProtoCmd.RoomType.RoomType_PPVE;
 					break;
 				case 1:
-					roomType = ProtoCmd.RoomType.RoomType_Guild;
+					roomType = ProtoCmd.RoomType.RoomType_MultiPVP;
 					break;
 				case 2:
-					roomType = ProtoCmd.RoomType.RoomType_Cross;
+					roomType = ProtoCmd.RoomType.RoomType_SinglePVP;
 					break;
 				case 3:
-					roomType = ProtoCmd.RoomType.RoomType_Hegemony;
+					roomType = ProtoCmd.RoomType.RoomType_BattleField;
 					break;
 				case 4:
-					roomType = ProtoCmd.RoomType.RoomType_ThreeKingdoms;
+					roomType = ProtoCmd.RoomType.RoomType_OtherWorld;
 					break;
 				case 5:
-					roomType = ProtoCmd.RoomType.RoomType_ResourceWar;
+					roomType = ProtoCmd.RoomType.RoomType_DragonLand;
 					break;
 				case 6:
-					roomType = ProtoCmd.RoomType.RoomType_End;
+					roomType = ProtoCmd.RoomType.RoomType_SingleBattleField;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(ProtoCmd.RoomType), rawValue);
@@ -331,30 +331,30 @@ public sealed partial class DTOSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RspStartRoomCmd), obj.GetType());
 		}
 		ProtoCmd.RoomType roomType = obj.type;
-		if (roomType != ProtoCmd.RoomType.RoomType_Begin)
+		if (roomType != ProtoCmd.RoomType.RoomType_PPVE)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (roomType)
 			{
-			case ProtoCmd.RoomType.RoomType_Begin:
+			case ProtoCmd.RoomType.RoomType_PPVE:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_Guild:
+			case ProtoCmd.RoomType.RoomType_MultiPVP:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_Cross:
+			case ProtoCmd.RoomType.RoomType_SinglePVP:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_Hegemony:
+			case ProtoCmd.RoomType.RoomType_BattleField:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_ThreeKingdoms:
+			case ProtoCmd.RoomType.RoomType_OtherWorld:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_ResourceWar:
+			case ProtoCmd.RoomType.RoomType_DragonLand:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_End:
+			case ProtoCmd.RoomType.RoomType_SingleBattleField:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
@@ -384,25 +384,25 @@ public sealed partial class DTOSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					roomType = ProtoCmd.RoomType.RoomType_Begin;
+					roomType = ProtoCmd.RoomType.RoomType_PPVE;
 					break;
 				case 1:
-					roomType = ProtoCmd.RoomType.RoomType_Guild;
+					roomType = ProtoCmd.RoomType.RoomType_MultiPVP;
 					break;
 				case 2:
-					roomType = ProtoCmd.RoomType.RoomType_Cross;
+					roomType = ProtoCmd.RoomType.RoomType_SinglePVP;
 					break;
 				case 3:
-					roomType = ProtoCmd.RoomType.RoomType_Hegemony;
+					roomType = ProtoCmd.RoomType.RoomType_BattleField;
 					break;
 				case 4:
-					roomType = ProtoCmd.RoomType.RoomType_ThreeKingdoms;
+					roomType = ProtoCmd.RoomType.RoomType_OtherWorld;
 					break;
 				case 5:
-					roomType = ProtoCmd.RoomType.RoomType_ResourceWar;
+					roomType = ProtoCmd.RoomType.RoomType_DragonLand;
 					break;
 				case 6:
-					roomType = ProtoCmd.RoomType.RoomType_End;
+					roomType = ProtoCmd.RoomType.RoomType_SingleBattleField;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(ProtoCmd.RoomType), rawValue);
@@ -433,30 +433,30 @@ public sealed partial class DTOSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RspCancelRoomCmd), obj.GetType());
 		}
 		ProtoCmd.RoomType roomType = obj.type;
-		if (roomType != ProtoCmd.RoomType.RoomType_Begin)
+		if (roomType != ProtoCmd.RoomType.RoomType_PPVE)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (roomType)
 			{
-			case ProtoCmd.RoomType.RoomType_Begin:
+			case ProtoCmd.RoomType.RoomType_PPVE:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_Guild:
+			case ProtoCmd.RoomType.RoomType_MultiPVP:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_Cross:
+			case ProtoCmd.RoomType.RoomType_SinglePVP:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_Hegemony:
+			case ProtoCmd.RoomType.RoomType_BattleField:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_ThreeKingdoms:
+			case ProtoCmd.RoomType.RoomType_OtherWorld:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_ResourceWar:
+			case ProtoCmd.RoomType.RoomType_DragonLand:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case ProtoCmd.RoomType.RoomType_End:
+			case ProtoCmd.RoomType.RoomType_SingleBattleField:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
@@ -483,25 +483,25 @@ public sealed partial class DTOSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					roomType = ProtoCmd.RoomType.RoomType_Begin;
+					roomType = ProtoCmd.RoomType.RoomType_PPVE;
 					break;
 				case 1:
-					roomType = ProtoCmd.RoomType.RoomType_Guild;
+					roomType = ProtoCmd.RoomType.RoomType_MultiPVP;
 					break;
 				case 2:
-					roomType = ProtoCmd.RoomType.RoomType_Cross;
+					roomType = ProtoCmd.RoomType.RoomType_SinglePVP;
 					break;
 				case 3:
-					roomType = ProtoCmd.RoomType.RoomType_Hegemony;
+					roomType = ProtoCmd.RoomType.RoomType_BattleField;
 					break;
 				case 4:
-					roomType = ProtoCmd.RoomType.RoomType_ThreeKingdoms;
+					roomType = ProtoCmd.RoomType.RoomType_OtherWorld;
 					break;
 				case 5:
-					roomType = ProtoCmd.RoomType.RoomType_ResourceWar;
+					roomType = ProtoCmd.RoomType.RoomType_DragonLand;
 					break;
 				case 6:
-					roomType = ProtoCmd.RoomType.RoomType_End;
+					roomType = ProtoCmd.RoomType.RoomType_SingleBattleField;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(ProtoCmd.RoomType), rawValue);
@@ -581,25 +581,25 @@ public sealed partial class DTOSerializer : TypeModel
 		ProtoCmd.RoleDefine role = obj.role;
 		// CreateID is the value left off the wire. A missing field 8 leaves role as the object was
 		// constructed, and a wire value of 0 has no mapping in the reader.
-		if (role != ProtoCmd.RoleDefine.CreateID)
+		if (role != ProtoCmd.RoleDefine.Role_Fighter)
 		{
 			// The header for field 8 as a varint is the single byte 0x40 (8 << 3, wire type 0).
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 			switch (role)
 			{
-			case ProtoCmd.RoleDefine.CreateID:
+			case ProtoCmd.RoleDefine.Role_Fighter:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case ProtoCmd.RoleDefine.CreateLevel:
+			case ProtoCmd.RoleDefine.Role_Assassin:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case ProtoCmd.RoleDefine.CreateName:
+			case ProtoCmd.RoleDefine.Role_Hunter:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case ProtoCmd.RoleDefine.CreateBlandID:
+			case ProtoCmd.RoleDefine.Role_Mage:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case ProtoCmd.RoleDefine.CreateIconID:
+			case ProtoCmd.RoleDefine.Role_Max:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:
@@ -708,19 +708,19 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 				// Only wire values 1 to 5 are accepted; 0 throws like any other unknown number.
 				case 1:
-					role = ProtoCmd.RoleDefine.CreateID;
+					role = ProtoCmd.RoleDefine.Role_Fighter;
 					break;
 				case 2:
-					role = ProtoCmd.RoleDefine.CreateLevel;
+					role = ProtoCmd.RoleDefine.Role_Assassin;
 					break;
 				case 3:
-					role = ProtoCmd.RoleDefine.CreateName;
+					role = ProtoCmd.RoleDefine.Role_Hunter;
 					break;
 				case 4:
-					role = ProtoCmd.RoleDefine.CreateBlandID;
+					role = ProtoCmd.RoleDefine.Role_Mage;
 					break;
 				case 5:
-					role = ProtoCmd.RoleDefine.CreateIconID;
+					role = ProtoCmd.RoleDefine.Role_Max;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(ProtoCmd.RoleDefine), rawValue);

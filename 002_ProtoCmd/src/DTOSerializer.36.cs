@@ -17,7 +17,7 @@ public sealed partial class DTOSerializer : TypeModel
         // Fields 1, 3 and 4 are written even when zero, so the peer always sees id, owner and
         // open. For example, id 0 encodes as 0x08 0x00.
         uint __val = obj.id;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteUInt32(__val, dest);
         // A null name writes nothing. An empty array still writes a header and a zero length.
         byte[] __val0 = obj.name;
@@ -27,23 +27,23 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoWriter.WriteBytes(__val0, dest);
         }
         uint __val1 = obj.owner;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteUInt32(__val1, dest);
         uint __val2 = obj.open;
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteUInt32(__val2, dest);
         uint __val3 = obj.req_fight;
         // Optional uint fields are omitted when zero, and a reader cannot tell an omitted field
         // from an explicit 0.
         if (__val3 != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(__val3, dest);
         }
         uint __val4 = obj.req_passwd;
         if (__val4 != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(__val4, dest);
         }
         List<global::ProtoCmd.RoleDefine> __val5 = obj.req_roles;
@@ -54,7 +54,7 @@ public sealed partial class DTOSerializer : TypeModel
                 global::ProtoCmd.RoleDefine __item = __val5[i];
                 // Each role gets its own header (tag byte 0x38, field 7 varint), so three roles
                 // cost three tags. Packed encoding is not used.
-                ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 // RoleDefine only accepts 1 to 5. The enum's zero value is not among them, so a
                 // default-initialised role throws here instead of being sent.
                 switch ((int)__item)
@@ -87,7 +87,7 @@ public sealed partial class DTOSerializer : TypeModel
         uint __val7 = obj.extra;
         if (__val7 != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(__val7, dest);
         }
         global::ProtoCmd.RoomSubType __val8 = obj.sub_type;
@@ -95,7 +95,7 @@ public sealed partial class DTOSerializer : TypeModel
         // whatever a new RoomBase starts with.
         if (__val8 != default(global::ProtoCmd.RoomSubType))
         {
-            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             switch ((int)(__val8))
             {
                 case 0: ProtoWriter.WriteInt32((int)0, dest); break;
@@ -106,7 +106,7 @@ public sealed partial class DTOSerializer : TypeModel
         uint __val9 = obj.extra2;
         if (__val9 != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(__val9, dest);
         }
         // Extension data captured on read is written after the known fields, preserving fields
@@ -164,16 +164,16 @@ public sealed partial class DTOSerializer : TypeModel
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         var tmpReqrolesSubItem = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             var packedVal = source.ReadInt32();
                             switch (packedVal)
                             {
-                                case 1: reqrolesRead = global::ProtoCmd.RoleDefine.fight; break;
-                                case 2: reqrolesRead = global::ProtoCmd.RoleDefine.protect; break;
-                                case 3: reqrolesRead = global::ProtoCmd.RoleDefine.support; break;
-                                case 4: reqrolesRead = global::ProtoCmd.RoleDefine.farm; break;
-                                case 5: reqrolesRead = global::ProtoCmd.RoleDefine.trap; break;
+                                case 1: reqrolesRead = global::ProtoCmd.RoleDefine.Role_Fighter; break;
+                                case 2: reqrolesRead = global::ProtoCmd.RoleDefine.Role_Assassin; break;
+                                case 3: reqrolesRead = global::ProtoCmd.RoleDefine.Role_Hunter; break;
+                                case 4: reqrolesRead = global::ProtoCmd.RoleDefine.Role_Mage; break;
+                                case 5: reqrolesRead = global::ProtoCmd.RoleDefine.Role_Max; break;
                                 // ThrowEnumException throws, but the compiler cannot see that, so
                                 // reqrolesRead still needs a value for C#'s definite-assignment
                                 // rule.
@@ -188,11 +188,11 @@ public sealed partial class DTOSerializer : TypeModel
                         var typedVal = source.ReadInt32();
                         switch (typedVal)
                         {
-                            case 1: reqrolesRead = global::ProtoCmd.RoleDefine.fight; break;
-                            case 2: reqrolesRead = global::ProtoCmd.RoleDefine.protect; break;
-                            case 3: reqrolesRead = global::ProtoCmd.RoleDefine.support; break;
-                            case 4: reqrolesRead = global::ProtoCmd.RoleDefine.farm; break;
-                            case 5: reqrolesRead = global::ProtoCmd.RoleDefine.trap; break;
+                            case 1: reqrolesRead = global::ProtoCmd.RoleDefine.Role_Fighter; break;
+                            case 2: reqrolesRead = global::ProtoCmd.RoleDefine.Role_Assassin; break;
+                            case 3: reqrolesRead = global::ProtoCmd.RoleDefine.Role_Hunter; break;
+                            case 4: reqrolesRead = global::ProtoCmd.RoleDefine.Role_Mage; break;
+                            case 5: reqrolesRead = global::ProtoCmd.RoleDefine.Role_Max; break;
                             default: source.ThrowEnumException(typeof(global::ProtoCmd.RoleDefine), typedVal); reqrolesRead = default(global::ProtoCmd.RoleDefine); break;
                         }
                         reqrolesArr.Add(reqrolesRead);
@@ -220,8 +220,8 @@ public sealed partial class DTOSerializer : TypeModel
                     var subTypeVal = source.ReadInt32();
                     switch (subTypeVal)
                     {
-                        case 0: obj.sub_type = global::ProtoCmd.RoomSubType.None; break;
-                        case 1: obj.sub_type = global::ProtoCmd.RoomSubType.MultiWar; break;
+                        case 0: obj.sub_type = global::ProtoCmd.RoomSubType.RoomSubType_Normal; break;
+                        case 1: obj.sub_type = global::ProtoCmd.RoomSubType.RoomSubType_SingleQueue; break;
                         // There is no fallback for unknown sub_type values. Any value other than 0
                         // or 1 throws and aborts the read.
                         default: source.ThrowEnumException(typeof(global::ProtoCmd.RoomSubType), subTypeVal); break;
@@ -263,7 +263,7 @@ public sealed partial class DTOSerializer : TypeModel
         // new object's initial type.
         if (__val0 != default(global::ProtoCmd.RoomType))
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch ((int)(__val0))
             {
                 case 0: ProtoWriter.WriteInt32((int)0, dest); break;
@@ -301,13 +301,13 @@ public sealed partial class DTOSerializer : TypeModel
                     var typeVal = source.ReadInt32();
                     switch (typeVal)
                     {
-                        case 0: obj.type = global::ProtoCmd.RoomType.Friend; break;
-                        case 1: obj.type = global::ProtoCmd.RoomType.All; break;
-                        case 2: obj.type = global::ProtoCmd.RoomType.Fight; break;
-                        case 3: obj.type = global::ProtoCmd.RoomType.Protect; break;
-                        case 4: obj.type = global::ProtoCmd.RoomType.Support; break;
-                        case 5: obj.type = global::ProtoCmd.RoomType.Farm; break;
-                        case 6: obj.type = global::ProtoCmd.RoomType.Trap; break;
+                        case 0: obj.type = global::ProtoCmd.RoomType.RoomType_PPVE; break;
+                        case 1: obj.type = global::ProtoCmd.RoomType.RoomType_MultiPVP; break;
+                        case 2: obj.type = global::ProtoCmd.RoomType.RoomType_SinglePVP; break;
+                        case 3: obj.type = global::ProtoCmd.RoomType.RoomType_BattleField; break;
+                        case 4: obj.type = global::ProtoCmd.RoomType.RoomType_OtherWorld; break;
+                        case 5: obj.type = global::ProtoCmd.RoomType.RoomType_DragonLand; break;
+                        case 6: obj.type = global::ProtoCmd.RoomType.RoomType_SingleBattleField; break;
                         default: source.ThrowEnumException(typeof(global::ProtoCmd.RoomType), typeVal); break;
                     }
                     break;
@@ -332,13 +332,13 @@ public sealed partial class DTOSerializer : TypeModel
         // bytes apart from any extension data.
         if (__val != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(__val, dest);
         }
         global::ProtoCmd.RoomType __val0 = obj.type;
         if (__val0 != default(global::ProtoCmd.RoomType))
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch ((int)(__val0))
             {
                 case 0: ProtoWriter.WriteInt32((int)0, dest); break;
@@ -354,7 +354,7 @@ public sealed partial class DTOSerializer : TypeModel
         uint __val1 = obj.param1;
         if (__val1 != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(__val1, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -376,13 +376,13 @@ public sealed partial class DTOSerializer : TypeModel
                     var typeVal = source.ReadInt32();
                     switch (typeVal)
                     {
-                        case 0: obj.type = global::ProtoCmd.RoomType.Friend; break;
-                        case 1: obj.type = global::ProtoCmd.RoomType.All; break;
-                        case 2: obj.type = global::ProtoCmd.RoomType.Fight; break;
-                        case 3: obj.type = global::ProtoCmd.RoomType.Protect; break;
-                        case 4: obj.type = global::ProtoCmd.RoomType.Support; break;
-                        case 5: obj.type = global::ProtoCmd.RoomType.Farm; break;
-                        case 6: obj.type = global::ProtoCmd.RoomType.Trap; break;
+                        case 0: obj.type = global::ProtoCmd.RoomType.RoomType_PPVE; break;
+                        case 1: obj.type = global::ProtoCmd.RoomType.RoomType_MultiPVP; break;
+                        case 2: obj.type = global::ProtoCmd.RoomType.RoomType_SinglePVP; break;
+                        case 3: obj.type = global::ProtoCmd.RoomType.RoomType_BattleField; break;
+                        case 4: obj.type = global::ProtoCmd.RoomType.RoomType_OtherWorld; break;
+                        case 5: obj.type = global::ProtoCmd.RoomType.RoomType_DragonLand; break;
+                        case 6: obj.type = global::ProtoCmd.RoomType.RoomType_SingleBattleField; break;
                         default: source.ThrowEnumException(typeof(global::ProtoCmd.RoomType), typeVal); break;
                     }
                     break;
@@ -422,7 +422,7 @@ public sealed partial class DTOSerializer : TypeModel
         global::ProtoCmd.RoomType __val0 = obj.type;
         if (__val0 != default(global::ProtoCmd.RoomType))
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch ((int)(__val0))
             {
                 case 0: ProtoWriter.WriteInt32((int)0, dest); break;
@@ -461,13 +461,13 @@ public sealed partial class DTOSerializer : TypeModel
                     var typeVal = source.ReadInt32();
                     switch (typeVal)
                     {
-                        case 0: obj.type = global::ProtoCmd.RoomType.Friend; break;
-                        case 1: obj.type = global::ProtoCmd.RoomType.All; break;
-                        case 2: obj.type = global::ProtoCmd.RoomType.Fight; break;
-                        case 3: obj.type = global::ProtoCmd.RoomType.Protect; break;
-                        case 4: obj.type = global::ProtoCmd.RoomType.Support; break;
-                        case 5: obj.type = global::ProtoCmd.RoomType.Farm; break;
-                        case 6: obj.type = global::ProtoCmd.RoomType.Trap; break;
+                        case 0: obj.type = global::ProtoCmd.RoomType.RoomType_PPVE; break;
+                        case 1: obj.type = global::ProtoCmd.RoomType.RoomType_MultiPVP; break;
+                        case 2: obj.type = global::ProtoCmd.RoomType.RoomType_SinglePVP; break;
+                        case 3: obj.type = global::ProtoCmd.RoomType.RoomType_BattleField; break;
+                        case 4: obj.type = global::ProtoCmd.RoomType.RoomType_OtherWorld; break;
+                        case 5: obj.type = global::ProtoCmd.RoomType.RoomType_DragonLand; break;
+                        case 6: obj.type = global::ProtoCmd.RoomType.RoomType_SingleBattleField; break;
                         default: source.ThrowEnumException(typeof(global::ProtoCmd.RoomType), typeVal); break;
                     }
                     break;
@@ -492,7 +492,7 @@ public sealed partial class DTOSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.SendBattleFieldScore), obj.GetType());
         }
         global::ProtoCmd.CampType __val = obj.camp;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // CampType only accepts 1 to 7, and camp is always written. An unset camp (0) therefore
         // throws, so callers must assign a camp before sending.
         switch ((int)(__val))
@@ -507,7 +507,7 @@ public sealed partial class DTOSerializer : TypeModel
             default: ProtoWriter.ThrowEnumException(dest, __val); break;
         }
         int __val0 = obj.score;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // Score is always written, even when 0. A negative int32 is sign-extended to a 10-byte
         // varint, for example -1 takes 10 bytes while 300 takes 2 (0xAC 0x02).
         ProtoWriter.WriteInt32(__val0, dest);

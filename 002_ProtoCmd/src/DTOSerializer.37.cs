@@ -37,25 +37,25 @@ public sealed partial class DTOSerializer : TypeModel {
 				switch (tmpenum)
 				{
 					case 1:
-						camp = CampType.CampType_KF;
+						camp = CampType.CampType_Challenger;
 						break;
 					case 2:
-						camp = CampType.CampType_LF;
+						camp = CampType.CampType_Accepter;
 						break;
 					case 3:
-						camp = CampType.CampType_TG;
+						camp = CampType.CampType_Neutral;
 						break;
 					case 4:
-						camp = CampType.CampType_GW;
+						camp = CampType.CampType_Safety;
 						break;
 					case 5:
-						camp = CampType.CampType_EG;
+						camp = CampType.CampType_Entire;
 						break;
 					case 6:
-						camp = CampType.CampType_QL;
+						camp = CampType.CampType_Team;
 						break;
 					case 7:
-						camp = CampType.CampType_LB;
+						camp = CampType.CampType_Guild;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(CampType), tmpenum);
@@ -132,25 +132,25 @@ public sealed partial class DTOSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch (tmp_camp)
 			{
-				case CampType.CampType_KF:
+				case CampType.CampType_Challenger:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case CampType.CampType_LF:
+				case CampType.CampType_Accepter:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case CampType.CampType_TG:
+				case CampType.CampType_Neutral:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case CampType.CampType_GW:
+				case CampType.CampType_Safety:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
-				case CampType.CampType_EG:
+				case CampType.CampType_Entire:
 					ProtoWriter.WriteInt32(5, writer);
 					break;
-				case CampType.CampType_QL:
+				case CampType.CampType_Team:
 					ProtoWriter.WriteInt32(6, writer);
 					break;
-				case CampType.CampType_LB:
+				case CampType.CampType_Guild:
 					ProtoWriter.WriteInt32(7, writer);
 					break;
 				default:
@@ -202,25 +202,25 @@ public sealed partial class DTOSerializer : TypeModel {
 				switch (tmpenum)
 				{
 					case 1:
-						camp = CampType.CampType_KF;
+						camp = CampType.CampType_Challenger;
 						break;
 					case 2:
-						camp = CampType.CampType_LF;
+						camp = CampType.CampType_Accepter;
 						break;
 					case 3:
-						camp = CampType.CampType_TG;
+						camp = CampType.CampType_Neutral;
 						break;
 					case 4:
-						camp = CampType.CampType_GW;
+						camp = CampType.CampType_Safety;
 						break;
 					case 5:
-						camp = CampType.CampType_EG;
+						camp = CampType.CampType_Entire;
 						break;
 					case 6:
-						camp = CampType.CampType_QL;
+						camp = CampType.CampType_Team;
 						break;
 					case 7:
-						camp = CampType.CampType_LB;
+						camp = CampType.CampType_Guild;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(CampType), tmpenum);

@@ -116,13 +116,13 @@ public sealed partial class DTOSerializer : TypeModel
         // then keeps the value its new object already had.
         if (begin != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(begin, dest);
         }
         uint32 end = instance.end;
         if (end != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(end, dest);
         }
         // Unknown fields kept by Read go out after the known ones, so a message passed through
@@ -193,13 +193,13 @@ public sealed partial class DTOSerializer : TypeModel
         uint32 begin = instance.begin;
         if (begin != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(begin, dest);
         }
         uint32 end = instance.end;
         if (end != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(end, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -265,13 +265,13 @@ public sealed partial class DTOSerializer : TypeModel
         uint32 begin = instance.begin;
         if (begin != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(begin, dest);
         }
         uint32 end = instance.end;
         if (end != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(end, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -516,13 +516,13 @@ public sealed partial class DTOSerializer : TypeModel
         uint32 rank = instance.rank;
         if (rank != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(rank, dest);
         }
         uint32 week = instance.week;
         if (week != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(week, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -588,7 +588,7 @@ public sealed partial class DTOSerializer : TypeModel
         uint32 seat = instance.seat;
         if (seat != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(seat, dest);
         }
         ProtoCmd.RoomType type = instance.type;
@@ -597,7 +597,7 @@ public sealed partial class DTOSerializer : TypeModel
         // 3 gives 08 02 10 03.
         if (type != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoCmd.RoomType roomType = type;
             switch (roomType)
             {
@@ -726,7 +726,7 @@ public sealed partial class DTOSerializer : TypeModel
         uint32 skillId = instance.skill_id;
         if (skillId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(skillId, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -783,7 +783,7 @@ public sealed partial class DTOSerializer : TypeModel
         ProtoCmd.RoomType type = instance.type;
         if (type != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoCmd.RoomType roomType = type;
             switch (roomType)
             {
@@ -896,10 +896,10 @@ public sealed partial class DTOSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ReqWorldBossHurtRankCmd), instance.GetType());
         }
         uint32 start = instance.start;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(start, dest);
         uint32 end = instance.end;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(end, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }

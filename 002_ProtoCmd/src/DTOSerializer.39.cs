@@ -82,7 +82,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			{
 				// The header is (field << 3) | wire type. For example, field 6 (hurt) = 300
 				// encodes as 0x30, then the varint bytes 0xAC 0x02.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(__val, writer);
 			}
 		}
@@ -99,7 +99,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			uint __val = instance.role;
 			if (__val != default(uint))
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(__val, writer);
 			}
 		}
@@ -107,7 +107,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			uint __val = instance.fight;
 			if (__val != default(uint))
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(__val, writer);
 			}
 		}
@@ -115,7 +115,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			uint __val = instance.level;
 			if (__val != default(uint))
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(__val, writer);
 			}
 		}
@@ -123,7 +123,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			uint __val = instance.hurt;
 			if (__val != default(uint))
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(__val, writer);
 			}
 		}
@@ -131,7 +131,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			uint __val = instance.rank;
 			if (__val != default(uint))
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(__val, writer);
 			}
 		}
@@ -139,7 +139,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			uint __val = instance.vip;
 			if (__val != default(uint))
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(__val, writer);
 			}
 		}
@@ -147,7 +147,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			uint __val = instance.index;
 			if (__val != default(uint))
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(__val, writer);
 			}
 		}
@@ -562,18 +562,18 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			ProtoCmd.WorldBossMask __val = instance.rank_mask;
 			// Any value that is not a named member throws here instead of being sent as a raw
 			// number.
-			if (__val != ProtoCmd.WorldBossMask.NONE)
+			if (__val != ProtoCmd.WorldBossMask.WorldBossMask_Close)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				switch (__val)
 				{
 					default:
 						ProtoWriter.ThrowEnumException(writer, __val);
 						break;
-					case ProtoCmd.WorldBossMask.NONE:
+					case ProtoCmd.WorldBossMask.WorldBossMask_Close:
 						ProtoWriter.WriteInt32((int)0, writer);
 						break;
-					case ProtoCmd.WorldBossMask.GOLD:
+					case ProtoCmd.WorldBossMask.WorldBossMask_Open:
 						ProtoWriter.WriteInt32((int)1, writer);
 						break;
 				}
@@ -581,18 +581,18 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			ProtoCmd.WorldBossMask __val = instance.luck_mask;
-			if (__val != ProtoCmd.WorldBossMask.NONE)
+			if (__val != ProtoCmd.WorldBossMask.WorldBossMask_Close)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				switch (__val)
 				{
 					default:
 						ProtoWriter.ThrowEnumException(writer, __val);
 						break;
-					case ProtoCmd.WorldBossMask.NONE:
+					case ProtoCmd.WorldBossMask.WorldBossMask_Close:
 						ProtoWriter.WriteInt32((int)0, writer);
 						break;
-					case ProtoCmd.WorldBossMask.GOLD:
+					case ProtoCmd.WorldBossMask.WorldBossMask_Open:
 						ProtoWriter.WriteInt32((int)1, writer);
 						break;
 				}
@@ -623,9 +623,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						{
 							default:
 								reader.ThrowEnumException(typeof(ProtoCmd.WorldBossMask), __raw); break;
-							case (int)0: __value = ProtoCmd.WorldBossMask.NONE;
+							case (int)0: __value = ProtoCmd.WorldBossMask.WorldBossMask_Close;
 								break;
-							case (int)1: __value = ProtoCmd.WorldBossMask.GOLD;
+							case (int)1: __value = ProtoCmd.WorldBossMask.WorldBossMask_Open;
 								break;
 						}
 						instance.rank_mask = __value;
@@ -645,9 +645,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						{
 							default:
 								reader.ThrowEnumException(typeof(ProtoCmd.WorldBossMask), __raw); break;
-							case (int)0: __value = ProtoCmd.WorldBossMask.NONE;
+							case (int)0: __value = ProtoCmd.WorldBossMask.WorldBossMask_Close;
 								break;
-							case (int)1: __value = ProtoCmd.WorldBossMask.GOLD;
+							case (int)1: __value = ProtoCmd.WorldBossMask.WorldBossMask_Open;
 								break;
 						}
 						instance.luck_mask = __value;
@@ -682,18 +682,18 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			ProtoCmd.WorldBossType __val = instance.type;
 			// When EntireServer is sent by omission, the reader never assigns type, so the value
 			// that results is whatever a new instance starts with.
-			if (__val != ProtoCmd.WorldBossType.EntireServer)
+			if (__val != ProtoCmd.WorldBossType.WorldBossType_Rank)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				switch (__val)
 				{
 					default:
 						ProtoWriter.ThrowEnumException(writer, __val);
 						break;
-					case ProtoCmd.WorldBossType.EntireServer:
+					case ProtoCmd.WorldBossType.WorldBossType_Rank:
 						ProtoWriter.WriteInt32((int)1, writer);
 						break;
-					case ProtoCmd.WorldBossType.SameZoneTwo:
+					case ProtoCmd.WorldBossType.WorldBossType_Luck:
 						ProtoWriter.WriteInt32((int)2, writer);
 						break;
 				}
@@ -723,9 +723,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						{
 							default:
 								reader.ThrowEnumException(typeof(ProtoCmd.WorldBossType), __raw); break;
-							case (int)1: __value = ProtoCmd.WorldBossType.EntireServer;
+							case (int)1: __value = ProtoCmd.WorldBossType.WorldBossType_Rank;
 								break;
-							case (int)2: __value = ProtoCmd.WorldBossType.SameZoneTwo;
+							case (int)2: __value = ProtoCmd.WorldBossType.WorldBossType_Luck;
 								break;
 						}
 						instance.type = __value;
@@ -761,7 +761,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			uint __val = instance.data1;
 			if (__val != default(uint))
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(__val, writer);
 			}
 		}
@@ -769,7 +769,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			uint __val = instance.data2;
 			if (__val != default(uint))
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(__val, writer);
 			}
 		}
@@ -777,7 +777,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			uint __val = instance.data3;
 			if (__val != default(uint))
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(__val, writer);
 			}
 		}
@@ -857,7 +857,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ReqBuyBuffCmd), instance.GetType());
 		{
 			uint __val = instance.buff_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(__val, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);

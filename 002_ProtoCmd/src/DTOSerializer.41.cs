@@ -466,7 +466,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing null makes every element a new object, so elements are never
                             // merged into one another or into a previous value.
-                            ProtoCmd.ItemSerialize elem = Read(null, source);
+                            ProtoCmd.ItemSerialize elem = Read((ProtoCmd.ItemSerialize)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             _list.Add(elem);
                         }
@@ -490,7 +490,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         {
                             System.Collections.Generic.List<ProtoCmd.EquipPartData> _list = partList;
                             global::ProtoBuf.SubItemToken partToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            ProtoCmd.EquipPartData partElem = Read(null, source);
+                            ProtoCmd.EquipPartData partElem = Read((ProtoCmd.EquipPartData)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(partToken, source);
                             _list.Add(partElem);
                         }
@@ -571,7 +571,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         {
                             System.Collections.Generic.List<ProtoCmd.ItemSerialize> _list = list;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            ProtoCmd.ItemSerialize elem = Read(null, source);
+                            ProtoCmd.ItemSerialize elem = Read((ProtoCmd.ItemSerialize)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             _list.Add(elem);
                         }

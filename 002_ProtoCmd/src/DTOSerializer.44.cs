@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// ascending field-number order, then any unknown fields kept from an earlier read. Each Read
 /// merges the wire data into the instance it is given, or into a new one when given null.
 /// </summary>
-public sealed class DTOSerializer : TypeModel
+public sealed partial class DTOSerializer : TypeModel
 {
 	private static ProtoCmd.RequestDelFriendClientCmd Read(ProtoCmd.RequestDelFriendClientCmd instance, ProtoBuf.ProtoReader source)
 	{
@@ -57,7 +57,7 @@ public sealed class DTOSerializer : TypeModel
 			// its current playerid, so sending id 0 cannot be told apart from leaving it unset.
 			if (playerid != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(playerid, dest);
 			}
 		}
@@ -92,7 +92,7 @@ public sealed class DTOSerializer : TypeModel
 			uint playerid = (uint)instance.playerid;
 			if (playerid != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(playerid, dest);
 			}
 		}
@@ -176,7 +176,7 @@ public sealed class DTOSerializer : TypeModel
 			uint playerid = (uint)instance.playerid;
 			if (playerid != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(playerid, dest);
 			}
 		}
@@ -209,7 +209,7 @@ public sealed class DTOSerializer : TypeModel
 			uint playerid = (uint)instance.playerid;
 			if (playerid != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(playerid, dest);
 			}
 		}
@@ -242,7 +242,7 @@ public sealed class DTOSerializer : TypeModel
 			uint playerid = (uint)instance.playerid;
 			if (playerid != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(playerid, dest);
 			}
 		}
@@ -251,7 +251,7 @@ public sealed class DTOSerializer : TypeModel
 			// False is the default and is omitted. Only true puts field 2 on the wire.
 			if (isOnline)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(isOnline, dest);
 			}
 		}
@@ -339,7 +339,7 @@ public sealed class DTOSerializer : TypeModel
 			uint giftBaseid = (uint)instance.gift_baseid;
 			if (giftBaseid != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(giftBaseid, dest);
 			}
 		}
@@ -350,7 +350,7 @@ public sealed class DTOSerializer : TypeModel
 			// default breaks messages already encoded with the old one.
 			if (count != (uint)1u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(count, dest);
 			}
 		}
@@ -395,7 +395,7 @@ public sealed class DTOSerializer : TypeModel
 			uint newsId = (uint)instance.news_id;
 			if (newsId != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(newsId, dest);
 			}
 		}
@@ -404,7 +404,7 @@ public sealed class DTOSerializer : TypeModel
 			// is_auto goes on the wire only when true.
 			if (isAuto)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(isAuto, dest);
 			}
 		}
@@ -493,7 +493,7 @@ public sealed class DTOSerializer : TypeModel
 				for(int i = 0; i < list.Count; i++)
 				{
 					uint newsId = (uint)list[i];
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteUInt32(newsId, dest);
 				}
 			}
@@ -533,7 +533,7 @@ public sealed class DTOSerializer : TypeModel
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Reads varints until the length-prefixed block is used up. An empty
 						// packed block adds nothing.
-						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 						{
 							uint newsId = (uint)source.ReadUInt32();
 							newsIds.Add(newsId);
@@ -557,7 +557,7 @@ public sealed class DTOSerializer : TypeModel
 			uint playerid = (uint)instance.playerid;
 			if (playerid != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(playerid, dest);
 			}
 		}
@@ -590,7 +590,7 @@ public sealed class DTOSerializer : TypeModel
 			uint playerid = (uint)instance.playerid;
 			if (playerid != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(playerid, dest);
 			}
 		}

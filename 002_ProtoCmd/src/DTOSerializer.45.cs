@@ -433,25 +433,25 @@ public sealed partial class DTOSerializer : TypeModel
         // REWARDTYPE_EQUIP is the value that is omitted, so Read restores it only if a new
         // GiftItemData already holds REWARDTYPE_EQUIP. The omitted value is the one whose wire
         // number is 2, not 1.
-        if (x != ProtoCmd.GiftItemData.RewardType.REWARDTYPE_EQUIP)
+        if (x != ProtoCmd.GiftItemData.RewardType.TypeMoney)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // These wire numbers are fixed protocol values, not the enum's underlying integers. 7
             // and 13 to 19 are unused; Write and Read must list the same pairs.
             switch(x)
             {
-            case ProtoCmd.GiftItemData.RewardType.REWARDTYPE_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case ProtoCmd.GiftItemData.RewardType.REWARDTYPE_EQUIP: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case ProtoCmd.GiftItemData.RewardType.REWARDTYPE_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-            case ProtoCmd.GiftItemData.RewardType.REWARDTYPE_STAMINA: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-            case ProtoCmd.GiftItemData.RewardType.REWARDTYPE_HERO: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-            case ProtoCmd.GiftItemData.RewardType.REWARDTYPE_CARD: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-            case ProtoCmd.GiftItemData.RewardType.REWARDTYPE_MATERIAL: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-            case ProtoCmd.GiftItemData.RewardType.REWARDTYPE_LOOT: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-            case ProtoCmd.GiftItemData.RewardType.REWARDTYPE_MASTER_ATTR: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-            case ProtoCmd.GiftItemData.RewardType.REWARDTYPE_FAKE_FUSION: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-            case ProtoCmd.GiftItemData.RewardType.REWARDTYPE_EQUIP_FUSION: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-            case ProtoCmd.GiftItemData.RewardType.REWARDTYPE_REVOCATION: global::ProtoBuf.ProtoWriter.WriteInt32(20, dest); break;
+            case ProtoCmd.GiftItemData.RewardType.TypeEquip: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case ProtoCmd.GiftItemData.RewardType.TypeMoney: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case ProtoCmd.GiftItemData.RewardType.TypeSpecialMoney: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case ProtoCmd.GiftItemData.RewardType.TypeExp: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case ProtoCmd.GiftItemData.RewardType.TypeItem: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case ProtoCmd.GiftItemData.RewardType.TypeVip: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case ProtoCmd.GiftItemData.RewardType.TypeMonth: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+            case ProtoCmd.GiftItemData.RewardType.TypeBox: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+            case ProtoCmd.GiftItemData.RewardType.TypeAchievement: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+            case ProtoCmd.GiftItemData.RewardType.TypeLifetime: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+            case ProtoCmd.GiftItemData.RewardType.TypeGrow: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+            case ProtoCmd.GiftItemData.RewardType.TypePickItem: global::ProtoBuf.ProtoWriter.WriteInt32(20, dest); break;
             // An enum value with no wire number makes the whole write throw; nothing is written
             // for this field.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
@@ -492,18 +492,18 @@ public sealed partial class DTOSerializer : TypeModel
                 int enumValue = source.ReadInt32();
                 switch(enumValue)
                 {
-                case 1: instance.type = ProtoCmd.GiftItemData.RewardType.REWARDTYPE_ITEM; break;
-                case 2: instance.type = ProtoCmd.GiftItemData.RewardType.REWARDTYPE_EQUIP; break;
-                case 3: instance.type = ProtoCmd.GiftItemData.RewardType.REWARDTYPE_GOLD; break;
-                case 4: instance.type = ProtoCmd.GiftItemData.RewardType.REWARDTYPE_STAMINA; break;
-                case 5: instance.type = ProtoCmd.GiftItemData.RewardType.REWARDTYPE_HERO; break;
-                case 6: instance.type = ProtoCmd.GiftItemData.RewardType.REWARDTYPE_CARD; break;
-                case 8: instance.type = ProtoCmd.GiftItemData.RewardType.REWARDTYPE_MATERIAL; break;
-                case 9: instance.type = ProtoCmd.GiftItemData.RewardType.REWARDTYPE_LOOT; break;
-                case 10: instance.type = ProtoCmd.GiftItemData.RewardType.REWARDTYPE_MASTER_ATTR; break;
-                case 11: instance.type = ProtoCmd.GiftItemData.RewardType.REWARDTYPE_FAKE_FUSION; break;
-                case 12: instance.type = ProtoCmd.GiftItemData.RewardType.REWARDTYPE_EQUIP_FUSION; break;
-                case 20: instance.type = ProtoCmd.GiftItemData.RewardType.REWARDTYPE_REVOCATION; break;
+                case 1: instance.type = ProtoCmd.GiftItemData.RewardType.TypeEquip; break;
+                case 2: instance.type = ProtoCmd.GiftItemData.RewardType.TypeMoney; break;
+                case 3: instance.type = ProtoCmd.GiftItemData.RewardType.TypeSpecialMoney; break;
+                case 4: instance.type = ProtoCmd.GiftItemData.RewardType.TypeExp; break;
+                case 5: instance.type = ProtoCmd.GiftItemData.RewardType.TypeItem; break;
+                case 6: instance.type = ProtoCmd.GiftItemData.RewardType.TypeVip; break;
+                case 8: instance.type = ProtoCmd.GiftItemData.RewardType.TypeMonth; break;
+                case 9: instance.type = ProtoCmd.GiftItemData.RewardType.TypeBox; break;
+                case 10: instance.type = ProtoCmd.GiftItemData.RewardType.TypeAchievement; break;
+                case 11: instance.type = ProtoCmd.GiftItemData.RewardType.TypeLifetime; break;
+                case 12: instance.type = ProtoCmd.GiftItemData.RewardType.TypeGrow; break;
+                case 20: instance.type = ProtoCmd.GiftItemData.RewardType.TypePickItem; break;
                 default: source.ThrowEnumException(typeof(ProtoCmd.GiftItemData.RewardType), enumValue); break;
                 }
                 continue;

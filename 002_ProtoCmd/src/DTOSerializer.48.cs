@@ -108,7 +108,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 // Field numbers and wire types here must match the cases in the matching Read
                 // method. Changing either breaks compatibility with data already stored or sent.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -118,7 +118,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.type;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -265,7 +265,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.value;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -275,7 +275,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.valuetype;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -301,7 +301,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     // Wire type Varint with one header per element is the unpacked form. The Read
                     // method also accepts the packed form, so either encoding round-trips.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
                 }
             }
@@ -336,7 +336,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.return_percent;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -423,7 +423,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                                 var len = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // HasSubValue stays true until the sub-message length is used up,
                                 // so a zero-length packed block adds no items.
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                 {
                                     __pbn__item.Add(reader.ReadUInt32());
                                 }
@@ -561,7 +561,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.type;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -571,7 +571,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.subtype;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -581,7 +581,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.id;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -591,7 +591,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.times;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -752,7 +752,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.id;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -762,7 +762,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.type;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -773,7 +773,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             // Time values are plain uint32 numbers, and zero is treated as unset and not written.
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -783,7 +783,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.begtime;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -793,7 +793,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.endtime;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -803,7 +803,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.distime;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -833,7 +833,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.reset;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -843,7 +843,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.partitype;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -853,7 +853,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.partivalue;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -863,7 +863,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.pagetype;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }
@@ -939,7 +939,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var _val = obj.monthreset;
             if (_val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val, writer);
 
             }

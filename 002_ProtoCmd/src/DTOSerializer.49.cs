@@ -240,7 +240,7 @@ public sealed partial class DTOSerializer : TypeModel {
         // Fields holding 0 are omitted. Non-zero values are written as varints, so for example an
         // id of 300 takes 2 bytes plus 1 byte of header.
         if(id != 0u) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(id, writer);
         }
         string account = obj.account;
@@ -260,7 +260,7 @@ public sealed partial class DTOSerializer : TypeModel {
             try {
                 while(enumerator.MoveNext()) {
                     uint value = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteUInt32(value, writer);
                 }
             }
@@ -340,7 +340,7 @@ public sealed partial class DTOSerializer : TypeModel {
                     // Packed form: values are read until the sub-item's length runs out. An empty
                     // block adds nothing to the list.
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    while(ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                    while(ProtoReader.HasSubValue(WireType.Variant, reader)) {
                         list.Add(reader.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, reader);
@@ -391,32 +391,32 @@ public sealed partial class DTOSerializer : TypeModel {
         }
         uint charid = obj.charid;
         if(charid != 0u) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(charid, writer);
         }
         uint accid = obj.accid;
         if(accid != 0u) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(accid, writer);
         }
         uint career = obj.career;
         if(career != 0u) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(career, writer);
         }
         uint lev = obj.lev;
         if(lev != 0u) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(lev, writer);
         }
         uint vip = obj.vip;
         if(vip != 0u) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(vip, writer);
         }
         uint fight = obj.fight;
         if(fight != 0u) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(fight, writer);
         }
         byte[] recordtime = obj.recordtime;
@@ -429,7 +429,7 @@ public sealed partial class DTOSerializer : TypeModel {
         }
         uint rank = obj.rank;
         if(rank != 0u) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(rank, writer);
         }
         // Preserved unknown fields are written after field 8.
@@ -531,32 +531,32 @@ public sealed partial class DTOSerializer : TypeModel {
         }
         uint charid = obj.charid;
         if(charid != 0u) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(charid, writer);
         }
         uint accid = obj.accid;
         if(accid != 0u) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(accid, writer);
         }
         uint career = obj.career;
         if(career != 0u) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(career, writer);
         }
         uint lev = obj.lev;
         if(lev != 0u) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(lev, writer);
         }
         uint vip = obj.vip;
         if(vip != 0u) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(vip, writer);
         }
         uint fight = obj.fight;
         if(fight != 0u) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(fight, writer);
         }
         byte[] recordtime = obj.recordtime;
@@ -566,7 +566,7 @@ public sealed partial class DTOSerializer : TypeModel {
         }
         uint rank = obj.rank;
         if(rank != 0u) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(rank, writer);
         }
         byte[] rolename = obj.rolename;
@@ -683,17 +683,17 @@ public sealed partial class DTOSerializer : TypeModel {
         }
         uint charid = obj.charid;
         if(charid != 0u) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(charid, writer);
         }
         uint level = obj.level;
         if(level != 0u) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(level, writer);
         }
         uint actionid = obj.actionid;
         if(actionid != 0u) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(actionid, writer);
         }
         byte[] action = obj.action;
@@ -705,36 +705,36 @@ public sealed partial class DTOSerializer : TypeModel {
         // The before and after counts are unsigned 64-bit values. Zero is omitted, and large
         // values grow to as many as 10 varint bytes.
         if(beforeCount != 0uL) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(beforeCount, writer);
         }
         long changeCount = obj.change_count;
         // WriteInt64 encodes negative values as a plain varint without zigzag. A change of -5
         // therefore takes 10 bytes, while +5 takes 1 byte.
         if(changeCount != 0L) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt64(changeCount, writer);
         }
         ulong afterCount = obj.after_count;
         if(afterCount != 0uL) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(afterCount, writer);
         }
         // In this message recordtime is a uint written as a varint. In the ranking messages, field
         // 7 recordtime is a byte array instead.
         uint recordtime = obj.recordtime;
         if(recordtime != 0u) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(recordtime, writer);
         }
         uint pid = obj.pid;
         if(pid != 0u) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(pid, writer);
         }
         uint itemid = obj.itemid;
         if(itemid != 0u) {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(itemid, writer);
         }
         byte[] itemname = obj.itemname;

@@ -188,7 +188,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         if (list != null)
             foreach (uint next in list)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(next, dest);
             }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -234,7 +234,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 // For a packed block, the sub-item bounds the read, and HasSubValue returns false
                 // at the block's end. For example, 0A 03 03 AC 02 yields 3 and 300.
                 var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                 {
                     list.Add(source.ReadUInt32());
                 }
@@ -336,7 +336,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         // Zero is the wire default, so it is not sent, and a reader sees an absent field as zero.
         if ((int)num != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // A negative `use_money` is sign-extended to 64 bits, so -1 takes 10 bytes after the
             // header.
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -465,19 +465,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         // value.
         if ((int)num != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Only the three named members are written. Any other numeric value cast into the enum
             // throws below instead of reaching the wire.
             switch (num)
             {
-                case ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.SLOGANTYPE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.SLOGANTYPE, dest);
+                case ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.GuildName:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.GuildName, dest);
                     break;
-                case ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.TRADETYPE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.TRADETYPE, dest);
+                case ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Introduce:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Introduce, dest);
                     break;
-                case ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.OTHERTYPE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.OTHERTYPE, dest);
+                case ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Announce:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Announce, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
@@ -535,9 +535,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
             int enumValue = source.ReadInt32();
             switch (enumValue)
             {
-                case (int)ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.SLOGANTYPE: obj.type = ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.SLOGANTYPE; break;
-                case (int)ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.TRADETYPE: obj.type = ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.TRADETYPE; break;
-                case (int)ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.OTHERTYPE: obj.type = ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.OTHERTYPE; break;
+                case (int)ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.GuildName: obj.type = ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.GuildName; break;
+                case (int)ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Introduce: obj.type = ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Introduce; break;
+                case (int)ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Announce: obj.type = ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Announce; break;
                 default:
                     // Any other number throws, which fails the whole message.
                     source.ThrowEnumException(typeof(ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type), enumValue); break;
@@ -567,7 +567,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         // The cast to int does not change the zero test, because only 0u maps to 0.
         if ((int)num != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -729,7 +729,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         uint num = obj.id;
         if ((int)num != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

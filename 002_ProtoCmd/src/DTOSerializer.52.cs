@@ -77,14 +77,14 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         uint item_base_id = a.item_base_id;
         if (item_base_id != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(item_base_id, b);
         }
 
         uint num = a.num;
         if (num != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(num, b);
         }
 
@@ -215,7 +215,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         uint id = a.id;
         if (id != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(id, b);
         }
 
@@ -418,7 +418,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         uint player_id = a.player_id;
         if (player_id != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(player_id, b);
         }
 
@@ -427,14 +427,14 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         bool promot = a.promot;
         if (promot)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteBoolean(promot, b);
         }
 
         uint post = a.post;
         if (post != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(post, b);
         }
 

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// reflection-based deserialization. Each routine must stay in step with the field numbers and enum
 /// values the server sends.
 /// </summary>
-public sealed class DTOSerializer : TypeModel
+public sealed partial class DTOSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads one GainBlessRewardGuildClientCmd from the reader. When obj is null, a new instance is
@@ -66,1945 +66,1945 @@ public sealed class DTOSerializer : TypeModel
 				// Wire value 0 is the success result. It is also the value an absent field would
 				// imply under protobuf's default-zero rule.
 				case 0:
-					ret = ProtoCmd.ErrorCode.SUCCESS;
+					ret = ProtoCmd.ErrorCode.ERR_SUCCESS;
 					break;
 				case 1:
-					ret = ProtoCmd.ErrorCode.COMMON_FAIL;
+					ret = ProtoCmd.ErrorCode.ERR_UNKNOWN;
 					break;
 				case 2:
-					ret = ProtoCmd.ErrorCode.PARAMETER_IS_NOT_CORRECT;
+					ret = ProtoCmd.ErrorCode.ERR_VERIFY_FAIL;
 					break;
 				case 3:
-					ret = ProtoCmd.ErrorCode.NO_LOGIN;
+					ret = ProtoCmd.ErrorCode.ERR_CHECKNAME_INVALID;
 					break;
 				case 4:
-					ret = ProtoCmd.ErrorCode.NO_USER;
+					ret = ProtoCmd.ErrorCode.ERR_CREATECHAR_DB;
 					break;
 				case 5:
-					ret = ProtoCmd.ErrorCode.NO_OWN_HERO;
+					ret = ProtoCmd.ErrorCode.ERR_APPPLCHECK_CONN;
 					break;
 				case 6:
-					ret = ProtoCmd.ErrorCode.NO_FORMATION_HERO;
+					ret = ProtoCmd.ErrorCode.ERR_APPPLCHECK_INVALID;
 					break;
 				case 7:
-					ret = ProtoCmd.ErrorCode.NO_ARENA_OPEN;
+					ret = ProtoCmd.ErrorCode.ERR_APPPLINVOICE_INVALID;
 					break;
 				case 8:
-					ret = ProtoCmd.ErrorCode.BONUS_IS_NOT_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_APPPLINVOICE_DEALING;
 					break;
 				case 9:
-					ret = ProtoCmd.ErrorCode.BONUS_CAN_NOT_BE_SURE;
+					ret = ProtoCmd.ErrorCode.ERR_CHANGENAME_CD;
 					break;
 				case 10:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_NOT_OPEN;
+					ret = ProtoCmd.ErrorCode.ERR_APPNOT_SUPPORT;
 					break;
 				case 11:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_NOT_END;
+					ret = ProtoCmd.ErrorCode.ERR_SERVER_OPEN_INTERNAL;
 					break;
 				case 12:
-					ret = ProtoCmd.ErrorCode.PLAY_INFINITY_OPERATE_FORBID;
+					ret = ProtoCmd.ErrorCode.ERR_GAME_VERSION;
 					break;
 				case 13:
-					ret = ProtoCmd.ErrorCode.PLAY_INFINITY_SILVER_NOT_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_GAME_PASSWD;
 					break;
 				case 14:
-					ret = ProtoCmd.ErrorCode.PLAY_RAID_OPERATE_FORBID;
+					ret = ProtoCmd.ErrorCode.ERR_MUTI_LOGIN;
 					break;
 				case 15:
-					ret = ProtoCmd.ErrorCode.PLAY_WORLD_BOSS_RANKING_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_MUTI_NAME;
 					break;
 				case 16:
-					ret = ProtoCmd.ErrorCode.GET_LEADER_BOARDS_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_NOGAMESERVER;
 					break;
 				case 17:
-					ret = ProtoCmd.ErrorCode.INVALID_CALCULATE_POWER;
+					ret = ProtoCmd.ErrorCode.ERR_NOFINDSERVER;
 					break;
 				case 18:
-					ret = ProtoCmd.ErrorCode.CHAT_GM_CMD_NOT_FOUNT;
+					ret = ProtoCmd.ErrorCode.ERR_ACCESSNOSTART;
 					break;
 				case 19:
-					ret = ProtoCmd.ErrorCode.CHAT_GM_CMD_PARAM_INVALID;
+					ret = ProtoCmd.ErrorCode.ERR_USERMAX;
 					break;
 				case 20:
-					ret = ProtoCmd.ErrorCode.TARGET_USER_NOT_FOUNT;
+					ret = ProtoCmd.ErrorCode.ERR_CDKEY_INVALID;
 					break;
 				case 21:
-					ret = ProtoCmd.ErrorCode.NO_OWN_LETTER;
+					ret = ProtoCmd.ErrorCode.ERR_CDKEY_USED;
 					break;
 				case 22:
-					ret = ProtoCmd.ErrorCode.CHAT_UPDATE_MESSAGE;
+					ret = ProtoCmd.ErrorCode.ERR_ACCESS_NOT_EXISTS;
 					break;
 				case 23:
-					ret = ProtoCmd.ErrorCode.NO_OWN_MONTH_CARD;
+					ret = ProtoCmd.ErrorCode.ERR_ACCESS_HAS_LOGIN;
 					break;
 				case 24:
-					ret = ProtoCmd.ErrorCode.NO_OWN_RETURNED_NICK_NAME;
+					ret = ProtoCmd.ErrorCode.ERR_ACCESS_TIME_OUT;
 					break;
 				case 25:
-					ret = ProtoCmd.ErrorCode.INDEX_OUT_OF_RANGE;
+					ret = ProtoCmd.ErrorCode.ERR_NAME_TOOLONG;
 					break;
 				case 26:
-					ret = ProtoCmd.ErrorCode.SERVER_GAME_FUNCTION_NAME_INCORRECT;
+					ret = ProtoCmd.ErrorCode.ERR_ORDER_INVALID;
 					break;
 				case 27:
-					ret = ProtoCmd.ErrorCode.OPERATE_BUT_NO_CONFIG;
+					ret = ProtoCmd.ErrorCode.ERR_DB_ERROR;
 					break;
 				case 28:
-					ret = ProtoCmd.ErrorCode.MULTI_HIT_NOT_ENABLED;
+					ret = ProtoCmd.ErrorCode.ERR_CHANGENAME_NOCARD;
 					break;
 				case 29:
-					ret = ProtoCmd.ErrorCode.HAS_NO_DECK_WHEN_SWAP_FORMATION;
+					ret = ProtoCmd.ErrorCode.ERR_CHANGENAME_EXISTED;
 					break;
 				case 30:
-					ret = ProtoCmd.ErrorCode.ANTI_ADDICTION_OPERATE_FAIL;
+					ret = ProtoCmd.ErrorCode.ERR_COMM_GOLDNOTENOUGH;
 					break;
 				case 31:
-					ret = ProtoCmd.ErrorCode.ARGUMENT_IS_NOT_CORRECT;
+					ret = ProtoCmd.ErrorCode.ERR_COMM_DIAMONDNOTENOUGH;
 					break;
 				case 32:
-					ret = ProtoCmd.ErrorCode.CAN_NOT_ZERO;
+					ret = ProtoCmd.ErrorCode.ERR_COMM_TABLE;
 					break;
 				case 33:
-					ret = ProtoCmd.ErrorCode.NOT_MEET_SERVER_RESULT;
+					ret = ProtoCmd.ErrorCode.ERR_COMM_ITEMNOTENOUGH;
 					break;
 				case 34:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_OPEN;
+					ret = ProtoCmd.ErrorCode.ERR_COMM_PLAYER_INVALID;
 					break;
 				case 35:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_END;
+					ret = ProtoCmd.ErrorCode.ERR_COMM_PROTO_PRASE;
 					break;
 				case 36:
-					ret = ProtoCmd.ErrorCode.CALCULATE_REAL_AWARDS_END;
+					ret = ProtoCmd.ErrorCode.ERR_COMM_PVP_SCORE_NOT_ENOUGH;
 					break;
 				case 37:
-					ret = ProtoCmd.ErrorCode.STONE_OPERATE_FAIL_STONE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_COMM_NUM_ERR;
 					break;
 				case 38:
-					ret = ProtoCmd.ErrorCode.STONE_OPERATE_FAIL_PARAM_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_COMM_WISH_SCORE_NOT_ENOUGH;
 					break;
 				// There is no case for 39. From here the numbering restarts at 40.
 				case 40:
-					ret = ProtoCmd.ErrorCode.NO_CONFIGURE_DATA;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_ADVANCElEVELLIMIT;
 					break;
 				case 41:
-					ret = ProtoCmd.ErrorCode.NO_SERVER_CODE1;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_NOAGATE;
 					break;
 				case 42:
-					ret = ProtoCmd.ErrorCode.NO_GACHA_DATA;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_LOCK_ERR;
 					break;
 				case 43:
-					ret = ProtoCmd.ErrorCode.NO_ARTIFACT_DATA;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_IS_NOT_AGATE;
 					break;
 				case 44:
-					ret = ProtoCmd.ErrorCode.NO_ITEM;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_STONELEVELLIMIT;
 					break;
 				case 45:
-					ret = ProtoCmd.ErrorCode.NO_COMMENT;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMESTONE;
 					break;
 				case 46:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMERUNE;
 					break;
 				case 47:
-					ret = ProtoCmd.ErrorCode.WRONG_OPERATE;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_SAMERUNETYPE;
 					break;
 				case 48:
-					ret = ProtoCmd.ErrorCode.ATTRUBUTE_UPDATE;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_HOLENORUNE;
 					break;
 				case 49:
-					ret = ProtoCmd.ErrorCode.NEED_FIRST;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_NOPART;
 					break;
 				case 50:
-					ret = ProtoCmd.ErrorCode.QUEST_STATE_NOT_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_FAIL;
 					break;
 				case 51:
-					ret = ProtoCmd.ErrorCode.NO_CORRESPOND_BONUS;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_NOTEXIST;
 					break;
 				case 52:
-					ret = ProtoCmd.ErrorCode.CHECK_INTO_SAME_DAY;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_NOTINPACK;
 					break;
 				case 53:
-					ret = ProtoCmd.ErrorCode.EXCEED_NEW_WORLD_CHALLENGE_TIMES;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_NOTEQUIP;
 					break;
 				case 54:
-					ret = ProtoCmd.ErrorCode.NEW_WORLD_CAN_NOT_REWARD;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_NOTENOUGH;
 					break;
 				case 55:
-					ret = ProtoCmd.ErrorCode.NEW_WORLD_CAN_NOT_FIND_REWARD_CONFIG;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_NOTREACHLEVEL;
 					break;
 				case 56:
-					ret = ProtoCmd.ErrorCode.VIP_LIMITED;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_ISLOCKED;
 					break;
 				case 57:
-					ret = ProtoCmd.ErrorCode.ARENA_IS_LOCKED;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_MATERIALNOTENOUGH;
 					break;
 				case 58:
-					ret = ProtoCmd.ErrorCode.UPDATE_FIELD_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_INEQUIPPACK;
 					break;
 				case 59:
-					ret = ProtoCmd.ErrorCode.UPDATE_DEBUG_FIELD_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_PACKFULL;
 					break;
 				case 60:
-					ret = ProtoCmd.ErrorCode.SERVER_IS_EMERGENCY;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_CANOTADVANCE;
 					break;
 				case 61:
-					ret = ProtoCmd.ErrorCode.UPLOAD_CLIENT_SETTINGS_INVALID_ARGUMENT;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_QUALITYLIMIT;
 					break;
 				case 62:
-					ret = ProtoCmd.ErrorCode.NO_OWN_CLIENT_SETTINGS;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_USE_ERRSTATE;
 					break;
 				case 63:
-					ret = ProtoCmd.ErrorCode.INVALID_NICKNAME;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_NOTSTONE;
 					break;
 				case 64:
-					ret = ProtoCmd.ErrorCode.INVALID_NICKNAME_LENGTH;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_HOLEDISENABLE;
 					break;
 				case 65:
-					ret = ProtoCmd.ErrorCode.NICKNAME_CONTAIN_INVALID_WORD;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_HOLENOSTONE;
 					break;
 				case 66:
-					ret = ProtoCmd.ErrorCode.NO_MONEY_CHANGED;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_HOLEHASSTONE;
 					break;
 				case 67:
-					ret = ProtoCmd.ErrorCode.NICK_NAME_ALREADY_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_HOLEIDERR;
 					break;
 				case 68:
-					ret = ProtoCmd.ErrorCode.INVALID_REQUEST;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_STONETYPEERR;
 					break;
 				case 69:
-					ret = ProtoCmd.ErrorCode.NUM_INVALID;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_HOLENOTMAKED;
 					break;
 				case 70:
-					ret = ProtoCmd.ErrorCode.IS_NOT_NATURAL;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_USE_NOTAR;
 					break;
 				case 71:
-					ret = ProtoCmd.ErrorCode.ARIENA_LOST;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_USE_TOOFAR;
 					break;
 				case 72:
-					ret = ProtoCmd.ErrorCode.ARENA_NOT_SOUND;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_STRENGTHENLIMIT;
 					break;
 				case 73:
-					ret = ProtoCmd.ErrorCode.DATA_CACHE_INVALIDATE;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_NOTWING;
 					break;
 				case 74:
-					ret = ProtoCmd.ErrorCode.FEED_SPAM;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_EQUIPROLEERR;
 					break;
 				case 75:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_AWAKE_TIMES_NEED;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_SAMESTONETYPE;
 					break;
 				case 76:
-					ret = ProtoCmd.ErrorCode.SHOP_IS_LOCKED;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_CANNOTFUSE;
 					break;
 				case 77:
-					ret = ProtoCmd.ErrorCode.QUEST_CLEAN_UP_NOT_UNLOCKED;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_MONEYLIMIT;
 					break;
 				case 78:
-					ret = ProtoCmd.ErrorCode.QUEST_CLEAN_UP_USE_UP_COUNT;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_MONEYNOTENOUGH;
 					break;
 				case 79:
-					ret = ProtoCmd.ErrorCode.BONUS_LIMIT;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_ERRCONFIGDATA;
 					break;
 				case 80:
-					ret = ProtoCmd.ErrorCode.UPLOAD_DATA_NOT_CONFORM_CHEATING_RULES;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_NOFASHION;
 					break;
 				case 81:
-					ret = ProtoCmd.ErrorCode.UPLOAD_DATA_NOT_CONFORM_BUY_STONE_RULES;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_CANOTMERGE;
 					break;
 				// There is no case for 82. A reply carrying 82 is rejected.
 				case 83:
-					ret = ProtoCmd.ErrorCode.CAN_NOT_CARCULATE_SAME_DAY_QUEST;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_FASHIONCANOTDEC;
 					break;
 				case 84:
-					ret = ProtoCmd.ErrorCode.REDUCED_TIMES_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_WINGADVANCEFAIL;
 					break;
 				case 85:
-					ret = ProtoCmd.ErrorCode.LOCK_COUNT_NOT_ENGUH_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_PACKFULLSENDMAIL;
 					break;
 				case 86:
-					ret = ProtoCmd.ErrorCode.NORMAL_QUEST_NEED_FIRST;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_NOTWEAPON;
 					break;
 				case 87:
-					ret = ProtoCmd.ErrorCode.ARTIFACT_SOUL_MAX_LEVEL;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_WEAPON_NO_SPIRIT_STONE;
 					break;
 				case 88:
-					ret = ProtoCmd.ErrorCode.ARTIFACT_FRAGMENT_REACH_MAX;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_OrderLimit;
 					break;
 				case 89:
-					ret = ProtoCmd.ErrorCode.BONUS_IS_NOT_ENOUGH_TO_BUY_GACHA_TICKET;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_Lock;
 					break;
 				case 90:
-					ret = ProtoCmd.ErrorCode.BONUS_IS_NOT_ENOUGH_TO_BUY_ENERGY;
+					ret = ProtoCmd.ErrorCode.ERR_ITEM_REFORM_ATTR_MAX;
 					break;
 				case 91:
-					ret = ProtoCmd.ErrorCode.BONUS_IS_NOT_ENOUGH_TO_BUY_PROMOTION_TICKET;
+					ret = ProtoCmd.ErrorCode.ERR_EQUIPREFORM_LEVEL_ERR;
 					break;
 				// Codes 92 to 99 have no entry, so the next accepted value after 91 is 100.
 				case 100:
-					ret = ProtoCmd.ErrorCode.SERVER_GAME_FUNCTION_NOT_FUNDED;
+					ret = ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHPLAYER;
 					break;
 				case 101:
-					ret = ProtoCmd.ErrorCode.GAME_FUNCTION_NOT_INSERT;
+					ret = ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHARC;
 					break;
 				case 102:
-					ret = ProtoCmd.ErrorCode.SERVER_GAME_FUNCTION_NO_UID;
+					ret = ProtoCmd.ErrorCode.ERR_SCIENCE_TIMECOOL;
 					break;
 				case 103:
-					ret = ProtoCmd.ErrorCode.SERVER_GAME_FUNCTION_NO_SECKEY;
+					ret = ProtoCmd.ErrorCode.ERR_SCIENCE_GOLDNOTENOUGH;
 					break;
 				case 104:
-					ret = ProtoCmd.ErrorCode.OPERATION_FAILURE;
+					ret = ProtoCmd.ErrorCode.ERR_SCIENCE_CRYSTALNOTENOUGH;
 					break;
 				case 105:
-					ret = ProtoCmd.ErrorCode.NOT_EXIST_USER;
+					ret = ProtoCmd.ErrorCode.ERR_PRATICE_DOINGPRATICE;
 					break;
 				case 106:
-					ret = ProtoCmd.ErrorCode.EXIST_SAME_USER;
+					ret = ProtoCmd.ErrorCode.ERR_PRATICE_REPEAT;
 					break;
 				case 107:
-					ret = ProtoCmd.ErrorCode.OVER_SPEAK_MAX_SIZE;
+					ret = ProtoCmd.ErrorCode.ERR_ARENA_FIGHT_COOLTIME;
 					break;
 				// This block starts at 130. Values 108 to 129 are rejected.
 				case 130:
-					ret = ProtoCmd.ErrorCode.INVALID_FRIEND_ACT1;
+					ret = ProtoCmd.ErrorCode.ERR_MAZE_GET;
 					break;
 				case 131:
-					ret = ProtoCmd.ErrorCode.FRIEND_ALREADY_IN;
+					ret = ProtoCmd.ErrorCode.ERR_MAZE_NOTMONEY;
 					break;
 				case 132:
-					ret = ProtoCmd.ErrorCode.NO_FRIEND_ROOM;
+					ret = ProtoCmd.ErrorCode.ERR_MAZE_OVERMAXLAYER;
 					break;
 				case 133:
-					ret = ProtoCmd.ErrorCode.MAXI_FRIEND_RECOMMEND;
+					ret = ProtoCmd.ErrorCode.ERR_MAZE_NOTTIMES;
 					break;
 				case 134:
-					ret = ProtoCmd.ErrorCode.UID_NOT_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_MAZE_NOTRESUR;
 					break;
 				case 135:
-					ret = ProtoCmd.ErrorCode.CONFING_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_MAZE_OVERCURLAYER;
 					break;
 				case 150:
-					ret = ProtoCmd.ErrorCode.INVALID_BATTLE_TYPE;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_UNKNOWN;
 					break;
 				case 151:
-					ret = ProtoCmd.ErrorCode.BATTLE_NOT_SIMULATOR;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_MAILNOTEXIST;
 					break;
 				case 152:
-					ret = ProtoCmd.ErrorCode.BATTLE_SIMULATOR_HP_UNEQUAL;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_TARGETNOTEXIST;
 					break;
 				case 153:
-					ret = ProtoCmd.ErrorCode.EMPTY_BATTLE_RECORD;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_NOCONTENT;
 					break;
 				case 154:
-					ret = ProtoCmd.ErrorCode.BATTLE_FORMATION_TRANSFORM_XML_TRANPARENT;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_CONTENTTOOLONG;
 					break;
 				case 155:
-					ret = ProtoCmd.ErrorCode.BATTLE_FORMATION_TRANSFORM_DTO_TRANPARENT;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_TARGETBOXFULL;
 					break;
 				case 156:
-					ret = ProtoCmd.ErrorCode.INNER_WORLD_BOSS_BATTLE_NO_ATTACK_DATA;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_NOATTACHMENT;
 					break;
 				case 157:
-					ret = ProtoCmd.ErrorCode.INNER_WORLD_BOSS_BATTLE_PARSE_DAMAGE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_NOITEMEXIST;
 					break;
 				case 158:
-					ret = ProtoCmd.ErrorCode.BATTLE_IS_FROZEN;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_NOMONEYTOGET;
 					break;
 				case 159:
-					ret = ProtoCmd.ErrorCode.CAN_NOT_ALLOC_BATTLE_SERVER;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_PACKISFULL;
 					break;
 				// Values 160 to 166 and 171 are not mapped and are rejected.
 				case 167:
-					ret = ProtoCmd.ErrorCode.BATTLEUNIONRESULT_BOTH_DEAD;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_PAYTIMETYPEWRONG;
 					break;
 				case 168:
-					ret = ProtoCmd.ErrorCode.BATTLEUNIONRESULT_BOTH_SURVIVE;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_ITEMIDREPEAT;
 					break;
 				case 169:
-					ret = ProtoCmd.ErrorCode.BATTLEUNIONRESULT_FIRST_WIN;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_MONEYNOTENOUGH;
 					break;
 				case 170:
-					ret = ProtoCmd.ErrorCode.BATTLEUNIONRESULT_SECOND_WIN;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_ITEMNOTEXIST;
 					break;
 				case 172:
-					ret = ProtoCmd.ErrorCode.SERVER_BATTLE_RES_LIST_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_ITEMCANNOTTRADE;
 					break;
 				case 173:
-					ret = ProtoCmd.ErrorCode.SERVER_BATTLE_RES_LIST_SERIALIZE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_PAYITEMNOPRICE;
 					break;
 				case 174:
-					ret = ProtoCmd.ErrorCode.BATTLE_PROTECT_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_NOTALLOWKICK;
 					break;
 				case 175:
-					ret = ProtoCmd.ErrorCode.BATTLE_CAN_NOT_LOG;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_NOTARGET;
 					break;
 				case 176:
-					ret = ProtoCmd.ErrorCode.BATTLE_ASYNC_RESPONSE_TIMEOUT;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_HASATTACHMENT;
 					break;
 				case 177:
-					ret = ProtoCmd.ErrorCode.BATTLE_PROC_CMDSEQ_INVALID;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_ISPROCESSING;
 					break;
 				case 178:
-					ret = ProtoCmd.ErrorCode.BATTLE_DECOMPRESS_RECORD_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_CANNOTSENDTOSELF;
 					break;
 				case 180:
-					ret = ProtoCmd.ErrorCode.CREATE_BATTLE_FORMATION_NO_ENTRIES;
+					ret = ProtoCmd.ErrorCode.ERR_MAIL_TYPEWRONG;
 					break;
 				case 185:
-					ret = ProtoCmd.ErrorCode.CALCULATE_HP_MISMATCH;
+					ret = ProtoCmd.ErrorCode.ERR_COMPFURM_ALEADYLEARN;
 					break;
 				case 190:
-					ret = ProtoCmd.ErrorCode.AVAILABLE_BATTLE_SERVER_COUNT_IS_ZERO;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_CFGERR;
 					break;
 				case 191:
-					ret = ProtoCmd.ErrorCode.PVE_BATTLE_TYPE_IS_INVALID;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYLEARN;
 					break;
 				case 192:
-					ret = ProtoCmd.ErrorCode.BATTLE_RECORD_DIRECT_REASON_FORMATION_CHANGED;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOENOUGHPOINT;
 					break;
 				case 193:
-					ret = ProtoCmd.ErrorCode.BATTLE_RECORD_DIRECT_REASON_NETWORK;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNPRESKILL;
 					break;
 				case 194:
-					ret = ProtoCmd.ErrorCode.BATTLE_RECORD_DIRECT_REASON_REPORT_RESULT_FAILED;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNLASTLV;
 					break;
 				case 195:
-					ret = ProtoCmd.ErrorCode.BATTLE_RECORD_DIRECT_REASON_VERIFY_FAILED;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_DEFAULTSKILL;
 					break;
 				case 196:
-					ret = ProtoCmd.ErrorCode.BATTLE_RECORD_DIRECT_REASON_ROUND_FAILED;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKEXP;
 					break;
 				case 197:
-					ret = ProtoCmd.ErrorCode.BATTLE_RECORD_DIRECT_REASON_SERVER_LIST_MISSING;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKMONEY;
 					break;
 				case 198:
-					ret = ProtoCmd.ErrorCode.BATTLE_RECORD_DIRECT_REASON_SERVER_LIST_CORRUPT;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKITEM;
 					break;
 				case 199:
-					ret = ProtoCmd.ErrorCode.BATTLE_RECORD_DIRECT_REASON_SERVER_LIST_SERIALIZE_FAILED;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLELV;
 					break;
 				case 200:
-					ret = ProtoCmd.ErrorCode.BATTLE_RECORD_DIRECT_REASON_VOD_INIT;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLETYPE;
 					break;
 				case 201:
-					ret = ProtoCmd.ErrorCode.BATTLE_RECORD_DIRECT_REASON_VOD_POSTPROC;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNSKILL;
 					break;
 				case 202:
-					ret = ProtoCmd.ErrorCode.BATTLE_RECORD_DIRECT_REASON_VOD_INIT_NO_ACTIVECHARACTER_TEAM;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYDOUBLESKILL;
 					break;
 				case 203:
-					ret = ProtoCmd.ErrorCode.CREATE_BATTLE_ARGUMENT_NULL;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTDOUBLESKILL;
 					break;
 				case 204:
-					ret = ProtoCmd.ErrorCode.CREATE_BATTLE_FORMATION_ARGUMENT_NULL;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_GENFAULT;
 					break;
 				case 205:
-					ret = ProtoCmd.ErrorCode.CREATE_BATTLE_GET_BATTLE_HERO_NULL;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOLEARNTIME;
 					break;
 				case 206:
-					ret = ProtoCmd.ErrorCode.CREATE_BATTLE_GET_BATTLE_HERO_EMPTY;
+					ret = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTENOUGHCHROMOSOME;
 					break;
 				case 211:
-					ret = ProtoCmd.ErrorCode.PVE_NEED_CHECK;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_UNKNOW;
 					break;
 				case 212:
-					ret = ProtoCmd.ErrorCode.PVE_NORMALLY_KILLED;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_TIMEINTERLIMIT;
 					break;
 				case 213:
-					ret = ProtoCmd.ErrorCode.PVE_INFINITY_KILLED;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_CONTENTTOOLONG;
 					break;
 				case 214:
-					ret = ProtoCmd.ErrorCode.PVE_UNIQUE_KILLED;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_TARGETOFFLINE;
 					break;
 				case 215:
-					ret = ProtoCmd.ErrorCode.PVE_MONTH_KILLED;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_CANNOTSENDTOSELF;
 					break;
 				case 216:
-					ret = ProtoCmd.ErrorCode.PVE_THEATER_KILLED;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTSELF;
 					break;
 				case 217:
-					ret = ProtoCmd.ErrorCode.PVE_STORY_KILLED;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTTARGET;
 					break;
 				case 218:
-					ret = ProtoCmd.ErrorCode.BATTLE_NOT_TRANSFORM;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_LEVTOOLOW;
 					break;
 				case 219:
-					ret = ProtoCmd.ErrorCode.BATTLE_HAVE_KILLED_THEATER_MONSTERS;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_MONEYNOTENOUGH;
 					break;
 				case 220:
-					ret = ProtoCmd.ErrorCode.BATTLE_HAVE_KILLED_MONTH_QUEST_MONSTERS;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_LACKITEM;
 					break;
 				case 221:
-					ret = ProtoCmd.ErrorCode.BATTLE_HAVE_KILLED_NORMAL_QUEST_MONSTERS;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_NOTTEAM;
 					break;
 				case 222:
-					ret = ProtoCmd.ErrorCode.BATTLE_HAVE_KILLED_INFINITE_Level;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_NOTARMY;
 					break;
 				case 223:
-					ret = ProtoCmd.ErrorCode.BATTLE_STAGE_LIMIT;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_TARGETNOTEXIST;
 					break;
 				case 224:
-					ret = ProtoCmd.ErrorCode.BATTLE_MONSTER_NOT_FOUND;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_NOTSOCIATY;
 					break;
 				case 225:
-					ret = ProtoCmd.ErrorCode.BATTLE_MONSTER_BOSS_PROTECT;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_DISABLECHAT;
 					break;
 				case 226:
-					ret = ProtoCmd.ErrorCode.BATTLE_CUE_NOT_FOUND;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_FREECOUNTLIMIT;
 					break;
 				case 240:
-					ret = ProtoCmd.ErrorCode.RESULT_INPUT_IS_LACK;
+					ret = ProtoCmd.ErrorCode.ERR_CREATE_SINGLEFB;
 					break;
 				case 241:
-					ret = ProtoCmd.ErrorCode.RESULT_INPUT_IS_MORE;
+					ret = ProtoCmd.ErrorCode.ERR_NOFIND_SINGLEFB;
 					break;
 				case 242:
-					ret = ProtoCmd.ErrorCode.RESULT_IS_ILLEGAL;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLEINIT_SINGLEFB;
 					break;
 				case 243:
-					ret = ProtoCmd.ErrorCode.RESULT_HERO1_IS_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_BOSSNOTKILL_SINGLEFB;
 					break;
 				case 244:
-					ret = ProtoCmd.ErrorCode.RESULT_HERO2_IS_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_LOADMAPFAILTRUE_FB;
 					break;
 				case 245:
-					ret = ProtoCmd.ErrorCode.RESULT_HERO_IS_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_MONSTERTEAMNOFIND_FB;
 					break;
 				// This case is listed after 245, yet it handles 239. It is matched by value like
 				// any other label.
 				case 239:
-					ret = ProtoCmd.ErrorCode.RESULT_SECTION_IS_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_RELIVE_NUM_INVALID;
 					break;
 				case 246:
-					ret = ProtoCmd.ErrorCode.RESULT_MONSTER_HERO_IS_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_CREATEROOM;
 					break;
 				case 247:
-					ret = ProtoCmd.ErrorCode.RESULT_UNION_SKILL_IS_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_PASSWORD;
 					break;
 				case 248:
-					ret = ProtoCmd.ErrorCode.RESULT_BATTLE_RAND_SIZE_IS_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERLEVEL;
 					break;
 				case 249:
-					ret = ProtoCmd.ErrorCode.RESULT_CURSOR_IS_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_FINDROOM;
 					break;
 				case 250:
-					ret = ProtoCmd.ErrorCode.RESULT_DATA_SIZE_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERBATTLE;
 					break;
 				case 251:
-					ret = ProtoCmd.ErrorCode.RESULT_DATA_CHECKSUM_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERINROOM;
 					break;
 				case 252:
-					ret = ProtoCmd.ErrorCode.RESULT_ROUND_IS_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_ZHENFA;
 					break;
 				case 253:
-					ret = ProtoCmd.ErrorCode.RESULT_ROUND_NOT_FULL_EQUAL;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_NOTFBNUM;
 					break;
 				case 254:
-					ret = ProtoCmd.ErrorCode.RESULT_SECTION_CURSOR_IS_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTPLAN;
 					break;
 				case 255:
-					ret = ProtoCmd.ErrorCode.RESULT_GIVEN_UP_HAVE_WRONG_DATA;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_NOTLEADER;
 					break;
 				case 256:
-					ret = ProtoCmd.ErrorCode.RESULT_HP_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_FBEXIST;
 					break;
 				case 257:
-					ret = ProtoCmd.ErrorCode.RESULT_STARS_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_NOTFINFISHPREFB;
 					break;
 				case 258:
-					ret = ProtoCmd.ErrorCode.RESULT_BATTLE_RAND_COUNT_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_NOTKICKPLAYER;
 					break;
 				case 259:
-					ret = ProtoCmd.ErrorCode.RESULT_PLAYER_DAMAGED;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_ROOMPLAYERFULL;
 					break;
 				case 260:
-					ret = ProtoCmd.ErrorCode.RESULT_ATTACK_OPERATION_COUNT_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_ZHENFAPOSHAVEPLAYER;
 					break;
 				case 261:
-					ret = ProtoCmd.ErrorCode.RESULT_FORMATION_RANK_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTLINE;
 					break;
 				case 262:
-					ret = ProtoCmd.ErrorCode.RESULT_OPERATION_ARGUMENTS_ILLEGAL;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_LEATERNOTSETOUT;
 					break;
 				case 263:
-					ret = ProtoCmd.ErrorCode.RESULT_SPELL_COUNT_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTSETOUT;
 					break;
 				case 264:
-					ret = ProtoCmd.ErrorCode.RESULT_OPERATION_FUNCTION_ID_ILLEGAL;
+					ret = ProtoCmd.ErrorCode.ERR_SCENE_TYPE_INVALID;
 					break;
 				case 265:
-					ret = ProtoCmd.ErrorCode.RESULT_TREASURE_STONE_IS_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_INTO_SCENE_INVALID;
 					break;
 				case 266:
-					ret = ProtoCmd.ErrorCode.RESULT_PVP_STAR_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_LEADER_LEAVE;
 					break;
 				case 267:
-					ret = ProtoCmd.ErrorCode.RESULT_MONSTER_CALL_IS_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_TEAM_MATCH_FAIL;
 					break;
 				case 280:
-					ret = ProtoCmd.ErrorCode.END_BY_CUSTOM;
+					ret = ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTMONEY;
 					break;
 				case 281:
-					ret = ProtoCmd.ErrorCode.END_BY_TIMEOUT_ALLOWANCE;
+					ret = ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTITEM;
 					break;
 				case 282:
-					ret = ProtoCmd.ErrorCode.END_BY_TIMEOUT;
+					ret = ProtoCmd.ErrorCode.ERR_STAGEDROP_ITEMEXIST;
 					break;
 				case 283:
-					ret = ProtoCmd.ErrorCode.END_BY_EXCEPTION;
+					ret = ProtoCmd.ErrorCode.ERR_STAGEDROP_FINISH;
 					break;
 				case 300:
-					ret = ProtoCmd.ErrorCode.PVP_HAVE_NOT_CHEST;
+					ret = ProtoCmd.ErrorCode.ERR_TASK_FINISH;
 					break;
 				case 301:
-					ret = ProtoCmd.ErrorCode.ARENA_FREE_COUNT_REMAIN;
+					ret = ProtoCmd.ErrorCode.ERR_TASK_FAIL;
 					break;
 				case 302:
-					ret = ProtoCmd.ErrorCode.ARENA_WRONG_DIAMOND_NUM;
+					ret = ProtoCmd.ErrorCode.ERR_TASK_PLAYERSTATEERR;
 					break;
 				case 303:
-					ret = ProtoCmd.ErrorCode.ARENA_CHEST_NO_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_TASK_PACKAGEFULL;
 					break;
 				case 304:
-					ret = ProtoCmd.ErrorCode.PVP_OPPONENT_USER_NOT_FOUND;
+					ret = ProtoCmd.ErrorCode.ERR_TASK_SELECTREVARD;
 					break;
 				case 305:
-					ret = ProtoCmd.ErrorCode.PVP_FRIEND_NOT_FOUND;
+					ret = ProtoCmd.ErrorCode.ERR_TASK_MAILREWARDITEM;
 					break;
 				case 340:
-					ret = ProtoCmd.ErrorCode.DATABASE_INSERT_FUNCTION_CERTIFICATE_FAILED;
+					ret = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSPRITE;
 					break;
 				case 341:
-					ret = ProtoCmd.ErrorCode.DATABASE_FETCH_GAME_FUNCTION_CERTIFICATE_FAILED;
+					ret = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTPEOPLE;
 					break;
 				case 342:
-					ret = ProtoCmd.ErrorCode.DATABASE_DELETE_FUNCTION_CERTIFICATE_FAILED;
+					ret = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTMONEY;
 					break;
 				case 343:
-					ret = ProtoCmd.ErrorCode.DATABASE_UPDATE_FUNCTION_CERTIFICATE_FAILED;
+					ret = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSOLDIER;
 					break;
 				case 344:
-					ret = ProtoCmd.ErrorCode.DATABASE_EXECUTE_OPERATION_FAILED;
+					ret = ProtoCmd.ErrorCode.ERR_SOLDIERS_OVERPLAYERSOLDIERSBAL;
 					break;
 				case 361:
-					ret = ProtoCmd.ErrorCode.INVALID_EWF_CATEGORY;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLE_UNKNOW;
 					break;
 				case 362:
-					ret = ProtoCmd.ErrorCode.INVALID_EWF_PIECE_COUNT;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLE_COOLTIME;
 					break;
 				case 363:
-					ret = ProtoCmd.ErrorCode.CHEST_ALREADY_OPEN;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLE_SKILLNOEXIST;
 					break;
 				case 364:
-					ret = ProtoCmd.ErrorCode.SPRING_NOT_OPEN;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLE_ANGRYNOTENOUGH;
 					break;
 				case 365:
-					ret = ProtoCmd.ErrorCode.SUMMERFESTIVALRANKING_NOT_OPEN;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLE_SKILLLOCK;
 					break;
 				case 366:
-					ret = ProtoCmd.ErrorCode.PVP_NOT_ENOUGH_FRIEND;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLE_SKILLRANGETARGET;
 					break;
 				case 367:
-					ret = ProtoCmd.ErrorCode.PVP_HAS_OPPONENT;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLE_INIT;
 					break;
 				case 368:
-					ret = ProtoCmd.ErrorCode.CASH_BUY_NO_PLATFORM;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLE_BATTLEPOS;
 					break;
 				case 369:
-					ret = ProtoCmd.ErrorCode.FRIEND_BOSS_IS_END;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLE_OBJNOTEXIST;
 					break;
 				case 420:
-					ret = ProtoCmd.ErrorCode.NO_TITLE_BONUS_CONFIG;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_NOT;
 					break;
 				case 421:
-					ret = ProtoCmd.ErrorCode.TITLE_BONUS_CONFIG_NULL;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_LOCAL;
 					break;
 				case 422:
-					ret = ProtoCmd.ErrorCode.NO_TITLE_CONFIG;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_PARAM;
 					break;
 				case 423:
-					ret = ProtoCmd.ErrorCode.QUEST_GROUP_COMPLETED;
+					ret = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_GAINITEM;
 					break;
 				case 440:
-					ret = ProtoCmd.ErrorCode.COMMENT_NOT_FOUND;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NOTREACHLAYER;
 					break;
 				case 441:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_END;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_MallTypeError;
 					break;
 				case 442:
-					ret = ProtoCmd.ErrorCode.GUILD_ALREADY_ORDER_1;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NOTGold;
 					break;
 				case 443:
-					ret = ProtoCmd.ErrorCode.GUILD_ALREADY_ORDER_2;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NOTNum;
 					break;
 				case 444:
-					ret = ProtoCmd.ErrorCode.GUILD_ALREADY_ORDER_3;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NOTDisplay;
 					break;
 				case 445:
-					ret = ProtoCmd.ErrorCode.GUILD_WRONG_SECONDORDER_1;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NOTVIPLevel;
 					break;
 				case 446:
-					ret = ProtoCmd.ErrorCode.GUILD_WRONG_SECONDORDER_2;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NOTItem;
 					break;
 				case 447:
-					ret = ProtoCmd.ErrorCode.GUILD_WRONG_SECONDORDER_3;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NumErr;
 					break;
 				case 448:
-					ret = ProtoCmd.ErrorCode.GUILD_ALREADY_REWARD_THIRD;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_BuyNumLimit;
 					break;
 				case 449:
-					ret = ProtoCmd.ErrorCode.GUILD_DOING_CALLBACK;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NoBuyNum;
 					break;
 				case 450:
-					ret = ProtoCmd.ErrorCode.GUILD_ALREADY_APPLY;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NoMoney;
 					break;
 				case 451:
-					ret = ProtoCmd.ErrorCode.GUILD_ALREADY_JOIN;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NoDiamond;
 					break;
 				case 452:
-					ret = ProtoCmd.ErrorCode.SERVER_REJECT_UNREGISTRY;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NoRuneClip;
 					break;
 				case 453:
-					ret = ProtoCmd.ErrorCode.GUILD_NO_MEMBER_QUERY;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_RefreshNumLimit;
 					break;
 				case 454:
-					ret = ProtoCmd.ErrorCode.GUILD_NOT_IN;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NoCredits;
 					break;
 				case 455:
-					ret = ProtoCmd.ErrorCode.GUILD_NO_SELF_BOSS_CONFIG;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NoFreeRefresh;
 					break;
 				case 456:
-					ret = ProtoCmd.ErrorCode.GUILD_NO_GUILD_BOSS_CONFIG;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_IsInsure;
 					break;
 				case 457:
-					ret = ProtoCmd.ErrorCode.GUILD_MAX_MEMBER;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NoBusiness;
 					break;
 				case 458:
-					ret = ProtoCmd.ErrorCode.GUILD_NAME_ALREADY_USED;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_RobTimeLimit;
 					break;
 				case 459:
-					ret = ProtoCmd.ErrorCode.GUILD_NOT_VIP_LEVEL_TO_MAX;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_RobbedTimesLimit;
 					break;
 				case 460:
-					ret = ProtoCmd.ErrorCode.GUILD_NOT_CITY_LEVEL_TO_MAX;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_RobbingLimit;
 					break;
 				case 461:
-					ret = ProtoCmd.ErrorCode.GUILD_APPLY_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_HasBusiness;
 					break;
 				case 462:
-					ret = ProtoCmd.ErrorCode.GUILD_INFO_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_BusinessTimesLimit;
 					break;
 				case 463:
-					ret = ProtoCmd.ErrorCode.GUILD_NAME_RULE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_BusinessIsFinish;
 					break;
 				case 464:
-					ret = ProtoCmd.ErrorCode.GUILD_NO_ACTIVITY_PREPARING;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_BusinessIsEnd;
 					break;
 				case 465:
-					ret = ProtoCmd.ErrorCode.GUILD_NO_ACTIVITY_EXISTS;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_BusinessIsDoing;
 					break;
 				case 466:
-					ret = ProtoCmd.ErrorCode.GUILD_ALREADY_APPLY_THREE;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_CanotRobMyself;
 					break;
 				case 467:
-					ret = ProtoCmd.ErrorCode.GUILD_NO_SAME_PLATFORM;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_NoRobTimes;
 					break;
 				case 468:
-					ret = ProtoCmd.ErrorCode.GUILD_NO_DATA_IN_CACHE;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_CanotRefreshMall;
 					break;
 				case 469:
-					ret = ProtoCmd.ErrorCode.GUILD_NO_QUERY_DATA;
+					ret = ProtoCmd.ErrorCode.ERR_AUGURY_NoAuguryCount;
 					break;
 				case 470:
-					ret = ProtoCmd.ErrorCode.GUILD_NO_GIVE_PERMISSION;
+					ret = ProtoCmd.ErrorCode.ERR_AUGURY_NofreeChange;
 					break;
 				case 471:
-					ret = ProtoCmd.ErrorCode.GUILD_MANAGE_CAN_NOT_EXIT;
+					ret = ProtoCmd.ErrorCode.ERR_AUGURY_NoReward;
 					break;
 				case 472:
-					ret = ProtoCmd.ErrorCode.GUILD_NOT_FIRST;
+					ret = ProtoCmd.ErrorCode.ERR_AUGURY_HasReward;
 					break;
 				case 473:
-					ret = ProtoCmd.ErrorCode.GUILD_MAX_BOSS_NUM;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_RobCDLimit;
 					break;
 				case 474:
-					ret = ProtoCmd.ErrorCode.GUILD_GOD_MAX_BOSS_NUM;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_CanRob;
 					break;
 				case 475:
-					ret = ProtoCmd.ErrorCode.GUILD_FIRST_CAN_NOT_APPROVE;
+					ret = ProtoCmd.ErrorCode.ERR_AUGURY_ChangeFateLimit;
 					break;
 				case 476:
-					ret = ProtoCmd.ErrorCode.GUILD_PRESIDENT_MUST_TRANSFER;
+					ret = ProtoCmd.ErrorCode.ERR_MALL_HaveFashion;
 					break;
 				case 500:
-					ret = ProtoCmd.ErrorCode.PAY_ID_NOT_VALID;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_NameTooLong;
 					break;
 				case 501:
-					ret = ProtoCmd.ErrorCode.USER_NOT_VALID;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_InvalidString;
 					break;
 				case 502:
-					ret = ProtoCmd.ErrorCode.TIER_NOT_VALID;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_GuildExist;
 					break;
 				case 503:
-					ret = ProtoCmd.ErrorCode.DATABASE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_GuildNotExist;
 					break;
 				case 504:
-					ret = ProtoCmd.ErrorCode.E_INVALID_POST_PARAM;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_GuildMemberFull;
 					break;
 				case 505:
-					ret = ProtoCmd.ErrorCode.E_INVALID_CERTIFY;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_GuildMoneyNotEnough;
 					break;
 				case 506:
-					ret = ProtoCmd.ErrorCode.PRODUCT_NOT_VALID;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_GuildLvTooLow;
 					break;
 				case 507:
-					ret = ProtoCmd.ErrorCode.PRODUCT_ALREADY_PURCHASED;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_GuildLvFull;
 					break;
 				case 508:
-					ret = ProtoCmd.ErrorCode.PRODUCT_NOT_MEETS_REQUREMENT;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyHasGuild;
 					break;
 				case 509:
-					ret = ProtoCmd.ErrorCode.PRODUCT_SOLDOUT;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyApplied;
 					break;
 				case 510:
-					ret = ProtoCmd.ErrorCode.SERVICE_IS_EMERGENCY;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyMember;
 					break;
 				case 511:
-					ret = ProtoCmd.ErrorCode.SERVICE_NO_PERMISSION;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerLvNotReach;
 					break;
 				case 512:
-					ret = ProtoCmd.ErrorCode.ESTONE_ALL_USED;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerLeaveTimeLimit;
 					break;
 				case 513:
-					ret = ProtoCmd.ErrorCode.OPEN_JALVEDOR_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerMoneyNotEnough;
 					break;
 				case 514:
-					ret = ProtoCmd.ErrorCode.REQ_VERIFY_TO_OPEN_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotGuildMember;
 					break;
 				case 515:
-					ret = ProtoCmd.ErrorCode.NOT_VIP_LEVEL;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontHaveRight;
 					break;
 				case 516:
-					ret = ProtoCmd.ErrorCode.ESTONE_NOT_USED;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontOnline;
 					break;
 				case 517:
-					ret = ProtoCmd.ErrorCode.ESTONE_NOT_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontApply;
 					break;
 				case 518:
-					ret = ProtoCmd.ErrorCode.TENCENTPAY_COPY_INFO_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontBeInvite;
 					break;
 				case 519:
-					ret = ProtoCmd.ErrorCode.TENCENTPAY_DELIVER_INFO_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotFind;
 					break;
 				case 520:
-					ret = ProtoCmd.ErrorCode.TENCENTPAY_ALREADY_DELIVER;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotInGuild;
 					break;
 				case 521:
-					ret = ProtoCmd.ErrorCode.DELETED_PACKAGE_IS_CHANGING;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_LeaderCantQuit;
 					break;
 				case 522:
-					ret = ProtoCmd.ErrorCode.DELETED_PACKAGE_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_CantKickOfficer;
 					break;
 				case 523:
-					ret = ProtoCmd.ErrorCode.ACTIVATE_ALREADY;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_CantKickYourself;
 					break;
 				case 524:
-					ret = ProtoCmd.ErrorCode.ACTIVATE_SERVER_COUNT_LIMIT;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_GuildExpNotEnough;
 					break;
 				case 525:
-					ret = ProtoCmd.ErrorCode.ACTIVATE_KEY_USED;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_GuildPositionFull;
 					break;
 				case 526:
-					ret = ProtoCmd.ErrorCode.ACTIVATE_KEY_EXPIRED;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_SkillLvFull;
 					break;
 				case 527:
-					ret = ProtoCmd.ErrorCode.ACTIVATE_KEY_INVALID;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PlayerSkillLvFull;
 					break;
 				case 528:
-					ret = ProtoCmd.ErrorCode.JALVEDOR_ID_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoCnt;
 					break;
 				case 529:
-					ret = ProtoCmd.ErrorCode.LOGIN_OUT_OF_LIMIT;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoFreeCnt;
 					break;
 				case 530:
-					ret = ProtoCmd.ErrorCode.USER_HAVE_NO_CHEST;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_Mine_MaxEarnTimes;
 					break;
 				case 531:
-					ret = ProtoCmd.ErrorCode.NOT_THIS_USER;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_ContributionNotEnough;
 					break;
 				case 532:
-					ret = ProtoCmd.ErrorCode.CHECK_COUNT_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_ShopNotSellItem;
 					break;
 				case 533:
-					ret = ProtoCmd.ErrorCode.MUST_LATER_THAN_REGISTRY_TIME;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_ShopLvTooLow;
 					break;
 				case 534:
-					ret = ProtoCmd.ErrorCode.NICKNAME_LENGTH2;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_NotCooling;
 					break;
 				case 535:
-					ret = ProtoCmd.ErrorCode.NICKNAME_STATUS;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PromotPostionLow;
 					break;
 				case 536:
-					ret = ProtoCmd.ErrorCode.NICKNAME_OCCUPIED;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_BlessCountLimit;
 					break;
 				case 537:
-					ret = ProtoCmd.ErrorCode.ZAPS_INVALID_USER;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PackageFull;
 					break;
 				case 538:
-					ret = ProtoCmd.ErrorCode.ZAPS_INVALID_ZONE;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_BlessNoReward;
 					break;
 				case 539:
-					ret = ProtoCmd.ErrorCode.ZAPS_NO_MATCH_ORDER;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_ApplyMuch;
 					break;
 				case 540:
-					ret = ProtoCmd.ErrorCode.ZAPS_RECEIPT_INVALID;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_TreasureCountLimit;
 					break;
 				case 541:
-					ret = ProtoCmd.ErrorCode.ZAPS_RECEIPT_CONSUMED;
+					ret = ProtoCmd.ErrorCode.ERR_TREASURE_NoTreasure;
 					break;
 				case 542:
-					ret = ProtoCmd.ErrorCode.ZAPS_INVALID_ITEM_ID;
+					ret = ProtoCmd.ErrorCode.ERR_TREASURE_IsNotTreasure;
 					break;
 				case 543:
-					ret = ProtoCmd.ErrorCode.ZAPS_PURCHASE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_TIME;
 					break;
 				case 544:
-					ret = ProtoCmd.ErrorCode.ZAPS_NOT_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_MUTI;
 					break;
 				case 545:
-					ret = ProtoCmd.ErrorCode.ZAPS_SYSTEM_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_RECORD;
 					break;
 				case 546:
-					ret = ProtoCmd.ErrorCode.SYSTEM_ERROR_IGGID;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_MATCH;
 					break;
 				case 547:
-					ret = ProtoCmd.ErrorCode.SIG_VERIFY_FAIL;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_NoBlessReward;
 					break;
 				case 548:
-					ret = ProtoCmd.ErrorCode.REQ_STATE_NOT_NORMAL;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_VipLevelLimit;
 					break;
 				case 549:
-					ret = ProtoCmd.ErrorCode.REQ_STATE_NOT_CONFIRM;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_MATCH_FAIL;
 					break;
 				case 550:
-					ret = ProtoCmd.ErrorCode.REQ_INVALID;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_Unknown_MineIdx;
 					break;
 				case 551:
-					ret = ProtoCmd.ErrorCode.TENCENT_CODE_INVALID;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_MineStatusWrong;
 					break;
 				case 552:
-					ret = ProtoCmd.ErrorCode.TENCENT_CODE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_MineNoneGain;
 					break;
 				case 553:
-					ret = ProtoCmd.ErrorCode.LOTTERY_DOING_OTHER_OPERATE;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_MineGainFail;
 					break;
 				case 554:
-					ret = ProtoCmd.ErrorCode.PAY_CHANNEL_NOT_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_NoMineFB;
 					break;
 				case 560:
-					ret = ProtoCmd.ErrorCode.SYSTEM_ERROR_IGGIDPASSWORD;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLF_PlayerLevelNotEnough;
 					break;
 				case 561:
-					ret = ProtoCmd.ErrorCode.NICKNAME_EXIST__;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLF_WerwolfLevelLimit;
 					break;
 				case 562:
-					ret = ProtoCmd.ErrorCode.NICKNAME_LENGTH__;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLF_ERRCONFIGDATA;
 					break;
 				case 563:
-					ret = ProtoCmd.ErrorCode.NICKNAME_WORD__;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLF_MaterialError;
 					break;
 				case 564:
-					ret = ProtoCmd.ErrorCode.NICKNAME_STATUS__;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLF_FAIL;
 					break;
 				case 565:
-					ret = ProtoCmd.ErrorCode.VERIFY_PASSWORD_CONFIRM__;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLF_NoMaterial;
 					break;
 				case 566:
-					ret = ProtoCmd.ErrorCode.VERIFY_PASSWORD_LENGTH__;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLF_NoMoney;
 					break;
 				case 567:
-					ret = ProtoCmd.ErrorCode.VERIFY_PASSWORD_WORD__;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLF_AlreadyTransfer;
 					break;
 				case 568:
-					ret = ProtoCmd.ErrorCode.VERIFY_INFO_MISSING__;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLF_ForceTransfer;
 					break;
 				case 600:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_MU_STAGE_STAR_NOT_REACH;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerNotExist;
 					break;
 				case 601:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_MU_STAGE_NOT_PASS;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_CanNotAddMeFriend;
 					break;
 				case 602:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_MU_STAGE_ALREADY_GAIN;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInFriendList;
 					break;
 				case 603:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_MU_RANK_ALREADY_GAIN;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_MyFriendLimit;
 					break;
 				case 604:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_MU_RANK_NOT_IN_SETTLE_DATE;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerFriendLimit;
 					break;
 				case 605:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_MU_CAN_NOT_GET_POINT_REWARD;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_WaitForAnswer;
 					break;
 				case 606:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_MU_HERO_NOT_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerOffline;
 					break;
 				case 607:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_MU_STAR_NOT_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotFriend;
 					break;
 				case 608:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_MU_CAN_NOT_APPLY_AWARD;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInBlacklist;
 					break;
 				case 609:
-					ret = ProtoCmd.ErrorCode.BONUS_FOR_REVERT_IS_NOT_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotInBlacklist;
 					break;
 				case 610:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_HELP_BATTLE_TEAM_NOT_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsMyGuaidian;
 					break;
 				case 611:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_HELP_BATTLE_TEAM_VERIFY_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_SameGuaidianType;
 					break;
 				case 612:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_HELP_BATTLE_CHALLENGE_NOT_PASS;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_NewsNotExist;
 					break;
 				case 613:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_HELP_BATTLE_POINT_NOT_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_GuaidianTypeNone;
 					break;
 				case 614:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TOURNAMENT_NOT_IN_SUPPORT_TIME;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_NewsIsPraised;
 					break;
 				case 615:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TOURNAMENT_TEAM_VERIFY_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotMyGuaidian;
 					break;
 				case 616:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TOURNAMENT_NOT_UN_CHALLENGE_STATUS;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_SearchSuccess;
 					break;
 				case 618:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TOURNAMENT_NOT_SUPPORT_STATUS;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_IsNotSocialProp;
 					break;
 				case 619:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TOURNAMENT_VOTE_ALREADY;
+					ret = ProtoCmd.ErrorCode.ERR_FRIEND_InviteLimit;
 					break;
 				case 620:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TOURNAMENT_CAN_NOT_BUY;
+					ret = ProtoCmd.ErrorCode.ERR_SPRITE_NoSprite;
 					break;
 				case 621:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TOURNAMENT_CAN_NOT_FIND;
+					ret = ProtoCmd.ErrorCode.ERR_SPRITE_NoItemToFeed;
 					break;
 				case 622:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TOURNAMENT_CAN_NOT_TOP_N_REWARD;
+					ret = ProtoCmd.ErrorCode.ERR_SPRITE_NotFeedType;
 					break;
 				case 623:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TOURNAMENT_TEAM_ALREADY_SAVE;
+					ret = ProtoCmd.ErrorCode.ERR_SPRITE_MaxIntell;
 					break;
 				case 624:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TOURNAMENT_CAN_NOT_GOLD_REWARD;
+					ret = ProtoCmd.ErrorCode.ERR_SPRITE_LevelLimit;
 					break;
 				case 625:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TOURNAMENT_CAN_NOT_OPEN;
+					ret = ProtoCmd.ErrorCode.ERR_SPRITE_SpriteIsFight;
 					break;
 				case 626:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TOURNAMENT_CAN_NOT_RESET;
+					ret = ProtoCmd.ErrorCode.ERR_SPRITE_NickNameIsNULL;
 					break;
 				case 627:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TOURNAMENT_OPERATION_FAIL;
+					ret = ProtoCmd.ErrorCode.ERR_SPRITE_PromoteFault;
 					break;
 				case 630:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_CONTINUOUS_RECHARGE_NOT_AVAILABLE_TIMES;
+					ret = ProtoCmd.ErrorCode.ERR_PET_NoPet;
 					break;
 				case 631:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_CONTINUOUS_RECHARGE_NOT_RECHARGE_ENOUGH_DAYS;
+					ret = ProtoCmd.ErrorCode.ERR_PET_CanotSoulDomesAll;
 					break;
 				case 632:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_CONTINUOUS_RECHARGE_GET_EMPTY_REWARDS;
+					ret = ProtoCmd.ErrorCode.ERR_PET_PetLevelLimit;
 					break;
 				case 633:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_CONTINUOUS_RECHARGE_GET_NULL_REWARDS;
+					ret = ProtoCmd.ErrorCode.ERR_PET_CfgErr;
 					break;
 				case 634:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_NO_LEFT_BONUS_TO_APPLY;
+					ret = ProtoCmd.ErrorCode.ERR_PET_NoPetSoul;
 					break;
 				case 635:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_NO_LEFT_ITEM_TO_APPLY;
+					ret = ProtoCmd.ErrorCode.ERR_PET_SoulActiveFail;
 					break;
 				case 636:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_COM_WEEKCARD_ALREADY_GAIN;
+					ret = ProtoCmd.ErrorCode.ERR_PET_Mining;
 					break;
 				case 637:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_COM_WEEKCARD_ORDER_NOT_FOUND;
+					ret = ProtoCmd.ErrorCode.ERR_PET_Fighting;
 					break;
 				case 638:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_COM_WEEKCARD_ORDER_SAVE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_PET_NoMining;
 					break;
 				case 639:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_HAPPY_MONTH_CARD_ALREADY_GAIN;
+					ret = ProtoCmd.ErrorCode.ERR_PET_IS_ACTIVE;
 					break;
 				case 640:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_NO_SUITABLE_ACTIVITY_TO_APPLY;
+					ret = ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NoAchievement;
 					break;
 				case 641:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_NO_SUITABLE_ACTIVITY_TO_EXCHANGE;
+					ret = ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_Finish;
 					break;
 				case 642:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_TURNTABLE_INVALID_CHARGE;
+					ret = ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NotActive;
 					break;
 				case 650:
-					ret = ProtoCmd.ErrorCode.GROW_FUND_NOT_OPEN;
+					ret = ProtoCmd.ErrorCode.ERR_MARKET_itemNotExist;
 					break;
 				case 651:
-					ret = ProtoCmd.ErrorCode.GROW_FUND_NOT_AVAILABLE_TIMES;
+					ret = ProtoCmd.ErrorCode.ERR_MARKET_itemBind;
 					break;
 				case 652:
-					ret = ProtoCmd.ErrorCode.GROW_FUND_NOT_REACH_LEVEL;
+					ret = ProtoCmd.ErrorCode.ERR_MARKET_itemLocked;
 					break;
 				case 653:
-					ret = ProtoCmd.ErrorCode.GROW_FUND_NOT_BUILD_DONE;
+					ret = ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsNumLimit;
 					break;
 				case 654:
-					ret = ProtoCmd.ErrorCode.NOT_SUITABLE_YCA_TIMES;
+					ret = ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsFail;
 					break;
 				case 655:
-					ret = ProtoCmd.ErrorCode.GROW_FUND_REWARD_EMPTY;
+					ret = ProtoCmd.ErrorCode.ERR_MARKET_MoneyNotEnough;
 					break;
 				case 656:
-					ret = ProtoCmd.ErrorCode.GROW_FUND_REWARD_NULL;
+					ret = ProtoCmd.ErrorCode.ERR_MARKET_PriceIsChanged;
 					break;
 				case 657:
-					ret = ProtoCmd.ErrorCode.INFERIOR_VIP_GROW_FUND_REWARD_EMPTY;
+					ret = ProtoCmd.ErrorCode.ERR_MARKET_SellerIsMyself;
 					break;
 				case 658:
-					ret = ProtoCmd.ErrorCode.INFERIOR_VIP_GROW_FUND_REWARD_NULL;
+					ret = ProtoCmd.ErrorCode.ERR_MARKET_LastBidderIsMyself;
 					break;
 				case 659:
-					ret = ProtoCmd.ErrorCode.GROW_FUND_ORDER_NOT_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_MARKET_SellTypeErr;
 					break;
 				case 670:
-					ret = ProtoCmd.ErrorCode.BONUS_PACK_NOT_AVAILABLE_ACT_TIMES;
+					ret = ProtoCmd.ErrorCode.ERR_REPUTATION_TypeErr;
 					break;
 				case 671:
-					ret = ProtoCmd.ErrorCode.BONUS_PACK_NOT_AVAILABLE_DAILY_TIMES;
+					ret = ProtoCmd.ErrorCode.ERR_REPUTATION_ReputationNotEnough;
 					break;
 				case 672:
-					ret = ProtoCmd.ErrorCode.BONUS_PACK_NOT_REACH_LEVEL;
+					ret = ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemErr;
 					break;
 				case 673:
-					ret = ProtoCmd.ErrorCode.BONUS_PACK_NOT_FINISH_QUEST;
+					ret = ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemNumErr;
 					break;
 				case 674:
-					ret = ProtoCmd.ErrorCode.BONUS_PACK_NOT_REACH_VIP_LEVEL;
+					ret = ProtoCmd.ErrorCode.ERR_REPUTATION_ConfigFileErr;
 					break;
 				case 675:
-					ret = ProtoCmd.ErrorCode.BONUS_PACK_HAPPEN_SHOW_NOT_ALLOWED;
+					ret = ProtoCmd.ErrorCode.ERR_REPUTATION_AddItemErr;
 					break;
 				case 680:
-					ret = ProtoCmd.ErrorCode.ARTIFACT_HANLDER_CANT_WORK_FOR_BONUS_INCREASE;
+					ret = ProtoCmd.ErrorCode.ERR_TITLE_TitleNotExist;
 					break;
 				case 681:
-					ret = ProtoCmd.ErrorCode.SINGLE_BONUS_NOT_APPLY;
+					ret = ProtoCmd.ErrorCode.ERR_TITLE_TitleNotGain;
 					break;
 				case 690:
-					ret = ProtoCmd.ErrorCode.FU_SINGLE_ALEAD_APPLY;
+					ret = ProtoCmd.ErrorCode.ERR_GIFT_NoGift;
 					break;
 				case 691:
-					ret = ProtoCmd.ErrorCode.NO_EXIST_SPIRIT;
+					ret = ProtoCmd.ErrorCode.ERR_GIFT_GiftHasTaken;
 					break;
 				case 692:
-					ret = ProtoCmd.ErrorCode.NO_EXIST_APPLY_ORDER;
+					ret = ProtoCmd.ErrorCode.ERR_GIFT_NotActive;
 					break;
 				case 693:
-					ret = ProtoCmd.ErrorCode.NO_SPIRIT_GROWTH_ASSIST_HERO;
+					ret = ProtoCmd.ErrorCode.ERR_GIFT_PackageNoSpace;
 					break;
 				case 694:
-					ret = ProtoCmd.ErrorCode.SPIRIT_HERO_CAN_NOT_INTEGRATION;
+					ret = ProtoCmd.ErrorCode.ERR_GIFT_KeyErr;
 					break;
 				case 695:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_PUSH_NOT_REACH_LEVEL;
+					ret = ProtoCmd.ErrorCode.ERR_GIFT_KeyTimeLimit;
 					break;
 				case 696:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_PUSH_NOT_AVAILABLE_TIMES;
+					ret = ProtoCmd.ErrorCode.ERR_GIFT_KeyNotActive;
 					break;
 				case 697:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_PUSH_NOT_CREATE_BEFORE;
+					ret = ProtoCmd.ErrorCode.ERR_GIFT_KeyHasTaken;
 					break;
 				case 698:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_PUSH_BONUS_EMPTY_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_GIFT_YouHasTakenMediaGift;
 					break;
 				case 699:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_PUSH_BONUS_NOT_APPLY;
+					ret = ProtoCmd.ErrorCode.ERR_GIFT_ShareFaile;
 					break;
 				case 700:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_PUSH_BONUS_ALREADY_APPLY;
+					ret = ProtoCmd.ErrorCode.ERR_SIGN_IN_SignInAlready;
 					break;
 				case 701:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_PUSH_BONUS_CONFIGURE_EMPTY_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_SIGN_IN_NoGold;
 					break;
 				case 702:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_PUSH_REWARD_EMPTY_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_SIGN_IN_CardTypeErr;
 					break;
 				case 703:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_PUSH_REWARD_NULL_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_SIGN_IN_NoSignIn;
 					break;
 				case 704:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_PUSH_NOT_AVAILABLE_GAIN_TIMES;
+					ret = ProtoCmd.ErrorCode.ERR_SIGN_IN_CardNumNotEnough;
 					break;
 				case 705:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_PUSH1009_HAPPEND_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuTypeErr;
 					break;
 				case 706:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_PUSH_AWARD_CAUSE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftNotActive;
 					break;
 				case 707:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_PUSH_BATTLE_CAUSE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftHasTaken;
 					break;
 				case 730:
-					ret = ProtoCmd.ErrorCode.FUNCTION_NOT_SURPORT;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_SorceressIndexErr;
 					break;
 				case 731:
-					ret = ProtoCmd.ErrorCode.DEFAULT_SERVER_CANNOT_DELETE;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_PrayPackageLimit;
 					break;
 				case 732:
-					ret = ProtoCmd.ErrorCode.DISPLAY_NAME_ALREADY_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_ConfigFileErr;
 					break;
 				case 733:
-					ret = ProtoCmd.ErrorCode.CLIENT_RESOURCE_ID_ALREADY_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_NoMoney;
 					break;
 				case 734:
-					ret = ProtoCmd.ErrorCode.REMARK_IS_NOT_NULL;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_NoRune;
 					break;
 				case 735:
-					ret = ProtoCmd.ErrorCode.DISCOUNT_RANGE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_RunePackageLimit;
 					break;
 				case 736:
-					ret = ProtoCmd.ErrorCode.STATUS_CHANGE_FORBIDDEN;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_NoMaterial;
 					break;
 				case 737:
-					ret = ProtoCmd.ErrorCode.DATE_RANGE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_CanotDevourSelf;
 					break;
 				case 738:
-					ret = ProtoCmd.ErrorCode.DELETE_SERVER_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_SorceressNotActivate;
 					break;
 				case 739:
-					ret = ProtoCmd.ErrorCode.CHANGE_STATUS_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsActivate;
 					break;
 				case 740:
-					ret = ProtoCmd.ErrorCode.UPDATE_SERVER_INFO_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_NotHaveContractItem;
 					break;
 				case 741:
-					ret = ProtoCmd.ErrorCode.INSERT_SERVER_INFO_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsEnable;
 					break;
 				case 742:
-					ret = ProtoCmd.ErrorCode.CREATE_SERVER_FORM_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_SorceressCanotEnable;
 					break;
 				case 743:
-					ret = ProtoCmd.ErrorCode.NO_OSS_CONFIG_PERMISSION;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_NoDiamond;
 					break;
 				case 744:
-					ret = ProtoCmd.ErrorCode.NO_SUITABLE_IOS_PURCHASE;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_NoIntell;
 					break;
 				case 745:
-					ret = ProtoCmd.ErrorCode.PURCHASE_CONFIG_NOT_VALID;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_RuneLevelLimit;
 					break;
 				case 746:
-					ret = ProtoCmd.ErrorCode.DELETE_PURCHASE_CONFIG_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_HoleIDErr;
 					break;
 				case 747:
-					ret = ProtoCmd.ErrorCode.SERVER_PURCHASE_LOAD_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_RUNE_HoleNotEnable;
 					break;
 				case 760:
-					ret = ProtoCmd.ErrorCode.NOT_NORMAL_USER;
+					ret = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoStone;
 					break;
 				case 761:
-					ret = ProtoCmd.ErrorCode.GROUP_IS_FULL;
+					ret = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_LevelLimit;
 					break;
 				case 762:
-					ret = ProtoCmd.ErrorCode.ALREADY_NOT_LEADER;
+					ret = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoMaterial;
 					break;
 				case 763:
-					ret = ProtoCmd.ErrorCode.ALREADY_NOT_MEMBER;
+					ret = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_MaterialErr;
 					break;
 				case 764:
-					ret = ProtoCmd.ErrorCode.REQUEST_NOT_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoReform;
 					break;
 				case 765:
-					ret = ProtoCmd.ErrorCode.RESPONSE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoSpace;
 					break;
 				case 800:
-					ret = ProtoCmd.ErrorCode.HERO_LAST_ONE;
+					ret = ProtoCmd.ErrorCode.ERR_ENTERFB_LEVEL_INVALID;
 					break;
 				case 801:
-					ret = ProtoCmd.ErrorCode.NOT_MEMBER;
+					ret = ProtoCmd.ErrorCode.ERR_ENTERFB_POWER_INVALID;
 					break;
 				case 802:
-					ret = ProtoCmd.ErrorCode.NOT_TEAM_SETUP;
+					ret = ProtoCmd.ErrorCode.ERR_ENTERFB_UNLOCK_INVALID;
 					break;
 				case 803:
-					ret = ProtoCmd.ErrorCode.NOT_CAPTAIN;
+					ret = ProtoCmd.ErrorCode.ERR_ENTERFB_NUM_INVALID;
 					break;
 				case 804:
-					ret = ProtoCmd.ErrorCode.NEED_CAPTAIN_TO_KICK;
+					ret = ProtoCmd.ErrorCode.ERR_ENTERFB_TIME_INVALID;
 					break;
 				case 805:
-					ret = ProtoCmd.ErrorCode.LESS_PROTECT_TIME;
+					ret = ProtoCmd.ErrorCode.ERR_ENTERFB_ID_INVALID;
 					break;
 				case 806:
-					ret = ProtoCmd.ErrorCode.WAIT_FOR_VALIDATE_RESULT;
+					ret = ProtoCmd.ErrorCode.ERR_ENTERFB_START_INVALID;
 					break;
 				case 807:
-					ret = ProtoCmd.ErrorCode.CAN_NOT_ACTIVATE_PRE_BATTLE;
+					ret = ProtoCmd.ErrorCode.ERR_ENTERFB_NOT_TRIGGERED;
 					break;
 				case 808:
-					ret = ProtoCmd.ErrorCode.ID_IS_NULL;
+					ret = ProtoCmd.ErrorCode.ERR_ENTERFB_CD_INVALID;
 					break;
 				case 809:
-					ret = ProtoCmd.ErrorCode.OPERATE_TYPE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_ENTERFB_QUEST_INVALID;
 					break;
 				case 810:
-					ret = ProtoCmd.ErrorCode.TRIAL_COPY_VERIFY_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_AI_PLAYER_INVALID;
 					break;
 				case 811:
-					ret = ProtoCmd.ErrorCode.GROUP_STATUS_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_AI_FIGHTING_INVALID;
 					break;
 				case 812:
-					ret = ProtoCmd.ErrorCode.REQUEST_TIME_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_AI_READY_NUM_INVALID;
 					break;
 				case 813:
-					ret = ProtoCmd.ErrorCode.TIME_NOT_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_AI_PVAI_FIGHT_CD;
 					break;
 				case 814:
-					ret = ProtoCmd.ErrorCode.NEED_APPLY_11_CHAPTER_FIRST;
+					ret = ProtoCmd.ErrorCode.ERR_INVITER_INVALID;
 					break;
 				case 815:
-					ret = ProtoCmd.ErrorCode.NOT_YOURSELF_REQUES;
+					ret = ProtoCmd.ErrorCode.ERR_INVITER_IN_ROOM;
 					break;
 				case 816:
-					ret = ProtoCmd.ErrorCode.GROUP_NO_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_INVITEE_IN_ROOM;
 					break;
 				case 820:
-					ret = ProtoCmd.ErrorCode.BATTLE_ACTIVITY_END;
+					ret = ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_NOTCDSTATUS;
 					break;
 				case 821:
-					ret = ProtoCmd.ErrorCode.FROZEN_BY_OTHER_USER;
+					ret = ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_DIAMONDNOTENOUGH;
 					break;
 				case 830:
-					ret = ProtoCmd.ErrorCode.FG_NOT_ENOUGH_COIN_OF_ITEM;
+					ret = ProtoCmd.ErrorCode.ERR_COMPASS_NOITEMS;
 					break;
 				case 835:
-					ret = ProtoCmd.ErrorCode.FG_SHOP_ID_MISMATCH;
+					ret = ProtoCmd.ErrorCode.ERR_TREASURECHEST_INVALIDCHEST;
 					break;
 				case 836:
-					ret = ProtoCmd.ErrorCode.FG_SHOP_NOT_ENOUGH_COIN;
+					ret = ProtoCmd.ErrorCode.ERR_TREASURECHEST_NOFREECNT;
 					break;
 				case 837:
-					ret = ProtoCmd.ErrorCode.FG_NOT_ENOUGH_ITEM;
+					ret = ProtoCmd.ErrorCode.ERR_TREASURECHEST_CDSTATUS;
 					break;
 				case 838:
-					ret = ProtoCmd.ErrorCode.FG_NO_ENOUGH_ITEM_ON_SALE;
+					ret = ProtoCmd.ErrorCode.ERR_TREASURECHEST_VIPLEVELTOOLOW;
 					break;
 				case 840:
-					ret = ProtoCmd.ErrorCode.CHI_NOT_BOUGHT;
+					ret = ProtoCmd.ErrorCode.ERR_VIP_BUY_POWER_LIMIT;
 					break;
 				case 841:
-					ret = ProtoCmd.ErrorCode.CHI_ITEM_ID_MISMATCH;
+					ret = ProtoCmd.ErrorCode.ERR_VIP_BUY_LEVEL_LIMIT;
 					break;
 				case 842:
-					ret = ProtoCmd.ErrorCode.CHI_ARGUMENT_INVAILD;
+					ret = ProtoCmd.ErrorCode.ERR_VIP_CONSUME_CLEAR_CD;
 					break;
 				case 843:
-					ret = ProtoCmd.ErrorCode.CHI_NOT_ENOUGH_ITEM;
+					ret = ProtoCmd.ErrorCode.ERR_VIP_PHYSICAL_MAX_LIMIT;
 					break;
 				case 844:
-					ret = ProtoCmd.ErrorCode.CHI_OVER_DRAW_LIMIT;
+					ret = ProtoCmd.ErrorCode.ERR_VIP_PRAY_LEVEL_LIMIT;
 					break;
 				case 845:
-					ret = ProtoCmd.ErrorCode.CHI_TIREDNESS_ALREADY_FULL;
+					ret = ProtoCmd.ErrorCode.ERR_VIP_BUY_TYPE_INVALID;
 					break;
 				case 846:
-					ret = ProtoCmd.ErrorCode.CHI_FG_SHOP_CLOSED;
+					ret = ProtoCmd.ErrorCode.ERR_VIP_LEVEL_LIMIT;
 					break;
 				case 847:
-					ret = ProtoCmd.ErrorCode.CHI_PATCH_CLASS_MISMATCH;
+					ret = ProtoCmd.ErrorCode.ERR_VIP_BUY_MAX;
 					break;
 				case 860:
-					ret = ProtoCmd.ErrorCode.PLAYER_USER_COMMANDER_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_WIPE_ITEM_NOT_ENOUGH;
 					break;
 				case 861:
-					ret = ProtoCmd.ErrorCode.PLAYER_GROUP_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_WIPE_TYPE_INVALID;
 					break;
 				// 865 is listed before 862 to 864. Each label still matches only its own value.
 				case 865:
-					ret = ProtoCmd.ErrorCode.SERVER_BATTLE_RES_LIST_SERIALIZE_ERROR_DURING_REPORT;
+					ret = ProtoCmd.ErrorCode.ERR_DEATHTOWER_NOREFRESHTIMES;
 					break;
 				case 862:
-					ret = ProtoCmd.ErrorCode.BATTLE_PLAYER_NO_CACHE;
+					ret = ProtoCmd.ErrorCode.ERR_FB_HAS_CREATED;
 					break;
 				case 863:
-					ret = ProtoCmd.ErrorCode.BATTLE_PLAYER_NO_SERVER;
+					ret = ProtoCmd.ErrorCode.ERR_FB_CREATE_ROOM_FAIL;
 					break;
 				case 864:
-					ret = ProtoCmd.ErrorCode.SERVER_BATTLE_RES_LIST_TOO_LARGE;
+					ret = ProtoCmd.ErrorCode.ERR_FB_JOIN_ROOM_FAIL;
 					break;
 				case 880:
-					ret = ProtoCmd.ErrorCode.LANTERN_GREETING_CD_NOT_END;
+					ret = ProtoCmd.ErrorCode.ERR_PVP_CREATE_REPEAT;
 					break;
 				case 881:
-					ret = ProtoCmd.ErrorCode.LANTERN_GREETING_CD_NOT_END_7780;
+					ret = ProtoCmd.ErrorCode.ERR_PVP_JOIN_REPEAT;
 					break;
 				case 882:
-					ret = ProtoCmd.ErrorCode.LANTERN_GREETING_CD_NOT_END_7781;
+					ret = ProtoCmd.ErrorCode.ERR_PVP_CAN_NOT_FIND;
 					break;
 				case 883:
-					ret = ProtoCmd.ErrorCode.LANTERN_GREETING_CD_NOT_END_7782;
+					ret = ProtoCmd.ErrorCode.ERR_PVP_CREATE_FAIL;
 					break;
 				case 900:
-					ret = ProtoCmd.ErrorCode.NO_USER_COMMANDER_DATA;
+					ret = ProtoCmd.ErrorCode.ERR_WING_TYPE_INVALID;
 					break;
 				case 901:
-					ret = ProtoCmd.ErrorCode.NO_USER_COPY_PLAY_DATA;
+					ret = ProtoCmd.ErrorCode.ERR_WING_SWAP_INVALID;
 					break;
 				case 902:
-					ret = ProtoCmd.ErrorCode.TEACHER_LIMIT;
+					ret = ProtoCmd.ErrorCode.ERR_WING_LOCK_INVALID;
 					break;
 				case 903:
-					ret = ProtoCmd.ErrorCode.NO_TRIAL_COPY_DATA;
+					ret = ProtoCmd.ErrorCode.ERR_WING_UNLOCK_MAXID_INVALID;
 					break;
 				case 904:
-					ret = ProtoCmd.ErrorCode.TARGET_USER_NO_TRAIN_DATA;
+					ret = ProtoCmd.ErrorCode.ERR_WING_UNLOCK_PLAYER_INVALID;
 					break;
 				case 905:
-					ret = ProtoCmd.ErrorCode.NO_COPY_SHOP_DATA;
+					ret = ProtoCmd.ErrorCode.ERR_WING_UNLOCK_LEVEL_INVALID;
 					break;
 				case 906:
-					ret = ProtoCmd.ErrorCode.COPY_SHOP_REMAIN_COUNT_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_INVALID;
 					break;
 				case 907:
-					ret = ProtoCmd.ErrorCode.TEACHER_REWARD_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_FREE_NUM;
 					break;
 				case 910:
-					ret = ProtoCmd.ErrorCode.BLOCK_NOT_LOADED_READY;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_INVALID;
 					break;
 				case 911:
-					ret = ProtoCmd.ErrorCode.BLOCK_NOT_IN_VISIBLE_RANGE;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_NOTOPEN;
 					break;
 				case 912:
-					ret = ProtoCmd.ErrorCode.BLOCK_SERVER_INVALID_ID;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_CHIP_NOTENOUGH;
 					break;
 				case 913:
-					ret = ProtoCmd.ErrorCode.BLOCK_SERVER_TYPE_MISMATCH;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_INVALID;
 					break;
 				case 914:
-					ret = ProtoCmd.ErrorCode.REWARD_GOLD_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_CALLED;
 					break;
 				case 915:
-					ret = ProtoCmd.ErrorCode.SURVIVAL_BATTLESCORE_LVL_REQUIRE;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNCALLED;
 					break;
 				case 916:
-					ret = ProtoCmd.ErrorCode.SURVIVAL_AWAITMODULE_LVL_REQUIRE;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOADED;
 					break;
 				case 917:
-					ret = ProtoCmd.ErrorCode.SURVIVAL_BATTLEMODULE_LVL_REQUIRE;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNLOADED;
 					break;
 				case 918:
-					ret = ProtoCmd.ErrorCode.SURVIVAL_NOT_MEETS_CONFIG_REQUIREMENT;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_NOTMATCH;
 					break;
 				case 919:
-					ret = ProtoCmd.ErrorCode.ENTERBLOCK_LVL_NOT_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_QUALITY_FULL;
 					break;
 				case 920:
-					ret = ProtoCmd.ErrorCode.COGENERATOR_CANT_LEFT_WHEN_BATTLE;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOCK_INVALID;
 					break;
 				case 922:
-					ret = ProtoCmd.ErrorCode.BLOCK_SERVER_BACKEND_NOTIFICATION_ARGUMENTS_MISSING;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_LOADED;
 					break;
 				case 923:
-					ret = ProtoCmd.ErrorCode.BLOCK_SERVER_TRANSPORT_PATH_PARSE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_INVALID;
 					break;
 				case 924:
-					ret = ProtoCmd.ErrorCode.INSTANCE_BLOCK_APPLY_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_SLOT_INVALID;
 					break;
 				case 925:
-					ret = ProtoCmd.ErrorCode.INSTANCE_DISSOLVED_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_FIGHTING;
 					break;
 				// 51003 is far outside the surrounding 900 range. It must stay as written, because
 				// the server sends that exact number for this outcome.
 				case 51003:
-					ret = ProtoCmd.ErrorCode.ACTIVITY_MU_RANK_NOT_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_PSYCHIC_CHALLENG_MAX_COUNT;
 					break;
 				case 930:
-					ret = ProtoCmd.ErrorCode.SLG_BUILDING_NOT_ON_TOP_OF_NORMAL_TILE;
+					ret = ProtoCmd.ErrorCode.ERR_TRANSFORM_TRANSFORMED;
 					break;
 				case 931:
-					ret = ProtoCmd.ErrorCode.SLG_TILE_NOT_EXPLORED;
+					ret = ProtoCmd.ErrorCode.ERR_TRANSFORM_MOON_NOTFULL;
 					break;
 				case 932:
-					ret = ProtoCmd.ErrorCode.SLG_TILE_CLASS_MISMATCH;
+					ret = ProtoCmd.ErrorCode.ERR_TRANSFORM_NOTFIGHTING;
 					break;
 				case 940:
-					ret = ProtoCmd.ErrorCode.TOWER_DUPLICATED_LEVEL_ID;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_INVALID;
 					break;
 				case 941:
-					ret = ProtoCmd.ErrorCode.TOWER_MISSING_START_TIME;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_INVALID;
 					break;
 				case 942:
-					ret = ProtoCmd.ErrorCode.TOWER_END_TIME_BEFORE_START_TIME;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_PLAYER;
 					break;
 				case 943:
-					ret = ProtoCmd.ErrorCode.TOWER_END_TIME_BEFORE_CURR_TIME;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_STATE_INVALID;
 					break;
 				case 944:
-					ret = ProtoCmd.ErrorCode.TOWER_CANNOT_ADD_MORE_TOWER_FLOOR;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_TIME_INVALID;
 					break;
 				case 945:
-					ret = ProtoCmd.ErrorCode.TOWER_INVALID_JSON_FIELD;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_NUM_INVALID;
 					break;
 				case 946:
-					ret = ProtoCmd.ErrorCode.TOWER_UPDATE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_GEN_MINE_CD;
 					break;
 				case 947:
-					ret = ProtoCmd.ErrorCode.TOWER_DELETE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_WAR_TIME_INVALID;
 					break;
 				case 948:
-					ret = ProtoCmd.ErrorCode.TOWER_UPDATE_FAILED_CACHE_MISSED;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_DEFEND;
 					break;
 				case 949:
-					ret = ProtoCmd.ErrorCode.TOWER_DELETE_FAILED_NO_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_JOIN;
 					break;
 				case 950:
-					ret = ProtoCmd.ErrorCode.SERVER_USERS_PREDISPATCH_REVERTING;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_ATTACK;
 					break;
 				case 951:
-					ret = ProtoCmd.ErrorCode.SERVER_USERS_BALANCE_DIRECTION_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_HAS_NOT_START;
 					break;
 				case 952:
-					ret = ProtoCmd.ErrorCode.SERVER_USERS_BALANCE_NOT_COMPLETED;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_ATTACK_CD;
 					break;
 				case 960:
-					ret = ProtoCmd.ErrorCode.SLG_CANNOT_FIND_CONFIG_ON_SERVER;
+					ret = ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_FULL;
 					break;
 				case 961:
-					ret = ProtoCmd.ErrorCode.SLG_NOT_ENOUGH_RES;
+					ret = ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_NOT_FULL;
 					break;
 				case 962:
-					ret = ProtoCmd.ErrorCode.SLG_NO_PLOT_OWNED;
+					ret = ProtoCmd.ErrorCode.ERR_MRANK_PRESTIGE_NOT_ENOUGH;
 					break;
 				case 963:
-					ret = ProtoCmd.ErrorCode.SLG_NO_CONFIG;
+					ret = ProtoCmd.ErrorCode.ERR_MRANK_STAGE_FULL;
 					break;
 				case 964:
-					ret = ProtoCmd.ErrorCode.SLG_NO_EMERGENCY_BOARD;
+					ret = ProtoCmd.ErrorCode.ERR_MRANK_PLAYER_LEVEL_TOOLOW;
 					break;
 				case 965:
-					ret = ProtoCmd.ErrorCode.SLG_HERO_NOT_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_MRANK_FB_NOT_PASS;
 					break;
 				case 966:
-					ret = ProtoCmd.ErrorCode.SLG_HERO_CONFLICT;
+					ret = ProtoCmd.ErrorCode.ERR_MRANK_CONTRIB_NOT_ENOUGH;
 					break;
 				case 980:
-					ret = ProtoCmd.ErrorCode.MOVE_CITY_USED;
+					ret = ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_EXISTS;
 					break;
 				case 981:
-					ret = ProtoCmd.ErrorCode.MOVE_CITY_ERROR_1;
+					ret = ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_ACTIVE;
 					break;
 				case 982:
-					ret = ProtoCmd.ErrorCode.MOVE_CITY_ERROR_2;
+					ret = ProtoCmd.ErrorCode.ERR_ACTIVITY_TAKEN;
 					break;
 				case 983:
-					ret = ProtoCmd.ErrorCode.MOVE_CITY_WORLD_SERVER_IS_NULL;
+					ret = ProtoCmd.ErrorCode.ERR_ACTIVITY_IS_END;
 					break;
 				case 990:
-					ret = ProtoCmd.ErrorCode.SERVER_IS_OPERATING;
+					ret = ProtoCmd.ErrorCode.ERR_REWARD_NOT_EXISTS;
 					break;
 				case 991:
-					ret = ProtoCmd.ErrorCode.CLIENT_SETTING_TO_HIGH;
+					ret = ProtoCmd.ErrorCode.ERR_REWARD_TAKEN;
 					break;
 				case 1000:
-					ret = ProtoCmd.ErrorCode.OSS_GET_OBJECT_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_LOTTERY_NO_TICKET;
 					break;
 				case 1001:
-					ret = ProtoCmd.ErrorCode.OSS_PARSE_OBJECT_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_LOTTERY_NO_REWARD;
 					break;
 				case 1011:
-					ret = ProtoCmd.ErrorCode.VISUAL_LEVEL_PARAEMTER_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_IS_INVITED;
 					break;
 				case 1012:
-					ret = ProtoCmd.ErrorCode.VISUAL_LEVEL_NOT_UNLOCKED;
+					ret = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CODE_ERR;
 					break;
 				case 1013:
-					ret = ProtoCmd.ErrorCode.VISUAL_LEVEL_SEED_COEFFICIENT_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CANOT_INVITE_YOURSELF;
 					break;
 				case 1014:
-					ret = ProtoCmd.ErrorCode.VISUAL_LEVEL_BATTLE_CLASS_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_LEVEL_LIMIT;
 					break;
 				case 1020:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_1;
+					ret = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CREATE;
 					break;
 				case 1021:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_2;
+					ret = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_JOIN;
 					break;
 				case 1022:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_3;
+					ret = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_LEAVE;
 					break;
 				case 1023:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_4;
+					ret = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIND;
 					break;
 				case 1024:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_5;
+					ret = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_ALL_READY;
 					break;
 				case 1025:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_6;
+					ret = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CANT_NOT_ENTER;
 					break;
 				case 1026:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_7;
+					ret = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_PASSWORD_INVALID;
 					break;
 				case 1027:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_8;
+					ret = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIGHT_INVALID;
 					break;
 				case 1028:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_9;
+					ret = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_ROLE_INVALID;
 					break;
 				case 1029:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_10;
+					ret = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_REQ_PASSWD;
 					break;
 				case 1030:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_11;
+					ret = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_REQ_FIGHT;
 					break;
 				case 1031:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_12;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_EXISTS;
 					break;
 				case 1032:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_13;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NOT_EXIST;
 					break;
 				case 1033:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_14;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NUM;
 					break;
 				case 1034:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_15;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_NAME_EXISTS;
 					break;
 				case 1035:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_16;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_NAME_INVALID;
 					break;
 				case 1036:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_17;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PLAYER_HAS_GUILD;
 					break;
 				case 1037:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_18;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_GUILD_NOT_EXISTS;
 					break;
 				case 1038:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_19;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_POWER_NOT_ENOUGH;
 					break;
 				case 1039:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_20;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_APPLY_NOT_EXIST;
 					break;
 				case 1040:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_21;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_LEADER_LEAVE_INVALID;
 					break;
 				case 1041:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_22;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_POSITION_FULL;
 					break;
 				case 1042:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_23;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_KICK_POSITION;
 					break;
 				case 1043:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_24;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_LEADER;
 					break;
 				case 1044:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_25;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_CREATE_MONEY;
 					break;
 				case 1045:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_26;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_GUILD;
 					break;
 				case 1046:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_27;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_PROTECTED_CD;
 					break;
 				case 1047:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_28;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_MONEY;
 					break;
 				case 1048:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_29;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_DIAMOND;
 					break;
 				case 1049:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_30;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_RATIO;
 					break;
 				case 1050:
-					ret = ProtoCmd.ErrorCode.TOP_GACHA_STAGE_NEED_31;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_POSITION;
 					break;
 				// 7785 sits among the 1000-range codes. Like 51003, only its numeric value
 				// matters, not where the label is placed.
 				case 7785:
-					ret = ProtoCmd.ErrorCode.ITEM_NOT_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_GUEST_LOGIN;
 					break;
 				case 1101:
-					ret = ProtoCmd.ErrorCode.USER_HANDLE_LIST_NOT_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_EXISTS;
 					break;
 				case 1102:
-					ret = ProtoCmd.ErrorCode.USER_HANDLE_LIST_IN_SELF_BLACKLIST;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_OWNER;
 					break;
 				case 1103:
-					ret = ProtoCmd.ErrorCode.IN_CONTACTS_BLACKLIST;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_OWN_NUM;
 					break;
 				case 1104:
-					ret = ProtoCmd.ErrorCode.TARGET_IN_SEVEN_DAY_PROTECTION;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_HAS_ATTACK;
 					break;
 				case 1105:
-					ret = ProtoCmd.ErrorCode.EXCEED_MAX_ALLOWED_STRANGER_NUM;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_COOLTIME;
 					break;
 				case 1201:
-					ret = ProtoCmd.ErrorCode.SOCIAL_NOT_FRIEND;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_WAR_RANK_INVALID;
 					break;
 				case 1202:
-					ret = ProtoCmd.ErrorCode.MY_FRIEND_NUM_REACH_SOCIAL_LIMIT;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_START;
 					break;
 				case 1205:
-					ret = ProtoCmd.ErrorCode.TITLE_FAVORITES_KEY_INVALID;
+					ret = ProtoCmd.ErrorCode.ERR_GUILD_WAR_MEMBER_NOT_MATCH;
 					break;
 				case 1301:
-					ret = ProtoCmd.ErrorCode.GUILD_TEAM_RAID_SAME_HERO;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_PVP_INVITEE_VALID;
 					break;
 				case 1302:
-					ret = ProtoCmd.ErrorCode.GUILD_TEAM_RAID_BATTLE_TYPE_INVALID;
+					ret = ProtoCmd.ErrorCode.ERR_CHAT_PVP_IN_TEAM;
 					break;
 				case 1321:
-					ret = ProtoCmd.ErrorCode.CANT_JUMP_DIRECT_IN_ACTIVITY;
+					ret = ProtoCmd.ErrorCode.ERR_TIME_LIMITED_GIFT_NOT_EXISTS;
 					break;
 				case 1331:
-					ret = ProtoCmd.ErrorCode.SENATE_TRAVEL_ALREADY_STARTED;
+					ret = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_FREE_REFRESH;
 					break;
 				case 1332:
-					ret = ProtoCmd.ErrorCode.SENATE_TRAVEL_NOT_AVAILABLE;
+					ret = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_DOING;
 					break;
 				case 1333:
-					ret = ProtoCmd.ErrorCode.SENATE_TRAVEL_NOT_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_EXISTS;
 					break;
 				case 1334:
-					ret = ProtoCmd.ErrorCode.SENATE_EVENT_NOT_AVAILABLE;
+					ret = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_FINISH;
 					break;
 				case 1335:
-					ret = ProtoCmd.ErrorCode.SENATE_EVENT_ALREADY_SOLVED;
+					ret = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_FINISH;
 					break;
 				case 1336:
-					ret = ProtoCmd.ErrorCode.SENATE_EVENT_NOT_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CANNOT_ACCEPT;
 					break;
 				case 1337:
-					ret = ProtoCmd.ErrorCode.SENATE_FUNCTION_NOT_OPEN;
+					ret = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CD;
 					break;
 				case 1338:
-					ret = ProtoCmd.ErrorCode.SENATE_EVENT_ALREADY_AVAILABLE;
+					ret = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NUM_LIMIT;
 					break;
 				case 1339:
-					ret = ProtoCmd.ErrorCode.SENATE_EVENT_NOT_ENOUGH_TO_EXECUTE;
+					ret = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_LUCK_LEAF;
 					break;
 				case 1341:
-					ret = ProtoCmd.ErrorCode.SENATE_USE_HINT_FAIL;
+					ret = ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD;
 					break;
 				case 1342:
-					ret = ProtoCmd.ErrorCode.SENATE_BUFF_SYSTEM_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD;
 					break;
 				case 1343:
-					ret = ProtoCmd.ErrorCode.TRAVEL_NO_CONFIG;
+					ret = ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD_MUTI;
 					break;
 				case 1344:
-					ret = ProtoCmd.ErrorCode.TRAVEL_STATE_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD_MUTI;
 					break;
 				case 1350:
-					ret = ProtoCmd.ErrorCode.MAGIC_WELL_PANIC_FAILED;
+					ret = ProtoCmd.ErrorCode.ERR_RED_PACKET_NOT_EXISTS;
 					break;
 				case 1351:
-					ret = ProtoCmd.ErrorCode.MAGIC_WELL_COMMANDER_DISMATCH;
+					ret = ProtoCmd.ErrorCode.ERR_RED_PACKET_NUM_LIMIT;
 					break;
 				case 1352:
-					ret = ProtoCmd.ErrorCode.MAGIC_WELL_INVALID_INDEX;
+					ret = ProtoCmd.ErrorCode.ERR_RED_PACKET_NO_RED_PACKET;
 					break;
 				case 1353:
-					ret = ProtoCmd.ErrorCode.MAGIC_WELL_INVALID_ACTION;
+					ret = ProtoCmd.ErrorCode.ERR_RED_PACKET_GRABBED;
 					break;
 				case 1360:
-					ret = ProtoCmd.ErrorCode.LABORATORY_ENGINEER_IN_USE;
+					ret = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NOT_EXISTS;
 					break;
 				case 1361:
-					ret = ProtoCmd.ErrorCode.LABORATORY_SLOT_IN_USE;
+					ret = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_IS_ACTIVE;
 					break;
 				case 1362:
-					ret = ProtoCmd.ErrorCode.LABORATORY_ENGINEER_IS_IDLE;
+					ret = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_CAN_NOT_ACTIVE;
 					break;
 				case 1363:
-					ret = ProtoCmd.ErrorCode.LABORATORY_ENGINEER_NO_PLUGIN;
+					ret = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_PRE_PET_ORDER_LIMIT;
 					break;
 				case 1364:
-					ret = ProtoCmd.ErrorCode.LABORATORY_PLUGIN_NO_GUN_TYPE;
+					ret = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_LEVEL_LIMIT;
 					break;
 				case 1365:
-					ret = ProtoCmd.ErrorCode.LABORATORY_PLUGIN_EQUIP_ALIGN_TO_UPGRADE;
+					ret = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_LIMIT;
 					break;
 				case 1366:
-					ret = ProtoCmd.ErrorCode.LABORATORY_PLUGIN_EQUIP_NO_GUN_TYPE;
+					ret = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_MAX;
 					break;
 				case 1367:
-					ret = ProtoCmd.ErrorCode.LABORATORY_WRONG_SPACE_AXIS;
+					ret = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NEED_LEVEL;
 					break;
 				case 1370:
-					ret = ProtoCmd.ErrorCode.OUTSIDE_TRAINING_PATCH_ID_WRONG;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGENOTSAME;
 					break;
 				case 1371:
-					ret = ProtoCmd.ErrorCode.OUTSIDE_TRAINING_PATCH_TYPE_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGEFULL;
 					break;
 				case 1372:
-					ret = ProtoCmd.ErrorCode.OUTSIDE_TRAINING_PATCH_REACHED_MAX_SIZE;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_POSINVALID;
 					break;
 				case 1373:
-					ret = ProtoCmd.ErrorCode.OUTSIDE_TRAINING_PATCH_NO_ROOM;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPEINVALID;
 					break;
 				case 1374:
-					ret = ProtoCmd.ErrorCode.OUTSIDE_TRAINING_PATCH_MAX_SIZE_REACHED;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPENOTSAME;
 					break;
 				case 1375:
-					ret = ProtoCmd.ErrorCode.OUTSIDE_TRAINING_PATCH_SLOT_NOT_EMPTY;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEFAILED;
 					break;
 				case 1376:
-					ret = ProtoCmd.ErrorCode.OUTSIDE_TRAINING_ACTIVE_HEROS_NO_EMPTY;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STRENGTHENFULL;
 					break;
 				case 1377:
-					ret = ProtoCmd.ErrorCode.OUTSIDE_TRAINING_HERO_INACTIVE;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEMATERIALNOTENOUGH;
 					break;
 				case 1378:
-					ret = ProtoCmd.ErrorCode.OUTSIDE_TRAINING_CLASS_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_COMPOSEMATERIALNOTENOUGH;
 					break;
 				case 1380:
-					ret = ProtoCmd.ErrorCode.RECRUIT_HERO_TYPE_MISMATCH;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_NOT_EXISTS;
 					break;
 				case 1381:
-					ret = ProtoCmd.ErrorCode.RECRUIT_PUT_EMPTY;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_STEPUP_ITEM;
 					break;
 				case 1382:
-					ret = ProtoCmd.ErrorCode.RECRUIT_PUT_INELIGIBILITY;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_BIND_ITEM;
 					break;
 				case 1383:
-					ret = ProtoCmd.ErrorCode.RECRUIT_PUT_OVER_USE_TIMES;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_BING_LEVEL;
 					break;
 				case 1384:
-					ret = ProtoCmd.ErrorCode.RECRUIT_PUT_ALREADY_EXISTS;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_ITEM;
 					break;
 				case 1385:
-					ret = ProtoCmd.ErrorCode.RECRUIT_NOT_STARTED;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_FAIL;
 					break;
 				case 1386:
-					ret = ProtoCmd.ErrorCode.RECRUIT_NOT_FINISHED;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_ADD_OFFLINE_EXP;
 					break;
 				case 1387:
-					ret = ProtoCmd.ErrorCode.RECRUIT_REWARD_ALREADY_GAINED;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_LEVEL;
 					break;
 				case 1388:
-					ret = ProtoCmd.ErrorCode.RECRUIT_DEMAND_NOT_ENOUGH;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_SAME_TYPE_HAVE;
 					break;
 				case 1389:
-					ret = ProtoCmd.ErrorCode.RECRUIT_ACTION_LOCKED;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_CREATE_FAIL;
 					break;
 				case 1390:
-					ret = ProtoCmd.ErrorCode.RECRUIT_INTERVAL_TOO_SHORT;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_LEVEL;
 					break;
 				case 1391:
-					ret = ProtoCmd.ErrorCode.RECRUIT_PAYOUT_NOT_RIGHT;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_STEP;
 					break;
 				case 1392:
-					ret = ProtoCmd.ErrorCode.RECRUIT_TYPE_MISMATCH;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_FOUND;
 					break;
 				case 1393:
-					ret = ProtoCmd.ErrorCode.RECRUIT_STAGE_MISMATCH;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_ENOUGH;
 					break;
 				case 1394:
-					ret = ProtoCmd.ErrorCode.RECRUIT_REFRESH_NOT_READY;
+					ret = ProtoCmd.ErrorCode.ERR_MERCENARY_BATTLE_LEV;
 					break;
 				case 1400:
-					ret = ProtoCmd.ErrorCode.PVP_ACTIVITY_SELECTION_NOT_ALLOW_TRAIN_HERO_OR_ITEM;
+					ret = ProtoCmd.ErrorCode.ERR_FLOWER_NOT_FREE;
 					break;
 				case 1401:
-					ret = ProtoCmd.ErrorCode.PVP_PARTY_REMAIN_VOTE_COUNT_EMPTY;
+					ret = ProtoCmd.ErrorCode.ERR_FLOWER_NO_FREE_COUNT;
 					break;
 				case 1402:
-					ret = ProtoCmd.ErrorCode.PVP_PARTY_OPERATION_FAILURE;
+					ret = ProtoCmd.ErrorCode.ERR_FLOWER_NO_GIVE_NUM_LIMIT;
 					break;
 				case 1410:
-					ret = ProtoCmd.ErrorCode.FRIENDSHIP_HERO_WISHLIST_EMPTY;
+					ret = ProtoCmd.ErrorCode.ERR_GEM_CUT_INVALID;
 					break;
 				case 1411:
-					ret = ProtoCmd.ErrorCode.FRIENDSHIP_FRIEND_PERMISSION_DENY;
+					ret = ProtoCmd.ErrorCode.ERR_GEM_CUT_VALUE_LIMIT;
 					break;
 				case 1450:
-					ret = ProtoCmd.ErrorCode.STYLE_PURCHASE_ALREADY_HAS;
+					ret = ProtoCmd.ErrorCode.ERR_GAMETIMER_ORDER_NO_GUILD;
 					break;
 				case 1471:
-					ret = ProtoCmd.ErrorCode.USER_IS_NOT_EQUAL_ROLE;
+					ret = ProtoCmd.ErrorCode.ERR_WING_HAS_TRANSFORM;
 					break;
 				case 1500:
-					ret = ProtoCmd.ErrorCode.PLAY_PORTRAITS_NO_PERMISSION;
+					ret = ProtoCmd.ErrorCode.ERR_RANK_NO_REWARD;
 					break;
 				case 1551:
-					ret = ProtoCmd.ErrorCode.PARTY_VOTE_LOWER21_OR_MAX_FORBIDDEN;
+					ret = ProtoCmd.ErrorCode.ERR_ACCOUNT_NULL;
 					break;
 				case 1561:
-					ret = ProtoCmd.ErrorCode.ADVENTURE_USER_LEVEL_REACH_MAX;
+					ret = ProtoCmd.ErrorCode.ERR_TREASURE_NUM_INVALID;
 					break;
 				case 1562:
-					ret = ProtoCmd.ErrorCode.ADVENTURE_PENDING_WAIT_TIME;
+					ret = ProtoCmd.ErrorCode.ERR_TREASURE_ID_INVALID;
 					break;
 				case 1563:
-					ret = ProtoCmd.ErrorCode.ADVENTURE_DUNGEON_INVALID;
+					ret = ProtoCmd.ErrorCode.ERR_TREASURE_LEVEL_INVALID;
 					break;
 				case 1570:
-					ret = ProtoCmd.ErrorCode.ARENA_BATTLE_INFO_ALREADY_SET;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_MARSFILE_ERROR;
 					break;
 				case 1571:
-					ret = ProtoCmd.ErrorCode.ARENA_BATTLE_HERO_COUNT_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_MARS_BIZHONG_ERROR;
 					break;
 				case 1572:
-					ret = ProtoCmd.ErrorCode.ARENA_BATTLE_SAME_HERO_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_CREATE_LEVEL_ERROR;
 					break;
 				case 1573:
-					ret = ProtoCmd.ErrorCode.ARENA_BATTLE_HERO_NOT_BELONG_TO_USER;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_CREATE_MILISTAGE_ERROR;
 					break;
 				case 1574:
-					ret = ProtoCmd.ErrorCode.ARENA_BATTLE_INFO_NOT_SET;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_CREATE_PRESTIGE_ERROR;
 					break;
 				case 1575:
-					ret = ProtoCmd.ErrorCode.ARENA_WIN_STREAK_NOT_UNLOCK;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_CREATE_ERROR;
 					break;
 				case 1576:
-					ret = ProtoCmd.ErrorCode.ARENA_WIN_STREAK_ALREADY_GET_REWARD;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_CLICK_PARAM_ERROR;
 					break;
 				case 1577:
-					ret = ProtoCmd.ErrorCode.ARENA_WIN_STREAK_MUST_EXACT_MATCH_MAX_LIMITED_CONFIG;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_OPTTYPE_ERROR;
 					break;
 				case 1578:
-					ret = ProtoCmd.ErrorCode.ARENA_NO_WIN_STREAK_CHANCE;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_PRESTIGE_ERROR;
 					break;
 				case 1579:
-					ret = ProtoCmd.ErrorCode.ARENA_BATTLE_OP_COUNT_ERROR;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_MATERIAL_ERROR;
 					break;
 				case 1580:
-					ret = ProtoCmd.ErrorCode.ARENA_BATTLE_OP_NOT_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_COST_MATERIAL_ERROR;
 					break;
 				case 1581:
-					ret = ProtoCmd.ErrorCode.ARENA_BATTLE_OP_AFTER_DEAD;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_LEVEL_ERROR;
 					break;
 				case 1582:
-					ret = ProtoCmd.ErrorCode.ARENA_BATTLE_OP_TIME_LIMIT;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_STEPS_ERROR;
 					break;
 				case 1583:
-					ret = ProtoCmd.ErrorCode.ARENA_BATTLE_OP_UNUSUAL;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_MAT_COMP_TID_ERROR;
 					break;
 				case 1584:
-					ret = ProtoCmd.ErrorCode.ARENA_BATTLE_FORMATION_NOT_EXIST;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_COUNT_ERROR;
 					break;
 				case 1585:
-					ret = ProtoCmd.ErrorCode.ARENA_BATTLE_RESULT_NOT_MATCH;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_GUILD_WORSHIP_OPTTYPE_ERR;
 					break;
 				case 1586:
-					ret = ProtoCmd.ErrorCode.ARENA_CUR_RANK_NOT_FIT_IN_STREAK_RANK;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_LEVEL_ERROR;
 					break;
 				case 1587:
-					ret = ProtoCmd.ErrorCode.ARENA_BUY_ARENA_CHANCE_FAIL;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_DIAMOND_ERR;
 					break;
 				case 1588:
-					ret = ProtoCmd.ErrorCode.ARENA_WIN_STREAK_ALREADY_CHANGE_OPPONENT;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_GUILD_ARES_ERROR;
 					break;
 				case 1589:
-					ret = ProtoCmd.ErrorCode.ARENA_WIN_STREAK_OVER_CONFIG;
+					ret = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_ERR;
 					break;
 				// Any number without a case lands here, including values the server adds before
 				// this table is updated.

@@ -36,7 +36,7 @@ public sealed partial class DTOSerializer : TypeModel {
 		// OK is the default and is omitted for the same reason as a zero oper_type: a reader that
 		// sees no field 2 takes it as OK. The header is written only inside this branch, so an OK
 		// result adds no bytes at all.
-		if (obj.ret != ProtoCmd.ErrorCode.OK) {
+		if (obj.ret != ProtoCmd.ErrorCode.ERR_SUCCESS) {
 			// The header for field 2, (2 << 3) | 0 = 0x10, goes out before the value is chosen. If
 			// the switch falls through to the default case and throws, this header is already in
 			// the output, and the partly written message must not be sent.
@@ -47,1955 +47,1955 @@ public sealed partial class DTOSerializer : TypeModel {
 			switch(obj.ret) {
 				// Cannot be reached, because the enclosing check already excludes OK. It only
 				// keeps the mapping complete.
-				case ProtoCmd.ErrorCode.OK:
+				case ProtoCmd.ErrorCode.ERR_SUCCESS:
 					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case ProtoCmd.ErrorCode.INTERNAL_MISC:
+				case ProtoCmd.ErrorCode.ERR_UNKNOWN:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case ProtoCmd.ErrorCode.DB_NOT_INITED:
+				case ProtoCmd.ErrorCode.ERR_VERIFY_FAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case ProtoCmd.ErrorCode.CLIENT_MSG:
+				case ProtoCmd.ErrorCode.ERR_CHECKNAME_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case ProtoCmd.ErrorCode.UNKNOWN_CMD:
+				case ProtoCmd.ErrorCode.ERR_CREATECHAR_DB:
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVER_ERROR:
+				case ProtoCmd.ErrorCode.ERR_APPPLCHECK_CONN:
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case ProtoCmd.ErrorCode.TIMEOUT:
+				case ProtoCmd.ErrorCode.ERR_APPPLCHECK_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case ProtoCmd.ErrorCode.UNKNOWN_ACCOUNT:
+				case ProtoCmd.ErrorCode.ERR_APPPLINVOICE_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case ProtoCmd.ErrorCode.PASSWORD_ERR:
+				case ProtoCmd.ErrorCode.ERR_APPPLINVOICE_DEALING:
 					ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case ProtoCmd.ErrorCode.CHARACTOR_UNENOUGH:
+				case ProtoCmd.ErrorCode.ERR_CHANGENAME_CD:
 					ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case ProtoCmd.ErrorCode.CHARACTOR_FAILT:
+				case ProtoCmd.ErrorCode.ERR_APPNOT_SUPPORT:
 					ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case ProtoCmd.ErrorCode.NAME_ALREAD_EXIST:
+				case ProtoCmd.ErrorCode.ERR_SERVER_OPEN_INTERNAL:
 					ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
-				case ProtoCmd.ErrorCode.MENU_ALREAD_EXIST:
+				case ProtoCmd.ErrorCode.ERR_GAME_VERSION:
 					ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 					break;
-				case ProtoCmd.ErrorCode.JOIN_LIMITED:
+				case ProtoCmd.ErrorCode.ERR_GAME_PASSWD:
 					ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 					break;
-				case ProtoCmd.ErrorCode.CHANGE_MENU:
+				case ProtoCmd.ErrorCode.ERR_MUTI_LOGIN:
 					ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 					break;
-				case ProtoCmd.ErrorCode.CHANGE_ERROR_STICK:
+				case ProtoCmd.ErrorCode.ERR_MUTI_NAME:
 					ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 					break;
-				case ProtoCmd.ErrorCode.STICK_NOT_ENOUGH:
+				case ProtoCmd.ErrorCode.ERR_NOGAMESERVER:
 					ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 					break;
-				case ProtoCmd.ErrorCode.EXP_MUL_POINT_ERROR:
+				case ProtoCmd.ErrorCode.ERR_NOFINDSERVER:
 					ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 					break;
-				case ProtoCmd.ErrorCode.LV_MUL_POINT_ERROR:
+				case ProtoCmd.ErrorCode.ERR_ACCESSNOSTART:
 					ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 					break;
-				case ProtoCmd.ErrorCode.MUL_EXP_POINT_ERROR:
+				case ProtoCmd.ErrorCode.ERR_USERMAX:
 					ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 					break;
-				case ProtoCmd.ErrorCode.MUL_LV_POINT_ERROR:
+				case ProtoCmd.ErrorCode.ERR_CDKEY_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 					break;
-				case ProtoCmd.ErrorCode.MUL_MONEY_ERROR:
+				case ProtoCmd.ErrorCode.ERR_CDKEY_USED:
 					ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 					break;
-				case ProtoCmd.ErrorCode.MUL_PT_ERROR:
+				case ProtoCmd.ErrorCode.ERR_ACCESS_NOT_EXISTS:
 					ProtoBuf.ProtoWriter.WriteInt32(22, dest);
 					break;
-				case ProtoCmd.ErrorCode.MONEY_ERROR:
+				case ProtoCmd.ErrorCode.ERR_ACCESS_HAS_LOGIN:
 					ProtoBuf.ProtoWriter.WriteInt32(23, dest);
 					break;
-				case ProtoCmd.ErrorCode.PT_ERROR:
+				case ProtoCmd.ErrorCode.ERR_ACCESS_TIME_OUT:
 					ProtoBuf.ProtoWriter.WriteInt32(24, dest);
 					break;
-				case ProtoCmd.ErrorCode.LV_ERROR:
+				case ProtoCmd.ErrorCode.ERR_NAME_TOOLONG:
 					ProtoBuf.ProtoWriter.WriteInt32(25, dest);
 					break;
-				case ProtoCmd.ErrorCode.EXP_ERROR:
+				case ProtoCmd.ErrorCode.ERR_ORDER_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(26, dest);
 					break;
-				case ProtoCmd.ErrorCode.MUL_LV_ERROR:
+				case ProtoCmd.ErrorCode.ERR_DB_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(27, dest);
 					break;
-				case ProtoCmd.ErrorCode.MUL_EXP_ERROR:
+				case ProtoCmd.ErrorCode.ERR_CHANGENAME_NOCARD:
 					ProtoBuf.ProtoWriter.WriteInt32(28, dest);
 					break;
-				case ProtoCmd.ErrorCode.GUILD_BOOK:
+				case ProtoCmd.ErrorCode.ERR_CHANGENAME_EXISTED:
 					ProtoBuf.ProtoWriter.WriteInt32(29, dest);
 					break;
-				case ProtoCmd.ErrorCode.HAVE_NOT_GUILD:
+				case ProtoCmd.ErrorCode.ERR_COMM_GOLDNOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(30, dest);
 					break;
-				case ProtoCmd.ErrorCode.NO_HAVE_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_COMM_DIAMONDNOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(31, dest);
 					break;
-				case ProtoCmd.ErrorCode.BAG_SPACE:
+				case ProtoCmd.ErrorCode.ERR_COMM_TABLE:
 					ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 					break;
-				case ProtoCmd.ErrorCode.ACCOUNT_CHANGE:
+				case ProtoCmd.ErrorCode.ERR_COMM_ITEMNOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(33, dest);
 					break;
-				case ProtoCmd.ErrorCode.ACCOUNT_IS_FORBID:
+				case ProtoCmd.ErrorCode.ERR_COMM_PLAYER_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(34, dest);
 					break;
-				case ProtoCmd.ErrorCode.NAME_LEN_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_COMM_PROTO_PRASE:
 					ProtoBuf.ProtoWriter.WriteInt32(35, dest);
 					break;
-				case ProtoCmd.ErrorCode.NAME_ONLY_CHARACTOR:
+				case ProtoCmd.ErrorCode.ERR_COMM_PVP_SCORE_NOT_ENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(36, dest);
 					break;
-				case ProtoCmd.ErrorCode.FIRST_CHARGE_COUN:
+				case ProtoCmd.ErrorCode.ERR_COMM_NUM_ERR:
 					ProtoBuf.ProtoWriter.WriteInt32(37, dest);
 					break;
-				case ProtoCmd.ErrorCode.NAME_NOT_EXISTED:
+				case ProtoCmd.ErrorCode.ERR_COMM_WISH_SCORE_NOT_ENOUGH:
 					// The wire numbers are not contiguous: 38 is followed by 40, and nothing here
 					// writes 39. Readers must not treat the numbers as dense indexes.
 					ProtoBuf.ProtoWriter.WriteInt32(38, dest);
 					break;
-				case ProtoCmd.ErrorCode.PARTICIPATE_ACTIVITYING:
+				case ProtoCmd.ErrorCode.ERR_ITEM_ADVANCElEVELLIMIT:
 					// Values from 128 upward need a two-byte varint. For example, 130 is encoded
 					// as 0x82 0x01.
 					ProtoBuf.ProtoWriter.WriteInt32(40, dest);
 					break;
-				case ProtoCmd.ErrorCode.GIFTGIVE_NONE:
+				case ProtoCmd.ErrorCode.ERR_ITEM_NOAGATE:
 					ProtoBuf.ProtoWriter.WriteInt32(41, dest);
 					break;
-				case ProtoCmd.ErrorCode.GIFTGIVE_OUTOF_NUMBER:
+				case ProtoCmd.ErrorCode.ERR_ITEM_LOCK_ERR:
 					ProtoBuf.ProtoWriter.WriteInt32(42, dest);
 					break;
-				case ProtoCmd.ErrorCode.GIFTGIVE_OVERTIME:
+				case ProtoCmd.ErrorCode.ERR_ITEM_IS_NOT_AGATE:
 					ProtoBuf.ProtoWriter.WriteInt32(43, dest);
 					break;
-				case ProtoCmd.ErrorCode.GIFTGIVE_CONDITION:
+				case ProtoCmd.ErrorCode.ERR_ITEM_STONELEVELLIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(44, dest);
 					break;
-				case ProtoCmd.ErrorCode.GIFTCODE_EXIST:
+				case ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMESTONE:
 					ProtoBuf.ProtoWriter.WriteInt32(45, dest);
 					break;
-				case ProtoCmd.ErrorCode.GIFTCODE_USE:
+				case ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMERUNE:
 					ProtoBuf.ProtoWriter.WriteInt32(46, dest);
 					break;
-				case ProtoCmd.ErrorCode.GIFTDIRECT_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_ITEM_SAMERUNETYPE:
 					ProtoBuf.ProtoWriter.WriteInt32(47, dest);
 					break;
-				case ProtoCmd.ErrorCode.BAN_TALK:
+				case ProtoCmd.ErrorCode.ERR_ITEM_HOLENORUNE:
 					ProtoBuf.ProtoWriter.WriteInt32(48, dest);
 					break;
-				case ProtoCmd.ErrorCode.TALK_EMPTY:
+				case ProtoCmd.ErrorCode.ERR_ITEM_NOPART:
 					ProtoBuf.ProtoWriter.WriteInt32(49, dest);
 					break;
-				case ProtoCmd.ErrorCode.TOO_MUCH_MAIL:
+				case ProtoCmd.ErrorCode.ERR_ITEM_FAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(50, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_YOUR_MAIL:
+				case ProtoCmd.ErrorCode.ERR_ITEM_NOTEXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(51, dest);
 					break;
-				case ProtoCmd.ErrorCode.MSG_TIME_TOO_FAST:
+				case ProtoCmd.ErrorCode.ERR_ITEM_NOTINPACK:
 					ProtoBuf.ProtoWriter.WriteInt32(52, dest);
 					break;
-				case ProtoCmd.ErrorCode.GMMAIL_ERROR:
+				case ProtoCmd.ErrorCode.ERR_ITEM_NOTEQUIP:
 					ProtoBuf.ProtoWriter.WriteInt32(53, dest);
 					break;
-				case ProtoCmd.ErrorCode.MAIL_ONLY_GET_ONCE:
+				case ProtoCmd.ErrorCode.ERR_ITEM_NOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(54, dest);
 					break;
-				case ProtoCmd.ErrorCode.UNMARRIED_ERR:
+				case ProtoCmd.ErrorCode.ERR_ITEM_NOTREACHLEVEL:
 					ProtoBuf.ProtoWriter.WriteInt32(55, dest);
 					break;
-				case ProtoCmd.ErrorCode.DUPLICATE_REQUEST:
+				case ProtoCmd.ErrorCode.ERR_ITEM_ISLOCKED:
 					ProtoBuf.ProtoWriter.WriteInt32(56, dest);
 					break;
-				case ProtoCmd.ErrorCode.TARGET_NOT_ON:
+				case ProtoCmd.ErrorCode.ERR_ITEM_MATERIALNOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(57, dest);
 					break;
-				case ProtoCmd.ErrorCode.HAVE_MARRIED_ERR:
+				case ProtoCmd.ErrorCode.ERR_ITEM_INEQUIPPACK:
 					ProtoBuf.ProtoWriter.WriteInt32(58, dest);
 					break;
-				case ProtoCmd.ErrorCode.MANENOUGH_ERR:
+				case ProtoCmd.ErrorCode.ERR_ITEM_PACKFULL:
 					ProtoBuf.ProtoWriter.WriteInt32(59, dest);
 					break;
-				case ProtoCmd.ErrorCode.TARGET_NO_MATCH_LOVE:
+				case ProtoCmd.ErrorCode.ERR_ITEM_CANOTADVANCE:
 					ProtoBuf.ProtoWriter.WriteInt32(60, dest);
 					break;
-				case ProtoCmd.ErrorCode.TARGET_DONT_DISSMARRIAGE:
+				case ProtoCmd.ErrorCode.ERR_ITEM_QUALITYLIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(61, dest);
 					break;
-				case ProtoCmd.ErrorCode.YOUARE_UNMARRIED:
+				case ProtoCmd.ErrorCode.ERR_ITEM_USE_ERRSTATE:
 					ProtoBuf.ProtoWriter.WriteInt32(62, dest);
 					break;
-				case ProtoCmd.ErrorCode.UNREG_FUSE_NO_WIFE:
+				case ProtoCmd.ErrorCode.ERR_ITEM_NOTSTONE:
 					ProtoBuf.ProtoWriter.WriteInt32(63, dest);
 					break;
-				case ProtoCmd.ErrorCode.UNREG_FUSE_WIFE_LEVEL:
+				case ProtoCmd.ErrorCode.ERR_ITEM_HOLEDISENABLE:
 					ProtoBuf.ProtoWriter.WriteInt32(64, dest);
 					break;
-				case ProtoCmd.ErrorCode.UNREG_FUSE_NO_ITEM:
+				case ProtoCmd.ErrorCode.ERR_ITEM_HOLENOSTONE:
 					ProtoBuf.ProtoWriter.WriteInt32(65, dest);
 					break;
-				case ProtoCmd.ErrorCode.UNENOUGH_POINT:
+				case ProtoCmd.ErrorCode.ERR_ITEM_HOLEHASSTONE:
 					ProtoBuf.ProtoWriter.WriteInt32(66, dest);
 					break;
-				case ProtoCmd.ErrorCode.UNENOUGH_ZENNY:
+				case ProtoCmd.ErrorCode.ERR_ITEM_HOLEIDERR:
 					ProtoBuf.ProtoWriter.WriteInt32(67, dest);
 					break;
-				case ProtoCmd.ErrorCode.LEVEL_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_ITEM_STONETYPEERR:
 					ProtoBuf.ProtoWriter.WriteInt32(68, dest);
 					break;
-				case ProtoCmd.ErrorCode.DONATION_MAX:
+				case ProtoCmd.ErrorCode.ERR_ITEM_HOLENOTMAKED:
 					ProtoBuf.ProtoWriter.WriteInt32(69, dest);
 					break;
-				case ProtoCmd.ErrorCode.WRONG_DONATION:
+				case ProtoCmd.ErrorCode.ERR_ITEM_USE_NOTAR:
 					ProtoBuf.ProtoWriter.WriteInt32(70, dest);
 					break;
-				case ProtoCmd.ErrorCode.WRONG_REDPAPER_TYPE:
+				case ProtoCmd.ErrorCode.ERR_ITEM_USE_TOOFAR:
 					ProtoBuf.ProtoWriter.WriteInt32(71, dest);
 					break;
-				case ProtoCmd.ErrorCode.TURNONMAP_FRIEND:
+				case ProtoCmd.ErrorCode.ERR_ITEM_STRENGTHENLIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(72, dest);
 					break;
-				case ProtoCmd.ErrorCode.TURNONMAP_USER:
+				case ProtoCmd.ErrorCode.ERR_ITEM_NOTWING:
 					ProtoBuf.ProtoWriter.WriteInt32(73, dest);
 					break;
-				case ProtoCmd.ErrorCode.SIGNIN_FULL:
+				case ProtoCmd.ErrorCode.ERR_ITEM_EQUIPROLEERR:
 					ProtoBuf.ProtoWriter.WriteInt32(74, dest);
 					break;
-				case ProtoCmd.ErrorCode.SIGNIN_NOT:
+				case ProtoCmd.ErrorCode.ERR_ITEM_SAMESTONETYPE:
 					ProtoBuf.ProtoWriter.WriteInt32(75, dest);
 					break;
-				case ProtoCmd.ErrorCode.SIGN_OUT:
+				case ProtoCmd.ErrorCode.ERR_ITEM_CANNOTFUSE:
 					ProtoBuf.ProtoWriter.WriteInt32(76, dest);
 					break;
-				case ProtoCmd.ErrorCode.SIGN_IN_ED:
+				case ProtoCmd.ErrorCode.ERR_ITEM_MONEYLIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(77, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_GRAPH:
+				case ProtoCmd.ErrorCode.ERR_ITEM_MONEYNOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(78, dest);
 					break;
-				case ProtoCmd.ErrorCode.NO_OPEN_SERVER:
+				case ProtoCmd.ErrorCode.ERR_ITEM_ERRCONFIGDATA:
 					ProtoBuf.ProtoWriter.WriteInt32(79, dest);
 					break;
-				case ProtoCmd.ErrorCode.PRAY_STICK_NOT_ENOUGH:
+				case ProtoCmd.ErrorCode.ERR_ITEM_NOFASHION:
 					ProtoBuf.ProtoWriter.WriteInt32(80, dest);
 					break;
-				case ProtoCmd.ErrorCode.PRAY_TIME:
+				case ProtoCmd.ErrorCode.ERR_ITEM_CANOTMERGE:
 					ProtoBuf.ProtoWriter.WriteInt32(81, dest);
 					break;
-				case ProtoCmd.ErrorCode.BOSS_NOT_OPEN:
+				case ProtoCmd.ErrorCode.ERR_ITEM_FASHIONCANOTDEC:
 					// Nothing here writes 82; the run goes from 81 to 83, and later from 91
 					// straight to 100.
 					ProtoBuf.ProtoWriter.WriteInt32(83, dest);
 					break;
-				case ProtoCmd.ErrorCode.BOSS_NOT_LIVE:
+				case ProtoCmd.ErrorCode.ERR_ITEM_WINGADVANCEFAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(84, dest);
 					break;
-				case ProtoCmd.ErrorCode.BOSS_NO_MORE_TIME:
+				case ProtoCmd.ErrorCode.ERR_ITEM_PACKFULLSENDMAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(85, dest);
 					break;
-				case ProtoCmd.ErrorCode.BOSS_MAX_EXP:
+				case ProtoCmd.ErrorCode.ERR_ITEM_NOTWEAPON:
 					ProtoBuf.ProtoWriter.WriteInt32(86, dest);
 					break;
-				case ProtoCmd.ErrorCode.BOSS_NOT_MATCH:
+				case ProtoCmd.ErrorCode.ERR_ITEM_WEAPON_NO_SPIRIT_STONE:
 					ProtoBuf.ProtoWriter.WriteInt32(87, dest);
 					break;
-				case ProtoCmd.ErrorCode.BOSS_ALREADY_START:
+				case ProtoCmd.ErrorCode.ERR_ITEM_OrderLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(88, dest);
 					break;
-				case ProtoCmd.ErrorCode.BOSS_GIFT_HAD_GOT:
+				case ProtoCmd.ErrorCode.ERR_ITEM_Lock:
 					ProtoBuf.ProtoWriter.WriteInt32(89, dest);
 					break;
-				case ProtoCmd.ErrorCode.BOSS_EXP_FULL:
+				case ProtoCmd.ErrorCode.ERR_ITEM_REFORM_ATTR_MAX:
 					ProtoBuf.ProtoWriter.WriteInt32(90, dest);
 					break;
-				case ProtoCmd.ErrorCode.BOSS_ZENNY_FULL:
+				case ProtoCmd.ErrorCode.ERR_EQUIPREFORM_LEVEL_ERR:
 					ProtoBuf.ProtoWriter.WriteInt32(91, dest);
 					break;
-				case ProtoCmd.ErrorCode.WANTED_FULL:
+				case ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHPLAYER:
 					ProtoBuf.ProtoWriter.WriteInt32(100, dest);
 					break;
-				case ProtoCmd.ErrorCode.PTRESULT_EMPTY:
+				case ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHARC:
 					ProtoBuf.ProtoWriter.WriteInt32(101, dest);
 					break;
-				case ProtoCmd.ErrorCode.CHARGE_RPOMPT:
+				case ProtoCmd.ErrorCode.ERR_SCIENCE_TIMECOOL:
 					ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 					break;
-				case ProtoCmd.ErrorCode.SHOP_COMP:
+				case ProtoCmd.ErrorCode.ERR_SCIENCE_GOLDNOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(103, dest);
 					break;
-				case ProtoCmd.ErrorCode.TABLENAME_NULL:
+				case ProtoCmd.ErrorCode.ERR_SCIENCE_CRYSTALNOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(104, dest);
 					break;
-				case ProtoCmd.ErrorCode.VALUEINFO_NULL:
+				case ProtoCmd.ErrorCode.ERR_PRATICE_DOINGPRATICE:
 					ProtoBuf.ProtoWriter.WriteInt32(105, dest);
 					break;
-				case ProtoCmd.ErrorCode.PASSWORD_NULL:
+				case ProtoCmd.ErrorCode.ERR_PRATICE_REPEAT:
 					ProtoBuf.ProtoWriter.WriteInt32(106, dest);
 					break;
-				case ProtoCmd.ErrorCode.PUT_NOITEM:
+				case ProtoCmd.ErrorCode.ERR_ARENA_FIGHT_COOLTIME:
 					ProtoBuf.ProtoWriter.WriteInt32(107, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEED_ACTIVE:
+				case ProtoCmd.ErrorCode.ERR_MAZE_GET:
 					// The run jumps from 107 to 130. Numbers in between are never produced by this
 					// method.
 					ProtoBuf.ProtoWriter.WriteInt32(130, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEED_STARTLEVEL:
+				case ProtoCmd.ErrorCode.ERR_MAZE_NOTMONEY:
 					ProtoBuf.ProtoWriter.WriteInt32(131, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEED_ITEM:
+				case ProtoCmd.ErrorCode.ERR_MAZE_OVERMAXLAYER:
 					ProtoBuf.ProtoWriter.WriteInt32(132, dest);
 					break;
-				case ProtoCmd.ErrorCode.ITEM_ENOUGH:
+				case ProtoCmd.ErrorCode.ERR_MAZE_NOTTIMES:
 					ProtoBuf.ProtoWriter.WriteInt32(133, dest);
 					break;
-				case ProtoCmd.ErrorCode.NO_WITHDRAW:
+				case ProtoCmd.ErrorCode.ERR_MAZE_NOTRESUR:
 					ProtoBuf.ProtoWriter.WriteInt32(134, dest);
 					break;
-				case ProtoCmd.ErrorCode.MAX_LEVEL:
+				case ProtoCmd.ErrorCode.ERR_MAZE_OVERCURLAYER:
 					ProtoBuf.ProtoWriter.WriteInt32(135, dest);
 					break;
-				case ProtoCmd.ErrorCode.ALREADY_EXIT:
+				case ProtoCmd.ErrorCode.ERR_MAIL_UNKNOWN:
 					ProtoBuf.ProtoWriter.WriteInt32(150, dest);
 					break;
-				case ProtoCmd.ErrorCode.POS_LOCK:
+				case ProtoCmd.ErrorCode.ERR_MAIL_MAILNOTEXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(151, dest);
 					break;
-				case ProtoCmd.ErrorCode.MUST_NOEQUIP:
+				case ProtoCmd.ErrorCode.ERR_MAIL_TARGETNOTEXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(152, dest);
 					break;
-				case ProtoCmd.ErrorCode.MUST_NOPACK:
+				case ProtoCmd.ErrorCode.ERR_MAIL_NOCONTENT:
 					ProtoBuf.ProtoWriter.WriteInt32(153, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOITEM_FORCEUP:
+				case ProtoCmd.ErrorCode.ERR_MAIL_CONTENTTOOLONG:
 					ProtoBuf.ProtoWriter.WriteInt32(154, dest);
 					break;
-				case ProtoCmd.ErrorCode.MUST_NEW:
+				case ProtoCmd.ErrorCode.ERR_MAIL_TARGETBOXFULL:
 					ProtoBuf.ProtoWriter.WriteInt32(155, dest);
 					break;
-				case ProtoCmd.ErrorCode.MUST_NORMAL:
+				case ProtoCmd.ErrorCode.ERR_MAIL_NOATTACHMENT:
 					ProtoBuf.ProtoWriter.WriteInt32(156, dest);
 					break;
-				case ProtoCmd.ErrorCode.ONLY_ONE:
+				case ProtoCmd.ErrorCode.ERR_MAIL_NOITEMEXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(157, dest);
 					break;
-				case ProtoCmd.ErrorCode.ONLY_SELL:
+				case ProtoCmd.ErrorCode.ERR_MAIL_NOMONEYTOGET:
 					ProtoBuf.ProtoWriter.WriteInt32(158, dest);
 					break;
-				case ProtoCmd.ErrorCode.STALL_FULL:
+				case ProtoCmd.ErrorCode.ERR_MAIL_PACKISFULL:
 					ProtoBuf.ProtoWriter.WriteInt32(159, dest);
 					break;
-				case ProtoCmd.ErrorCode.NO_EXPENDITEM:
+				case ProtoCmd.ErrorCode.ERR_MAIL_PAYTIMETYPEWRONG:
 					ProtoBuf.ProtoWriter.WriteInt32(167, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOITEM_FREEBUY:
+				case ProtoCmd.ErrorCode.ERR_MAIL_ITEMIDREPEAT:
 					ProtoBuf.ProtoWriter.WriteInt32(168, dest);
 					break;
-				case ProtoCmd.ErrorCode.STORE_PROBLEM:
+				case ProtoCmd.ErrorCode.ERR_MAIL_MONEYNOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(169, dest);
 					break;
-				case ProtoCmd.ErrorCode.FREEBUY_CHARSALED:
+				case ProtoCmd.ErrorCode.ERR_MAIL_ITEMNOTEXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(170, dest);
 					break;
-				case ProtoCmd.ErrorCode.ITEM_PRICE_NULL:
+				case ProtoCmd.ErrorCode.ERR_MAIL_ITEMCANNOTTRADE:
 					ProtoBuf.ProtoWriter.WriteInt32(172, dest);
 					break;
-				case ProtoCmd.ErrorCode.MARKER_CONDITION:
+				case ProtoCmd.ErrorCode.ERR_MAIL_PAYITEMNOPRICE:
 					ProtoBuf.ProtoWriter.WriteInt32(173, dest);
 					break;
-				case ProtoCmd.ErrorCode.MARKER_REPETITION:
+				case ProtoCmd.ErrorCode.ERR_MAIL_NOTALLOWKICK:
 					ProtoBuf.ProtoWriter.WriteInt32(174, dest);
 					break;
-				case ProtoCmd.ErrorCode.EQUIP_REPAIR_NO_NEED:
+				case ProtoCmd.ErrorCode.ERR_MAIL_NOTARGET:
 					ProtoBuf.ProtoWriter.WriteInt32(175, dest);
 					break;
-				case ProtoCmd.ErrorCode.THANK_YOU:
+				case ProtoCmd.ErrorCode.ERR_MAIL_HASATTACHMENT:
 					ProtoBuf.ProtoWriter.WriteInt32(176, dest);
 					break;
-				case ProtoCmd.ErrorCode.MUST_NORETURN:
+				case ProtoCmd.ErrorCode.ERR_MAIL_ISPROCESSING:
 					ProtoBuf.ProtoWriter.WriteInt32(177, dest);
 					break;
-				case ProtoCmd.ErrorCode.WITH_STONENUMBER_LANGMATEY25:
+				case ProtoCmd.ErrorCode.ERR_MAIL_CANNOTSENDTOSELF:
 					ProtoBuf.ProtoWriter.WriteInt32(178, dest);
 					break;
-				case ProtoCmd.ErrorCode.WITH_STONENUMBER_LEVELUP:
+				case ProtoCmd.ErrorCode.ERR_MAIL_TYPEWRONG:
 					ProtoBuf.ProtoWriter.WriteInt32(180, dest);
 					break;
-				case ProtoCmd.ErrorCode.WITH_STONENUMBER_COMPOUNDGENUINE:
+				case ProtoCmd.ErrorCode.ERR_COMPFURM_ALEADYLEARN:
 					ProtoBuf.ProtoWriter.WriteInt32(185, dest);
 					break;
-				case ProtoCmd.ErrorCode.SCENEMAPUSER_USEITEM_FAIL:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_CFGERR:
 					ProtoBuf.ProtoWriter.WriteInt32(190, dest);
 					break;
-				case ProtoCmd.ErrorCode.SCENEMAPUSER_NOT_USEITEM:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYLEARN:
 					ProtoBuf.ProtoWriter.WriteInt32(191, dest);
 					break;
-				case ProtoCmd.ErrorCode.SCENEMAPUSER_USEITEM_COOLING:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOENOUGHPOINT:
 					ProtoBuf.ProtoWriter.WriteInt32(192, dest);
 					break;
-				case ProtoCmd.ErrorCode.SCENEMAPUSER_USEITEM_MAX:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNPRESKILL:
 					ProtoBuf.ProtoWriter.WriteInt32(193, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDUNSEALMANUAL:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNLASTLV:
 					ProtoBuf.ProtoWriter.WriteInt32(194, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDITEMIDLOGICYNFALSE:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_DEFAULTSKILL:
 					ProtoBuf.ProtoWriter.WriteInt32(195, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPARENTAGE:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKEXP:
 					ProtoBuf.ProtoWriter.WriteInt32(196, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPARNECONTAINOWN:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKMONEY:
 					ProtoBuf.ProtoWriter.WriteInt32(197, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDITEMID:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKITEM:
 					ProtoBuf.ProtoWriter.WriteInt32(198, dest);
 					break;
-				case ProtoCmd.ErrorCode.GUILDSHOPMAX:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLELV:
 					ProtoBuf.ProtoWriter.WriteInt32(199, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDQUESTACCEPTABLE:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLETYPE:
 					ProtoBuf.ProtoWriter.WriteInt32(200, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDNOTQUESTFINISH:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNSKILL:
 					ProtoBuf.ProtoWriter.WriteInt32(201, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDQUESTORNOTQUESTFINISHIDS:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYDOUBLESKILL:
 					ProtoBuf.ProtoWriter.WriteInt32(202, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDQUESTORNOTQUESTACCEPTIDS:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTDOUBLESKILL:
 					ProtoBuf.ProtoWriter.WriteInt32(203, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDBUFFTYPEIDORNEEDITEMID:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_GENFAULT:
 					ProtoBuf.ProtoWriter.WriteInt32(204, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDITEMIDENOUGH:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOLEARNTIME:
 					ProtoBuf.ProtoWriter.WriteInt32(205, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDBUFFTYPEID:
+				case ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTENOUGHCHROMOSOME:
 					ProtoBuf.ProtoWriter.WriteInt32(206, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDITEMIDNOENOUGH:
+				case ProtoCmd.ErrorCode.ERR_CHAT_UNKNOW:
 					ProtoBuf.ProtoWriter.WriteInt32(211, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDINITIATOREQUIPNOTITEMID:
+				case ProtoCmd.ErrorCode.ERR_CHAT_TIMEINTERLIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(212, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDTEAMPOS:
+				case ProtoCmd.ErrorCode.ERR_CHAT_CONTENTTOOLONG:
 					ProtoBuf.ProtoWriter.WriteInt32(213, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDHAIRIDCOLORNOTOWN:
+				case ProtoCmd.ErrorCode.ERR_CHAT_TARGETOFFLINE:
 					ProtoBuf.ProtoWriter.WriteInt32(214, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDITEMIDORMAPID:
+				case ProtoCmd.ErrorCode.ERR_CHAT_CANNOTSENDTOSELF:
 					ProtoBuf.ProtoWriter.WriteInt32(215, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDHEADIDCOLORNOTOWN:
+				case ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTSELF:
 					ProtoBuf.ProtoWriter.WriteInt32(216, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDHEADIDNOTOWN:
+				case ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTTARGET:
 					ProtoBuf.ProtoWriter.WriteInt32(217, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPROFESSIONLVORITEMID:
+				case ProtoCmd.ErrorCode.ERR_CHAT_LEVTOOLOW:
 					ProtoBuf.ProtoWriter.WriteInt32(218, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDBODYIDCOLORNOTOWN:
+				case ProtoCmd.ErrorCode.ERR_CHAT_MONEYNOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(219, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPROFESSIONIDORITEMID:
+				case ProtoCmd.ErrorCode.ERR_CHAT_LACKITEM:
 					ProtoBuf.ProtoWriter.WriteInt32(220, dest);
 					break;
-				case ProtoCmd.ErrorCode.LIMIT_IDS_NOT_MATCH:
+				case ProtoCmd.ErrorCode.ERR_CHAT_NOTTEAM:
 					ProtoBuf.ProtoWriter.WriteInt32(221, dest);
 					break;
-				case ProtoCmd.ErrorCode.LIMIT_IDS_NOT_MATCH_NEED_IDS:
+				case ProtoCmd.ErrorCode.ERR_CHAT_NOTARMY:
 					ProtoBuf.ProtoWriter.WriteInt32(222, dest);
 					break;
-				case ProtoCmd.ErrorCode.LIMIT_IDS_ARE_ACTIVE:
+				case ProtoCmd.ErrorCode.ERR_CHAT_TARGETNOTEXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(223, dest);
 					break;
-				case ProtoCmd.ErrorCode.LIMIT_IDS_ARE_NOT_UNACTIVE:
+				case ProtoCmd.ErrorCode.ERR_CHAT_NOTSOCIATY:
 					ProtoBuf.ProtoWriter.WriteInt32(224, dest);
 					break;
-				case ProtoCmd.ErrorCode.LIMIT_IDS_ARE_NOT_FRIEND:
+				case ProtoCmd.ErrorCode.ERR_CHAT_DISABLECHAT:
 					ProtoBuf.ProtoWriter.WriteInt32(225, dest);
 					break;
-				case ProtoCmd.ErrorCode.LIMIT_IDS_ARE_ON_BLACKLIST:
+				case ProtoCmd.ErrorCode.ERR_CHAT_FREECOUNTLIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(226, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDDISTANCE:
+				case ProtoCmd.ErrorCode.ERR_CREATE_SINGLEFB:
 					ProtoBuf.ProtoWriter.WriteInt32(240, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDROLETIME:
+				case ProtoCmd.ErrorCode.ERR_NOFIND_SINGLEFB:
 					ProtoBuf.ProtoWriter.WriteInt32(241, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDAPPARROLETIME:
+				case ProtoCmd.ErrorCode.ERR_BATTLEINIT_SINGLEFB:
 					ProtoBuf.ProtoWriter.WriteInt32(242, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDLOVERTIME:
+				case ProtoCmd.ErrorCode.ERR_BOSSNOTKILL_SINGLEFB:
 					ProtoBuf.ProtoWriter.WriteInt32(243, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDGUILDTIME:
+				case ProtoCmd.ErrorCode.ERR_LOADMAPFAILTRUE_FB:
 					ProtoBuf.ProtoWriter.WriteInt32(244, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDMARRIEDTIME:
+				case ProtoCmd.ErrorCode.ERR_MONSTERTEAMNOFIND_FB:
 					ProtoBuf.ProtoWriter.WriteInt32(245, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDHAOGANDU:
+				case ProtoCmd.ErrorCode.ERR_RELIVE_NUM_INVALID:
 					// NEEDHAOGANDU writes 239, which sits numerically before the 240s it is listed
 					// among. The case order does not follow the numbers, so a gap or duplicate
 					// cannot be found just by scanning for sequence breaks; it has to be checked
 					// against the values themselves.
 					ProtoBuf.ProtoWriter.WriteInt32(239, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSKILLUSEABLE:
+				case ProtoCmd.ErrorCode.ERR_TEAM_CREATEROOM:
 					ProtoBuf.ProtoWriter.WriteInt32(246, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSKILLNOTUSEABLE:
+				case ProtoCmd.ErrorCode.ERR_TEAM_PASSWORD:
 					ProtoBuf.ProtoWriter.WriteInt32(247, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSKILLTIMEDOWN:
+				case ProtoCmd.ErrorCode.ERR_TEAM_PLAYERLEVEL:
 					ProtoBuf.ProtoWriter.WriteInt32(248, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSKILLTIMEDOWNING:
+				case ProtoCmd.ErrorCode.ERR_TEAM_FINDROOM:
 					ProtoBuf.ProtoWriter.WriteInt32(249, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDMAPMARK:
+				case ProtoCmd.ErrorCode.ERR_TEAM_PLAYERBATTLE:
 					ProtoBuf.ProtoWriter.WriteInt32(250, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDMAPAREA:
+				case ProtoCmd.ErrorCode.ERR_TEAM_PLAYERINROOM:
 					ProtoBuf.ProtoWriter.WriteInt32(251, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDMAPAREAUNLOCK:
+				case ProtoCmd.ErrorCode.ERR_TEAM_ZHENFA:
 					ProtoBuf.ProtoWriter.WriteInt32(252, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDQUESTLIST:
+				case ProtoCmd.ErrorCode.ERR_TEAM_NOTFBNUM:
 					ProtoBuf.ProtoWriter.WriteInt32(253, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDQUESTSTEPLIST:
+				case ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTPLAN:
 					ProtoBuf.ProtoWriter.WriteInt32(254, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDMULTIQUESTSTEPLIST:
+				case ProtoCmd.ErrorCode.ERR_TEAM_NOTLEADER:
 					ProtoBuf.ProtoWriter.WriteInt32(255, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDNPCDEAD:
+				case ProtoCmd.ErrorCode.ERR_TEAM_FBEXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(256, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDNPCALIVE:
+				case ProtoCmd.ErrorCode.ERR_TEAM_NOTFINFISHPREFB:
 					ProtoBuf.ProtoWriter.WriteInt32(257, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDOTHERPLAYERDEAD:
+				case ProtoCmd.ErrorCode.ERR_TEAM_NOTKICKPLAYER:
 					ProtoBuf.ProtoWriter.WriteInt32(258, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDOTHERPLAYERALIVE:
+				case ProtoCmd.ErrorCode.ERR_TEAM_ROOMPLAYERFULL:
 					ProtoBuf.ProtoWriter.WriteInt32(259, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDCHARACTORDEAD:
+				case ProtoCmd.ErrorCode.ERR_TEAM_ZHENFAPOSHAVEPLAYER:
 					ProtoBuf.ProtoWriter.WriteInt32(260, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDCHARACTORALIVE:
+				case ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTLINE:
 					ProtoBuf.ProtoWriter.WriteInt32(261, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDDONEVIDEO:
+				case ProtoCmd.ErrorCode.ERR_TEAM_LEATERNOTSETOUT:
 					ProtoBuf.ProtoWriter.WriteInt32(262, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDNONDONEVIDEO:
+				case ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTSETOUT:
 					ProtoBuf.ProtoWriter.WriteInt32(263, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDDONESOCIAL:
+				case ProtoCmd.ErrorCode.ERR_SCENE_TYPE_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(264, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDNONDONESOCIAL:
+				case ProtoCmd.ErrorCode.ERR_INTO_SCENE_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(265, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDONEDEADCHECK:
+				case ProtoCmd.ErrorCode.ERR_TEAM_LEADER_LEAVE:
 					ProtoBuf.ProtoWriter.WriteInt32(266, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDTALKPREDIALOG:
+				case ProtoCmd.ErrorCode.ERR_TEAM_MATCH_FAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(267, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPNCDISTANCE:
+				case ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTMONEY:
 					ProtoBuf.ProtoWriter.WriteInt32(280, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDANCESTRYUNEQUIP:
+				case ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTITEM:
 					ProtoBuf.ProtoWriter.WriteInt32(281, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDGUILDMATERIAL:
+				case ProtoCmd.ErrorCode.ERR_STAGEDROP_ITEMEXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(282, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDGUILDITEM:
+				case ProtoCmd.ErrorCode.ERR_STAGEDROP_FINISH:
 					ProtoBuf.ProtoWriter.WriteInt32(283, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSTARLV:
+				case ProtoCmd.ErrorCode.ERR_TASK_FINISH:
 					ProtoBuf.ProtoWriter.WriteInt32(300, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSERVERTIME:
+				case ProtoCmd.ErrorCode.ERR_TASK_FAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(301, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDTROPHY:
+				case ProtoCmd.ErrorCode.ERR_TASK_PLAYERSTATEERR:
 					ProtoBuf.ProtoWriter.WriteInt32(302, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDMINAGE:
+				case ProtoCmd.ErrorCode.ERR_TASK_PACKAGEFULL:
 					ProtoBuf.ProtoWriter.WriteInt32(303, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDMAXAGE:
+				case ProtoCmd.ErrorCode.ERR_TASK_SELECTREVARD:
 					ProtoBuf.ProtoWriter.WriteInt32(304, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDGUILDDONATION:
+				case ProtoCmd.ErrorCode.ERR_TASK_MAILREWARDITEM:
 					ProtoBuf.ProtoWriter.WriteInt32(305, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDGUILDLEVEL:
+				case ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSPRITE:
 					ProtoBuf.ProtoWriter.WriteInt32(340, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDMAPENTRY:
+				case ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTPEOPLE:
 					ProtoBuf.ProtoWriter.WriteInt32(341, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDGUILDEMPTYAREA:
+				case ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTMONEY:
 					ProtoBuf.ProtoWriter.WriteInt32(342, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDGUILDPERSONLIMIT:
+				case ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSOLDIER:
 					ProtoBuf.ProtoWriter.WriteInt32(343, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDMARRIEDWITHGMALE:
+				case ProtoCmd.ErrorCode.ERR_SOLDIERS_OVERPLAYERSOLDIERSBAL:
 					ProtoBuf.ProtoWriter.WriteInt32(344, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDRETINUE:
+				case ProtoCmd.ErrorCode.ERR_BATTLE_UNKNOW:
 					ProtoBuf.ProtoWriter.WriteInt32(361, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDRETINUENPCID:
+				case ProtoCmd.ErrorCode.ERR_BATTLE_COOLTIME:
 					ProtoBuf.ProtoWriter.WriteInt32(362, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDRETINUETYPE:
+				case ProtoCmd.ErrorCode.ERR_BATTLE_SKILLNOEXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(363, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDRETINUEID:
+				case ProtoCmd.ErrorCode.ERR_BATTLE_ANGRYNOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(364, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPETMARRIED:
+				case ProtoCmd.ErrorCode.ERR_BATTLE_SKILLLOCK:
 					ProtoBuf.ProtoWriter.WriteInt32(365, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPETMALE:
+				case ProtoCmd.ErrorCode.ERR_BATTLE_SKILLRANGETARGET:
 					ProtoBuf.ProtoWriter.WriteInt32(366, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPETMATE:
+				case ProtoCmd.ErrorCode.ERR_BATTLE_INIT:
 					ProtoBuf.ProtoWriter.WriteInt32(367, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPETARTIFACT:
+				case ProtoCmd.ErrorCode.ERR_BATTLE_BATTLEPOS:
 					ProtoBuf.ProtoWriter.WriteInt32(368, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDALTAEREXIST:
+				case ProtoCmd.ErrorCode.ERR_BATTLE_OBJNOTEXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(369, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDNOTRETINUE:
+				case ProtoCmd.ErrorCode.ERR_BATTLEAWARD_NOT:
 					ProtoBuf.ProtoWriter.WriteInt32(420, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPETTYPE:
+				case ProtoCmd.ErrorCode.ERR_BATTLEAWARD_LOCAL:
 					ProtoBuf.ProtoWriter.WriteInt32(421, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPETSKILLTYPE:
+				case ProtoCmd.ErrorCode.ERR_BATTLEAWARD_PARAM:
 					ProtoBuf.ProtoWriter.WriteInt32(422, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPETLEVELRANGE:
+				case ProtoCmd.ErrorCode.ERR_BATTLEAWARD_GAINITEM:
 					ProtoBuf.ProtoWriter.WriteInt32(423, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDBEINVITED:
+				case ProtoCmd.ErrorCode.ERR_MALL_NOTREACHLAYER:
 					ProtoBuf.ProtoWriter.WriteInt32(440, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDINVITEFRIEND:
+				case ProtoCmd.ErrorCode.ERR_MALL_MallTypeError:
 					ProtoBuf.ProtoWriter.WriteInt32(441, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDINVITETIME:
+				case ProtoCmd.ErrorCode.ERR_MALL_NOTGold:
 					ProtoBuf.ProtoWriter.WriteInt32(442, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDINVITELEVEL:
+				case ProtoCmd.ErrorCode.ERR_MALL_NOTNum:
 					ProtoBuf.ProtoWriter.WriteInt32(443, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDINVITECANCEL:
+				case ProtoCmd.ErrorCode.ERR_MALL_NOTDisplay:
 					ProtoBuf.ProtoWriter.WriteInt32(444, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDFIRSTLOGIN:
+				case ProtoCmd.ErrorCode.ERR_MALL_NOTVIPLevel:
 					ProtoBuf.ProtoWriter.WriteInt32(445, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDMINAGENORMAL:
+				case ProtoCmd.ErrorCode.ERR_MALL_NOTItem:
 					ProtoBuf.ProtoWriter.WriteInt32(446, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDMAXAGENORMAL:
+				case ProtoCmd.ErrorCode.ERR_MALL_NumErr:
 					ProtoBuf.ProtoWriter.WriteInt32(447, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSHOPDEPOSIT:
+				case ProtoCmd.ErrorCode.ERR_MALL_BuyNumLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(448, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSHOPIN:
+				case ProtoCmd.ErrorCode.ERR_MALL_NoBuyNum:
 					ProtoBuf.ProtoWriter.WriteInt32(449, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSERVERNEW:
+				case ProtoCmd.ErrorCode.ERR_MALL_NoMoney:
 					ProtoBuf.ProtoWriter.WriteInt32(450, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSERVEROLD:
+				case ProtoCmd.ErrorCode.ERR_MALL_NoDiamond:
 					ProtoBuf.ProtoWriter.WriteInt32(451, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSSCORE:
+				case ProtoCmd.ErrorCode.ERR_MALL_NoRuneClip:
 					ProtoBuf.ProtoWriter.WriteInt32(452, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSREPUTATION:
+				case ProtoCmd.ErrorCode.ERR_MALL_RefreshNumLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(453, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSSTORYBGLAYER:
+				case ProtoCmd.ErrorCode.ERR_MALL_NoCredits:
 					ProtoBuf.ProtoWriter.WriteInt32(454, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSTAINTED:
+				case ProtoCmd.ErrorCode.ERR_MALL_NoFreeRefresh:
 					ProtoBuf.ProtoWriter.WriteInt32(455, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSBUFFSKILLORTYPE:
+				case ProtoCmd.ErrorCode.ERR_MALL_IsInsure:
 					ProtoBuf.ProtoWriter.WriteInt32(456, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSCROLL:
+				case ProtoCmd.ErrorCode.ERR_MALL_NoBusiness:
 					ProtoBuf.ProtoWriter.WriteInt32(457, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSOPENID:
+				case ProtoCmd.ErrorCode.ERR_MALL_RobTimeLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(458, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDSBUFFSKILL:
+				case ProtoCmd.ErrorCode.ERR_MALL_RobbedTimesLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(459, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDTIME:
+				case ProtoCmd.ErrorCode.ERR_MALL_RobbingLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(460, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDUNGUILD:
+				case ProtoCmd.ErrorCode.ERR_MALL_HasBusiness:
 					ProtoBuf.ProtoWriter.WriteInt32(461, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDGUILDNAME:
+				case ProtoCmd.ErrorCode.ERR_MALL_BusinessTimesLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(462, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDBUFFLAYER:
+				case ProtoCmd.ErrorCode.ERR_MALL_BusinessIsFinish:
 					ProtoBuf.ProtoWriter.WriteInt32(463, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPROFESSION:
+				case ProtoCmd.ErrorCode.ERR_MALL_BusinessIsEnd:
 					ProtoBuf.ProtoWriter.WriteInt32(464, dest);
 					break;
-				case ProtoCmd.ErrorCode.HAVE_QUEST:
+				case ProtoCmd.ErrorCode.ERR_MALL_BusinessIsDoing:
 					ProtoBuf.ProtoWriter.WriteInt32(465, dest);
 					break;
-				case ProtoCmd.ErrorCode.LEVEL_LIMIT2:
+				case ProtoCmd.ErrorCode.ERR_MALL_CanotRobMyself:
 					ProtoBuf.ProtoWriter.WriteInt32(466, dest);
 					break;
-				case ProtoCmd.ErrorCode.HAIR_LIMIT2:
+				case ProtoCmd.ErrorCode.ERR_MALL_NoRobTimes:
 					ProtoBuf.ProtoWriter.WriteInt32(467, dest);
 					break;
-				case ProtoCmd.ErrorCode.BODY_LIMIT2:
+				case ProtoCmd.ErrorCode.ERR_MALL_CanotRefreshMall:
 					ProtoBuf.ProtoWriter.WriteInt32(468, dest);
 					break;
-				case ProtoCmd.ErrorCode.HEAD_LIMIT2:
+				case ProtoCmd.ErrorCode.ERR_AUGURY_NoAuguryCount:
 					ProtoBuf.ProtoWriter.WriteInt32(469, dest);
 					break;
-				case ProtoCmd.ErrorCode.BADTYPE_LIMIT2:
+				case ProtoCmd.ErrorCode.ERR_AUGURY_NofreeChange:
 					ProtoBuf.ProtoWriter.WriteInt32(470, dest);
 					break;
-				case ProtoCmd.ErrorCode.CARD_LIMIT2:
+				case ProtoCmd.ErrorCode.ERR_AUGURY_NoReward:
 					ProtoBuf.ProtoWriter.WriteInt32(471, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINEINTERVAL:
+				case ProtoCmd.ErrorCode.ERR_AUGURY_HasReward:
 					ProtoBuf.ProtoWriter.WriteInt32(472, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINEMAX:
+				case ProtoCmd.ErrorCode.ERR_MALL_RobCDLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(473, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINEFAIL:
+				case ProtoCmd.ErrorCode.ERR_MALL_CanRob:
 					ProtoBuf.ProtoWriter.WriteInt32(474, dest);
 					break;
-				case ProtoCmd.ErrorCode.HANDIN:
+				case ProtoCmd.ErrorCode.ERR_AUGURY_ChangeFateLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(475, dest);
 					break;
-				case ProtoCmd.ErrorCode.WAITING:
+				case ProtoCmd.ErrorCode.ERR_MALL_HaveFashion:
 					ProtoBuf.ProtoWriter.WriteInt32(476, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEED_JOB:
+				case ProtoCmd.ErrorCode.ERR_GUILD_NameTooLong:
 					ProtoBuf.ProtoWriter.WriteInt32(500, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEED_LEVEL:
+				case ProtoCmd.ErrorCode.ERR_GUILD_InvalidString:
 					ProtoBuf.ProtoWriter.WriteInt32(501, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEED_HIGHEST_LEVEL:
+				case ProtoCmd.ErrorCode.ERR_GUILD_GuildExist:
 					ProtoBuf.ProtoWriter.WriteInt32(502, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEED_POINT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_GuildNotExist:
 					ProtoBuf.ProtoWriter.WriteInt32(503, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEED_ZENNY:
+				case ProtoCmd.ErrorCode.ERR_GUILD_GuildMemberFull:
 					ProtoBuf.ProtoWriter.WriteInt32(504, dest);
 					break;
-				case ProtoCmd.ErrorCode.SUCCESS_STUDY:
+				case ProtoCmd.ErrorCode.ERR_GUILD_GuildMoneyNotEnough:
 					ProtoBuf.ProtoWriter.WriteInt32(505, dest);
 					break;
-				case ProtoCmd.ErrorCode.BAG_FULL:
+				case ProtoCmd.ErrorCode.ERR_GUILD_GuildLvTooLow:
 					ProtoBuf.ProtoWriter.WriteInt32(506, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_EQUIPMENT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_GuildLvFull:
 					ProtoBuf.ProtoWriter.WriteInt32(507, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_SCROLL:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyHasGuild:
 					ProtoBuf.ProtoWriter.WriteInt32(508, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_RETURNSCROLL:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyApplied:
 					ProtoBuf.ProtoWriter.WriteInt32(509, dest);
 					break;
-				case ProtoCmd.ErrorCode.PARTICIPATIONLIMIT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyMember:
 					ProtoBuf.ProtoWriter.WriteInt32(510, dest);
 					break;
-				case ProtoCmd.ErrorCode.PARTICIPATIONLIMIT2:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerLvNotReach:
 					ProtoBuf.ProtoWriter.WriteInt32(511, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_DEFINITION:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerLeaveTimeLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(512, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_GRADUATION:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerMoneyNotEnough:
 					ProtoBuf.ProtoWriter.WriteInt32(513, dest);
 					break;
-				case ProtoCmd.ErrorCode.IN_TEAM:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotGuildMember:
 					ProtoBuf.ProtoWriter.WriteInt32(514, dest);
 					break;
-				case ProtoCmd.ErrorCode.OUT_TEAM:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontHaveRight:
 					ProtoBuf.ProtoWriter.WriteInt32(515, dest);
 					break;
-				case ProtoCmd.ErrorCode.FAMILY_MAX:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontOnline:
 					ProtoBuf.ProtoWriter.WriteInt32(516, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_TEAM_LEADER:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontApply:
 					ProtoBuf.ProtoWriter.WriteInt32(517, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_PETEQUIPTYPE:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontBeInvite:
 					ProtoBuf.ProtoWriter.WriteInt32(518, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_SAME_PROFESSION:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotFind:
 					ProtoBuf.ProtoWriter.WriteInt32(519, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_IN_TEAM:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotInGuild:
 					ProtoBuf.ProtoWriter.WriteInt32(520, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_TEAM_MEMBER:
+				case ProtoCmd.ErrorCode.ERR_GUILD_LeaderCantQuit:
 					ProtoBuf.ProtoWriter.WriteInt32(521, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_TINMARRIED:
+				case ProtoCmd.ErrorCode.ERR_GUILD_CantKickOfficer:
 					ProtoBuf.ProtoWriter.WriteInt32(522, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_ISJOB:
+				case ProtoCmd.ErrorCode.ERR_GUILD_CantKickYourself:
 					ProtoBuf.ProtoWriter.WriteInt32(523, dest);
 					break;
-				case ProtoCmd.ErrorCode.IS_LEVEL:
+				case ProtoCmd.ErrorCode.ERR_GUILD_GuildExpNotEnough:
 					ProtoBuf.ProtoWriter.WriteInt32(524, dest);
 					break;
-				case ProtoCmd.ErrorCode.SAME_ZENNY:
+				case ProtoCmd.ErrorCode.ERR_GUILD_GuildPositionFull:
 					ProtoBuf.ProtoWriter.WriteInt32(525, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_NUMBER:
+				case ProtoCmd.ErrorCode.ERR_GUILD_SkillLvFull:
 					ProtoBuf.ProtoWriter.WriteInt32(526, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_PHOTONUMBER:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PlayerSkillLvFull:
 					ProtoBuf.ProtoWriter.WriteInt32(527, dest);
 					break;
-				case ProtoCmd.ErrorCode.TEAM_OFFLINE:
+				case ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoCnt:
 					ProtoBuf.ProtoWriter.WriteInt32(528, dest);
 					break;
-				case ProtoCmd.ErrorCode.BANK_EXPEND:
+				case ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoFreeCnt:
 					ProtoBuf.ProtoWriter.WriteInt32(529, dest);
 					break;
-				case ProtoCmd.ErrorCode.BANK_EXTENTION:
+				case ProtoCmd.ErrorCode.ERR_GUILD_Mine_MaxEarnTimes:
 					ProtoBuf.ProtoWriter.WriteInt32(530, dest);
 					break;
-				case ProtoCmd.ErrorCode.BUFF_EXPEND:
+				case ProtoCmd.ErrorCode.ERR_GUILD_ContributionNotEnough:
 					ProtoBuf.ProtoWriter.WriteInt32(531, dest);
 					break;
-				case ProtoCmd.ErrorCode.IS_FRIEND:
+				case ProtoCmd.ErrorCode.ERR_GUILD_ShopNotSellItem:
 					ProtoBuf.ProtoWriter.WriteInt32(532, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_ISMAP:
+				case ProtoCmd.ErrorCode.ERR_GUILD_ShopLvTooLow:
 					ProtoBuf.ProtoWriter.WriteInt32(533, dest);
 					break;
-				case ProtoCmd.ErrorCode.VIP_LEVEL_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_NotCooling:
 					ProtoBuf.ProtoWriter.WriteInt32(534, dest);
 					break;
-				case ProtoCmd.ErrorCode.HIGH_VIP_LEVEL_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PromotPostionLow:
 					ProtoBuf.ProtoWriter.WriteInt32(535, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINEVIP:
+				case ProtoCmd.ErrorCode.ERR_GUILD_BlessCountLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(536, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINEVIP2:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PackageFull:
 					ProtoBuf.ProtoWriter.WriteInt32(537, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINEEXTRACT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_BlessNoReward:
 					ProtoBuf.ProtoWriter.WriteInt32(538, dest);
 					break;
-				case ProtoCmd.ErrorCode.MAIL_ITEM_NUMBER_MAX:
+				case ProtoCmd.ErrorCode.ERR_GUILD_ApplyMuch:
 					ProtoBuf.ProtoWriter.WriteInt32(539, dest);
 					break;
-				case ProtoCmd.ErrorCode.MAIL_ZENNY_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_TreasureCountLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(540, dest);
 					break;
-				case ProtoCmd.ErrorCode.MAIL_NOT_ITEM:
+				case ProtoCmd.ErrorCode.ERR_TREASURE_NoTreasure:
 					ProtoBuf.ProtoWriter.WriteInt32(541, dest);
 					break;
-				case ProtoCmd.ErrorCode.BANK_SPACE:
+				case ProtoCmd.ErrorCode.ERR_TREASURE_IsNotTreasure:
 					ProtoBuf.ProtoWriter.WriteInt32(542, dest);
 					break;
-				case ProtoCmd.ErrorCode.BAGSINEW_INIT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_TIME:
 					ProtoBuf.ProtoWriter.WriteInt32(543, dest);
 					break;
-				case ProtoCmd.ErrorCode.BAGSIZENEW_GIVE:
+				case ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_MUTI:
 					ProtoBuf.ProtoWriter.WriteInt32(544, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_GUILDLEVEL:
+				case ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_RECORD:
 					ProtoBuf.ProtoWriter.WriteInt32(545, dest);
 					break;
-				case ProtoCmd.ErrorCode.AVAILABLE_LESS:
+				case ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_MATCH:
 					ProtoBuf.ProtoWriter.WriteInt32(546, dest);
 					break;
-				case ProtoCmd.ErrorCode.DONT_AVAILABLE_LEVEL:
+				case ProtoCmd.ErrorCode.ERR_GUILD_NoBlessReward:
 					ProtoBuf.ProtoWriter.WriteInt32(547, dest);
 					break;
-				case ProtoCmd.ErrorCode.NUMBER_OF_AVAILABLE:
+				case ProtoCmd.ErrorCode.ERR_GUILD_VipLevelLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(548, dest);
 					break;
-				case ProtoCmd.ErrorCode.MENU_OCCUPIED:
+				case ProtoCmd.ErrorCode.ERR_GUILD_MATCH_FAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(549, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_MEDAL:
+				case ProtoCmd.ErrorCode.ERR_GUILD_Unknown_MineIdx:
 					ProtoBuf.ProtoWriter.WriteInt32(550, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_MEMBER:
+				case ProtoCmd.ErrorCode.ERR_GUILD_MineStatusWrong:
 					ProtoBuf.ProtoWriter.WriteInt32(551, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_PRIVILEGE:
+				case ProtoCmd.ErrorCode.ERR_GUILD_MineNoneGain:
 					ProtoBuf.ProtoWriter.WriteInt32(552, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_OWNER:
+				case ProtoCmd.ErrorCode.ERR_GUILD_MineGainFail:
 					ProtoBuf.ProtoWriter.WriteInt32(553, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_IT_BELONG:
+				case ProtoCmd.ErrorCode.ERR_GUILD_NoMineFB:
 					ProtoBuf.ProtoWriter.WriteInt32(554, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_HAVE_SUCH_TASK:
+				case ProtoCmd.ErrorCode.ERR_WERWOLF_PlayerLevelNotEnough:
 					ProtoBuf.ProtoWriter.WriteInt32(560, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_FINISH_SUCH_TASK:
+				case ProtoCmd.ErrorCode.ERR_WERWOLF_WerwolfLevelLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(561, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_MINPLAYER:
+				case ProtoCmd.ErrorCode.ERR_WERWOLF_ERRCONFIGDATA:
 					ProtoBuf.ProtoWriter.WriteInt32(562, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_MAXPLAYER:
+				case ProtoCmd.ErrorCode.ERR_WERWOLF_MaterialError:
 					ProtoBuf.ProtoWriter.WriteInt32(563, dest);
 					break;
-				case ProtoCmd.ErrorCode.MAXREFINE:
+				case ProtoCmd.ErrorCode.ERR_WERWOLF_FAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(564, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_MAP:
+				case ProtoCmd.ErrorCode.ERR_WERWOLF_NoMaterial:
 					ProtoBuf.ProtoWriter.WriteInt32(565, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEEDPETFIGHT:
+				case ProtoCmd.ErrorCode.ERR_WERWOLF_NoMoney:
 					ProtoBuf.ProtoWriter.WriteInt32(566, dest);
 					break;
-				case ProtoCmd.ErrorCode.PETFIGHT:
+				case ProtoCmd.ErrorCode.ERR_WERWOLF_AlreadyTransfer:
 					ProtoBuf.ProtoWriter.WriteInt32(567, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOTJURISDICTIONINMARK:
+				case ProtoCmd.ErrorCode.ERR_WERWOLF_ForceTransfer:
 					ProtoBuf.ProtoWriter.WriteInt32(568, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_SLOT_NOT_OPEN:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_PlayerNotExist:
 					ProtoBuf.ProtoWriter.WriteInt32(600, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_SLOT_IS_OPENED:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_CanNotAddMeFriend:
 					ProtoBuf.ProtoWriter.WriteInt32(601, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_SLOT_MONEY_IS_NOT_ENOUGH:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInFriendList:
 					ProtoBuf.ProtoWriter.WriteInt32(602, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_EQUIP_HAVE_NO_SEAL:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_MyFriendLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(603, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_ROOM_IS_FULL:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_PlayerFriendLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(604, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_EQUIP_HAVE_NO_SLOT:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_WaitForAnswer:
 					ProtoBuf.ProtoWriter.WriteInt32(605, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_ITEM_IS_NOT_ENOUGH:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_PlayerOffline:
 					ProtoBuf.ProtoWriter.WriteInt32(606, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_EQUIP_IS_NOT_ENOUGH:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotFriend:
 					ProtoBuf.ProtoWriter.WriteInt32(607, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_ZENNY_IS_NOT_ENOUGH:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInBlacklist:
 					ProtoBuf.ProtoWriter.WriteInt32(608, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_LEVEL_WAS_HIGHEST:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotInBlacklist:
 					ProtoBuf.ProtoWriter.WriteInt32(609, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_EQUIP_DONT_HAVE_LUCKY:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsMyGuaidian:
 					ProtoBuf.ProtoWriter.WriteInt32(610, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_IS_IN_COOL_TIME:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_SameGuaidianType:
 					ProtoBuf.ProtoWriter.WriteInt32(611, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_SLOT_ARE_ALL_OPENED:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_NewsNotExist:
 					ProtoBuf.ProtoWriter.WriteInt32(612, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_SKILLID_IS_NULL:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_GuaidianTypeNone:
 					ProtoBuf.ProtoWriter.WriteInt32(613, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_SPACE_ID_BIG_ZERO:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_NewsIsPraised:
 					ProtoBuf.ProtoWriter.WriteInt32(614, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_COPY_EQUIP_NOT_RIGHT:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotMyGuaidian:
 					ProtoBuf.ProtoWriter.WriteInt32(615, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_EXTRACT_HOLE_MAX:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_IsNotSocialProp:
 					// SEAL_EXTRACT_HOLE_MAX and the next case write 618 and 619, and the case
 					// after them writes 616. Nothing here writes 617.
 					ProtoBuf.ProtoWriter.WriteInt32(618, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_EXTRACT_COST_NOT_ENOUGH:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_InviteLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(619, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_SLOT_IS_LOCKED:
+				case ProtoCmd.ErrorCode.ERR_FRIEND_SearchSuccess:
 					// SEAL_SLOT_IS_LOCKED is listed after 618 and 619 but writes 616.
 					ProtoBuf.ProtoWriter.WriteInt32(616, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_EVER_HAS_MONSTER_STONE_GOT:
+				case ProtoCmd.ErrorCode.ERR_SPRITE_NoSprite:
 					ProtoBuf.ProtoWriter.WriteInt32(620, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_PROF_RESET_OPERATOR_FAILED:
+				case ProtoCmd.ErrorCode.ERR_SPRITE_NoItemToFeed:
 					ProtoBuf.ProtoWriter.WriteInt32(621, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_PROF_IS_NOT_ACTIVE:
+				case ProtoCmd.ErrorCode.ERR_SPRITE_NotFeedType:
 					ProtoBuf.ProtoWriter.WriteInt32(622, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_ONLY_NEWTYPE_CAN_UNLOCK:
+				case ProtoCmd.ErrorCode.ERR_SPRITE_MaxIntell:
 					ProtoBuf.ProtoWriter.WriteInt32(623, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_COST_ZENNY_NOTENOUGH:
+				case ProtoCmd.ErrorCode.ERR_SPRITE_LevelLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(624, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_COST_ITEM_NOTENOUGH:
+				case ProtoCmd.ErrorCode.ERR_SPRITE_SpriteIsFight:
 					ProtoBuf.ProtoWriter.WriteInt32(625, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_EQUIPLEVEL_CANNOT_LEVELUP:
+				case ProtoCmd.ErrorCode.ERR_SPRITE_NickNameIsNULL:
 					ProtoBuf.ProtoWriter.WriteInt32(626, dest);
 					break;
-				case ProtoCmd.ErrorCode.SEAL_EQUIP_CANNOT_LEVELUP_BY_WISH:
+				case ProtoCmd.ErrorCode.ERR_SPRITE_PromoteFault:
 					ProtoBuf.ProtoWriter.WriteInt32(627, dest);
 					break;
-				case ProtoCmd.ErrorCode.ERROR_ADD_ASSISTANTQUEST:
+				case ProtoCmd.ErrorCode.ERR_PET_NoPet:
 					ProtoBuf.ProtoWriter.WriteInt32(630, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_COMFORTABLE:
+				case ProtoCmd.ErrorCode.ERR_PET_CanotSoulDomesAll:
 					ProtoBuf.ProtoWriter.WriteInt32(631, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_FINISH_RESET:
+				case ProtoCmd.ErrorCode.ERR_PET_PetLevelLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(632, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINE_EXP_FULL:
+				case ProtoCmd.ErrorCode.ERR_PET_CfgErr:
 					ProtoBuf.ProtoWriter.WriteInt32(633, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINE_ITEM_FULL:
+				case ProtoCmd.ErrorCode.ERR_PET_NoPetSoul:
 					ProtoBuf.ProtoWriter.WriteInt32(634, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINE_LV_HIGH:
+				case ProtoCmd.ErrorCode.ERR_PET_SoulActiveFail:
 					ProtoBuf.ProtoWriter.WriteInt32(635, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINE_ITEM_WRONG:
+				case ProtoCmd.ErrorCode.ERR_PET_Mining:
 					ProtoBuf.ProtoWriter.WriteInt32(636, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINE_BYPRO_DONE:
+				case ProtoCmd.ErrorCode.ERR_PET_Fighting:
 					ProtoBuf.ProtoWriter.WriteInt32(637, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINE_BYPRO_RED:
+				case ProtoCmd.ErrorCode.ERR_PET_NoMining:
 					ProtoBuf.ProtoWriter.WriteInt32(638, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINE_BYPRO_ORANGE:
+				case ProtoCmd.ErrorCode.ERR_PET_IS_ACTIVE:
 					ProtoBuf.ProtoWriter.WriteInt32(639, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINE_BYPRO_GREEN:
+				case ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NoAchievement:
 					ProtoBuf.ProtoWriter.WriteInt32(640, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINE_BYPRO_WHITE:
+				case ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_Finish:
 					ProtoBuf.ProtoWriter.WriteInt32(641, dest);
 					break;
-				case ProtoCmd.ErrorCode.REFINE_ITEM_QUALITY:
+				case ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NotActive:
 					ProtoBuf.ProtoWriter.WriteInt32(642, dest);
 					break;
-				case ProtoCmd.ErrorCode.FURNITURE_MOVE:
+				case ProtoCmd.ErrorCode.ERR_MARKET_itemNotExist:
 					ProtoBuf.ProtoWriter.WriteInt32(650, dest);
 					break;
-				case ProtoCmd.ErrorCode.FURNITURE_PICK:
+				case ProtoCmd.ErrorCode.ERR_MARKET_itemBind:
 					ProtoBuf.ProtoWriter.WriteInt32(651, dest);
 					break;
-				case ProtoCmd.ErrorCode.FURNITURE_NO_RIGHT:
+				case ProtoCmd.ErrorCode.ERR_MARKET_itemLocked:
 					ProtoBuf.ProtoWriter.WriteInt32(652, dest);
 					break;
-				case ProtoCmd.ErrorCode.FURNITURE_SPACE_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsNumLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(653, dest);
 					break;
-				case ProtoCmd.ErrorCode.FURNITURE_VIP_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsFail:
 					ProtoBuf.ProtoWriter.WriteInt32(654, dest);
 					break;
-				case ProtoCmd.ErrorCode.FURNITURE_VIP_UNLIMIT:
+				case ProtoCmd.ErrorCode.ERR_MARKET_MoneyNotEnough:
 					ProtoBuf.ProtoWriter.WriteInt32(655, dest);
 					break;
-				case ProtoCmd.ErrorCode.FURNITURE_TOTAL_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_MARKET_PriceIsChanged:
 					ProtoBuf.ProtoWriter.WriteInt32(656, dest);
 					break;
-				case ProtoCmd.ErrorCode.FURNITURE_COSTNOTE_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_MARKET_SellerIsMyself:
 					ProtoBuf.ProtoWriter.WriteInt32(657, dest);
 					break;
-				case ProtoCmd.ErrorCode.FURNITURE_BUY_NONE:
+				case ProtoCmd.ErrorCode.ERR_MARKET_LastBidderIsMyself:
 					ProtoBuf.ProtoWriter.WriteInt32(658, dest);
 					break;
-				case ProtoCmd.ErrorCode.FURNITURE_ACTIONUNABLE:
+				case ProtoCmd.ErrorCode.ERR_MARKET_SellTypeErr:
 					ProtoBuf.ProtoWriter.WriteInt32(659, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_RING_CANT_USE:
+				case ProtoCmd.ErrorCode.ERR_REPUTATION_TypeErr:
 					ProtoBuf.ProtoWriter.WriteInt32(670, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_RING_HAVE_USED:
+				case ProtoCmd.ErrorCode.ERR_REPUTATION_ReputationNotEnough:
 					ProtoBuf.ProtoWriter.WriteInt32(671, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_RING_NO_FRIEND:
+				case ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemErr:
 					ProtoBuf.ProtoWriter.WriteInt32(672, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_ANGEL_NO_CHILD:
+				case ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemNumErr:
 					ProtoBuf.ProtoWriter.WriteInt32(673, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_ANGEL_NO_FRIEND:
+				case ProtoCmd.ErrorCode.ERR_REPUTATION_ConfigFileErr:
 					ProtoBuf.ProtoWriter.WriteInt32(674, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_ANGEL_TAG:
+				case ProtoCmd.ErrorCode.ERR_REPUTATION_AddItemErr:
 					ProtoBuf.ProtoWriter.WriteInt32(675, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_CHAT_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_TITLE_TitleNotExist:
 					ProtoBuf.ProtoWriter.WriteInt32(680, dest);
 					break;
-				case ProtoCmd.ErrorCode.RELATION_EXCEED:
+				case ProtoCmd.ErrorCode.ERR_TITLE_TitleNotGain:
 					ProtoBuf.ProtoWriter.WriteInt32(681, dest);
 					break;
-				case ProtoCmd.ErrorCode.TLEVEL:
+				case ProtoCmd.ErrorCode.ERR_GIFT_NoGift:
 					ProtoBuf.ProtoWriter.WriteInt32(690, dest);
 					break;
-				case ProtoCmd.ErrorCode.MGOALD:
+				case ProtoCmd.ErrorCode.ERR_GIFT_GiftHasTaken:
 					ProtoBuf.ProtoWriter.WriteInt32(691, dest);
 					break;
-				case ProtoCmd.ErrorCode.TSTART:
+				case ProtoCmd.ErrorCode.ERR_GIFT_NotActive:
 					ProtoBuf.ProtoWriter.WriteInt32(692, dest);
 					break;
-				case ProtoCmd.ErrorCode.TGAVEN:
+				case ProtoCmd.ErrorCode.ERR_GIFT_PackageNoSpace:
 					ProtoBuf.ProtoWriter.WriteInt32(693, dest);
 					break;
-				case ProtoCmd.ErrorCode.GINTIMACY:
+				case ProtoCmd.ErrorCode.ERR_GIFT_KeyErr:
 					ProtoBuf.ProtoWriter.WriteInt32(694, dest);
 					break;
-				case ProtoCmd.ErrorCode.HAVESHOP:
+				case ProtoCmd.ErrorCode.ERR_GIFT_KeyTimeLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(695, dest);
 					break;
-				case ProtoCmd.ErrorCode.HAVESCENEID:
+				case ProtoCmd.ErrorCode.ERR_GIFT_KeyNotActive:
 					ProtoBuf.ProtoWriter.WriteInt32(696, dest);
 					break;
-				case ProtoCmd.ErrorCode.HAVEGHEAD:
+				case ProtoCmd.ErrorCode.ERR_GIFT_KeyHasTaken:
 					ProtoBuf.ProtoWriter.WriteInt32(697, dest);
 					break;
-				case ProtoCmd.ErrorCode.INCHANGEMAP:
+				case ProtoCmd.ErrorCode.ERR_GIFT_YouHasTakenMediaGift:
 					ProtoBuf.ProtoWriter.WriteInt32(698, dest);
 					break;
-				case ProtoCmd.ErrorCode.SBATTLE:
+				case ProtoCmd.ErrorCode.ERR_GIFT_ShareFaile:
 					ProtoBuf.ProtoWriter.WriteInt32(699, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEW_DATA:
+				case ProtoCmd.ErrorCode.ERR_SIGN_IN_SignInAlready:
 					ProtoBuf.ProtoWriter.WriteInt32(700, dest);
 					break;
-				case ProtoCmd.ErrorCode.MISSINGITEMOROOMLOWER:
+				case ProtoCmd.ErrorCode.ERR_SIGN_IN_NoGold:
 					ProtoBuf.ProtoWriter.WriteInt32(701, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_TURNONMAPTYPE3:
+				case ProtoCmd.ErrorCode.ERR_SIGN_IN_CardTypeErr:
 					ProtoBuf.ProtoWriter.WriteInt32(702, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_TURNONMAPTYPE4:
+				case ProtoCmd.ErrorCode.ERR_SIGN_IN_NoSignIn:
 					ProtoBuf.ProtoWriter.WriteInt32(703, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_SAMESEX:
+				case ProtoCmd.ErrorCode.ERR_SIGN_IN_CardNumNotEnough:
 					ProtoBuf.ProtoWriter.WriteInt32(704, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_MINPLAYERLEVEL:
+				case ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuTypeErr:
 					ProtoBuf.ProtoWriter.WriteInt32(705, dest);
 					break;
-				case ProtoCmd.ErrorCode.BATTLEING:
+				case ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftNotActive:
 					ProtoBuf.ProtoWriter.WriteInt32(706, dest);
 					break;
-				case ProtoCmd.ErrorCode.GVG_DEATH:
+				case ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftHasTaken:
 					ProtoBuf.ProtoWriter.WriteInt32(707, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOWIN:
+				case ProtoCmd.ErrorCode.ERR_RUNE_SorceressIndexErr:
 					ProtoBuf.ProtoWriter.WriteInt32(730, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOSELECT:
+				case ProtoCmd.ErrorCode.ERR_RUNE_PrayPackageLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(731, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOSELECTPOOL:
+				case ProtoCmd.ErrorCode.ERR_RUNE_ConfigFileErr:
 					ProtoBuf.ProtoWriter.WriteInt32(732, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOZENNY:
+				case ProtoCmd.ErrorCode.ERR_RUNE_NoMoney:
 					ProtoBuf.ProtoWriter.WriteInt32(733, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NORESET:
+				case ProtoCmd.ErrorCode.ERR_RUNE_NoRune:
 					ProtoBuf.ProtoWriter.WriteInt32(734, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NORESETPOOL:
+				case ProtoCmd.ErrorCode.ERR_RUNE_RunePackageLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(735, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOVERIFY:
+				case ProtoCmd.ErrorCode.ERR_RUNE_NoMaterial:
 					ProtoBuf.ProtoWriter.WriteInt32(736, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOMYHERO:
+				case ProtoCmd.ErrorCode.ERR_RUNE_CanotDevourSelf:
 					ProtoBuf.ProtoWriter.WriteInt32(737, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOESCORT:
+				case ProtoCmd.ErrorCode.ERR_RUNE_SorceressNotActivate:
 					ProtoBuf.ProtoWriter.WriteInt32(738, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOESCORTING:
+				case ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsActivate:
 					ProtoBuf.ProtoWriter.WriteInt32(739, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_DUPLICATE:
+				case ProtoCmd.ErrorCode.ERR_RUNE_NotHaveContractItem:
 					ProtoBuf.ProtoWriter.WriteInt32(740, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOESCORTPOOL:
+				case ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsEnable:
 					ProtoBuf.ProtoWriter.WriteInt32(741, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOESCORTING2:
+				case ProtoCmd.ErrorCode.ERR_RUNE_SorceressCanotEnable:
 					ProtoBuf.ProtoWriter.WriteInt32(742, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOGACHATIMES:
+				case ProtoCmd.ErrorCode.ERR_RUNE_NoDiamond:
 					ProtoBuf.ProtoWriter.WriteInt32(743, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOGACHADRAW:
+				case ProtoCmd.ErrorCode.ERR_RUNE_NoIntell:
 					ProtoBuf.ProtoWriter.WriteInt32(744, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NORUBBISH:
+				case ProtoCmd.ErrorCode.ERR_RUNE_RuneLevelLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(745, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOGACHA:
+				case ProtoCmd.ErrorCode.ERR_RUNE_HoleIDErr:
 					ProtoBuf.ProtoWriter.WriteInt32(746, dest);
 					break;
-				case ProtoCmd.ErrorCode.HERO_NOALERT:
+				case ProtoCmd.ErrorCode.ERR_RUNE_HoleNotEnable:
 					ProtoBuf.ProtoWriter.WriteInt32(747, dest);
 					break;
-				case ProtoCmd.ErrorCode.NPCEID_NORIGHT:
+				case ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoStone:
 					ProtoBuf.ProtoWriter.WriteInt32(760, dest);
 					break;
-				case ProtoCmd.ErrorCode.NPCEIDTBO_NOPOWER:
+				case ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_LevelLimit:
 					ProtoBuf.ProtoWriter.WriteInt32(761, dest);
 					break;
-				case ProtoCmd.ErrorCode.NPCEIDTBO_NOSTIME:
+				case ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoMaterial:
 					ProtoBuf.ProtoWriter.WriteInt32(762, dest);
 					break;
-				case ProtoCmd.ErrorCode.NPCEIDINITTOM_NOGOOVERTIME:
+				case ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_MaterialErr:
 					ProtoBuf.ProtoWriter.WriteInt32(763, dest);
 					break;
-				case ProtoCmd.ErrorCode.NPCEIDINITMAPFLAG_NOQUEST:
+				case ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoReform:
 					ProtoBuf.ProtoWriter.WriteInt32(764, dest);
 					break;
-				case ProtoCmd.ErrorCode.NPCEIDINITMAPFLAG_NOHERO:
+				case ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoSpace:
 					ProtoBuf.ProtoWriter.WriteInt32(765, dest);
 					break;
-				case ProtoCmd.ErrorCode.TEAM_NOT_FORMED:
+				case ProtoCmd.ErrorCode.ERR_ENTERFB_LEVEL_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(800, dest);
 					break;
-				case ProtoCmd.ErrorCode.TEAM_IS_ACQUIRED:
+				case ProtoCmd.ErrorCode.ERR_ENTERFB_POWER_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(801, dest);
 					break;
-				case ProtoCmd.ErrorCode.TEAM_VIETNAM_LOGIN:
+				case ProtoCmd.ErrorCode.ERR_ENTERFB_UNLOCK_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(802, dest);
 					break;
-				case ProtoCmd.ErrorCode.ROLE_NO_EXIST:
+				case ProtoCmd.ErrorCode.ERR_ENTERFB_NUM_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(803, dest);
 					break;
-				case ProtoCmd.ErrorCode.ROLE_INVITED_OTHERS:
+				case ProtoCmd.ErrorCode.ERR_ENTERFB_TIME_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(804, dest);
 					break;
-				case ProtoCmd.ErrorCode.ROLE_PARTY_OCCUPING:
+				case ProtoCmd.ErrorCode.ERR_ENTERFB_ID_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(805, dest);
 					break;
-				case ProtoCmd.ErrorCode.ROLE_INVITING_TREAHLER:
+				case ProtoCmd.ErrorCode.ERR_ENTERFB_START_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(806, dest);
 					break;
-				case ProtoCmd.ErrorCode.ROLE_TREASHING:
+				case ProtoCmd.ErrorCode.ERR_ENTERFB_NOT_TRIGGERED:
 					ProtoBuf.ProtoWriter.WriteInt32(807, dest);
 					break;
-				case ProtoCmd.ErrorCode.ROLE_MEMBERS_FULL:
+				case ProtoCmd.ErrorCode.ERR_ENTERFB_CD_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(808, dest);
 					break;
-				case ProtoCmd.ErrorCode.ROLE_INVITE_REFUSE:
+				case ProtoCmd.ErrorCode.ERR_ENTERFB_QUEST_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(809, dest);
 					break;
-				case ProtoCmd.ErrorCode.ROLE_NOT_IN_TEAM:
+				case ProtoCmd.ErrorCode.ERR_AI_PLAYER_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(810, dest);
 					break;
-				case ProtoCmd.ErrorCode.ROLE_INVITE_STATE_ERROR:
+				case ProtoCmd.ErrorCode.ERR_AI_FIGHTING_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(811, dest);
 					break;
-				case ProtoCmd.ErrorCode.EQUIP_IS_LOW:
+				case ProtoCmd.ErrorCode.ERR_AI_READY_NUM_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(812, dest);
 					break;
-				case ProtoCmd.ErrorCode.CANT_AFTER_TRANSFER:
+				case ProtoCmd.ErrorCode.ERR_AI_PVAI_FIGHT_CD:
 					ProtoBuf.ProtoWriter.WriteInt32(813, dest);
 					break;
-				case ProtoCmd.ErrorCode.EQUIP_HAVE_SEAI:
+				case ProtoCmd.ErrorCode.ERR_INVITER_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(814, dest);
 					break;
-				case ProtoCmd.ErrorCode.TEAM_NOT_FULL:
+				case ProtoCmd.ErrorCode.ERR_INVITER_IN_ROOM:
 					ProtoBuf.ProtoWriter.WriteInt32(815, dest);
 					break;
-				case ProtoCmd.ErrorCode.TEAM_FOLLOW_LEADER:
+				case ProtoCmd.ErrorCode.ERR_INVITEE_IN_ROOM:
 					ProtoBuf.ProtoWriter.WriteInt32(816, dest);
 					break;
-				case ProtoCmd.ErrorCode.CARTOONPROPERTY_NOT_TRANSMITTED:
+				case ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_NOTCDSTATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(820, dest);
 					break;
-				case ProtoCmd.ErrorCode.CARTOONPROPERTY_LEVEL_NOT:
+				case ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_DIAMONDNOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(821, dest);
 					break;
-				case ProtoCmd.ErrorCode.OTHER_FAIL:
+				case ProtoCmd.ErrorCode.ERR_COMPASS_NOITEMS:
 					ProtoBuf.ProtoWriter.WriteInt32(830, dest);
 					break;
-				case ProtoCmd.ErrorCode.FRIENDIDENTITY_FRIEND_FULL:
+				case ProtoCmd.ErrorCode.ERR_TREASURECHEST_INVALIDCHEST:
 					ProtoBuf.ProtoWriter.WriteInt32(835, dest);
 					break;
-				case ProtoCmd.ErrorCode.FRIENDIDENTITY_PLAYER_LACK:
+				case ProtoCmd.ErrorCode.ERR_TREASURECHEST_NOFREECNT:
 					ProtoBuf.ProtoWriter.WriteInt32(836, dest);
 					break;
-				case ProtoCmd.ErrorCode.FRIENDIDENTITY_FRIEND_IS_EXIST:
+				case ProtoCmd.ErrorCode.ERR_TREASURECHEST_CDSTATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(837, dest);
 					break;
-				case ProtoCmd.ErrorCode.FRIENDIDENTITY_FRIEND_OFFLINE:
+				case ProtoCmd.ErrorCode.ERR_TREASURECHEST_VIPLEVELTOOLOW:
 					ProtoBuf.ProtoWriter.WriteInt32(838, dest);
 					break;
-				case ProtoCmd.ErrorCode.LOVER_COUPLE_NODISMISS:
+				case ProtoCmd.ErrorCode.ERR_VIP_BUY_POWER_LIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(840, dest);
 					break;
-				case ProtoCmd.ErrorCode.LOVER_TARGET_NOT_ONLINE:
+				case ProtoCmd.ErrorCode.ERR_VIP_BUY_LEVEL_LIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(841, dest);
 					break;
-				case ProtoCmd.ErrorCode.LOVER_NOT_ENOUGH_INTIMACY:
+				case ProtoCmd.ErrorCode.ERR_VIP_CONSUME_CLEAR_CD:
 					ProtoBuf.ProtoWriter.WriteInt32(842, dest);
 					break;
-				case ProtoCmd.ErrorCode.LOVER_CANCEL_FAILED:
+				case ProtoCmd.ErrorCode.ERR_VIP_PHYSICAL_MAX_LIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(843, dest);
 					break;
-				case ProtoCmd.ErrorCode.LOVER_TARGET_HAS_COUPLE:
+				case ProtoCmd.ErrorCode.ERR_VIP_PRAY_LEVEL_LIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(844, dest);
 					break;
-				case ProtoCmd.ErrorCode.LOVER_END_INTIMACY:
+				case ProtoCmd.ErrorCode.ERR_VIP_BUY_TYPE_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(845, dest);
 					break;
-				case ProtoCmd.ErrorCode.LOVER_TIMER:
+				case ProtoCmd.ErrorCode.ERR_VIP_LEVEL_LIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(846, dest);
 					break;
-				case ProtoCmd.ErrorCode.LOVER_HAS_DEAL:
+				case ProtoCmd.ErrorCode.ERR_VIP_BUY_MAX:
 					ProtoBuf.ProtoWriter.WriteInt32(847, dest);
 					break;
-				case ProtoCmd.ErrorCode.EQUIP_TALENT:
+				case ProtoCmd.ErrorCode.ERR_WIPE_ITEM_NOT_ENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(860, dest);
 					break;
-				case ProtoCmd.ErrorCode.DEVELOP_ACTION:
+				case ProtoCmd.ErrorCode.ERR_WIPE_TYPE_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(861, dest);
 					break;
-				case ProtoCmd.ErrorCode.NO_SP_POINT:
+				case ProtoCmd.ErrorCode.ERR_DEATHTOWER_NOREFRESHTIMES:
 					// NO_SP_POINT writes 865 although it is listed before the cases writing 862 to
 					// 864. The order of cases does not affect the bytes produced.
 					ProtoBuf.ProtoWriter.WriteInt32(865, dest);
 					break;
-				case ProtoCmd.ErrorCode.USE_ITEM:
+				case ProtoCmd.ErrorCode.ERR_FB_HAS_CREATED:
 					ProtoBuf.ProtoWriter.WriteInt32(862, dest);
 					break;
-				case ProtoCmd.ErrorCode.HIGHLIGHT_SAVE:
+				case ProtoCmd.ErrorCode.ERR_FB_CREATE_ROOM_FAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(863, dest);
 					break;
-				case ProtoCmd.ErrorCode.HIGHLIGHT_FORMAT:
+				case ProtoCmd.ErrorCode.ERR_FB_JOIN_ROOM_FAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(864, dest);
 					break;
-				case ProtoCmd.ErrorCode.SCENE_ROLE_EQUIPS_UPDATED:
+				case ProtoCmd.ErrorCode.ERR_PVP_CREATE_REPEAT:
 					ProtoBuf.ProtoWriter.WriteInt32(880, dest);
 					break;
-				case ProtoCmd.ErrorCode.ROLL_NO_JURISDICTION:
+				case ProtoCmd.ErrorCode.ERR_PVP_JOIN_REPEAT:
 					ProtoBuf.ProtoWriter.WriteInt32(881, dest);
 					break;
-				case ProtoCmd.ErrorCode.CANVASS_OVERTIME:
+				case ProtoCmd.ErrorCode.ERR_PVP_CAN_NOT_FIND:
 					ProtoBuf.ProtoWriter.WriteInt32(882, dest);
 					break;
-				case ProtoCmd.ErrorCode.CANVASS_NOTFIT:
+				case ProtoCmd.ErrorCode.ERR_PVP_CREATE_FAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(883, dest);
 					break;
-				case ProtoCmd.ErrorCode.SCENE_STORY_MAP_NO_CHANGE:
+				case ProtoCmd.ErrorCode.ERR_WING_TYPE_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(900, dest);
 					break;
-				case ProtoCmd.ErrorCode.SCENE_STORY_PARAM_ERROR:
+				case ProtoCmd.ErrorCode.ERR_WING_SWAP_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(901, dest);
 					break;
-				case ProtoCmd.ErrorCode.SCENE_STORY_EVALUATE_NO_TIMES:
+				case ProtoCmd.ErrorCode.ERR_WING_LOCK_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(902, dest);
 					break;
-				case ProtoCmd.ErrorCode.SCENE_STORY_EVALUATE_ALREADY:
+				case ProtoCmd.ErrorCode.ERR_WING_UNLOCK_MAXID_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(903, dest);
 					break;
-				case ProtoCmd.ErrorCode.SCENE_STORY_EVALUATE_ROLE_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_WING_UNLOCK_PLAYER_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(904, dest);
 					break;
-				case ProtoCmd.ErrorCode.SCENE_STORY_EVALUATE_MONEY_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_WING_UNLOCK_LEVEL_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(905, dest);
 					break;
-				case ProtoCmd.ErrorCode.SCENE_STORY_CARTOONPROPERTY_NO_TRANSMITTED:
+				case ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(906, dest);
 					break;
-				case ProtoCmd.ErrorCode.SCENE_STORY_NO_SCREENING:
+				case ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_FREE_NUM:
 					ProtoBuf.ProtoWriter.WriteInt32(907, dest);
 					break;
-				case ProtoCmd.ErrorCode.HOROSCOP_EVENT_NOT_MATCH:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(910, dest);
 					break;
-				case ProtoCmd.ErrorCode.HOROSCOP_SEASON_NOT_MATCH:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_NOTOPEN:
 					ProtoBuf.ProtoWriter.WriteInt32(911, dest);
 					break;
-				case ProtoCmd.ErrorCode.HOROSCOP_NOT_OPEN:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_CHIP_NOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(912, dest);
 					break;
-				case ProtoCmd.ErrorCode.HOROSCOP_WORDS_REPEAT:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_CARD_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(913, dest);
 					break;
-				case ProtoCmd.ErrorCode.HOROSCOP_QUEST_FINISHED:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_CARD_CALLED:
 					ProtoBuf.ProtoWriter.WriteInt32(914, dest);
 					break;
-				case ProtoCmd.ErrorCode.HOROSCOP_NOT_ENOUGH_STAR:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNCALLED:
 					ProtoBuf.ProtoWriter.WriteInt32(915, dest);
 					break;
-				case ProtoCmd.ErrorCode.HOROSCOP_QIEWISH_LOST:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOADED:
 					ProtoBuf.ProtoWriter.WriteInt32(916, dest);
 					break;
-				case ProtoCmd.ErrorCode.HOROSCOP_QIEWISH_INVALID:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNLOADED:
 					ProtoBuf.ProtoWriter.WriteInt32(917, dest);
 					break;
-				case ProtoCmd.ErrorCode.HOROSCOP_QIEQUEST_INVALID:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_CARD_NOTMATCH:
 					ProtoBuf.ProtoWriter.WriteInt32(918, dest);
 					break;
-				case ProtoCmd.ErrorCode.HOROSCOP_LEVEL_TOOHIGH:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_CARD_QUALITY_FULL:
 					ProtoBuf.ProtoWriter.WriteInt32(919, dest);
 					break;
-				case ProtoCmd.ErrorCode.HOROSCOP_EXP_TOOHIGH:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOCK_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(920, dest);
 					break;
-				case ProtoCmd.ErrorCode.FASHION_NOT_USE_TITLE_ANIMATION:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_LOADED:
 					ProtoBuf.ProtoWriter.WriteInt32(922, dest);
 					break;
-				case ProtoCmd.ErrorCode.FASHION_NOT_IN_MAPINFO:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(923, dest);
 					break;
-				case ProtoCmd.ErrorCode.FASHION_NOT_IN_HANDINFO:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_SLOT_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(924, dest);
 					break;
-				case ProtoCmd.ErrorCode.FASHION_NOT_IN_CLOSETINFO:
+				case ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_FIGHTING:
 					ProtoBuf.ProtoWriter.WriteInt32(925, dest);
 					break;
-				case ProtoCmd.ErrorCode.SPACE_INCORRECT_CHANGE_NAME:
+				case ProtoCmd.ErrorCode.ERR_PSYCHIC_CHALLENG_MAX_COUNT:
 					// This number lies far outside the surrounding 900 range. 51003 is at least
 					// 16384 and below 2097152, so its varint takes three bytes instead of two.
 					ProtoBuf.ProtoWriter.WriteInt32(51003, dest);
 					break;
-				case ProtoCmd.ErrorCode.BEETLE_NO_THIS_EQUIP:
+				case ProtoCmd.ErrorCode.ERR_TRANSFORM_TRANSFORMED:
 					ProtoBuf.ProtoWriter.WriteInt32(930, dest);
 					break;
-				case ProtoCmd.ErrorCode.BEETLE_LEVEL_NOT_ENOUGH:
+				case ProtoCmd.ErrorCode.ERR_TRANSFORM_MOON_NOTFULL:
 					ProtoBuf.ProtoWriter.WriteInt32(931, dest);
 					break;
-				case ProtoCmd.ErrorCode.BEETLE_MONEY_NOT_ENOUGH:
+				case ProtoCmd.ErrorCode.ERR_TRANSFORM_NOTFIGHTING:
 					ProtoBuf.ProtoWriter.WriteInt32(932, dest);
 					break;
-				case ProtoCmd.ErrorCode.SKILL_REMOVE:
+				case ProtoCmd.ErrorCode.ERR_GUILD_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(940, dest);
 					break;
-				case ProtoCmd.ErrorCode.SKILL_LEARN:
+				case ProtoCmd.ErrorCode.ERR_GUILD_SEAT_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(941, dest);
 					break;
-				case ProtoCmd.ErrorCode.SKILL_HELP_FULL:
+				case ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_PLAYER:
 					ProtoBuf.ProtoWriter.WriteInt32(942, dest);
 					break;
-				case ProtoCmd.ErrorCode.SKILL_HELP_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_STATE_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(943, dest);
 					break;
-				case ProtoCmd.ErrorCode.SKILL_UPGRADE_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_TIME_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(944, dest);
 					break;
-				case ProtoCmd.ErrorCode.EMOTION_NOT_UNLOCK:
+				case ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_NUM_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(945, dest);
 					break;
-				case ProtoCmd.ErrorCode.EXCHANGE_ITEM_ID:
+				case ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_GEN_MINE_CD:
 					ProtoBuf.ProtoWriter.WriteInt32(946, dest);
 					break;
-				case ProtoCmd.ErrorCode.EXCHANGE_FRIEND_ONLINE:
+				case ProtoCmd.ErrorCode.ERR_GUILD_WAR_TIME_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(947, dest);
 					break;
-				case ProtoCmd.ErrorCode.EXCHANGE_IN_TRADING:
+				case ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_DEFEND:
 					ProtoBuf.ProtoWriter.WriteInt32(948, dest);
 					break;
-				case ProtoCmd.ErrorCode.EXCHANGE_BAG_FULL:
+				case ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_JOIN:
 					ProtoBuf.ProtoWriter.WriteInt32(949, dest);
 					break;
-				case ProtoCmd.ErrorCode.EXCHANGE_NOT_UNLOCK:
+				case ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_ATTACK:
 					ProtoBuf.ProtoWriter.WriteInt32(950, dest);
 					break;
-				case ProtoCmd.ErrorCode.EXCHANGE_NOT_ENOUGH:
+				case ProtoCmd.ErrorCode.ERR_GUILD_HAS_NOT_START:
 					ProtoBuf.ProtoWriter.WriteInt32(951, dest);
 					break;
-				case ProtoCmd.ErrorCode.EXCHANGE_RING_NOT_ENOUGH:
+				case ProtoCmd.ErrorCode.ERR_GUILD_ATTACK_CD:
 					ProtoBuf.ProtoWriter.WriteInt32(952, dest);
 					break;
-				case ProtoCmd.ErrorCode.KEDR_DONT_USE_ITEM:
+				case ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_FULL:
 					ProtoBuf.ProtoWriter.WriteInt32(960, dest);
 					break;
-				case ProtoCmd.ErrorCode.KEDR_NEED_UPLEVEL:
+				case ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_NOT_FULL:
 					ProtoBuf.ProtoWriter.WriteInt32(961, dest);
 					break;
-				case ProtoCmd.ErrorCode.KEDR_NOT_IN_DATA:
+				case ProtoCmd.ErrorCode.ERR_MRANK_PRESTIGE_NOT_ENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(962, dest);
 					break;
-				case ProtoCmd.ErrorCode.KEDR_NOT_IN_BAG:
+				case ProtoCmd.ErrorCode.ERR_MRANK_STAGE_FULL:
 					ProtoBuf.ProtoWriter.WriteInt32(963, dest);
 					break;
-				case ProtoCmd.ErrorCode.KEDR_CONDITION_CHECK:
+				case ProtoCmd.ErrorCode.ERR_MRANK_PLAYER_LEVEL_TOOLOW:
 					ProtoBuf.ProtoWriter.WriteInt32(964, dest);
 					break;
-				case ProtoCmd.ErrorCode.COUPLE_PROTECT:
+				case ProtoCmd.ErrorCode.ERR_MRANK_FB_NOT_PASS:
 					ProtoBuf.ProtoWriter.WriteInt32(965, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_CARD_CACHE:
+				case ProtoCmd.ErrorCode.ERR_MRANK_CONTRIB_NOT_ENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(966, dest);
 					break;
-				case ProtoCmd.ErrorCode.ILLEGAL_CHARACTER:
+				case ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_EXISTS:
 					ProtoBuf.ProtoWriter.WriteInt32(980, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_JUMP:
+				case ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_ACTIVE:
 					ProtoBuf.ProtoWriter.WriteInt32(981, dest);
 					break;
-				case ProtoCmd.ErrorCode.PLAYERCHAT_LATER:
+				case ProtoCmd.ErrorCode.ERR_ACTIVITY_TAKEN:
 					ProtoBuf.ProtoWriter.WriteInt32(982, dest);
 					break;
-				case ProtoCmd.ErrorCode.UPS_SCENE_BANNED:
+				case ProtoCmd.ErrorCode.ERR_ACTIVITY_IS_END:
 					ProtoBuf.ProtoWriter.WriteInt32(983, dest);
 					break;
-				case ProtoCmd.ErrorCode.NO_PET_MARRY_FAVOR:
+				case ProtoCmd.ErrorCode.ERR_REWARD_NOT_EXISTS:
 					ProtoBuf.ProtoWriter.WriteInt32(990, dest);
 					break;
-				case ProtoCmd.ErrorCode.IN_PLACE_JOB_FAVORABLE:
+				case ProtoCmd.ErrorCode.ERR_REWARD_TAKEN:
 					ProtoBuf.ProtoWriter.WriteInt32(991, dest);
 					break;
-				case ProtoCmd.ErrorCode.BUY_OTHERS_ITEM_NEW:
+				case ProtoCmd.ErrorCode.ERR_LOTTERY_NO_TICKET:
 					ProtoBuf.ProtoWriter.WriteInt32(1000, dest);
 					break;
-				case ProtoCmd.ErrorCode.BUY_TIMES:
+				case ProtoCmd.ErrorCode.ERR_LOTTERY_NO_REWARD:
 					ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
 					break;
-				case ProtoCmd.ErrorCode.WITHDRAW_MOTTO:
+				case ProtoCmd.ErrorCode.ERR_INVITE_GIFT_IS_INVITED:
 					ProtoBuf.ProtoWriter.WriteInt32(1011, dest);
 					break;
-				case ProtoCmd.ErrorCode.WITHDRAWAL_FAILED:
+				case ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CODE_ERR:
 					ProtoBuf.ProtoWriter.WriteInt32(1012, dest);
 					break;
-				case ProtoCmd.ErrorCode.ITEM_FORBID_WITHDRAWAL:
+				case ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CANOT_INVITE_YOURSELF:
 					ProtoBuf.ProtoWriter.WriteInt32(1013, dest);
 					break;
-				case ProtoCmd.ErrorCode.CASH_NO_TIMES:
+				case ProtoCmd.ErrorCode.ERR_INVITE_GIFT_LEVEL_LIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(1014, dest);
 					break;
-				case ProtoCmd.ErrorCode.GVG_FENGWEI_FREE_TIME_UNARRIVED:
+				case ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CREATE:
 					ProtoBuf.ProtoWriter.WriteInt32(1020, dest);
 					break;
-				case ProtoCmd.ErrorCode.GVG_FENGWEI_COST_NOT_ENOUGH:
+				case ProtoCmd.ErrorCode.ERR_PPVE_ROOM_JOIN:
 					ProtoBuf.ProtoWriter.WriteInt32(1021, dest);
 					break;
-				case ProtoCmd.ErrorCode.GVG_FENGWEI_AWARD_CHANGE:
+				case ProtoCmd.ErrorCode.ERR_PPVE_ROOM_LEAVE:
 					ProtoBuf.ProtoWriter.WriteInt32(1022, dest);
 					break;
-				case ProtoCmd.ErrorCode.GVG_FENGWEI_GUILD_EMPTY:
+				case ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIND:
 					ProtoBuf.ProtoWriter.WriteInt32(1023, dest);
 					break;
-				case ProtoCmd.ErrorCode.GVG_FENGWEI_SAME_GENERAL:
+				case ProtoCmd.ErrorCode.ERR_PPVE_ROOM_ALL_READY:
 					ProtoBuf.ProtoWriter.WriteInt32(1024, dest);
 					break;
-				case ProtoCmd.ErrorCode.GVG_FENGWEI_NPC_MAX:
+				case ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CANT_NOT_ENTER:
 					ProtoBuf.ProtoWriter.WriteInt32(1025, dest);
 					break;
-				case ProtoCmd.ErrorCode.GVG_FENGWEI_NO_GENERAL:
+				case ProtoCmd.ErrorCode.ERR_PPVE_ROOM_PASSWORD_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(1026, dest);
 					break;
-				case ProtoCmd.ErrorCode.GVG_FENGWEI_UNCONQUER:
+				case ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIGHT_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(1027, dest);
 					break;
-				case ProtoCmd.ErrorCode.GVG_FENGWEI_NO_AWARD_TIMES:
+				case ProtoCmd.ErrorCode.ERR_PPVE_ROOM_ROLE_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(1028, dest);
 					break;
-				case ProtoCmd.ErrorCode.GVG_FENGWEI_NOT_REPLACE:
+				case ProtoCmd.ErrorCode.ERR_PPVE_ROOM_REQ_PASSWD:
 					ProtoBuf.ProtoWriter.WriteInt32(1029, dest);
 					break;
-				case ProtoCmd.ErrorCode.DONT_DROP_THIS_ITEM:
+				case ProtoCmd.ErrorCode.ERR_PPVE_ROOM_REQ_FIGHT:
 					ProtoBuf.ProtoWriter.WriteInt32(1030, dest);
 					break;
-				case ProtoCmd.ErrorCode.FIXED_GAIN_ERROR:
+				case ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_EXISTS:
 					ProtoBuf.ProtoWriter.WriteInt32(1031, dest);
 					break;
-				case ProtoCmd.ErrorCode.KEGMANG_TILE:
+				case ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NOT_EXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(1032, dest);
 					break;
-				case ProtoCmd.ErrorCode.KEGMANG_UNEQUIP:
+				case ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NUM:
 					ProtoBuf.ProtoWriter.WriteInt32(1033, dest);
 					break;
-				case ProtoCmd.ErrorCode.KEGMANG_NEED_EQUIP:
+				case ProtoCmd.ErrorCode.ERR_GUILD_NAME_EXISTS:
 					ProtoBuf.ProtoWriter.WriteInt32(1034, dest);
 					break;
-				case ProtoCmd.ErrorCode.KEGMANG_EXTRACT_ERROR:
+				case ProtoCmd.ErrorCode.ERR_GUILD_NAME_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(1035, dest);
 					break;
-				case ProtoCmd.ErrorCode.KEGMANG_CANT_USE:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PLAYER_HAS_GUILD:
 					ProtoBuf.ProtoWriter.WriteInt32(1036, dest);
 					break;
-				case ProtoCmd.ErrorCode.CONDITION_NOT_SATISIFY:
+				case ProtoCmd.ErrorCode.ERR_GUILD_GUILD_NOT_EXISTS:
 					ProtoBuf.ProtoWriter.WriteInt32(1037, dest);
 					break;
-				case ProtoCmd.ErrorCode.FRIENDSCALL_CANT_USE_CARD:
+				case ProtoCmd.ErrorCode.ERR_GUILD_POWER_NOT_ENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(1038, dest);
 					break;
-				case ProtoCmd.ErrorCode.CARDCACHE_SELECT_OVER:
+				case ProtoCmd.ErrorCode.ERR_GUILD_APPLY_NOT_EXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(1039, dest);
 					break;
-				case ProtoCmd.ErrorCode.USE_ARTIFACT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_LEADER_LEAVE_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(1040, dest);
 					break;
-				case ProtoCmd.ErrorCode.ISCALL_CANT_USE_ITEM:
+				case ProtoCmd.ErrorCode.ERR_GUILD_POSITION_FULL:
 					ProtoBuf.ProtoWriter.WriteInt32(1041, dest);
 					break;
-				case ProtoCmd.ErrorCode.INCALL_CANT_CALL:
+				case ProtoCmd.ErrorCode.ERR_GUILD_KICK_POSITION:
 					ProtoBuf.ProtoWriter.WriteInt32(1042, dest);
 					break;
-				case ProtoCmd.ErrorCode.DEAD_CANT_USE:
+				case ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_LEADER:
 					ProtoBuf.ProtoWriter.WriteInt32(1043, dest);
 					break;
-				case ProtoCmd.ErrorCode.ENTRUST_GIVE_ITEM:
+				case ProtoCmd.ErrorCode.ERR_GUILD_CREATE_MONEY:
 					ProtoBuf.ProtoWriter.WriteInt32(1044, dest);
 					break;
-				case ProtoCmd.ErrorCode.CUR_LIMIT_MAX_COUNT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_GUILD:
 					ProtoBuf.ProtoWriter.WriteInt32(1045, dest);
 					break;
-				case ProtoCmd.ErrorCode.CUR_LIMITCAPATIY_MAX:
+				case ProtoCmd.ErrorCode.ERR_GUILD_PROTECTED_CD:
 					ProtoBuf.ProtoWriter.WriteInt32(1046, dest);
 					break;
-				case ProtoCmd.ErrorCode.MAX_LOVERS_NUM:
+				case ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_MONEY:
 					ProtoBuf.ProtoWriter.WriteInt32(1047, dest);
 					break;
-				case ProtoCmd.ErrorCode.YOU_PARTNER_MAX_LOVERS_NUM:
+				case ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_DIAMOND:
 					ProtoBuf.ProtoWriter.WriteInt32(1048, dest);
 					break;
-				case ProtoCmd.ErrorCode.OTHER_MAX_LOVERS_NUM:
+				case ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_RATIO:
 					ProtoBuf.ProtoWriter.WriteInt32(1049, dest);
 					break;
-				case ProtoCmd.ErrorCode.YOU_PARTNER_OTHER_MAX_LOVERS_NUM:
+				case ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_POSITION:
 					ProtoBuf.ProtoWriter.WriteInt32(1050, dest);
 					break;
-				case ProtoCmd.ErrorCode.UNLOCKBUFF_CANT_USE_CARD:
+				case ProtoCmd.ErrorCode.ERR_GUEST_LOGIN:
 					// 7785 also lies outside its neighbours, the 1000s. It is below 16384, so it
 					// still fits in two varint bytes.
 					ProtoBuf.ProtoWriter.WriteInt32(7785, dest);
 					break;
-				case ProtoCmd.ErrorCode.GCARD_BAG_HAVE:
+				case ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_EXISTS:
 					// After the 7785 case, the listing returns to the 1100 range.
 					ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
 					break;
-				case ProtoCmd.ErrorCode.GCARD_NO_HAVE:
+				case ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_OWNER:
 					ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
 					break;
-				case ProtoCmd.ErrorCode.GCARD_NO_POSITION:
+				case ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_OWN_NUM:
 					ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
 					break;
-				case ProtoCmd.ErrorCode.GCARD_SLOT_FULL:
+				case ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_HAS_ATTACK:
 					ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_CARD_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_COOLTIME:
 					ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
 					break;
-				case ProtoCmd.ErrorCode.THIS_HAS_OVER:
+				case ProtoCmd.ErrorCode.ERR_GUILD_WAR_RANK_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
 					break;
-				case ProtoCmd.ErrorCode.HAS_CONTAINS:
+				case ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_START:
 					ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
 					break;
-				case ProtoCmd.ErrorCode.ACTIVITY_SCENE_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_GUILD_WAR_MEMBER_NOT_MATCH:
 					ProtoBuf.ProtoWriter.WriteInt32(1205, dest);
 					break;
-				case ProtoCmd.ErrorCode.PERMISSION_MISS:
+				case ProtoCmd.ErrorCode.ERR_CHAT_PVP_INVITEE_VALID:
 					ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_FINISHED_YET:
+				case ProtoCmd.ErrorCode.ERR_CHAT_PVP_IN_TEAM:
 					ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
 					break;
-				case ProtoCmd.ErrorCode.CHANG_SHARE_US:
+				case ProtoCmd.ErrorCode.ERR_TIME_LIMITED_GIFT_NOT_EXISTS:
 					ProtoBuf.ProtoWriter.WriteInt32(1321, dest);
 					break;
-				case ProtoCmd.ErrorCode.PRISON:
+				case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_FREE_REFRESH:
 					ProtoBuf.ProtoWriter.WriteInt32(1331, dest);
 					break;
-				case ProtoCmd.ErrorCode.PRISON_INFO_NOT_EXIST:
+				case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_DOING:
 					ProtoBuf.ProtoWriter.WriteInt32(1332, dest);
 					break;
-				case ProtoCmd.ErrorCode.PRISON_LEADER_ON:
+				case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_EXISTS:
 					ProtoBuf.ProtoWriter.WriteInt32(1333, dest);
 					break;
-				case ProtoCmd.ErrorCode.PRISON_OTHER_USED:
+				case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_FINISH:
 					ProtoBuf.ProtoWriter.WriteInt32(1334, dest);
 					break;
-				case ProtoCmd.ErrorCode.PRISON_GOT_AWARD:
+				case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_FINISH:
 					ProtoBuf.ProtoWriter.WriteInt32(1335, dest);
 					break;
-				case ProtoCmd.ErrorCode.PRISON_SAVED:
+				case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CANNOT_ACCEPT:
 					ProtoBuf.ProtoWriter.WriteInt32(1336, dest);
 					break;
-				case ProtoCmd.ErrorCode.PRISON_ONCE_ONLY:
+				case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CD:
 					ProtoBuf.ProtoWriter.WriteInt32(1337, dest);
 					break;
-				case ProtoCmd.ErrorCode.PRISON_EQUIP_HAS_SEND:
+				case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NUM_LIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(1338, dest);
 					break;
-				case ProtoCmd.ErrorCode.PRISON_NOT_OVER:
+				case ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_LUCK_LEAF:
 					ProtoBuf.ProtoWriter.WriteInt32(1339, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEED_BANKER:
+				case ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD:
 					ProtoBuf.ProtoWriter.WriteInt32(1341, dest);
 					break;
-				case ProtoCmd.ErrorCode.NEED_APPROVER:
+				case ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD:
 					ProtoBuf.ProtoWriter.WriteInt32(1342, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORDS_FORBID:
+				case ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD_MUTI:
 					ProtoBuf.ProtoWriter.WriteInt32(1343, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORD_END_TIME:
+				case ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD_MUTI:
 					ProtoBuf.ProtoWriter.WriteInt32(1344, dest);
 					break;
-				case ProtoCmd.ErrorCode.NO_WITHDRAW_MAX:
+				case ProtoCmd.ErrorCode.ERR_RED_PACKET_NOT_EXISTS:
 					ProtoBuf.ProtoWriter.WriteInt32(1350, dest);
 					break;
-				case ProtoCmd.ErrorCode.NO_CARD:
+				case ProtoCmd.ErrorCode.ERR_RED_PACKET_NUM_LIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(1351, dest);
 					break;
-				case ProtoCmd.ErrorCode.CARD_NOT_CREATE:
+				case ProtoCmd.ErrorCode.ERR_RED_PACKET_NO_RED_PACKET:
 					ProtoBuf.ProtoWriter.WriteInt32(1352, dest);
 					break;
-				case ProtoCmd.ErrorCode.CARD_ISDELETED:
+				case ProtoCmd.ErrorCode.ERR_RED_PACKET_GRABBED:
 					ProtoBuf.ProtoWriter.WriteInt32(1353, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_NO_PET:
+				case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NOT_EXISTS:
 					ProtoBuf.ProtoWriter.WriteInt32(1360, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_IS_ACTIVE:
 					ProtoBuf.ProtoWriter.WriteInt32(1361, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_LIMIT_ON:
+				case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_CAN_NOT_ACTIVE:
 					ProtoBuf.ProtoWriter.WriteInt32(1362, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_MUST_DETACH:
+				case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_PRE_PET_ORDER_LIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(1363, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_HAD_REJECTED:
+				case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_LEVEL_LIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(1364, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_HAD_ACCEPT:
+				case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_LIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(1365, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_APPLY_CD:
+				case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_MAX:
 					ProtoBuf.ProtoWriter.WriteInt32(1366, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_NOT_ON:
+				case ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NEED_LEVEL:
 					ProtoBuf.ProtoWriter.WriteInt32(1367, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_LOVER:
+				case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGENOTSAME:
 					ProtoBuf.ProtoWriter.WriteInt32(1370, dest);
 					break;
-				case ProtoCmd.ErrorCode.ACROSS_SERVER_CANT_NOT_WABTED:
+				case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGEFULL:
 					ProtoBuf.ProtoWriter.WriteInt32(1371, dest);
 					break;
-				case ProtoCmd.ErrorCode.SINOE_ONLINE_NOT_WANTED:
+				case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_POSINVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(1372, dest);
 					break;
-				case ProtoCmd.ErrorCode.WANTED_ALREADY_INFORM:
+				case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPEINVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(1373, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_TYPE_LIMIT:
+				case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPENOTSAME:
 					ProtoBuf.ProtoWriter.WriteInt32(1374, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_NOT_SPACIAL:
+				case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEFAILED:
 					ProtoBuf.ProtoWriter.WriteInt32(1375, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_ON_ON:
+				case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STRENGTHENFULL:
 					ProtoBuf.ProtoWriter.WriteInt32(1376, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_PET_MASTER_ON:
+				case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEMATERIALNOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(1377, dest);
 					break;
-				case ProtoCmd.ErrorCode.SERVANT_ON_MASTER_ON:
+				case ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_COMPOSEMATERIALNOTENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(1378, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_DATA_ERROR:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_NOT_EXISTS:
 					ProtoBuf.ProtoWriter.WriteInt32(1380, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_INTERNAL_EXCEPTION:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_STEPUP_ITEM:
 					ProtoBuf.ProtoWriter.WriteInt32(1381, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_NOT_OPEN:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_BIND_ITEM:
 					ProtoBuf.ProtoWriter.WriteInt32(1382, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_COMMUNICATION_FAILED:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_BING_LEVEL:
 					ProtoBuf.ProtoWriter.WriteInt32(1383, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_REQUEST_NEED_CHECK:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_ITEM:
 					ProtoBuf.ProtoWriter.WriteInt32(1384, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_VERIFY_FAILED:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_FAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(1385, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_ALREADY_ONLINE:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_ADD_OFFLINE_EXP:
 					ProtoBuf.ProtoWriter.WriteInt32(1386, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_ONLINE_NOT_USING_CC:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_LEVEL:
 					ProtoBuf.ProtoWriter.WriteInt32(1387, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_ONLINE_USING_CC:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_SAME_TYPE_HAVE:
 					ProtoBuf.ProtoWriter.WriteInt32(1388, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_NEED_RECHECK:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_CREATE_FAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(1389, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_GET_BONUS_NEED_WAIT:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_LEVEL:
 					ProtoBuf.ProtoWriter.WriteInt32(1390, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_PERMISSION_MISS:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_STEP:
 					ProtoBuf.ProtoWriter.WriteInt32(1391, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_ROLE_NOT_EXIST:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_FOUND:
 					ProtoBuf.ProtoWriter.WriteInt32(1392, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_GET_NO_BONUS:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_ENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32(1393, dest);
 					break;
-				case ProtoCmd.ErrorCode.CROSS_SERVER_GET_BONUS_ALREADY:
+				case ProtoCmd.ErrorCode.ERR_MERCENARY_BATTLE_LEV:
 					ProtoBuf.ProtoWriter.WriteInt32(1394, dest);
 					break;
-				case ProtoCmd.ErrorCode.ANOTHER_DUEL:
+				case ProtoCmd.ErrorCode.ERR_FLOWER_NOT_FREE:
 					ProtoBuf.ProtoWriter.WriteInt32(1400, dest);
 					break;
-				case ProtoCmd.ErrorCode.NOT_STATUS:
+				case ProtoCmd.ErrorCode.ERR_FLOWER_NO_FREE_COUNT:
 					ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
 					break;
-				case ProtoCmd.ErrorCode.DUEL_STATISTICS_EXSIT:
+				case ProtoCmd.ErrorCode.ERR_FLOWER_NO_GIVE_NUM_LIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
 					break;
-				case ProtoCmd.ErrorCode.OTHER_DATE:
+				case ProtoCmd.ErrorCode.ERR_GEM_CUT_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(1410, dest);
 					break;
-				case ProtoCmd.ErrorCode.NO_AREADY_INVITE_SENT:
+				case ProtoCmd.ErrorCode.ERR_GEM_CUT_VALUE_LIMIT:
 					ProtoBuf.ProtoWriter.WriteInt32(1411, dest);
 					break;
-				case ProtoCmd.ErrorCode.NO_SERVANT_CANT_FINISH_HUNT:
+				case ProtoCmd.ErrorCode.ERR_GAMETIMER_ORDER_NO_GUILD:
 					ProtoBuf.ProtoWriter.WriteInt32(1450, dest);
 					break;
-				case ProtoCmd.ErrorCode.GROW_NOT_REACH_GROW:
+				case ProtoCmd.ErrorCode.ERR_WING_HAS_TRANSFORM:
 					ProtoBuf.ProtoWriter.WriteInt32(1471, dest);
 					break;
-				case ProtoCmd.ErrorCode.FRAGMENT_NEED_MORE_FRAGMENT:
+				case ProtoCmd.ErrorCode.ERR_RANK_NO_REWARD:
 					ProtoBuf.ProtoWriter.WriteInt32(1500, dest);
 					break;
-				case ProtoCmd.ErrorCode.GIANTINFO_NOT_UPDATED:
+				case ProtoCmd.ErrorCode.ERR_ACCOUNT_NULL:
 					ProtoBuf.ProtoWriter.WriteInt32(1551, dest);
 					break;
-				case ProtoCmd.ErrorCode.GIANT_NOTICE_USE_SERVANT:
+				case ProtoCmd.ErrorCode.ERR_TREASURE_NUM_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(1561, dest);
 					break;
-				case ProtoCmd.ErrorCode.GIANT_NOTICE_APPLY:
+				case ProtoCmd.ErrorCode.ERR_TREASURE_ID_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(1562, dest);
 					break;
-				case ProtoCmd.ErrorCode.GIANT_NOTICE_LOOT:
+				case ProtoCmd.ErrorCode.ERR_TREASURE_LEVEL_INVALID:
 					ProtoBuf.ProtoWriter.WriteInt32(1563, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_MODIFY_SUCCESS:
+				case ProtoCmd.ErrorCode.ERR_ARES_MARSFILE_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1570, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_NON_REPEAT:
+				case ProtoCmd.ErrorCode.ERR_ARES_MARS_BIZHONG_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1571, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_HAVE_SIGNED_UP:
+				case ProtoCmd.ErrorCode.ERR_ARES_CREATE_LEVEL_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1572, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_ON_STATE:
+				case ProtoCmd.ErrorCode.ERR_ARES_CREATE_MILISTAGE_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1573, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_OUT_MAX_BAN:
+				case ProtoCmd.ErrorCode.ERR_ARES_CREATE_PRESTIGE_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1574, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_OUT_MAX_COUNT:
+				case ProtoCmd.ErrorCode.ERR_ARES_CREATE_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1575, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_BAN_HAVE_BAN:
+				case ProtoCmd.ErrorCode.ERR_ARES_CLICK_PARAM_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1576, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_BAN_MYSELF:
+				case ProtoCmd.ErrorCode.ERR_ARES_OPTTYPE_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1577, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_OPPONENTS_BAN:
+				case ProtoCmd.ErrorCode.ERR_ARES_PRESTIGE_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1578, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_NOT_GUILD:
+				case ProtoCmd.ErrorCode.ERR_ARES_MATERIAL_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1579, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_NOT_3V3_GUILD:
+				case ProtoCmd.ErrorCode.ERR_ARES_COST_MATERIAL_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1580, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_NOT_START:
+				case ProtoCmd.ErrorCode.ERR_ARES_LEVEL_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1581, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_HAVE_PERMISSION:
+				case ProtoCmd.ErrorCode.ERR_ARES_STEPS_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1582, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_OUT_PERMISSION:
+				case ProtoCmd.ErrorCode.ERR_ARES_MAT_COMP_TID_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1583, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_MAX_INVITINGVOTE:
+				case ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_COUNT_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1584, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_NOT_OPPONENTSGUILD:
+				case ProtoCmd.ErrorCode.ERR_ARES_GUILD_WORSHIP_OPTTYPE_ERR:
 					ProtoBuf.ProtoWriter.WriteInt32(1585, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_TIME_CANNOT_MODIFY:
+				case ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_LEVEL_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1586, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_NON_SIGNUP_TIME:
+				case ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_DIAMOND_ERR:
 					ProtoBuf.ProtoWriter.WriteInt32(1587, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_DATA_ERROR:
+				case ProtoCmd.ErrorCode.ERR_ARES_GUILD_ARES_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32(1588, dest);
 					break;
-				case ProtoCmd.ErrorCode.WORLDGVG_NON_FINALS:
+				case ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_ERR:
 					ProtoBuf.ProtoWriter.WriteInt32(1589, dest);
 					break;
 				default:

@@ -13,7 +13,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		uint player_id = obj.player_id;
 		if (player_id != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(player_id, writer);
 		}
 		// Unknown fields kept from an earlier read are written back after the known fields, so a
@@ -162,7 +162,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		uint invitee_id = obj.invitee_id;
 		// Unlike most fields here, invitee_id is written even when it is 0. Readers therefore
 		// always see field 1, and a value of 0 reads back as 0 either way.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteUInt32(invitee_id, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -218,7 +218,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		uint guild_id = obj.guild_id;
 		if (guild_id != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(guild_id, writer);
 		}
 		byte[] guild_name = obj.guild_name;
@@ -230,7 +230,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		int guild_lev = obj.guild_lev;
 		if (guild_lev != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(guild_lev, writer);
 		}
 		byte[] player_name = obj.player_name;
@@ -346,7 +346,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		bool enable = obj.enable;
 		if (enable)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteBoolean(enable, writer);
 		}
 		List<uint> skills = obj.skills;
@@ -359,7 +359,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					uint skillItem = enumerator.Current;
 					// Skills are written unpacked, with one header per element. For example, [5,
 					// 7] becomes two separate field 2 varints.
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteUInt32(skillItem, writer);
 				}
 			}
@@ -413,7 +413,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Reads varints until the packed block's length is used up. An empty block
 						// adds nothing.
-						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 						{
 							skills.Add(reader.ReadUInt32());
 						}
@@ -509,7 +509,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		}
 		uint id = obj.id;
 		// id is written unconditionally, including 0.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -563,13 +563,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		uint start = obj.start;
 		if (start != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(start, writer);
 		}
 		uint end = obj.end;
 		if (end != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(end, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -640,13 +640,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		uint start = obj.start;
 		if (start != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(start, writer);
 		}
 		uint end = obj.end;
 		if (end != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(end, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -715,17 +715,17 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		ProtoCmd.RankGuildType type = obj.type;
 		// RK_MAX_LEVEL is treated as the value not to write. The switch below still maps it to 1
 		// for completeness.
-		if (type != ProtoCmd.RankGuildType.RK_MAX_LEVEL)
+		if (type != ProtoCmd.RankGuildType.RankGuild_Level)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// The wire values are fixed: RK_MAX_LEVEL is 1 and RK_AVE_LEVEL is 2. Any other enum
 			// value throws rather than writing an undefined number.
 			switch (type)
 			{
-			case ProtoCmd.RankGuildType.RK_MAX_LEVEL:
+			case ProtoCmd.RankGuildType.RankGuild_Level:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case ProtoCmd.RankGuildType.RK_AVE_LEVEL:
+			case ProtoCmd.RankGuildType.RankGuild_War:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -811,10 +811,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 				switch (value)
 				{
 				case 1:
-					type = ProtoCmd.RankGuildType.RK_MAX_LEVEL;
+					type = ProtoCmd.RankGuildType.RankGuild_Level;
 					break;
 				case 2:
-					type = ProtoCmd.RankGuildType.RK_AVE_LEVEL;
+					type = ProtoCmd.RankGuildType.RankGuild_War;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(ProtoCmd.RankGuildType), value);
@@ -842,7 +842,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		// A zero id is omitted and reads back as 0.
 		if (id != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

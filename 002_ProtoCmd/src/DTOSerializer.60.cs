@@ -24,19 +24,19 @@ public sealed partial class DTOSerializer : TypeModel
 			default:
 				ProtoWriter.ThrowEnumException(b, state);
 				break;
-			case global::ProtoCmd.WarGroupState.WarGroupState_None:
+			case global::ProtoCmd.WarGroupState.WarGroupState_NULL:
 				ProtoWriter.WriteInt32(0, b);
 				break;
 			case global::ProtoCmd.WarGroupState.WarGroupState_Ready:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case global::ProtoCmd.WarGroupState.WarGroupState_War:
+			case global::ProtoCmd.WarGroupState.WarGroupState_Fight:
 				ProtoWriter.WriteInt32(2, b);
 				break;
 			case global::ProtoCmd.WarGroupState.WarGroupState_Reward:
 				ProtoWriter.WriteInt32(3, b);
 				break;
-			case global::ProtoCmd.WarGroupState.WarGroupState_Inactive:
+			case global::ProtoCmd.WarGroupState.WarGroupState_Destory:
 				ProtoWriter.WriteInt32(4, b);
 				break;
 			}
@@ -100,19 +100,19 @@ public sealed partial class DTOSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					state = global::ProtoCmd.WarGroupState.WarGroupState_None;
+					state = global::ProtoCmd.WarGroupState.WarGroupState_NULL;
 					break;
 				case 1:
 					state = global::ProtoCmd.WarGroupState.WarGroupState_Ready;
 					break;
 				case 2:
-					state = global::ProtoCmd.WarGroupState.WarGroupState_War;
+					state = global::ProtoCmd.WarGroupState.WarGroupState_Fight;
 					break;
 				case 3:
 					state = global::ProtoCmd.WarGroupState.WarGroupState_Reward;
 					break;
 				case 4:
-					state = global::ProtoCmd.WarGroupState.WarGroupState_Inactive;
+					state = global::ProtoCmd.WarGroupState.WarGroupState_Destory;
 					break;
 				default:
 					// An unknown state number throws here. Unknown field numbers are different:
@@ -401,7 +401,7 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					global::System.Collections.Generic.List<global::ProtoCmd.GuildWarPlayerMember> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					global::ProtoCmd.GuildWarPlayerMember item = Read(null, b);
+					global::ProtoCmd.GuildWarPlayerMember item = Read((global::ProtoCmd.GuildWarPlayerMember)null, b);
 					ProtoReader.EndSubItem(token, b);
 					list2.Add(item);
 				}
@@ -635,16 +635,16 @@ public sealed partial class DTOSerializer : TypeModel
 			default:
 				ProtoWriter.ThrowEnumException(b, status);
 				break;
-			case global::ProtoCmd.ResourceStatus.RS_Unknown:
+			case global::ProtoCmd.ResourceStatus.ResourceStatus_Normal:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case global::ProtoCmd.ResourceStatus.RS_Normal:
+			case global::ProtoCmd.ResourceStatus.ResourceStatus_Protected:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case global::ProtoCmd.ResourceStatus.RS_Challenge:
+			case global::ProtoCmd.ResourceStatus.ResourceStatus_Attacked:
 				ProtoWriter.WriteInt32(2, b);
 				break;
-			case global::ProtoCmd.ResourceStatus.RS_Revenge:
+			case global::ProtoCmd.ResourceStatus.ResourceStatus_GiveUp:
 				ProtoWriter.WriteInt32(3, b);
 				break;
 			}

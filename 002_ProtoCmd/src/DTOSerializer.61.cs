@@ -1,4 +1,3 @@
-using DTO;
 using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
@@ -54,19 +53,19 @@ public sealed partial class DTOSerializer : TypeModel
                     switch (statusValue)
                     {
                         case 0:
-                            status = ProtoCmd.ResourceStatus.SUCCESS;
+                            status = ProtoCmd.ResourceStatus.ResourceStatus_Normal;
                             break;
 
                         case 1:
-                            status = ProtoCmd.ResourceStatus.FULL;
+                            status = ProtoCmd.ResourceStatus.ResourceStatus_Protected;
                             break;
 
                         case 2:
-                            status = ProtoCmd.ResourceStatus.FIGHTING;
+                            status = ProtoCmd.ResourceStatus.ResourceStatus_Attacked;
                             break;
 
                         case 3:
-                            status = ProtoCmd.ResourceStatus.SUPPORTING;
+                            status = ProtoCmd.ResourceStatus.ResourceStatus_GiveUp;
                             break;
 
                         default:
@@ -331,7 +330,7 @@ public sealed partial class DTOSerializer : TypeModel
                         // Passing null makes every element a new ResourceHold. Items are never
                         // merged into an earlier one, and each item is read only within its own
                         // length-prefixed sub-item bounds.
-                        ProtoCmd.ResourceHold item = Read(null, source);
+                        ProtoCmd.ResourceHold item = Read((ProtoCmd.ResourceHold)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         local1.Add(item);
                     }
@@ -439,18 +438,18 @@ public sealed partial class DTOSerializer : TypeModel
         // SUPPORT_TYPE_RESOURCE is treated as the default and is left off the wire. A reader that
         // finds no field 2 never assigns type, so the object keeps whatever value its constructor
         // gives it.
-        if (type != ProtoCmd.StrongHoldSupportType.SUPPORT_TYPE_RESOURCE)
+        if (type != ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Low)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Enum-to-wire mapping must match the reader below: DIAMOND is 2 and TICKET is 3.
             // RESOURCE (1) never reaches this switch.
             switch (type)
             {
-                case ProtoCmd.StrongHoldSupportType.SUPPORT_TYPE_DIAMOND:
+                case ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Mid:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
 
-                case ProtoCmd.StrongHoldSupportType.SUPPORT_TYPE_TICKET:
+                case ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Hig:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
 
@@ -501,15 +500,15 @@ public sealed partial class DTOSerializer : TypeModel
                     switch (typeValue)
                     {
                         case 1:
-                            type = ProtoCmd.StrongHoldSupportType.SUPPORT_TYPE_RESOURCE;
+                            type = ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Low;
                             break;
 
                         case 2:
-                            type = ProtoCmd.StrongHoldSupportType.SUPPORT_TYPE_DIAMOND;
+                            type = ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Mid;
                             break;
 
                         case 3:
-                            type = ProtoCmd.StrongHoldSupportType.SUPPORT_TYPE_TICKET;
+                            type = ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Hig;
                             break;
 
                         default:

@@ -30,7 +30,7 @@ public sealed partial class DTOSerializer : TypeModel
                         SubItemToken tok3 = ProtoReader.StartSubItem(source);
                         // Each entry is read into a fresh GuildBaseInfo, so list elements are
                         // never merged with one another.
-                        GuildBaseInfo item = Read(null, source);
+                        GuildBaseInfo item = Read((GuildBaseInfo)null, source);
                         ProtoReader.EndSubItem(tok3, source);
                         obj2.Add(item);
                     }
@@ -44,7 +44,7 @@ public sealed partial class DTOSerializer : TypeModel
                     {
                         List<GuildBaseInfo> obj2 = _ranks_new_item;
                         SubItemToken tok3 = ProtoReader.StartSubItem(source);
-                        GuildBaseInfo item = Read(null, source);
+                        GuildBaseInfo item = Read((GuildBaseInfo)null, source);
                         ProtoReader.EndSubItem(tok3, source);
                         obj2.Add(item);
                     }
@@ -72,7 +72,7 @@ public sealed partial class DTOSerializer : TypeModel
         // merged into.
         if(_ready != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(_ready, dest);
         }
         // Extension data is appended after the known fields, so unknown fields kept from an
@@ -106,7 +106,7 @@ public sealed partial class DTOSerializer : TypeModel
         // The same rule as in the request applies: a ready of 0 is omitted.
         if(_ready != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(_ready, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -204,7 +204,7 @@ public sealed partial class DTOSerializer : TypeModel
                     {
                         List<OtherWorldScoreRankData> obj2 = _data_item;
                         SubItemToken tok3 = ProtoReader.StartSubItem(source);
-                        OtherWorldScoreRankData item = Read(null, source);
+                        OtherWorldScoreRankData item = Read((OtherWorldScoreRankData)null, source);
                         ProtoReader.EndSubItem(tok3, source);
                         obj2.Add(item);
                     }
@@ -315,7 +315,7 @@ public sealed partial class DTOSerializer : TypeModel
                     {
                         List<GuildMember> obj2 = _members_item;
                         SubItemToken tok3 = ProtoReader.StartSubItem(source);
-                        GuildMember item = Read(null, source);
+                        GuildMember item = Read((GuildMember)null, source);
                         ProtoReader.EndSubItem(tok3, source);
                         obj2.Add(item);
                     }
@@ -393,7 +393,7 @@ public sealed partial class DTOSerializer : TypeModel
                     {
                         List<GuildGroup> obj2 = _groups_item;
                         SubItemToken tok3 = ProtoReader.StartSubItem(source);
-                        GuildGroup item = Read(null, source);
+                        GuildGroup item = Read((GuildGroup)null, source);
                         ProtoReader.EndSubItem(tok3, source);
                         obj2.Add(item);
                     }
@@ -415,7 +415,7 @@ public sealed partial class DTOSerializer : TypeModel
         // absent field.
         uint _auto_join = instance.auto_join;
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(_auto_join, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -548,7 +548,7 @@ public sealed partial class DTOSerializer : TypeModel
         // default.
         if(_target != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(_target, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);

@@ -12,12 +12,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         // leaves its zero, so 0 and "unset" cannot be told apart.
         if (obj.@event != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.@event, dest);
         }
         if (obj.time != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.time, dest);
         }
         // Byte fields are skipped only when null; an empty array is still written as field 3 with
@@ -34,19 +34,19 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.data1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             // WriteInt32 on a negative value is sent as a ten-byte varint, so -1 takes ten bytes
             // on the wire against one byte for 1.
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.data1, dest);
         }
         if (obj.data2 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.data2, dest);
         }
         if (obj.data3 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.data3, dest);
         }
         // Fields read earlier but unknown to this type are replayed after the known ones, so a
@@ -101,42 +101,42 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         // to nothing beyond any extension data.
         if (obj.count != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.count, dest);
         }
         if (obj.tcount != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.tcount, dest);
         }
         if (obj.cost != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.cost, dest);
         }
         if (obj.tcb != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.tcb, dest);
         }
         if (obj.type != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.type, dest);
         }
         if (obj.val != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.val, dest);
         }
         if (obj.item_id != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.item_id, dest);
         }
         if (obj.item_num != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.item_num, dest);
         }
         // Unknown fields read earlier are appended last, after field 8.
@@ -181,22 +181,22 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         
         if (obj.id != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.id, dest);
         }
         if (obj.level != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.level, dest);
         }
         if (obj.num != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.num, dest);
         }
         if (obj.max_num != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.max_num, dest);
         }
         // name and leader_name are raw bytes with no encoding applied here; whatever text encoding
@@ -213,24 +213,24 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.war_score != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.war_score, dest);
         }
         if (obj.leader_vip != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.leader_vip, dest);
         }
         if (obj.guild_exp != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.guild_exp, dest);
         }
         // Field 10 is the first number that needs more than one tag byte? No: tags up to 15 still
         // fit one byte, so field 10 costs one tag byte plus the varint.
         if (obj.guild_money != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.guild_money, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -277,7 +277,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         // A bless of zero is omitted, so a reader cannot tell it from a missing value.
         if (obj.bless != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.bless, dest);
         }
         if (obj.name != null)
@@ -319,12 +319,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         // extension data.
         if (obj.thisid != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.thisid, dest);
         }
         if (obj.baseid != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.baseid, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -359,12 +359,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         
         if (obj.id != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.id, dest);
         }
         if (obj.op_type != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.op_type, dest);
         }
         // Unlike the byte fields, player_name is skipped both when null and when empty, so an
@@ -377,17 +377,17 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.baseid != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.baseid, dest);
         }
         if (obj.guild_money != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.guild_money, dest);
         }
         if (obj.contribution != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.contribution, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -428,7 +428,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         
         if (obj.id != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.id, dest);
         }
         // name is written as raw bytes when non-null, even if empty; position, fight and score are
@@ -440,17 +440,17 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.position != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.position, dest);
         }
         if (obj.fight != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.fight, dest);
         }
         if (obj.score != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(obj.score, dest);
         }
         // Extension data from an earlier read is written after field 5, keeping unknown fields on

@@ -77,27 +77,27 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         // takes two bytes, 0xAC 0x02.
         if (instance.id != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(instance.id, dest);
         }
         // Whichever member equals default(GiftStatus) never reaches the switch below and is left
         // off the wire. On read, a missing field 2 leaves status as the constructor set it.
         if (instance.status != default(global::ProtoCmd.GiftStatus))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // The wire numbers 0, 1 and 2 come from these cases, not from the enum's underlying
             // values, and Read maps the same numbers back. Any change to GiftStatus must be made
             // in both switches together. An enum value not listed here throws instead of being
             // written.
             switch (instance.status)
             {
-                case global::ProtoCmd.GiftStatus.eUnTouch:
+                case global::ProtoCmd.GiftStatus.GiftStatus_NotActive:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::ProtoCmd.GiftStatus.eUnDone:
+                case global::ProtoCmd.GiftStatus.GiftStatus_Active:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::ProtoCmd.GiftStatus.eDone:
+                case global::ProtoCmd.GiftStatus.GiftStatus_Taken:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -107,12 +107,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if (instance.cur_value != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(instance.cur_value, dest);
         }
         if (instance.max_value != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(instance.max_value, dest);
         }
         // Retained unknown fields are written after the known ones. Readers accept fields in any
@@ -150,13 +150,13 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         switch (value)
                         {
                             case 0:
-                                status = global::ProtoCmd.GiftStatus.eUnTouch;
+                                status = global::ProtoCmd.GiftStatus.GiftStatus_NotActive;
                                 break;
                             case 1:
-                                status = global::ProtoCmd.GiftStatus.eUnDone;
+                                status = global::ProtoCmd.GiftStatus.GiftStatus_Active;
                                 break;
                             case 2:
-                                status = global::ProtoCmd.GiftStatus.eDone;
+                                status = global::ProtoCmd.GiftStatus.GiftStatus_Taken;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::ProtoCmd.GiftStatus), value);
@@ -212,7 +212,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         // Only true is written. False is the default and is left out.
         if (instance.is_invited)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(instance.is_invited, dest);
         }
         // A null list and an empty list both write nothing. Each element gets its own field-3
@@ -360,7 +360,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.TakeInviteGiftClientCmd), instance.GetType());
         if (instance.id != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(instance.id, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -470,14 +470,14 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         // varint. A value such as 1 takes a single byte.
         if (instance.action != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.action, dest);
         }
         // item_num is written as a separate field and is not derived from the data list. The
         // reader takes it exactly as sent, even if it differs from the number of entries.
         if (instance.item_num != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.item_num, dest);
         }
         if (instance.data != null)
@@ -561,7 +561,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.AddDataItemClientCmd), instance.GetType());
         if (instance.action != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.action, dest);
         }
         // A null data writes nothing. Otherwise the item is written as one length-prefixed nested
@@ -633,18 +633,18 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         // defaults, so a zero thisid cannot be told apart from an absent one.
         if (instance.thisid != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(instance.thisid, dest);
         }
         if (instance.action != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.action, dest);
         }
         // pack is left out when zero. The reader then keeps the constructor's value.
         if (instance.pack != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.pack, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -703,12 +703,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.SwapItemClientCmd), instance.GetType());
         if (instance.src_thisid != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(instance.src_thisid, dest);
         }
         if (instance.dest_thisid != default(uint))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(instance.dest_thisid, dest);
         }
         // One token variable serves all four positions. This works because each sub-item is closed

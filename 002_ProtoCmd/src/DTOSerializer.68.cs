@@ -174,17 +174,17 @@ public sealed partial class DTOSerializer : TypeModel
 		// save is the zero value and the proto3-style default, so it is never written. A reader
 		// that finds field 1 absent leaves type at its default, which is save. Only take_out (1)
 		// reaches the wire.
-		if (type != ProtoCmd.GuildStorOperItemClientCmd.Type.save)
+		if (type != ProtoCmd.GuildStorOperItemClientCmd.Type.Close)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (type)
 			{
-				case ProtoCmd.GuildStorOperItemClientCmd.Type.save:
+				case ProtoCmd.GuildStorOperItemClientCmd.Type.Close:
 					{
 						ProtoWriter.WriteInt32(0, dest);
 						break;
 					}
-				case ProtoCmd.GuildStorOperItemClientCmd.Type.take_out:
+				case ProtoCmd.GuildStorOperItemClientCmd.Type.Open:
 					{
 						ProtoWriter.WriteInt32(1, dest);
 						break;
@@ -224,12 +224,12 @@ public sealed partial class DTOSerializer : TypeModel
 						{
 							case 0:
 								{
-									type = ProtoCmd.GuildStorOperItemClientCmd.Type.save;
+									type = ProtoCmd.GuildStorOperItemClientCmd.Type.Close;
 									break;
 								}
 							case 1:
 								{
-									type = ProtoCmd.GuildStorOperItemClientCmd.Type.take_out;
+									type = ProtoCmd.GuildStorOperItemClientCmd.Type.Open;
 									break;
 								}
 							default:

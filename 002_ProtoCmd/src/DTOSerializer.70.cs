@@ -86,7 +86,7 @@ public sealed partial class DTOSerializer : TypeModel
       {
         // The header byte is (field number << 3) | wire type. For pos = 300 the output is 0x08
         // 0xAC 0x02.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }
@@ -94,7 +94,7 @@ public sealed partial class DTOSerializer : TypeModel
       uint val = instance.hole_id;
       if(val != 0u)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }
@@ -104,7 +104,7 @@ public sealed partial class DTOSerializer : TypeModel
       // and num 0 is written.
       if(val != 1u)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }
@@ -118,7 +118,7 @@ public sealed partial class DTOSerializer : TypeModel
         try {
           while (en.MoveNext()) {
             int item = en.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             // WriteInt32 sign-extends negatives, so -1 takes ten bytes after its header.
             ProtoBuf.ProtoWriter.WriteInt32(item, dest);
           }
@@ -198,7 +198,7 @@ public sealed partial class DTOSerializer : TypeModel
             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             // Reads varints until the packed block's length is used up. A block of length 3
             // holding 0x01 0x02 0x03 adds 1, 2 and 3 to the list.
-            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
             {
               list.Add(source.ReadInt32());
             }
@@ -239,7 +239,7 @@ public sealed partial class DTOSerializer : TypeModel
         try {
           while (en.MoveNext()) {
             uint item = en.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
           }
         } finally {
@@ -275,7 +275,7 @@ public sealed partial class DTOSerializer : TypeModel
           else
           {
             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
             {
               list.Add(source.ReadUInt32());
             }
@@ -314,7 +314,7 @@ public sealed partial class DTOSerializer : TypeModel
       uint val = instance.baseid;
       if(val != 0u)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }
@@ -322,7 +322,7 @@ public sealed partial class DTOSerializer : TypeModel
       uint val = instance.num;
       if(val != 0u)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }
@@ -465,7 +465,7 @@ public sealed partial class DTOSerializer : TypeModel
       uint val = instance.src_thisid;
       if(val != 0u)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }
@@ -473,7 +473,7 @@ public sealed partial class DTOSerializer : TypeModel
       uint val = instance.dst_baseid;
       if(val != 0u)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }
@@ -537,7 +537,7 @@ public sealed partial class DTOSerializer : TypeModel
       uint val = instance.baseid;
       if(val != 0u)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }
@@ -545,7 +545,7 @@ public sealed partial class DTOSerializer : TypeModel
       uint val = instance.num;
       if(val != 1u)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }
@@ -554,7 +554,7 @@ public sealed partial class DTOSerializer : TypeModel
       // Booleans are written only when true, so false and absent decode the same.
       if(val)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
       }
     }
@@ -629,7 +629,7 @@ public sealed partial class DTOSerializer : TypeModel
       uint val = instance.pos;
       if(val != 0u)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }
@@ -637,7 +637,7 @@ public sealed partial class DTOSerializer : TypeModel
       uint val = instance.hole_id;
       if(val != 0u)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }
@@ -645,7 +645,7 @@ public sealed partial class DTOSerializer : TypeModel
       bool val = instance.is_advance;
       if(val)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
       }
     }
@@ -720,7 +720,7 @@ public sealed partial class DTOSerializer : TypeModel
       uint val = instance.baseid;
       if(val != 0u)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }
@@ -777,7 +777,7 @@ public sealed partial class DTOSerializer : TypeModel
         try {
           while (en.MoveNext()) {
             uint item = en.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
           }
         } finally {
@@ -812,7 +812,7 @@ public sealed partial class DTOSerializer : TypeModel
           else
           {
             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
             {
               list.Add(source.ReadUInt32());
             }
@@ -853,7 +853,7 @@ public sealed partial class DTOSerializer : TypeModel
       uint val = instance.id;
       if(val != 0u)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }
@@ -861,7 +861,7 @@ public sealed partial class DTOSerializer : TypeModel
       uint val = instance.ret;
       if(val != 0u)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
       }
     }

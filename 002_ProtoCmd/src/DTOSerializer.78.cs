@@ -21,38 +21,38 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
         // ret_code equal to typeLogin is treated as the default and is left off the wire, so a
         // reader that gets no field 3 keeps whatever ret_code the object already holds. Changing
         // this default also changes which value is never sent.
-        if (ProtoCmd.LoginReturn.typeLogin != retCode) {
+        if (ProtoCmd.LoginReturn.LOGIN_RET_LOGINED != retCode) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (retCode) {
                 // Each case writes the enum's own integer value, so the wire number follows the
                 // enum definition. A member added to LoginReturn without a case here falls to the
                 // default branch and throws instead of being written.
-                case ProtoCmd.LoginReturn.success: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.success, writer); break;
-                case ProtoCmd.LoginReturn.error: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.error, writer); break;
-                case ProtoCmd.LoginReturn.banmachine: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.banmachine, writer); break;
-                case ProtoCmd.LoginReturn.deleteIng: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.deleteIng, writer); break;
-                case ProtoCmd.LoginReturn.errorAccount: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.errorAccount, writer); break;
-                case ProtoCmd.LoginReturn.errorPassword: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.errorPassword, writer); break;
-                case ProtoCmd.LoginReturn.passwordNeedChange: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.passwordNeedChange, writer); break;
-                case ProtoCmd.LoginReturn.serverRepair: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.serverRepair, writer); break;
-                case ProtoCmd.LoginReturn.systemInter: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.systemInter, writer); break;
-                case ProtoCmd.LoginReturn.incriminationClose: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.incriminationClose, writer); break;
-                case ProtoCmd.LoginReturn.accountOnline: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.accountOnline, writer); break;
-                case ProtoCmd.LoginReturn.typeLogin: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.typeLogin, writer); break;
-                case ProtoCmd.LoginReturn.oathLogin: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.oathLogin, writer); break;
-                case ProtoCmd.LoginReturn.retryDelete: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.retryDelete, writer); break;
-                case ProtoCmd.LoginReturn.AFKMachine: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.AFKMachine, writer); break;
-                case ProtoCmd.LoginReturn.GM: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.GM, writer); break;
-                case ProtoCmd.LoginReturn.cross: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.cross, writer); break;
-                case ProtoCmd.LoginReturn.busy: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.busy, writer); break;
-                case ProtoCmd.LoginReturn.disconnect: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.disconnect, writer); break;
-                case ProtoCmd.LoginReturn.inVestigate: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.inVestigate, writer); break;
-                case ProtoCmd.LoginReturn.IPOut: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.IPOut, writer); break;
-                case ProtoCmd.LoginReturn.needAid: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.needAid, writer); break;
-                case ProtoCmd.LoginReturn.retryAnewReg: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.retryAnewReg, writer); break;
-                case ProtoCmd.LoginReturn.newAccount: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.newAccount, writer); break;
-                case ProtoCmd.LoginReturn.canAnewReg: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.canAnewReg, writer); break;
-                case ProtoCmd.LoginReturn.unknown: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.unknown, writer); break;
+                case ProtoCmd.LoginReturn.LOGON_RETURN_ACCOUNTSUCCESS: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGON_RETURN_ACCOUNTSUCCESS, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_INVALID: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_INVALID, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_NAME_INVALID: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_NAME_INVALID, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_VER_INVALID: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_VER_INVALID, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_NAME_TOO_LONG: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_NAME_TOO_LONG, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_TOO_LONG: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_TOO_LONG, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_WRONG_IEXTRA: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_WRONG_IEXTRA, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_UNACTIVED: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_UNACTIVED, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_BUSY: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_BUSY, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_ERROR_REGION: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_ERROR_REGION, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_ERROR_SERVERID: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_ERROR_SERVERID, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_LOGINED: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_LOGINED, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_RETRY: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_RETRY, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_FROZEN: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_FROZEN, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_DENY_LEVEL_ERROR: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_DENY_LEVEL_ERROR, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_DENY_PLAT_ERROR: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_DENY_PLAT_ERROR, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_DENY_VER_ERROR: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_DENY_VER_ERROR, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_DENY_TIME_ERROR: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_DENY_TIME_ERROR, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_DENY_ACCOUNT_ERROR: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_DENY_ACCOUNT_ERROR, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_OS_VERSION_ERROR: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_OS_VERSION_ERROR, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_BAK_CARD_ERROR: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_BAK_CARD_ERROR, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_SIM_CARD_ERROR: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_SIM_CARD_ERROR, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CARRIER_ERROR: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CARRIER_ERROR, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CORRUPT: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CORRUPT, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_ERROR: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_ERROR, writer); break;
+                case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MAC_INVALID: ProtoWriter.WriteInt32((int)ProtoCmd.LoginReturn.LOGIN_RET_DENY_MAC_INVALID, writer); break;
                 // A ret_code that is not a named member, such as a cast integer, cannot be encoded
                 // and aborts the write. The field header has already been emitted at that point,
                 // so the output buffer is left partial.
@@ -108,36 +108,36 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                         // silently map codes to the wrong meaning.
                         int wireValue = reader.ReadInt32();
                         switch (wireValue) {
-                            case 0: value = ProtoCmd.LoginReturn.success; break;
-                            case 1: value = ProtoCmd.LoginReturn.error; break;
-                            case 2: value = ProtoCmd.LoginReturn.banmachine; break;
-                            case 3: value = ProtoCmd.LoginReturn.deleteIng; break;
-                            case 4: value = ProtoCmd.LoginReturn.errorAccount; break;
-                            case 5: value = ProtoCmd.LoginReturn.errorPassword; break;
-                            case 6: value = ProtoCmd.LoginReturn.passwordNeedChange; break;
-                            case 7: value = ProtoCmd.LoginReturn.serverRepair; break;
-                            case 8: value = ProtoCmd.LoginReturn.systemInter; break;
-                            case 9: value = ProtoCmd.LoginReturn.incriminationClose; break;
-                            case 10: value = ProtoCmd.LoginReturn.accountOnline; break;
-                            case 11: value = ProtoCmd.LoginReturn.typeLogin; break;
-                            case 12: value = ProtoCmd.LoginReturn.oathLogin; break;
-                            case 13: value = ProtoCmd.LoginReturn.retryDelete; break;
-                            case 14: value = ProtoCmd.LoginReturn.AFKMachine; break;
-                            case 15: value = ProtoCmd.LoginReturn.GM; break;
-                            case 16: value = ProtoCmd.LoginReturn.cross; break;
-                            case 17: value = ProtoCmd.LoginReturn.busy; break;
-                            case 18: value = ProtoCmd.LoginReturn.disconnect; break;
-                            case 19: value = ProtoCmd.LoginReturn.inVestigate; break;
-                            case 20: value = ProtoCmd.LoginReturn.IPOut; break;
-                            case 21: value = ProtoCmd.LoginReturn.needAid; break;
-                            case 22: value = ProtoCmd.LoginReturn.retryAnewReg; break;
-                            case 23: value = ProtoCmd.LoginReturn.newAccount; break;
-                            case 24: value = ProtoCmd.LoginReturn.canAnewReg; break;
-                            case 25: value = ProtoCmd.LoginReturn.unknown; break;
+                            case 0: value = ProtoCmd.LoginReturn.LOGON_RETURN_ACCOUNTSUCCESS; break;
+                            case 1: value = ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_INVALID; break;
+                            case 2: value = ProtoCmd.LoginReturn.LOGIN_RET_NAME_INVALID; break;
+                            case 3: value = ProtoCmd.LoginReturn.LOGIN_RET_VER_INVALID; break;
+                            case 4: value = ProtoCmd.LoginReturn.LOGIN_RET_NAME_TOO_LONG; break;
+                            case 5: value = ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_TOO_LONG; break;
+                            case 6: value = ProtoCmd.LoginReturn.LOGIN_RET_WRONG_IEXTRA; break;
+                            case 7: value = ProtoCmd.LoginReturn.LOGIN_RET_UNACTIVED; break;
+                            case 8: value = ProtoCmd.LoginReturn.LOGIN_RET_BUSY; break;
+                            case 9: value = ProtoCmd.LoginReturn.LOGIN_RET_ERROR_REGION; break;
+                            case 10: value = ProtoCmd.LoginReturn.LOGIN_RET_ERROR_SERVERID; break;
+                            case 11: value = ProtoCmd.LoginReturn.LOGIN_RET_LOGINED; break;
+                            case 12: value = ProtoCmd.LoginReturn.LOGIN_RET_RETRY; break;
+                            case 13: value = ProtoCmd.LoginReturn.LOGIN_RET_FROZEN; break;
+                            case 14: value = ProtoCmd.LoginReturn.LOGIN_RET_DENY_LEVEL_ERROR; break;
+                            case 15: value = ProtoCmd.LoginReturn.LOGIN_RET_DENY_PLAT_ERROR; break;
+                            case 16: value = ProtoCmd.LoginReturn.LOGIN_RET_DENY_VER_ERROR; break;
+                            case 17: value = ProtoCmd.LoginReturn.LOGIN_RET_DENY_TIME_ERROR; break;
+                            case 18: value = ProtoCmd.LoginReturn.LOGIN_RET_DENY_ACCOUNT_ERROR; break;
+                            case 19: value = ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_OS_VERSION_ERROR; break;
+                            case 20: value = ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_BAK_CARD_ERROR; break;
+                            case 21: value = ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_SIM_CARD_ERROR; break;
+                            case 22: value = ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CARRIER_ERROR; break;
+                            case 23: value = ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CORRUPT; break;
+                            case 24: value = ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_ERROR; break;
+                            case 25: value = ProtoCmd.LoginReturn.LOGIN_RET_DENY_MAC_INVALID; break;
                             // An integer outside 0 through 25 raises an enum exception here. The
                             // assignment after it only satisfies definite assignment and is not
                             // reached when the throw happens.
-                            default: reader.ThrowEnumException(typeof(ProtoCmd.LoginReturn), wireValue); value = ProtoCmd.LoginReturn.error; break;
+                            default: reader.ThrowEnumException(typeof(ProtoCmd.LoginReturn), wireValue); value = ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_INVALID; break;
                         }
                         obj.ret_code = value;
                     }

@@ -378,7 +378,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         // CMT_PC counts as the default and is left off the wire. A reader gets CMT_PC back only if
         // a newly constructed ReqInitDeviceCmd already holds it, so the skipped value here and the
         // object's initial value must change together.
-        if (value.mtype != global::ProtoCmd.ClientMachineType.CMT_PC)
+        if (value.mtype != global::ProtoCmd.ClientMachineType.ClientMachineType_Unknow)
         {
             // Field 1 as a varint has header 0x08, so CMT_ANDROID_CLIENT goes out as 0x08 0x04.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -388,31 +388,31 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
             // enum's underlying values or the value will not read back.
             switch (enumValC)
             {
-                case (int)ProtoCmd.ClientMachineType.CMT_PC:
+                case (int)ProtoCmd.ClientMachineType.ClientMachineType_Unknow:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case (int)ProtoCmd.ClientMachineType.CMT_PC_CLIENT:
+                case (int)ProtoCmd.ClientMachineType.ClientMachine_WINDOWS:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case (int)ProtoCmd.ClientMachineType.CMT_SDK_MONIYTOR:
+                case (int)ProtoCmd.ClientMachineType.ClientMachine_IOS:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case (int)ProtoCmd.ClientMachineType.CMT_PC_CLIENT_AOTUTST:
+                case (int)ProtoCmd.ClientMachineType.ClientMachine_BIG_IOS:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case (int)ProtoCmd.ClientMachineType.CMT_ANDROID_CLIENT:
+                case (int)ProtoCmd.ClientMachineType.ClientMachine_MAC:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case (int)ProtoCmd.ClientMachineType.CMT_IPAD_CLIENT:
+                case (int)ProtoCmd.ClientMachineType.ClientMachine_AIR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case (int)ProtoCmd.ClientMachineType.CMT_WP8_CLIENT:
+                case (int)ProtoCmd.ClientMachineType.ClientMachine_ANDROID:
                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case (int)ProtoCmd.ClientMachineType.CMT_CLUSTER_MONITOR:
+                case (int)ProtoCmd.ClientMachineType.ClientMachine_ASSIST:
                     ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case (int)ProtoCmd.ClientMachineType.CMT_CLUSTER_SERVER:
+                case (int)ProtoCmd.ClientMachineType.ClientMachine_BIG_ANDROID:
                     ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 // A value outside the listed members throws instead of being written. A member
@@ -423,14 +423,14 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         // CPT_IPHONE_R1 is the skipped default for field 2, with the same rule as mtype above.
-        if (value.ptype != global::ProtoCmd.ClientPlatformType.CPT_IPHONE_R1)
+        if (value.ptype != global::ProtoCmd.ClientPlatformType.ClientPlatformType_Unknow)
         {
             // Field 2 as a varint has header 0x10, so CPT_IOS_PP2 goes out as 0x10 0xD0 0x0F.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             int enumValC = (int)value.ptype;
             switch (enumValC)
             {
-                case (int)ProtoCmd.ClientPlatformType.CPT_IPHONE_R1:
+                case (int)ProtoCmd.ClientPlatformType.ClientPlatformType_Unknow:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case (int)ProtoCmd.ClientPlatformType.CPT_IPHONE_R6:
@@ -549,32 +549,32 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         int read = source.ReadInt32();
                         switch (read)
                         {
-                            case (int)ProtoCmd.ClientMachineType.CMT_PC:
-                                val3 = ProtoCmd.ClientMachineType.CMT_PC;
+                            case (int)ProtoCmd.ClientMachineType.ClientMachineType_Unknow:
+                                val3 = ProtoCmd.ClientMachineType.ClientMachineType_Unknow;
                                 break;
-                            case (int)ProtoCmd.ClientMachineType.CMT_PC_CLIENT:
-                                val3 = ProtoCmd.ClientMachineType.CMT_PC_CLIENT;
+                            case (int)ProtoCmd.ClientMachineType.ClientMachine_WINDOWS:
+                                val3 = ProtoCmd.ClientMachineType.ClientMachine_WINDOWS;
                                 break;
-                            case (int)ProtoCmd.ClientMachineType.CMT_SDK_MONIYTOR:
-                                val3 = ProtoCmd.ClientMachineType.CMT_SDK_MONIYTOR;
+                            case (int)ProtoCmd.ClientMachineType.ClientMachine_IOS:
+                                val3 = ProtoCmd.ClientMachineType.ClientMachine_IOS;
                                 break;
-                            case (int)ProtoCmd.ClientMachineType.CMT_PC_CLIENT_AOTUTST:
-                                val3 = ProtoCmd.ClientMachineType.CMT_PC_CLIENT_AOTUTST;
+                            case (int)ProtoCmd.ClientMachineType.ClientMachine_BIG_IOS:
+                                val3 = ProtoCmd.ClientMachineType.ClientMachine_BIG_IOS;
                                 break;
-                            case (int)ProtoCmd.ClientMachineType.CMT_ANDROID_CLIENT:
-                                val3 = ProtoCmd.ClientMachineType.CMT_ANDROID_CLIENT;
+                            case (int)ProtoCmd.ClientMachineType.ClientMachine_MAC:
+                                val3 = ProtoCmd.ClientMachineType.ClientMachine_MAC;
                                 break;
-                            case (int)ProtoCmd.ClientMachineType.CMT_IPAD_CLIENT:
-                                val3 = ProtoCmd.ClientMachineType.CMT_IPAD_CLIENT;
+                            case (int)ProtoCmd.ClientMachineType.ClientMachine_AIR:
+                                val3 = ProtoCmd.ClientMachineType.ClientMachine_AIR;
                                 break;
-                            case (int)ProtoCmd.ClientMachineType.CMT_WP8_CLIENT:
-                                val3 = ProtoCmd.ClientMachineType.CMT_WP8_CLIENT;
+                            case (int)ProtoCmd.ClientMachineType.ClientMachine_ANDROID:
+                                val3 = ProtoCmd.ClientMachineType.ClientMachine_ANDROID;
                                 break;
-                            case (int)ProtoCmd.ClientMachineType.CMT_CLUSTER_MONITOR:
-                                val3 = ProtoCmd.ClientMachineType.CMT_CLUSTER_MONITOR;
+                            case (int)ProtoCmd.ClientMachineType.ClientMachine_ASSIST:
+                                val3 = ProtoCmd.ClientMachineType.ClientMachine_ASSIST;
                                 break;
-                            case (int)ProtoCmd.ClientMachineType.CMT_CLUSTER_SERVER:
-                                val3 = ProtoCmd.ClientMachineType.CMT_CLUSTER_SERVER;
+                            case (int)ProtoCmd.ClientMachineType.ClientMachine_BIG_ANDROID:
+                                val3 = ProtoCmd.ClientMachineType.ClientMachine_BIG_ANDROID;
                                 break;
                             // An unknown machine number throws instead of being kept as extension
                             // data. A peer that sends a member not listed here fails the whole
@@ -597,8 +597,8 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         int read = source.ReadInt32();
                         switch (read)
                         {
-                            case (int)ProtoCmd.ClientPlatformType.CPT_IPHONE_R1:
-                                val4 = ProtoCmd.ClientPlatformType.CPT_IPHONE_R1;
+                            case (int)ProtoCmd.ClientPlatformType.ClientPlatformType_Unknow:
+                                val4 = ProtoCmd.ClientPlatformType.ClientPlatformType_Unknow;
                                 break;
                             case (int)ProtoCmd.ClientPlatformType.CPT_IPHONE_R6:
                                 val4 = ProtoCmd.ClientPlatformType.CPT_IPHONE_R6;

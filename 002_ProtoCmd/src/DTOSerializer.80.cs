@@ -449,14 +449,14 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			if(__val!=((global::ProtoCmd.SuspendType)default)) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				switch(__val) {
-					case global::ProtoCmd.SuspendType.SUSPEND:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoCmd.SuspendType.SUSPEND, dest);
+					case global::ProtoCmd.SuspendType.SuspendType_Null:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoCmd.SuspendType.SuspendType_Null, dest);
 						break;
-					case global::ProtoCmd.SuspendType.RESULT:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoCmd.SuspendType.RESULT, dest);
+					case global::ProtoCmd.SuspendType.SuspendType_Silent:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoCmd.SuspendType.SuspendType_Silent, dest);
 						break;
-					case global::ProtoCmd.SuspendType.CONTRIBUTE:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoCmd.SuspendType.CONTRIBUTE, dest);
+					case global::ProtoCmd.SuspendType.SuspendType_Ban:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoCmd.SuspendType.SuspendType_Ban, dest);
 						break;					
 					default:
 						// A value outside the three known members makes ThrowEnumException throw.
@@ -509,14 +509,14 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 					
 					int __raw_type = source.ReadInt32();
 					switch(__raw_type) {
-						case (int)global::ProtoCmd.SuspendType.SUSPEND:
-							__x_type = global::ProtoCmd.SuspendType.SUSPEND;
+						case (int)global::ProtoCmd.SuspendType.SuspendType_Null:
+							__x_type = global::ProtoCmd.SuspendType.SuspendType_Null;
 							break;
-						case (int)global::ProtoCmd.SuspendType.RESULT:
-							__x_type = global::ProtoCmd.SuspendType.RESULT;
+						case (int)global::ProtoCmd.SuspendType.SuspendType_Silent:
+							__x_type = global::ProtoCmd.SuspendType.SuspendType_Silent;
 							break;
-						case (int)global::ProtoCmd.SuspendType.CONTRIBUTE:
-							__x_type = global::ProtoCmd.SuspendType.CONTRIBUTE;
+						case (int)global::ProtoCmd.SuspendType.SuspendType_Ban:
+							__x_type = global::ProtoCmd.SuspendType.SuspendType_Ban;
 							break;
 						default:
 							// This throws for any raw number not matched above, which stops the

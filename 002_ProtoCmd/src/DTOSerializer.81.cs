@@ -249,7 +249,7 @@ public sealed partial class DTOSerializer : TypeModel
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Passing null makes the nested Read create a fresh LotteryNumber for
 						// every element.
-						ProtoCmd.LotteryNumber protoCmd3 = Read(null, source);
+						ProtoCmd.LotteryNumber protoCmd3 = Read((ProtoCmd.LotteryNumber)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list2.Add(protoCmd3);
 					}

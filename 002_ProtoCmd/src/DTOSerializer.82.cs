@@ -42,40 +42,40 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 				switch ((num = source.ReadInt32()))
 				{
 				case 0:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SUCCESSED;
+					val = ProtoCmd.ErrorCode.ERR_SUCCESS;
 					break;
 				case 1:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CAN_NOT_OPERATE;
+					val = ProtoCmd.ErrorCode.ERR_UNKNOWN;
 					break;
 				case 2:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ROLE_IS_NULL;
+					val = ProtoCmd.ErrorCode.ERR_VERIFY_FAIL;
 					break;
 				case 3:
-					val = ProtoCmd.ErrorCode.CMR_ERR_LEVEL_IS_ERROR;
+					val = ProtoCmd.ErrorCode.ERR_CHECKNAME_INVALID;
 					break;
 				case 4:
-					val = ProtoCmd.ErrorCode.CMR_ERR_LACK_OF_OPERATE;
+					val = ProtoCmd.ErrorCode.ERR_CREATECHAR_DB;
 					break;
 				case 5:
-					val = ProtoCmd.ErrorCode.CMR_ERR_LACK_OF_RESOURCES;
+					val = ProtoCmd.ErrorCode.ERR_APPPLCHECK_CONN;
 					break;
 				case 6:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NOT_FIND_DATA;
+					val = ProtoCmd.ErrorCode.ERR_APPPLCHECK_INVALID;
 					break;
 				case 7:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CAN_NOT_OPT_OWN;
+					val = ProtoCmd.ErrorCode.ERR_APPPLINVOICE_INVALID;
 					break;
 				case 8:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SYSTEM_BUSY;
+					val = ProtoCmd.ErrorCode.ERR_APPPLINVOICE_DEALING;
 					break;
 				case 9:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SYSTEM_LOADING;
+					val = ProtoCmd.ErrorCode.ERR_CHANGENAME_CD;
 					break;
 				case 10:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SAVING_WAIT;
+					val = ProtoCmd.ErrorCode.ERR_APPNOT_SUPPORT;
 					break;
 				case 11:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EXCEPTION_SCRIPT;
+					val = ProtoCmd.ErrorCode.ERR_SERVER_OPEN_INTERNAL;
 					break;
 				// For this number, and for 1024, 1030 and 1040, the raw integer is cast straight
 				// to the enum instead of naming a member.
@@ -83,1897 +83,1897 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					val = (ProtoCmd.ErrorCode)num;
 					break;
 				case 13:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MUST_TRADE_AFTER_UNLOCK;
+					val = ProtoCmd.ErrorCode.ERR_GAME_PASSWD;
 					break;
 				case 14:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NEED_STRENGTH;
+					val = ProtoCmd.ErrorCode.ERR_MUTI_LOGIN;
 					break;
 				case 15:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ROLE_OFFLINE;
+					val = ProtoCmd.ErrorCode.ERR_MUTI_NAME;
 					break;
 				case 16:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NEED_SAME_POSITION;
+					val = ProtoCmd.ErrorCode.ERR_NOGAMESERVER;
 					break;
 				case 17:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PARAM;
+					val = ProtoCmd.ErrorCode.ERR_NOFINDSERVER;
 					break;
 				case 18:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PEOPLE_FULL;
+					val = ProtoCmd.ErrorCode.ERR_ACCESSNOSTART;
 					break;
 				case 19:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ALREADY_JOIN;
+					val = ProtoCmd.ErrorCode.ERR_USERMAX;
 					break;
 				case 20:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HAVEN_NO_OR;
+					val = ProtoCmd.ErrorCode.ERR_CDKEY_INVALID;
 					break;
 				case 21:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NOT_INIT_DONE;
+					val = ProtoCmd.ErrorCode.ERR_CDKEY_USED;
 					break;
 				case 22:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NOT_IN_FIGHT_TEAM;
+					val = ProtoCmd.ErrorCode.ERR_ACCESS_NOT_EXISTS;
 					break;
 				case 23:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ACT_NOT_OPEN;
+					val = ProtoCmd.ErrorCode.ERR_ACCESS_HAS_LOGIN;
 					break;
 				case 24:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ACT_STATE_NOT_SUPOORT;
+					val = ProtoCmd.ErrorCode.ERR_ACCESS_TIME_OUT;
 					break;
 				case 25:
-					val = ProtoCmd.ErrorCode.CMR_ERR_VIP_LEVEL_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_NAME_TOOLONG;
 					break;
 				case 26:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NO_NOT_GUILD_EVENT;
+					val = ProtoCmd.ErrorCode.ERR_ORDER_INVALID;
 					break;
 				case 27:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NOT_GO_OUT_CITY;
+					val = ProtoCmd.ErrorCode.ERR_DB_ERROR;
 					break;
 				case 28:
-					val = ProtoCmd.ErrorCode.CMR_ERR_REQUEST_FAIL;
+					val = ProtoCmd.ErrorCode.ERR_CHANGENAME_NOCARD;
 					break;
 				case 29:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MAX_ALLY_NUM;
+					val = ProtoCmd.ErrorCode.ERR_CHANGENAME_EXISTED;
 					break;
 				case 30:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MAX_ENEMY_NUM;
+					val = ProtoCmd.ErrorCode.ERR_COMM_GOLDNOTENOUGH;
 					break;
 				case 31:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MAX_INFAMY;
+					val = ProtoCmd.ErrorCode.ERR_COMM_DIAMONDNOTENOUGH;
 					break;
 				case 32:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ALLIED_TO_DIFFERENT;
+					val = ProtoCmd.ErrorCode.ERR_COMM_TABLE;
 					break;
 				case 33:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ALLIED_NOT_EXIST;
+					val = ProtoCmd.ErrorCode.ERR_COMM_ITEMNOTENOUGH;
 					break;
 				case 34:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NEED_ALLIED_MAX_LEVEL;
+					val = ProtoCmd.ErrorCode.ERR_COMM_PLAYER_INVALID;
 					break;
 				case 35:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NEED_MEM_NUM;
+					val = ProtoCmd.ErrorCode.ERR_COMM_PROTO_PRASE;
 					break;
 				case 36:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NOT_PLUS_POINT;
+					val = ProtoCmd.ErrorCode.ERR_COMM_PVP_SCORE_NOT_ENOUGH;
 					break;
 				case 37:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CARD_NOT_EXIST;
+					val = ProtoCmd.ErrorCode.ERR_COMM_NUM_ERR;
 					break;
 				case 38:
-					val = ProtoCmd.ErrorCode.CMR_ERR_COORD_ERROR;
+					val = ProtoCmd.ErrorCode.ERR_COMM_WISH_SCORE_NOT_ENOUGH;
 					break;
 				case 40:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NOT_ENOUGH_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_ADVANCElEVELLIMIT;
 					break;
 				case 41:
-					val = ProtoCmd.ErrorCode.CMR_ERR_USE_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_NOAGATE;
 					break;
 				case 42:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PKTIMES_FULL;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_LOCK_ERR;
 					break;
 				case 43:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PK_TIME;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_IS_NOT_AGATE;
 					break;
 				case 44:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PK_TIME_END;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_STONELEVELLIMIT;
 					break;
 				case 45:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ALREADY_PK;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMESTONE;
 					break;
 				case 46:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PET_MAX;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMERUNE;
 					break;
 				case 47:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ARENA_RANK_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_SAMERUNETYPE;
 					break;
 				case 48:
-					val = ProtoCmd.ErrorCode.CMR_ERR_UNSUPPORTED_FORMATION_LOCK;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_HOLENORUNE;
 					break;
 				case 49:
-					val = ProtoCmd.ErrorCode.CMR_ERR_JOB_ALREADY_SAME;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_NOPART;
 					break;
 				case 50:
-					val = ProtoCmd.ErrorCode.CMR_ERR_JOB_CHANCE_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_FAIL;
 					break;
 				case 51:
-					val = ProtoCmd.ErrorCode.CMR_ERR_JOB_MATERIAL_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_NOTEXIST;
 					break;
 				case 52:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CAN_NOT_OPERATE_DURING_TRADE;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_NOTINPACK;
 					break;
 				case 53:
-					val = ProtoCmd.ErrorCode.CMR_ERR_INVALID_OPERATION_CD;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_NOTEQUIP;
 					break;
 				case 54:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NORMAL_LIST_ERROR;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_NOTENOUGH;
 					break;
 				case 55:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SUMMON;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_NOTREACHLEVEL;
 					break;
 				case 56:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ATTENDED_ABRAID;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_ISLOCKED;
 					break;
 				case 57:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NEED_UPGRADEJOB;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_MATERIALNOTENOUGH;
 					break;
 				case 58:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OFFLINE_COPY;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_INEQUIPPACK;
 					break;
 				case 59:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NO_MAKE_QUEST;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_PACKFULL;
 					break;
 				case 60:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ACHIEVEMENT_ISALLDONE;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_CANOTADVANCE;
 					break;
 				case 61:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SHARED_QUEST_NUM;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_QUALITYLIMIT;
 					break;
 				case 62:
-					val = ProtoCmd.ErrorCode.CMR_ERR_QUEST_FUTURE_NO;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_USE_ERRSTATE;
 					break;
 				case 63:
-					val = ProtoCmd.ErrorCode.CMR_ERR_QUEST_CURR_NO;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_NOTSTONE;
 					break;
 				case 64:
-					val = ProtoCmd.ErrorCode.CMR_ERR_QUEST_TYPE_NO;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_HOLEDISENABLE;
 					break;
 				case 65:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ROLEID_NO;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_HOLENOSTONE;
 					break;
 				case 66:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ZENY_NOT_ENOUGH_ASSIST;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_HOLEHASSTONE;
 					break;
 				case 67:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ZENY_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_HOLEIDERR;
 					break;
 				case 68:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RETURN_ITEMSHOP_TIME_END;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_STONETYPEERR;
 					break;
 				case 69:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CANNOT_RETURN_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_HOLENOTMAKED;
 					break;
 				case 70:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CANNOT_RETURN_ITEM_MAIL;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_USE_NOTAR;
 					break;
 				case 71:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OVER_DATE_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_USE_TOOFAR;
 					break;
 				case 72:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ASSIST_LEVEL;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_STRENGTHENLIMIT;
 					break;
 				case 73:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NOT_LEVEL_UP;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_NOTWING;
 					break;
 				case 74:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ROLE_IS_SEALED;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_EQUIPROLEERR;
 					break;
 				case 75:
-					val = ProtoCmd.ErrorCode.CMR_ERR_UNDEAD_APASSENTCHECK;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_SAMESTONETYPE;
 					break;
 				case 76:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CANOT_OUT_USEAPPERCARD;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_CANNOTFUSE;
 					break;
 				case 77:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NO_REISTE_BUFF;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_MONEYLIMIT;
 					break;
 				case 78:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HELP_COOLDOWN;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_MONEYNOTENOUGH;
 					break;
 				case 79:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CALLWOLF_COOLDOWN;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_ERRCONFIGDATA;
 					break;
 				case 80:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HELP_CRATION_NULL;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_NOFASHION;
 					break;
 				case 81:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FORCE_MIN_HP;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_CANOTMERGE;
 					break;
 				case 83:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NEED_CASH;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_FASHIONCANOTDEC;
 					break;
 				case 84:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MAIL_NUM_MAX;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_WINGADVANCEFAIL;
 					break;
 				case 85:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MAIL_NO_ATTACHMENT;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_PACKFULLSENDMAIL;
 					break;
 				case 86:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MAIL_PROCESSED;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_NOTWEAPON;
 					break;
 				case 87:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MAIL_HAVE_GET;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_WEAPON_NO_SPIRIT_STONE;
 					break;
 				case 88:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FRIEND_NUM_MAX;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_OrderLimit;
 					break;
 				case 89:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FRIEND_OPPOSITE_NUM_MAX;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_Lock;
 					break;
 				case 90:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FRIEND_SENDED;
+					val = ProtoCmd.ErrorCode.ERR_ITEM_REFORM_ATTR_MAX;
 					break;
 				case 91:
-					val = ProtoCmd.ErrorCode.CMR_ERR_IS_IN_TEAM;
+					val = ProtoCmd.ErrorCode.ERR_EQUIPREFORM_LEVEL_ERR;
 					break;
 				case 100:
-					val = ProtoCmd.ErrorCode.CMR_ERR_REOPE_OP_FUNCTION;
+					val = ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHPLAYER;
 					break;
 				case 101:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EXCEED_LIFE_TARGET;
+					val = ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHARC;
 					break;
 				case 102:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NOT_COMPLET_GONE_BY_VERIFY_TASK;
+					val = ProtoCmd.ErrorCode.ERR_SCIENCE_TIMECOOL;
 					break;
 				case 103:
-					val = ProtoCmd.ErrorCode.CMR_ERR_REPETITION_VERIFY_TASK_ID;
+					val = ProtoCmd.ErrorCode.ERR_SCIENCE_GOLDNOTENOUGH;
 					break;
 				case 104:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TIME_END;
+					val = ProtoCmd.ErrorCode.ERR_SCIENCE_CRYSTALNOTENOUGH;
 					break;
 				case 105:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FIND_UI_IS_CLOSE;
+					val = ProtoCmd.ErrorCode.ERR_PRATICE_DOINGPRATICE;
 					break;
 				case 106:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MAIL_SENGSUCC;
+					val = ProtoCmd.ErrorCode.ERR_PRATICE_REPEAT;
 					break;
 				case 107:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FIND_SHOP_IS_CLOSE;
+					val = ProtoCmd.ErrorCode.ERR_ARENA_FIGHT_COOLTIME;
 					break;
 				case 130:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CARTCOUT_IS_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_MAZE_GET;
 					break;
 				case 131:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TRNDOOR_SKILL_COOLDOWN;
+					val = ProtoCmd.ErrorCode.ERR_MAZE_NOTMONEY;
 					break;
 				case 132:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MOSSECIAL_SKILL_COOLDOWN;
+					val = ProtoCmd.ErrorCode.ERR_MAZE_OVERMAXLAYER;
 					break;
 				case 133:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SPRING_SKILL_COOLDOWN;
+					val = ProtoCmd.ErrorCode.ERR_MAZE_NOTTIMES;
 					break;
 				case 134:
-					val = ProtoCmd.ErrorCode.CMR_ERR_METEORASSAULT_SKILL_COOLDOWN;
+					val = ProtoCmd.ErrorCode.ERR_MAZE_NOTRESUR;
 					break;
 				case 135:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TAMINGMOB_FAIL;
+					val = ProtoCmd.ErrorCode.ERR_MAZE_OVERCURLAYER;
 					break;
 				case 150:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SENGSUCC;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_UNKNOWN;
 					break;
 				case 151:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CHANGE_MAP;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_MAILNOTEXIST;
 					break;
 				case 152:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BAG_MAX;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_TARGETNOTEXIST;
 					break;
 				case 153:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EMAIL_MAX;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_NOCONTENT;
 					break;
 				case 154:
-					val = ProtoCmd.ErrorCode.CMR_ERR_WEREHOUSE_MAX;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_CONTENTTOOLONG;
 					break;
 				case 155:
-					val = ProtoCmd.ErrorCode.CMR_ERR_GUILDWAREHOUSE_MAX;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_TARGETBOXFULL;
 					break;
 				case 156:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ALREADY_LEARNED;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_NOATTACHMENT;
 					break;
 				case 157:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RESOURCE_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_NOITEMEXIST;
 					break;
 				case 158:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CARD_MAX;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_NOMONEYTOGET;
 					break;
 				case 159:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BEYOND_NPC_REPAIR_SCOPE;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_PACKISFULL;
 					break;
 				case 167:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SAY_CANT_PART;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_PAYTIMETYPEWRONG;
 					break;
 				case 168:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SAY_ROLE_LOGOUT;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_ITEMIDREPEAT;
 					break;
 				case 169:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HAVE_OTHER_SAY;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_MONEYNOTENOUGH;
 					break;
 				case 170:
-					val = ProtoCmd.ErrorCode.CMR_ERR_YOU_HAVE_OTHER_INVITE_OR_JOIN_TEAM;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_ITEMNOTEXIST;
 					break;
 				case 172:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NOT_COMPLET_GONE_BY_SOLVE_TASK;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_ITEMCANNOTTRADE;
 					break;
 				case 173:
-					val = ProtoCmd.ErrorCode.CMR_ERR_REPETITION_SOLVE_TASK_ID;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_PAYITEMNOPRICE;
 					break;
 				case 174:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ROLE_TASK_ALEADY_ACCEPT;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_NOTALLOWKICK;
 					break;
 				case 175:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ROLE_TASK_ALEADY_SUBMIT;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_NOTARGET;
 					break;
 				case 176:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ROLE_TASK_ALEADY_DONE;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_HASATTACHMENT;
 					break;
 				case 177:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ROLE_TASK_NOT_ACCEPT;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_ISPROCESSING;
 					break;
 				case 178:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ROLE_TASK_NOT_SUBMIT;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_CANNOTSENDTOSELF;
 					break;
 				case 180:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NOT_COMPLET_GONE_BY_DIALOG_TASK;
+					val = ProtoCmd.ErrorCode.ERR_MAIL_TYPEWRONG;
 					break;
 				case 185:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_OK;
+					val = ProtoCmd.ErrorCode.ERR_COMPFURM_ALEADYLEARN;
 					break;
 				case 190:
-					val = ProtoCmd.ErrorCode.CMR_ERR_GUILD_NOT_EXSIT;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_CFGERR;
 					break;
 				case 191:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ALREADY_A_GUILD_MEMBER;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYLEARN;
 					break;
 				case 192:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CANNOT_OPERATE_IN_CURR_GUILD_POSITION;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOENOUGHPOINT;
 					break;
 				case 193:
-					val = ProtoCmd.ErrorCode.CMR_ERR_INVALID_MEMBER;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNPRESKILL;
 					break;
 				case 194:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CANNOT_KICK_OUT_OTHER_GERMANUS;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNLASTLV;
 					break;
 				case 195:
-					val = ProtoCmd.ErrorCode.CMR_ERR_GUILD_MANOR_NOT_EXIST;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_DEFAULTSKILL;
 					break;
 				case 196:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DELEGATE_FAMW_NOT_TOP;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKEXP;
 					break;
 				case 197:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DELEGATE_CANDIDATE_IS_BAD_EXPLOITS;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKMONEY;
 					break;
 				case 198:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NOVA_FOT_MARCH;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKITEM;
 					break;
 				case 199:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MANOR_NOT_CURR_GUILD;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLELV;
 					break;
 				case 200:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NOT_ENOUGH_BATTLE_FUND;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLETYPE;
 					break;
 				case 201:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ALL_BED_ARE_CLAIMED;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNSKILL;
 					break;
 				case 202:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CANNOT_CARRY_USER_SUMMON_MATERIALS;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYDOUBLESKILL;
 					break;
 				case 203:
-					val = ProtoCmd.ErrorCode.CMR_ERR_IN_THE_GTIE;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTDOUBLESKILL;
 					break;
 				case 204:
-					val = ProtoCmd.ErrorCode.CMR_ERR_NO_BROADCAST;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_GENFAULT;
 					break;
 				case 205:
-					val = ProtoCmd.ErrorCode.CMR_ERR_COMMANDER_UNMANNED;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOLEARNTIME;
 					break;
 				case 206:
-					val = ProtoCmd.ErrorCode.CMR_ERR_WAIT_TO_GVG;
+					val = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTENOUGHCHROMOSOME;
 					break;
 				case 211:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_NOT_ENOUGH_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_UNKNOW;
 					break;
 				case 212:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_NOT_ENOUGH_MONEY;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_TIMEINTERLIMIT;
 					break;
 				case 213:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_ITEM_CANNOT_USE;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_CONTENTTOOLONG;
 					break;
 				case 214:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_FREEZE;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_TARGETOFFLINE;
 					break;
 				case 215:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_LOCK;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_CANNOTSENDTOSELF;
 					break;
 				case 216:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_PLAYER_NOT_SAME;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTSELF;
 					break;
 				case 217:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_ITEM_FULL;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTTARGET;
 					break;
 				case 218:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_MONEY_FULL;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_LEVTOOLOW;
 					break;
 				case 219:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_NOT_YOU;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_MONEYNOTENOUGH;
 					break;
 				case 220:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_YOU_HAVE_INVITE_JOIN_TEAM;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_LACKITEM;
 					break;
 				case 221:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_DONT_CANCEL_MONEY;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_NOTTEAM;
 					break;
 				case 222:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_YOU_DONT_CANCEL;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_NOTARMY;
 					break;
 				case 223:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_ITEM_NOT_USE;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_TARGETNOTEXIST;
 					break;
 				case 224:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_OP_FREQUENCE;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_NOTSOCIATY;
 					break;
 				case 225:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_NOT_FOUND;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_DISABLECHAT;
 					break;
 				case 226:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DEAL_MATE_INVALID;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_FREECOUNTLIMIT;
 					break;
 				case 240:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_NOT_EXSIT;
+					val = ProtoCmd.ErrorCode.ERR_CREATE_SINGLEFB;
 					break;
 				case 241:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_NOT_ENOUGH_MONEY;
+					val = ProtoCmd.ErrorCode.ERR_NOFIND_SINGLEFB;
 					break;
 				case 242:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_ITEM_RATE_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_BATTLEINIT_SINGLEFB;
 					break;
 				case 243:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_NAME_NOT_FOUND;
+					val = ProtoCmd.ErrorCode.ERR_BOSSNOTKILL_SINGLEFB;
 					break;
 				case 244:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_EQUIP_REFINE_TOO_LOW;
+					val = ProtoCmd.ErrorCode.ERR_LOADMAPFAILTRUE_FB;
 					break;
 				case 245:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_CARD_REFINE_TOO_LOW;
+					val = ProtoCmd.ErrorCode.ERR_MONSTERTEAMNOFIND_FB;
 					break;
 				case 239:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_NAME_LEN_TOO_SMALL;
+					val = ProtoCmd.ErrorCode.ERR_RELIVE_NUM_INVALID;
 					break;
 				case 246:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_PLAYER_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_CREATEROOM;
 					break;
 				case 247:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_PLAYER_MONEY_IS_MAX;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_PASSWORD;
 					break;
 				case 248:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_CANT_COLLECTION_LOCK_OR_FREEZE_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERLEVEL;
 					break;
 				case 249:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_CAT_ID_NOT_SUPPORT;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_FINDROOM;
 					break;
 				case 250:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_ITEM_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERBATTLE;
 					break;
 				case 251:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_INFO_EXPIRED;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERINROOM;
 					break;
 				case 252:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_ITEM_ZENY_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_ZHENFA;
 					break;
 				case 253:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_FULL_LEVEL;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_NOTFBNUM;
 					break;
 				case 254:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_ROLE_SEAL_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTPLAN;
 					break;
 				case 255:
-					val = ProtoCmd.ErrorCode.MARKET_REQ_NOT_FIND_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_NOTLEADER;
 					break;
 				case 256:
-					val = ProtoCmd.ErrorCode.MARKET_REQ_MONEY_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_FBEXIST;
 					break;
 				case 257:
-					val = ProtoCmd.ErrorCode.MARKET_ALREADY_SELECTED_ID;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_NOTFINFISHPREFB;
 					break;
 				case 258:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_DEAL_HAVE_INVITE_OR_JOIN;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_NOTKICKPLAYER;
 					break;
 				case 259:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_DEAL_HAS_SAME;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_ROOMPLAYERFULL;
 					break;
 				case 260:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_DEAL_INVALID;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_ZHENFAPOSHAVEPLAYER;
 					break;
 				case 261:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_DEAL_NOT_UREADY;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTLINE;
 					break;
 				case 262:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_DEAL_TIMEOUT;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_LEATERNOTSETOUT;
 					break;
 				case 263:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_DEAL_NOT_ENOUGH_ITEMMONEY;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTSETOUT;
 					break;
 				case 264:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_DEAL_SELF_PUTITEM;
+					val = ProtoCmd.ErrorCode.ERR_SCENE_TYPE_INVALID;
 					break;
 				case 265:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_DEAL_PONENT_STATUS;
+					val = ProtoCmd.ErrorCode.ERR_INTO_SCENE_INVALID;
 					break;
 				case 266:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_DEAL_SELF_SUBMIT;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_LEADER_LEAVE;
 					break;
 				case 267:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MARKET_DEAL_CAN_NOT_COMMIT;
+					val = ProtoCmd.ErrorCode.ERR_TEAM_MATCH_FAIL;
 					break;
 				case 280:
-					val = ProtoCmd.ErrorCode.BEING_BOOTH;
+					val = ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTMONEY;
 					break;
 				case 281:
-					val = ProtoCmd.ErrorCode.HAD_BEEN_BOOTH;
+					val = ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTITEM;
 					break;
 				case 282:
-					val = ProtoCmd.ErrorCode.BOOTH_GOODS_CAN_NOT_EXCEED;
+					val = ProtoCmd.ErrorCode.ERR_STAGEDROP_ITEMEXIST;
 					break;
 				case 283:
-					val = ProtoCmd.ErrorCode.HAVE_NO_BOOTH_GOOD_ID;
+					val = ProtoCmd.ErrorCode.ERR_STAGEDROP_FINISH;
 					break;
 				case 300:
-					val = ProtoCmd.ErrorCode.CMR_ERR_COOK_SOUL_DESTROYED;
+					val = ProtoCmd.ErrorCode.ERR_TASK_FINISH;
 					break;
 				case 301:
-					val = ProtoCmd.ErrorCode.CMR_ERR_COOK_MAX_DISH;
+					val = ProtoCmd.ErrorCode.ERR_TASK_FAIL;
 					break;
 				case 302:
-					val = ProtoCmd.ErrorCode.CMR_ERR_COOK_NOT_AVAIL;
+					val = ProtoCmd.ErrorCode.ERR_TASK_PLAYERSTATEERR;
 					break;
 				case 303:
-					val = ProtoCmd.ErrorCode.CMR_ERR_COOK_NOT_SAME_INGREDIENT;
+					val = ProtoCmd.ErrorCode.ERR_TASK_PACKAGEFULL;
 					break;
 				case 304:
-					val = ProtoCmd.ErrorCode.MEAT_SELECTION_MUST_NOT_BE_5;
+					val = ProtoCmd.ErrorCode.ERR_TASK_SELECTREVARD;
 					break;
 				case 305:
-					val = ProtoCmd.ErrorCode.CMR_ERR_THIES_NOT_ONLINE;
+					val = ProtoCmd.ErrorCode.ERR_TASK_MAILREWARDITEM;
 					break;
 				case 340:
-					val = ProtoCmd.ErrorCode.WEDDING_RING_PARTNER_ID_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSPRITE;
 					break;
 				case 341:
-					val = ProtoCmd.ErrorCode.WEDDING_LEVEL_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTPEOPLE;
 					break;
 				case 342:
-					val = ProtoCmd.ErrorCode.WEDDING_LEVEL_EXCEED_PARTNER;
+					val = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTMONEY;
 					break;
 				case 343:
-					val = ProtoCmd.ErrorCode.WEDDING_ALREADY_MARRY;
+					val = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSOLDIER;
 					break;
 				case 344:
-					val = ProtoCmd.ErrorCode.WEDDING_INVITE_REPEATED;
+					val = ProtoCmd.ErrorCode.ERR_SOLDIERS_OVERPLAYERSOLDIERSBAL;
 					break;
 				case 361:
-					val = ProtoCmd.ErrorCode.MESSENGER_TASK_ACCEPT_FULL;
+					val = ProtoCmd.ErrorCode.ERR_BATTLE_UNKNOW;
 					break;
 				case 362:
-					val = ProtoCmd.ErrorCode.MESSENGER_TASK_ALREADY_ACCEPT;
+					val = ProtoCmd.ErrorCode.ERR_BATTLE_COOLTIME;
 					break;
 				case 363:
-					val = ProtoCmd.ErrorCode.MESSENGER_TASK_HAS_EXPIRED;
+					val = ProtoCmd.ErrorCode.ERR_BATTLE_SKILLNOEXIST;
 					break;
 				case 364:
-					val = ProtoCmd.ErrorCode.MESSENGER_TASK_HAS_ACCEPT_ALL_TASKS;
+					val = ProtoCmd.ErrorCode.ERR_BATTLE_ANGRYNOTENOUGH;
 					break;
 				case 365:
-					val = ProtoCmd.ErrorCode.MESSENGER_TASK_TYPE_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_BATTLE_SKILLLOCK;
 					break;
 				case 366:
-					val = ProtoCmd.ErrorCode.MESSENGER_TASK_SAME_TYPE_NOT_ACCEPT;
+					val = ProtoCmd.ErrorCode.ERR_BATTLE_SKILLRANGETARGET;
 					break;
 				case 367:
-					val = ProtoCmd.ErrorCode.MESSENGER_TASK_CHECK_FAIL;
+					val = ProtoCmd.ErrorCode.ERR_BATTLE_INIT;
 					break;
 				case 368:
-					val = ProtoCmd.ErrorCode.MESSENGER_TASK_HAS_SAME_TASK_ACCEPT;
+					val = ProtoCmd.ErrorCode.ERR_BATTLE_BATTLEPOS;
 					break;
 				case 369:
-					val = ProtoCmd.ErrorCode.MESSENGER_TASK_CANT_SELF;
+					val = ProtoCmd.ErrorCode.ERR_BATTLE_OBJNOTEXIST;
 					break;
 				case 420:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PRK_WRONG_TIMING;
+					val = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_NOT;
 					break;
 				case 421:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PRK_WRONG_TEAM;
+					val = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_LOCAL;
 					break;
 				case 422:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PRK_CANT_FIND_MONSTER;
+					val = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_PARAM;
 					break;
 				case 423:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PRK_CARD_OWN;
+					val = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_GAINITEM;
 					break;
 				case 440:
-					val = ProtoCmd.ErrorCode.REFINE_SECURITY_LEVEL;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NOTREACHLAYER;
 					break;
 				case 441:
-					val = ProtoCmd.ErrorCode.EQUIP_SAFE_REFINE_LEVEL_MAX;
+					val = ProtoCmd.ErrorCode.ERR_MALL_MallTypeError;
 					break;
 				case 442:
-					val = ProtoCmd.ErrorCode.HOLY_WATER_REFINE_LEVEL_MAX;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NOTGold;
 					break;
 				case 443:
-					val = ProtoCmd.ErrorCode.SECURITY_REFINE_COUNT_IS_ZERO;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NOTNum;
 					break;
 				case 444:
-					val = ProtoCmd.ErrorCode.USE_HOLY_SAFE;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NOTDisplay;
 					break;
 				case 445:
-					val = ProtoCmd.ErrorCode.FAILED_ON_USE_HOLY_SAFE;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NOTVIPLevel;
 					break;
 				case 446:
-					val = ProtoCmd.ErrorCode.USE_SAFE;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NOTItem;
 					break;
 				case 447:
-					val = ProtoCmd.ErrorCode.FAILED_ON_USE_SAFE;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NumErr;
 					break;
 				case 448:
-					val = ProtoCmd.ErrorCode.USE_HOLY_WATER;
+					val = ProtoCmd.ErrorCode.ERR_MALL_BuyNumLimit;
 					break;
 				case 449:
-					val = ProtoCmd.ErrorCode.FAILED_ON_USE_HOLY_WATER;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NoBuyNum;
 					break;
 				case 450:
-					val = ProtoCmd.ErrorCode.REFINE_NO_SKEE_EQUIP;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NoMoney;
 					break;
 				case 451:
-					val = ProtoCmd.ErrorCode.REFINE_NO_EQUIP;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NoDiamond;
 					break;
 				case 452:
-					val = ProtoCmd.ErrorCode.REFINE_NO_SKEE_MARTIAL_ART;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NoRuneClip;
 					break;
 				case 453:
-					val = ProtoCmd.ErrorCode.REFINE_EQUIP_SAFETY_LEVEL_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_MALL_RefreshNumLimit;
 					break;
 				case 454:
-					val = ProtoCmd.ErrorCode.REFINE_STONE_NO_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NoCredits;
 					break;
 				case 455:
-					val = ProtoCmd.ErrorCode.REFINE_STONE_ITEM_NOT_IN_BAG;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NoFreeRefresh;
 					break;
 				case 456:
-					val = ProtoCmd.ErrorCode.REFINE_EQUIP_LEVEL_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_MALL_IsInsure;
 					break;
 				case 457:
-					val = ProtoCmd.ErrorCode.REFINE_STONE_UPGRADE;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NoBusiness;
 					break;
 				case 458:
-					val = ProtoCmd.ErrorCode.SKE_EQUIP_NO_PUT_ON;
+					val = ProtoCmd.ErrorCode.ERR_MALL_RobTimeLimit;
 					break;
 				case 459:
-					val = ProtoCmd.ErrorCode.REFINE_EQUIP_NO_PUT_ON;
+					val = ProtoCmd.ErrorCode.ERR_MALL_RobbedTimesLimit;
 					break;
 				case 460:
-					val = ProtoCmd.ErrorCode.REFINE_ROLE_JOB_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_MALL_RobbingLimit;
 					break;
 				case 461:
-					val = ProtoCmd.ErrorCode.FAILED_ON_ROB_STONE;
+					val = ProtoCmd.ErrorCode.ERR_MALL_HasBusiness;
 					break;
 				case 462:
-					val = ProtoCmd.ErrorCode.REFINE_EQUIP_LEVEL_LIMIT_CARD;
+					val = ProtoCmd.ErrorCode.ERR_MALL_BusinessTimesLimit;
 					break;
 				case 463:
-					val = ProtoCmd.ErrorCode.STONE_COMPOUNT_SUCCESS;
+					val = ProtoCmd.ErrorCode.ERR_MALL_BusinessIsFinish;
 					break;
 				case 464:
-					val = ProtoCmd.ErrorCode.STONE_COMPOUNT_FAIL;
+					val = ProtoCmd.ErrorCode.ERR_MALL_BusinessIsEnd;
 					break;
 				case 465:
-					val = ProtoCmd.ErrorCode.STONE_COMPOUNT_CARD_MAIN_BAD;
+					val = ProtoCmd.ErrorCode.ERR_MALL_BusinessIsDoing;
 					break;
 				case 466:
-					val = ProtoCmd.ErrorCode.STONE_STRENGTHEN_MAX;
+					val = ProtoCmd.ErrorCode.ERR_MALL_CanotRobMyself;
 					break;
 				case 467:
-					val = ProtoCmd.ErrorCode.REFINE_EQUIP_MAX;
+					val = ProtoCmd.ErrorCode.ERR_MALL_NoRobTimes;
 					break;
 				case 468:
-					val = ProtoCmd.ErrorCode.REFINE_ELEMENT_REPEAT;
+					val = ProtoCmd.ErrorCode.ERR_MALL_CanotRefreshMall;
 					break;
 				case 469:
-					val = ProtoCmd.ErrorCode.REFINE_SKEE_NOT_ACTIVITY;
+					val = ProtoCmd.ErrorCode.ERR_AUGURY_NoAuguryCount;
 					break;
 				case 470:
-					val = ProtoCmd.ErrorCode.REFINE_NO_SUIT_FOUND;
+					val = ProtoCmd.ErrorCode.ERR_AUGURY_NofreeChange;
 					break;
 				case 471:
-					val = ProtoCmd.ErrorCode.REFINE_HAVE_GET_REWARD;
+					val = ProtoCmd.ErrorCode.ERR_AUGURY_NoReward;
 					break;
 				case 472:
-					val = ProtoCmd.ErrorCode.REFINE_SUIT_UNACTIVITY;
+					val = ProtoCmd.ErrorCode.ERR_AUGURY_HasReward;
 					break;
 				case 473:
-					val = ProtoCmd.ErrorCode.REFINE_EQUIP_TURN;
+					val = ProtoCmd.ErrorCode.ERR_MALL_RobCDLimit;
 					break;
 				case 474:
-					val = ProtoCmd.ErrorCode.REFINE_EQUIP_SUB_TURN;
+					val = ProtoCmd.ErrorCode.ERR_MALL_CanRob;
 					break;
 				case 475:
-					val = ProtoCmd.ErrorCode.REFINE_HEAVEN_BROKEN;
+					val = ProtoCmd.ErrorCode.ERR_AUGURY_ChangeFateLimit;
 					break;
 				case 476:
-					val = ProtoCmd.ErrorCode.REFINE_EMPTY_BROKEN;
+					val = ProtoCmd.ErrorCode.ERR_MALL_HaveFashion;
 					break;
 				case 500:
-					val = ProtoCmd.ErrorCode.CMR_ERR_AFFECTION_TREE_FULL;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_NameTooLong;
 					break;
 				case 501:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_IN_PEDDING;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_InvalidString;
 					break;
 				case 502:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_CMD;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_GuildExist;
 					break;
 				case 503:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_INPUT;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_GuildNotExist;
 					break;
 				case 504:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_OPTYPE;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_GuildMemberFull;
 					break;
 				case 505:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_EVENT_NOT_OPEN;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_GuildMoneyNotEnough;
 					break;
 				case 506:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_CARD_WRONG_POS;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_GuildLvTooLow;
 					break;
 				case 507:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_LAST_OPOS_WRONG;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_GuildLvFull;
 					break;
 				case 508:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_FIRST_OPOS_WRONG;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyHasGuild;
 					break;
 				case 509:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_PLAYER_IN_PEDDING;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyApplied;
 					break;
 				case 510:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_MATCH_COMPLETE;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyMember;
 					break;
 				case 511:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_READY;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerLvNotReach;
 					break;
 				case 512:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_GAME_START;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerLeaveTimeLimit;
 					break;
 				case 513:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_GAME_DROP;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerMoneyNotEnough;
 					break;
 				case 514:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_MATCH_TIMEOUT;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotGuildMember;
 					break;
 				case 515:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_PLAYER_NOT_ONLINE;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontHaveRight;
 					break;
 				case 516:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_MATCH_ERROE;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontOnline;
 					break;
 				case 517:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_POKER_CLOSE;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontApply;
 					break;
 				case 518:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_QUEST_FAIL;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontBeInvite;
 					break;
 				case 519:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_QUEST_GONE;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotFind;
 					break;
 				case 520:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_LEVEL_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotInGuild;
 					break;
 				case 521:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_NO_PARTNER;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_LeaderCantQuit;
 					break;
 				case 522:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_SEAT_LOCKED;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_CantKickOfficer;
 					break;
 				case 523:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_LEVEL_OVER;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_CantKickYourself;
 					break;
 				case 524:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_MATCH_FULL;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_GuildExpNotEnough;
 					break;
 				case 525:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_QUIT_INFO_ERROR;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_GuildPositionFull;
 					break;
 				case 526:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_QUIT_REASON_ERROR;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_SkillLvFull;
 					break;
 				case 527:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BATTLE_ACCOUNT_PLTBBT_CONFIGERROR;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PlayerSkillLvFull;
 					break;
 				case 528:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_CLOSE;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoCnt;
 					break;
 				case 529:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_POKER_FULL;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoFreeCnt;
 					break;
 				case 530:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_NO_QUEST;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_Mine_MaxEarnTimes;
 					break;
 				case 531:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_QUEST_INVAILD;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_ContributionNotEnough;
 					break;
 				case 532:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_POKER_LOCKED;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_ShopNotSellItem;
 					break;
 				case 533:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RDM_SUC_SWITCHNAME;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_ShopLvTooLow;
 					break;
 				case 534:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RDM_NOT_PASS_SWITCHNAME;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_NotCooling;
 					break;
 				case 535:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RDM_INVAILD_SWITCHNAME;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PromotPostionLow;
 					break;
 				case 536:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_CAN_NOT_IN_MAP;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_BlessCountLimit;
 					break;
 				case 537:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_INVISIBLE;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PackageFull;
 					break;
 				case 538:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_PLAMER_BUSY;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_BlessNoReward;
 					break;
 				case 539:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_CONVERT_ONLY_ONE_TIME;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_ApplyMuch;
 					break;
 				case 540:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_CONVERT_NO_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_TreasureCountLimit;
 					break;
 				case 541:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_CONVERT_FAIL_FOR_CARD;
+					val = ProtoCmd.ErrorCode.ERR_TREASURE_NoTreasure;
 					break;
 				case 542:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_CARD_INFO_CONFIG_ERROR;
+					val = ProtoCmd.ErrorCode.ERR_TREASURE_IsNotTreasure;
 					break;
 				case 543:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_QUEST_CANT_GET;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_TIME;
 					break;
 				case 544:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_POKER_CANT_MOVE;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_MUTI;
 					break;
 				case 545:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_POKER_CANT_EXCHANGE;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_RECORD;
 					break;
 				case 546:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_SKILL_ERROR;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_MATCH;
 					break;
 				case 547:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_STEP_ERROR;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_NoBlessReward;
 					break;
 				case 548:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_MATCH_COOLTIME;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_VipLevelLimit;
 					break;
 				case 549:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_ENTER_COOLTIME;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_MATCH_FAIL;
 					break;
 				case 550:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_ENTER_MATCH_MAP_FAIL;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_Unknown_MineIdx;
 					break;
 				case 551:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_ALREADY_EXIT;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_MineStatusWrong;
 					break;
 				case 552:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_NO_ROOM_FOR_ROLE;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_MineNoneGain;
 					break;
 				case 553:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_NOT_ROOM_OWN;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_MineGainFail;
 					break;
 				case 554:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLTBBT_ROOM_CLOSED;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_NoMineFB;
 					break;
 				case 560:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CHAT_BAN_SPECIAL;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLF_PlayerLevelNotEnough;
 					// Any number not listed here makes the reader throw an enum exception, so the
 					// whole message fails to decode. A new server code needs a case here before
 					// clients can read it.
 					break;
 				case 561:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CHAT_BAN_ONEDAY;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLF_WerwolfLevelLimit;
 					break;
 				case 562:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CHAT_BAN_THREEDAY;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLF_ERRCONFIGDATA;
 					break;
 				case 563:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CHAT_BAN_SEVENDAY;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLF_MaterialError;
 					break;
 				case 564:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CHAT_BAN_UNNOW;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLF_FAIL;
 					break;
 				case 565:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CHAT_FORBIDEN;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLF_NoMaterial;
 					break;
 				case 566:
-					val = ProtoCmd.ErrorCode.CMR_ERR_WISPER_FORBIDEN;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLF_NoMoney;
 					break;
 				case 567:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SHOUT_FORBIDEN;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLF_AlreadyTransfer;
 					break;
 				case 568:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TEAM_FORBIDEN;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLF_ForceTransfer;
 					break;
 				case 600:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_TIME_END;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerNotExist;
 					break;
 				case 601:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_NOT_HIT;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_CanNotAddMeFriend;
 					break;
 				case 602:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_FREE_NOT_PLAY;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInFriendList;
 					break;
 				case 603:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_FREE_IS_PLAY;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_MyFriendLimit;
 					break;
 				case 604:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_INIT;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerFriendLimit;
 					break;
 				case 605:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_WAIT;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_WaitForAnswer;
 					break;
 				case 606:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_LAYER_ALL_OPEN;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerOffline;
 					break;
 				case 607:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_EVENT_OVER;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotFriend;
 					break;
 				case 608:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_NOT_NEW_OR_MOVE_REWARD;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInBlacklist;
 					break;
 				case 609:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_NOT_FORTUNE_TILE;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotInBlacklist;
 					break;
 				case 610:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_CHALLENGE_LEVEL_NO;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsMyGuaidian;
 					break;
 				case 611:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_CHALLENGE_LEVEL_OPEN;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_SameGuaidianType;
 					break;
 				case 612:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_ROUTE_TIMEOUT_RETURN_BACK;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_NewsNotExist;
 					break;
 				case 613:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_ROUTE_TIMEOUT_NOT_NOMAL;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_GuaidianTypeNone;
 					break;
 				case 614:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_CHALLENGE_LEVEL_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_NewsIsPraised;
 					break;
 				case 615:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_CHALLENGE_LEVEL_NOT_OPEN;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotMyGuaidian;
 					break;
 				case 618:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_REROLL_TYPE_ERR;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_IsNotSocialProp;
 					break;
 				case 619:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_REROLL_TIMES_MAX;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_InviteLimit;
 					break;
 				case 616:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_LOAD;
+					val = ProtoCmd.ErrorCode.ERR_FRIEND_SearchSuccess;
 					break;
 				case 620:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_END_REWARD_RETURN_BACK;
+					val = ProtoCmd.ErrorCode.ERR_SPRITE_NoSprite;
 					break;
 				case 621:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_FORTUNE_END_REWARD_RETURN_BACK;
+					val = ProtoCmd.ErrorCode.ERR_SPRITE_NoItemToFeed;
 					break;
 				case 622:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_DUP;
+					val = ProtoCmd.ErrorCode.ERR_SPRITE_NotFeedType;
 					break;
 				case 623:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_KEY_STATUS_INVALID;
+					val = ProtoCmd.ErrorCode.ERR_SPRITE_MaxIntell;
 					break;
 				case 624:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_REWARD_STATUS_INVALID;
+					val = ProtoCmd.ErrorCode.ERR_SPRITE_LevelLimit;
 					break;
 				case 625:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_REWARD_STATUS_WRONG_LAYER;
+					val = ProtoCmd.ErrorCode.ERR_SPRITE_SpriteIsFight;
 					break;
 				case 626:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_MONSTER_HIT_ERR;
+					val = ProtoCmd.ErrorCode.ERR_SPRITE_NickNameIsNULL;
 					break;
 				case 627:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PICKWHOLE_POSITION_ERR;
+					val = ProtoCmd.ErrorCode.ERR_SPRITE_PromoteFault;
 					break;
 				case 630:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ADVENTURE_MAZEEND;
+					val = ProtoCmd.ErrorCode.ERR_PET_NoPet;
 					break;
 				case 631:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ADVENTURE_BUFF_NOT_ENOUGH_ZENY;
+					val = ProtoCmd.ErrorCode.ERR_PET_CanotSoulDomesAll;
 					break;
 				case 632:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ADVENTURE_BATTLE_TIMEOUT_ENDBATTLE;
+					val = ProtoCmd.ErrorCode.ERR_PET_PetLevelLimit;
 					break;
 				case 633:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ADVENTURE_BATTLE_TIMEOUT;
+					val = ProtoCmd.ErrorCode.ERR_PET_CfgErr;
 					break;
 				case 634:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ADVENTURE_BATTLE_INIT_ONCE;
+					val = ProtoCmd.ErrorCode.ERR_PET_NoPetSoul;
 					break;
 				case 635:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ADVENTURE_Unknown;
+					val = ProtoCmd.ErrorCode.ERR_PET_SoulActiveFail;
 					break;
 				case 636:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ADVENTURE_BATTLE_EXIST;
+					val = ProtoCmd.ErrorCode.ERR_PET_Mining;
 					break;
 				case 637:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ADVENTURE_ASK_FOR_HELP_AGAIN;
+					val = ProtoCmd.ErrorCode.ERR_PET_Fighting;
 					break;
 				case 638:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ADVENTURE_ASK_FOR_HELP_MAX_NUM;
+					val = ProtoCmd.ErrorCode.ERR_PET_NoMining;
 					break;
 				case 639:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ADVENTURE_ASK_FOR_HELP_NO_CANDIDATES;
+					val = ProtoCmd.ErrorCode.ERR_PET_IS_ACTIVE;
 					break;
 				case 640:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ADVENTURE_ASK_FOR_HELP_NOT_SELF_GUILD;
+					val = ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NoAchievement;
 					break;
 				case 641:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ADVENTURE_ASK_FOR_HELP_OVER_INTERVAL_TIME;
+					val = ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_Finish;
 					break;
 				case 642:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ADVENTURE_SHOP_SOLD_OUT;
+					val = ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NotActive;
 					break;
 				case 650:
-					val = ProtoCmd.ErrorCode.CMR_ERR_WINNERS_TITTLE_LIST_NOT_ENOUGH_ZENY;
+					val = ProtoCmd.ErrorCode.ERR_MARKET_itemNotExist;
 					break;
 				case 651:
-					val = ProtoCmd.ErrorCode.CMR_ERR_WINNERS_TITTLE_LIST_NOT_COMPLETED;
+					val = ProtoCmd.ErrorCode.ERR_MARKET_itemBind;
 					break;
 				case 652:
-					val = ProtoCmd.ErrorCode.CMR_ERR_WINNERS_TITTLE_LIST_ALREADY_SET;
+					val = ProtoCmd.ErrorCode.ERR_MARKET_itemLocked;
 					break;
 				case 653:
-					val = ProtoCmd.ErrorCode.CMR_ERR_WINNERS_TITTLE_LIST_NOT_MATCHED;
+					val = ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsNumLimit;
 					break;
 				case 654:
-					val = ProtoCmd.ErrorCode.CMR_ERR_WINNERS_TITTLE_BITCH_NOT_ENOUGH_HONOR_TICKET;
+					val = ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsFail;
 					break;
 				case 655:
-					val = ProtoCmd.ErrorCode.CMR_ERR_WINNERS_TITTLE_BITCH_NOT_MATCHED;
+					val = ProtoCmd.ErrorCode.ERR_MARKET_MoneyNotEnough;
 					break;
 				case 656:
-					val = ProtoCmd.ErrorCode.CMR_ERR_WINNERS_TITTLE_BITCH_NOT_IN_RANK;
+					val = ProtoCmd.ErrorCode.ERR_MARKET_PriceIsChanged;
 					break;
 				case 657:
-					val = ProtoCmd.ErrorCode.CMR_ERR_WINNERS_TITTLE_WOE_NOT_ENOUGH_HONOR_TICKET;
+					val = ProtoCmd.ErrorCode.ERR_MARKET_SellerIsMyself;
 					break;
 				case 658:
-					val = ProtoCmd.ErrorCode.CMR_ERR_WINNERS_TITTLE_WOE_NOT_MATCHED;
+					val = ProtoCmd.ErrorCode.ERR_MARKET_LastBidderIsMyself;
 					break;
 				case 659:
-					val = ProtoCmd.ErrorCode.CMR_ERR_WINNERS_TITTLE_WOE_NOT_IN_RANK;
+					val = ProtoCmd.ErrorCode.ERR_MARKET_SellTypeErr;
 					break;
 				case 670:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EVOLUTION_NOT_MATCH_BASE_ID;
+					val = ProtoCmd.ErrorCode.ERR_REPUTATION_TypeErr;
 					break;
 				case 671:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EVOLUTION_NOT_BELONG_TO_EXCHANGE_ITEMS;
+					val = ProtoCmd.ErrorCode.ERR_REPUTATION_ReputationNotEnough;
 					break;
 				case 672:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EVOLUTION_TRANSLATION_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemErr;
 					break;
 				case 673:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EVOLUTION_MATERIAL_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemNumErr;
 					break;
 				case 674:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EVOLUTION_REQUIRED_ITEM_NOT_PROVIDED;
+					val = ProtoCmd.ErrorCode.ERR_REPUTATION_ConfigFileErr;
 					break;
 				case 675:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EVOLUTION_ZENY_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_REPUTATION_AddItemErr;
 					break;
 				case 680:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TRANSCARD_DUP;
+					val = ProtoCmd.ErrorCode.ERR_TITLE_TitleNotExist;
 					break;
 				case 681:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TRANSCARD_PRICE;
+					val = ProtoCmd.ErrorCode.ERR_TITLE_TitleNotGain;
 					break;
 				case 690:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TASK_FIND_TYPE_ID_ERR;
+					val = ProtoCmd.ErrorCode.ERR_GIFT_NoGift;
 					break;
 				case 691:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TASK_FIND_COUNT_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_GIFT_GiftHasTaken;
 					break;
 				case 692:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TASK_FIND_CANNOT_AUTO_FILP;
+					val = ProtoCmd.ErrorCode.ERR_GIFT_NotActive;
 					break;
 				case 693:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TASK_FIND_NO_RESET_COUNT;
+					val = ProtoCmd.ErrorCode.ERR_GIFT_PackageNoSpace;
 					break;
 				case 694:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TASK_FIND_IS_RUNNING;
+					val = ProtoCmd.ErrorCode.ERR_GIFT_KeyErr;
 					break;
 				case 695:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TASK_FIND_CAR_IS_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_GIFT_KeyTimeLimit;
 					break;
 				case 696:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TASK_FIND_NOT_ACCEPTED;
+					val = ProtoCmd.ErrorCode.ERR_GIFT_KeyNotActive;
 					break;
 				case 697:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TASK_FIND_ALREADY_ACCEPTED;
+					val = ProtoCmd.ErrorCode.ERR_GIFT_KeyHasTaken;
 					break;
 				case 698:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TASK_FIND_ALREADY_COMPLETED;
+					val = ProtoCmd.ErrorCode.ERR_GIFT_YouHasTakenMediaGift;
 					break;
 				case 699:
-					val = ProtoCmd.ErrorCode.CMR_ERR_TASK_FIND_OPERATE_CD;
+					val = ProtoCmd.ErrorCode.ERR_GIFT_ShareFaile;
 					break;
 				case 700:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MULCOOK_NOREWARDTIMES;
+					val = ProtoCmd.ErrorCode.ERR_SIGN_IN_SignInAlready;
 					break;
 				case 701:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MULCOOK_HASGOT_THERD;
+					val = ProtoCmd.ErrorCode.ERR_SIGN_IN_NoGold;
 					break;
 				case 702:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MULCOOK_NOCOOK_QUEST;
+					val = ProtoCmd.ErrorCode.ERR_SIGN_IN_CardTypeErr;
 					break;
 				case 703:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MULCOOK_CAN_NOT_GIVE_UP_STAGE_ONE;
+					val = ProtoCmd.ErrorCode.ERR_SIGN_IN_NoSignIn;
 					break;
 				case 704:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MULCOOK_NOT_SAME_FOOD_NUM_BIG;
+					val = ProtoCmd.ErrorCode.ERR_SIGN_IN_CardNumNotEnough;
 					break;
 				case 705:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MULCOOK_NOT_SAME_FOOD_NUM_SMALL;
+					val = ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuTypeErr;
 					break;
 				case 706:
-					val = ProtoCmd.ErrorCode.MULCOOK_MATCH_FAIL_FOR_MONEY_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftNotActive;
 					break;
 				case 707:
-					val = ProtoCmd.ErrorCode.MULCOOK_STARSIGN_CHECK_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftHasTaken;
 					break;
 				case 730:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_CHECK_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_SorceressIndexErr;
 					break;
 				case 731:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_HAD_ACTIVED;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_PrayPackageLimit;
 					break;
 				case 732:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_UNAVAILABLE;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_ConfigFileErr;
 					break;
 				case 733:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_DIY_NUM_OUT_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_NoMoney;
 					break;
 				case 734:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_NO_DIY_PROJECT;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_NoRune;
 					break;
 				case 735:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_GLOBAL_SAVING;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_RunePackageLimit;
 					break;
 				case 736:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_VALUE_EXCEED_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_NoMaterial;
 					break;
 				case 737:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_NEW_AND_OLD_ITEM_CANNOT_BE_SAME;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_CanotDevourSelf;
 					break;
 				case 738:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_JOB_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_SorceressNotActivate;
 					break;
 				case 739:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_INVALID_POSITION;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsActivate;
 					break;
 				case 740:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_OWN;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_NotHaveContractItem;
 					break;
 				case 741:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_NO_RENEW_TYPE;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsEnable;
 					break;
 				case 742:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_OUT_TYPE;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_SorceressCanotEnable;
 					break;
 				case 743:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_INVALID_PROJECT_ID;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_NoDiamond;
 					break;
 				case 744:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_INVALID_PROJECT_NAME;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_NoIntell;
 					break;
 				case 745:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_MONEY_TYPE_NO;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_RuneLevelLimit;
 					break;
 				case 746:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_NO_SLOT_TO_REFINE;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_HoleIDErr;
 					break;
 				case 747:
-					val = ProtoCmd.ErrorCode.CMR_ERR_FASHION_ONLY_FASHION_CAN_DYE;
+					val = ProtoCmd.ErrorCode.ERR_RUNE_HoleNotEnable;
 					break;
 				case 760:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EMBLEM_NOT_ENOUGH_TICKETS;
+					val = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoStone;
 					break;
 				case 761:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EMBLEM_FUSION_LVL_FULL;
+					val = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_LevelLimit;
 					break;
 				case 762:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EMBLEM_LVL_FULL;
+					val = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoMaterial;
 					break;
 				case 763:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EMBLEM_NOT_ENOUGH_EMBLEMS;
+					val = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_MaterialErr;
 					break;
 				case 764:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EMBLEM_TYPE;
+					val = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoReform;
 					break;
 				case 765:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EMBLEM_MATERIAL_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoSpace;
 					break;
 				case 800:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_NO_NPC;
+					val = ProtoCmd.ErrorCode.ERR_ENTERFB_LEVEL_INVALID;
 					break;
 				case 801:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_NO_INIT;
+					val = ProtoCmd.ErrorCode.ERR_ENTERFB_POWER_INVALID;
 					break;
 				case 802:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_COOLINT;
+					val = ProtoCmd.ErrorCode.ERR_ENTERFB_UNLOCK_INVALID;
 					break;
 				case 803:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_BIDTIMEOUT;
+					val = ProtoCmd.ErrorCode.ERR_ENTERFB_NUM_INVALID;
 					break;
 				case 804:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_UNKOWN;
+					val = ProtoCmd.ErrorCode.ERR_ENTERFB_TIME_INVALID;
 					break;
 				case 805:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_UNKOWNITEM;
+					val = ProtoCmd.ErrorCode.ERR_ENTERFB_ID_INVALID;
 					break;
 				case 806:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_NOBID;
+					val = ProtoCmd.ErrorCode.ERR_ENTERFB_START_INVALID;
 					break;
 				case 807:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_BIDOVER;
+					val = ProtoCmd.ErrorCode.ERR_ENTERFB_NOT_TRIGGERED;
 					break;
 				case 808:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_HAVEBID;
+					val = ProtoCmd.ErrorCode.ERR_ENTERFB_CD_INVALID;
 					break;
 				case 809:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_REPORTTIMEOUT;
+					val = ProtoCmd.ErrorCode.ERR_ENTERFB_QUEST_INVALID;
 					break;
 				case 810:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_NOREPORT;
+					val = ProtoCmd.ErrorCode.ERR_AI_PLAYER_INVALID;
 					break;
 				case 811:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_HAVEREPORT;
+					val = ProtoCmd.ErrorCode.ERR_AI_FIGHTING_INVALID;
 					break;
 				case 812:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_NOTLEADER;
+					val = ProtoCmd.ErrorCode.ERR_AI_READY_NUM_INVALID;
 					break;
 				case 813:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_MINSCORE;
+					val = ProtoCmd.ErrorCode.ERR_AI_PVAI_FIGHT_CD;
 					break;
 				case 814:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_NOTKING;
+					val = ProtoCmd.ErrorCode.ERR_INVITER_INVALID;
 					break;
 				case 815:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_NOTNOBLE;
+					val = ProtoCmd.ErrorCode.ERR_INVITER_IN_ROOM;
 					break;
 				case 816:
-					val = ProtoCmd.ErrorCode.CMR_ERR_HIGHJOB_KIND_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_INVITEE_IN_ROOM;
 					break;
 				case 820:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ONLARGE_NOPET;
+					val = ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_NOTCDSTATUS;
 					break;
 				case 821:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ONLARGE_OUTBATTLE;
+					val = ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_DIAMONDNOTENOUGH;
 					break;
 				case 830:
-					val = ProtoCmd.ErrorCode.CMR_ERR_VIPCARD_ALREADY_RECV;
+					val = ProtoCmd.ErrorCode.ERR_COMPASS_NOITEMS;
 					break;
 				case 835:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BG_NOT_OPEN;
+					val = ProtoCmd.ErrorCode.ERR_TREASURECHEST_INVALIDCHEST;
 					break;
 				case 836:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BG_TEAMER_NOT_READY;
+					val = ProtoCmd.ErrorCode.ERR_TREASURECHEST_NOFREECNT;
 					break;
 				case 837:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BG_TARGET_EMPTY;
+					val = ProtoCmd.ErrorCode.ERR_TREASURECHEST_CDSTATUS;
 					break;
 				case 838:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BG_ALREADY_SUSPEND;
+					val = ProtoCmd.ErrorCode.ERR_TREASURECHEST_VIPLEVELTOOLOW;
 					break;
 				case 840:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CARNIVAL_MUST_TEAMER;
+					val = ProtoCmd.ErrorCode.ERR_VIP_BUY_POWER_LIMIT;
 					break;
 				case 841:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CARNIVAL_STOP_CURR_OPERATE;
+					val = ProtoCmd.ErrorCode.ERR_VIP_BUY_LEVEL_LIMIT;
 					break;
 				case 842:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CARNIVAL_NO_CAPACITY;
+					val = ProtoCmd.ErrorCode.ERR_VIP_CONSUME_CLEAR_CD;
 					break;
 				case 843:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CARNIVAL_TEAMER_NOT_IN_GVG;
+					val = ProtoCmd.ErrorCode.ERR_VIP_PHYSICAL_MAX_LIMIT;
 					break;
 				case 844:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CARNIVAL_FIGHT_PROGRESS;
+					val = ProtoCmd.ErrorCode.ERR_VIP_PRAY_LEVEL_LIMIT;
 					break;
 				case 845:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CARNIVAL_READY_PROGRESS;
+					val = ProtoCmd.ErrorCode.ERR_VIP_BUY_TYPE_INVALID;
 					break;
 				case 846:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CARNIVAL_READY_STATE;
+					val = ProtoCmd.ErrorCode.ERR_VIP_LEVEL_LIMIT;
 					break;
 				case 847:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CARNIVAL_ACTIVED_STATE;
+					val = ProtoCmd.ErrorCode.ERR_VIP_BUY_MAX;
 					break;
 				case 860:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DUMMY_ALREADY_KILLED;
+					val = ProtoCmd.ErrorCode.ERR_WIPE_ITEM_NOT_ENOUGH;
 					break;
 				case 861:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DOOD_MAX_SCORE;
+					val = ProtoCmd.ErrorCode.ERR_WIPE_TYPE_INVALID;
 					break;
 				case 865:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DOOD_SCORE_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_DEATHTOWER_NOREFRESHTIMES;
 					break;
 				case 862:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DOOD_NOT_ENOUGH_ZENY;
+					val = ProtoCmd.ErrorCode.ERR_FB_HAS_CREATED;
 					break;
 				case 863:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DOOD_NOT_ENOUGH_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_FB_CREATE_ROOM_FAIL;
 					break;
 				case 864:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DOOD_AWARD_ALREADY_EXCHANGE;
+					val = ProtoCmd.ErrorCode.ERR_FB_JOIN_ROOM_FAIL;
 					break;
 				case 880:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OMIKUJI_NOT_FIND_MONEY;
+					val = ProtoCmd.ErrorCode.ERR_PVP_CREATE_REPEAT;
 					break;
 				case 881:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OMIKUJI_NOT_FIND_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_PVP_JOIN_REPEAT;
 					break;
 				case 882:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OMIKUJI_NOT_ENOUGH_MONEY;
+					val = ProtoCmd.ErrorCode.ERR_PVP_CAN_NOT_FIND;
 					break;
 				case 883:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OMIKUJI_NOT_ENOUGH_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_PVP_CREATE_FAIL;
 					break;
 				case 900:
-					val = ProtoCmd.ErrorCode.CMR_ERR_LOTTERY_DAY;
+					val = ProtoCmd.ErrorCode.ERR_WING_TYPE_INVALID;
 					break;
 				case 901:
-					val = ProtoCmd.ErrorCode.CMR_ERR_LOTTERY_NOT_NPC;
+					val = ProtoCmd.ErrorCode.ERR_WING_SWAP_INVALID;
 					break;
 				case 902:
-					val = ProtoCmd.ErrorCode.CMR_ERR_LOTTERY_NUMBER;
+					val = ProtoCmd.ErrorCode.ERR_WING_LOCK_INVALID;
 					break;
 				case 903:
-					val = ProtoCmd.ErrorCode.CMR_ERR_LOTTERY_TIMES;
+					val = ProtoCmd.ErrorCode.ERR_WING_UNLOCK_MAXID_INVALID;
 					break;
 				case 904:
-					val = ProtoCmd.ErrorCode.CMR_ERR_LOTTERY_NOT_EXIST;
+					val = ProtoCmd.ErrorCode.ERR_WING_UNLOCK_PLAYER_INVALID;
 					break;
 				case 905:
-					val = ProtoCmd.ErrorCode.CMR_ERR_LOTTERY_TR;
+					val = ProtoCmd.ErrorCode.ERR_WING_UNLOCK_LEVEL_INVALID;
 					break;
 				case 906:
-					val = ProtoCmd.ErrorCode.CMR_ERR_LOTTERY_UNKNOW;
+					val = ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_INVALID;
 					break;
 				case 907:
-					val = ProtoCmd.ErrorCode.CMR_ERR_LOTTERY_OTHER_TICKET;
+					val = ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_FREE_NUM;
 					break;
 				case 910:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SURPRISEGIFT_TIME_TASK_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_INVALID;
 					break;
 				case 911:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SURPRISEGIFT_TIME_TIME_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_NOTOPEN;
 					break;
 				case 912:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SURPRISEGIFT_OTHER_BOX_OPENED;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_CHIP_NOTENOUGH;
 					break;
 				case 913:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SURPRISEGIFT_NO_BOX;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_INVALID;
 					break;
 				case 914:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SURPRISEGIFT_HAVE_BOX;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_CALLED;
 					break;
 				case 915:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SURPRISEGIFT_ERR_OPER;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNCALLED;
 					break;
 				case 916:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SURPRISEGIFT_ERR_OPEN_FLAG;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOADED;
 					break;
 				case 917:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SURPRISEGIFT_ERR_OBJECT;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNLOADED;
 					break;
 				case 918:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SURPRISEGIFT_TIME_RAND_OVERFLOW;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_NOTMATCH;
 					break;
 				case 919:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SURPRISEGIFT_NO_GIVE_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_QUALITY_FULL;
 					break;
 				case 920:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SURPRISEGIFT_SCENE_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOCK_INVALID;
 					break;
 				case 922:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SURPRISEGIFT_ALREADY_SEND_BOX;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_LOADED;
 					break;
 				case 923:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CONST_EVENTTASK_ACCEPT_NOT_INTIME;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_INVALID;
 					break;
 				case 924:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EVENTTASK_TASK_ACCEPT_ANOTHER_TASK;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_SLOT_INVALID;
 					break;
 				case 925:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EVENTTASK_NO_TASK_ACCEPT;
+					val = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_FIGHTING;
 					break;
 				case 51003:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MERGE_ITEM_FORBIDEN;
+					val = ProtoCmd.ErrorCode.ERR_PSYCHIC_CHALLENG_MAX_COUNT;
 					break;
 				case 930:
-					val = ProtoCmd.ErrorCode.CMR_ERR_COMET_TYPE_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_TRANSFORM_TRANSFORMED;
 					break;
 				case 931:
-					val = ProtoCmd.ErrorCode.Fire_luck_add_up;
+					val = ProtoCmd.ErrorCode.ERR_TRANSFORM_MOON_NOTFULL;
 					break;
 				case 932:
-					val = ProtoCmd.ErrorCode.CMR_ERR_COMET_NO_IS_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_TRANSFORM_NOTFIGHTING;
 					break;
 				case 940:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUMPKIN_TIME_TASK_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_INVALID;
 					break;
 				case 941:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUMPKIN_TIME_TIME_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_INVALID;
 					break;
 				case 942:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUMPKIN_OTHER_BOX_OPENED;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_PLAYER;
 					break;
 				case 943:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUMPKIN_NO_BOX;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_STATE_INVALID;
 					break;
 				case 944:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUMPKIN_HAVE_BOX;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_TIME_INVALID;
 					break;
 				case 945:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUMPKIN_ERR_OPER;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_NUM_INVALID;
 					break;
 				case 946:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUMPKIN_ERR_OPEN_FLAG;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_GEN_MINE_CD;
 					break;
 				case 947:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUMPKIN_ERR_OBJECT;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_WAR_TIME_INVALID;
 					break;
 				case 948:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUMPKIN_TIME_RAND_OVERFLOW;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_DEFEND;
 					break;
 				case 949:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUMPKIN_NO_GIVE_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_JOIN;
 					break;
 				case 950:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUMPKIN_SCENE_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_ATTACK;
 					break;
 				case 951:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUMPKIN_TOO_FAST;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_HAS_NOT_START;
 					break;
 				case 952:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUMPKIN_NOT_OPEN;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_ATTACK_CD;
 					break;
 				case 960:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SEPTEMBERACHIEVEMENT_TIME_TASK_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_FULL;
 					break;
 				case 961:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SEPTEMBERACHIEVEMENT_TIME_TIME_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_NOT_FULL;
 					break;
 				case 962:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SEPTEMBERACHIEVEMENT_OTHER_BOX_OPENED;
+					val = ProtoCmd.ErrorCode.ERR_MRANK_PRESTIGE_NOT_ENOUGH;
 					break;
 				case 963:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SEPTEMBERACHIEVEMENT_NO_BOX;
+					val = ProtoCmd.ErrorCode.ERR_MRANK_STAGE_FULL;
 					break;
 				case 964:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SEPTEMBERACHIEVEMENT_HAVE_BOX;
+					val = ProtoCmd.ErrorCode.ERR_MRANK_PLAYER_LEVEL_TOOLOW;
 					break;
 				case 965:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SEPTEMBERACHIEVEMENT_NO_GIVE_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_MRANK_FB_NOT_PASS;
 					break;
 				case 966:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SEPTEMBERACHIEVEMENT_SCENE_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_MRANK_CONTRIB_NOT_ENOUGH;
 					break;
 				case 980:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OCTOBERTREE_TIME_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_EXISTS;
 					break;
 				case 981:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OCTOBERTREE_TASK_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_ACTIVE;
 					break;
 				case 982:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OCTOBERTREE_INTEGRAL_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_ACTIVITY_TAKEN;
 					break;
 				case 983:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OCTOBERTREE_REGION_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_ACTIVITY_IS_END;
 					break;
 				case 990:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OCTOBERTAKE_MONEY_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_REWARD_NOT_EXISTS;
 					break;
 				case 991:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OCTOBERTAKE_TIMES_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_REWARD_TAKEN;
 					break;
 				case 1000:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BLIND_BOX_NOT_ENOUGH_ITEM;
+					val = ProtoCmd.ErrorCode.ERR_LOTTERY_NO_TICKET;
 					break;
 				case 1001:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BLIND_BOX_PACK_FULL;
+					val = ProtoCmd.ErrorCode.ERR_LOTTERY_NO_REWARD;
 					break;
 				case 1011:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OUTDOOR_FACILITY_PARAM_ERROR;
+					val = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_IS_INVITED;
 					break;
 				case 1012:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OUTDOOR_FACILITY_CAN_NOT_CREATE;
+					val = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CODE_ERR;
 					break;
 				case 1013:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OUTDOOR_FACILITY_CAN_GO_ANOTHER_MAP;
+					val = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CANOT_INVITE_YOURSELF;
 					break;
 				case 1014:
-					val = ProtoCmd.ErrorCode.CMR_ERR_OUTDOOR_FACILITY_MAP_POINT;
+					val = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_LEVEL_LIMIT;
 					break;
 				case 1020:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_MISS_PARAM;
+					val = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CREATE;
 					break;
 				case 1021:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_MISS_PAGE;
+					val = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_JOIN;
 					break;
 				case 1022:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_PAGE_NAME_SENSITIVE;
+					val = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_LEAVE;
 					break;
 				case 1023:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_PAGE_SLOT_NOT_AVAILABLE;
+					val = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIND;
 					break;
 				case 1024:
 					val = (ProtoCmd.ErrorCode)num;
 					break;
 				case 1025:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_VERIFY_AND_CONSUME_BAG;
+					val = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CANT_NOT_ENTER;
 					break;
 				case 1026:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_VERIFY_AND_CONSUME_CURRENCY;
+					val = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_PASSWORD_INVALID;
 					break;
 				case 1027:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_VERIFY_AND_CONSUME_FAIL;
+					val = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIGHT_INVALID;
 					break;
 				case 1028:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_VERIFY_AND_CONSUME_FULL_PAGE;
+					val = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_ROLE_INVALID;
 					break;
 				case 1029:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_VERIFY_AND_CONSUME_MAX_BUY_TIMES;
+					val = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_REQ_PASSWD;
 					break;
 				case 1030:
 					val = (ProtoCmd.ErrorCode)num;
 					break;
 				case 1031:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_INSTALL_GROUP;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_EXISTS;
 					break;
 				case 1032:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_INSTALL_GROUP_0;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NOT_EXIST;
 					break;
 				case 1033:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_INSTALL_MAX_COUNT;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NUM;
 					break;
 				case 1034:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_REMOVE_BECAUSE_GROUP;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_NAME_EXISTS;
 					break;
 				case 1035:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_POS_NOT_EXIST;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_NAME_INVALID;
 					break;
 				case 1036:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_CONSUME_TICKETS_MAX_FAIL;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PLAYER_HAS_GUILD;
 					break;
 				case 1037:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_CHANGE_LIST_BAD_FORMAT;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_GUILD_NOT_EXISTS;
 					break;
 				case 1038:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_CHANGE_LIST_BAD_INDEX;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_POWER_NOT_ENOUGH;
 					break;
 				case 1039:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_MAX_ACT_UNLOCK_COLOR;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_APPLY_NOT_EXIST;
 					break;
 				case 1040:
 					val = (ProtoCmd.ErrorCode)num;
 					break;
 				case 1041:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_PAGE_NOT_UNLOCK;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_POSITION_FULL;
 					break;
 				case 1042:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_UNLOCK_COLOR_WRONG_FORMAT;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_KICK_POSITION;
 					break;
 				case 1043:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_UNLOCK_COLOR_ALREADY_UNLOCK;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_LEADER;
 					break;
 				case 1044:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_UNLOCK_COLOR_NOT_REACH_CONDITION;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_CREATE_MONEY;
 					break;
 				case 1045:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_SAVE_INDEX_NOT_FIND;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_GUILD;
 					break;
 				case 1046:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_SAVE_INDEX_ARRAY_FORMAT_WRONG;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_PROTECTED_CD;
 					break;
 				case 1047:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_SLOT_SAME;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_MONEY;
 					break;
 				case 1048:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_RUNE_SLOT_FULL;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_DIAMOND;
 					break;
 				case 1049:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_RUNE_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_RATIO;
 					break;
 				case 1050:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_CAN_NOT_UNEQUIP_NOT_CHANGE;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_POSITION;
 					break;
 				case 7785:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RUNEPAGE_INVALID_DATA;
+					val = ProtoCmd.ErrorCode.ERR_GUEST_LOGIN;
 					break;
 				case 1101:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BOSSKILLER_RESOURCE_EMPTY;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_EXISTS;
 					break;
 				case 1102:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BOSSKILLER_RESOURCE_NOT_EMPTY;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_OWNER;
 					break;
 				case 1103:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BOSSKILLER_RESOURCE_EMPTIED;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_OWN_NUM;
 					break;
 				case 1104:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BOSSKILLER_NOT_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_HAS_ATTACK;
 					break;
 				case 1105:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BOSSKILLER_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_COOLTIME;
 					break;
 				case 1201:
-					val = ProtoCmd.ErrorCode.CMR_ERR_COMMON_PROOFIN_QUEST_LEVEL;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_WAR_RANK_INVALID;
 					break;
 				case 1202:
-					val = ProtoCmd.ErrorCode.CMR_ERR_COMMON_PROOFIN_ACCEPTED_NONE;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_START;
 					break;
 				case 1205:
-					val = ProtoCmd.ErrorCode.CMR_ERR_COMMON_PROOFIN_WITH_OTHER;
+					val = ProtoCmd.ErrorCode.ERR_GUILD_WAR_MEMBER_NOT_MATCH;
 					break;
 				case 1301:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ASIGN_ONLYONE;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_PVP_INVITEE_VALID;
 					break;
 				case 1302:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BOURSE_ONLYONE;
+					val = ProtoCmd.ErrorCode.ERR_CHAT_PVP_IN_TEAM;
 					break;
 				case 1321:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ASSIGNQUEST_SHARE_COOLDOWN;
+					val = ProtoCmd.ErrorCode.ERR_TIME_LIMITED_GIFT_NOT_EXISTS;
 					break;
 				case 1331:
-					val = ProtoCmd.ErrorCode.CMR_ERR_Equip_Power_NOT_AND_EQUIP;
+					val = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_FREE_REFRESH;
 					break;
 				case 1332:
-					val = ProtoCmd.ErrorCode.CMR_ERR_Equip_Power_NOT_AND_RUNE;
+					val = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_DOING;
 					break;
 				case 1333:
-					val = ProtoCmd.ErrorCode.CMR_ERR_Equip_Power_HAVE_THIS_BUFF;
+					val = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_EXISTS;
 					break;
 				case 1334:
-					val = ProtoCmd.ErrorCode.CMR_ERR_Equip_Power_LEVEL_UP_MAX;
+					val = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_FINISH;
 					break;
 				case 1335:
-					val = ProtoCmd.ErrorCode.CMR_ERR_Equip_Power_ZENY_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_FINISH;
 					break;
 				case 1336:
-					val = ProtoCmd.ErrorCode.CMR_ERR_Equip_Power_EQUIT_POW_NOT_FIT;
+					val = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CANNOT_ACCEPT;
 					break;
 				case 1337:
-					val = ProtoCmd.ErrorCode.CMR_ERR_Equip_Power_CANT_TAKEOFF_AS_HAVE_DIVOR;
+					val = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CD;
 					break;
 				case 1338:
-					val = ProtoCmd.ErrorCode.CMR_ERR_Equip_Power_CANT_SET_BOUND_LEVEL_3;
+					val = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NUM_LIMIT;
 					break;
 				case 1339:
-					val = ProtoCmd.ErrorCode.CMR_ERR_Equip_Power_SET_BOUND_LEVEL_TOO_SMALL;
+					val = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_LUCK_LEAF;
 					break;
 				case 1341:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUT_ON_EMBLEM_NOT_TICKET;
+					val = ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD;
 					break;
 				case 1342:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUT_ON_EMBLEM_NOT_MATCH_TYPE;
+					val = ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD;
 					break;
 				case 1343:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PUT_ON_EMBLEM_NOT_FOUND;
+					val = ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD_MUTI;
 					break;
 				case 1344:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CANT_MOVEDOWN_EMBLEM;
+					val = ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD_MUTI;
 					break;
 				case 1350:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CHANGEHAIR_NEEDCHECK;
+					val = ProtoCmd.ErrorCode.ERR_RED_PACKET_NOT_EXISTS;
 					break;
 				case 1351:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CHANGEHAIR_MONEY;
+					val = ProtoCmd.ErrorCode.ERR_RED_PACKET_NUM_LIMIT;
 					break;
 				case 1352:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CHANGEHAIR_REQITEM;
+					val = ProtoCmd.ErrorCode.ERR_RED_PACKET_NO_RED_PACKET;
 					break;
 				case 1353:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CHANGEHAIR_SEXREQ;
+					val = ProtoCmd.ErrorCode.ERR_RED_PACKET_GRABBED;
 					break;
 				case 1360:
-					val = ProtoCmd.ErrorCode.CMR_ERR_BUFFTIPS_THE_BUFF;
+					val = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NOT_EXISTS;
 					break;
 				case 1361:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SELECT_SKILL_SELF_WARN;
+					val = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_IS_ACTIVE;
 					break;
 				case 1362:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLAYER_SEARCH_USER_NOT_FOUND;
+					val = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_CAN_NOT_ACTIVE;
 					break;
 				case 1363:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SUMMON_DON_CANCLE;
+					val = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_PRE_PET_ORDER_LIMIT;
 					break;
 				case 1364:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PLAYER_CHANGE_SELF_PROFESSION_WARN;
+					val = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_LEVEL_LIMIT;
 					break;
 				case 1365:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CANT_UPGRADE_ITEM_PET_EGG;
+					val = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_LIMIT;
 					break;
 				case 1366:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CANT_UPGRADE_ITEM_PET_NOT_EMPTY;
+					val = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_MAX;
 					break;
 				case 1367:
-					val = ProtoCmd.ErrorCode.CMR_ERR_CANT_UPGRADE_ITEM_AS_CONDITION;
+					val = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NEED_LEVEL;
 					break;
 				case 1370:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ZLOSS_BLESSING_ID_SAME_1;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGENOTSAME;
 					break;
 				case 1371:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ZLOSS_BLESSING_ID_SAME_2;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGEFULL;
 					break;
 				case 1372:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ZLOSS_BLESSING_ID_SAME_3;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_POSINVALID;
 					break;
 				case 1373:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ZLOSS_BLESSING_ID_SAME_4;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPEINVALID;
 					break;
 				case 1374:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ZLOSS_BLESSING_ID_SAME_5;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPENOTSAME;
 					break;
 				case 1375:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ZLOSS_BLESSING_BAD_DATA;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEFAILED;
 					break;
 				case 1376:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ZLOSS_BLESSING_NEED_USE;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STRENGTHENFULL;
 					break;
 				case 1377:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ZLOSS_BLESSING_NEED_FUSION;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEMATERIALNOTENOUGH;
 					break;
 				case 1378:
-					val = ProtoCmd.ErrorCode.CMR_ERR_MAP_ID_INVALID;
+					val = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_COMPOSEMATERIALNOTENOUGH;
 					break;
 				case 1380:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_INVALID_INDEX;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_NOT_EXISTS;
 					break;
 				case 1381:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_UNCORRECT_STATE;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_STEPUP_ITEM;
 					break;
 				case 1382:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_UNLOCK_WRONG;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_BIND_ITEM;
 					break;
 				case 1383:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_NOT_STAR_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_BING_LEVEL;
 					break;
 				case 1384:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_SECOND_UNLOCK_WRONG;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_ITEM;
 					break;
 				case 1385:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_TICKET_WRONG;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_FAIL;
 					break;
 				case 1386:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_NO_ITEM_TO_BUY;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_ADD_OFFLINE_EXP;
 					break;
 				case 1387:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_LOCK_TIME;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_LEVEL;
 					break;
 				case 1388:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_NOT_OPEN;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_SAME_TYPE_HAVE;
 					break;
 				case 1389:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_ALREADY_BUY;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_CREATE_FAIL;
 					break;
 				case 1390:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_TICKET_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_LEVEL;
 					break;
 				case 1391:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_MONEY_NOT_ENOUGH;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_STEP;
 					break;
 				case 1392:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_SAME_POSITION;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_FOUND;
 					break;
 				case 1393:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_TASK_NOT_EXIST;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_ENOUGH;
 					break;
 				case 1394:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SCREEN_PREVIEW_TASK_NOT_COMPLETE;
+					val = ProtoCmd.ErrorCode.ERR_MERCENARY_BATTLE_LEV;
 					break;
 				case 1400:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SKILL_CONTINUOUS_FULL;
+					val = ProtoCmd.ErrorCode.ERR_FLOWER_NOT_FREE;
 					break;
 				case 1401:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SKILL_CONTINUOUS_NOT_CARRY;
+					val = ProtoCmd.ErrorCode.ERR_FLOWER_NO_FREE_COUNT;
 					break;
 				case 1402:
-					val = ProtoCmd.ErrorCode.CMR_ERR_SKILL_CONTINUOUS_CHANGE_FULL;
+					val = ProtoCmd.ErrorCode.ERR_FLOWER_NO_GIVE_NUM_LIMIT;
 					break;
 				case 1410:
-					val = ProtoCmd.ErrorCode.CMR_ERR_JOB_RECOMMEND_QUEST_NO_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_GEM_CUT_INVALID;
 					break;
 				case 1411:
-					val = ProtoCmd.ErrorCode.CMR_ERR_JOB_RECOMMEND_JOB_NO_MATCH;
+					val = ProtoCmd.ErrorCode.ERR_GEM_CUT_VALUE_LIMIT;
 					break;
 				case 1450:
-					val = ProtoCmd.ErrorCode.CMR_ERR_LOTTERY;
+					val = ProtoCmd.ErrorCode.ERR_GAMETIMER_ORDER_NO_GUILD;
 					break;
 				case 1471:
-					val = ProtoCmd.ErrorCode.CMR_ERR_STONECHANGE_NOTMATCH;
+					val = ProtoCmd.ErrorCode.ERR_WING_HAS_TRANSFORM;
 					break;
 				case 1500:
-					val = ProtoCmd.ErrorCode.CMR_ERR_PORTRAIT_CHANGE_CD;
+					val = ProtoCmd.ErrorCode.ERR_RANK_NO_REWARD;
 					break;
 				case 1551:
-					val = ProtoCmd.ErrorCode.CMR_ERR_EQUIPUNDENIABLE;
+					val = ProtoCmd.ErrorCode.ERR_ACCOUNT_NULL;
 					break;
 				case 1561:
-					val = ProtoCmd.ErrorCode.CMR_ERR_JOB_RECOMMEND_TRANS_CLASS_FAIL;
+					val = ProtoCmd.ErrorCode.ERR_TREASURE_NUM_INVALID;
 					break;
 				case 1562:
-					val = ProtoCmd.ErrorCode.CMR_ERR_JOB_RECOMMEND_TRANS_CLASS_ON_COOLING;
+					val = ProtoCmd.ErrorCode.ERR_TREASURE_ID_INVALID;
 					break;
 				case 1563:
-					val = ProtoCmd.ErrorCode.CMR_ERR_JOB_RECOMMEND_BOSS_HINT;
+					val = ProtoCmd.ErrorCode.ERR_TREASURE_LEVEL_INVALID;
 					break;
 				case 1570:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_TIME_UP;
+					val = ProtoCmd.ErrorCode.ERR_ARES_MARSFILE_ERROR;
 					break;
 				case 1571:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_SELF_ROLL_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_ARES_MARS_BIZHONG_ERROR;
 					break;
 				case 1572:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_TEAM_ROLL_LIMIT;
+					val = ProtoCmd.ErrorCode.ERR_ARES_CREATE_LEVEL_ERROR;
 					break;
 				case 1573:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_NONE_ROLL_LEFT;
+					val = ProtoCmd.ErrorCode.ERR_ARES_CREATE_MILISTAGE_ERROR;
 					break;
 				case 1574:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_TICKET_LACK;
+					val = ProtoCmd.ErrorCode.ERR_ARES_CREATE_PRESTIGE_ERROR;
 					break;
 				case 1575:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_SOLD_OUT;
+					val = ProtoCmd.ErrorCode.ERR_ARES_CREATE_ERROR;
 					break;
 				case 1576:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_NOT_IN_LIST;
+					val = ProtoCmd.ErrorCode.ERR_ARES_CLICK_PARAM_ERROR;
 					break;
 				case 1577:
-					val = ProtoCmd.ErrorCode.CMR_ERR_ITEM_SHOP_NOT_OPEN;
+					val = ProtoCmd.ErrorCode.ERR_ARES_OPTTYPE_ERROR;
 					break;
 				case 1578:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DICE_SHOP_TIME_UP;
+					val = ProtoCmd.ErrorCode.ERR_ARES_PRESTIGE_ERROR;
 					break;
 				case 1579:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DICE_APPLY_FAIL;
+					val = ProtoCmd.ErrorCode.ERR_ARES_MATERIAL_ERROR;
 					break;
 				case 1580:
-					val = ProtoCmd.ErrorCode.CMR_ERR_DICE_DUPLICATED_APPLY;
+					val = ProtoCmd.ErrorCode.ERR_ARES_COST_MATERIAL_ERROR;
 					break;
 				case 1581:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_NOT_PURCHASE;
+					val = ProtoCmd.ErrorCode.ERR_ARES_LEVEL_ERROR;
 					break;
 				case 1582:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_PURCHASED;
+					val = ProtoCmd.ErrorCode.ERR_ARES_STEPS_ERROR;
 					break;
 				case 1583:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_NOT_IN_HIST;
+					val = ProtoCmd.ErrorCode.ERR_ARES_MAT_COMP_TID_ERROR;
 					break;
 				case 1584:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_OPEN;
+					val = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_COUNT_ERROR;
 					break;
 				case 1585:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_COMMIT;
+					val = ProtoCmd.ErrorCode.ERR_ARES_GUILD_WORSHIP_OPTTYPE_ERR;
 					break;
 				case 1586:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_STOP;
+					val = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_LEVEL_ERROR;
 					break;
 				case 1587:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_UNLOCK;
+					val = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_DIAMOND_ERR;
 					break;
 				case 1588:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_ALREADY_IN_ESTIMATE;
+					val = ProtoCmd.ErrorCode.ERR_ARES_GUILD_ARES_ERROR;
 					break;
 				case 1589:
-					val = ProtoCmd.ErrorCode.CMR_ERR_RANDOM_SHOP_NOT_ESTIMATE;
+					val = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_ERR;
 					break;
 				default:
 					source.ThrowEnumException(typeof(ProtoCmd.ErrorCode), num);

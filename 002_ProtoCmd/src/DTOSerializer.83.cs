@@ -19,14 +19,14 @@ public sealed partial class DTOSerializer : TypeModel
                 // declared fields and would silently drop a subclass's extra data.
                 object T0 = nil;
 				if (((((object)(T0.GetType())) != ((object)(typeof(ProtoCmd.RspCompassLotteryClientCmd))))))
-					TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RspCompassLotteryClientCmd), ((object)(T0.GetType())));
+					TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RspCompassLotteryClientCmd), T0.GetType());
             }
             {
                 ProtoCmd.RspCompassLotteryClientCmd temp0 = nil;
                 // ret is written only when it differs from ProtoCmd.ErrorCode.UNMSG_ERROR_NONE. A
                 // reader must treat a missing field 1 as that value. Whatever this check compares
                 // against has to stay in step with the default the reading side assumes.
-                if ((((temp0).ret) != (ProtoCmd.ErrorCode.UNMSG_ERROR_NONE)))
+                if ((((temp0).ret) != (ProtoCmd.ErrorCode.ERR_SUCCESS)))
                 {
                 #region Field # 1.
                 {
@@ -34,7 +34,7 @@ public sealed partial class DTOSerializer : TypeModel
                     // throws after the tag byte is already in the stream, so a failed write leaves
                     // dest partial and must not be sent. For field 1 as a varint the tag is (1 <<
                     // 3) | 0 = 0x08.
-                    ProtoWriter.WriteFieldHeader((1), (WireType.Varint), dest);
+                    ProtoWriter.WriteFieldHeader((1), (WireType.Variant), dest);
 					{
 						ProtoCmd.ErrorCode tryEnum_0 = (ProtoCmd.ErrorCode)(temp0.ret);
 						// Only the listed numbers pass; every case writes back the same number it

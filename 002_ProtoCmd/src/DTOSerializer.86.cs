@@ -21,7 +21,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 // The header for field 1 with varint wire type is the single byte 0x08: the field
                 // number shifted left by three, plus wire type 0.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Values under 128 take one byte. 300 becomes 0xAC 0x02, and uint.MaxValue takes
                 // five bytes.
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
@@ -31,7 +31,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.max_free_draw_cnt;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -39,7 +39,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.free_drawn_cnt;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -47,7 +47,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.free_draw_interval;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -55,7 +55,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.left_cd_time;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -63,7 +63,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.draw_cost;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -71,7 +71,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.ten_draw_cost;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -79,7 +79,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.draw_cost_type;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -293,12 +293,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.id;
             // No default check here. id and num are required and are always written, even when
             // zero.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             var val = obj.num;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
@@ -307,7 +307,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             // therefore written explicitly, while a crits of 1 is omitted.
             if (val != (global::System.UInt32)1)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -378,7 +378,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.id;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -427,7 +427,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.id;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -435,7 +435,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.score;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -537,7 +537,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         // ids are written unpacked with one header per value, so ids 5 and 7
                         // become the bytes 08 05 08 07.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                         global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
                     }
                 }
@@ -576,7 +576,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Reads varints until the packed block's length is used up. A zero-length
                         // block adds nothing to the list.
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             var val = source.ReadUInt32();
                             vals.Add(val);
@@ -614,7 +614,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             // mean the same result on both sides.
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -622,7 +622,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.ret;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -681,7 +681,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.type;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -689,7 +689,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.num;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -697,7 +697,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.val_type;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -766,7 +766,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.mailid;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -774,7 +774,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.senderid;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -808,7 +808,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.create_time;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -816,7 +816,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.remain_time;
             if (val != default(global::System.UInt32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -824,7 +824,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var val = obj.is_new;
             if (val != default(global::System.Boolean))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
             }
         }

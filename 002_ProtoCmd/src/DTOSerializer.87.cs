@@ -103,7 +103,7 @@ uint val1 = value.max_count;
 // list produces zero bytes before any extension data.
 if(val1 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
 }
 
@@ -202,7 +202,7 @@ if(value.data != null)
 uint val1 = value.mailid;
 if(val1 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
 }
 
@@ -235,13 +235,13 @@ if(val1 != default(uint))
 bool val1 = value.pick_all;
 if(val1 != default(bool))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteBoolean(val1, dest);
 }
 uint val2 = value.mailid;
 if(val2 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
 }
 
@@ -277,7 +277,7 @@ if(val2 != default(uint))
 uint val1 = value.receiverid;
 if(val1 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
 }
 // Both null and empty text are omitted. An empty string therefore reads back as whatever the
@@ -320,7 +320,7 @@ if(value.text != null && value.text != "")
 uint val1 = value.mailid;
 if(val1 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
 }
 
@@ -351,7 +351,7 @@ if(val1 != default(uint))
 uint val1 = value.mailid;
 if(val1 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
 }
 
@@ -384,13 +384,13 @@ if(val1 != default(uint))
 uint val1 = value.op_type;
 if(val1 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
 }
 uint val2 = value.ret;
 if(val2 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
 }
 
@@ -426,13 +426,13 @@ if(val2 != default(uint))
 uint val1 = value.prefix_id;
 if(val1 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
 }
 uint val2 = value.level;
 if(val2 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
 }
 
@@ -496,25 +496,25 @@ global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
 uint val1 = value.item_baseid;
 if(val1 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
 }
 uint val2 = value.num;
 if(val2 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
 }
 uint val3 = value.price;
 if(val3 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
 }
 uint val4 = value.money_type;
 if(val4 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
 }
 uint val5 = value.discount;
@@ -523,13 +523,13 @@ uint val5 = value.discount;
 // number 5.
 if(val5 != (uint)100)
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val5, dest);
 }
 bool val6 = value.is_sell;
 if(val6 != default(bool))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteBoolean(val6, dest);
 }
 // A null rune_data writes no field 7. A present one is written as a length-prefixed nested message
@@ -546,19 +546,19 @@ if(value.rune_data != null)
 uint val8 = value.price2;
 if(val8 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val8, dest);
 }
 uint val9 = value.money_type2;
 if(val9 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val9, dest);
 }
 uint val10 = value.id;
 if(val10 != default(uint))
 {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(val10, dest);
 }
 

@@ -232,7 +232,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             var oldToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing null makes every element a new instance, so entries are
                             // never merged into one another.
-                            global::ProtoCmd.MallItemBaseData newObj = Read(null, source);
+                            global::ProtoCmd.MallItemBaseData newObj = Read((global::ProtoCmd.MallItemBaseData)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(oldToken, source);
                             itemList.Add(newObj);
                         }
@@ -560,7 +560,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             var oldToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each entry is read into a new FirstRecharge, so duplicate ids are
                             // added as separate elements, not merged.
-                            global::ProtoCmd.FirstRecharge newObj = Read(null, source);
+                            global::ProtoCmd.FirstRecharge newObj = Read((global::ProtoCmd.FirstRecharge)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(oldToken, source);
                             dataList.Add(newObj);
                         }

@@ -17,7 +17,7 @@ public sealed partial class DTOSerializer : TypeModel {
 		{
 			uint value = obj.playerid;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
@@ -33,63 +33,63 @@ public sealed partial class DTOSerializer : TypeModel {
 		{
 			uint value = obj.role;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			uint value = obj.level;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			uint value = obj.fight;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			uint value = obj.quality;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			uint value = obj.can_rob_times;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			uint value = obj.reamin_rob_time;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			uint value = obj.remain_time;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			bool value = obj.is_insure;
 			if (value) {
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(value, writer);
 			}
 		}
 		{
 			bool value = obj.is_finish;
 			if (value) {
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(value, writer);
 			}
 		}
@@ -181,56 +181,56 @@ public sealed partial class DTOSerializer : TypeModel {
 		{
 			uint value = obj.business_times;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			uint value = obj.rob_times;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			uint value = obj.free_refresh_times;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			uint value = obj.refresh_times;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			uint value = obj.quality;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			bool value = obj.is_insure;
 			if (value) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(value, writer);
 			}
 		}
 		{
 			bool value = obj.is_can_rob;
 			if (value) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(value, writer);
 			}
 		}
 		{
 			uint value = obj.rob_count_down;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
@@ -329,7 +329,7 @@ public sealed partial class DTOSerializer : TypeModel {
 		{
 			uint value = obj.playerid;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
@@ -356,7 +356,7 @@ public sealed partial class DTOSerializer : TypeModel {
 			// Only a true is_refresh is sent. False and absent are identical on the wire.
 			bool value = obj.is_refresh;
 			if (value) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(value, writer);
 			}
 		}
@@ -404,7 +404,7 @@ public sealed partial class DTOSerializer : TypeModel {
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Each element is read into a fresh object by passing null. Passing an
 						// existing element would merge two entries' fields into one.
-						BusinessData item = Read(null, reader);
+						BusinessData item = Read((BusinessData)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						// Elements are kept in wire order. An element whose bytes are empty still
 						// becomes a BusinessData with all fields at their defaults, because Read
@@ -464,7 +464,7 @@ public sealed partial class DTOSerializer : TypeModel {
 			// true value leaves nothing on the wire, so the reader gets whatever the freshly built
 			// object already holds.
 			if (!value) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(value, writer);
 			}
 		}
@@ -494,21 +494,21 @@ public sealed partial class DTOSerializer : TypeModel {
 		{
 			uint value = obj.quality;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			uint value = obj.free_refresh_times;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
 		{
 			uint value = obj.refresh_times;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
@@ -545,7 +545,7 @@ public sealed partial class DTOSerializer : TypeModel {
 		{
 			uint value = obj.playerid;
 			if (value != default(uint)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}

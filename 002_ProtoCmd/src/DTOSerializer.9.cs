@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net type model; each Read overload decodes one message type straight from
 /// a ProtoReader instead of going through reflection.
 /// </summary>
-public sealed class DTOSerializer : TypeModel
+public sealed partial class DTOSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads an ArenaExchangeClientCmd field by field. The passed object may be null, and it is
@@ -17,7 +17,7 @@ public sealed class DTOSerializer : TypeModel
 	{
 		// Starts at NONE so it always holds a valid member. Each field 2 overwrites it, so a
 		// repeated field 2 leaves the last value read.
-		ProtoCmd.ErrorCode errCode = ProtoCmd.ErrorCode.NONE;
+		ProtoCmd.ErrorCode errCode = ProtoCmd.ErrorCode.ERR_SUCCESS;
 		int field;
 		// ReadFieldHeader returns 0 at the end of the message, which ends the loop. Each positive
 		// value is a field number whose value must be consumed before the next header is read.
@@ -61,1933 +61,1933 @@ public sealed class DTOSerializer : TypeModel
 				switch (num)
 				{
 				case 0:
-					errCode = ProtoCmd.ErrorCode.NONE;
+					errCode = ProtoCmd.ErrorCode.ERR_SUCCESS;
 					break;
 				case 1:
-					errCode = ProtoCmd.ErrorCode.ERR_PARAM_INVALID;
+					errCode = ProtoCmd.ErrorCode.ERR_UNKNOWN;
 					break;
 				case 2:
-					errCode = ProtoCmd.ErrorCode.ERR_NO_PERMISSION;
+					errCode = ProtoCmd.ErrorCode.ERR_VERIFY_FAIL;
 					break;
 				case 3:
-					errCode = ProtoCmd.ErrorCode.ERR_OPT_TOO_FREQUENT;
+					errCode = ProtoCmd.ErrorCode.ERR_CHECKNAME_INVALID;
 					break;
 				case 4:
-					errCode = ProtoCmd.ErrorCode.ERR_NO_MONEY;
+					errCode = ProtoCmd.ErrorCode.ERR_CREATECHAR_DB;
 					break;
 				case 5:
-					errCode = ProtoCmd.ErrorCode.ERR_NOT_LOGIN;
+					errCode = ProtoCmd.ErrorCode.ERR_APPPLCHECK_CONN;
 					break;
 				case 6:
-					errCode = ProtoCmd.ErrorCode.ERR_CHAR_NOT_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_APPPLCHECK_INVALID;
 					break;
 				case 7:
-					errCode = ProtoCmd.ErrorCode.ERR_CANNT_ADDFRIEND_SELF;
+					errCode = ProtoCmd.ErrorCode.ERR_APPPLINVOICE_INVALID;
 					break;
 				case 8:
-					errCode = ProtoCmd.ErrorCode.ERR_ALREADY_IS_FRIEND;
+					errCode = ProtoCmd.ErrorCode.ERR_APPPLINVOICE_DEALING;
 					break;
 				case 9:
-					errCode = ProtoCmd.ErrorCode.ERR_ALREADY_ADDFRIEND;
+					errCode = ProtoCmd.ErrorCode.ERR_CHANGENAME_CD;
 					break;
 				case 10:
-					errCode = ProtoCmd.ErrorCode.ERR_WAIT_PARTNER;
+					errCode = ProtoCmd.ErrorCode.ERR_APPNOT_SUPPORT;
 					break;
 				case 11:
-					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_NOT_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_SERVER_OPEN_INTERNAL;
 					break;
 				case 12:
-					errCode = ProtoCmd.ErrorCode.ERR_WAIT_YOUR_CONFIRM;
+					errCode = ProtoCmd.ErrorCode.ERR_GAME_VERSION;
 					break;
 				case 13:
-					errCode = ProtoCmd.ErrorCode.ERR_WAIT_FRIEND_CONFIRM;
+					errCode = ProtoCmd.ErrorCode.ERR_GAME_PASSWD;
 					break;
 				case 14:
-					errCode = ProtoCmd.ErrorCode.ERR_LEVEL_FRIEND_LIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_MUTI_LOGIN;
 					break;
 				case 15:
-					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_MAX_NUM;
+					errCode = ProtoCmd.ErrorCode.ERR_MUTI_NAME;
 					break;
 				case 16:
-					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_REFUSE_OPT;
+					errCode = ProtoCmd.ErrorCode.ERR_NOGAMESERVER;
 					break;
 				case 17:
-					errCode = ProtoCmd.ErrorCode.ERR_OTHER_FRIEND_MAX_NUM;
+					errCode = ProtoCmd.ErrorCode.ERR_NOFINDSERVER;
 					break;
 				case 18:
-					errCode = ProtoCmd.ErrorCode.ERR_OTHER_CT_MAX_NUM;
+					errCode = ProtoCmd.ErrorCode.ERR_ACCESSNOSTART;
 					break;
 				case 19:
-					errCode = ProtoCmd.ErrorCode.ERR_OTHER_REFUSE_OPT;
+					errCode = ProtoCmd.ErrorCode.ERR_USERMAX;
 					break;
 				case 20:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_NOT_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_CDKEY_INVALID;
 					break;
 				case 21:
-					errCode = ProtoCmd.ErrorCode.ERR_JOINTEAM_INVITED;
+					errCode = ProtoCmd.ErrorCode.ERR_CDKEY_USED;
 					break;
 				case 22:
-					errCode = ProtoCmd.ErrorCode.ERR_JOINTEAM_LOW_BEFORE_INVI;
+					errCode = ProtoCmd.ErrorCode.ERR_ACCESS_NOT_EXISTS;
 					break;
 				case 23:
-					errCode = ProtoCmd.ErrorCode.ERR_JOINTEAM_FIRM_IS_FULL;
+					errCode = ProtoCmd.ErrorCode.ERR_ACCESS_HAS_LOGIN;
 					break;
 				case 24:
-					errCode = ProtoCmd.ErrorCode.ERR_JOINTEAM_IN_OTHER_TEAM;
+					errCode = ProtoCmd.ErrorCode.ERR_ACCESS_TIME_OUT;
 					break;
 				case 25:
-					errCode = ProtoCmd.ErrorCode.ERR_IN_TARGET_FIRM;
+					errCode = ProtoCmd.ErrorCode.ERR_NAME_TOOLONG;
 					break;
 				case 26:
-					errCode = ProtoCmd.ErrorCode.ERR_HAS_DEMAND;
+					errCode = ProtoCmd.ErrorCode.ERR_ORDER_INVALID;
 					break;
 				case 27:
-					errCode = ProtoCmd.ErrorCode.ERR_TARGET_NO_DEMAND;
+					errCode = ProtoCmd.ErrorCode.ERR_DB_ERROR;
 					break;
 				case 28:
-					errCode = ProtoCmd.ErrorCode.ERR_QUITTEAM_NONAL_TEAMMATE;
+					errCode = ProtoCmd.ErrorCode.ERR_CHANGENAME_NOCARD;
 					break;
 				case 29:
-					errCode = ProtoCmd.ErrorCode.ERR_QUITTEAM_CAPTAIN_FIRM;
+					errCode = ProtoCmd.ErrorCode.ERR_CHANGENAME_EXISTED;
 					break;
 				case 30:
-					errCode = ProtoCmd.ErrorCode.ERR_NOT_IN_TEAM;
+					errCode = ProtoCmd.ErrorCode.ERR_COMM_GOLDNOTENOUGH;
 					break;
 				case 31:
-					errCode = ProtoCmd.ErrorCode.ERR_ALREADY_IN_TEAM;
+					errCode = ProtoCmd.ErrorCode.ERR_COMM_DIAMONDNOTENOUGH;
 					break;
 				case 32:
-					errCode = ProtoCmd.ErrorCode.ERR_NOT_OWN_ROLE;
+					errCode = ProtoCmd.ErrorCode.ERR_COMM_TABLE;
 					break;
 				case 33:
-					errCode = ProtoCmd.ErrorCode.ERR_ROLE_BUNDLED;
+					errCode = ProtoCmd.ErrorCode.ERR_COMM_ITEMNOTENOUGH;
 					break;
 				case 34:
-					errCode = ProtoCmd.ErrorCode.ERR_CHECK_EMBLEM_OVERDUE;
+					errCode = ProtoCmd.ErrorCode.ERR_COMM_PLAYER_INVALID;
 					break;
 				case 35:
-					errCode = ProtoCmd.ErrorCode.ERR_EMBLEM_OVERDUE;
+					errCode = ProtoCmd.ErrorCode.ERR_COMM_PROTO_PRASE;
 					break;
 				case 36:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIAL_YOUR_BLACK_ALREADY;
+					errCode = ProtoCmd.ErrorCode.ERR_COMM_PVP_SCORE_NOT_ENOUGH;
 					break;
 				case 37:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIAL_HIS_BLACK_ALREADY;
+					errCode = ProtoCmd.ErrorCode.ERR_COMM_NUM_ERR;
 					break;
 				case 38:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIAL_BEYOND_FRIEND_PENDING_LIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_COMM_WISH_SCORE_NOT_ENOUGH;
 					break;
 				case 40:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIAL_BEYOND_BLACK_LIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_ADVANCElEVELLIMIT;
 					break;
 				case 41:
-					errCode = ProtoCmd.ErrorCode.ERR_CHAT_NOT_IN_WHITE_LIST;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOAGATE;
 					break;
 				case 42:
-					errCode = ProtoCmd.ErrorCode.ERR_CHAT_PRIVATE_CHAT_BAN;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_LOCK_ERR;
 					break;
 				case 43:
-					errCode = ProtoCmd.ErrorCode.ERR_CHAT_BAN;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_IS_NOT_AGATE;
 					break;
 				case 44:
-					errCode = ProtoCmd.ErrorCode.ERR_LEVEL_PRIVATE_CHAT_LIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_STONELEVELLIMIT;
 					break;
 				case 45:
-					errCode = ProtoCmd.ErrorCode.ERR_IN_COOLING_PUNISH;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMESTONE;
 					break;
 				case 46:
-					errCode = ProtoCmd.ErrorCode.ERR_DEALING;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_REPLACESAMERUNE;
 					break;
 				case 47:
-					errCode = ProtoCmd.ErrorCode.ERR_YOU_IN_OTHER_DEAL;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_SAMERUNETYPE;
 					break;
 				case 48:
-					errCode = ProtoCmd.ErrorCode.ERR_TARGET_IN_OTHER_DEAL;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_HOLENORUNE;
 					break;
 				case 49:
-					errCode = ProtoCmd.ErrorCode.ERR_ITEM_COUNT_LIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOPART;
 					break;
 				case 50:
-					errCode = ProtoCmd.ErrorCode.ERR_NO_ITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_FAIL;
 					break;
 				case 51:
-					errCode = ProtoCmd.ErrorCode.ERR_DEAL_CMD_ERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTEXIST;
 					break;
 				case 52:
-					errCode = ProtoCmd.ErrorCode.ERR_ITEM_CANT_DEAL;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTINPACK;
 					break;
 				case 53:
-					errCode = ProtoCmd.ErrorCode.ERR_LOCK_CANT_UNLOCK;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTEQUIP;
 					break;
 				case 54:
-					errCode = ProtoCmd.ErrorCode.ERR_QUEST_NO_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTENOUGH;
 					break;
 				case 55:
-					errCode = ProtoCmd.ErrorCode.ERR_NOT_PVP_MAP;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTREACHLEVEL;
 					break;
 				case 56:
-					errCode = ProtoCmd.ErrorCode.ERR_SCENE_NOT_OPEN;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_ISLOCKED;
 					break;
 				case 57:
-					errCode = ProtoCmd.ErrorCode.ERR_NOT_PVPSCENE;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_MATERIALNOTENOUGH;
 					break;
 				case 58:
-					errCode = ProtoCmd.ErrorCode.ERR_INTENSIVE_TRAINING_TICKET;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_INEQUIPPACK;
 					break;
 				case 59:
-					errCode = ProtoCmd.ErrorCode.ERR_TARGET_OFFLINE;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_PACKFULL;
 					break;
 				case 60:
-					errCode = ProtoCmd.ErrorCode.ERR_TARGET_LEVEL;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_CANOTADVANCE;
 					break;
 				case 61:
-					errCode = ProtoCmd.ErrorCode.ERR_CANT_FOLLOW_SELF;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_QUALITYLIMIT;
 					break;
 				case 62:
-					errCode = ProtoCmd.ErrorCode.ERR_TARGET_NOT_FOUND;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_USE_ERRSTATE;
 					break;
 				case 63:
-					errCode = ProtoCmd.ErrorCode.ERR_NO_TARGET_TO_STOPFOLLOW;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTSTONE;
 					break;
 				case 64:
-					errCode = ProtoCmd.ErrorCode.ERR_TARGET_IS_ADVENTURE;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_HOLEDISENABLE;
 					break;
 				case 65:
-					errCode = ProtoCmd.ErrorCode.ERR_TARGET_ADVENTURE_STATE;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_HOLENOSTONE;
 					break;
 				case 66:
-					errCode = ProtoCmd.ErrorCode.ERR_WAIT_LASTSKILL_CD;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_HOLEHASSTONE;
 					break;
 				case 67:
-					errCode = ProtoCmd.ErrorCode.ERR_COOLDOWN_WAIT;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_HOLEIDERR;
 					break;
 				case 68:
-					errCode = ProtoCmd.ErrorCode.ERR_WAIT_KEEP_SIT_TIME;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_STONETYPEERR;
 					break;
 				case 69:
-					errCode = ProtoCmd.ErrorCode.ERR_INSIT_STATE;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_HOLENOTMAKED;
 					break;
 				case 70:
-					errCode = ProtoCmd.ErrorCode.ERR_TOO_FREQUENTLY;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_USE_NOTAR;
 					break;
 				case 71:
-					errCode = ProtoCmd.ErrorCode.ERR_LEVEL_LIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_USE_TOOFAR;
 					break;
 				case 72:
-					errCode = ProtoCmd.ErrorCode.ERR_CD_UNWRITE;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_STRENGTHENLIMIT;
 					break;
 				case 73:
-					errCode = ProtoCmd.ErrorCode.ERR_CD_EMBLEM;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTWING;
 					break;
 				case 74:
-					errCode = ProtoCmd.ErrorCode.ERR_CD_CARD;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_EQUIPROLEERR;
 					break;
 				case 75:
-					errCode = ProtoCmd.ErrorCode.ERR_CD_CREATE_EFFECT;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_SAMESTONETYPE;
 					break;
 				case 76:
-					errCode = ProtoCmd.ErrorCode.ERR_CD_EMOTION;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_CANNOTFUSE;
 					break;
 				case 77:
-					errCode = ProtoCmd.ErrorCode.ERR_CD_ACTION;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_MONEYLIMIT;
 					break;
 				case 78:
-					errCode = ProtoCmd.ErrorCode.ERR_CD_CREATE_BOOTH;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_MONEYNOTENOUGH;
 					break;
 				case 79:
-					errCode = ProtoCmd.ErrorCode.ERR_CD_CHANGEHAIR;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_ERRCONFIGDATA;
 					break;
 				case 80:
-					errCode = ProtoCmd.ErrorCode.ERR_EMBLEM_CD_NOT_FINISH;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOFASHION;
 					break;
 				case 81:
-					errCode = ProtoCmd.ErrorCode.ERR_CARD_CD_NOT_FINISH;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_CANOTMERGE;
 					break;
 				case 83:
-					errCode = ProtoCmd.ErrorCode.ERR_WORD_CD_NOT_FINISH;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_FASHIONCANOTDEC;
 					break;
 				case 84:
-					errCode = ProtoCmd.ErrorCode.ERR_CD_TEAM;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_WINGADVANCEFAIL;
 					break;
 				case 85:
-					errCode = ProtoCmd.ErrorCode.ERR_CD_FACE_MEET;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_PACKFULLSENDMAIL;
 					break;
 				case 86:
-					errCode = ProtoCmd.ErrorCode.ERR_CD_PET_ACTION;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOTWEAPON;
 					break;
 				case 87:
-					errCode = ProtoCmd.ErrorCode.ERR_CD_HEADPIC;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_WEAPON_NO_SPIRIT_STONE;
 					break;
 				case 88:
-					errCode = ProtoCmd.ErrorCode.ERR_GET_NOTEXCH_ITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_OrderLimit;
 					break;
 				case 89:
-					errCode = ProtoCmd.ErrorCode.ERR_NOTEXCH_BILL;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_Lock;
 					break;
 				case 90:
-					errCode = ProtoCmd.ErrorCode.ERR_NO_FASHION;
+					errCode = ProtoCmd.ErrorCode.ERR_ITEM_REFORM_ATTR_MAX;
 					break;
 				case 91:
-					errCode = ProtoCmd.ErrorCode.ERR_TOCONSIGNMENT;
+					errCode = ProtoCmd.ErrorCode.ERR_EQUIPREFORM_LEVEL_ERR;
 					break;
 				case 100:
-					errCode = ProtoCmd.ErrorCode.ERR_NATIONAL_LORD_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHPLAYER;
 					break;
 				case 101:
-					errCode = ProtoCmd.ErrorCode.ERR_NATIONAL_FORCE_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_SCIENCE_LEVELNOTREACHARC;
 					break;
 				case 102:
-					errCode = ProtoCmd.ErrorCode.ERR_NATIONAL_LORD_AUDIT_ING;
+					errCode = ProtoCmd.ErrorCode.ERR_SCIENCE_TIMECOOL;
 					break;
 				case 103:
-					errCode = ProtoCmd.ErrorCode.ERR_NATIONAL_FORCE_AUDIT_ING;
+					errCode = ProtoCmd.ErrorCode.ERR_SCIENCE_GOLDNOTENOUGH;
 					break;
 				case 104:
-					errCode = ProtoCmd.ErrorCode.ERR_NATIONAL_LORD_NONE;
+					errCode = ProtoCmd.ErrorCode.ERR_SCIENCE_CRYSTALNOTENOUGH;
 					break;
 				case 105:
-					errCode = ProtoCmd.ErrorCode.ERR_NATIONAL_FORCE_LIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_PRATICE_DOINGPRATICE;
 					break;
 				case 106:
-					errCode = ProtoCmd.ErrorCode.ERR_TARGET_HASNATION;
+					errCode = ProtoCmd.ErrorCode.ERR_PRATICE_REPEAT;
 					break;
 				case 107:
-					errCode = ProtoCmd.ErrorCode.ERR_INVITE_NATIONAL_WAIT;
+					errCode = ProtoCmd.ErrorCode.ERR_ARENA_FIGHT_COOLTIME;
 					break;
 				case 130:
-					errCode = ProtoCmd.ErrorCode.ERR_QUEST_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_MAZE_GET;
 					break;
 				case 131:
-					errCode = ProtoCmd.ErrorCode.ERR_QUEST_UNFINISH;
+					errCode = ProtoCmd.ErrorCode.ERR_MAZE_NOTMONEY;
 					break;
 				case 132:
-					errCode = ProtoCmd.ErrorCode.ERR_QUEST_REMOVECOND;
+					errCode = ProtoCmd.ErrorCode.ERR_MAZE_OVERMAXLAYER;
 					break;
 				case 133:
-					errCode = ProtoCmd.ErrorCode.ERR_QUEST_NO_ACCEPT;
+					errCode = ProtoCmd.ErrorCode.ERR_MAZE_NOTTIMES;
 					break;
 				case 134:
-					errCode = ProtoCmd.ErrorCode.ERR_QUEST_SERIAL_NUM;
+					errCode = ProtoCmd.ErrorCode.ERR_MAZE_NOTRESUR;
 					break;
 				case 135:
-					errCode = ProtoCmd.ErrorCode.ERR_QUEST_OTHER_SERIAL;
+					errCode = ProtoCmd.ErrorCode.ERR_MAZE_OVERCURLAYER;
 					break;
 				case 150:
-					errCode = ProtoCmd.ErrorCode.ERR_RESETPROP_POINT_ERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_UNKNOWN;
 					break;
 				case 151:
-					errCode = ProtoCmd.ErrorCode.ERR_RESETPROP_POINT_NOSAME;
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_MAILNOTEXIST;
 					break;
 				case 152:
-					errCode = ProtoCmd.ErrorCode.ERR_NOENOUGH_ATTR;
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_TARGETNOTEXIST;
 					break;
 				case 153:
-					errCode = ProtoCmd.ErrorCode.ERR_MAX_LEVEL;
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_NOCONTENT;
 					break;
 				case 154:
-					errCode = ProtoCmd.ErrorCode.ERR_NORELIFE_CANTRELIFE;
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_CONTENTTOOLONG;
 					break;
 				case 155:
-					errCode = ProtoCmd.ErrorCode.ERR_PACKAGE_NOT_ENOUGH;
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_TARGETBOXFULL;
 					break;
 				case 156:
-					errCode = ProtoCmd.ErrorCode.ERR_RELIFE_LEVEL;
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_NOATTACHMENT;
 					break;
 				case 157:
-					errCode = ProtoCmd.ErrorCode.ERR_RELIFE_PROFESSION_NOT_MATCH;
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_NOITEMEXIST;
 					break;
 				case 158:
-					errCode = ProtoCmd.ErrorCode.ERR_NO_CRYSTAL_NUM;
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_NOMONEYTOGET;
 					break;
 				case 159:
-					errCode = ProtoCmd.ErrorCode.ERR_NO_CRYSTAL_ENOUGH;
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_PACKISFULL;
 					break;
 				case 167:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILDERROR_EXIST_GUILD;
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_PAYTIMETYPEWRONG;
 					break;
 				case 168:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILDERROR_NO_GUILD;
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_ITEMIDREPEAT;
 					break;
 				case 169:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILDERROR_NOT_IN_GUILD;
-					break;
-				case 170:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_TARGET_IN_GUILD;
-					break;
-				case 172:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_YOU_IN_GUILD;
-					break;
-				case 173:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_TARGET_CANNT_INVITE;
-					break;
-				case 174:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_INVITE_WAITTING;
-					break;
-				case 175:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_INVITE_NOT_EXIST;
-					break;
-				case 176:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_NOAUTH;
-					break;
-				case 177:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_NO_NEXT_MEMBER;
-					break;
-				case 178:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_NOT_MEMBER;
-					break;
-				case 180:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_POSITION_HIGHER;
-					break;
-				case 185:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_DONT_HAVE_NAME;
-					break;
-				case 190:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_VOTE_INAPPLY;
-					break;
-				case 191:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_VOTE_NOT_IN;
-					break;
-				case 192:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_VOTE_ALREADY;
-					break;
-				case 193:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BILL_CAN_APPOINT;
-					break;
-				case 194:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BILL_CANNT_STATE;
-					break;
-				case 195:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_TARGET_VOTEOUT;
-					break;
-				case 196:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_VOTEOUTING_CANNT;
-					break;
-				case 197:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_VOTEOUT_LIMITTIME;
-					break;
-				case 198:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_NOT_WAITTING_INFO;
-					break;
-				case 199:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_APPOINT_DIFF_PERSON;
-					break;
-				case 200:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_POSITION_NOT_EXIST;
-					break;
-				case 201:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_UPGRADEING;
-					break;
-				case 202:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_UPGRADE_LIMIT;
-					break;
-				case 203:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_UPGRADE_NOMONEY;
-					break;
-				case 204:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COLLECT_INACTIVITY;
-					break;
-				case 205:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COLLECT_FINISH;
-					break;
-				case 206:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COLLECT_UNEXIST;
-					break;
-				case 211:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_INVALID_POS;
-					break;
-				case 212:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_NO_COMBAT;
-					break;
-				case 213:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_GATE_INACTIVE;
-					break;
-				case 214:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_SCORE_RANK;
-					break;
-				case 215:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_NO_OPEN;
-					break;
-				case 216:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_TIME_LIMIT;
-					break;
-				case 217:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_MAX_USER;
-					break;
-				case 218:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_NOT_MEMBER;
-					break;
-				case 219:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_KEEP_OWNER;
-					break;
-				case 220:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_KEEP_OFF;
-					break;
-				case 221:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_APPLY_SUM;
-					break;
-				case 222:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_SCORE_MIN;
-					break;
-				case 223:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_ON_APPLY;
-					break;
-				case 224:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_NOT_CATUP;
-					break;
-				case 225:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_NEED_MONEY;
-					break;
-				case 226:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_COMBAT_NOT_KEEP;
-					break;
-				case 240:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_BEFORE_PROPORSE;
-					break;
-				case 241:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_BEFORE_COUPLE;
-					break;
-				case 242:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_YOU_HAVE_GROOM;
-					break;
-				case 243:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_YOU_NOT_COUPLE;
-					break;
-				case 244:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_TARGET_NOT_COUPLE;
-					break;
-				case 245:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_TOO_MANY_FIANCE;
-					break;
-				case 239:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_PROPOSE_MONEY;
-					break;
-				case 246:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_INVITEING;
-					break;
-				case 247:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_INVITE_NOT_EXIST;
-					break;
-				case 248:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_DIVORCE_BEFORE_LOVE;
-					break;
-				case 249:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_WAIT_COUPLE;
-					break;
-				case 250:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_INVITE_COUPLEING;
-					break;
-				case 251:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_TOO_MANY_DIVORCE;
-					break;
-				case 252:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_TARGET_IS_BLACK;
-					break;
-				case 253:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_WAIT_RELPY;
-					break;
-				case 254:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_SHE_HAVE_THE_RING;
-					break;
-				case 255:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_SHE_TOO_MANY_PROPOSE;
-					break;
-				case 256:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_SHE_MALE;
-					break;
-				case 257:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_IN_BLACKLIST;
-					break;
-				case 258:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_NOT_SINGLE;
-					break;
-				case 259:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_INTIMACY_LIMIT;
-					break;
-				case 260:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_MUST_MALE;
-					break;
-				case 261:
-					errCode = ProtoCmd.ErrorCode.ERR_MARRY_MALE_FROM_KANAS;
-					break;
-				case 262:
-					errCode = ProtoCmd.ErrorCode.ERR_NPC_NO_TASK;
-					break;
-				case 263:
-					errCode = ProtoCmd.ErrorCode.ERR_USER_NOT_TASK;
-					break;
-				case 264:
-					errCode = ProtoCmd.ErrorCode.ERR_NPC_TO_USER_DIST;
-					break;
-				case 265:
-					errCode = ProtoCmd.ErrorCode.ERR_ONLY_MALE_CAN_PROSES;
-					break;
-				case 266:
-					errCode = ProtoCmd.ErrorCode.ERR_BOOTHLEVEL_NOT_SATISFIED;
-					break;
-				case 267:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFTLEVEL_NOT_SATISFIED;
-					break;
-				case 280:
-					errCode = ProtoCmd.ErrorCode.ERR_BOOTH_AUTOINCOME_LIMIT;
-					break;
-				case 281:
-					errCode = ProtoCmd.ErrorCode.ERR_BOOTH_AUTOINCOME_SMS_ON;
-					break;
-				case 282:
-					errCode = ProtoCmd.ErrorCode.ERR_BOOTH_AUTOINCOME_ON;
-					break;
-				case 283:
-					errCode = ProtoCmd.ErrorCode.ERR_BOOTH_AUTOINCOME_NEEDED_LEVEL;
-					break;
-				case 300:
-					errCode = ProtoCmd.ErrorCode.ERR_BOOTH_NAME_TOOLONG;
-					break;
-				case 301:
-					errCode = ProtoCmd.ErrorCode.ERR_BOOTH_NAME_HAVE_ASCII;
-					break;
-				case 302:
-					errCode = ProtoCmd.ErrorCode.ERR_BOOTH_NAME_HAVE_SENSITIVE;
-					break;
-				case 303:
-					errCode = ProtoCmd.ErrorCode.ERR_BOOTH_NAME_HAVE_DIRTY;
-					break;
-				case 304:
-					errCode = ProtoCmd.ErrorCode.ERR_BOOTH_HAVE_COMSUMED;
-					break;
-				case 305:
-					errCode = ProtoCmd.ErrorCode.ERR_BOOTH_LISTENER_CHANGE;
-					break;
-				case 340:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILDRELATION_HASENEMY;
-					break;
-				case 341:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILDRELATION_HASALLY;
-					break;
-				case 342:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILDRELATION_FULL;
-					break;
-				case 343:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILDRELATION_INVALIDRELATION;
-					break;
-				case 344:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILDRELATION_INCOMBAT;
-					break;
-				case 361:
-					errCode = ProtoCmd.ErrorCode.ERR_PUBLIC_TIP_NEED_GOLD;
-					break;
-				case 362:
-					errCode = ProtoCmd.ErrorCode.ERR_PUBLIC_TIP_NEED_BILL;
-					break;
-				case 363:
-					errCode = ProtoCmd.ErrorCode.ERR_PUBLIC_TIP_SKILL_POINT;
-					break;
-				case 364:
-					errCode = ProtoCmd.ErrorCode.ERR_PUBLIC_TIP_NEED_SELL_TYPE;
-					break;
-				case 365:
-					errCode = ProtoCmd.ErrorCode.ERR_GET_ZENY;
-					break;
-				case 366:
-					errCode = ProtoCmd.ErrorCode.ERR_GET_BILL;
-					break;
-				case 367:
-					errCode = ProtoCmd.ErrorCode.ERR_SUB_BILL_FAIL;
-					break;
-				case 368:
-					errCode = ProtoCmd.ErrorCode.ERR_ADD_BILL_FAIL;
-					break;
-				case 369:
-					errCode = ProtoCmd.ErrorCode.ERR_COUNTRY_FULL;
-					break;
-				case 420:
-					errCode = ProtoCmd.ErrorCode.ERR_SHOW_TIARA_FTYPE;
-					break;
-				case 421:
-					errCode = ProtoCmd.ErrorCode.ERR_SHOW_TIARA_POS;
-					break;
-				case 422:
-					errCode = ProtoCmd.ErrorCode.ERR_SHOW_TIARA_EMPTY;
-					break;
-				case 423:
-					errCode = ProtoCmd.ErrorCode.ERR_SHOW_TIARA_EXCHANGE_UPPER_LIMIT;
-					break;
-				case 440:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_NOT_SUPPORT_CT;
-					break;
-				case 441:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_TOO_FAR;
-					break;
-				case 442:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_SELF_STATE;
-					break;
-				case 443:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_TARGET_STATE;
-					break;
-				case 444:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_NO_TARGET;
-					break;
-				case 445:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_REQUESTING;
-					break;
-				case 446:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_REQUEST_UNEXIST;
-					break;
-				case 447:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_REJECTED;
-					break;
-				case 448:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_NOT_START;
-					break;
-				case 449:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_CANNT_SWAP;
-					break;
-				case 450:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_CANNT_SHOW;
-					break;
-				case 451:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_SELF_SWAPPING;
-					break;
-				case 452:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_TARGET_SWAPPING;
-					break;
-				case 453:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_SWAP_CLOSED_NO_SELL;
-					break;
-				case 454:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_SELF_SHOWING;
-					break;
-				case 455:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_TARGET_SHOWING;
-					break;
-				case 456:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_NON_SHOW_CLOSED_NO_SELL;
-					break;
-				case 457:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_GOLD;
-					break;
-				case 458:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_SELL_OTHER_TIARA_ID;
-					break;
-				case 459:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_SWAP_ONGOING;
-					break;
-				case 460:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_SELF_PVP;
-					break;
-				case 461:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_TARGET_PVP;
-					break;
-				case 462:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_REQUEST_EXPIRE;
-					break;
-				case 463:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_ARENA_CANCEL;
-					break;
-				case 464:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_SWAP_NOTCLOSED;
-					break;
-				case 465:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEEMEET_CARTOON_NOT_START;
-					break;
-				case 466:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_DANCE;
-					break;
-				case 467:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_NON_SHOW_CLOSED;
-					break;
-				case 468:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_SELF_ADVEN;
-					break;
-				case 469:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_TARGET_ADVEN;
-					break;
-				case 470:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_SELF_PICKING;
-					break;
-				case 471:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_TARGET_PICKING;
-					break;
-				case 472:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_SELF_MIMIC;
-					break;
-				case 473:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_TARGET_MIMIC;
-					break;
-				case 474:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_SWAP_CANT_RIDE;
-					break;
-				case 475:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_TARGET_SWAP_CANT_RIDE;
-					break;
-				case 476:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMEET_DEATH;
-					break;
-				case 500:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_NO_TRUMP_CAN_HAND;
-					break;
-				case 501:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_YOU_TRUMP_CAN_HAND;
-					break;
-				case 502:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_YOU_HAVENT_CARDS;
-					break;
-				case 503:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_YOU_HAVENT_DICES;
-					break;
-				case 504:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_TARGET_TRUMP_CAN_HAND;
-					break;
-				case 505:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_TARGET_DONOT_HAVE_CARDS;
-					break;
-				case 506:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_TARGET_NO_DICES;
-					break;
-				case 507:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_TARGET_NO_CARDS;
-					break;
-				case 508:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_NO_BOTH_CARDS;
-					break;
-				case 509:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_BOTH_HAVE_NO_CARD;
-					break;
-				case 510:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_NO_BOTH_WIN;
-					break;
-				case 511:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_BOTH_NO_DICES;
-					break;
-				case 512:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_BOTH_NO_CARDS;
-					break;
-				case 513:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_YOU_FINISH_CARD;
-					break;
-				case 514:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_TARGET_FINISH_CARD;
-					break;
-				case 515:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_BOTH_NO_ZENY;
-					break;
-				case 516:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_BANKER_IS_YOURSELF;
-					break;
-				case 517:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_YOU_ARE_BANKER;
-					break;
-				case 518:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_YOU_HAVE_OFFERED;
-					break;
-				case 519:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_TARGET_HAVE_OFFERED;
-					break;
-				case 520:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_TARGET_ZENY_ZERO;
-					break;
-				case 521:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_YOU_ZENY_ZERO;
-					break;
-				case 522:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_YOU_BENT_HIGHEST;
-					break;
-				case 523:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_TARGET_BENT_ZENY_HIGHEST;
-					break;
-				case 524:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_BENT_ZENY_ZERO;
-					break;
-				case 525:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_ARE_QUITED;
-					break;
-				case 526:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_NONE_BANKER;
-					break;
-				case 527:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_BUNDLING_CARD;
-					break;
-				case 528:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_NONE_MISSION;
-					break;
-				case 529:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_ITEM_NOTEXCHANGE;
-					break;
-				case 530:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_WRONG_CARD_LIST;
-					break;
-				case 531:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_YOU_NO_CARD_LIST;
-					break;
-				case 532:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_WRONG_ACTION;
-					break;
-				case 533:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_NEED_MORE_ZENY;
-					break;
-				case 534:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_NEED_MORE_CARDS;
-					break;
-				case 535:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_ALREADY_PLAYING;
-					break;
-				case 536:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_PLAYER_INVALID;
-					break;
-				case 537:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_YOUR_CONTROLLER;
-					break;
-				case 538:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_CONTROLLERS_TURN;
-					break;
-				case 539:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_ALREADY_RADY;
-					break;
-				case 540:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_ANOTHER_GAMING;
-					break;
-				case 541:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_GAMING;
-					break;
-				case 542:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_NEW_GAMING;
-					break;
-				case 543:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_BANKALREADYBET_BANKERCANTBET;
-					break;
-				case 544:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_PLAYERALREADYBET_PLAYERCANTBET;
-					break;
-				case 545:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_ALREADY_WANT_ZENY;
-					break;
-				case 546:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_ALREADY_BET;
-					break;
-				case 547:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_ALREADY_FULL;
-					break;
-				case 548:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_NOT_ENOUGH_BET;
-					break;
-				case 549:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_NOT_ALL_HAD_BET;
-					break;
-				case 550:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_NOT_ALL_ACTION_OVER;
-					break;
-				case 551:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_NOT_BANKER_CANT_AND_CARD;
-					break;
-				case 552:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_CANT_AND_CARD;
-					break;
-				case 553:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_BANKER_CANT_HAND;
-					break;
-				case 554:
-					errCode = ProtoCmd.ErrorCode.ERR_TRADE_CANT_BANKER_CANT_HAND;
-					break;
-				case 560:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PK_EXIST_ONGOING;
-					break;
-				case 561:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PK_NO_EXIST;
-					break;
-				case 562:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PK_NO_COUNT;
-					break;
-				case 563:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PK_ALREADY_REQUEST;
-					break;
-				case 564:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PK_BUT_MYTEAM;
-					break;
-				case 565:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PK_IS_ONGOING;
-					break;
-				case 566:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PK_ALREADY_APPLY;
-					break;
-				case 567:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PK_NO_ENOUGH_COUNT;
-					break;
-				case 568:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PK_NO_APPLY;
-					break;
-				case 600:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_TOOLONG;
-					break;
-				case 601:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_TOOSHORT;
-					break;
-				case 602:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_TARGET_IS_YOU;
-					break;
-				case 603:
 					errCode = ProtoCmd.ErrorCode.ERR_MAIL_MONEYNOTENOUGH;
 					break;
+				case 170:
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_ITEMNOTEXIST;
+					break;
+				case 172:
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_ITEMCANNOTTRADE;
+					break;
+				case 173:
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_PAYITEMNOPRICE;
+					break;
+				case 174:
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_NOTALLOWKICK;
+					break;
+				case 175:
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_NOTARGET;
+					break;
+				case 176:
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_HASATTACHMENT;
+					break;
+				case 177:
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_ISPROCESSING;
+					break;
+				case 178:
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_CANNOTSENDTOSELF;
+					break;
+				case 180:
+					errCode = ProtoCmd.ErrorCode.ERR_MAIL_TYPEWRONG;
+					break;
+				case 185:
+					errCode = ProtoCmd.ErrorCode.ERR_COMPFURM_ALEADYLEARN;
+					break;
+				case 190:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_CFGERR;
+					break;
+				case 191:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYLEARN;
+					break;
+				case 192:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOENOUGHPOINT;
+					break;
+				case 193:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNPRESKILL;
+					break;
+				case 194:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNLASTLV;
+					break;
+				case 195:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_DEFAULTSKILL;
+					break;
+				case 196:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKEXP;
+					break;
+				case 197:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKMONEY;
+					break;
+				case 198:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_LACKITEM;
+					break;
+				case 199:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLELV;
+					break;
+				case 200:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ROLETYPE;
+					break;
+				case 201:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTLEARNSKILL;
+					break;
+				case 202:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_ALREADYDOUBLESKILL;
+					break;
+				case 203:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTDOUBLESKILL;
+					break;
+				case 204:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_GENFAULT;
+					break;
+				case 205:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOLEARNTIME;
+					break;
+				case 206:
+					errCode = ProtoCmd.ErrorCode.ERR_SKILLLEARN_NOTENOUGHCHROMOSOME;
+					break;
+				case 211:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_UNKNOW;
+					break;
+				case 212:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_TIMEINTERLIMIT;
+					break;
+				case 213:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_CONTENTTOOLONG;
+					break;
+				case 214:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_TARGETOFFLINE;
+					break;
+				case 215:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_CANNOTSENDTOSELF;
+					break;
+				case 216:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTSELF;
+					break;
+				case 217:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_BLACKLISTTARGET;
+					break;
+				case 218:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_LEVTOOLOW;
+					break;
+				case 219:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_MONEYNOTENOUGH;
+					break;
+				case 220:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_LACKITEM;
+					break;
+				case 221:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_NOTTEAM;
+					break;
+				case 222:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_NOTARMY;
+					break;
+				case 223:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_TARGETNOTEXIST;
+					break;
+				case 224:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_NOTSOCIATY;
+					break;
+				case 225:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_DISABLECHAT;
+					break;
+				case 226:
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_FREECOUNTLIMIT;
+					break;
+				case 240:
+					errCode = ProtoCmd.ErrorCode.ERR_CREATE_SINGLEFB;
+					break;
+				case 241:
+					errCode = ProtoCmd.ErrorCode.ERR_NOFIND_SINGLEFB;
+					break;
+				case 242:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLEINIT_SINGLEFB;
+					break;
+				case 243:
+					errCode = ProtoCmd.ErrorCode.ERR_BOSSNOTKILL_SINGLEFB;
+					break;
+				case 244:
+					errCode = ProtoCmd.ErrorCode.ERR_LOADMAPFAILTRUE_FB;
+					break;
+				case 245:
+					errCode = ProtoCmd.ErrorCode.ERR_MONSTERTEAMNOFIND_FB;
+					break;
+				case 239:
+					errCode = ProtoCmd.ErrorCode.ERR_RELIVE_NUM_INVALID;
+					break;
+				case 246:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_CREATEROOM;
+					break;
+				case 247:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PASSWORD;
+					break;
+				case 248:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERLEVEL;
+					break;
+				case 249:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_FINDROOM;
+					break;
+				case 250:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERBATTLE;
+					break;
+				case 251:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERINROOM;
+					break;
+				case 252:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_ZHENFA;
+					break;
+				case 253:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_NOTFBNUM;
+					break;
+				case 254:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTPLAN;
+					break;
+				case 255:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_NOTLEADER;
+					break;
+				case 256:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_FBEXIST;
+					break;
+				case 257:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_NOTFINFISHPREFB;
+					break;
+				case 258:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_NOTKICKPLAYER;
+					break;
+				case 259:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_ROOMPLAYERFULL;
+					break;
+				case 260:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_ZHENFAPOSHAVEPLAYER;
+					break;
+				case 261:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTLINE;
+					break;
+				case 262:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_LEATERNOTSETOUT;
+					break;
+				case 263:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_PLAYERNOTSETOUT;
+					break;
+				case 264:
+					errCode = ProtoCmd.ErrorCode.ERR_SCENE_TYPE_INVALID;
+					break;
+				case 265:
+					errCode = ProtoCmd.ErrorCode.ERR_INTO_SCENE_INVALID;
+					break;
+				case 266:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_LEADER_LEAVE;
+					break;
+				case 267:
+					errCode = ProtoCmd.ErrorCode.ERR_TEAM_MATCH_FAIL;
+					break;
+				case 280:
+					errCode = ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTMONEY;
+					break;
+				case 281:
+					errCode = ProtoCmd.ErrorCode.ERR_STAGEDROP_NOTITEM;
+					break;
+				case 282:
+					errCode = ProtoCmd.ErrorCode.ERR_STAGEDROP_ITEMEXIST;
+					break;
+				case 283:
+					errCode = ProtoCmd.ErrorCode.ERR_STAGEDROP_FINISH;
+					break;
+				case 300:
+					errCode = ProtoCmd.ErrorCode.ERR_TASK_FINISH;
+					break;
+				case 301:
+					errCode = ProtoCmd.ErrorCode.ERR_TASK_FAIL;
+					break;
+				case 302:
+					errCode = ProtoCmd.ErrorCode.ERR_TASK_PLAYERSTATEERR;
+					break;
+				case 303:
+					errCode = ProtoCmd.ErrorCode.ERR_TASK_PACKAGEFULL;
+					break;
+				case 304:
+					errCode = ProtoCmd.ErrorCode.ERR_TASK_SELECTREVARD;
+					break;
+				case 305:
+					errCode = ProtoCmd.ErrorCode.ERR_TASK_MAILREWARDITEM;
+					break;
+				case 340:
+					errCode = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSPRITE;
+					break;
+				case 341:
+					errCode = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTPEOPLE;
+					break;
+				case 342:
+					errCode = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTMONEY;
+					break;
+				case 343:
+					errCode = ProtoCmd.ErrorCode.ERR_SOLDIERS_NOTSOLDIER;
+					break;
+				case 344:
+					errCode = ProtoCmd.ErrorCode.ERR_SOLDIERS_OVERPLAYERSOLDIERSBAL;
+					break;
+				case 361:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLE_UNKNOW;
+					break;
+				case 362:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLE_COOLTIME;
+					break;
+				case 363:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLE_SKILLNOEXIST;
+					break;
+				case 364:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLE_ANGRYNOTENOUGH;
+					break;
+				case 365:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLE_SKILLLOCK;
+					break;
+				case 366:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLE_SKILLRANGETARGET;
+					break;
+				case 367:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLE_INIT;
+					break;
+				case 368:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLE_BATTLEPOS;
+					break;
+				case 369:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLE_OBJNOTEXIST;
+					break;
+				case 420:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_NOT;
+					break;
+				case 421:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_LOCAL;
+					break;
+				case 422:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_PARAM;
+					break;
+				case 423:
+					errCode = ProtoCmd.ErrorCode.ERR_BATTLEAWARD_GAINITEM;
+					break;
+				case 440:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NOTREACHLAYER;
+					break;
+				case 441:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_MallTypeError;
+					break;
+				case 442:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NOTGold;
+					break;
+				case 443:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NOTNum;
+					break;
+				case 444:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NOTDisplay;
+					break;
+				case 445:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NOTVIPLevel;
+					break;
+				case 446:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NOTItem;
+					break;
+				case 447:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NumErr;
+					break;
+				case 448:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_BuyNumLimit;
+					break;
+				case 449:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NoBuyNum;
+					break;
+				case 450:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NoMoney;
+					break;
+				case 451:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NoDiamond;
+					break;
+				case 452:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NoRuneClip;
+					break;
+				case 453:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_RefreshNumLimit;
+					break;
+				case 454:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NoCredits;
+					break;
+				case 455:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NoFreeRefresh;
+					break;
+				case 456:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_IsInsure;
+					break;
+				case 457:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NoBusiness;
+					break;
+				case 458:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_RobTimeLimit;
+					break;
+				case 459:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_RobbedTimesLimit;
+					break;
+				case 460:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_RobbingLimit;
+					break;
+				case 461:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_HasBusiness;
+					break;
+				case 462:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_BusinessTimesLimit;
+					break;
+				case 463:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_BusinessIsFinish;
+					break;
+				case 464:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_BusinessIsEnd;
+					break;
+				case 465:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_BusinessIsDoing;
+					break;
+				case 466:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_CanotRobMyself;
+					break;
+				case 467:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_NoRobTimes;
+					break;
+				case 468:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_CanotRefreshMall;
+					break;
+				case 469:
+					errCode = ProtoCmd.ErrorCode.ERR_AUGURY_NoAuguryCount;
+					break;
+				case 470:
+					errCode = ProtoCmd.ErrorCode.ERR_AUGURY_NofreeChange;
+					break;
+				case 471:
+					errCode = ProtoCmd.ErrorCode.ERR_AUGURY_NoReward;
+					break;
+				case 472:
+					errCode = ProtoCmd.ErrorCode.ERR_AUGURY_HasReward;
+					break;
+				case 473:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_RobCDLimit;
+					break;
+				case 474:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_CanRob;
+					break;
+				case 475:
+					errCode = ProtoCmd.ErrorCode.ERR_AUGURY_ChangeFateLimit;
+					break;
+				case 476:
+					errCode = ProtoCmd.ErrorCode.ERR_MALL_HaveFashion;
+					break;
+				case 500:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_NameTooLong;
+					break;
+				case 501:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_InvalidString;
+					break;
+				case 502:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildExist;
+					break;
+				case 503:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildNotExist;
+					break;
+				case 504:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildMemberFull;
+					break;
+				case 505:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildMoneyNotEnough;
+					break;
+				case 506:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildLvTooLow;
+					break;
+				case 507:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildLvFull;
+					break;
+				case 508:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyHasGuild;
+					break;
+				case 509:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyApplied;
+					break;
+				case 510:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerAlreadyMember;
+					break;
+				case 511:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerLvNotReach;
+					break;
+				case 512:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerLeaveTimeLimit;
+					break;
+				case 513:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerMoneyNotEnough;
+					break;
+				case 514:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotGuildMember;
+					break;
+				case 515:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontHaveRight;
+					break;
+				case 516:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontOnline;
+					break;
+				case 517:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontApply;
+					break;
+				case 518:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerDontBeInvite;
+					break;
+				case 519:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotFind;
+					break;
+				case 520:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerNotInGuild;
+					break;
+				case 521:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_LeaderCantQuit;
+					break;
+				case 522:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_CantKickOfficer;
+					break;
+				case 523:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_CantKickYourself;
+					break;
+				case 524:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildExpNotEnough;
+					break;
+				case 525:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_GuildPositionFull;
+					break;
+				case 526:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_SkillLvFull;
+					break;
+				case 527:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PlayerSkillLvFull;
+					break;
+				case 528:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoCnt;
+					break;
+				case 529:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_Mine_NoFreeCnt;
+					break;
+				case 530:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_Mine_MaxEarnTimes;
+					break;
+				case 531:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_ContributionNotEnough;
+					break;
+				case 532:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_ShopNotSellItem;
+					break;
+				case 533:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_ShopLvTooLow;
+					break;
+				case 534:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_NotCooling;
+					break;
+				case 535:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PromotPostionLow;
+					break;
+				case 536:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BlessCountLimit;
+					break;
+				case 537:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PackageFull;
+					break;
+				case 538:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BlessNoReward;
+					break;
+				case 539:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_ApplyMuch;
+					break;
+				case 540:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_TreasureCountLimit;
+					break;
+				case 541:
+					errCode = ProtoCmd.ErrorCode.ERR_TREASURE_NoTreasure;
+					break;
+				case 542:
+					errCode = ProtoCmd.ErrorCode.ERR_TREASURE_IsNotTreasure;
+					break;
+				case 543:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_TIME;
+					break;
+				case 544:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_SIGNUP_MUTI;
+					break;
+				case 545:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_RECORD;
+					break;
+				case 546:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_MATCH;
+					break;
+				case 547:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_NoBlessReward;
+					break;
+				case 548:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_VipLevelLimit;
+					break;
+				case 549:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_MATCH_FAIL;
+					break;
+				case 550:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_Unknown_MineIdx;
+					break;
+				case 551:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_MineStatusWrong;
+					break;
+				case 552:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_MineNoneGain;
+					break;
+				case 553:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_MineGainFail;
+					break;
+				case 554:
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_NoMineFB;
+					break;
+				case 560:
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_PlayerLevelNotEnough;
+					break;
+				case 561:
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_WerwolfLevelLimit;
+					break;
+				case 562:
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_ERRCONFIGDATA;
+					break;
+				case 563:
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_MaterialError;
+					break;
+				case 564:
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_FAIL;
+					break;
+				case 565:
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_NoMaterial;
+					break;
+				case 566:
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_NoMoney;
+					break;
+				case 567:
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_AlreadyTransfer;
+					break;
+				case 568:
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLF_ForceTransfer;
+					break;
+				case 600:
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerNotExist;
+					break;
+				case 601:
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_CanNotAddMeFriend;
+					break;
+				case 602:
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInFriendList;
+					break;
+				case 603:
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_MyFriendLimit;
+					break;
 				case 604:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_MONEYTOOMUCH;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerFriendLimit;
 					break;
 				case 605:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_SERVICENOTENOUGH;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_WaitForAnswer;
 					break;
 				case 606:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_NOTEXITED;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerOffline;
 					break;
 				case 607:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_SAVEITEMNOTENOUGH;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotFriend;
 					break;
 				case 608:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_PACKITEMFALI;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInBlacklist;
 					break;
 				case 609:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_ADDMONEYFLAIL;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotInBlacklist;
 					break;
 				case 610:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_EXISTMONEY;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsMyGuaidian;
 					break;
 				case 611:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_NO_UNREADMAIL;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_SameGuaidianType;
 					break;
 				case 612:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_QUERY_TOO_OFTEN;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_NewsNotExist;
 					break;
 				case 613:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_EXISTITEMS;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_GuaidianTypeNone;
 					break;
 				case 614:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_SEND_TOO_OFTEN;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_NewsIsPraised;
 					break;
 				case 615:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_FORBIDCONTENT;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsNotMyGuaidian;
 					break;
 				case 618:
-					errCode = ProtoCmd.ErrorCode.ERR_BAG_NO_EMPTY_SLOT;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_IsNotSocialProp;
 					break;
 				case 619:
-					errCode = ProtoCmd.ErrorCode.ERR_BAG_NOT_EXIST_ITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_InviteLimit;
 					break;
 				case 616:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_TARGET_NOT_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_FRIEND_SearchSuccess;
 					break;
 				case 620:
-					errCode = ProtoCmd.ErrorCode.ERR_BAG_PACKAGE_TYPE_ERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_SPRITE_NoSprite;
 					break;
 				case 621:
-					errCode = ProtoCmd.ErrorCode.ERR_BAG_ITEM_BIND_ERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_SPRITE_NoItemToFeed;
 					break;
 				case 622:
-					errCode = ProtoCmd.ErrorCode.ERR_BAG_ITEM_NUM_ERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_SPRITE_NotFeedType;
 					break;
 				case 623:
-					errCode = ProtoCmd.ErrorCode.ERR_BAG_CANT_MOVE_ITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_SPRITE_MaxIntell;
 					break;
 				case 624:
-					errCode = ProtoCmd.ErrorCode.ERR_BAG_NO_ENOUGH_SELL_ITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_SPRITE_LevelLimit;
 					break;
 				case 625:
-					errCode = ProtoCmd.ErrorCode.ERR_BAG_CANT_USE_ITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_SPRITE_SpriteIsFight;
 					break;
 				case 626:
-					errCode = ProtoCmd.ErrorCode.ERR_BAG_NO_ITEM_IN_EQUIP;
+					errCode = ProtoCmd.ErrorCode.ERR_SPRITE_NickNameIsNULL;
 					break;
 				case 627:
-					errCode = ProtoCmd.ErrorCode.ERR_BAG_NO_ITEM_MATCH_EQUIP;
+					errCode = ProtoCmd.ErrorCode.ERR_SPRITE_PromoteFault;
 					break;
 				case 630:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_CHAR_ERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_PET_NoPet;
 					break;
 				case 631:
-					errCode = ProtoCmd.ErrorCode.ERR_NOT_TEAMAREA;
+					errCode = ProtoCmd.ErrorCode.ERR_PET_CanotSoulDomesAll;
 					break;
 				case 632:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_FULL;
+					errCode = ProtoCmd.ErrorCode.ERR_PET_PetLevelLimit;
 					break;
 				case 633:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_APPOINT_ERROR_PLAYER;
+					errCode = ProtoCmd.ErrorCode.ERR_PET_CfgErr;
 					break;
 				case 634:
-					errCode = ProtoCmd.ErrorCode.ERR_TARGET_NO_ENOUGHR_LEGACY;
+					errCode = ProtoCmd.ErrorCode.ERR_PET_NoPetSoul;
 					break;
 				case 635:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_LEAVE_NOT_IN;
+					errCode = ProtoCmd.ErrorCode.ERR_PET_SoulActiveFail;
 					break;
 				case 636:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_BECAPTAIN_NOT_IN;
+					errCode = ProtoCmd.ErrorCode.ERR_PET_Mining;
 					break;
 				case 637:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_KICK_NOT_IN;
+					errCode = ProtoCmd.ErrorCode.ERR_PET_Fighting;
 					break;
 				case 638:
-					errCode = ProtoCmd.ErrorCode.ERR_JOIN_TEAM_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_PET_NoMining;
 					break;
 				case 639:
-					errCode = ProtoCmd.ErrorCode.ERR_APPLY_TEAM_TARGET_IN;
+					errCode = ProtoCmd.ErrorCode.ERR_PET_IS_ACTIVE;
 					break;
 				case 640:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_ALREADY_KILL;
+					errCode = ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NoAchievement;
 					break;
 				case 641:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAP_ALREADY_KILLED;
+					errCode = ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_Finish;
 					break;
 				case 642:
-					errCode = ProtoCmd.ErrorCode.ERR_CANT_LEAVE;
+					errCode = ProtoCmd.ErrorCode.ERR_ACHIEVEMENT_NotActive;
 					break;
 				case 650:
-					errCode = ProtoCmd.ErrorCode.ERR_PLAYER_TEAM_PROFESSION_FILTER;
+					errCode = ProtoCmd.ErrorCode.ERR_MARKET_itemNotExist;
 					break;
 				case 651:
-					errCode = ProtoCmd.ErrorCode.ERR_PLAYER_TEAM_LEVEL_FILTER;
+					errCode = ProtoCmd.ErrorCode.ERR_MARKET_itemBind;
 					break;
 				case 652:
-					errCode = ProtoCmd.ErrorCode.ERR_PLAYER_TEAM_MYSELF_FILTER;
+					errCode = ProtoCmd.ErrorCode.ERR_MARKET_itemLocked;
 					break;
 				case 653:
-					errCode = ProtoCmd.ErrorCode.ERR_PLAYER_TEAM_TIME_FILTER;
+					errCode = ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsNumLimit;
 					break;
 				case 654:
-					errCode = ProtoCmd.ErrorCode.ERR_PLAYER_TEAM_MEMBER_FILTER;
+					errCode = ProtoCmd.ErrorCode.ERR_MARKET_AuctionGoodsFail;
 					break;
 				case 655:
-					errCode = ProtoCmd.ErrorCode.ERR_PLAYER_TEAM_SCORE_FILTER;
+					errCode = ProtoCmd.ErrorCode.ERR_MARKET_MoneyNotEnough;
 					break;
 				case 656:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_CALL_IN_WITA_SCENE;
+					errCode = ProtoCmd.ErrorCode.ERR_MARKET_PriceIsChanged;
 					break;
 				case 657:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_CALL_WITHOUT_IN_FIRM;
+					errCode = ProtoCmd.ErrorCode.ERR_MARKET_SellerIsMyself;
 					break;
 				case 658:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_CALL_YOU_IN_FIRM;
+					errCode = ProtoCmd.ErrorCode.ERR_MARKET_LastBidderIsMyself;
 					break;
 				case 659:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_CALL_TARGET_IN_FIRM;
+					errCode = ProtoCmd.ErrorCode.ERR_MARKET_SellTypeErr;
 					break;
 				case 670:
-					errCode = ProtoCmd.ErrorCode.ERR_FIRM_MINE_EXISTED;
+					errCode = ProtoCmd.ErrorCode.ERR_REPUTATION_TypeErr;
 					break;
 				case 671:
-					errCode = ProtoCmd.ErrorCode.ERR_MINETEAM_NOT_MINING;
+					errCode = ProtoCmd.ErrorCode.ERR_REPUTATION_ReputationNotEnough;
 					break;
 				case 672:
-					errCode = ProtoCmd.ErrorCode.ERR_MINETEAM_MINING;
+					errCode = ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemErr;
 					break;
 				case 673:
-					errCode = ProtoCmd.ErrorCode.ERR_INFORMANT_NOT_ENOUGH_SCORE;
+					errCode = ProtoCmd.ErrorCode.ERR_REPUTATION_ExchangeItemNumErr;
 					break;
 				case 674:
-					errCode = ProtoCmd.ErrorCode.ERR_INFORMANT_ALREADY_ATTENDED;
+					errCode = ProtoCmd.ErrorCode.ERR_REPUTATION_ConfigFileErr;
 					break;
 				case 675:
-					errCode = ProtoCmd.ErrorCode.ERR_FIRM_MINE_NOT_START;
+					errCode = ProtoCmd.ErrorCode.ERR_REPUTATION_AddItemErr;
 					break;
 				case 680:
-					errCode = ProtoCmd.ErrorCode.ERR_RACE_JOIN_TWICE;
+					errCode = ProtoCmd.ErrorCode.ERR_TITLE_TitleNotExist;
 					break;
 				case 681:
-					errCode = ProtoCmd.ErrorCode.ERR_RACE_JOIN_END;
+					errCode = ProtoCmd.ErrorCode.ERR_TITLE_TitleNotGain;
 					break;
 				case 690:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_VERSION_LIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_GIFT_NoGift;
 					break;
 				case 691:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_IN_COMBAT;
+					errCode = ProtoCmd.ErrorCode.ERR_GIFT_GiftHasTaken;
 					break;
 				case 692:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_NOT_IN_COMBAT;
+					errCode = ProtoCmd.ErrorCode.ERR_GIFT_NotActive;
 					break;
 				case 693:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_CREATING;
+					errCode = ProtoCmd.ErrorCode.ERR_GIFT_PackageNoSpace;
 					break;
 				case 694:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_EXISTING;
+					errCode = ProtoCmd.ErrorCode.ERR_GIFT_KeyErr;
 					break;
 				case 695:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_DELETING;
+					errCode = ProtoCmd.ErrorCode.ERR_GIFT_KeyTimeLimit;
 					break;
 				case 696:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_NOTEXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_GIFT_KeyNotActive;
 					break;
 				case 697:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_EXIST_MAX;
+					errCode = ProtoCmd.ErrorCode.ERR_GIFT_KeyHasTaken;
 					break;
 				case 698:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_LESS_MIN;
+					errCode = ProtoCmd.ErrorCode.ERR_GIFT_YouHasTakenMediaGift;
 					break;
 				case 699:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_NOT_OPEN;
+					errCode = ProtoCmd.ErrorCode.ERR_GIFT_ShareFaile;
 					break;
 				case 700:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_ONOPEN;
+					errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_SignInAlready;
 					break;
 				case 701:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_ONCLOSE;
+					errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_NoGold;
 					break;
 				case 702:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_MAXLIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_CardTypeErr;
 					break;
 				case 703:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_DISBANDING;
+					errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_NoSignIn;
 					break;
 				case 704:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_IN_PRODUCING;
+					errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_CardNumNotEnough;
 					break;
 				case 705:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_NO_PRODUCING;
+					errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuTypeErr;
 					break;
 				case 706:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_STORAGE_EXIST_MAX;
+					errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftNotActive;
 					break;
 				case 707:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILD_BRANCH_INVALID_NPC;
+					errCode = ProtoCmd.ErrorCode.ERR_SIGN_IN_AccuGiftHasTaken;
 					break;
 				case 730:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_REMOVE_NOT_IN;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_SorceressIndexErr;
 					break;
 				case 731:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_REMOVE_DONOT_HAS_MEMBER;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_PrayPackageLimit;
 					break;
 				case 732:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_REMOVE_DANCE_NOT_OPEN;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_ConfigFileErr;
 					break;
 				case 733:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_REMOVE_TARGET_IN_DANCE;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_NoMoney;
 					break;
 				case 734:
-					errCode = ProtoCmd.ErrorCode.ERR_DANCE_IS_START;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_NoRune;
 					break;
 				case 735:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_REMOVE_PK_NOT_OPEN;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_RunePackageLimit;
 					break;
 				case 736:
-					errCode = ProtoCmd.ErrorCode.ERR_PK_IS_START;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_NoMaterial;
 					break;
 				case 737:
-					errCode = ProtoCmd.ErrorCode.ERR_APPLYTEAM_DANCE_NOT_OPEN;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_CanotDevourSelf;
 					break;
 				case 738:
-					errCode = ProtoCmd.ErrorCode.ERR_APPLYTEAM_PK_NOT_OPEN;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_SorceressNotActivate;
 					break;
 				case 739:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_NO_MEMBER;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsActivate;
 					break;
 				case 740:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_OPEN;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_NotHaveContractItem;
 					break;
 				case 741:
-					errCode = ProtoCmd.ErrorCode.ERR_RIDEDUNGEON_INVALIDTEAMER;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_SorceressIsEnable;
 					break;
 				case 742:
-					errCode = ProtoCmd.ErrorCode.ERR_RIDEDUNGEON_NOTINTEAM;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_SorceressCanotEnable;
 					break;
 				case 743:
-					errCode = ProtoCmd.ErrorCode.ERR_OPEN_TEAM_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_NoDiamond;
 					break;
 				case 744:
-					errCode = ProtoCmd.ErrorCode.ERR_PEOPLE_WITHOUT_TEAM_NEAN;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_NoIntell;
 					break;
 				case 745:
-					errCode = ProtoCmd.ErrorCode.ERR_DEST_TEAM_CLOSED;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_RuneLevelLimit;
 					break;
 				case 746:
-					errCode = ProtoCmd.ErrorCode.ERR_YOU_NEED_CLOSE_TEAM;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_HoleIDErr;
 					break;
 				case 747:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_FIRM_IS_CLOSED;
+					errCode = ProtoCmd.ErrorCode.ERR_RUNE_HoleNotEnable;
 					break;
 				case 760:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAMPVP_READY_TWICE;
+					errCode = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoStone;
 					break;
 				case 761:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAMPVP_NO_READY;
+					errCode = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_LevelLimit;
 					break;
 				case 762:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAMPVP_NO_READY_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoMaterial;
 					break;
 				case 763:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAMPVP_READY_EXIST_TWICE;
+					errCode = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_MaterialErr;
 					break;
 				case 764:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAMPVP_NO_SELF_READY;
+					errCode = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoReform;
 					break;
 				case 765:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAMPVP_MISSION_INPROCESS;
+					errCode = ProtoCmd.ErrorCode.ERR_SPIRIT_STONE_NoSpace;
 					break;
 				case 800:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_ZENY;
+					errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_LEVEL_INVALID;
 					break;
 				case 801:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_BILL;
+					errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_POWER_INVALID;
 					break;
 				case 802:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_NO_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_UNLOCK_INVALID;
 					break;
 				case 803:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_BUY_CHECK;
+					errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_NUM_INVALID;
 					break;
 				case 804:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_BUY_STATE;
+					errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_TIME_INVALID;
 					break;
 				case 805:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_BUY_PLACE;
+					errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_ID_INVALID;
 					break;
 				case 806:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_BUY_ITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_START_INVALID;
 					break;
 				case 807:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_BUY_CAMP;
+					errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_NOT_TRIGGERED;
 					break;
 				case 808:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_SEND_ME;
+					errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_CD_INVALID;
 					break;
 				case 809:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_CONTENT_LEN;
+					errCode = ProtoCmd.ErrorCode.ERR_ENTERFB_QUEST_INVALID;
 					break;
 				case 810:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_CONTENT_WORD;
+					errCode = ProtoCmd.ErrorCode.ERR_AI_PLAYER_INVALID;
 					break;
 				case 811:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_BUY_SEX;
+					errCode = ProtoCmd.ErrorCode.ERR_AI_FIGHTING_INVALID;
 					break;
 				case 812:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_BUY_PRO;
+					errCode = ProtoCmd.ErrorCode.ERR_AI_READY_NUM_INVALID;
 					break;
 				case 813:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_BUY_GUILD;
+					errCode = ProtoCmd.ErrorCode.ERR_AI_PVAI_FIGHT_CD;
 					break;
 				case 814:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_CHECK_ATTR;
+					errCode = ProtoCmd.ErrorCode.ERR_INVITER_INVALID;
 					break;
 				case 815:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_CHECK_BAGSIZE;
+					errCode = ProtoCmd.ErrorCode.ERR_INVITER_IN_ROOM;
 					break;
 				case 816:
-					errCode = ProtoCmd.ErrorCode.ERR_GIFT_IN_PRODUCING;
+					errCode = ProtoCmd.ErrorCode.ERR_INVITEE_IN_ROOM;
 					break;
 				case 820:
-					errCode = ProtoCmd.ErrorCode.ERR_FEEDPET_USE_CUSTOM_MEAT;
+					errCode = ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_NOTCDSTATUS;
 					break;
 				case 821:
-					errCode = ProtoCmd.ErrorCode.ERR_FEEDPET_USE_DRUG_FAST;
+					errCode = ProtoCmd.ErrorCode.ERR_RECOVERSKILLLEARNTIME_DIAMONDNOTENOUGH;
 					break;
 				case 830:
-					errCode = ProtoCmd.ErrorCode.ERR_PETEGG_ALREADY_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_COMPASS_NOITEMS;
 					break;
 				case 835:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_HAPPINESS_MAX;
+					errCode = ProtoCmd.ErrorCode.ERR_TREASURECHEST_INVALIDCHEST;
 					break;
 				case 836:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_COMPATIBILITY_FULL;
+					errCode = ProtoCmd.ErrorCode.ERR_TREASURECHEST_NOFREECNT;
 					break;
 				case 837:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_PARAM_ERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_TREASURECHEST_CDSTATUS;
 					break;
 				case 838:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_ACTION_FULL;
+					errCode = ProtoCmd.ErrorCode.ERR_TREASURECHEST_VIPLEVELTOOLOW;
 					break;
 				case 840:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_BABY_DEAD;
+					errCode = ProtoCmd.ErrorCode.ERR_VIP_BUY_POWER_LIMIT;
 					break;
 				case 841:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_BABY_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_VIP_BUY_LEVEL_LIMIT;
 					break;
 				case 842:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_CANT_CALL_PARTNER;
+					errCode = ProtoCmd.ErrorCode.ERR_VIP_CONSUME_CLEAR_CD;
 					break;
 				case 843:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_PARTNER_NONE;
+					errCode = ProtoCmd.ErrorCode.ERR_VIP_PHYSICAL_MAX_LIMIT;
 					break;
 				case 844:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_PARTNER_CALLED;
+					errCode = ProtoCmd.ErrorCode.ERR_VIP_PRAY_LEVEL_LIMIT;
 					break;
 				case 845:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_PARTNER_DEAD;
+					errCode = ProtoCmd.ErrorCode.ERR_VIP_BUY_TYPE_INVALID;
 					break;
 				case 846:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_PARTNER_EXIT;
+					errCode = ProtoCmd.ErrorCode.ERR_VIP_LEVEL_LIMIT;
 					break;
 				case 847:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_COMPATIBILITY_LESS_THEN_90;
+					errCode = ProtoCmd.ErrorCode.ERR_VIP_BUY_MAX;
 					break;
 				case 860:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_NOT_OWN;
+					errCode = ProtoCmd.ErrorCode.ERR_WIPE_ITEM_NOT_ENOUGH;
 					break;
 				case 861:
-					errCode = ProtoCmd.ErrorCode.ERR_EGG_NOT_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_WIPE_TYPE_INVALID;
 					break;
 				case 865:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_REACH_MAX;
+					errCode = ProtoCmd.ErrorCode.ERR_DEATHTOWER_NOREFRESHTIMES;
 					break;
 				case 862:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_BABY_NO_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_FB_HAS_CREATED;
 					break;
 				case 863:
-					errCode = ProtoCmd.ErrorCode.ERR_PET_NAME_EMPTY;
+					errCode = ProtoCmd.ErrorCode.ERR_FB_CREATE_ROOM_FAIL;
 					break;
 				case 864:
-					errCode = ProtoCmd.ErrorCode.ERR_SEAL_PET_BELONG_ME;
+					errCode = ProtoCmd.ErrorCode.ERR_FB_JOIN_ROOM_FAIL;
 					break;
 				case 880:
-					errCode = ProtoCmd.ErrorCode.ERR_TEAM_DANCE_NOT_START;
+					errCode = ProtoCmd.ErrorCode.ERR_PVP_CREATE_REPEAT;
 					break;
 				case 881:
-					errCode = ProtoCmd.ErrorCode.ERR_LEFT_DANCE_TIME;
+					errCode = ProtoCmd.ErrorCode.ERR_PVP_JOIN_REPEAT;
 					break;
 				case 882:
-					errCode = ProtoCmd.ErrorCode.ERR_FASHION_BOOTH_STASUS;
+					errCode = ProtoCmd.ErrorCode.ERR_PVP_CAN_NOT_FIND;
 					break;
 				case 883:
-					errCode = ProtoCmd.ErrorCode.ERR_NOT_ALLOW_TO_DANCE;
+					errCode = ProtoCmd.ErrorCode.ERR_PVP_CREATE_FAIL;
 					break;
 				case 900:
-					errCode = ProtoCmd.ErrorCode.ERR_ITEM_COMPOSE_DIF_MID;
+					errCode = ProtoCmd.ErrorCode.ERR_WING_TYPE_INVALID;
 					break;
 				case 901:
-					errCode = ProtoCmd.ErrorCode.ERR_ITEM_COMPOSE_ERROR_ID;
+					errCode = ProtoCmd.ErrorCode.ERR_WING_SWAP_INVALID;
 					break;
 				case 902:
-					errCode = ProtoCmd.ErrorCode.ERR_ITEM_COMPLEX_NO_ENOUGTNUM;
+					errCode = ProtoCmd.ErrorCode.ERR_WING_LOCK_INVALID;
 					break;
 				case 903:
-					errCode = ProtoCmd.ErrorCode.ERR_ITEM_COMPLEX_NO_EMUGHNUM;
+					errCode = ProtoCmd.ErrorCode.ERR_WING_UNLOCK_MAXID_INVALID;
 					break;
 				case 904:
-					errCode = ProtoCmd.ErrorCode.ERR_CARD_TYPE_ERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_WING_UNLOCK_PLAYER_INVALID;
 					break;
 				case 905:
-					errCode = ProtoCmd.ErrorCode.ERR_CARD_ERROR_ID;
+					errCode = ProtoCmd.ErrorCode.ERR_WING_UNLOCK_LEVEL_INVALID;
 					break;
 				case 906:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_ERROR_ID;
+					errCode = ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_INVALID;
 					break;
 				case 907:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_MAX_REF;
+					errCode = ProtoCmd.ErrorCode.ERR_WING_STRENGHTHEN_FREE_NUM;
 					break;
 				case 910:
-					errCode = ProtoCmd.ErrorCode.ERR_CARD_ERROR_NUM;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_INVALID;
 					break;
 				case 911:
-					errCode = ProtoCmd.ErrorCode.ERR_CARD_MAX_NUM;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_NOTOPEN;
 					break;
 				case 912:
-					errCode = ProtoCmd.ErrorCode.ERR_CARD_ERROR_BILL;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CHIP_NOTENOUGH;
 					break;
 				case 913:
-					errCode = ProtoCmd.ErrorCode.ERR_MANUAL_PAGE_NULL;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_INVALID;
 					break;
 				case 914:
-					errCode = ProtoCmd.ErrorCode.ERR_MANUAL_NOT_BELONGTO;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_CALLED;
 					break;
 				case 915:
-					errCode = ProtoCmd.ErrorCode.ERR_MANUAL_PAGEERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNCALLED;
 					break;
 				case 916:
-					errCode = ProtoCmd.ErrorCode.ERR_ITEM_CAN_NOT_COMPOSE;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOADED;
 					break;
 				case 917:
-					errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOT_ENOUGH_COMPOSE;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_UNLOADED;
 					break;
 				case 918:
-					errCode = ProtoCmd.ErrorCode.ERR_COMPOSE_WITH_WRONG_COMPOSEKIND;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_NOTMATCH;
 					break;
 				case 919:
-					errCode = ProtoCmd.ErrorCode.ERR_COMPOSE_DIF_ZENY;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_QUALITY_FULL;
 					break;
 				case 920:
-					errCode = ProtoCmd.ErrorCode.ERR_COMPOSE_NOT_TARGET_COMPOSE;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_CARD_LOCK_INVALID;
 					break;
 				case 922:
-					errCode = ProtoCmd.ErrorCode.ERR_COMPOSE_LESS_NEED_LEVEL;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_LOADED;
 					break;
 				case 923:
-					errCode = ProtoCmd.ErrorCode.ERR_COMPOSE_UATE_PLAYER_IS_MYSELF;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_INVALID;
 					break;
 				case 924:
-					errCode = ProtoCmd.ErrorCode.ERR_COMPOSE_UATE_BEYOND_MAX_LIMIT_NUM;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_SLOT_INVALID;
 					break;
 				case 925:
-					errCode = ProtoCmd.ErrorCode.ERR_COMPOSE_UATE_HAS_BEYOND_LIMET_NUM;
+					errCode = ProtoCmd.ErrorCode.ERR_SPREAD_SKILL_FIGHTING;
 					break;
 				case 51003:
-					errCode = ProtoCmd.ErrorCode.ERR_MONSTER_NO_MATCH_MATERIAL;
+					errCode = ProtoCmd.ErrorCode.ERR_PSYCHIC_CHALLENG_MAX_COUNT;
 					break;
 				case 930:
-					errCode = ProtoCmd.ErrorCode.ERR_UNPACK_NOT_UNPACK;
+					errCode = ProtoCmd.ErrorCode.ERR_TRANSFORM_TRANSFORMED;
 					break;
 				case 931:
-					errCode = ProtoCmd.ErrorCode.ERR_UNPACK_NOT_ENOUGH_SPACE;
+					errCode = ProtoCmd.ErrorCode.ERR_TRANSFORM_MOON_NOTFULL;
 					break;
 				case 932:
-					errCode = ProtoCmd.ErrorCode.ERR_UNPACK_NOT_CORRECT_CARD;
+					errCode = ProtoCmd.ErrorCode.ERR_TRANSFORM_NOTFIGHTING;
 					break;
 				case 940:
-					errCode = ProtoCmd.ErrorCode.ERR_INLAY_COMPOSE_CANNT_INLAY;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_INVALID;
 					break;
 				case 941:
-					errCode = ProtoCmd.ErrorCode.ERR_INLAY_COMPOSE_NO_EMUGH_CARD;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_INVALID;
 					break;
 				case 942:
-					errCode = ProtoCmd.ErrorCode.ERR_INLAY_COMPOSE_HASINLAYED;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_PLAYER;
 					break;
 				case 943:
-					errCode = ProtoCmd.ErrorCode.ERR_INLAY_COMPOSE_OVERLIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_STATE_INVALID;
 					break;
 				case 944:
-					errCode = ProtoCmd.ErrorCode.ERR_INLAY_COMPOSE_NOTHAS;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_TIME_INVALID;
 					break;
 				case 945:
-					errCode = ProtoCmd.ErrorCode.ERR_INLAY_COMPOSE_HASOTHERKIND;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_NUM_INVALID;
 					break;
 				case 946:
-					errCode = ProtoCmd.ErrorCode.ERR_INLAY_COMPOSE_ERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_GLOBAL_GEN_MINE_CD;
 					break;
 				case 947:
-					errCode = ProtoCmd.ErrorCode.ERR_UNINLAY_COMPOSE_CANNT_UNINLAY;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_WAR_TIME_INVALID;
 					break;
 				case 948:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_NOT_INCHRPACK;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_DEFEND;
 					break;
 				case 949:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_NO_BILL_UNRAVEL;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_JOIN;
 					break;
 				case 950:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_CANT_UNRAVEL;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_SEAT_HAS_ATTACK;
 					break;
 				case 951:
-					errCode = ProtoCmd.ErrorCode.ERR_ELVUP_COMPOSE_MAXLVL;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_HAS_NOT_START;
 					break;
 				case 952:
-					errCode = ProtoCmd.ErrorCode.ERR_ELVUP_COMPOSE_ANOTHER_SERIES_ITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_ATTACK_CD;
 					break;
 				case 960:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_CC_NOT_ENOUGH_CHAR_ITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_FULL;
 					break;
 				case 961:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_CC_NOT_EUIP;
+					errCode = ProtoCmd.ErrorCode.ERR_MRANK_LEVEL_NOT_FULL;
 					break;
 				case 962:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_CC_SAME_PROP;
+					errCode = ProtoCmd.ErrorCode.ERR_MRANK_PRESTIGE_NOT_ENOUGH;
 					break;
 				case 963:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_CC_SOUL_CANT_CUT;
+					errCode = ProtoCmd.ErrorCode.ERR_MRANK_STAGE_FULL;
 					break;
 				case 964:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_CC_ALREADY_CUT;
+					errCode = ProtoCmd.ErrorCode.ERR_MRANK_PLAYER_LEVEL_TOOLOW;
 					break;
 				case 965:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_CC_NOT_CUT;
+					errCode = ProtoCmd.ErrorCode.ERR_MRANK_FB_NOT_PASS;
 					break;
 				case 966:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_CC_CANT_ATTACH_CUT;
+					errCode = ProtoCmd.ErrorCode.ERR_MRANK_CONTRIB_NOT_ENOUGH;
 					break;
 				case 980:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_RECOMPOSE_NOT_ENOUGH_CHAR_ITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_EXISTS;
 					break;
 				case 981:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_RECOMPOSE_NOT_EUIP;
+					errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_NOT_ACTIVE;
 					break;
 				case 982:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_RECOMPOSE_NOT_RECOMPOSE;
+					errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_TAKEN;
 					break;
 				case 983:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_RECOMPOSE_OVER_MAX_LIMIT_COUNT;
+					errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_IS_END;
 					break;
 				case 990:
-					errCode = ProtoCmd.ErrorCode.ERR_EQUIP_CAN_NOT_SHOP_SELL;
+					errCode = ProtoCmd.ErrorCode.ERR_REWARD_NOT_EXISTS;
 					break;
 				case 991:
-					errCode = ProtoCmd.ErrorCode.ERR_GOLD_CHARGE_LIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_REWARD_TAKEN;
 					break;
 				case 1000:
-					errCode = ProtoCmd.ErrorCode.ERR_AALG_BACKOFFICE_COMPLIANCESCORE;
+					errCode = ProtoCmd.ErrorCode.ERR_LOTTERY_NO_TICKET;
 					break;
 				case 1001:
-					errCode = ProtoCmd.ErrorCode.ERR_AALG_BUS_TICKET_NOT_MATCH_TIME;
+					errCode = ProtoCmd.ErrorCode.ERR_LOTTERY_NO_REWARD;
 					break;
 				case 1011:
-					errCode = ProtoCmd.ErrorCode.ERR_LOTTERY_LEVEL;
+					errCode = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_IS_INVITED;
 					break;
 				case 1012:
-					errCode = ProtoCmd.ErrorCode.ERR_LOTTERY_MONEY;
+					errCode = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CODE_ERR;
 					break;
 				case 1013:
-					errCode = ProtoCmd.ErrorCode.ERR_LOTTERY_DUPLICATE_CONFIRM;
+					errCode = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_CANOT_INVITE_YOURSELF;
 					break;
 				case 1014:
-					errCode = ProtoCmd.ErrorCode.ERR_LOTTERY_INVALID_ANSWER;
+					errCode = ProtoCmd.ErrorCode.ERR_INVITE_GIFT_LEVEL_LIMIT;
 					break;
 				case 1020:
-					errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_CLOSED;
+					errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CREATE;
 					break;
 				case 1021:
-					errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_TICKET_ERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_JOIN;
 					break;
 				case 1022:
-					errCode = ProtoCmd.ErrorCode.ERR_TIME_NOT_FINISH;
+					errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_LEAVE;
 					break;
 				case 1023:
-					errCode = ProtoCmd.ErrorCode.ERR_GOT_ALREADY;
+					errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIND;
 					break;
 				case 1024:
-					errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_TICKET_NUM_OVERFLOW;
+					errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_ALL_READY;
 					break;
 				case 1025:
-					errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_TICKET_CANNT;
+					errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_CANT_NOT_ENTER;
 					break;
 				case 1026:
-					errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_TICKET_SAME;
+					errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_PASSWORD_INVALID;
 					break;
 				case 1027:
-					errCode = ProtoCmd.ErrorCode.ERR_TASK_ACCEPTED;
+					errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_FIGHT_INVALID;
 					break;
 				case 1028:
-					errCode = ProtoCmd.ErrorCode.ERR_TASK_ALREADY_SUBMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_ROLE_INVALID;
 					break;
 				case 1029:
-					errCode = ProtoCmd.ErrorCode.ERR_TASK_NOT_ACCEPTED;
+					errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_REQ_PASSWD;
 					break;
 				case 1030:
-					errCode = ProtoCmd.ErrorCode.ERR_ACTVITY_NOT_READY;
+					errCode = ProtoCmd.ErrorCode.ERR_PPVE_ROOM_REQ_FIGHT;
 					break;
 				case 1031:
-					errCode = ProtoCmd.ErrorCode.ERR_CAMP_BUSINESS_BOSS_HAS_BEEN_BORAD;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_EXISTS;
 					break;
 				case 1032:
-					errCode = ProtoCmd.ErrorCode.ERR_CAMP_BUSINESS_BOSS_NUM_NOT_ENOUFH;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NOT_EXIST;
 					break;
 				case 1033:
-					errCode = ProtoCmd.ErrorCode.ERR_CAMP_BUSINESS_BOSS_CAN_NOT_RELIVE;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_MEMBER_NUM;
 					break;
 				case 1034:
-					errCode = ProtoCmd.ErrorCode.ERR_CAMP_BUSINESS_OVER_CEHCK_OUT_TIME;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_NAME_EXISTS;
 					break;
 				case 1035:
-					errCode = ProtoCmd.ErrorCode.ERR_CAMP_BUSINESS_PRICE_EXCHANGE_FAILED;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_NAME_INVALID;
 					break;
 				case 1036:
-					errCode = ProtoCmd.ErrorCode.ERR_CAMP_BUSINESS_PACK_FULL;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PLAYER_HAS_GUILD;
 					break;
 				case 1037:
-					errCode = ProtoCmd.ErrorCode.ERR_CAMP_BUSINESS_BILL_NOT_ENOUGH;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_GUILD_NOT_EXISTS;
 					break;
 				case 1038:
-					errCode = ProtoCmd.ErrorCode.ERR_CAMP_BUSINESS_CHAR_NOT_PASS_LEVEL;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_POWER_NOT_ENOUGH;
 					break;
 				case 1039:
-					errCode = ProtoCmd.ErrorCode.ERR_CAMP_BUSINESS_COST_ITEM_NOT_ENOUGH;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_APPLY_NOT_EXIST;
 					break;
 				case 1040:
-					errCode = ProtoCmd.ErrorCode.ERR_HUNTING_QUEST_SHOW_CD;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_LEADER_LEAVE_INVALID;
 					break;
 				case 1041:
-					errCode = ProtoCmd.ErrorCode.ERR_HUNTING_QUEST_REPEAT_TIMES_LIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_POSITION_FULL;
 					break;
 				case 1042:
-					errCode = ProtoCmd.ErrorCode.ERR_HUNTING_QUEST_CANT_GIVEUP;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_KICK_POSITION;
 					break;
 				case 1043:
-					errCode = ProtoCmd.ErrorCode.ERR_HUNTING_QUEST_ALREADY_FINISHI;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_LEADER;
 					break;
 				case 1044:
-					errCode = ProtoCmd.ErrorCode.ERR_DTQUEST_STARTED;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_CREATE_MONEY;
 					break;
 				case 1045:
-					errCode = ProtoCmd.ErrorCode.ERR_DTQUEST_NO_COUNT;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_GUILD;
 					break;
 				case 1046:
-					errCode = ProtoCmd.ErrorCode.ERR_CROSS_PRICEERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_PROTECTED_CD;
 					break;
 				case 1047:
-					errCode = ProtoCmd.ErrorCode.ERR_PVPMAP_NODAMAGE;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_MONEY;
 					break;
 				case 1048:
-					errCode = ProtoCmd.ErrorCode.ERR_STUDY_TIME_LIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_DIAMOND;
 					break;
 				case 1049:
-					errCode = ProtoCmd.ErrorCode.ERR_MONSTER_NO_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_SUPPORT_RATIO;
 					break;
 				case 1050:
-					errCode = ProtoCmd.ErrorCode.ERR_CHAR_IN_PVP_MAP;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_CHANGE_POSITION;
 					break;
 				case 7785:
-					errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_UTOMATA_PERCENT_MIN;
+					errCode = ProtoCmd.ErrorCode.ERR_GUEST_LOGIN;
 					break;
 				case 1101:
-					errCode = ProtoCmd.ErrorCode.ERR_PVELOCK_DICE_NOT_ENOUGH;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_EXISTS;
 					break;
 				case 1102:
-					errCode = ProtoCmd.ErrorCode.ERR_PVELOCK_CLOSED;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_NOT_OWNER;
 					break;
 				case 1103:
-					errCode = ProtoCmd.ErrorCode.ERR_PVELOCK_DICE_RF_NOT_FINSH;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_OWN_NUM;
 					break;
 				case 1104:
-					errCode = ProtoCmd.ErrorCode.ERR_PVELOCK_DICE_EXCHANGE_ITEM_NOT_ENOUGH;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_HAS_ATTACK;
 					break;
 				case 1105:
-					errCode = ProtoCmd.ErrorCode.ERR_ITEM_NOT_PASS;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_STRONGHOLD_COOLTIME;
 					break;
 				case 1201:
-					errCode = ProtoCmd.ErrorCode.ERR_NO_MISSION;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_WAR_RANK_INVALID;
 					break;
 				case 1202:
-					errCode = ProtoCmd.ErrorCode.ERR_MISSION_HAS_BEEN;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_WAR_NOT_START;
 					break;
 				case 1205:
-					errCode = ProtoCmd.ErrorCode.ERR_MISSION_COMPLETE;
+					errCode = ProtoCmd.ErrorCode.ERR_GUILD_WAR_MEMBER_NOT_MATCH;
 					break;
 				case 1301:
-					errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_TIME_LIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_PVP_INVITEE_VALID;
 					break;
 				case 1302:
-					errCode = ProtoCmd.ErrorCode.ERR_ACTIVITY_CLOSED_DIRECT;
+					errCode = ProtoCmd.ErrorCode.ERR_CHAT_PVP_IN_TEAM;
 					break;
 				case 1321:
-					errCode = ProtoCmd.ErrorCode.ERR_BOWLING_INVALID_NPC_VALUE;
+					errCode = ProtoCmd.ErrorCode.ERR_TIME_LIMITED_GIFT_NOT_EXISTS;
 					break;
 				case 1331:
-					errCode = ProtoCmd.ErrorCode.ERR_FIXEDMINING_NOT_OPEN;
+					errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_FREE_REFRESH;
 					break;
 				case 1332:
-					errCode = ProtoCmd.ErrorCode.ERR_FIXEDMINING_NOT_ENOUGH;
+					errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_DOING;
 					break;
 				case 1333:
-					errCode = ProtoCmd.ErrorCode.ERR_FIXEDMINING_ALREADY_PICK;
+					errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_EXISTS;
 					break;
 				case 1334:
-					errCode = ProtoCmd.ErrorCode.ERR_FIXEDMINING_ALREADY_CLEAR;
+					errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_FINISH;
 					break;
 				case 1335:
-					errCode = ProtoCmd.ErrorCode.ERR_NEWFBAR_ATK_FAR;
+					errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NOT_FINISH;
 					break;
 				case 1336:
-					errCode = ProtoCmd.ErrorCode.ERR_NEWFBAR_OUT_OF_RANGE;
+					errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CANNOT_ACCEPT;
 					break;
 				case 1337:
-					errCode = ProtoCmd.ErrorCode.ERR_NEWFBAR_OVER_USE;
+					errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_CD;
 					break;
 				case 1338:
-					errCode = ProtoCmd.ErrorCode.ERR_NEWFBAR_BOT_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NUM_LIMIT;
 					break;
 				case 1339:
-					errCode = ProtoCmd.ErrorCode.ERR_FIXEDMINING_NOT_BEGIN;
+					errCode = ProtoCmd.ErrorCode.ERR_OFFER_REWARD_NO_LUCK_LEAF;
 					break;
 				case 1341:
-					errCode = ProtoCmd.ErrorCode.ERR_FIXEDMINING_ALREADY_MINING;
+					errCode = ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD;
 					break;
 				case 1342:
-					errCode = ProtoCmd.ErrorCode.ERR_FIXEDMINING_FINISH;
+					errCode = ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD;
 					break;
 				case 1343:
-					errCode = ProtoCmd.ErrorCode.ERR_FIXEDMINING_BELONGTO_DIFF_PLAYER;
+					errCode = ProtoCmd.ErrorCode.ERR_WORLDBOSS_RANK_REWARD_MUTI;
 					break;
 				case 1344:
-					errCode = ProtoCmd.ErrorCode.ERR_FIXEDMINING_PRE_CONTINUE;
+					errCode = ProtoCmd.ErrorCode.ERR_WORLDBOSS_LUCK_REWARD_MUTI;
 					break;
 				case 1350:
-					errCode = ProtoCmd.ErrorCode.ERR_COOKING_COOKINGING;
+					errCode = ProtoCmd.ErrorCode.ERR_RED_PACKET_NOT_EXISTS;
 					break;
 				case 1351:
-					errCode = ProtoCmd.ErrorCode.ERR_COOKING_COOKINGED;
+					errCode = ProtoCmd.ErrorCode.ERR_RED_PACKET_NUM_LIMIT;
 					break;
 				case 1352:
-					errCode = ProtoCmd.ErrorCode.ERR_COOKING_NO_MULTIPLE_RECIPE;
+					errCode = ProtoCmd.ErrorCode.ERR_RED_PACKET_NO_RED_PACKET;
 					break;
 				case 1353:
-					errCode = ProtoCmd.ErrorCode.ERR_COOKING_SKILL_LVL_NOT_MEET;
+					errCode = ProtoCmd.ErrorCode.ERR_RED_PACKET_GRABBED;
 					break;
 				case 1360:
-					errCode = ProtoCmd.ErrorCode.ERR_WEPBUYLIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NOT_EXISTS;
 					break;
 				case 1361:
-					errCode = ProtoCmd.ErrorCode.ERR_ITEMBUYLIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_IS_ACTIVE;
 					break;
 				case 1362:
-					errCode = ProtoCmd.ErrorCode.ERR_BULLETBUYLIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_CAN_NOT_ACTIVE;
 					break;
 				case 1363:
-					errCode = ProtoCmd.ErrorCode.ERR_NPCSTITEMBUYLIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_PRE_PET_ORDER_LIMIT;
 					break;
 				case 1364:
-					errCode = ProtoCmd.ErrorCode.ERR_NORMALITEMBUYLIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_LEVEL_LIMIT;
 					break;
 				case 1365:
-					errCode = ProtoCmd.ErrorCode.ERR_MAXBUYNUM;
+					errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_LIMIT;
 					break;
 				case 1366:
-					errCode = ProtoCmd.ErrorCode.ERR_SALETYPEITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_ORDER_MAX;
 					break;
 				case 1367:
-					errCode = ProtoCmd.ErrorCode.ERR_CARDBUYLIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_MYTHICAL_ANIMAL_NEED_LEVEL;
 					break;
 				case 1370:
-					errCode = ProtoCmd.ErrorCode.ERR_EXTRABAG_OPEN_ALREADY;
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGENOTSAME;
 					break;
 				case 1371:
-					errCode = ProtoCmd.ErrorCode.ERR_AUTOSELL_CANT_SELLITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STAGEFULL;
 					break;
 				case 1372:
-					errCode = ProtoCmd.ErrorCode.ERR_AUTOSELL_ISOPENED;
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_POSINVALID;
 					break;
 				case 1373:
-					errCode = ProtoCmd.ErrorCode.ERR_BOUNTY_QUEST_ALREADY_TAKE;
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPEINVALID;
 					break;
 				case 1374:
-					errCode = ProtoCmd.ErrorCode.ERR_BOUNTY_QUEST_NOT_OPEN;
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_TYPENOTSAME;
 					break;
 				case 1375:
-					errCode = ProtoCmd.ErrorCode.ERR_BOUNTY_QUEST_DONOT_TAKE;
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEFAILED;
 					break;
 				case 1376:
-					errCode = ProtoCmd.ErrorCode.ERR_BOUNTY_QUEST_NOT_COMPLETE;
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_STRENGTHENFULL;
 					break;
 				case 1377:
-					errCode = ProtoCmd.ErrorCode.ERR_NEWFBAR_QUEST;
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_ADVANCEMATERIALNOTENOUGH;
 					break;
 				case 1378:
-					errCode = ProtoCmd.ErrorCode.ERR_NEWFBAR_ENEMY_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_WERWOLFEQUIP_COMPOSEMATERIALNOTENOUGH;
 					break;
 				case 1380:
-					errCode = ProtoCmd.ErrorCode.ERR_INCOME_NONE_RECORD;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_NOT_EXISTS;
 					break;
 				case 1381:
-					errCode = ProtoCmd.ErrorCode.ERR_INCOME_NONE_REWARD;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_STEPUP_ITEM;
 					break;
 				case 1382:
-					errCode = ProtoCmd.ErrorCode.ERR_NO_GET_ZENY;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_BIND_ITEM;
 					break;
 				case 1383:
-					errCode = ProtoCmd.ErrorCode.ERR_NO_GET_TICKET;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_BING_LEVEL;
 					break;
 				case 1384:
-					errCode = ProtoCmd.ErrorCode.ERR_GET_REWARD_FAIL;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_ITEM;
 					break;
 				case 1385:
-					errCode = ProtoCmd.ErrorCode.ERR_TARGET_CANNT_BE_NEWFBAR_OBJ;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_FAIL;
 					break;
 				case 1386:
-					errCode = ProtoCmd.ErrorCode.ERR_QUEST_EXPLICITSERIALNUM;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_ADD_OFFLINE_EXP;
 					break;
 				case 1387:
-					errCode = ProtoCmd.ErrorCode.ERR_QUEST_UNFINISH_EXPLICITNUM;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_TRANFORM_LEVEL;
 					break;
 				case 1388:
-					errCode = ProtoCmd.ErrorCode.ERR_TARGET_CELL_MISSING;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_SAME_TYPE_HAVE;
 					break;
 				case 1389:
-					errCode = ProtoCmd.ErrorCode.ERR_INSUFFICIENT_SPACE_AROUND_TARGET;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_CREATE_FAIL;
 					break;
 				case 1390:
-					errCode = ProtoCmd.ErrorCode.ERR_MAP_INVISIBLE;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_LEVEL;
 					break;
 				case 1391:
-					errCode = ProtoCmd.ErrorCode.ERR_CANNT_FOUND_RAID_RPOGRESS;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_MAX_STEP;
 					break;
 				case 1392:
-					errCode = ProtoCmd.ErrorCode.ERR_ALREADY_FOUND_RAID_PROGRESS;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_FOUND;
 					break;
 				case 1393:
-					errCode = ProtoCmd.ErrorCode.ERR_NO_ENOUGH_TAKE_NUMBER;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_ITEM_NOT_ENOUGH;
 					break;
 				case 1394:
-					errCode = ProtoCmd.ErrorCode.ERR_RAID_PROGRESS_VER;
+					errCode = ProtoCmd.ErrorCode.ERR_MERCENARY_BATTLE_LEV;
 					break;
 				case 1400:
-					errCode = ProtoCmd.ErrorCode.ERR_NDICE_RF_VALUE_RANGE_ERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_FLOWER_NOT_FREE;
 					break;
 				case 1401:
-					errCode = ProtoCmd.ErrorCode.ERR_NDICE_RF_NOT_CLICKED_ON_CONTINUE;
+					errCode = ProtoCmd.ErrorCode.ERR_FLOWER_NO_FREE_COUNT;
 					break;
 				case 1402:
-					errCode = ProtoCmd.ErrorCode.ERR_NDICE_TARGET_ID_NOT_MATCH;
+					errCode = ProtoCmd.ErrorCode.ERR_FLOWER_NO_GIVE_NUM_LIMIT;
 					break;
 				case 1410:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILDASS_FULL_ENOUGH;
+					errCode = ProtoCmd.ErrorCode.ERR_GEM_CUT_INVALID;
 					break;
 				case 1411:
-					errCode = ProtoCmd.ErrorCode.ERR_GUILDASS_ASSSING;
+					errCode = ProtoCmd.ErrorCode.ERR_GEM_CUT_VALUE_LIMIT;
 					break;
 				case 1450:
-					errCode = ProtoCmd.ErrorCode.ERR_BOOTH_CRYSTAL_LIMIT;
+					errCode = ProtoCmd.ErrorCode.ERR_GAMETIMER_ORDER_NO_GUILD;
 					break;
 				case 1471:
-					errCode = ProtoCmd.ErrorCode.ERR_FACEMANAGER_LACK;
+					errCode = ProtoCmd.ErrorCode.ERR_WING_HAS_TRANSFORM;
 					break;
 				case 1500:
-					errCode = ProtoCmd.ErrorCode.ERR_MAIL_ADD_ITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_RANK_NO_REWARD;
 					break;
 				case 1551:
-					errCode = ProtoCmd.ErrorCode.ERR_FASHION_CANT_NPC_PRICE;
+					errCode = ProtoCmd.ErrorCode.ERR_ACCOUNT_NULL;
 					break;
 				case 1561:
-					errCode = ProtoCmd.ErrorCode.ERR_DIVORCE_TEAMING;
+					errCode = ProtoCmd.ErrorCode.ERR_TREASURE_NUM_INVALID;
 					break;
 				case 1562:
-					errCode = ProtoCmd.ErrorCode.ERR_DIVORCE_SESSING;
+					errCode = ProtoCmd.ErrorCode.ERR_TREASURE_ID_INVALID;
 					break;
 				case 1563:
-					errCode = ProtoCmd.ErrorCode.ERR_DIVORCE_LOVE;
+					errCode = ProtoCmd.ErrorCode.ERR_TREASURE_LEVEL_INVALID;
 					break;
 				case 1570:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIALSTATUS_HAS_MARRY;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_MARSFILE_ERROR;
 					break;
 				case 1571:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIALSTATUS_HAS_OTHER_SOCIAL_STATUS;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_MARS_BIZHONG_ERROR;
 					break;
 				case 1572:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIALSTATUS_HAS_NOT_MARRY;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_CREATE_LEVEL_ERROR;
 					break;
 				case 1573:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIALSTATUS_INVITEE_NOT_MARRY;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_CREATE_MILISTAGE_ERROR;
 					break;
 				case 1574:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIALSTATUS_INVITEE_HAS_MARRY;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_CREATE_PRESTIGE_ERROR;
 					break;
 				case 1575:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIALSTATUS_INVITEED;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_CREATE_ERROR;
 					break;
 				case 1576:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIALSTATUS_WAIT_INVITEE_REPLY;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_CLICK_PARAM_ERROR;
 					break;
 				case 1577:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIALSTATUS_NOT_INVITEED;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_OPTTYPE_ERROR;
 					break;
 				case 1578:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIALSTATUS_INVALID_ID;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_PRESTIGE_ERROR;
 					break;
 				case 1579:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIALSTATUS_DIVORCE_TEAMING;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_MATERIAL_ERROR;
 					break;
 				case 1580:
-					errCode = ProtoCmd.ErrorCode.ERR_SOCIALSTATUS_DIVORCE_SESSING;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_COST_MATERIAL_ERROR;
 					break;
 				case 1581:
-					errCode = ProtoCmd.ErrorCode.ERR_FASHIONMALL_CMD_ERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_LEVEL_ERROR;
 					break;
 				case 1582:
-					errCode = ProtoCmd.ErrorCode.ERR_FASHIONMALL_SERVER_ERROR;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_STEPS_ERROR;
 					break;
 				case 1583:
-					errCode = ProtoCmd.ErrorCode.ERR_TARGET_CHAR_HASCHARTER;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_MAT_COMP_TID_ERROR;
 					break;
 				case 1584:
-					errCode = ProtoCmd.ErrorCode.ERR_INDIGO_NOT_CHAR_REWARD;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_COUNT_ERROR;
 					break;
 				case 1585:
-					errCode = ProtoCmd.ErrorCode.ERR_INDIGO_NOT_ACC_REWARD;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_GUILD_WORSHIP_OPTTYPE_ERR;
 					break;
 				case 1586:
-					errCode = ProtoCmd.ErrorCode.ERR_ACCESSOR_NO_EXIST;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_LEVEL_ERROR;
 					break;
 				case 1587:
-					errCode = ProtoCmd.ErrorCode.ERR_ACCESSOR_COMPOSED;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_DIAMOND_ERR;
 					break;
 				case 1588:
-					errCode = ProtoCmd.ErrorCode.ERR_LACK_GALAXY_BINGO_ITEM;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_GUILD_ARES_ERROR;
 					break;
 				case 1589:
-					errCode = ProtoCmd.ErrorCode.ERR_LACK_PIECE_NUMBER;
+					errCode = ProtoCmd.ErrorCode.ERR_ARES_WORSHIP_ERR;
 					break;
 				default:
 					// ThrowEnumException throws, so execution never reaches the assignment to

@@ -19,7 +19,7 @@ public sealed partial class DTOSerializer : TypeModel
 		uint num = obj.playerid;
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		// Unknown fields captured on read are written back after the known ones, so a
@@ -85,7 +85,7 @@ public sealed partial class DTOSerializer : TypeModel
 		uint num = obj.playerid;
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -139,7 +139,7 @@ public sealed partial class DTOSerializer : TypeModel
 		uint num = obj.playerid;
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -194,19 +194,19 @@ public sealed partial class DTOSerializer : TypeModel
 		uint num = obj.item_baseid;
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		uint num2 = obj.item_num;
 		if (num2 != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num2, writer);
 		}
 		uint num3 = obj.money;
 		if (num3 != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num3, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -287,14 +287,14 @@ public sealed partial class DTOSerializer : TypeModel
 		uint num = obj.playerid;
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		// A zero ret is not written, so on read it leaves the target's existing ret unchanged.
 		uint num2 = obj.ret;
 		if (num2 != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num2, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -362,7 +362,7 @@ public sealed partial class DTOSerializer : TypeModel
 		uint num = obj.playerid;
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -416,7 +416,7 @@ public sealed partial class DTOSerializer : TypeModel
 		uint num = obj.playerid;
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -475,7 +475,7 @@ public sealed partial class DTOSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					uint current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(current, writer);
 				}
 			}
@@ -530,7 +530,7 @@ public sealed partial class DTOSerializer : TypeModel
 					// In the packed case, values are read until the block's length prefix is used
 					// up.
 					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						type.Add(reader.ReadUInt32());
 					}
@@ -556,13 +556,13 @@ public sealed partial class DTOSerializer : TypeModel
 		uint num = obj.time;
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		uint num2 = obj.rob_playerid;
 		if (num2 != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num2, writer);
 		}
 		string text = obj.rob_playername;
@@ -576,19 +576,19 @@ public sealed partial class DTOSerializer : TypeModel
 		uint num3 = obj.item_baseid;
 		if (num3 != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num3, writer);
 		}
 		uint num4 = obj.item_num;
 		if (num4 != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num4, writer);
 		}
 		uint num5 = obj.money;
 		if (num5 != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num5, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -716,7 +716,7 @@ public sealed partial class DTOSerializer : TypeModel
 		uint num = obj.count;
 		if (num != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		List<ProtoCmd.RobLogData> log_lst = obj.log_lst;

@@ -40,7 +40,7 @@ public sealed partial class DTOSerializer : TypeModel
         uint dir = value.dir;
         if (dir != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(dir, writer);
         }
         float speed = value.speed;
@@ -54,19 +54,19 @@ public sealed partial class DTOSerializer : TypeModel
         uint level = value.level;
         if (level != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(level, writer);
         }
         uint state = value.state;
         if (state != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(state, writer);
         }
         uint relation = value.relation;
         if (relation != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(relation, writer);
         }
         bool is_fighting = value.is_fighting;
@@ -74,7 +74,7 @@ public sealed partial class DTOSerializer : TypeModel
         // the default.
         if (is_fighting)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(is_fighting, writer);
         }
         ProtoCmd.MapPlayerData base_data = value.base_data;
@@ -117,7 +117,7 @@ public sealed partial class DTOSerializer : TypeModel
         uint vip_level = value.vip_level;
         if (vip_level != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(vip_level, writer);
         }
         byte[] guild_name = value.guild_name;
@@ -129,13 +129,13 @@ public sealed partial class DTOSerializer : TypeModel
         uint guild_post = value.guild_post;
         if (guild_post != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(guild_post, writer);
         }
         uint pvp_power = value.pvp_power;
         if (pvp_power != 0)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(pvp_power, writer);
         }
         List<ProtoCmd.MapMercenaryData> mercenary = value.mercenary;
@@ -167,7 +167,7 @@ public sealed partial class DTOSerializer : TypeModel
         uint used_title = value.used_title;
         if (used_title != 0)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(used_title, writer);
         }
         ProtoCmd.MapWerwolfEquipData werwolf_equip = value.werwolf_equip;
@@ -527,181 +527,181 @@ public sealed partial class DTOSerializer : TypeModel
         uint hp = value.hp;
         if(hp != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(hp, writer);
         }
         uint angry = value.angry;
         if(angry != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(angry, writer);
         }
         uint hp_max_absolute_value = value.hp_max_absolute_value;
         if(hp_max_absolute_value != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(hp_max_absolute_value, writer);
         }
         uint hp_max_attach_per = value.hp_max_attach_per;
         if(hp_max_attach_per != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(hp_max_attach_per, writer);
         }
         uint power_absolute_value = value.power_absolute_value;
         if(power_absolute_value != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(power_absolute_value, writer);
         }
         uint power_attach_per = value.power_attach_per;
         if(power_attach_per != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(power_attach_per, writer);
         }
         uint intell_absolute_value = value.intell_absolute_value;
         if(intell_absolute_value != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(intell_absolute_value, writer);
         }
         uint intell_attach_per = value.intell_attach_per;
         if(intell_attach_per != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(intell_attach_per, writer);
         }
         uint agile_absolute_value = value.agile_absolute_value;
         if(agile_absolute_value != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(agile_absolute_value, writer);
         }
         uint agile_attach_per = value.agile_attach_per;
         if(agile_attach_per != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(agile_attach_per, writer);
         }
         uint att_absolute_value = value.att_absolute_value;
         if(att_absolute_value != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(att_absolute_value, writer);
         }
         uint att_attach_per = value.att_attach_per;
         if(att_attach_per != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(att_attach_per, writer);
         }
         uint def_absolute_value = value.def_absolute_value;
         if(def_absolute_value != 0)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(def_absolute_value, writer);
         }
         uint def_attach_per = value.def_attach_per;
         if(def_attach_per != 0)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(def_attach_per, writer);
         }
         uint angry_max = value.angry_max;
         if(angry_max != 0)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(angry_max, writer);
         }
         uint fight = value.fight;
         if(fight != 0)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(fight, writer);
         }
         uint crit_level = value.crit_level;
         if(crit_level != 0)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(crit_level, writer);
         }
         uint dodge_level = value.dodge_level;
         if(dodge_level != 0)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(dodge_level, writer);
         }
         uint crit_prob_extra = value.crit_prob_extra;
         if(crit_prob_extra != 0)
         {
-            ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(crit_prob_extra, writer);
         }
         uint dodge_prob_extra = value.dodge_prob_extra;
         if(dodge_prob_extra != 0)
         {
-            ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(dodge_prob_extra, writer);
         }
         uint steal_health_per = value.steal_health_per;
         if(steal_health_per != 0)
         {
-            ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(steal_health_per, writer);
         }
         uint skill_damage_per_5 = value.skill_damage_per_5;
         if(skill_damage_per_5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(28, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(skill_damage_per_5, writer);
         }
         uint skill_damage_per_7 = value.skill_damage_per_7;
         if(skill_damage_per_7 != 0)
         {
-            ProtoWriter.WriteFieldHeader(29, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(skill_damage_per_7, writer);
         }
         uint skill_damage_per_8 = value.skill_damage_per_8;
         if(skill_damage_per_8 != 0)
         {
-            ProtoWriter.WriteFieldHeader(30, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(skill_damage_per_8, writer);
         }
         uint skill_damage_per_9 = value.skill_damage_per_9;
         if(skill_damage_per_9 != 0)
         {
-            ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(skill_damage_per_9, writer);
         }
         uint hp_max = value.hp_max;
         if(hp_max != 0)
         {
-            ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(hp_max, writer);
         }
         uint atk_damage_per = value.atk_damage_per;
         if(atk_damage_per != 0)
         {
-            ProtoWriter.WriteFieldHeader(33, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(atk_damage_per, writer);
         }
         uint def_damage_per = value.def_damage_per;
         if(def_damage_per != 0)
         {
-            ProtoWriter.WriteFieldHeader(35, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(def_damage_per, writer);
         }
         uint luck = value.luck;
         if(luck != 0)
         {
-            ProtoWriter.WriteFieldHeader(37, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(luck, writer);
         }
         uint pierce = value.pierce;
         if(pierce != 0)
         {
-            ProtoWriter.WriteFieldHeader(38, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(pierce, writer);
         }
         float luck_rate_extra = value.luck_rate_extra;
@@ -721,52 +721,52 @@ public sealed partial class DTOSerializer : TypeModel
         uint moon_init = value.moon_init;
         if(moon_init != 0)
         {
-            ProtoWriter.WriteFieldHeader(41, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(moon_init, writer);
         }
         uint moon_factor = value.moon_factor;
         if(moon_factor != 0)
         {
-            ProtoWriter.WriteFieldHeader(42, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(moon_factor, writer);
         }
         uint transform_time = value.transform_time;
         if(transform_time != 0)
         {
-            ProtoWriter.WriteFieldHeader(43, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(43, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(transform_time, writer);
         }
         ProtoCmd.CampType camp = value.camp;
         // CampTypeInner is treated as the default and never written, so it costs no bytes and a
         // missing field 44 means CampTypeInner. The Inner case inside the switch is never reached
         // from this branch.
-        if(camp != ProtoCmd.CampType.CampTypeInner)
+        if(camp != ProtoCmd.CampType.CampType_Challenger)
         {
-            ProtoWriter.WriteFieldHeader(44, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(44, WireType.Variant, writer);
             // Each enum member is mapped explicitly to its wire number, Inner 1 through Monster 7,
             // so reordering the C# enum does not change the bytes. For example, CampTypeAlone is
             // always written as 3.
             switch(camp)
             {
-                case ProtoCmd.CampType.CampTypeInner:
+                case ProtoCmd.CampType.CampType_Challenger:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ProtoCmd.CampType.CampTypeUniverse:
+                case ProtoCmd.CampType.CampType_Accepter:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ProtoCmd.CampType.CampTypeAlone:
+                case ProtoCmd.CampType.CampType_Neutral:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ProtoCmd.CampType.CampTypeJapan:
+                case ProtoCmd.CampType.CampType_Safety:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ProtoCmd.CampType.CampTypeKorean:
+                case ProtoCmd.CampType.CampType_Entire:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ProtoCmd.CampType.CampTypeSalvation:
+                case ProtoCmd.CampType.CampType_Team:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case ProtoCmd.CampType.CampTypeMonster:
+                case ProtoCmd.CampType.CampType_Guild:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
                 // Any camp value outside the seven named members throws. The field header has
@@ -779,19 +779,19 @@ public sealed partial class DTOSerializer : TypeModel
         uint hp_sum_per = value.hp_sum_per;
         if(hp_sum_per != 0)
         {
-            ProtoWriter.WriteFieldHeader(45, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(45, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(hp_sum_per, writer);
         }
         uint atk_sum_per = value.atk_sum_per;
         if(atk_sum_per != 0)
         {
-            ProtoWriter.WriteFieldHeader(46, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(46, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(atk_sum_per, writer);
         }
         uint def_sum_per = value.def_sum_per;
         if(def_sum_per != 0)
         {
-            ProtoWriter.WriteFieldHeader(47, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(47, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(def_sum_per, writer);
         }
         // Unknown fields held from an earlier read are written back after the known fields, so

@@ -1,6 +1,6 @@
 using ProtoCmd;
 
-public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills a FightProp from the reader, field by field, until ReadFieldHeader returns 0 at the
@@ -507,25 +507,25 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         switch (enumValue)
                         {
                             case 1:
-                                fieldValue = CampType.CAMP_TYPE_GAIA;
+                                fieldValue = CampType.CampType_Challenger;
                                 break;
                             case 2:
-                                fieldValue = CampType.CAMP_TYPE_ALLOW;
+                                fieldValue = CampType.CampType_Accepter;
                                 break;
                             case 3:
-                                fieldValue = CampType.CAMP_TYPE_ALLOW_ATTACK;
+                                fieldValue = CampType.CampType_Neutral;
                                 break;
                             case 4:
-                                fieldValue = CampType.CAMP_TYPE_ENEMY;
+                                fieldValue = CampType.CampType_Safety;
                                 break;
                             case 5:
-                                fieldValue = CampType.CAMP_TYPE_MASTER;
+                                fieldValue = CampType.CampType_Entire;
                                 break;
                             case 6:
-                                fieldValue = CampType.CAMP_TYPE_GOBLIN;
+                                fieldValue = CampType.CampType_Team;
                                 break;
                             case 7:
-                                fieldValue = CampType.CAMP_TYPE_ENEMY_ALLOW;
+                                fieldValue = CampType.CampType_Guild;
                                 break;
                             default:
                                 // An unmapped camp value throws here and is not stored as
@@ -630,7 +630,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                 // The header is (field << 3) | wire type. For field 1 as a varint that is 1 * 8 +
                 // 0 = 8, a single byte. The number and the wire type must match what the reader
                 // expects for this field.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -641,7 +641,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 // Field 2 gives the header 2 * 8 = 16. Headers stay at one byte up to field 15,
                 // since 15 * 8 = 120 is still below 128.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -650,7 +650,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.electrical_att;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -659,7 +659,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.poison_att;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -668,7 +668,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.ice_def;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -677,7 +677,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.fire_def;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -686,7 +686,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.electrical_def;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -695,7 +695,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.poison_def;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -704,7 +704,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.ice_abnormal;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -713,7 +713,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.fire_abnormal;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -722,7 +722,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.electrical_abnormal;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -731,7 +731,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.poison_abnormal;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -740,7 +740,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.incPhyDamagePer;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -749,7 +749,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.reducePhyDamagePer;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -760,7 +760,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 // From field 16 on, the header needs two bytes: 16 * 8 = 128, which is encoded as
                 // 0x80 0x01.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -769,7 +769,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.incMpDamagePer;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -778,7 +778,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.reduceMpDamagePer;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -787,7 +787,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.luckDamagePer;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -796,7 +796,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.missIceAbnormalPer;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
                 // Missing-abnormal percentages are sent as plain uint32 values. Any scale applied
                 // to them is up to the reader on the other side.
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
@@ -807,7 +807,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.missFireAbnormalPer;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -816,7 +816,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.missEleAbnormalPer;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -825,7 +825,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.missPoisonAbnormalPer;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -834,7 +834,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.missAllAbnormalPer;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -845,7 +845,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 // The percentage fields from 24 to 31 follow the same zero-skip rule as the flat
                 // values above them.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -854,7 +854,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.fire_att_per;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -863,7 +863,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.electrical_att_per;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -872,7 +872,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.poison_att_per;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -881,7 +881,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.ice_def_per;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -890,7 +890,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.fire_def_per;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -899,7 +899,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.electrical_def_per;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }
@@ -908,7 +908,7 @@ public sealed class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var fieldValue = cache.poison_def_per;
             if (fieldValue != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, dest);
             }
         }

@@ -353,7 +353,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint npc_id = obj.npc_id;
       if (npc_id != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(npc_id, writer);
       }
     } catch {
@@ -362,7 +362,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint max_hp = obj.max_hp;
       if (max_hp != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(max_hp, writer);
       }
     } catch {
@@ -371,7 +371,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint att = obj.att;
       if (att != 0) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(att, writer);
       }
     } catch {
@@ -380,7 +380,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint def = obj.def;
       if (def != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(def, writer);
       }
     } catch {
@@ -433,7 +433,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint level = obj.level;
       if (level != 0) {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(level, writer);
       }
     } catch {
@@ -442,7 +442,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint type = obj.type;
       if (type != 0) {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(type, writer);
       }
     } catch {
@@ -451,7 +451,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint delay = obj.delay;
       if (delay != 0) {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(delay, writer);
       }
     } catch {
@@ -460,7 +460,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint wave_id = obj.wave_id;
       if (wave_id != 0) {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(wave_id, writer);
       }
     } catch {
@@ -478,7 +478,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint trigger_type = obj.trigger_type;
       if (trigger_type != 0) {
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(trigger_type, writer);
       }
     } catch {
@@ -487,7 +487,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint event_id = obj.event_id;
       if (event_id != 0) {
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(event_id, writer);
       }
     } catch {
@@ -514,7 +514,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint fight = obj.fight;
       if (fight != 0) {
-        ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(fight, writer);
       }
     } catch {
@@ -769,7 +769,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint id = obj.id;
       // id is written without a zero check, so id 0 is always sent explicitly.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(id, writer);
     } catch {
       throw;
@@ -777,7 +777,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       bool is_inner = obj.is_inner;
       // is_inner is always written, so false travels on the wire as 0 rather than being omitted.
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(is_inner, writer);
     } catch {
       throw;
@@ -787,7 +787,7 @@ public sealed partial class DTOSerializer : TypeModel {
       // is_leader is written only when true. A reader merging into an existing Organize whose
       // is_leader is true therefore keeps true when the sender had false.
       if (is_leader) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(is_leader, writer);
       }
     } catch {
@@ -863,7 +863,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint room_id = obj.room_id;
       if (room_id != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(room_id, writer);
       }
     } catch {
@@ -872,7 +872,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint fbid = obj.fbid;
       if (fbid != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(fbid, writer);
       }
     } catch {
@@ -881,7 +881,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint max_player_num = obj.max_player_num;
       if (max_player_num != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(max_player_num, writer);
       }
     } catch {
@@ -890,7 +890,7 @@ public sealed partial class DTOSerializer : TypeModel {
     try {
       uint curr_player_num = obj.curr_player_num;
       if (curr_player_num != 0) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(curr_player_num, writer);
       }
     } catch {
@@ -900,7 +900,7 @@ public sealed partial class DTOSerializer : TypeModel {
       uint ispass = obj.ispass;
       // ispass is a uint, not a bool, so values other than 0 and 1 go on the wire unchanged.
       if (ispass != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(ispass, writer);
       }
     } catch {

@@ -18,11 +18,11 @@ public sealed partial class DTOSerializer : TypeModel
             uint c = a.id;
             // Zero is the default and is not sent. On read, an absent field 1 leaves id at 0, so
             // the value still round-trips.
-            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoWriter.WriteUInt32(c, b); }
+            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteUInt32(c, b); }
         }
         { // time
             uint c = a.time;
-            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, b); ProtoWriter.WriteUInt32(c, b); }
+            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteUInt32(c, b); }
         }
         // Unknown fields captured on read are written after the known ones. This lets messages
         // from a newer schema pass through unchanged.
@@ -61,34 +61,34 @@ public sealed partial class DTOSerializer : TypeModel
         if (((object)a).GetType() != (object)typeof(ProtoCmd.DoingAchievementData)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.DoingAchievementData), ((object)a).GetType());
         { // id
             uint c = a.id;
-            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoWriter.WriteUInt32(c, b); }
+            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteUInt32(c, b); }
         }
         { // type
             uint c = a.type;
-            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, b); ProtoWriter.WriteUInt32(c, b); }
+            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteUInt32(c, b); }
         }
         { // value
             uint c = a.value;
-            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, b); ProtoWriter.WriteUInt32(c, b); }
+            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoWriter.WriteUInt32(c, b); }
         }
         { // condition
             uint c = a.condition;
-            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, b); ProtoWriter.WriteUInt32(c, b); }
+            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); ProtoWriter.WriteUInt32(c, b); }
         }
         { // status
             AchievementStatus c = a.status;
             // The zero value of the enum is skipped like a zero uint. The reader then leaves
             // status at its default, so a zero status round-trips without a field 5 on the wire.
-            if (c != (AchievementStatus)(0)) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            if (c != (AchievementStatus)(0)) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
                 switch(c)
                 {
-                    case AchievementStatus.UN_ACTIVE:
+                    case AchievementStatus.AchievementStatus_NotActive:
                         ProtoWriter.WriteInt32((int)(0), b);
                         break;
-                    case AchievementStatus.ACTIVE:
+                    case AchievementStatus.AchievementStatus_Active:
                         ProtoWriter.WriteInt32((int)(1), b);
                         break;
-                    case AchievementStatus.FINISHED:
+                    case AchievementStatus.AchievementStatus_Taken:
                         ProtoWriter.WriteInt32((int)(2), b);
                         break;
                     default:
@@ -101,22 +101,22 @@ public sealed partial class DTOSerializer : TypeModel
         }
         { // reward_type
             AchievementRewardType c = a.reward_type;
-            if (c != (AchievementRewardType)(0)) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            if (c != (AchievementRewardType)(0)) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
                 switch(c)
                 {
-                    case AchievementRewardType.NONE:
+                    case AchievementRewardType.AchievementRewardType_None:
                         ProtoWriter.WriteInt32((int)(0), b);
                         break;
-                    case AchievementRewardType.ZENY:
+                    case AchievementRewardType.AchievementRewardType_Money:
                         ProtoWriter.WriteInt32((int)(1), b);
                         break;
-                    case AchievementRewardType.MONEY:
+                    case AchievementRewardType.AchievementRewardType_Diamond:
                         ProtoWriter.WriteInt32((int)(2), b);
                         break;
-                    case AchievementRewardType.ITEM:
+                    case AchievementRewardType.AchievementRewardType_Honor:
                         ProtoWriter.WriteInt32((int)(3), b);
                         break;
-                    case AchievementRewardType.GUILD_MONEY:
+                    case AchievementRewardType.AchievementRewardType_Pet:
                         // The wire codes are not contiguous: GUILD_MONEY is sent as 6, not 4.
                         // Codes 4 and 5 have no member, and the reader rejects them. Keep this
                         // table in step with the switch in Read.
@@ -132,7 +132,7 @@ public sealed partial class DTOSerializer : TypeModel
         }
         { // reward_value
             uint c = a.reward_value;
-            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, b); ProtoWriter.WriteUInt32(c, b); }
+            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, b); ProtoWriter.WriteUInt32(c, b); }
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -166,9 +166,9 @@ public sealed partial class DTOSerializer : TypeModel
                 { int c = b.ReadInt32();
                   switch (c)
                   {
-                    case 0: tmpstatus6 = AchievementStatus.UN_ACTIVE; break;
-                    case 1: tmpstatus6 = AchievementStatus.ACTIVE; break;
-                    case 2: tmpstatus6 = AchievementStatus.FINISHED; break;
+                    case 0: tmpstatus6 = AchievementStatus.AchievementStatus_NotActive; break;
+                    case 1: tmpstatus6 = AchievementStatus.AchievementStatus_Active; break;
+                    case 2: tmpstatus6 = AchievementStatus.AchievementStatus_Taken; break;
                     // Unknown status codes throw instead of being stored as raw numbers, so a
                     // DoingAchievementData never holds an undefined status.
                     default: b.ThrowEnumException(typeof(AchievementStatus), c); break;
@@ -183,11 +183,11 @@ public sealed partial class DTOSerializer : TypeModel
                 { int c = b.ReadInt32();
                   switch (c)
                   {
-                    case 0: tmpreward_type7 = AchievementRewardType.NONE; break;
-                    case 1: tmpreward_type7 = AchievementRewardType.ZENY; break;
-                    case 2: tmpreward_type7 = AchievementRewardType.MONEY; break;
-                    case 3: tmpreward_type7 = AchievementRewardType.ITEM; break;
-                    case 6: tmpreward_type7 = AchievementRewardType.GUILD_MONEY; break;
+                    case 0: tmpreward_type7 = AchievementRewardType.AchievementRewardType_None; break;
+                    case 1: tmpreward_type7 = AchievementRewardType.AchievementRewardType_Money; break;
+                    case 2: tmpreward_type7 = AchievementRewardType.AchievementRewardType_Diamond; break;
+                    case 3: tmpreward_type7 = AchievementRewardType.AchievementRewardType_Honor; break;
+                    case 6: tmpreward_type7 = AchievementRewardType.AchievementRewardType_Pet; break;
                     // Only 0, 1, 2, 3 and 6 are accepted. For example, a reward_type of 4 from the
                     // wire throws here.
                     default: b.ThrowEnumException(typeof(AchievementRewardType), c); break;
@@ -369,7 +369,7 @@ public sealed partial class DTOSerializer : TypeModel
         if (((object)a).GetType() != (object)typeof(ProtoCmd.TakenAchievementRewardClientCmd)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.TakenAchievementRewardClientCmd), ((object)a).GetType());
         { // id
             uint c = a.id;
-            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoWriter.WriteUInt32(c, b); }
+            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteUInt32(c, b); }
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -396,7 +396,7 @@ public sealed partial class DTOSerializer : TypeModel
         { // ret
             uint c = a.ret;
             // A ret of 0 is not sent, so a reader cannot tell an explicit 0 from an absent field.
-            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoWriter.WriteUInt32(c, b); }
+            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteUInt32(c, b); }
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -505,7 +505,7 @@ public sealed partial class DTOSerializer : TypeModel
             uint c = a.element_id;
             // An element_id of 0 is not written. The receiver sees an empty message and reads
             // element_id as 0.
-            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoWriter.WriteUInt32(c, b); }
+            if (c != (uint)0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteUInt32(c, b); }
         }
         ProtoWriter.AppendExtensionData(a, b);
     }

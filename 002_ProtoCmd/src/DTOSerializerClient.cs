@@ -87,7 +87,7 @@ public sealed partial class DTOSerializer : TypeModel
 							SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
 							// Each element is read into a fresh instance, so no state carries over
 							// between entries.
-							MapNpcItemData NpcLocalItem = Read(null, reader);
+							MapNpcItemData NpcLocalItem = Read((MapNpcItemData)null, reader);
 							ProtoReader.EndSubItem(subItemToken, reader);
 							NpcLocalListobj.Add(NpcLocalItem);
 						}
@@ -111,7 +111,7 @@ public sealed partial class DTOSerializer : TypeModel
 						{
 							List<MapNpcItemData> ItemLocalListobj = _itemlocal;
 							SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-							MapNpcItemData ItemLocalItem = Read(null, reader);
+							MapNpcItemData ItemLocalItem = Read((MapNpcItemData)null, reader);
 							ProtoReader.EndSubItem(subItemToken, reader);
 							ItemLocalListobj.Add(ItemLocalItem);
 						}
@@ -152,7 +152,7 @@ public sealed partial class DTOSerializer : TypeModel
 		{
 			// The header byte for field 1 as a varint is (1 << 3) | 0 = 0x08. A value of 300 then
 			// follows as the two bytes 0xAC 0x02.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -216,7 +216,7 @@ public sealed partial class DTOSerializer : TypeModel
 		// An errCode of 0 is never sent, so a receiver sees 0 whenever the field is absent.
 		if((val = obj.errCode) != (uint)0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -245,7 +245,7 @@ public sealed partial class DTOSerializer : TypeModel
 						{
 							List<MapNpc> npcdatasListobj = _npcdatas;
 							SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-							MapNpc npcdatasItem = Read(null, reader);
+							MapNpc npcdatasItem = Read((MapNpc)null, reader);
 							ProtoReader.EndSubItem(subItemToken, reader);
 							npcdatasListobj.Add(npcdatasItem);
 						}
@@ -289,12 +289,12 @@ public sealed partial class DTOSerializer : TypeModel
 		// id and result are each written only when they are non-zero, in ascending field order.
 		if((val = obj.id) != (uint)0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		if((val = obj.result) != (uint)0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -353,7 +353,7 @@ public sealed partial class DTOSerializer : TypeModel
 		// The type field is omitted when it is 0.
 		if((val = obj.type) != (uint)0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -402,7 +402,7 @@ public sealed partial class DTOSerializer : TypeModel
 		// A mapid of 0 is indistinguishable from a missing mapid on the receiving side.
 		if((val = obj.mapid) != (uint)0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -450,12 +450,12 @@ public sealed partial class DTOSerializer : TypeModel
 		uint val;
 		if((val = obj.mapid) != (uint)0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		if((val = obj.errCode) != (uint)0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -515,17 +515,17 @@ public sealed partial class DTOSerializer : TypeModel
 		// carries no page field at all.
 		if((val = obj.level_id) != (uint)0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		if((val = obj.page) != (uint)0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		if((val = obj.pagenum) != (uint)0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -593,7 +593,7 @@ public sealed partial class DTOSerializer : TypeModel
 		uint val;
 		if((val = obj.room_id) != (uint)0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		// Players are written after room_id, each as a separate length-delimited entry under field
@@ -646,7 +646,7 @@ public sealed partial class DTOSerializer : TypeModel
 						{
 							List<TeamPlayerData> playerlistListobj = _playerlist;
 							SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-							TeamPlayerData playerlistItem = Read(null, reader);
+							TeamPlayerData playerlistItem = Read((TeamPlayerData)null, reader);
 							ProtoReader.EndSubItem(subItemToken, reader);
 							playerlistListobj.Add(playerlistItem);
 						}
@@ -679,12 +679,12 @@ public sealed partial class DTOSerializer : TypeModel
 		uint val;
 		if((val = obj.page) != (uint)0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		if((val = obj.pagenum) != (uint)0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(val, writer);
 		}
 		// Each room is a nested message containing its own nested player entries. That gives two
@@ -751,7 +751,7 @@ public sealed partial class DTOSerializer : TypeModel
 						{
 							List<MulteFbInfoClientCmd> multeFbInfoListobj = _multeFbInfo;
 							SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-							MulteFbInfoClientCmd multeFbInfoItem = Read(null, reader);
+							MulteFbInfoClientCmd multeFbInfoItem = Read((MulteFbInfoClientCmd)null, reader);
 							ProtoReader.EndSubItem(subItemToken, reader);
 							multeFbInfoListobj.Add(multeFbInfoItem);
 						}

@@ -143,7 +143,7 @@ public sealed partial class DTOSerializer: TypeModel
     // instance already held, which for a new one is zero.
     if (num != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -303,7 +303,7 @@ public sealed partial class DTOSerializer: TypeModel
                while (enumerator.MoveNext())
                {
                  uint value = enumerator.Current;
-                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                  global::ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
                }
        }
@@ -313,7 +313,7 @@ public sealed partial class DTOSerializer: TypeModel
     // absent field.
     if (boolean)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(boolean, dest);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -353,7 +353,7 @@ public sealed partial class DTOSerializer: TypeModel
           // Packed form: all varints inside the block are read until its length is used up, then
           // EndSubItem checks the block was consumed exactly.
           global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+          while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
             local.Add(source.ReadUInt32());
           ProtoBuf.ProtoReader.EndSubItem(token, source);
           break;
@@ -395,7 +395,7 @@ public sealed partial class DTOSerializer: TypeModel
     uint num = instance.guild_id;
     if (num != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -477,7 +477,7 @@ public sealed partial class DTOSerializer: TypeModel
     uint num = instance.player_id;
     if (num != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
     }
     byte[] buffer = instance.player_name;
@@ -548,13 +548,13 @@ public sealed partial class DTOSerializer: TypeModel
     uint num = instance.guild_id;
     if (num != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
     }
     bool boolean = instance.agree;
     if (boolean)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(boolean, dest);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -708,13 +708,13 @@ public sealed partial class DTOSerializer: TypeModel
     uint num1 = instance.skill_level;
     if (num1 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
     }
     uint num2 = instance.pvp_power;
     if (num2 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -777,7 +777,7 @@ public sealed partial class DTOSerializer: TypeModel
     uint num = instance.skill_id;
     if (num != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -20,18 +20,18 @@ public sealed partial class DTOSerializer : TypeModel
         var field_0 = self.state;
         // The enum field is only written when it is not W_UNDEFINED. A message in that state
         // carries no field 1, and the reader keeps its default.
-        if (field_0 != ProtoCmd.WarGroupState.W_UNDEFINED){
+        if (field_0 != ProtoCmd.WarGroupState.WarGroupState_NULL){
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // The wire numbers are spelled out per member rather than cast. Reordering or
             // renumbering the C# enum does not change the bytes sent, and any value outside these
             // five throws.
             switch (field_0) {
             default: ProtoWriter.ThrowEnumException(dest, field_0); break;
-            case ProtoCmd.WarGroupState.W_UNDEFINED: ProtoWriter.WriteInt32((int)0, dest); break;
-            case ProtoCmd.WarGroupState.W_CLOSED: ProtoWriter.WriteInt32((int)1, dest); break;
-            case ProtoCmd.WarGroupState.W_SIGNUP: ProtoWriter.WriteInt32((int)2, dest); break;
-            case ProtoCmd.WarGroupState.W_READY: ProtoWriter.WriteInt32((int)3, dest); break;
-            case ProtoCmd.WarGroupState.W_FIGHT: ProtoWriter.WriteInt32((int)4, dest); break;
+            case ProtoCmd.WarGroupState.WarGroupState_NULL: ProtoWriter.WriteInt32((int)0, dest); break;
+            case ProtoCmd.WarGroupState.WarGroupState_Ready: ProtoWriter.WriteInt32((int)1, dest); break;
+            case ProtoCmd.WarGroupState.WarGroupState_Fight: ProtoWriter.WriteInt32((int)2, dest); break;
+            case ProtoCmd.WarGroupState.WarGroupState_Reward: ProtoWriter.WriteInt32((int)3, dest); break;
+            case ProtoCmd.WarGroupState.WarGroupState_Destory: ProtoWriter.WriteInt32((int)4, dest); break;
             }
         }
         var field_1 = self.modify;
@@ -89,11 +89,11 @@ public sealed partial class DTOSerializer : TypeModel
                 // An enum number the client does not know throws instead of being kept as
                 // extension data. A newer server state therefore fails the whole read.
                 default: source.ThrowEnumException(typeof(ProtoCmd.WarGroupState), value); break;
-                case 0: new_field_0 = ProtoCmd.WarGroupState.W_UNDEFINED; break;
-                case 1: new_field_0 = ProtoCmd.WarGroupState.W_CLOSED; break;
-                case 2: new_field_0 = ProtoCmd.WarGroupState.W_SIGNUP; break;
-                case 3: new_field_0 = ProtoCmd.WarGroupState.W_READY; break;
-                case 4: new_field_0 = ProtoCmd.WarGroupState.W_FIGHT; break;
+                case 0: new_field_0 = ProtoCmd.WarGroupState.WarGroupState_NULL; break;
+                case 1: new_field_0 = ProtoCmd.WarGroupState.WarGroupState_Ready; break;
+                case 2: new_field_0 = ProtoCmd.WarGroupState.WarGroupState_Fight; break;
+                case 3: new_field_0 = ProtoCmd.WarGroupState.WarGroupState_Reward; break;
+                case 4: new_field_0 = ProtoCmd.WarGroupState.WarGroupState_Destory; break;
             }
             instance.state = new_field_0;
             continue;

@@ -1,6 +1,5 @@
 #pragma warning disable 1591, 0612, 3021
-namespace Cmd
-{
+using ProtoCmd;
 	using ProtoBuf;
 	using ProtoBuf.Meta;
 	using System;
@@ -58,7 +57,7 @@ namespace Cmd
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// Passing null makes Read build a fresh PlayerBaseData for each entry, so
 						// entries never share one object.
-						global::ProtoCmd.PlayerBaseData item = Cmd.DTOSerializer.Read((global::ProtoCmd.PlayerBaseData)null, source);
+						global::ProtoCmd.PlayerBaseData item = Read((global::ProtoCmd.PlayerBaseData)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						recommend_friend.Add(item);
 					}
@@ -103,7 +102,7 @@ namespace Cmd
 			{
 				// The header byte for field 1 with varint wire type is (1 << 3) | 0 = 0x08. A
 				// playerid of 300 then takes two more bytes, 0xAC 0x02.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(playerid, dest);
 			}
 			// Unknown fields kept from an earlier Read go out after the known ones, so a message
@@ -158,19 +157,19 @@ namespace Cmd
 			// plus a zero length.
 			if (goods_id != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(goods_id, dest);
 			}
 			uint goods_num = instance.goods_num;
 			if (goods_num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(goods_num, dest);
 			}
 			uint thisid = instance.thisid;
 			if (thisid != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(thisid, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -248,7 +247,7 @@ namespace Cmd
 					// StartSubItem opens the length-prefixed block, and EndSubItem closes it once
 					// the item's bytes are written.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item = list[i], dest);
-					Cmd.DTOSerializer.Write(item, dest);
+					Write(item, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -257,7 +256,7 @@ namespace Cmd
 			uint monster = instance.monster;
 			if (monster != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(monster, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -289,7 +288,7 @@ namespace Cmd
 					do
 					{
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						global::ProtoCmd.GainGoodsData item = Cmd.DTOSerializer.Read((global::ProtoCmd.GainGoodsData)null, source);
+						global::ProtoCmd.GainGoodsData item = Read((global::ProtoCmd.GainGoodsData)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						lostitem.Add(item);
 					}
@@ -341,7 +340,7 @@ namespace Cmd
 					global::ProtoCmd.AttrInfo item;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item = list[i], dest);
-					Cmd.DTOSerializer.Write(item, dest);
+					Write(item, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -385,7 +384,7 @@ namespace Cmd
 					do
 					{
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						global::ProtoCmd.AttrInfo item = Cmd.DTOSerializer.Read((global::ProtoCmd.AttrInfo)null, source);
+						global::ProtoCmd.AttrInfo item = Read((global::ProtoCmd.AttrInfo)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						attrs.Add(item);
 					}
@@ -416,7 +415,7 @@ namespace Cmd
 					global::ProtoCmd.AttrInfo item;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item = list[i], dest);
-					Cmd.DTOSerializer.Write(item, dest);
+					Write(item, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -456,7 +455,7 @@ namespace Cmd
 					do
 					{
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						global::ProtoCmd.AttrInfo item = Cmd.DTOSerializer.Read((global::ProtoCmd.AttrInfo)null, source);
+						global::ProtoCmd.AttrInfo item = Read((global::ProtoCmd.AttrInfo)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						attrs.Add(item);
 					}
@@ -487,7 +486,7 @@ namespace Cmd
 				for (int i = 0; i < list.Count; i = checked(i + 1))
 				{
 					uint value;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteUInt32(value = list[i], dest);
 				}
 			}
@@ -531,7 +530,7 @@ namespace Cmd
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// HasSubValue stops at the end of the packed block. Each key is a varint
 						// of one to five bytes, so keys 5 and 300 packed fill a block of 3 bytes.
-						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 						{
 							keys.Add(source.ReadUInt32());
 						}
@@ -574,7 +573,7 @@ namespace Cmd
 					global::ProtoCmd.AttrInfo item;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item = list[i], dest);
-					Cmd.DTOSerializer.Write(item, dest);
+					Write(item, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -614,7 +613,7 @@ namespace Cmd
 					do
 					{
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						global::ProtoCmd.AttrInfo item = Cmd.DTOSerializer.Read((global::ProtoCmd.AttrInfo)null, source);
+						global::ProtoCmd.AttrInfo item = Read((global::ProtoCmd.AttrInfo)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						attrs.Add(item);
 					}
@@ -639,12 +638,12 @@ namespace Cmd
 			uint error = instance.error;
 			// error is written even when 0, so every encoded reply carries field 1. levelid below
 			// is dropped when 0.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(error, dest);
 			uint levelid = instance.levelid;
 			if (levelid != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(levelid, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -740,7 +739,7 @@ namespace Cmd
 			}
 			// id is always written, even when 0.
 			uint id = instance.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
 			uint num = instance.num;
 			// num is left out when it is 1, not 0, so a request for one unit writes only field 1.
@@ -748,7 +747,7 @@ namespace Cmd
 			// if the type itself defaults num to 1.
 			if (num != 1)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -804,14 +803,14 @@ namespace Cmd
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.RspVipRightsBuyCmd), instance.GetType());
 			}
 			uint id = instance.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
 			uint num = instance.num;
 			// Unlike the request, the response omits num when it is 0. The two types do not share
 			// the same skipped value.
 			if (num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -860,5 +859,4 @@ namespace Cmd
 			return instance;
 		}
 	}
-}
 #pragma warning restore 1591, 0612, 3021

@@ -1,5 +1,3 @@
-#if UNITY_ANDROID || UNITY_IPHONE
-namespace DTOSerializer {
 	public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 		private static global::ProtoCmd.StoryData Read(global::ProtoCmd.StoryData instance, ProtoBuf.ProtoReader reader) {
 			int field;
@@ -288,34 +286,34 @@ namespace DTOSerializer {
 			if(obj.state != default(global::ProtoCmd.QuestState)) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				switch (obj.state) {
-					case ProtoCmd.QuestState.QuestState_canAccept: 
+					case ProtoCmd.QuestState.QUEST_STATE_NONE: 
 						ProtoBuf.ProtoWriter.WriteInt32(0, writer); 
 						break;
-					case ProtoCmd.QuestState.QuestState_doing: 
+					case ProtoCmd.QuestState.QUEST_STATE_UNACCEPTED: 
 						ProtoBuf.ProtoWriter.WriteInt32(1, writer); 
 						break;
-					case ProtoCmd.QuestState.QuestState_pass: 
+					case ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(2, writer); 
 						break;
-					case ProtoCmd.QuestState.Quest_Abandon: 
+					case ProtoCmd.QuestState.QUEST_STATE_ACCEPT_COMPLETED: 
 						ProtoBuf.ProtoWriter.WriteInt32(3, writer); 
 						break;
-					case ProtoCmd.QuestState.QuestState_complete: 
+					case ProtoCmd.QuestState.QUEST_STATE_ACCEPT_UNCOMMIT: 
 						ProtoBuf.ProtoWriter.WriteInt32(4, writer); 
 						break;
-					case ProtoCmd.QuestState.QuestState_update: 
+					case ProtoCmd.QuestState.QUEST_STATE_NO_EXIST: 
 						ProtoBuf.ProtoWriter.WriteInt32(5, writer); 
 						break;
-					case ProtoCmd.QuestState.QuestState_activity_dailyLimit: 
+					case ProtoCmd.QuestState.QUEST_STATE_COMMIT_COMPLETED: 
 						ProtoBuf.ProtoWriter.WriteInt32(6, writer); 
 						break;
-					case ProtoCmd.QuestState.QuestState_reputation_limit: 
+					case ProtoCmd.QuestState.QUEST_STATE_FELLOW_COMPLETED: 
 						ProtoBuf.ProtoWriter.WriteInt32(7, writer); 
 						break;
-					case ProtoCmd.QuestState.QuestState_monthLimit: 
+					case ProtoCmd.QuestState.QUEST_STATE_LIMIT_END: 
 						ProtoBuf.ProtoWriter.WriteInt32(8, writer); 
 						break;
-					case ProtoCmd.QuestState.QuestState_canAccession: 
+					case ProtoCmd.QuestState.QUEST_STATE_SEVEN_LOCK: 
 						ProtoBuf.ProtoWriter.WriteInt32(9, writer); 
 						break;
 					default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.state); break;
@@ -335,16 +333,16 @@ namespace DTOSerializer {
 						if (instance == null) { instance = new global::ProtoCmd.RefreshQuestStateQuestClientCmd(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
 						int stateValue = reader.ReadInt32();
 						switch (stateValue) {
-							case 0: instance.state = ProtoCmd.QuestState.QuestState_canAccept; break;
-							case 1: instance.state = ProtoCmd.QuestState.QuestState_doing; break;
-							case 2: instance.state = ProtoCmd.QuestState.QuestState_pass; break;
-							case 3: instance.state = ProtoCmd.QuestState.Quest_Abandon; break;
-							case 4: instance.state = ProtoCmd.QuestState.QuestState_complete; break;
-							case 5: instance.state = ProtoCmd.QuestState.QuestState_update; break;
-							case 6: instance.state = ProtoCmd.QuestState.QuestState_activity_dailyLimit; break;
-							case 7: instance.state = ProtoCmd.QuestState.QuestState_reputation_limit; break;
-							case 8: instance.state = ProtoCmd.QuestState.QuestState_monthLimit; break;
-							case 9: instance.state = ProtoCmd.QuestState.QuestState_canAccession; break;
+							case 0: instance.state = ProtoCmd.QuestState.QUEST_STATE_NONE; break;
+							case 1: instance.state = ProtoCmd.QuestState.QUEST_STATE_UNACCEPTED; break;
+							case 2: instance.state = ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH; break;
+							case 3: instance.state = ProtoCmd.QuestState.QUEST_STATE_ACCEPT_COMPLETED; break;
+							case 4: instance.state = ProtoCmd.QuestState.QUEST_STATE_ACCEPT_UNCOMMIT; break;
+							case 5: instance.state = ProtoCmd.QuestState.QUEST_STATE_NO_EXIST; break;
+							case 6: instance.state = ProtoCmd.QuestState.QUEST_STATE_COMMIT_COMPLETED; break;
+							case 7: instance.state = ProtoCmd.QuestState.QUEST_STATE_FELLOW_COMPLETED; break;
+							case 8: instance.state = ProtoCmd.QuestState.QUEST_STATE_LIMIT_END; break;
+							case 9: instance.state = ProtoCmd.QuestState.QUEST_STATE_SEVEN_LOCK; break;
 							default: reader.ThrowEnumException(typeof(ProtoCmd.QuestState), stateValue); break;
 						}
 						continue;
@@ -418,5 +416,3 @@ namespace DTOSerializer {
 			return instance;
 		}
 	}
-}
-#endif

@@ -2,7 +2,6 @@ using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
 using ProtoCmd;
-namespace DTOSerializer {
 	public sealed partial class DTOSerializer : TypeModel {
 		/// <summary>
 		/// Writes one ChatPrivateClientCmd as a sequence of protobuf fields, numbered 1 to 10 in
@@ -741,4 +740,3 @@ namespace DTOSerializer {
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
-}

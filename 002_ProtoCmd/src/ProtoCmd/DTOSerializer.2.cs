@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using scg = global::System.Collections.Generic;
-namespace ProtoCmd {
+using ProtoCmd;
     
     public sealed partial class DTOSerializer : TypeModel {
     
@@ -124,14 +124,14 @@ namespace ProtoCmd {
                 // A zero id is skipped, and the reader then leaves id at its default zero, so zero
                 // round-trips even though it is never sent.
                 if (__value != default(global::System.UInt32)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt32(__value, dest);
                 }
             }
             {
                 var __value = instance.finish_time;
                 if (__value != default(global::System.UInt32)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt32(__value, dest);
                 }
             }
@@ -197,7 +197,7 @@ namespace ProtoCmd {
                 // against the number of gift entries.
                 var __value = instance.count;
                 if (__value != default(global::System.UInt32)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt32(__value, dest);
                 }
             }
@@ -354,7 +354,7 @@ namespace ProtoCmd {
             {
                 var __value = instance.id;
                 if (__value != default(global::System.UInt32)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt32(__value, dest);
                 }
             }
@@ -410,43 +410,43 @@ namespace ProtoCmd {
                 // Only a trigger type other than TagOut writes field 1. When the field is absent,
                 // the reader leaves trigger_type as the new instance holds it, so both sides must
                 // agree on that value for a round trip to keep it.
-                if (__value != global::ProtoCmd.TriggerType.TagOut) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                if (__value != global::ProtoCmd.TriggerType.TriggerType_Sys) {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     // The wire numbers are fixed per member and do not come from the enum's own
                     // values. If a member is added or reordered, this table and the matching table
                     // in Read must change together, or the two sides will decode a different
                     // member.
                     switch (__value) {
     
-                    case global::ProtoCmd.TriggerType.TagReact: {
+                    case global::ProtoCmd.TriggerType.TriggerType_None: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 0    , dest);
                         break;
                     }
-                    case global::ProtoCmd.TriggerType.TagGuardrobe: {
+                    case global::ProtoCmd.TriggerType.TriggerType_PassFB: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 1    , dest);
                         break;
                     }
-                    case global::ProtoCmd.TriggerType.TagGarden: {
+                    case global::ProtoCmd.TriggerType.TriggerType_Level: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 2    , dest);
                         break;
                     }
-                    case global::ProtoCmd.TriggerType.TagDrama: {
+                    case global::ProtoCmd.TriggerType.TriggerType_FBFail: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 3    , dest);
                         break;
                     }
-                    case global::ProtoCmd.TriggerType.TagBuy: {
+                    case global::ProtoCmd.TriggerType.TriggerType_FinishTask: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 4    , dest);
                         break;
                     }
-                    case global::ProtoCmd.TriggerType.TagIn: {
+                    case global::ProtoCmd.TriggerType.TriggerType_VIPLevel: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 5    , dest);
                         break;
                     }
-                    case global::ProtoCmd.TriggerType.TagOut: {
+                    case global::ProtoCmd.TriggerType.TriggerType_Sys: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 6    , dest);
                         break;
                     }
-                    case global::ProtoCmd.TriggerType.ActivityParty: {
+                    case global::ProtoCmd.TriggerType.TriggerType_Max: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 7    , dest);
                         break;
                     }
@@ -467,70 +467,70 @@ namespace ProtoCmd {
                 // is skipped depends on the enum declaration, not on the wire numbers below. For
                 // example, NONE goes out as 15 only when it is not the default.
                 if (__value != default(global::ProtoCmd.SysTriggerType)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     switch (__value) {
     
-                    case global::ProtoCmd.SysTriggerType.LevelChange: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_None: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 0    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.FightPowerChange: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_Reform: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 1    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.NewUserLogined: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_WeaponStrengthen: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 2    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.Vip21Change: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_GemstoneAdvance: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 3    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.ExpDungeonPassed: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_SkillUpgrade: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 4    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.ArchivePassed: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_WashEdge: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 5    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.AchievementPassed: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_CardUpgrade: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 6    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.ExpChange: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_PetActive: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 7    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.ExpStatusChange: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_WingAdvance: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 8    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.ExpDungeonOpenInstance: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_RuneUpgrade: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 9    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.ExpDungeonCloseInstance: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_MilitaryRankPromote: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 10    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.ExpDungeonTeleport: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_MercenaryUpgrade: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 11    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.ExpDungeonFinished: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_WerewolfCompound: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 12    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.ExpRelaod: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_GoldTransfer: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 13    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.ExpSameScene: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_MythicalAnimalInherit: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 14    , dest);
                         break;
                     }
-                    case global::ProtoCmd.SysTriggerType.NONE: {
+                    case global::ProtoCmd.SysTriggerType.SysTriggerType_MythicalAnimalEvolve: {
                         ProtoBuf.ProtoWriter.WriteInt32((int) 15    , dest);
                         break;
                     }
@@ -569,35 +569,35 @@ namespace ProtoCmd {
                     switch (__value) {
     
                     case (int)0: {
-                        instance.trigger_type = global::ProtoCmd.TriggerType.TagReact;
+                        instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_None;
                         break;
                     }
                     case (int)1: {
-                        instance.trigger_type = global::ProtoCmd.TriggerType.TagGuardrobe;
+                        instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_PassFB;
                         break;
                     }
                     case (int)2: {
-                        instance.trigger_type = global::ProtoCmd.TriggerType.TagGarden;
+                        instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_Level;
                         break;
                     }
                     case (int)3: {
-                        instance.trigger_type = global::ProtoCmd.TriggerType.TagDrama;
+                        instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_FBFail;
                         break;
                     }
                     case (int)4: {
-                        instance.trigger_type = global::ProtoCmd.TriggerType.TagBuy;
+                        instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_FinishTask;
                         break;
                     }
                     case (int)5: {
-                        instance.trigger_type = global::ProtoCmd.TriggerType.TagIn;
+                        instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_VIPLevel;
                         break;
                     }
                     case (int)6: {
-                        instance.trigger_type = global::ProtoCmd.TriggerType.TagOut;
+                        instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_Sys;
                         break;
                     }
                     case (int)7: {
-                        instance.trigger_type = global::ProtoCmd.TriggerType.ActivityParty;
+                        instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_Max;
                         break;
                     }
                     default: {
@@ -621,67 +621,67 @@ namespace ProtoCmd {
                     switch (__value) {
     
                     case (int)0: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.LevelChange;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_None;
                         break;
                     }
                     case (int)1: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.FightPowerChange;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_Reform;
                         break;
                     }
                     case (int)2: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.NewUserLogined;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_WeaponStrengthen;
                         break;
                     }
                     case (int)3: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.Vip21Change;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_GemstoneAdvance;
                         break;
                     }
                     case (int)4: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.ExpDungeonPassed;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_SkillUpgrade;
                         break;
                     }
                     case (int)5: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.ArchivePassed;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_WashEdge;
                         break;
                     }
                     case (int)6: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.AchievementPassed;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_CardUpgrade;
                         break;
                     }
                     case (int)7: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.ExpChange;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_PetActive;
                         break;
                     }
                     case (int)8: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.ExpStatusChange;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_WingAdvance;
                         break;
                     }
                     case (int)9: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.ExpDungeonOpenInstance;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_RuneUpgrade;
                         break;
                     }
                     case (int)10: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.ExpDungeonCloseInstance;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_MilitaryRankPromote;
                         break;
                     }
                     case (int)11: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.ExpDungeonTeleport;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_MercenaryUpgrade;
                         break;
                     }
                     case (int)12: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.ExpDungeonFinished;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_WerewolfCompound;
                         break;
                     }
                     case (int)13: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.ExpRelaod;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_GoldTransfer;
                         break;
                     }
                     case (int)14: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.ExpSameScene;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_MythicalAnimalInherit;
                         break;
                     }
                     case (int)15: {
-                        instance.sys_type = global::ProtoCmd.SysTriggerType.NONE;
+                        instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_MythicalAnimalEvolve;
                         break;
                     }
                     default: {
@@ -721,7 +721,7 @@ namespace ProtoCmd {
             {
                 var __value = instance.id;
                 if (__value != default(global::System.UInt32)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt32(__value, dest);
                 }
             }
@@ -775,14 +775,14 @@ namespace ProtoCmd {
             {
                 var __value = instance.id;
                 if (__value != default(global::System.UInt32)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt32(__value, dest);
                 }
             }
             {
                 var __value = instance.finish_time;
                 if (__value != default(global::System.UInt32)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt32(__value, dest);
                 }
             }
@@ -844,7 +844,7 @@ namespace ProtoCmd {
             {
                 var __value = instance.count;
                 if (__value != default(global::System.UInt32)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt32(__value, dest);
                 }
             }
@@ -865,7 +865,7 @@ namespace ProtoCmd {
                 var __value = instance.is_new;
                 // The boolean field 3 is written only when is_new is false.
                 if (!__value) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteBoolean(__value, dest);
                 }
             }
@@ -874,4 +874,3 @@ namespace ProtoCmd {
     
         #pragma warning restore 1591, 0612, 3021
     }
-}

@@ -1,5 +1,4 @@
-namespace ProtoCmd
-{
+using ProtoCmd;
   using pb = global::ProtoBuf;
   using pbc = global::ProtoBuf.Meta;
   using scg = global::System.Collections.Generic;
@@ -449,43 +448,43 @@ namespace ProtoCmd
         // Read, or one side rejects it.
         switch(__i_fld0)
         {
-        case global::ProtoCmd.RankType.RankLevel:
+        case global::ProtoCmd.RankType.RankType_None:
           pb::ProtoWriter.WriteInt32((int)0, dest);
           break;
-        case global::ProtoCmd.RankType.RankForce:
+        case global::ProtoCmd.RankType.RankType_Battle:
           pb::ProtoWriter.WriteInt32((int)1, dest);
           break;
-        case global::ProtoCmd.RankType.RankCharm:
+        case global::ProtoCmd.RankType.RankType_PvP:
           pb::ProtoWriter.WriteInt32((int)2, dest);
           break;
-        case global::ProtoCmd.RankType.RankGold:
+        case global::ProtoCmd.RankType.RankType_EndlessTower:
           pb::ProtoWriter.WriteInt32((int)3, dest);
           break;
-        case global::ProtoCmd.RankType.RankSchool:
+        case global::ProtoCmd.RankType.RankType_LocalEndlessTower:
           pb::ProtoWriter.WriteInt32((int)4, dest);
           break;
-        case global::ProtoCmd.RankType.RankFriend:
+        case global::ProtoCmd.RankType.RankType_DailyRecharge:
           pb::ProtoWriter.WriteInt32((int)5, dest);
           break;
-        case global::ProtoCmd.RankType.RankRefining:
+        case global::ProtoCmd.RankType.RankType_DailyConsume:
           pb::ProtoWriter.WriteInt32((int)6, dest);
           break;
-        case global::ProtoCmd.RankType.RankPVP:
+        case global::ProtoCmd.RankType.RankType_WeekRecharge:
           pb::ProtoWriter.WriteInt32((int)7, dest);
           break;
-        case global::ProtoCmd.RankType.RankRecharge:
+        case global::ProtoCmd.RankType.RankType_WingLevel:
           pb::ProtoWriter.WriteInt32((int)8, dest);
           break;
-        case global::ProtoCmd.RankType.RankMarry:
+        case global::ProtoCmd.RankType.RankType_OrangeEdge:
           pb::ProtoWriter.WriteInt32((int)9, dest);
           break;
-        case global::ProtoCmd.RankType.RankMvpScore:
+        case global::ProtoCmd.RankType.RankType_BlessDiamond:
           pb::ProtoWriter.WriteInt32((int)10, dest);
           break;
-        case global::ProtoCmd.RankType.RankFlushMan:
+        case global::ProtoCmd.RankType.RankType_Belief:
           pb::ProtoWriter.WriteInt32((int)11, dest);
           break;
-        case global::ProtoCmd.RankType.RankMaleView:
+        case global::ProtoCmd.RankType.RankType_AresLevel:
           pb::ProtoWriter.WriteInt32((int)12, dest);
           break;
         default:
@@ -534,43 +533,43 @@ namespace ProtoCmd
           switch(___2)
           {
           case 0:
-            __i0 = global::ProtoCmd.RankType.RankLevel;
+            __i0 = global::ProtoCmd.RankType.RankType_None;
             break;
           case 1:
-            __i0 = global::ProtoCmd.RankType.RankForce;
+            __i0 = global::ProtoCmd.RankType.RankType_Battle;
             break;
           case 2:
-            __i0 = global::ProtoCmd.RankType.RankCharm;
+            __i0 = global::ProtoCmd.RankType.RankType_PvP;
             break;
           case 3:
-            __i0 = global::ProtoCmd.RankType.RankGold;
+            __i0 = global::ProtoCmd.RankType.RankType_EndlessTower;
             break;
           case 4:
-            __i0 = global::ProtoCmd.RankType.RankSchool;
+            __i0 = global::ProtoCmd.RankType.RankType_LocalEndlessTower;
             break;
           case 5:
-            __i0 = global::ProtoCmd.RankType.RankFriend;
+            __i0 = global::ProtoCmd.RankType.RankType_DailyRecharge;
             break;
           case 6:
-            __i0 = global::ProtoCmd.RankType.RankRefining;
+            __i0 = global::ProtoCmd.RankType.RankType_DailyConsume;
             break;
           case 7:
-            __i0 = global::ProtoCmd.RankType.RankPVP;
+            __i0 = global::ProtoCmd.RankType.RankType_WeekRecharge;
             break;
           case 8:
-            __i0 = global::ProtoCmd.RankType.RankRecharge;
+            __i0 = global::ProtoCmd.RankType.RankType_WingLevel;
             break;
           case 9:
-            __i0 = global::ProtoCmd.RankType.RankMarry;
+            __i0 = global::ProtoCmd.RankType.RankType_OrangeEdge;
             break;
           case 10:
-            __i0 = global::ProtoCmd.RankType.RankMvpScore;
+            __i0 = global::ProtoCmd.RankType.RankType_BlessDiamond;
             break;
           case 11:
-            __i0 = global::ProtoCmd.RankType.RankFlushMan;
+            __i0 = global::ProtoCmd.RankType.RankType_Belief;
             break;
           case 12:
-            __i0 = global::ProtoCmd.RankType.RankMaleView;
+            __i0 = global::ProtoCmd.RankType.RankType_AresLevel;
             break;
           default:
             source.ThrowEnumException(typeof(global::ProtoCmd.RankType), ___2);
@@ -838,4 +837,3 @@ namespace ProtoCmd
     }
     
   }
-}

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta {
+using ProtoCmd;
     public sealed partial class DTOSerializer : TypeModel {
         /// <summary>
         /// Reads a GmNoticeCondition field by field until the reader reports no more headers
@@ -81,7 +81,7 @@ namespace ProtoBuf.Meta {
                 // A field header is (field << 3) | wire type. For field 1 as a varint that is 8,
                 // which fits in one byte. Varint values take 7 bits per byte, so an id of 300
                 // costs 2 bytes and one of 127 costs 1 byte.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop1, writer);
             }
             byte[] prop2 = (byte[])obj.notice;
@@ -95,44 +95,44 @@ namespace ProtoBuf.Meta {
             uint prop3 = (uint)obj.times;
             if (prop3 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop3, writer);
             }
             uint prop4 = (uint)obj.sendtimes;
             if (prop4 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop4, writer);
             }
             uint prop5 = (uint)obj.begtime;
             if (prop5 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop5, writer);
             }
             uint prop6 = (uint)obj.createtime;
             if (prop6 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop6, writer);
             }
             uint prop7 = (uint)obj.interval;
             if (prop7 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop7, writer);
             }
             uint prop8 = (uint)obj.status;
             if (prop8 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop8, writer);
             }
             List<uint> prop9 = (List<uint>)obj.srvid;
             // Each element is written as its own field 9 entry, not as one packed block. A
             // 3-element list costs three headers of 72 ((9 << 3) | 0) plus three varints. An empty
             // or null list writes nothing at all.
-            if (prop9 != null) { var t = prop9; foreach (uint val in t) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteUInt32(val, writer); } }
+            if (prop9 != null) { var t = prop9; foreach (uint val in t) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(val, writer); } }
 
             // Unknown fields kept from an earlier read are emitted after the known ones, so a
             // round trip does not lose them.
@@ -213,7 +213,7 @@ namespace ProtoBuf.Meta {
                             // Inside a packed block, values are read until the declared length is
                             // used up. EndSubItem must run to restore the outer message's limits;
                             // skipping it would misread every later field.
-                            ProtoBuf.SubItemToken oldValue24 = ProtoBuf.ProtoReader.StartSubItem(reader); while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) { oldValue4.Add(reader.ReadUInt32()); } ProtoBuf.ProtoReader.EndSubItem(oldValue24, reader);
+                            ProtoBuf.SubItemToken oldValue24 = ProtoBuf.ProtoReader.StartSubItem(reader); while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) { oldValue4.Add(reader.ReadUInt32()); } ProtoBuf.ProtoReader.EndSubItem(oldValue24, reader);
                         }
                         break;
 
@@ -237,7 +237,7 @@ namespace ProtoBuf.Meta {
             uint prop1 = (uint)obj.id;
             if (prop1 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop1, writer);
             }
             byte[] prop2 = (byte[])obj.name;
@@ -249,19 +249,19 @@ namespace ProtoBuf.Meta {
             uint prop3 = (uint)obj.grade;
             if (prop3 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop3, writer);
             }
             uint prop4 = (uint)obj.status;
             if (prop4 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop4, writer);
             }
             uint prop5 = (uint)obj.optypes;
             if (prop5 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop5, writer);
             }
 
@@ -328,19 +328,19 @@ namespace ProtoBuf.Meta {
             uint prop2 = (uint)obj.begtime;
             if (prop2 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop2, writer);
             }
             uint prop3 = (uint)obj.endtime;
             if (prop3 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop3, writer);
             }
             uint prop4 = (uint)obj.type;
             if (prop4 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop4, writer);
             }
 
@@ -395,31 +395,31 @@ namespace ProtoBuf.Meta {
             uint prop1 = (uint)obj.id;
             if (prop1 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop1, writer);
             }
             uint prop2 = (uint)obj.type;
             if (prop2 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop2, writer);
             }
             uint prop3 = (uint)obj.subtype;
             if (prop3 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop3, writer);
             }
             uint prop4 = (uint)obj.time;
             if (prop4 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop4, writer);
             }
             uint prop5 = (uint)obj.charid;
             if (prop5 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop5, writer);
             }
             byte[] prop6 = (byte[])obj.account;
@@ -461,7 +461,7 @@ namespace ProtoBuf.Meta {
             uint prop12 = (uint)obj.ret;
             if (prop12 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop12, writer);
             }
 
@@ -563,13 +563,13 @@ namespace ProtoBuf.Meta {
             uint prop2 = (uint)obj.career;
             if (prop2 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop2, writer);
             }
             uint prop3 = (uint)obj.level;
             if (prop3 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop3, writer);
             }
             byte[] prop4 = (byte[])obj.remark;
@@ -583,7 +583,7 @@ namespace ProtoBuf.Meta {
             ulong prop5 = (ulong)obj.endtime;
             if (prop5 != default(ulong))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt64(prop5, writer);
             }
 
@@ -646,7 +646,7 @@ namespace ProtoBuf.Meta {
             uint prop1 = (uint)obj.id;
             if (prop1 != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop1, writer);
             }
             byte[] prop2 = (byte[])obj.name;
@@ -659,5 +659,4 @@ namespace ProtoBuf.Meta {
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
