@@ -18,10 +18,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
             ProtoWriter.WriteString(password, writer);
         }
         ProtoCmd.LoginReturn retCode = obj.ret_code;
-        // ret_code equal to typeLogin is treated as the default and is left off the wire, so a
+        // ret_code equal to LOGON_RETURN_ACCOUNTSUCCESS is treated as the default and is left off the wire, so a
         // reader that gets no field 3 keeps whatever ret_code the object already holds. Changing
         // this default also changes which value is never sent.
-        if (ProtoCmd.LoginReturn.LOGIN_RET_LOGINED != retCode) {
+        if (ProtoCmd.LoginReturn.LOGON_RETURN_ACCOUNTSUCCESS != retCode) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (retCode) {
                 // Each case writes the enum's own integer value, so the wire number follows the

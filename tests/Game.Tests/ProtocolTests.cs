@@ -85,8 +85,7 @@ public class ProtocolTests
     [Fact]
     public void EveryKeyedTypeGoesThroughTheSerializerAndBack()
     {
-        var known = (Dictionary<Type, int>)typeof(DTOSerializer)
-            .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        var known = Known();
         Assert.Equal(1086, known.Count);
         var failures = new List<string>();
         foreach (var type in known.OrderBy(k => k.Value).Select(k => k.Key))
@@ -104,17 +103,52 @@ public class ProtocolTests
         Assert.True(failures.Count == 0, failures.Count + " types fail:\n" + string.Join("\n", failures));
     }
 
-    [Fact]
-    public void AnEnumGoesOnTheWireAsItsNumberAndAnUnknownNumberIsRejected()
+    static Dictionary<Type, int> Known() => (Dictionary<Type, int>)typeof(DTOSerializer)
+        .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
+    // The number field n carries in data, or null when it is absent.
+    static long? WireNumber(byte[] data, int n)
     {
-        // ErrorCode 1583 is the varint AF 0C after the header of field 1 (08).
-        var cmd = new RecoverSkillLearnTimeClientCmd { ret = (ErrorCode)1583 };
-        Assert.True(Enum.IsDefined(typeof(ErrorCode), cmd.ret));
-        Assert.Equal(new byte[] { 0x08, 0xAF, 0x0C }, Bytes(cmd));
-        Assert.Equal(cmd.ret, ((RecoverSkillLearnTimeClientCmd)Parse(new byte[] { 0x08, 0xAF, 0x0C }, cmd.GetType())).ret);
-        // 39 is a gap in the error numbers: no member stands for it.
+        long? found = null;
+        using (var ms = new MemoryStream(data))
+        using (var r = new ProtoReader(ms, Model, null))
+        {
+            int f;
+            while ((f = r.ReadFieldHeader()) > 0)
+                if (f == n) found = r.ReadInt64(); else r.SkipField();
+        }
+        return found;
+    }
+
+    [Fact]
+    public void EveryEnumMemberGoesOnTheWireAsItsNumberAndAnUnknownNumberIsRejected()
+    {
+        var failures = new List<string>();
+        foreach (var type in Known().Keys.Where(t => !t.IsEnum))
+            foreach (var p in Members(type).Where(p => p.PropertyType.IsEnum && p.CanWrite))
+            {
+                int n = p.GetCustomAttribute<ProtoMemberAttribute>().Tag;
+                var fresh = p.GetValue(Activator.CreateInstance(type));
+                foreach (var v in Enum.GetValues(p.PropertyType))
+                {
+                    var dto = Activator.CreateInstance(type);
+                    p.SetValue(dto, v);
+                    try
+                    {
+                        var data = Bytes(dto);
+                        long? wire = WireNumber(data, n);
+                        if (wire != null ? wire != Convert.ToInt64(v) : v.Equals(fresh) == false)
+                            failures.Add(type.Name + "." + p.Name + " " + v + " went as " + wire);
+                        else if (!v.Equals(p.GetValue(Parse(data, type))))
+                            failures.Add(type.Name + "." + p.Name + " " + v + " came back as " + p.GetValue(Parse(data, type)));
+                    }
+                    catch (Exception e) { failures.Add(type.Name + "." + p.Name + " " + v + ": " + e.Message); }
+                }
+            }
+        Assert.True(failures.Count == 0, failures.Count + " fail:\n" + string.Join("\n", failures.Take(100)));
+        // 39 is a gap in the error numbers: no member stands for it, and reading it fails.
         Assert.False(Enum.IsDefined(typeof(ErrorCode), 39));
-        Assert.Throws<ProtoException>(() => Parse(new byte[] { 0x08, 39 }, cmd.GetType()));
+        Assert.Throws<ProtoException>(() => Parse(new byte[] { 0x08, 39 }, typeof(RecoverSkillLearnTimeClientCmd)));
     }
 
     [Fact]
