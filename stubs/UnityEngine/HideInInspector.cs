@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.HideInInspector: keeps a field out of the editor's inspector.
+using System;
+
+namespace UnityEngine
+{
+	[AttributeUsage(AttributeTargets.Field)]
+	public sealed class HideInInspector : Attribute
+	{
+	}
+}

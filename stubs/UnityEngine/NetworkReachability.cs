@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.NetworkReachability: whether the device can reach the network.
+namespace UnityEngine
+{
+	public enum NetworkReachability
+	{
+		NotReachable,
+		ReachableViaCarrierDataNetwork,
+		ReachableViaLocalAreaNetwork
+	}
+}
