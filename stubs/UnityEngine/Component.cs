@@ -25,6 +25,12 @@ namespace UnityEngine
 			else base.SetNameInternal(value);
 		}
 
+		// The Unity 4 shortcuts to the object's parts.
+		public Renderer renderer => m_GameObject.GetComponent<Renderer>();
+		public Collider collider => m_GameObject.GetComponent<Collider>();
+		public Animation animation => m_GameObject.GetComponent<Animation>();
+		public Camera camera => m_GameObject.GetComponent<Camera>();
+
 		public T GetComponent<T>() => m_GameObject.GetComponent<T>();
 		public Component GetComponent(Type type) => m_GameObject.GetComponent(type);
 		public Component GetComponent(string type) => m_GameObject.GetComponent(type);

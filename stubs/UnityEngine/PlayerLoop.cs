@@ -6,12 +6,14 @@
 //   PlayerLoop.PlayerPrefsFile      file where PlayerPrefs keeps its keys (null: kept in memory only).
 //   PlayerLoop.PersistentDataPath   Application.persistentDataPath (default: the PlayerPrefs file's folder).
 //   PlayerLoop.Platform             Application.platform (default: the player of this machine's OS).
+//   PlayerLoop.ScreenWidth/Height   Screen.width/height (default 1136 x 640, the size the game's UI is laid out for).
 //   PlayerLoop.RunFrame(dt)         runs one frame of dt seconds (scaled by Time.timeScale for game time):
 //                                   Start of new scripts, FixedUpdate, Update, Invoke timers, coroutines
 //                                   (yield null / WaitForSeconds / a Coroutine or IEnumerator), LateUpdate, OnGUI,
 //                                   WaitForEndOfFrame coroutines, then the Destroy calls due (OnDisable/OnDestroy).
 //   PlayerLoop.QuitRequested        true once Application.Quit was called (OnApplicationQuit is sent that frame).
 //   PlayerLoop.Logged               event raised with each Debug.Log* line (it also goes to standard output).
+//   PlayerLoop.SetMouse(pos, held)  the mouse that Input reports from now on (the machine has no touch screen).
 //   PlayerLoop.Reset()              destroys every object (OnDisable/OnDestroy) and clears time, timers, coroutines,
 //                                   the quit flag and loaded assets; the settings above stay.
 // Awake (and OnEnable) run inside AddComponent when the object is active, else when it is activated; an exception in
@@ -66,6 +68,9 @@ namespace UnityEngine
 			set => s_Platform = value;
 		}
 
+		public static int ScreenWidth { get; set; } = 1136;
+		public static int ScreenHeight { get; set; } = 640;
+
 		public static bool QuitRequested { get; private set; }
 
 		public static event Action<LogType, string> Logged;
@@ -77,6 +82,8 @@ namespace UnityEngine
 		}
 
 		internal static void RequestQuit() { QuitRequested = true; }
+
+		public static void SetMouse(Vector3 position, bool leftButtonHeld) => Input.SetMouse(position, leftButtonHeld);
 
 		public static void RunFrame(float deltaTime)
 		{
@@ -108,6 +115,7 @@ namespace UnityEngine
 			RunCoroutines(true);
 			s_InEndOfFrame = false;
 			RunPendingDestroy();
+			Input.EndFrame();
 			if (QuitRequested && !s_QuitSent)
 			{
 				s_QuitSent = true;
@@ -134,6 +142,7 @@ namespace UnityEngine
 			s_FixedTime = 0f;
 			QuitRequested = false;
 			Time.Reset();
+			Input.Reset();
 			Resources.Clear();
 			PlayerPrefs.SetFile(PlayerPrefs.s_File);
 		}
@@ -179,6 +188,17 @@ namespace UnityEngine
 					Transform t = go.transform.Find(name);
 					if (t != null && t.gameObject.activeInHierarchy) return t.gameObject;
 				}
+			}
+			return null;
+		}
+
+		internal static Camera FindCamera(string tag)
+		{
+			foreach (GameObject go in s_GameObjects)
+			{
+				if (!go.activeInHierarchy || !go.CompareTag(tag)) continue;
+				Camera cam = go.GetComponent<Camera>();
+				if (cam != null && cam.enabled) return cam;
 			}
 			return null;
 		}

@@ -1,0 +1,21 @@
+// Namespaces that the scripts import and that hold nothing in this code (their types are elsewhere or unused):
+// one empty declaration each, so the using lines resolve.
+namespace CampDefine { }
+namespace CommonMethod { }
+namespace DataCenter { }
+namespace DataTable { }
+namespace Engine { }
+namespace Engine.Utility { }
+namespace EngineX.UnityUtil { }
+namespace GameBase.Audio { }
+namespace GameBase.Dialog { }
+namespace GameBase.FSM { }
+namespace GameBase.LifeTime { }
+namespace GameCmd { }
+namespace Games.GlobeDefine { }
+namespace Games.MapObj { }
+namespace GCGame { }
+namespace GCGame.Table { }
+namespace JTMsgBox { }
+namespace Module.Log { }
+namespace ProtoTable { }
