@@ -178,6 +178,13 @@ namespace UnityEngine
 			}
 		}
 
+		// Calls the named method on the scripts of this object and of all its children.
+		public void BroadcastMessage(string methodName, object value = null)
+		{
+			SendMessage(methodName, value);
+			foreach (Transform child in m_Transform.m_Children.ToArray()) child.gameObject.BroadcastMessage(methodName, value);
+		}
+
 		// Finds an active object by name, or by path ("/Root/Child") from the top of the hierarchy.
 		public static GameObject Find(string name) => PlayerLoop.Find(name);
 	}

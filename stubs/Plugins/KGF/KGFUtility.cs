@@ -1,0 +1,17 @@
+// Stand-in for the KGF (Kolmich) utility class: small helpers on objects and collections.
+using System.Collections.Generic;
+using UnityEngine;
+
+public static class KGFUtility
+{
+	public static void SetLayerRecursively(GameObject go, int layer)
+	{
+		go.layer = layer;
+		foreach (Transform child in go.transform)
+		{
+			SetLayerRecursively(child.gameObject, layer);
+		}
+	}
+
+	public static List<T> ToDynList<T>(IEnumerable<T> items) => new List<T>(items);
+}
