@@ -107,7 +107,7 @@ public class iTween : MonoBehaviour
 		{
 			if (mKind == Kind.Shake) Apply(1f);
 			Callback("oncomplete", "oncompletetarget", mArgs["oncompleteparams"]);
-			Object.Destroy(this);
+			UnityEngine.Object.Destroy(this);
 			return;
 		}
 		mRun = 0f;
