@@ -58,9 +58,9 @@ public class AchievementManager
 
     public void RegisterNetwork()
     {
-        GameNetwork.m_service.RegParseFun(ReceiveRefreshAchievementList, CmdNumber.CMD_REFRESH_ACHIEVEMENT_LIST);
-        GameNetwork.m_service.RegParseFun(ReceiveAddFinishAchievement, CmdNumber.CMD_ADD_FINISH_ACHIEVEMENT);
-        GameNetwork.m_service.RegParseFun(UpdateDoingAchievementData, CmdNumber.CMD_UPDATE_DOING_ACHIEVEMENT_DATA);      
+        GameNetwork.m_service.RegParseFun(ReceiveRefreshAchievementList, CmdNumber.RefreshAchievementListClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ReceiveAddFinishAchievement, CmdNumber.AddFinishAchievementClientCmd_S);
+        GameNetwork.m_service.RegParseFun(UpdateDoingAchievementData, CmdNumber.UpdateDoingAchievementDataClientCmd_S);      
     }
     /// <summary>
     /// Handles one progress update: stores the record, assigns a slot on first sight, and refreshes

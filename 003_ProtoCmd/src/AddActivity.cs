@@ -176,7 +176,7 @@ public class AddActivity : MonoBehaviour
         // The request carries the purchase count from the label.
         data.physical = uint.Parse(m_LabelNum.text);
 
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.BuyPhysicalClient, data);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.BuyPhysicalClientCmd_C, data);
         // Set before closing so OnClickCencel keeps Value for this purchase.
         bSureBuy = true;
         OnClickCencel(null);

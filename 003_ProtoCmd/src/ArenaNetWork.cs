@@ -37,17 +37,17 @@ class ArenaNetWork
 			return;
 		}
 
-		GameNetwork.m_service.RegParseFun(OnOpenPvPWindow, ProtoCmd.CmdNumber.ecmd4STWb);	//打开竞技场界面，返回竞技场初始化数据
-		GameNetwork.m_service.RegParseFun(OnExitPvPWindow, ProtoCmd.CmdNumber.ecmd4STWc);	//退出竞技场对战房间
-		GameNetwork.m_service.RegParseFun(OnGetPvPData, ProtoCmd.CmdNumber.ecmd4STW8);		//通知客户端刷新竞技场必要数据
-		GameNetwork.m_service.RegParseFun(OnGetPvPRivalData, ProtoCmd.CmdNumber.ecmd4STWe);	//通知客户端刷新竞技场对手详细数据
-		GameNetwork.m_service.RegParseFun(OnPvPEnterCountDown, ProtoCmd.CmdNumber.ecmd4STW9);//通知客户端进入对战倒计时开始
-		GameNetwork.m_service.RegParseFun(OnGetResultArena, ProtoCmd.CmdNumber.ecmd4STSu);	//复用查询随机对手接口
-		GameNetwork.m_service.RegParseFun(OnGetSelfRankInfo, ProtoCmd.CmdNumber.ecmd4STSz);	//返回个人竞技场数据
+		GameNetwork.m_service.RegParseFun(OnOpenPvPWindow, ProtoCmd.CmdNumber.SendCreatePVPSuccCmd_S);	//打开竞技场界面，返回竞技场初始化数据
+		GameNetwork.m_service.RegParseFun(OnExitPvPWindow, ProtoCmd.CmdNumber.SendCancelPVPCmd_CS);	//退出竞技场对战房间
+		GameNetwork.m_service.RegParseFun(OnGetPvPData, ProtoCmd.CmdNumber.SendPVPDataCmd_S);		//通知客户端刷新竞技场必要数据
+		GameNetwork.m_service.RegParseFun(OnGetPvPRivalData, ProtoCmd.CmdNumber.SendPVPEnemyDataCmd_S);	//通知客户端刷新竞技场对手详细数据
+		GameNetwork.m_service.RegParseFun(OnPvPEnterCountDown, ProtoCmd.CmdNumber.SendEnterPVPCountDownCmd_S);//通知客户端进入对战倒计时开始
+		GameNetwork.m_service.RegParseFun(OnGetResultArena, ProtoCmd.CmdNumber.RspQueryRandomCmd_S);	//复用查询随机对手接口
+		GameNetwork.m_service.RegParseFun(OnGetSelfRankInfo, ProtoCmd.CmdNumber.RspQuerySelfCmd_S);	//返回个人竞技场数据
 
-        GameNetwork.m_service.RegParseFun(OnGetArenaCDTime, CmdNumber.ecmd4STTb);	//返回竞技场CD剩余时间
+        GameNetwork.m_service.RegParseFun(OnGetArenaCDTime, CmdNumber.RspGetPVAIFightCDCmd_S);	//返回竞技场CD剩余时间
 
-		GameNetwork.m_service.RegParseFun(OnGetArenaPVAILog, ProtoCmd.CmdNumber.ecmd4SVTz);	//服务器返回玩家pvai日志。
+		GameNetwork.m_service.RegParseFun(OnGetArenaPVAILog, ProtoCmd.CmdNumber.RsqPvAiFightLog_S);	//服务器返回玩家pvai日志。
 	}
 
 	/// <summary>
@@ -57,7 +57,7 @@ class ArenaNetWork
 	{
 		Logger.Info(LoggerType.LOG_SERVICE, "Send RequestClearArenaCD request");
 		ProtoCmd.ReqClearPVAICdCmd cmdMsgData = new ProtoCmd.ReqClearPVAICdCmd();
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STTo, cmdMsgData);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqClearPVAICdCmd_C, cmdMsgData);
 	}
 
 
@@ -68,13 +68,13 @@ class ArenaNetWork
 	{
 		Logger.Info(LoggerType.LOG_SERVICE, "Send RequestGetRival request");
 		ProtoCmd.ReqQueryRandomCmd cmdMsgData = new ProtoCmd.ReqQueryRandomCmd();
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STSo, cmdMsgData);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqQueryRandomCmd_C, cmdMsgData);
 	}
 	public void RequestGetSelfRankInfo()
 	{
 		Logger.Info(LoggerType.LOG_SERVICE, "Send RequestGetSelfRankInfo request");
 		ProtoCmd.ReqQuerySelfCmd cmdMsgData = new ProtoCmd.ReqQuerySelfCmd();
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STT2, cmdMsgData);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqQuerySelfCmd_C, cmdMsgData);
 	}
 	//请求世界前xx名数据
 	public void RequestGetWorldRankInfo(int iStartNum, int iEndNum)
@@ -85,7 +85,7 @@ class ArenaNetWork
 		// pass non-negative bounds.
 		cmdMsgData.start = (uint)iStartNum;
 		cmdMsgData.end = (uint)iEndNum;
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STSn, cmdMsgData);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqQueryTopCmd_C, cmdMsgData);
 	}
 
 	//请求取消竞技场匹配
@@ -96,7 +96,7 @@ class ArenaNetWork
 		cmdMsgData.type = type;
 		// This goes out on the same command number that OnExitPvPWindow is registered for, with
 		// the same SendCancelPVPCmd payload, so the reply comes back through that handler.
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STWc, cmdMsgData);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.SendCancelPVPCmd_CS, cmdMsgData);
 	}
 
 	//请求购买竞技场次数
@@ -106,7 +106,7 @@ class ArenaNetWork
 		ProtoCmd.ReqVipRightsBuyCmd cmdMsgData = new ProtoCmd.ReqVipRightsBuyCmd();
 		// The id is cast to uint, so a negative id wraps to a large value.
 		cmdMsgData.id = (uint)iFbId;
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STTk, cmdMsgData);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqVipRightsBuyCmd_C, cmdMsgData);
 	}
 
     //请求查询竞技场CD时间.
@@ -114,7 +114,7 @@ class ArenaNetWork
     {
         Logger.Info(LoggerType.LOG_SERVICE, "Send RequestGetArenaCD request");
         ProtoCmd.ReqGetPVAIFightCDCmd cmdMsgData = new ProtoCmd.ReqGetPVAIFightCDCmd();
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STTm, cmdMsgData);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqGetPVAIFightCDCmd_C, cmdMsgData);
     }
 
 	public void RequestArenaSelfInfo()
@@ -122,7 +122,7 @@ class ArenaNetWork
 		Logger.Info(LoggerType.LOG_SERVICE, "Send RequestArenaSelfInfo request");
 		// Sends the same command and payload as RequestGetSelfRankInfo.
 		ProtoCmd.ReqQuerySelfCmd cmdMsgData = new ProtoCmd.ReqQuerySelfCmd();
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STT2, cmdMsgData);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqQuerySelfCmd_C, cmdMsgData);
 	}
 
 	//请求竞技场日志。
@@ -130,7 +130,7 @@ class ArenaNetWork
 	{
 		Logger.Info(LoggerType.LOG_SERVICE, "Send RequestArenaSelfInfo request");
 		ProtoCmd.ReqPvAiFightLog cmdMsgData = new ProtoCmd.ReqPvAiFightLog();
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STV, cmdMsgData);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqPvAiFightLog_C, cmdMsgData);
 	}
 
 	//Pvp
@@ -138,12 +138,12 @@ class ArenaNetWork
 	{
 		ProtoCmd.RequestCreatePvpFbClientCmd cmdMsgData = new ProtoCmd.RequestCreatePvpFbClientCmd();
 		cmdMsgData.level_id = id;
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STKm, cmdMsgData);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestCreatePvpFbClientCmd_C, cmdMsgData);
 	}	
 	public void RequestJoinPvPFb()
 	{
 		ProtoCmd.RequestJoinPvpFbClientCmd cmdMsgData = new ProtoCmd.RequestJoinPvpFbClientCmd();
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STO7, cmdMsgData);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestJoinPvpFbClientCmd_C, cmdMsgData);
 	}
 
 	public void RequestChallengeById(uint playerId, uint levelId)
@@ -152,7 +152,7 @@ class ArenaNetWork
 		ProtoCmd.ReqStartPvAiCmd cmdMsgData = new ProtoCmd.ReqStartPvAiCmd();
 		cmdMsgData.charid = playerId;
 		cmdMsgData.level_id = levelId;
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STSt, cmdMsgData);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqStartPvAiCmd_C, cmdMsgData);
 	}
 
 	public void RequestInitChallenge(uint playerId, string name)
@@ -163,7 +163,7 @@ class ArenaNetWork
 		// The name is sent as UTF-8 bytes. A null name makes GetBytes throw before anything is
 		// sent.
 		cmdMsgData.name = System.Text.Encoding.UTF8.GetBytes(name);
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STSr, cmdMsgData);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqInitPvAiCmd_C, cmdMsgData);
 	}
 
 	//客户端请求领取个人奖励
@@ -173,7 +173,7 @@ class ArenaNetWork
 		ProtoCmd.DrawPvpRewardCmd cmdMsgData = new ProtoCmd.DrawPvpRewardCmd();
         // True sets is_overdue on the request, and false asks for the current reward.
         cmdMsgData.is_overdue = bIfGetPre;
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ecmd4STXv, cmdMsgData);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.DrawPvpRewardCmd_CS, cmdMsgData);
 	}
 
 	//中立排行榜相关
@@ -186,7 +186,7 @@ class ArenaNetWork
 		ProtoCmd.SendRankStatusClientCmd cmdMsgData = new ProtoCmd.SendRankStatusClientCmd();
 		// The rank type is fixed, so this only ever asks about the PVP race rank.
 		cmdMsgData.type = ProtoCmd.RankType.PVP_RACE_RANK;
-		GameNetwork.Instance.SendCmd(CmdNumber.ecmd4STXx, cmdMsgData);
+		GameNetwork.Instance.SendCmd(CmdNumber.SendRankStatusClientCmd_CS, cmdMsgData);
     }
 
 
@@ -198,7 +198,7 @@ class ArenaNetWork
 		ProtoCmd.SendRankClientCmd cmdMsgData = new ProtoCmd.SendRankClientCmd();
 		// Always asks for the PVP race rank.
 		cmdMsgData.type = ProtoCmd.RankType.PVP_RACE_RANK;
-		GameNetwork.Instance.SendCmd(CmdNumber.ecmd4STXw, cmdMsgData);
+		GameNetwork.Instance.SendCmd(CmdNumber.SendRankClientCmd_CS, cmdMsgData);
 	}
 
 

@@ -73,7 +73,7 @@ public class ArmyMallNetWork
     {
         Logger.Info(LoggerType.LOG_SERVICE, "Send ReqGetOutsideArmyShopItem request");
         // The request has no body. The reply arrives through the handlers registered in Init.
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqGuildOuterStore);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqGuildOuterStoreClientCmd_C);
     }
     /// <summary>
     /// 请求对内商店信息
@@ -81,7 +81,7 @@ public class ArmyMallNetWork
     public void ReqGetInsideArmyShopItem()
     {
         Logger.Info(LoggerType.LOG_SERVICE, "Send ReqGetInsideArmyShopItem request");
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqGuildInnerStore);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqGuildInnerStoreClientCmd_C);
     }
     /// <summary>
     /// 请求刷新外部商店
@@ -89,7 +89,7 @@ public class ArmyMallNetWork
     public void ReqRrefreshOutsideArmyShop()
     {
         Logger.Info(LoggerType.LOG_SERVICE, "Send ReqRrefreshOutsideArmyShop request");
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqRefreshGuildOuterStore);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RefreshGuildOuterStoreClientCmd_C);
     }
     /// <summary>
     /// 请求购买外部货币商店物品
@@ -102,7 +102,7 @@ public class ArmyMallNetWork
         // id.
         BuyGuildOuterStoreClientCmd head = new BuyGuildOuterStoreClientCmd();
         head.id = untId;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.BuyGuildOuterStore, head);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.BuyGuildOuterStoreClientCmd_CS, head);
     }
     /// <summary>
     /// 请求购买内部物品
@@ -114,6 +114,6 @@ public class ArmyMallNetWork
         // Same id rule as the outside buy. Only the command number differs.
         BuyGuildInnerStoreClientCmd head = new BuyGuildInnerStoreClientCmd();
         head.id = untId;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.BuyGuildInnerStore,head);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.BuyGuildInnerStoreClientCmd_C,head);
     }
 }

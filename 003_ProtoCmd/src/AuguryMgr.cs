@@ -34,9 +34,9 @@ public class AuguryMgr  {
             return;
         }
 
-        GameNetwork.m_service.RegParseFun(ParseUpdateAuguryData, CmdNumber.CMD_UPDATE_AUGURY_DATA);
-        GameNetwork.m_service.RegParseFun(ParseUpdateAuguryRecord, CmdNumber.CMD_UPDATE_AUGURY_RECORD);
-        GameNetwork.m_service.RegParseFun(ParseRefreshAuguryList, CmdNumber.CMD_REFRESH_AUGURY_LIST);
+        GameNetwork.m_service.RegParseFun(ParseUpdateAuguryData, CmdNumber.UpdateAuguryDataClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ParseUpdateAuguryRecord, CmdNumber.UpdateAuguryRecordClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ParseRefreshAuguryList, CmdNumber.RefreshAuguryListClientCmd_S);
     }
 
     /// <summary>
@@ -80,21 +80,21 @@ public class AuguryMgr  {
     {
         ChangeFateClientCmd cmd = new ChangeFateClientCmd();
         cmd.is_free = isFree;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_CHANGE_FATE, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ChangeFateClientCmd_C, cmd);
     }
 
     public void SendGetAuguryReward()
     {
         GetAuguryRewardClientCmd cmd = new GetAuguryRewardClientCmd();
         cmd.playerid = PlayerManager.Instance.m_uintMainActorId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_GET_AUGURY_REWARD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.GetAuguryRewardClientCmd_C, cmd);
     }
 
     public void SendAugury()
     {
         AuguryClientCmd cmd = new AuguryClientCmd();
         cmd.playerid = PlayerManager.Instance.m_uintMainActorId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_AUGURY, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.AuguryClientCmd_C, cmd);
     }
 
 }

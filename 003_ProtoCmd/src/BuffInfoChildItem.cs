@@ -50,7 +50,7 @@ public class BuffInfoChildItem : MonoBehaviour
         ProtoCmd.ReqBuyBuffCmd req = new ProtoCmd.ReqBuyBuffCmd();
         req.buff_id = (uint)buffId;
 
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.Gm_BuffBuy, req);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqBuyBuffCmd_C, req);
 
         // This sends the visibility message right after the request, without waiting for a reply.
         UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_EnterGameBuff, EnWndMsgID.EWndMsg_UI_SET_VISIBILE, null);

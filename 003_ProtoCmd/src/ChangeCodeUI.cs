@@ -68,7 +68,7 @@ public class ChangeCodeUI :ActivityUIBase  {
         // Sends the label text exactly as shown; the button's enabled state is the only length
         // check on this path.
         cmd.key = label_changeCode.text;
-        GameNetwork.Instance.SendCmd(CmdNumber.PickMediaGiftClient, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.PickMediaGiftClientCmd_C, cmd);
     }
     /// <summary>
     /// 界面消息

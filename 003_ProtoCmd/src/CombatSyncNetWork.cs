@@ -39,27 +39,27 @@ public class CombatSyncNetWork{
 				// Starts at 0, which turns off both server HP sync and server-controlled monsters
 				// until SetCombatModelLevel raises it.
 				i_CombatModel = 0;
-				GameNetwork.m_service.RegParseFun (SyncNpcMoveClientCmd, ProtoCmd.CmdNumber.NET_NPC_MOVE_CLIENT);
-				GameNetwork.m_service.RegParseFun (ParseSyncHpCmd, ProtoCmd.CmdNumber.NET_SYNC_ENTRY_HP);
-				GameNetwork.m_service.RegParseFun (ParseSyncBuffCmd, ProtoCmd.CmdNumber.NET_SYNC_ENTRY_SET_BUFF);
-				GameNetwork.m_service.RegParseFun (OnSendDelBuffClientCmd, ProtoCmd.CmdNumber.NET_SYNC_ENTRY_REMOVE_BUFF);
+				GameNetwork.m_service.RegParseFun (SyncNpcMoveClientCmd, ProtoCmd.CmdNumber.NpcMoveClientCmd_S);
+				GameNetwork.m_service.RegParseFun (ParseSyncHpCmd, ProtoCmd.CmdNumber.SyncHpCmd_S);
+				GameNetwork.m_service.RegParseFun (ParseSyncBuffCmd, ProtoCmd.CmdNumber.SyncBuffCmd_S);
+				GameNetwork.m_service.RegParseFun (OnSendDelBuffClientCmd, ProtoCmd.CmdNumber.SendDelBuffClientCmd_S);
 				
-				GameNetwork.m_service.RegParseFun(SyncAttackCountInWorldBoss, ProtoCmd.CmdNumber.NET_SYNC_WBOSS_ATTACT_COUNT);
-				GameNetwork.m_service.RegParseFun(SyncGuildAttackCountInWorldBoss, ProtoCmd.CmdNumber.NET_SYNC_GBOSS_ATTACT_COUNT);
-				GameNetwork.m_service.RegParseFun(SyncCastSkillClientCmd, ProtoCmd.CmdNumber.NET_SYNC_ENTRY_CAST_SKILL);
-				GameNetwork.m_service.RegParseFun(SyncWolfmanChangeShapeRet, ProtoCmd.CmdNumber.NET_WOLFMAN_CHANGE_SHAPE);
-				GameNetwork.m_service.RegParseFun(SyncMoonlight, ProtoCmd.CmdNumber.NET_WOLFMAN_SYNC_MOON);
-				GameNetwork.m_service.RegParseFun(SyncWolfmanChangeToHumanShape, ProtoCmd.CmdNumber.NET_WOLFMAN_RESTORE);
-				GameNetwork.m_service.RegParseFun(SyncAngry, ProtoCmd.CmdNumber.NET_WOLFMAN_UPDATE_ANGER);
+				GameNetwork.m_service.RegParseFun(SyncAttackCountInWorldBoss, ProtoCmd.CmdNumber.RspWBossHurtCmd_S);
+				GameNetwork.m_service.RegParseFun(SyncGuildAttackCountInWorldBoss, ProtoCmd.CmdNumber.RspGBossHurtCmd_S);
+				GameNetwork.m_service.RegParseFun(SyncCastSkillClientCmd, ProtoCmd.CmdNumber.SyncSkillToOtherCmd_CS);
+				GameNetwork.m_service.RegParseFun(SyncWolfmanChangeShapeRet, ProtoCmd.CmdNumber.ResponseWerwolfTransferClientCmd_S);
+				GameNetwork.m_service.RegParseFun(SyncMoonlight, ProtoCmd.CmdNumber.SyncMoonClientCmd_S);
+				GameNetwork.m_service.RegParseFun(SyncWolfmanChangeToHumanShape, ProtoCmd.CmdNumber.WerwolfRestoreClientCmd_S);
+				GameNetwork.m_service.RegParseFun(SyncAngry, ProtoCmd.CmdNumber.UpdateAngryClientCmd_S);
 	
-				GameNetwork.m_service.RegParseFun(OpenAutoFightMsg, ProtoCmd.CmdNumber.NET_SYNC_ENTRY_OPEN_OR_CLOSE_AUTO_FIGHT);
+				GameNetwork.m_service.RegParseFun(OpenAutoFightMsg, ProtoCmd.CmdNumber.OpenAutoFightCmd_S);
 				
 				//时间轴
-                GameNetwork.m_service.RegParseFun(OnSyncGameTimerCmd, ProtoCmd.CmdNumber.NET_SYNC_GAME_TIMER);
-				GameNetwork.m_service.RegParseFun(OnDelGameTimerCmd, ProtoCmd.CmdNumber.NET_DEL_GAME_TIMER);
+                GameNetwork.m_service.RegParseFun(OnSyncGameTimerCmd, ProtoCmd.CmdNumber.SyncGameTimerCmd_S);
+				GameNetwork.m_service.RegParseFun(OnDelGameTimerCmd, ProtoCmd.CmdNumber.DelGameTimerCmd_S);
 				
-				GameNetwork.m_service.RegParseFun(OnSyncTriggerMonster, ProtoCmd.CmdNumber.NET_SYNC_TRIGGER_MONSTER);
-				GameNetwork.m_service.RegParseFun(OnSyncShowMonster, ProtoCmd.CmdNumber.NET_SYNC_SHOW_MONSTER);
+				GameNetwork.m_service.RegParseFun(OnSyncTriggerMonster, ProtoCmd.CmdNumber.SyncTriggerMonsterClientCmd_CS);
+				GameNetwork.m_service.RegParseFun(OnSyncShowMonster, ProtoCmd.CmdNumber.SyncShowMonsterClientCmd_CS);
 		}
 	
 		public void SetCombatModelLevel (int i)
@@ -114,7 +114,7 @@ public class CombatSyncNetWork{
 				target.pos_x = x; 
 				target.pos_y = y;
 	
-				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.NET_SYNC_ENTRY_CAST_SKILL, target);
+				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.SyncSkillToOtherCmd_CS, target);
 		}
 	
 		public void SendMessageToSyncSkillDirection (float x, float y)
@@ -126,7 +126,7 @@ public class CombatSyncNetWork{
 	
 		public void SendMessageToSyncFightEvent (ProtoCmd.CastSkillClientCmd target)
 		{
-				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.NET_CAST_SKILL_CLIENT, target);
+				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.CastSkillClientCmd_C, target);
 		}
 
 		//buff相关
@@ -303,7 +303,7 @@ public class CombatSyncNetWork{
 		{
 				ProtoCmd.RequestRelivePlayerDeathReliveClientCmd target = new ProtoCmd.RequestRelivePlayerDeathReliveClientCmd ();
 				target.type = (uint)type;
-				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.NET_RELIVE_PLAYER_REQUEST_RELIVE_CLIENT, target);
+				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.RequestRelivePlayerDeathReliveClientCmd_C, target);
 		}
 	
 		public void SendReqSyncEntryNumCmd (uint myTeamNum, uint otherTeamLiveNum, uint monsterLiveNum)
@@ -312,7 +312,7 @@ public class CombatSyncNetWork{
 				target.data1 = myTeamNum;
 				target.data2 = otherTeamLiveNum;
 				target.data3 = monsterLiveNum;
-				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.NET_SYNC_GMAE_DATA, target);
+				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.ReqSyncEntryNumCmd_C, target);
 		}
 	
 		private bool SyncAttackCountInWorldBoss (Message message)
@@ -386,7 +386,7 @@ public class CombatSyncNetWork{
 		public void SendWolfmanChangeShapeRequestMsg()
 		{
 			WerwolfTransferClientCmd target = new WerwolfTransferClientCmd();
-			GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.NET_WOLFMAN_TRANFER, target);
+			GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.WerwolfTransferClientCmd_C, target);
 		}
 
 		//变身结果
@@ -499,7 +499,7 @@ public class CombatSyncNetWork{
 	    public void SendSyncTriggerMonster()
 		{
 			ProtoCmd.SyncTriggerMonsterClientCmd msg = new ProtoCmd.SyncTriggerMonsterClientCmd();
-            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.NET_SYNC_TRIGGER_MONSTER,msg);
+            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.SyncTriggerMonsterClientCmd_CS,msg);
 		}
 		
 	    private bool OnSyncTriggerMonster(Message message)

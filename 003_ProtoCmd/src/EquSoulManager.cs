@@ -239,16 +239,16 @@ public class EquSoulManager : BaseLogic
     /// </summary>
     public void InitNetWork()
     {
-        GameNetwork.m_service.RegParseFun(OnRevAllSoulData, ProtoCmd.CmdNumber.RefreshAllRuneDataMsgId);//符文数据
-        GameNetwork.m_service.RegParseFun(OnRevPrayResult, ProtoCmd.CmdNumber.PrayResultMsgId);//祈愿结果
-        GameNetwork.m_service.RegParseFun(OnRevUpdateChips, ProtoCmd.CmdNumber.RuneChipNumNotifyMsgId);//魔晶数量
-        GameNetwork.m_service.RegParseFun(OnRevUpdateEnergy, ProtoCmd.CmdNumber.UpdateIntellMsgId);//晶体水晶总数
-        GameNetwork.m_service.RegParseFun(OnRevRemoveSoul, ProtoCmd.CmdNumber.RemoveRuneMsgId);//从背包移除符文
-        GameNetwork.m_service.RegParseFun(OnRevUpdateSoulData, ProtoCmd.CmdNumber.UpdateRuneDataMsgId);//刷新符文
-        GameNetwork.m_service.RegParseFun(OnRevMarkSoul, ProtoCmd.CmdNumber.UpdateMarkRuneDataMsgId);//标记后刷新
-        GameNetwork.m_service.RegParseFun(OnRevUpdateLinkAttr, ProtoCmd.CmdNumber.RefreshRuneLinkAttrMsgId);//开启连接属性
+        GameNetwork.m_service.RegParseFun(OnRevAllSoulData, ProtoCmd.CmdNumber.RefreshAllRuneDataClientCmd_S);//符文数据
+        GameNetwork.m_service.RegParseFun(OnRevPrayResult, ProtoCmd.CmdNumber.RespondRuneOperateClientCmd_S);//祈愿结果
+        GameNetwork.m_service.RegParseFun(OnRevUpdateChips, ProtoCmd.CmdNumber.UpdateRuneChipNumClientCmd_S);//魔晶数量
+        GameNetwork.m_service.RegParseFun(OnRevUpdateEnergy, ProtoCmd.CmdNumber.UpdateIntellClientCmd_S);//晶体水晶总数
+        GameNetwork.m_service.RegParseFun(OnRevRemoveSoul, ProtoCmd.CmdNumber.RemoveRuneClientCmd_S);//从背包移除符文
+        GameNetwork.m_service.RegParseFun(OnRevUpdateSoulData, ProtoCmd.CmdNumber.UpdateRuneDataClientCmd_S);//刷新符文
+        GameNetwork.m_service.RegParseFun(OnRevMarkSoul, ProtoCmd.CmdNumber.UpdateMarkRuneDataClientCmd_S);//标记后刷新
+        GameNetwork.m_service.RegParseFun(OnRevUpdateLinkAttr, ProtoCmd.CmdNumber.RefreshRuneLinkAttrClientCmd_S);//开启连接属性
 
-        GameNetwork.m_service.RegParseFun(OnPrayRespone, ProtoCmd.CmdNumber.RespondRuneOperateMsgId);//符文操作
+        GameNetwork.m_service.RegParseFun(OnPrayRespone, ProtoCmd.CmdNumber.ResultPrayClientCmd_S);//符文操作
     }
 
 
@@ -265,7 +265,7 @@ public class EquSoulManager : BaseLogic
         ProtoCmd.MarkRuneClientCmd req = new ProtoCmd.MarkRuneClientCmd();
         req.thisid = (uint)CurSelectSoul;
         req.hole_id = (uint)CurSlot;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MarkRuneCmdId, req);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MarkRuneClientCmd_C, req);
     }
 
     /// <summary>
@@ -279,7 +279,7 @@ public class EquSoulManager : BaseLogic
         }
         ProtoCmd.MarkRuneAdvanceClientCmd req = new ProtoCmd.MarkRuneAdvanceClientCmd();
         req.hole_id = (uint)CurSlot;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MarkRuneAdvanceCmdId, req);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MarkRuneAdvanceClientCmd_C, req);
         TimeLimitedSys.Instance.SetOperateType(ProtoCmd.SysTriggerType.SYS_TRIGGER_RUNE);
     }
 
@@ -292,7 +292,7 @@ public class EquSoulManager : BaseLogic
             req.thisid.Add(thisId);
         }
 
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.TransformRuneMsgId, req);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.TransformRuneClientCmd_C, req);
     }
 
     //祈愿单次或十次
@@ -300,7 +300,7 @@ public class EquSoulManager : BaseLogic
     {
         ProtoCmd.PrayClientCmd req = new ProtoCmd.PrayClientCmd();
         req.is_auto = bPrayTen;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.PrayCmdId, req);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.PrayClientCmd_C, req);
     }
 
     //改变转化到的水晶等级
@@ -308,7 +308,7 @@ public class EquSoulManager : BaseLogic
     {
         ProtoCmd.ChangeRuneTransformLevelClientCmd req = new ProtoCmd.ChangeRuneTransformLevelClientCmd();
         req.trans_level = (ProtoCmd.TransformLevel)PickMode;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ChangeRuneTransformLevelMsgId, req);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ChangeRuneTransformLevelClientCmd_CS, req);
     }
 
     //祈愿响应结果

@@ -61,43 +61,43 @@ public class FieldSceneNetwork
         // eventId becomes non-zero only here. OnPlayerMoveClientCmd uses it as its ready flag.
         eventId = EventIDMaker.Make(EventCategory.NET_EVENT, (int)EventSubCategory.NET_EVENT_FIELD_SCENE);
         
-        GameNetwork.m_service.RegParseFun(OnHeroAddMap, CmdNumber.CMD_ADD_MAP_MAP_SCREEN);
-        GameNetwork.m_service.RegParseFun(OnAddPlayerMapScreenClientCmd, CmdNumber.CMD_ADD_PLAYER_MAP_SCREEN);
-        GameNetwork.m_service.RegParseFun(OnBatchAddPlayerMapScreenClientCmd, CmdNumber.CMD_BATCH_ADD_PLAYER_MAP_SCREEN);
-        GameNetwork.m_service.RegParseFun(OnGetMonsterOrganizMsg, CmdNumber.CMD_SEND_MONSTER_ORGANIZE);
-        GameNetwork.m_service.RegParseFun(OnSendMonsterDataFinishClientCmd, CmdNumber.CMD_SEND_MONSTER_DATA_FINISH);        
-        GameNetwork.m_service.RegParseFun(OnNpcAddMap, CmdNumber.CMD_ADD_NPC_MAP_SCREEN);        
-        GameNetwork.m_service.RegParseFun(OnRemovePlayerMapScreenClientCmd, CmdNumber.CMD_REMOVE_PLAYER_MAP_SCREEN);
-        GameNetwork.m_service.RegParseFun(OnBatchRemovePlayerMapScreenClientCmd, CmdNumber.CMD_BATCH_REMOVE_PLAYER_MAP_SCREEN);
-        GameNetwork.m_service.RegParseFun(OnPlayerMoveClientCmd, CmdNumber.CMD_PLAYER_MOVE);
-        GameNetwork.m_service.RegParseFun(OnRefreshPlayerFbData, CmdNumber.CMD_PLAYER_FB_DATA);
-        GameNetwork.m_service.RegParseFun(SynPlayerPosCmd, CmdNumber.CMD_PLAYER_JUMP_MOVE);
-        GameNetwork.m_service.RegParseFun(OnResVipRightsBuyCmd, CmdNumber.CMD_RSP_VIP_RIGHTS_BUY);
-        GameNetwork.m_service.RegParseFun(OnRespawnMsg, CmdNumber.CMD_RELIVE_PLAYER_DEATH_RELIVE);
-        GameNetwork.m_service.RegParseFun(OnGetDailyWorkFromWitch, CmdNumber.CMD_UPDATE_DAILY);
-        GameNetwork.m_service.RegParseFun(OnRespCommonError, CmdNumber.CMD_RSP_ERROR);
-        GameNetwork.m_service.RegParseFun(OnGetAiInfo, CmdNumber.CMD_RSP_INIT_PVAI);
-        GameNetwork.m_service.RegParseFun(OnGetAiInfoFailed, CmdNumber.CMD_CREATE_PVP_FB_FAILED);
-        GameNetwork.m_service.RegParseFun(OnGetServerSyncBattleLevel, CmdNumber.CMD_SEND_FB_VERIFY_FLAG);
-        GameNetwork.m_service.RegParseFun(OnGetTowerRandking, CmdNumber.CMD_RSP_DEATH_TOWER_RANKING);
-        GameNetwork.m_service.RegParseFun(OnGetWorldBossNotice, CmdNumber.CMD_SEND_NOTIFY);
-        GameNetwork.m_service.RegParseFun(OnReceiveAddPlayerCmd, CmdNumber.CMD_RSP_ADD_PLAYER);
-        GameNetwork.m_service.RegParseFun(OnReceiveRemovePlayerCmd, CmdNumber.CMD_RSP_REMOVE_PLAYER);
-        GameNetwork.m_service.RegParseFun(OnAllPlayerIsReady, CmdNumber.LOAD_OK);
-        GameNetwork.m_service.RegParseFun(OnBatchAddNpcMapScreenClientCmd, CmdNumber.CMD_BATCH_ADD_NPC_MAP_SCREEN);
-        GameNetwork.m_service.RegParseFun(OnPlayerMoveFailCmd, CmdNumber.CMD_PLAYER_MOVE_FAIL);
-        GameNetwork.m_service.RegParseFun(OnLianJinOver, CmdNumber.CMD_LIANJIN_OVER);
-        GameNetwork.m_service.RegParseFun(OnGetYuanSuDongXue, CmdNumber.CMD_FB_YUAN_SU_DONG_XUE_ELEMENT);
-        GameNetwork.m_service.RegParseFun(OnReSetTowerLayer, CmdNumber.CMD_REFRESH_DEATH_TOWER);
-        GameNetwork.m_service.RegParseFun(OpenFunctionClientCmd, CmdNumber.CMD_OPEN_FUNCTION);
-        GameNetwork.m_service.RegParseFun(OnReceiveUpdateBattlefieldScoreMsg, CmdNumber.CMD_SEND_BATTLE_FIELD_SCORE);
-        GameNetwork.m_service.RegParseFun(OnReceieUpdateObjectCampInBattlefield, CmdNumber.CMD_SEND_FB_CAMP);
-        GameNetwork.m_service.RegParseFun(OnSendPlayerDataFinish, CmdNumber.CMD_SEND_PLAYER_DATA_FINISH);
-        GameNetwork.m_service.RegParseFun(OnSendGetShengfuMessage, CmdNumber.CMD_TRAP);
-        GameNetwork.m_service.RegParseFun(OnResetSkillCD, CmdNumber.CMD_SEND_CLEAR_SKILL_COOL_TIME);
-        GameNetwork.m_service.RegParseFun(OnRspQueryWorldBossHurtRewardCmd, CmdNumber.CMD_RSP_QUERY_WORLD_BOSS_HURT_REWARD);
-        GameNetwork.m_service.RegParseFun(OnRspWorldBossRewardMaskCmd, CmdNumber.CMD_RSP_WORLD_BOSS_REWARD_MASK);
-        GameNetwork.m_service.RegParseFun(OnRspChangeCamp, CmdNumber.CMD_RSP_CAMPAIGN_CHANGE_CAMP);
+        GameNetwork.m_service.RegParseFun(OnHeroAddMap, CmdNumber.AddMapMapScreenClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnAddPlayerMapScreenClientCmd, CmdNumber.AddPlayerMapScreenClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnBatchAddPlayerMapScreenClientCmd, CmdNumber.BatchAddPlayerMapScreenClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnGetMonsterOrganizMsg, CmdNumber.SendMonsterOrganizeClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnSendMonsterDataFinishClientCmd, CmdNumber.SendMonsterDataFinishClientCmd_S);        
+        GameNetwork.m_service.RegParseFun(OnNpcAddMap, CmdNumber.AddNpcMapScreenClientCmd_S);        
+        GameNetwork.m_service.RegParseFun(OnRemovePlayerMapScreenClientCmd, CmdNumber.RemovePlayerMapScreenClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnBatchRemovePlayerMapScreenClientCmd, CmdNumber.BatchRemovePlayerMapScreenClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnPlayerMoveClientCmd, CmdNumber.RetPlayerMoveClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnRefreshPlayerFbData, CmdNumber.RefreshPlayerFbDataClientCmd_S);
+        GameNetwork.m_service.RegParseFun(SynPlayerPosCmd, CmdNumber.PlayerJumpMoveClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnResVipRightsBuyCmd, CmdNumber.RspVipRightsBuyCmd_S);
+        GameNetwork.m_service.RegParseFun(OnRespawnMsg, CmdNumber.RelivePlayerDeathClienCmd_S);
+        GameNetwork.m_service.RegParseFun(OnGetDailyWorkFromWitch, CmdNumber.UpdateDailyList_S);
+        GameNetwork.m_service.RegParseFun(OnRespCommonError, CmdNumber.RspErrorCmd_S);
+        GameNetwork.m_service.RegParseFun(OnGetAiInfo, CmdNumber.RspInitPvAiCmd_S);
+        GameNetwork.m_service.RegParseFun(OnGetAiInfoFailed, CmdNumber.RspInitPVECmd_S);
+        GameNetwork.m_service.RegParseFun(OnGetServerSyncBattleLevel, CmdNumber.SendFbVerifyFlagCmd_S);
+        GameNetwork.m_service.RegParseFun(OnGetTowerRandking, CmdNumber.RspDeathTowerRankingClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnGetWorldBossNotice, CmdNumber.RspNotifyActivityCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveAddPlayerCmd, CmdNumber.RspAddPlayerCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveRemovePlayerCmd, CmdNumber.RspRemovePlayerCmd_S);
+        GameNetwork.m_service.RegParseFun(OnAllPlayerIsReady, CmdNumber.SendReadyClientCmd_CS);
+        GameNetwork.m_service.RegParseFun(OnBatchAddNpcMapScreenClientCmd, CmdNumber.BatchAddNpcMapScreenClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnPlayerMoveFailCmd, CmdNumber.PlayerMoveFailClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnLianJinOver, CmdNumber.BuyGameMoneyClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnGetYuanSuDongXue, CmdNumber.FbYuanSuDongXueElementClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReSetTowerLayer, CmdNumber.RspRefreshDeathTowerClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OpenFunctionClientCmd, CmdNumber.OpenFunctionClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveUpdateBattlefieldScoreMsg, CmdNumber.SendBattleFieldScore_S);
+        GameNetwork.m_service.RegParseFun(OnReceieUpdateObjectCampInBattlefield, CmdNumber.SendFbCamp_S);
+        GameNetwork.m_service.RegParseFun(OnSendPlayerDataFinish, CmdNumber.SendPlayerDataFinishClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnSendGetShengfuMessage, CmdNumber.TrapClientCmd_C);
+        GameNetwork.m_service.RegParseFun(OnResetSkillCD, CmdNumber.SendClearSkillCoolTimeCmd_S);
+        GameNetwork.m_service.RegParseFun(OnRspQueryWorldBossHurtRewardCmd, CmdNumber.RspQueryWorldBossHurtRewardCmd_S);
+        GameNetwork.m_service.RegParseFun(OnRspWorldBossRewardMaskCmd, CmdNumber.RspWorldBossRewardMaskCmd_S);
+        GameNetwork.m_service.RegParseFun(OnRspChangeCamp, CmdNumber.RspCampaignChangeCampClientCmd_S);
     }
 
     bool OnReSetTowerLayer(Message message)//刷新死亡之塔层数
@@ -131,7 +131,7 @@ public class FieldSceneNetwork
 
         switch (rev.error)
         {
-            case ErrorCode.ERR_LevelLess:
+            case ErrorCode.ERR_ENTERFB_LEVEL_INVALID:
                 {
                     if (DictMgr.GetInstance().LevelInfoDic.ContainsKey((int)rev.levelid))
                     {
@@ -145,7 +145,7 @@ public class FieldSceneNetwork
                     }
                 }
                 break;
-            case ErrorCode.ERR_LevelNotPass:
+            case ErrorCode.ERR_ENTERFB_UNLOCK_INVALID:
                 {
                     if (DictMgr.GetInstance().LevelInfoDic.ContainsKey((int)rev.levelid))
                     {
@@ -166,17 +166,17 @@ public class FieldSceneNetwork
                     }
                 }
                 break;
-            case ErrorCode.ERR_LEVEL_NOT_EXIST:
+            case ErrorCode.ERR_ENTERFB_ID_INVALID:
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById(804);
                 }
                 break;
-            case ErrorCode.ERR_NoTiliTime:
+            case ErrorCode.ERR_ENTERFB_POWER_INVALID:
                 {
                     PlayerManager.Instance.ShowBuyTiliMsgBox();
                 }
                 break;
-            case ErrorCode.ERR_NoEnoughTicket: //请求进入关卡失败
+            case ErrorCode.ERR_ENTERFB_NUM_INVALID: //请求进入关卡失败
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById(15002);
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_VIP_CHARGE, EnWndMsgID.WND_MSG_VIPCHARGE_ONVIPCHARGE, null);
@@ -194,7 +194,7 @@ public class FieldSceneNetwork
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAILBOX, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.WND_MAILBOX);
                 }
                 break;
-            case ErrorCode.ERR_BoxNeedWaitOpen:
+            case ErrorCode.ERR_TREASURECHEST_CDSTATUS:
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAILBOX, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.WND_MAILBOX);
@@ -207,18 +207,18 @@ public class FieldSceneNetwork
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAILBOX, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.WND_MAILBOX);
                 }
                 break;
-            case ErrorCode.ERR_SAME_NAME://  请求改名失败
+            case ErrorCode.ERR_CHANGENAME_NOCARD://  请求改名失败
                 {
                     Debug.LogError("没有改名卡");
                 }
                 break;
-            case ErrorCode.ERR_DEFAULT_TITLE_NAME://   请求改名失败
+            case ErrorCode.ERR_CHANGENAME_EXISTED://   请求改名失败
                 {
                     Debug.LogError("名字已经存在");
                     TipsMessageMgr.GetInstance().DisplayTipsById(24003);
                 }
                 break;
-            case ErrorCode.ERR_NoUnlockGem:
+            case ErrorCode.ERR_ENTERFB_QUEST_INVALID:
                 {
                     Debug.Log("809错误提示");
                     // Both lookups index directly, so levelid and its condition task must exist in
@@ -269,7 +269,7 @@ public class FieldSceneNetwork
                 }
                 break;
             // For a repeated login, the box's callback quits the game whichever button is used.
-            case ErrorCode.ERR_14://重复登录
+            case ErrorCode.ERR_MUTI_LOGIN://重复登录
                 {
                     Msgbox.Show(MessageBox.EnMsgBoxType.eMsgOnly, true, LanguageMgr.Instance.GetText("TEXT_PROMPT"), LanguageMgr.Instance.GetText("ACCOUNT_DOUBLE_ENTER"), ExitGame);
                 }
@@ -306,26 +306,26 @@ public class FieldSceneNetwork
         // This is damage taken: MaxHp 1000 and HP 640 send 360. The uint cast only makes sense
         // while HP is at most MaxHp.
         snd.hp = (uint)(mainView.attProp.MaxHp - mainView.attProp.HP);
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQUEST_KILL_ALL_MONSTER, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.KillAllMonsterClientCmd_C, snd);
     }
 
     public void SendAllPlayerDead(bool isWin)
     {
         RequestKillAllEnemy snd = new RequestKillAllEnemy();
         snd.is_win = isWin;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQUEST_KILL_ALL_ENEMY, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.KillAllEnemyClientCmd_C, snd);
     }
 
     public void SendUndergroundLoaded()
     {
         SendLoadedSceneClientCmd snd = new SendLoadedSceneClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_SEND_LOADED_SCENE, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.SendLoadedSceneClientCmd_C, snd);
     }
 
     public void SendReadyClient()
     {
         SendReadyClientCmd snd = new SendReadyClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.LOAD_OK, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.SendReadyClientCmd_CS, snd);
     }
 
     /// <summary>
@@ -346,7 +346,7 @@ public class FieldSceneNetwork
     public void RequestLeaveFieldScene()
     { 
         ReqLeaveFbClientCmd snd = new ReqLeaveFbClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_LEAVE_FB, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.RequestLeaveFbClientCmd_C, snd);
 
         //清空事件触发器
         if (GlobalRuntimeDataMgr.GetInstance().IsInPVE())
@@ -367,13 +367,13 @@ public class FieldSceneNetwork
     {
         Logger.Info(LoggerType.LOG_SERVICE, "Send ReturnPvPResult request");
         ArenaSomething snd = new ArenaSomething();
-        GameNetwork.Instance.SendCmd(CmdNumber.ARENA_RETURN_FIGHT_RESULT, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ArenaWinClientCmd_C, snd);
     }
 
     public void SendTowerRandking()
     {
         ReqDeathTowerRankingClientCmd snd = new ReqDeathTowerRankingClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_DEATH_TOWER_RANKING, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqDeathTowerRankingClientCmd_C, snd);
     }
 
     public void RequestSendMsgToGm(uint untZoneId, string strName, string strText, ProblemType type)
@@ -383,7 +383,7 @@ public class FieldSceneNetwork
         snd.name = strName;
         snd.content = strText;
         snd.type = type;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_GM_SUBMIT_PROBLEM, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.SubmitProblemClientCmd_C, snd);
     }
 
     public void RequestInitTeamInFb(int levelId)
@@ -391,7 +391,7 @@ public class FieldSceneNetwork
         Logger.Info(LoggerType.LOG_SERVICE, "Send RequestInitTeamInFb request");
         ReqInitPVECmd snd = new ReqInitPVECmd();
         snd.level_id = (uint)levelId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_INIT_PVE, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqInitPVECmd_C, snd);
     }
 
     public void RequestInFbWithFriends(uint playerId, uint levelId)
@@ -402,7 +402,7 @@ public class FieldSceneNetwork
         snd.charid = playerId;
         snd.level_id = levelId;
         GameApp.GetInstance().NextLevelID = levelId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_START_PVE, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqStartPVECmd_C, snd);
     }
 
    
@@ -413,7 +413,7 @@ public class FieldSceneNetwork
         BuyGameMoneyClientCmd snd = new BuyGameMoneyClientCmd();
         snd.percent = percent;
         snd.num = Times;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_LIANJIN, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.BuyGameMoneyClientCmd_C, snd);
     }
 
 
@@ -421,7 +421,7 @@ public class FieldSceneNetwork
     {
         Logger.Info(LoggerType.LOG_SERVICE, "Send RequestBuyAllTili request");
         ArenaBuyItem snd = new ArenaBuyItem();
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_BUY_PHYSICAL, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.BuyPhysicalClientCmd_C, snd);
     }
 
     public void RequestBuyOneTili()
@@ -429,7 +429,7 @@ public class FieldSceneNetwork
         Logger.Info(LoggerType.LOG_SERVICE, "Send BuyPhysicalClientCmd request");
         BuyPhysicalClientCmd snd = new BuyPhysicalClientCmd();
         snd.physical = 1;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_BUY_PHYSICAL, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.BuyPhysicalClientCmd_C, snd);
     }
 
     /// <summary>
@@ -474,7 +474,7 @@ public class FieldSceneNetwork
         // The current position is sent before the enter request, so the server holds the spot the
         // player leaves from.
         SendPlayerMoveActionBeforeEnterLevel();
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQUEST_ENTER_FB, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.RequestEnterFbClientCmd_C, snd);
     }
 
     public void RequestEnterPVP(uint map_id)
@@ -488,7 +488,7 @@ public class FieldSceneNetwork
         Logger.Info(LoggerType.LOG_SERVICE, "Send RequestEnterPVP request");
         RequestCreatePvpFbClientCmd snd = new RequestCreatePvpFbClientCmd();
         snd.level_id = map_id;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_CREATE_PVP_FB, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.RequestCreatePvpFbClientCmd_C, snd);
     }
 
     public void RequestGetAchievementById(int id)
@@ -496,7 +496,7 @@ public class FieldSceneNetwork
         Logger.Info(LoggerType.LOG_SERVICE, "Send RequestGetAchievement request");
         TakenAchievementRewardClientCmd snd = new TakenAchievementRewardClientCmd();
         snd.id = (uint)id;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_TAKEN_ACHIEVEMENT_REWARD, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.TakenAchievementRewardClientCmd_C, snd);
     }
 
     public void RequestGetActiveBox(int id)
@@ -504,7 +504,7 @@ public class FieldSceneNetwork
         Logger.Info(LoggerType.LOG_SERVICE, "Send RequestGetAchievement request");
         GetActiveBox snd = new GetActiveBox();
         snd.id = (uint)id;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_GET_ACTIVEBOX, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.GetActiveBoxClientCmd_C, snd);
     }
 
     public void RequestGiveNiceById(uint id, uint personId)
@@ -513,7 +513,7 @@ public class FieldSceneNetwork
         Greed snd = new Greed();
         snd.id = id;
         snd.pid = personId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_GIVE_PLAYERGOOD_SEND, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.GreedClientCmd_C, snd);
     }
 
     public void RequestGetDailyAward(uint id)
@@ -521,21 +521,21 @@ public class FieldSceneNetwork
         Logger.Info(LoggerType.LOG_SERVICE, "Send RequestGiveNice request");
         GetDailyAward snd = new GetDailyAward();
         snd.id = (int)id;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_DAILY_AWARD, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.GetDailyAwardClientCmd_C, snd);
     }
 
     public void RequestGetMessageFromWitch()
     {
         Logger.Info(LoggerType.LOG_SERVICE, "RequestGetMessageFromWitch request");
         ArenaSomething snd = new ArenaSomething();
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_RSP_DAILY, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.GetWitchTipClientCmd_C, snd);
     }
 
     public void RequestGetDailyFromWitch()
     {
         Logger.Info(LoggerType.LOG_SERVICE, "Send RequestGetDailyFromWitch request");
         ArenaSomething snd = new ArenaSomething();
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_DAILY, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.GetDailyListClientCmd_C, snd);
     }
 
 
@@ -545,7 +545,7 @@ public class FieldSceneNetwork
         snd.type = RoomType.ROOM_BIG_WORLD;
         snd.param = id;//跳转点ID
 
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_START_ROOM, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqStartRoomCmd_C, snd);
     }
     #region 请求跳转地图
     public void RequestTransMap(uint nTransmitId)
@@ -569,7 +569,7 @@ public class FieldSceneNetwork
 
         PlayerTransMapCmd snd = new PlayerTransMapCmd();
         snd.transmit_id = nTransmitId; //传送点id
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_PLAYER_TRANS_MAP, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.PlayerTransMapCmd_C, snd);
 
         // After returning to the big world, no window is marked as current.
         if (nTransmitId == ((int)TransmitPoint.TRANS_BIGWORLD))
@@ -586,14 +586,14 @@ public class FieldSceneNetwork
         data.data = param;
         GMChatClientCmd cmd = new GMChatClientCmd();
         cmd.cmd_data = data;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_GM_COMMAND, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.GMChatClientCmd_C, cmd);
     }
 
     public void RequestChangeCamp(int campType)
     {
         ReqCampaignChangeCampClientCmd cmd = new ReqCampaignChangeCampClientCmd();
         cmd.factionType = (uint)campType;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_CAMPAIGN_CHANGE_CAMP, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqCampaignChangeCampClientCmd_C, cmd);
     }
 
     private bool OpenFunctionClientCmd(Message message)
@@ -645,7 +645,7 @@ public class FieldSceneNetwork
         RequestEnterFbClientCmd snd = new RequestEnterFbClientCmd();
         snd.level_id = 32010;   //战斗教学关
         snd.auto_check = autoFight;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQUEST_ENTER_FB, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.RequestEnterFbClientCmd_C, snd);
     }
 
     /*
@@ -759,7 +759,7 @@ public class FieldSceneNetwork
             snd.pos_sy = pos.z;
             snd.pos_dx = pos.x;
             snd.pos_dy = pos.z;
-            GameNetwork.Instance.SendCmd(CmdNumber.CMD_PLAYER_MOVE, snd);
+            GameNetwork.Instance.SendCmd(CmdNumber.PlayerMoveClientCmd_C, snd);
             m_fLastSendMoveTime = Time.time;
         }
     }
@@ -776,7 +776,7 @@ public class FieldSceneNetwork
             snd.pos_sy = curPoint.z;
             snd.pos_dx = targetPoint.x;
             snd.pos_dy = targetPoint.z;
-            GameNetwork.Instance.SendCmd(CmdNumber.CMD_PLAYER_MOVE, snd);
+            GameNetwork.Instance.SendCmd(CmdNumber.PlayerMoveClientCmd_C, snd);
         }
     }
 
@@ -789,7 +789,7 @@ public class FieldSceneNetwork
         snd.pos_sy = PlayerManager.Instance.GetMainActorView().transform.position.z;
         snd.pos_dx = PlayerManager.Instance.GetMainActorView().transform.position.x;
         snd.pos_dy = PlayerManager.Instance.GetMainActorView().transform.position.z;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_PLAYER_MOVE, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.PlayerMoveClientCmd_C, snd);
     }
 
     /*
@@ -1437,7 +1437,7 @@ public class FieldSceneNetwork
     public void SendReqFreshPlayerCmd()
     {
         ReqFreshPlayerCmd snd = new ReqFreshPlayerCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_FRESH_PLAYER, snd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqFreshPlayerCmd_CS, snd);
     }
 
     //测试用
@@ -1626,7 +1626,7 @@ public class FieldSceneNetwork
         data.id = id;
         data.target = peTemp;
 
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_TRAP, data);
+        GameNetwork.Instance.SendCmd(CmdNumber.TrapClientCmd_C, data);
     }
 
     bool OnSendGetShengfuMessage(Message message)

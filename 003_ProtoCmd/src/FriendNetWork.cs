@@ -34,7 +34,7 @@ public class FriendNetWork
             return;
         }
         // register
-        GameNetwork.m_service.RegParseFun(ParseChatPrivateClientData, ProtoCmd.CmdNumber.ChatPrivateRequest);
+        GameNetwork.m_service.RegParseFun(ParseChatPrivateClientData, ProtoCmd.CmdNumber.ChatPrivateClientCmd_CS);
     }
    /******************************************************************************
           消息打包
@@ -49,7 +49,7 @@ public class FriendNetWork
         // Negative ints wrap when cast to uint, for example -1 becomes 4294967295.
         cmd.gift_baseid = (uint)baseId;
         cmd.num = (uint)num;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.PresentGift, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.PresentGiftClientCmd_C, cmd);
     }
     /// <summary>
     /// 查看玩家信息请求
@@ -58,14 +58,14 @@ public class FriendNetWork
     {
         ProtoCmd.RequestViewPlayerInfoClientCmd cmd = new ProtoCmd.RequestViewPlayerInfoClientCmd();
         cmd.name = playerName;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestViewPlayerInfo, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestViewPlayerInfoClientCmd_C, cmd);
     }
 
     public void SendViewPlayerInfo(UInt32 playerid)
     {
         ProtoCmd.RequestViewPlayerInfoClientCmd cmd = new ProtoCmd.RequestViewPlayerInfoClientCmd();
         cmd.playerid = playerid;
-         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestViewPlayerInfo, cmd);
+         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestViewPlayerInfoClientCmd_C, cmd);
     }
 
 
@@ -94,7 +94,7 @@ public class FriendNetWork
     {
         ProtoCmd.RequestDelFriendClientCmd cmd = new ProtoCmd.RequestDelFriendClientCmd();
         cmd.playerid = (UInt32)playerId;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestDelFriend, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestDelFriendClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -104,7 +104,7 @@ public class FriendNetWork
     {
         ProtoCmd.RequestFriendListClientCmd cmd = new ProtoCmd.RequestFriendListClientCmd();
         cmd.playerid = playerId;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestFriendList, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestFriendListClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -114,7 +114,7 @@ public class FriendNetWork
     {
         ProtoCmd.FindPlayerClientCmd cmd = new ProtoCmd.FindPlayerClientCmd();
         cmd.playername = name;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.FindPlayer, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.FindPlayerClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -125,7 +125,7 @@ public class FriendNetWork
         ProtoCmd.AgreeFriendApplyClientCmd cmd = new ProtoCmd.AgreeFriendApplyClientCmd();
         cmd.playerid = (UInt32)id;
         cmd.is_agree = is_Agree;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.AgreeFriend, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.AgreeFriendApplyClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -135,7 +135,7 @@ public class FriendNetWork
     {
         ProtoCmd.FriendInviteClientCmd cmd = new ProtoCmd.FriendInviteClientCmd();
         cmd.playername = strPlayerName;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.FriendInviteClientCmd, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.FriendInviteClientCmd_C, cmd);
     }
 
     public void SendDeleteFriend(UInt32 nPlayerID)
@@ -167,7 +167,7 @@ public class FriendNetWork
         cmd.srcPlayername = PlayerManager.Instance.GetMainPlayerProp().name;
         cmd.destPlayerName = destPlayerName;
         cmd.data = talkData;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ChatPrivateRequest, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ChatPrivateClientCmd_CS, cmd);
     }
     /// <summary>
     /// 赠送物品
@@ -238,11 +238,11 @@ public class FriendNetWork
         ProtoCmd.RespondFriendOperateClientCmd cmd = (ProtoCmd.RespondFriendOperateClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RespondFriendOperateClientCmd));
         // Only these two results show a tip. Every other result, success included, passes
         // silently.
-        if (cmd.ret == (int)ProtoCmd.ErrorCode.friend_already_in_system)
+        if (cmd.ret == (int)ProtoCmd.ErrorCode.ERR_FRIEND_PlayerIsInFriendList)
         {
             TipsMessageMgr.GetInstance().DisplayTipsById(19001);
         }
-        else if (cmd.ret == (int)ProtoCmd.ErrorCode.friend_number_is_max)
+        else if (cmd.ret == (int)ProtoCmd.ErrorCode.ERR_FRIEND_MyFriendLimit)
         {
             TipsMessageMgr.GetInstance().DisplayTipsById(19003);
         }
@@ -302,7 +302,7 @@ public class FriendNetWork
         ProtoCmd.ChatPrivateClientCmd cmd = (ProtoCmd.ChatPrivateClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.ChatPrivateClientCmd));
         // Any non-success code ends processing here. The code itself is used as the tip id, so
         // nothing is routed, logged to chat or prompted.
-        if (cmd.errCode != ProtoCmd.ErrorCode.success)
+        if (cmd.errCode != ProtoCmd.ErrorCode.ERR_SUCCESS)
         {
             Debug.Log("errCode:" + cmd.errCode.ToString());
             TipsMessageMgr.GetInstance().DisplayTipsById((int)cmd.errCode);

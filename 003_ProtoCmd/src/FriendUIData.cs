@@ -101,7 +101,7 @@ public class FriendUIData
         ProtoCmd.RequestRecommendFriendClientCmd cmd = new ProtoCmd.RequestRecommendFriendClientCmd();
         cmd.playerid = PlayerManager.Instance.GetMainPlayerProp().uid;
 
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CLT_REQUEST_RECOMMEND_FRIEND_CMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestRecommendFriendClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -111,7 +111,7 @@ public class FriendUIData
     {
         ProtoCmd.CancelFriendInviteClientCmd cmd = new ProtoCmd.CancelFriendInviteClientCmd();
         cmd.playerid = playerid;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CLT_CANCEL_FRIEND_INVITE_CMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CancelFriendInviteClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -121,7 +121,7 @@ public class FriendUIData
     {
         ProtoCmd.RequestViewPlayerInfoClientCmd cmd = new ProtoCmd.RequestViewPlayerInfoClientCmd();
         cmd.playerid = id;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CLT_REQUEST_VIEW_PLAYER_INFO_CMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestViewPlayerInfoClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -136,7 +136,7 @@ public class FriendUIData
             // Id 0 together with a name makes the name the only way the target is given.
             cmd.playerid = 0;
             cmd.playername = name;
-            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CLT_FRIEND_INVITE_CMD, cmd);
+            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.FriendInviteClientCmd_C, cmd);
         }
         else
         {
@@ -154,7 +154,7 @@ public class FriendUIData
         ProtoCmd.FindPlayerClientCmd cmd = new ProtoCmd.FindPlayerClientCmd();
         cmd.playername = playerName;
 
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CLT_FIND_PLAYER_CMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.FindPlayerClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -167,7 +167,7 @@ public class FriendUIData
             ProtoCmd.FriendInviteClientCmd cmd = new ProtoCmd.FriendInviteClientCmd();
             // Only is_auto is set; no id or name goes with it.
             cmd.is_auto = true;
-            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CLT_FRIEND_INVITE_CMD, cmd);
+            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.FriendInviteClientCmd_C, cmd);
         }
         else
         {
@@ -188,7 +188,7 @@ public class FriendUIData
             cmd.playername = string.Empty;
             cmd.is_auto = false;
 
-            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CLT_FRIEND_INVITE_CMD, cmd);
+            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.FriendInviteClientCmd_C, cmd);
         }
         else
         {
@@ -212,7 +212,7 @@ public class FriendUIData
         ProtoCmd.AgreeFriendApplyClientCmd cmd = new ProtoCmd.AgreeFriendApplyClientCmd();
         cmd.playerid = playerid;
         cmd.is_agree = isAgree;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CLT_AGREE_FRIEND_APPLY_CMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.AgreeFriendApplyClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -224,7 +224,7 @@ public class FriendUIData
         ProtoCmd.RequestDelFriendClientCmd cmd = new ProtoCmd.RequestDelFriendClientCmd();
         cmd.playerid = id;
 
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CLT_REQUEST_DEL_FRIEND_CMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestDelFriendClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -236,7 +236,7 @@ public class FriendUIData
         ProtoCmd.RequestDelFriendClientCmd cmd = new ProtoCmd.RequestDelFriendClientCmd();
         cmd.playername = name;
 
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CLT_REQUEST_DEL_FRIEND_CMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestDelFriendClientCmd_C, cmd);
     }
     /// <summary>
     /// These two fields hold only the latest praise request. OnRevOperateResult reads them to pick
@@ -252,7 +252,7 @@ public class FriendUIData
     {
         ProtoCmd.PraiseClientCmd cmd = new ProtoCmd.PraiseClientCmd();
         cmd.news_id = newsID;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CLT_PRAISE_CMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.PraiseClientCmd_C, cmd);
         b_isAllPraise = false;
         // Takes the second space-separated word of the news text, e.g. "a b c" gives "b". Text
         // without a space throws IndexOutOfRangeException.
@@ -266,7 +266,7 @@ public class FriendUIData
     {
         ProtoCmd.PraiseClientCmd cmd = new ProtoCmd.PraiseClientCmd();
         cmd.is_auto = true;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CLT_PRAISE_CMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.PraiseClientCmd_C, cmd);
         // strPraiseName keeps its old value, because the auto-praise tip does not read it.
         b_isAllPraise = true;
     }
@@ -283,7 +283,7 @@ public class FriendUIData
         cmd.gift_baseid = itemID;
         cmd.num = count;
 
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CLT_PRESENT_GIFT_CMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.PresentGiftClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -293,33 +293,33 @@ public class FriendUIData
     public void InitNetwork()
     {
         //全部好友数据
-        GameNetwork.m_service.RegParseFun(OnRevAllListData, ProtoCmd.CmdNumber.SVR_REFRESH_FRIEND_LIST_CMD);
+        GameNetwork.m_service.RegParseFun(OnRevAllListData, ProtoCmd.CmdNumber.RefreshFriendListClientCmd_S);
         
         //推荐名单数据
-        GameNetwork.m_service.RegParseFun(OnRevGetPlayerListData, ProtoCmd.CmdNumber.SVR_REFRESH_RECOMMEND_FRIEND_CMD);
+        GameNetwork.m_service.RegParseFun(OnRevGetPlayerListData, ProtoCmd.CmdNumber.RefreshRecommendFriendClientCmd_S);
         //添加好友操作结果
-        GameNetwork.m_service.RegParseFun(OnRevOperateResult, ProtoCmd.CmdNumber.RESPOND_FRIEND_OPERATE_CMD);
+        GameNetwork.m_service.RegParseFun(OnRevOperateResult, ProtoCmd.CmdNumber.RespondFriendOperateClientCmd_S);
         //删除好友
-        GameNetwork.m_service.RegParseFun(OnRevDelFriendResult, ProtoCmd.CmdNumber.RESULT_DEL_FRIEND_CMD);
+        GameNetwork.m_service.RegParseFun(OnRevDelFriendResult, ProtoCmd.CmdNumber.ResultDelFriendClientCmd_S);
         //获取一个新闻
-        GameNetwork.m_service.RegParseFun(OnRevUpdataNewsData, ProtoCmd.CmdNumber.UPDATE_NEWS_DATA_CMD);
+        GameNetwork.m_service.RegParseFun(OnRevUpdataNewsData, ProtoCmd.CmdNumber.UpdateNewsDataClientCmd_S);
         //获取单个好友信息
-        GameNetwork.m_service.RegParseFun(OnRevUpdateFriendData, ProtoCmd.CmdNumber.UPDATE_FRIEND_DATA_CMD);
+        GameNetwork.m_service.RegParseFun(OnRevUpdateFriendData, ProtoCmd.CmdNumber.UpdateFriendDataClientCmd_S);
         //查看好友信息, 给GM查看玩家信息用的
-        GameNetwork.m_service.RegParseFun(OnRevViewFriendInfo, ProtoCmd.CmdNumber.RETURN_VIEW_PLAYER_INFO_CMD);
+        GameNetwork.m_service.RegParseFun(OnRevViewFriendInfo, ProtoCmd.CmdNumber.ReturnViewPlayerInfoClientCmd_S);
         //接收到好友申请 BG
-        GameNetwork.m_service.RegParseFun(OnRevReceiveAddFriend, ProtoCmd.CmdNumber.ADD_FRIEND_APPLY_CMD);
+        GameNetwork.m_service.RegParseFun(OnRevReceiveAddFriend, ProtoCmd.CmdNumber.AddFriendApplyClientCmd_S);
         //接收到邀请添加好友的数据 BG
-        GameNetwork.m_service.RegParseFun(OnRevMyInviteAddFriend, ProtoCmd.CmdNumber.ADD_FRIEND_INVITE_CMD);
+        GameNetwork.m_service.RegParseFun(OnRevMyInviteAddFriend, ProtoCmd.CmdNumber.AddFriendInviteClientCmd_S);
 
         //收到删除好友申请
-        GameNetwork.m_service.RegParseFun(OnRevReceiveDelFriendApply, ProtoCmd.CmdNumber.DEL_FRIEND_APPLY_CMD);
+        GameNetwork.m_service.RegParseFun(OnRevReceiveDelFriendApply, ProtoCmd.CmdNumber.DelFriendApplyClientCmd_S);
         //收到删除邀请
-        GameNetwork.m_service.RegParseFun(OnRevReceiveDelFriendInvite, ProtoCmd.CmdNumber.DEL_FRIEND_INVITE_CMD);
+        GameNetwork.m_service.RegParseFun(OnRevReceiveDelFriendInvite, ProtoCmd.CmdNumber.DelFriendInviteClientCmd_S);
         //收到删除推荐好友消息
-        GameNetwork.m_service.RegParseFun(OnRevReceiveDelRecommend, ProtoCmd.CmdNumber.DEL_RECOMMEND_FRIEND_CMD);
+        GameNetwork.m_service.RegParseFun(OnRevReceiveDelRecommend, ProtoCmd.CmdNumber.DelRecommendFriendClientCmd_S);
         //收到删除赞
-        GameNetwork.m_service.RegParseFun(OnRevReceiveDelPraiseNews, ProtoCmd.CmdNumber.DELETE_NEWS_CMD);
+        GameNetwork.m_service.RegParseFun(OnRevReceiveDelPraiseNews, ProtoCmd.CmdNumber.DeleteNewsClientCmd_S);
     }
 
     private bool OnRevReceiveDelFriendApply(Message message)

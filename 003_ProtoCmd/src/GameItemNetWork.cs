@@ -34,18 +34,18 @@ public class GameItemNetWork
         // Several command numbers here are also used for requests, such as swap, reform and
         // extend. The server's reply comes back on the same number and is parsed by the matching
         // method.
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseAddItemData), CmdNumber.ADD_DATA_ITEM_CMD);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseReciveAllItemData), CmdNumber.PACKAGE_ADD_ITEM_CMD);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseSwapItemData), CmdNumber.SWAP_ITEM_CMD);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseRefreshItemDataCount), CmdNumber.REFRESH_COUNT_ITEM_CMD);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseRemoveItemData), CmdNumber.REMOVE_DATA_ITEM_CMD);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseItemOperationResult), CmdNumber.RSP_ITEM_OPERATION_ITEM_CMD);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseRefreshItemDataPos), CmdNumber.REFRESH_LOCATION_ITEM_CMD);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseExtendPackageBag), CmdNumber.EXTEND_CAPACITY_PACKAGE_CMD);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseChangeName), CmdNumber.RSP_CHAR_CHANGE_NAME_CMD);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseXiLian), CmdNumber.EQUIP_IMPROVE_REFORM_CMD);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseXiLIanResult), CmdNumber.EQUIP_IMPROVE_REFORM_RESULT_CMD);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseSetPackageGridPackageClientCmd), CmdNumber.SET_PACKAGE_GRID_PACKAGE_CMD);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseAddItemData), CmdNumber.AddDataItemClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseReciveAllItemData), CmdNumber.AddItemListItemClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseSwapItemData), CmdNumber.SwapItemClientCmd_CS);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseRefreshItemDataCount), CmdNumber.RefreshCountItemClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseRemoveItemData), CmdNumber.RemoveDataItemClientCmd_CS);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseItemOperationResult), CmdNumber.ResponseItemOperationItemClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseRefreshItemDataPos), CmdNumber.RefreshLocationItemClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseExtendPackageBag), CmdNumber.ExtendCapacityPackageClientCmd_CS);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseChangeName), CmdNumber.RspChangeCharNameClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseXiLian), CmdNumber.EquipImproveReformClientCmd_CS);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseXiLIanResult), CmdNumber.EquipImproveReformResultClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseSetPackageGridPackageClientCmd), CmdNumber.SetPackageGridPackageClientCmd_S);
         
     }
 
@@ -53,7 +53,7 @@ public class GameItemNetWork
     {
         ReqChangeCharNameClientCmd msg = new ReqChangeCharNameClientCmd();
         msg.newname = name;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQ_CHANGE_CHAR_NAME_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqChangeCharNameClientCmd_C, msg);
     }
 
      public void SendImproveConfirm(uint id,bool is_confirm)
@@ -61,7 +61,7 @@ public class GameItemNetWork
         EquipImproveReformConfirmClientCmd msg = new EquipImproveReformConfirmClientCmd();
         msg.equip_id = id;
         msg.is_confirm = is_confirm;
-        GameNetwork.Instance.SendCmd(CmdNumber.EQUIP_IMPROVE_REFORM_CONFIRM_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveReformConfirmClientCmd_C, msg);
     }
 
     // Send msg to server
@@ -70,7 +70,7 @@ public class GameItemNetWork
         UseItemClientCmd msg = new UseItemClientCmd();
         msg.thisid = bThisId;
         msg.num = (uint)nNum;
-        GameNetwork.Instance.SendCmd(CmdNumber.USE_ITEM_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.UseItemClientCmd_C, msg);
     }
 
     // Send msg to server
@@ -79,7 +79,7 @@ public class GameItemNetWork
         EquipImproveReformTransferClientCmd msg = new EquipImproveReformTransferClientCmd();
         msg.equip_id = thisId;
         msg.cost_equip_id = cost_equip_id;
-        GameNetwork.Instance.SendCmd(CmdNumber.EQUIP_IMPROVE_REFORM_TRANSFER_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveTransferClientCmd_C, msg);
     }
 
     // Send msg to server
@@ -89,7 +89,7 @@ public class GameItemNetWork
         msg.equip_id = thisid;
         msg.attr_id = attrid;
         msg.cost_equip_id = cost_equip_id;
-        GameNetwork.Instance.SendCmd(CmdNumber.EQUIP_IMPROVE_REFORM_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveReformClientCmd_CS, msg);
     }
 
     /// <summary>
@@ -104,7 +104,7 @@ public class GameItemNetWork
         {
             msg.thisid.Add(idList[i]);
         }
-        GameNetwork.Instance.SendCmd(CmdNumber.BATCH_SELL_ITEM_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.BatchSellItemClientCmd_C, msg);
     }
 
     // Send msg to server
@@ -120,7 +120,7 @@ public class GameItemNetWork
         }    
      
         msg.dst.z = (int)pack;
-        GameNetwork.Instance.SendCmd(CmdNumber.MOVE_ITEM_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.MoveItemClientCmd_C, msg);
     }
 
     // Send msg to server
@@ -130,7 +130,7 @@ public class GameItemNetWork
         SwapItemClientCmd msg = new SwapItemClientCmd();
         msg.dest_thisid = (uint)after_id;
         msg.src_thisid = (uint)before_id;
-        GameNetwork.Instance.SendCmd(CmdNumber.SWAP_ITEM_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.SwapItemClientCmd_CS, msg);
     }
 
     // Send msg to server
@@ -142,7 +142,7 @@ public class GameItemNetWork
         location.z = (int)PackageSubType.SUB_PACKAGE_PACK;
         location.x = posIndex;
         msg.dst = location;
-        GameNetwork.Instance.SendCmd(CmdNumber.MOVE_ITEM_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.MoveItemClientCmd_C, msg);
     }
 
     public void UnLoadEquipNew(uint itemID,int bagType, int posIndex)
@@ -153,7 +153,7 @@ public class GameItemNetWork
         location.z = bagType;
         location.x = posIndex;
         msg.dst = location;
-        GameNetwork.Instance.SendCmd(CmdNumber.MOVE_ITEM_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.MoveItemClientCmd_C, msg);
     }
 
     // Send msg to server
@@ -162,7 +162,7 @@ public class GameItemNetWork
         SellItemClientCmd msg = new SellItemClientCmd();
         msg.thisid = nThisID;
         msg.num = (uint)num;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQ_SELL_ITEM_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.SellItemClientCmd_C, msg);
     }
 
     /// <summary>
@@ -175,14 +175,14 @@ public class GameItemNetWork
         msg.money_type = 1;
         msg.num = 1;
         msg.pkg_type = 3;
-        GameNetwork.Instance.SendCmd(CmdNumber.EXTEND_CAPACITY_PACKAGE_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.ExtendCapacityPackageClientCmd_CS, msg);
     }
 
     public void SendCompoundWerewolfEquip(uint pos)
     {
         ReqComposeWerwolfEquipClientCmd msg = new ReqComposeWerwolfEquipClientCmd();
         msg.pos = pos;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQ_COMPOSE_WERWOLF_EQUIP_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqComposeWerwolfEquipClientCmd_C, msg);
     }
 
     public void SendAdvanceWerewolfEquip(uint mainId, uint assistId, bool useMaterial)
@@ -191,14 +191,14 @@ public class GameItemNetWork
         msg.main_thisid = mainId;
         msg.second_thisid = assistId;
         msg.use_material = useMaterial;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQ_ADVANCE_WERWOLF_EQUIP_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqAdvanceWerwolfEquipClientCmd_C, msg);
     }
 
     public void SendStrengthenWerewolfEquip(uint equipId)
     {
         ReqStrengthenWerwolfEquipClientCmd msg = new ReqStrengthenWerwolfEquipClientCmd();
         msg.thisid = equipId;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQ_STRENGTHEN_WERWOLEF_EQUIP_CMD,msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqStrengthenWerwolfEquipClientCmd_C,msg);
     }
     /// <summary>
     /// Takes a table id, sent as baseid, unlike the other requests here, which send instance
@@ -208,7 +208,7 @@ public class GameItemNetWork
     {
         ReqItemSynthesisCmd msg = new ReqItemSynthesisCmd();
         msg.baseid = (uint)targetItemId;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQ_ITEM_SYNTHESIS_CMD, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqItemSynthesisCmd_C, msg);
     }
 
     private bool ParseReciveAllItemData(Message message)

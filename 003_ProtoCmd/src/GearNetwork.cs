@@ -31,28 +31,28 @@ public class GearNetwork
             return;
         }
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(ParseImproveResponse),
-            CmdNumber.CMD_EQUIP_IMPROVE_RESPONSE);
+            CmdNumber.EquipImproveResponseClientCmd_S);
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(ParseReceiveEquipPartList),
-            CmdNumber.CMD_EQUIP_IMPROVE_STRENGTH_REFRESH);
+            CmdNumber.RefreshEquipPartListClientCmd_S);
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(ParseReceiveUpdateEquipPart),
-            CmdNumber.CMD_EQUIP_IMPROVE_STRENGTH_UPDATE);
+            CmdNumber.UpdateEquipPartClientCmd_S);
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(ParseReceiveDecomposeSpecialData),
-            CmdNumber.CMD_EQUIP_IMPROVE_DECOMPOSE_RESULT);
+            CmdNumber.ResultEquipDecomposeClientCmd_S);
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onReceiveSpiritStoneList),
-            CmdNumber.CMD_REFRESH_SPIRIT_STONE_LIST);
+            CmdNumber.RefreshSpiritStoneListClientCmd_S);
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onUpdateSpiritStone),
-            CmdNumber.CMD_UPDATE_SPIRIT_STONE_DATA);
+            CmdNumber.UpdateSpiritStoneDataClientCmd_S);
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onWashSpiritStoneResult),
-            CmdNumber.CMD_RESULTT_SPIRIT_STONE_REFORM);
+            CmdNumber.ReformSpiritStoneResultClientCmd_S);
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onDeleteSpiritStone),
-            CmdNumber.CMD_SPIRIT_STONE_DEL);
+            CmdNumber.DelSpiritStoneClientCmd_S);
         // Gold transfer uses one command number for the request and the reply. Both are parsed as
         // EquipGoldTransferClientCmd.
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onEquipGoldTransferOver),
-            CmdNumber.CMD_EQUIP_GOLD_TRANSFER);
+            CmdNumber.EquipGoldTransferClientCmd_CS);
         // Gem cutting also shares its command number and message type between request and reply.
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(ReceiveGemIncisionOver),
-            CmdNumber.CMD_EQUIP_IMPROVE_CUT_STONE);
+            CmdNumber.EquipImproveCutStoneClientCmd_CS);
     }
 
     //装备的部位
@@ -61,7 +61,7 @@ public class GearNetwork
         EquipAdvanceClientCmd proto = new EquipAdvanceClientCmd();
         proto.pos = (uint) pos;
         proto.is_advance = IsBuy;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_ADVANCE, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipAdvanceClientCmd_C, proto);
     }
 
     //强化装备的部位
@@ -71,7 +71,7 @@ public class GearNetwork
         EquipImproveStrengthenClientCmd proto = new EquipImproveStrengthenClientCmd();
         proto.pos = (uint) equipPos;
         proto.is_auto = useOneKey;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_IMPROVE_STRENGTH, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveStrengthenClientCmd_C, proto);
     }
 
     public void sendWeaponEnhanceCmd(uint id, bool useTalisman, bool useDiamond)
@@ -81,21 +81,21 @@ public class GearNetwork
         proto.weapon_thisid = id;
         proto.is_use_prop = useTalisman;
         proto.is_advance = useDiamond;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_WEAPON_STRENGTHEN, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.StrengthenWeaponClientCmd_C, proto);
     }
 
     public void sendReformWeaponClientCmd(uint id)
     {
         ReformWeaponClientCmd proto = new ReformWeaponClientCmd();
         proto.weapon_thisid = id;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_WEAPON_REFORM, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReformWeaponClientCmd_C, proto);
     }
 
     public void sendEquipmentMagicWash(uint id)
     {
         ReformEquipClientCmd proto = new ReformEquipClientCmd();
         proto.equip_thisid = id;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_REFORM, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReformEquipClientCmd_C, proto);
     }
 
     /// <summary>
@@ -112,7 +112,7 @@ public class GearNetwork
         // Casting an int to uint wraps negative values. For example, a hole index of -1 is sent as
         // 4294967295.
         proto.hole_id = (uint) mosaicIndex;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_IMPROVE_STONE_INLAY, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveInlayClientCmd_C, proto);
     }
 
     /// <summary>
@@ -125,7 +125,7 @@ public class GearNetwork
         EquipImproveTakeOutStoneClientCmd proto = new EquipImproveTakeOutStoneClientCmd();
         proto.hole_id = (uint) mosaicIndex;
         proto.pos = (uint) equipPos;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_IMPROVE_TAKE_OUT_STONE, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveTakeOutStoneClientCmd_C, proto);
     }
 
 
@@ -141,7 +141,7 @@ public class GearNetwork
         proto.pos = (uint) equipPos;
         proto.hole_id = (uint) mosaicIndex;
         proto.is_advance = isAdvance;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_IMPROVE_STONE_ADVANCE, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveStoneAdvanceClientCmd_C, proto);
     }
 
     /// <summary>
@@ -155,7 +155,7 @@ public class GearNetwork
         proto.num = (uint) num;
         // With is_auto false, the server is given the target baseid and how many to merge.
         proto.is_auto = false;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_IMPROVE_MERGE, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveMergeClientCmd_C, proto);
     }
 
     /// <summary>
@@ -166,7 +166,7 @@ public class GearNetwork
         EquipImproveMergeClientCmd proto = new EquipImproveMergeClientCmd();
         // The auto merge sets neither baseid nor num, so both keep their message defaults.
         proto.is_auto = true;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_IMPROVE_MERGE, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveMergeClientCmd_C, proto);
     }
 
     /// <summary>
@@ -179,7 +179,7 @@ public class GearNetwork
         // A null list makes AddRange throw before anything is sent. An empty list sends a request
         // with no ids.
         proto.equip_thisid.AddRange(equipIds);
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_IMPROVE_DECOMPOSE, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveDecomposeClientCmd_C, proto);
     }
 
 
@@ -191,19 +191,19 @@ public class GearNetwork
     {
         EquipImproveFuseClientCmd proto = new EquipImproveFuseClientCmd();
         proto.baseid = (uint) baseId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_IMPROVE_FUSE, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveFuseClientCmd_C, proto);
     }
 
     public void SendInlayItem(uint nEquipThisID, uint nGrmThisID)
     {
         EquipImproveInlayClientCmd proto = new EquipImproveInlayClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_IMPROVE_STONE_INLAY, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveInlayClientCmd_C, proto);
     }
 
     public void SendTakeOutStone(uint thisId, uint holeId)
     {
         EquipImproveTakeOutStoneClientCmd proto = new EquipImproveTakeOutStoneClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_IMPROVE_TAKE_OUT_STONE, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveTakeOutStoneClientCmd_C, proto);
     }
 
     public void SendResolveItem(List<uint> list)
@@ -222,7 +222,7 @@ public class GearNetwork
     {
         EquipImproveMergeClientCmd proto = new EquipImproveMergeClientCmd();
         proto.baseid = nItemId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_IMPROVE_MERGE, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveMergeClientCmd_C, proto);
     }
 
     /// <summary>
@@ -507,7 +507,7 @@ public class GearNetwork
         cmd.is_weapon = isInWeapon;
         cmd.thisid = washId;
         cmd.material_thisid = beWashId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_SPIRIT_STONE_WASH, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReformSpiritStoneClientCmd_C, cmd);
     }
 
     public void SpiritStoneRecover(bool isInWeapon, uint washId)
@@ -515,7 +515,7 @@ public class GearNetwork
         SpiritStoneRevertClientCmd cmd = new SpiritStoneRevertClientCmd();
         cmd.is_weapon = isInWeapon;
         cmd.thisid = washId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_SPIRIT_STONE_RECOVER, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.SpiritStoneRevertClientCmd_C, cmd);
     }
 
     public void SpiritStoneUpgrade(bool isInWeapon, uint id, List<uint> materialIds)
@@ -524,7 +524,7 @@ public class GearNetwork
         cmd.is_weapon = isInWeapon;
         cmd.thisid = id;
         cmd.material_thisid.AddRange(materialIds);
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_SPIRIT_STONE_UPGRADE, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.SpiritStoneUpgradeClientCmd_C, cmd);
     }
 
     public void SpiritStoneEmbed(uint weaponId, uint spiritId)
@@ -532,14 +532,14 @@ public class GearNetwork
         EmbedSpiritStoneClientCmd cmd = new EmbedSpiritStoneClientCmd();
         cmd.spirit_stone_thisid = spiritId;
         cmd.weapon_thisid = weaponId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_WEAPON_FORGE_EMBED, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.EmbedSpiritStoneClientCmd_C, cmd);
     }
 
     public void SpiritStoneTakeout(uint weaponId)
     {
         TakeOutSpiritStoneClientCmd cmd = new TakeOutSpiritStoneClientCmd();
         cmd.weapon_thisid = weaponId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_WEAPON_FORGE_TAKEOUT, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.TakeOutSpiritStoneClientCmd_C, cmd);
     }
 
     private bool onReceiveSpiritStoneList(Message message)
@@ -612,7 +612,7 @@ public class GearNetwork
         EquipGoldTransferClientCmd proto = new EquipGoldTransferClientCmd();
         proto.thisid = mid;
         proto.action = operate;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_GOLD_TRANSFER, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipGoldTransferClientCmd_CS, proto);
     }
 
     private bool onEquipGoldTransferOver(Message message)
@@ -667,7 +667,7 @@ public class GearNetwork
         proto.hole_id = (uint) index;
         // times is sent as the number of cuts to perform.
         proto.num = times;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_EQUIP_IMPROVE_CUT_STONE, proto);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveCutStoneClientCmd_CS, proto);
     }
 
     private bool ReceiveGemIncisionOver(Message message)

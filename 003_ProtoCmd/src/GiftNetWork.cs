@@ -50,32 +50,32 @@ public class GiftNetWork {
 	/// </summary>
 	public void Init()
 	{
-		GameNetwork.m_service.RegParseFun(OnReceiveRefreshAllGiftListClientCmd, ProtoCmd.CmdNumber.RefreshAllGiftListClient);
+		GameNetwork.m_service.RegParseFun(OnReceiveRefreshAllGiftListClientCmd, ProtoCmd.CmdNumber.RefreshAllGiftListClientCmd_S);
 		
-		GameNetwork.m_service.RegParseFun(OnReceiveResultPickGiftClientCmd, ProtoCmd.CmdNumber.ResultPickGiftClient);
+		GameNetwork.m_service.RegParseFun(OnReceiveResultPickGiftClientCmd, ProtoCmd.CmdNumber.ResultPickGiftClientCmd_S);
 		
-		GameNetwork.m_service.RegParseFun(OnReceiveUpdateGiftStatusClientCmd, ProtoCmd.CmdNumber.UpdateGiftStatusClient);
+		GameNetwork.m_service.RegParseFun(OnReceiveUpdateGiftStatusClientCmd, ProtoCmd.CmdNumber.UpdateGiftStatusClientCmd_S);
 		
-		GameNetwork.m_service.RegParseFun(OnReceiveUpdateActivityClientCmd, ProtoCmd.CmdNumber.UpdateActivityClient);
+		GameNetwork.m_service.RegParseFun(OnReceiveUpdateActivityClientCmd, ProtoCmd.CmdNumber.UpdateActivityClientCmd_S);
 		
-		GameNetwork.m_service.RegParseFun(OnReceiveUpdateLoginDaysClientCmd, ProtoCmd.CmdNumber.UpdateLoginDaysClient);
+		GameNetwork.m_service.RegParseFun(OnReceiveUpdateLoginDaysClientCmd, ProtoCmd.CmdNumber.UpdateLoginDaysClientCmd_S);
 
-		GameNetwork.m_service.RegParseFun (onReceiveOnlineGift, ProtoCmd.CmdNumber.RefreshOnlineGiftClient);
-		GameNetwork.m_service.RegParseFun (onReceiveEveryWeekUpdate, ProtoCmd.CmdNumber.DelTakenGiftClient);
-		GameNetwork.m_service.RegParseFun (onReceiveWeekFirstRechargeClientCmd, ProtoCmd.CmdNumber.WeekRechargeClient);
-		GameNetwork.m_service.RegParseFun (OnRecieveAllDynamicActList, ProtoCmd.CmdNumber.RefreshAllActivityListClient); 
-		GameNetwork.m_service.RegParseFun(OnReceiveUpgradeActivitDataItem, ProtoCmd.CmdNumber.UpdateActivityElementClient);
+		GameNetwork.m_service.RegParseFun (onReceiveOnlineGift, ProtoCmd.CmdNumber.RefreshOnlineGiftClientCmd_S);
+		GameNetwork.m_service.RegParseFun (onReceiveEveryWeekUpdate, ProtoCmd.CmdNumber.DelTakenGiftClientCmd_S);
+		GameNetwork.m_service.RegParseFun (onReceiveWeekFirstRechargeClientCmd, ProtoCmd.CmdNumber.WeekRechargeClientCmd_S);
+		GameNetwork.m_service.RegParseFun (OnRecieveAllDynamicActList, ProtoCmd.CmdNumber.RefreshAllActivityListClientCmd_S); 
+		GameNetwork.m_service.RegParseFun(OnReceiveUpgradeActivitDataItem, ProtoCmd.CmdNumber.UpdateActivityElementClientCmd_S);
 
-		GameNetwork.m_service.RegParseFun (OnReceiveRemoveActivityList, ProtoCmd.CmdNumber.DelActivityListClient);
-		GameNetwork.m_service.RegParseFun(receiveUpdateRewardData, ProtoCmd.CmdNumber.UpdateRewardDataClient); 
-		GameNetwork.m_service.RegParseFun(receiveDelReward, ProtoCmd.CmdNumber.DelRewardClient); 
+		GameNetwork.m_service.RegParseFun (OnReceiveRemoveActivityList, ProtoCmd.CmdNumber.DelActivityListClientCmd_S);
+		GameNetwork.m_service.RegParseFun(receiveUpdateRewardData, ProtoCmd.CmdNumber.UpdateRewardDataClientCmd_S); 
+		GameNetwork.m_service.RegParseFun(receiveDelReward, ProtoCmd.CmdNumber.DelRewardClientCmd_S); 
 		
 		CanGetGift = false;
-		GameNetwork.m_service.RegParseFun(refreshTimelimitedGift, ProtoCmd.CmdNumber.RefreshTimeLimitedGiftListClient); 
-		GameNetwork.m_service.RegParseFun(updateTimeLimitedGift, ProtoCmd.CmdNumber.UpdateTimeLimitedGiftDataClient); 
-		GameNetwork.m_service.RegParseFun(deleteTimeLimitedGift, ProtoCmd.CmdNumber.DelTimeLimitedGiftClient); 
+		GameNetwork.m_service.RegParseFun(refreshTimelimitedGift, ProtoCmd.CmdNumber.RefreshTimeLimitedGiftListClientCmd_S); 
+		GameNetwork.m_service.RegParseFun(updateTimeLimitedGift, ProtoCmd.CmdNumber.UpdateTimeLimitedGiftDataClientCmd_S); 
+		GameNetwork.m_service.RegParseFun(deleteTimeLimitedGift, ProtoCmd.CmdNumber.DelTimeLimitedGiftClientCmd_S); 
         
-        GameNetwork.m_service.RegParseFun(UpdateActivityCurValueClient, ProtoCmd.CmdNumber.UpdateActivityCurValueClient);
+        GameNetwork.m_service.RegParseFun(UpdateActivityCurValueClient, ProtoCmd.CmdNumber.UpdateActivityCurValueClientCmd_S);
      
 	}
     public bool onReceiveWeekFirstRechargeClientCmd(Message message){
@@ -369,14 +369,14 @@ public class GiftNetWork {
 	{	
 		ProtoCmd.FiveStarAppraiseClientCmd request = new ProtoCmd.FiveStarAppraiseClientCmd();
 		request.is_success = true;
-		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.FiveStarAppraiseClient, request);
+		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.FiveStarAppraiseClientCmd_C, request);
 	}
 	
 	public void SendFinishShareWeChat()
 	{	
 		ProtoCmd.ShareBlogClientCmd request = new ProtoCmd.ShareBlogClientCmd();
 		request.is_success = true;
-		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.FiveStarAppraiseClient, request);
+		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.ShareBlogClientCmd_C, request);
 	}
 	
 	/// <summary>
@@ -402,14 +402,14 @@ public class GiftNetWork {
 
 		ProtoCmd.PickCommonGiftClientCmd request = new ProtoCmd.PickCommonGiftClientCmd();
 		request.gift_id = id;
-		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.PickCommonGiftClient, request);
+		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.PickCommonGiftClientCmd_C, request);
         SendIdVipReward.Add(id);
 	}
 	
 	public void SendBuyFund()
 	{
 		ProtoCmd.ReqBuyFundClientCmd request = new ProtoCmd.ReqBuyFundClientCmd();
-		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.ReqBuyFundClient, request);
+		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.ReqBuyFundClientCmd_C, request);
 	}	
 	
 	/// <summary>
@@ -422,14 +422,14 @@ public class GiftNetWork {
 		
 		ProtoCmd.PickMediaGiftClientCmd request = new ProtoCmd.PickMediaGiftClientCmd();
 		request.key = key;
-		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.PickMediaGiftClient, request);
+		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.PickMediaGiftClientCmd_C, request);
 	}
 
 	public void TakeDynamicActReward(uint act_data_id)
 	{
 		ProtoCmd.TakeActivityRewardClientCmd request = new ProtoCmd.TakeActivityRewardClientCmd();
 		request.element_id = act_data_id;
-		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.TakeActivityRewardClient, request);
+		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.TakeActivityRewardClientCmd_C, request);
 	}
 	
 	public bool OnRecieveAllDynamicActList(Message message)
@@ -530,7 +530,7 @@ public class GiftNetWork {
 	{
 		ProtoCmd.TakeRewardClientCmd request = new ProtoCmd.TakeRewardClientCmd();
 		request.id = id;
-		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.TakeRewardClient, request);
+		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.TakeRewardClientCmd_C, request);
 
 	}
 
@@ -577,14 +577,14 @@ public class GiftNetWork {
 		ProtoCmd.TimeLimitedGiftSysTriggerClientCmd request = new ProtoCmd.TimeLimitedGiftSysTriggerClientCmd();
 		request.trigger_type = type;
 		request.sys_type = sys_type;
-		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.TimeLimitedGiftSysTriggerClient, request);
+		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.TimeLimitedGiftSysTriggerClientCmd_C, request);
 	}
 
 	public void BuyTimeLimitedGift(uint id)
 	{
 		ProtoCmd.BuyTimeLimitedGiftClientCmd request = new ProtoCmd.BuyTimeLimitedGiftClientCmd();
 		request.id = id;
-		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.BuyTimeLimitedGiftClient, request);
+		GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.BuyTimeLimitedGiftClientCmd_C, request);
 	}
 
 	//活动参与度更新

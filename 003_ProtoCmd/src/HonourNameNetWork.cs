@@ -28,13 +28,13 @@ public class HonourNameNetWork
             return;
         }
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnGainTitleClientCmd_S),
-            CmdNumber.CMD_GAIN_TITLE_SHOW_CLIENT);
+            CmdNumber.GainTitleClientCmd_S);
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnLostTitleClientCmd_S),
-            CmdNumber.CMD_LOST_TITLE_SHOW_CLIENT);
+            CmdNumber.LostTitleClientCmd_S);
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnSendTitlesClientCmd_S),
-            CmdNumber.CMD_SEND_TITLES_CLIENT);
+            CmdNumber.SendTitlesClientCmd_S);
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspUseTitleClientCmd_S),
-            CmdNumber.CMD_RSP_USE_TITLE_CLIENT);
+            CmdNumber.RspUseTitleClientCmd_S);
     }
 
     private bool OnGainTitleClientCmd_S(Message message)
@@ -108,7 +108,7 @@ public class HonourNameNetWork
 
     public void SendMessageToRequestUseHonourNameID(ReqUseTitleClientCmd data)
     {
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_USE_TITLE_CLIENT, data);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqUseTitleClientCmd_C, data);
     }
 
     /// <summary>

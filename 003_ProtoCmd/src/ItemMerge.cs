@@ -188,7 +188,7 @@ public class ItemMerge : MonoBehaviour {
         // input of 35 sends num 3.
         msg.baseid = (uint)resource_item;
         msg.num = (uint)(txt_num / m_iCompoundCount);       // 使用数量
-        GameNetwork.Instance.SendCmd(CmdNumber.eCmdEquipImproveMerge, msg);
+        GameNetwork.Instance.SendCmd(CmdNumber.EquipImproveMergeClientCmd_C, msg);
     }
 
     public void ReSetInput()

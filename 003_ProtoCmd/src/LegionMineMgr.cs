@@ -31,7 +31,7 @@ public class LegionMineMgr : BaseLogic
 	public void InitNetWork()
     {
         // Routes CMD_MINE_INFO_GUILD replies to onMineInfoGuild.
-        GameNetwork.m_service.RegParseFun(onMineInfoGuild, (ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.CMD_MINE_INFO_GUILD);
+        GameNetwork.m_service.RegParseFun(onMineInfoGuild, (ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.SendMineInfoGuildClientCmd_S);
 
     }
 	
@@ -85,7 +85,7 @@ public class LegionMineMgr : BaseLogic
 		// m_HoleIndex must be set to the chosen mine before dispatching a pet.
 		req.mine_idx = m_HoleIndex;
 		req.pet_id = petId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_MINE_PET_WORK_GUILD, req);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGuildMinePetWorkClientCmd_C, req);
     }
 	
 	public void SendMineOperator(int type, int index)
@@ -94,7 +94,7 @@ public class LegionMineMgr : BaseLogic
 		// Both values are cast to uint, so a negative int arrives as a large unsigned number.
 		req.op_type = (uint)type;
         req.mine_idx = (uint)index;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_MINE_OPERATE_GUILD, req);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGuildMineOperateClientCmd_C, req);
     }
 
     public override void UpdatePrompt()

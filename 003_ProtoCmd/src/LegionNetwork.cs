@@ -53,34 +53,34 @@ public class LegionNetwork
         // Each reply command is routed to one handler here. A handler that is not registered in
         // this list is never reached through the network service from this class. Init must run
         // before the matching replies arrive.
-        GameNetwork.m_service.RegParseFun(OnReceiveCreateLegionOver, CmdNumber.RSPCREATEGUILD); //RequestCreationLegion
-        GameNetwork.m_service.RegParseFun(OnReceiveQuitLegion, CmdNumber.RSPQUITGUILD); //RequestQuitLegion
-        GameNetwork.m_service.RegParseFun(OnReceiveMyLegion, CmdNumber.MYGUILDDATA); //ReceiveLegionData
-        GameNetwork.m_service.RegParseFun(OnReceiveUpdateLegionMemberList, CmdNumber.UPDATEMEMBERLIST); //ReceiveLegionMember
-        GameNetwork.m_service.RegParseFun(OnReceiveDelMemberList, CmdNumber.DELMEMBERLIST);
-        GameNetwork.m_service.RegParseFun(OnReceiveLegionApplicantList, CmdNumber.MYGUILDAPPLYLIST); //ReceiveLegionApplicationList
-        GameNetwork.m_service.RegParseFun(OnReceiveLegionList, CmdNumber.GUILDLIST); //ReceiveLegionList
-        GameNetwork.m_service.RegParseFun(OnSearchLegionResult, CmdNumber.RSPGUILDFIND); //ReceiveSearchResult
-        GameNetwork.m_service.RegParseFun(OnReceiveAddLegionSuccess, CmdNumber.RSPACCEPTPLAYER);
-        GameNetwork.m_service.RegParseFun(OnReceiveGetKicked, CmdNumber.RSPREMOVEMEMBER);
-        GameNetwork.m_service.RegParseFun(OnReceiveLegionAccepted, CmdNumber.GUILDINVITE);
-        GameNetwork.m_service.RegParseFun(OnReceiveApplicationSuccess, CmdNumber.RSPAPPLYGUILD);
-        GameNetwork.m_service.RegParseFun(OnReceiveCancelApplyLegionSuccess, CmdNumber.RSPCANCELAPPLYGUILD); //ReceiveCancelApplication
-        GameNetwork.m_service.RegParseFun(OnReceiveViewFriendInfo, CmdNumber.RETURNVIEWPLAYERINFO); //ReceiveViewFriendInfo
-        GameNetwork.m_service.RegParseFun(OnReceiveLegionNews, CmdNumber.RSPEVENTGUILD); //ReceiveLegionNews
-        GameNetwork.m_service.RegParseFun(OnResponseRefreshTreasureList, CmdNumber.REFRESHTREASURELIST); // ResponseLegionTreasureList
-        GameNetwork.m_service.RegParseFun(OnResponseAddTreasure, CmdNumber.ADDTREASURE); // ResponseLegionAddTreasure
-        GameNetwork.m_service.RegParseFun(OnResponseDelTreasure, CmdNumber.DELTREASURE); // ResponseLegionDelTreasure
-        GameNetwork.m_service.RegParseFun(onResponseUpdateContribute, CmdNumber.UPDATECONTRIB); //ResponseLegionContribute
-        GameNetwork.m_service.RegParseFun(onResponseLegionMemberList, CmdNumber.RSPPLAYERRANK); //ResponseLegionMemberRank
-        GameNetwork.m_service.RegParseFun(onRspLegionFinalBattleMemberInfo, CmdNumber.RSPSYNCMEMBERINFO); //返回军团战准备阶段队伍信息
-        GameNetwork.m_service.RegParseFun(onResponseNotifyWarTime, CmdNumber.RSPGUILDFB); //返回军团战阶段
-        GameNetwork.m_service.RegParseFun(onResponseGuildFightSetReady, CmdNumber.RSPGUILDWARSETREADY); //返回设置军团战准备状态
-        GameNetwork.m_service.RegParseFun(onRspMatchFail, CmdNumber.RSPNOTIFYMATCHFAIL); //发送匹配失败信息
-        GameNetwork.m_service.RegParseFun(onResponseGuildFightResult, CmdNumber.RSPGUILDWARRESULT); //发送军团战结果信息
-        GameNetwork.m_service.RegParseFun(onResponseGetGuildGroupData, CmdNumber.RSPGETGUILDGROUPDATA); //发送军团小分组数据
-        GameNetwork.m_service.RegParseFun(onResponseSomeoneJoinLegion, CmdNumber.RSPJOINGUILD); //发送 有人加入军团
-        GameNetwork.m_service.RegParseFun(onGetGuildScore, CmdNumber.RSPGETGUILDWARSCORE); //返回军团战积分
+        GameNetwork.m_service.RegParseFun(OnReceiveCreateLegionOver, CmdNumber.RspCreateGuildClientCmd_S); //RequestCreationLegion
+        GameNetwork.m_service.RegParseFun(OnReceiveQuitLegion, CmdNumber.RspQuitGuildGuildClientCmd_S); //RequestQuitLegion
+        GameNetwork.m_service.RegParseFun(OnReceiveMyLegion, CmdNumber.BaseDataGuildClientCmd_S); //ReceiveLegionData
+        GameNetwork.m_service.RegParseFun(OnReceiveUpdateLegionMemberList, CmdNumber.UpdateMemberListGuildClientCmd_S); //ReceiveLegionMember
+        GameNetwork.m_service.RegParseFun(OnReceiveDelMemberList, CmdNumber.DelMemberListGuildClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveLegionApplicantList, CmdNumber.PlayerApply2OfficerGuildClientCmd_S); //ReceiveLegionApplicationList
+        GameNetwork.m_service.RegParseFun(OnReceiveLegionList, CmdNumber.ReplyGuildListGuildClientCmd_S); //ReceiveLegionList
+        GameNetwork.m_service.RegParseFun(OnSearchLegionResult, CmdNumber.RspGuildFindGuildClientCmd_S); //ReceiveSearchResult
+        GameNetwork.m_service.RegParseFun(OnReceiveAddLegionSuccess, CmdNumber.NoticeAddGuildSucClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveGetKicked, CmdNumber.NoticeBeKickClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveLegionAccepted, CmdNumber.RspGuildInvitePlayerCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveApplicationSuccess, CmdNumber.NoticeApplyGuildSucClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveCancelApplyLegionSuccess, CmdNumber.NoticeCancelApplyGuildSucClientCmd_S); //ReceiveCancelApplication
+        GameNetwork.m_service.RegParseFun(OnReceiveViewFriendInfo, CmdNumber.ReturnViewPlayerInfoClientCmd_S); //ReceiveViewFriendInfo
+        GameNetwork.m_service.RegParseFun(OnReceiveLegionNews, CmdNumber.RspEventGuildClientCmd_S); //ReceiveLegionNews
+        GameNetwork.m_service.RegParseFun(OnResponseRefreshTreasureList, CmdNumber.RefreshTreasureListClientCmd_S); // ResponseLegionTreasureList
+        GameNetwork.m_service.RegParseFun(OnResponseAddTreasure, CmdNumber.AddTreasureClientCmd_S); // ResponseLegionAddTreasure
+        GameNetwork.m_service.RegParseFun(OnResponseDelTreasure, CmdNumber.DelTreasureClientCmd_S); // ResponseLegionDelTreasure
+        GameNetwork.m_service.RegParseFun(onResponseUpdateContribute, CmdNumber.UpdateContribClientCmd_S); //ResponseLegionContribute
+        GameNetwork.m_service.RegParseFun(onResponseLegionMemberList, CmdNumber.RspPlayerRankGuildClientCmd_S); //ResponseLegionMemberRank
+        GameNetwork.m_service.RegParseFun(onRspLegionFinalBattleMemberInfo, CmdNumber.RspSyncMemberToClientCmd_S); //返回军团战准备阶段队伍信息
+        GameNetwork.m_service.RegParseFun(onResponseNotifyWarTime, CmdNumber.RspGuildFbStateCmd_S); //返回军团战阶段
+        GameNetwork.m_service.RegParseFun(onResponseGuildFightSetReady, CmdNumber.RspGuildWarSetReadyCmd_S); //返回设置军团战准备状态
+        GameNetwork.m_service.RegParseFun(onRspMatchFail, CmdNumber.RspNotifyMatchFailCmd_S); //发送匹配失败信息
+        GameNetwork.m_service.RegParseFun(onResponseGuildFightResult, CmdNumber.RspGuildWarResultCmd_S); //发送军团战结果信息
+        GameNetwork.m_service.RegParseFun(onResponseGetGuildGroupData, CmdNumber.RspGetGuildGroupDataCmd_S); //发送军团小分组数据
+        GameNetwork.m_service.RegParseFun(onResponseSomeoneJoinLegion, CmdNumber.RspJoinGuildCmd_S); //发送 有人加入军团
+        GameNetwork.m_service.RegParseFun(onGetGuildScore, CmdNumber.RspGetGuildWarScoreCmd_S); //返回军团战积分
 
         // The mine manager registers its own reply handlers as part of the same guild setup.
         LegionMineMgr.GetInstance().InitNetWork();
@@ -804,7 +804,7 @@ public class LegionNetwork
     public void ReqLegionFightTarget()
     {
         ReqGetOpponentInfoCmd cmd = new ReqGetOpponentInfoCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGETOPPONENTINFO, cmd);//获得对手数据
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGetOpponentInfoCmd_C, cmd);//获得对手数据
     }
 
     /// <summary>
@@ -813,7 +813,7 @@ public class LegionNetwork
     public void ReqLegionWarRankList()
     {
         ReqGetGuildGroupDataCmd cmd = new ReqGetGuildGroupDataCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGETGUILDGROUPDATA, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGetGuildGroupDataCmd_C, cmd);
     }
 
     /// <summary>
@@ -828,7 +828,7 @@ public class LegionNetwork
         else
             cmd.ready = 0;
         Debug.Log("ready:" + cmd.ready);
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGUILDWARSETREADY, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGuildWarSetReadyCmd_C, cmd);
     }
 
     /// <summary>
@@ -839,7 +839,7 @@ public class LegionNetwork
         RankList req = new RankList();
         ReqPlayerRankGuildClientCmd cmd = new ReqPlayerRankGuildClientCmd();
         cmd.id = legionId;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQPLAYERRANK, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqPlayerRankGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -848,7 +848,7 @@ public class LegionNetwork
     public void sendRequestLegionList()
     {
         ReqGuildListGuildClientCmd cmd = new ReqGuildListGuildClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGUILDLIST, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGuildListGuildClientCmd_C, cmd);
 
     }
 
@@ -868,7 +868,7 @@ public class LegionNetwork
             cmd.name = CommonTool.Utf8StringToBytes(_name);
         if (legionID != 0)
             cmd.id = legionID;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGUILDFIND, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGuildFindGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -881,7 +881,7 @@ public class LegionNetwork
         cmd.guild_name = Encoding.UTF8.GetBytes(legionname);
         // 1 pays the creation cost with coin, 0 does not.
         cmd.use_money = useCoin ? 1 : 0;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQCREATEGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.RequestCreateGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -894,7 +894,7 @@ public class LegionNetwork
         // One UTF-8 entry per name, in list order. An empty list sends a request with no names.
         foreach (string str in names)
             cmd.name.Add(CommonTool.Utf8StringToBytes(str));
-        GameNetwork.Instance.SendCmd(CmdNumber.APPLYGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ApplyGuildGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -905,7 +905,7 @@ public class LegionNetwork
     {
         CancelApplyGuildGuildClientCmd cmd = new CancelApplyGuildGuildClientCmd();
         cmd.guild_id = legionId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CANCELAPPLYGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.CancelApplyGuildGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -914,7 +914,7 @@ public class LegionNetwork
     public void SendQuitLegion() //RequestQuitLegion
     {
         QuitGuildGuildClientCmd cmd = new QuitGuildGuildClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQQUITGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.QuitGuildGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -926,7 +926,7 @@ public class LegionNetwork
         ApplyGuildGuildClientCmd cmd = new ApplyGuildGuildClientCmd();
         cmd.name.Add(CommonTool.Utf8StringToBytes(name));
         Debug.LogError("SendApplicationByName:" + name);
-        GameNetwork.Instance.SendCmd(CmdNumber.APPLYGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ApplyGuildGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -935,7 +935,7 @@ public class LegionNetwork
     public void SendLegionLvlUp() //ReqUpgradeLegion
     {
         ReqUpgradeGuildClientCmd cmd = new ReqUpgradeGuildClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQUPGRADEGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqUpgradeGuildClientCmd_C, cmd);
     }
 
     public void SendCrotribLegion()//ReqContributeLegion
@@ -951,21 +951,21 @@ public class LegionNetwork
         cmd.player_id.AddRange(ids);
         cmd.agree = accept;
 
-        GameNetwork.Instance.SendCmd(CmdNumber.ACCEPTPLAYER, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.AcceptPlayerGuildClientCmd_C, cmd);
     }
 
     public void SendKickRequest(uint id) //RequestKickMember
     {
         KickMemberGuildClientCmd cmd = new KickMemberGuildClientCmd();
         cmd.player_id = id;
-        GameNetwork.Instance.SendCmd(CmdNumber.REMOVEMEMBER, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.KickMemberGuildClientCmd_C, cmd);
     }
 
     public void SendMakeLeader(uint id) //RequestMemberAsLeader
     {
         ChangeLeaderGuildClientCmd cmd = new ChangeLeaderGuildClientCmd();
         cmd.player_id = id;
-        GameNetwork.Instance.SendCmd(CmdNumber.CHANGELEADER, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ChangeLeaderGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -980,7 +980,7 @@ public class LegionNetwork
         // The int rank is cast to uint, so a negative value wraps, for example -1 becomes
         // 4294967295.
         cmd.post = (uint)rank;
-        GameNetwork.Instance.SendCmd(CmdNumber.CHANGEPOSITION, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ChangePositionGuildClientCmd_C, cmd);
     }
 
     public void sendRequestLegionMemberInfo(uint id, string name = "")
@@ -989,7 +989,7 @@ public class LegionNetwork
         cmd.playerid = id;
         // The name defaults to an empty string when only the id is known.
         cmd.name = name;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQUESTVIEWPLAYERINFO, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.RequestViewPlayerInfoClientCmd_C, cmd);
     }
 
     public void sendRequestLegionInvolve(uint id)
@@ -999,14 +999,14 @@ public class LegionNetwork
         // The invited player's id is recorded before sending. The "invitation sent" tip is shown
         // as soon as the request goes out, without waiting for a reply.
         LegionMgr.Instance.BeInvolvedPlayerId = id;
-        GameNetwork.Instance.SendCmd(CmdNumber.INVITEPLAYER, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.InvitePlayerGuildClientCmd_C, cmd);
         TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("TEXT_INVATATION_IS_SENT"));
     }
 
     public void sendRequestLegionNews()
     {
         GuildEventData cmd = new GuildEventData();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQEVENTGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqEventGuildClientCmd_C, cmd);
     }
 
     public void sendLegionAcceptInvolve()
@@ -1015,7 +1015,7 @@ public class LegionNetwork
         rsp.agree = true;
         // Uses the guild id stored by the last invitation that OnReceiveLegionAccepted accepted.
         rsp.guild_id = LegionMgr.Instance.InvovleLegionId;
-        GameNetwork.Instance.SendCmd(CmdNumber.ACCEPTINVITE, rsp);
+        GameNetwork.Instance.SendCmd(CmdNumber.AcceptInviteGuildClientCmd_C, rsp);
     }
 
     /// <summary>
@@ -1026,7 +1026,7 @@ public class LegionNetwork
         ChangeGuildStrInfoGuildClientCmd cmd = new ChangeGuildStrInfoGuildClientCmd();
         cmd.type = changeType;
         cmd.str = CommonTool.Utf8StringToBytes(data);
-        GameNetwork.Instance.SendCmd(CmdNumber.CHANGEGUILDSTRINFO, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ChangeGuildStrInfoGuildClientCmd_C, cmd);
     }
 
     public void LegionUpgradeSkillLimit()
@@ -1046,13 +1046,13 @@ public class LegionNetwork
         // Asks for the ranks starting at 1 and running up to NeoTopModel.MAX_PLAYERS_COUNT.
         cmd.start = 1;
         cmd.end = (uint)NeoTopModel.MAX_PLAYERS_COUNT;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGETGUILDWARRANKING, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGetGuildWarRankClientCmd_C, cmd);
     }
 
     public void SendReqGetGuildWarScore()
     {
         ReqGetGuildWarScoreCmd cmd = new ReqGetGuildWarScoreCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGETGUILDWARSCORE, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGetGuildWarScoreCmd_C, cmd);
     }
 
     public void AppraisalTreasure(bool isUserStorage, int id)
@@ -1061,14 +1061,14 @@ public class LegionNetwork
         cmd.is_self = isUserStorage;
         // The int id is cast to uint, so a negative id wraps, for example -1 becomes 4294967295.
         cmd.thisid = (uint)id;
-        GameNetwork.Instance.SendCmd(CmdNumber.IDENTIFYTREASURE, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.IdentifyTreasureClientCmd_C, cmd);
     }
 
     public void ContributeTresure(int id)
     {
         DonateTreasureClientCmd cmd = new DonateTreasureClientCmd();
         cmd.thisid = (uint)id;
-        GameNetwork.Instance.SendCmd(CmdNumber.DONATETREASURE, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.DonateTreasureClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -1082,7 +1082,7 @@ public class LegionNetwork
         // Every single-fight request uses this same fixed level id.
         var levelid = 1000;
         cmd.level_id = (uint)levelid;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGUILDSINGLE, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqAILoginCmd_C, cmd);
     }
 
     /// <summary>
@@ -1094,7 +1094,7 @@ public class LegionNetwork
         ReqSetAutoJoinGuildCmd cmd = new ReqSetAutoJoinGuildCmd();
         // The server takes the auto-join flag as a number: true sends 1, false sends 0.
         cmd.auto_join = (uint)(_value == false ? 0 : 1);
-        GameNetwork.Instance.SendCmd(CmdNumber.REQ_SET_AUTO_JOIN, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqSetAutoJoinGuildCmd_C, cmd);
     }
 
     /// <summary>
@@ -1104,14 +1104,14 @@ public class LegionNetwork
     {
         ReqGuildInvitePlayerCmd cmd = new ReqGuildInvitePlayerCmd();
         cmd.invitee_id = beInvateId;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGUILDINVITEPLAYER, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGuildInvitePlayerCmd_C, cmd);
     }
 
     public void SendChangeLegionName(string _name)
     {
         ReqChangeNameCmd cmd = new ReqChangeNameCmd();
         cmd.name = CommonTool.Utf8StringToBytes(_name);
-        GameNetwork.Instance.SendCmd(CmdNumber.REQCHANGENAME, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqChangeNameCmd_C, cmd);
     }
     public void SendChangeUserName(string _name)
     {
@@ -1119,7 +1119,7 @@ public class LegionNetwork
         // The character name is sent as a plain string field. Guild names are sent as UTF-8 bytes
         // instead.
         cmd.newname = _name;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQ_CHANGE_CHAR_NAME, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqChangeCharNameClientCmd_C, cmd);
     }
     #endregion
 }

@@ -34,11 +34,11 @@ public class LegionResFightNetWork
 			return ;
 		}
 
-        GameNetwork.m_service.RegParseFun(OnRevGetAllHoldInfo, ProtoCmd.CmdNumber.RSPGETALLSTRONGHOLDINFOCMD);
-        GameNetwork.m_service.RegParseFun(OnRevHoldSupport, ProtoCmd.CmdNumber.RSPSTRONGHOLDSUPPORTCMD);
-        GameNetwork.m_service.RegParseFun(OnRevHoldGiveUp, ProtoCmd.CmdNumber.RSPSTRONGHOLDGIVEUPCMD);
-        GameNetwork.m_service.RegParseFun(OnRevHoldRate, ProtoCmd.CmdNumber.RSPSTRONGHOLDRATIOCMD);
-        GameNetwork.m_service.RegParseFun(OnRevSetTarget, ProtoCmd.CmdNumber.RSPSTRONGHOLDSETTARGETCMD);
+        GameNetwork.m_service.RegParseFun(OnRevGetAllHoldInfo, ProtoCmd.CmdNumber.RspGetAllStrongHoldInfoCmd_S);
+        GameNetwork.m_service.RegParseFun(OnRevHoldSupport, ProtoCmd.CmdNumber.RspStrongHoldSupportCmd_S);
+        GameNetwork.m_service.RegParseFun(OnRevHoldGiveUp, ProtoCmd.CmdNumber.RspStrongHoldGiveUpCmd_S);
+        GameNetwork.m_service.RegParseFun(OnRevHoldRate, ProtoCmd.CmdNumber.RspStrongHoldRatioCmd_S);
+        GameNetwork.m_service.RegParseFun(OnRevSetTarget, ProtoCmd.CmdNumber.RspStrongHoldSetTargetCmd_S);
 	}
 
     /// <summary>
@@ -133,14 +133,14 @@ public class LegionResFightNetWork
         // This overload leaves ids unset; the overload below fills it with the level id.
         ReqGetAllStrongHoldInfoCmd cmd = new ReqGetAllStrongHoldInfoCmd();
         LegionResFightMgr.info("请求据点信息据点id");
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.REQGETALLSTRONGHOLDINFOCMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqGetAllStrongHoldInfoCmd_C, cmd);
     }
     public  void OnReqHoldInfo(int levelId)
     {
         ReqGetAllStrongHoldInfoCmd cmd = new ReqGetAllStrongHoldInfoCmd();
         cmd.ids = (uint)levelId;
         LegionResFightMgr.info("请求据点信息据点id");
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.REQGETALLSTRONGHOLDINFOCMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqGetAllStrongHoldInfoCmd_C, cmd);
 
     }
 
@@ -155,7 +155,7 @@ public class LegionResFightNetWork
         cmd.level_id = (uint)levelId;
         cmd.fight_id = (uint)fightId;
         LegionResFightMgr.info("挑战 据点 关卡id = "+levelId + ", fightId =" + fightId);
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.REQSTRONGHOLDATTACKEDCMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqStrongHoldAttackedCmd_C, cmd);
     }
 
 
@@ -169,7 +169,7 @@ public class LegionResFightNetWork
         // Any int is cast to the enum, including one with no named member, and is sent as it is.
         cmd.type = (StrongHoldSupportType)type;
         LegionResFightMgr.info("支援 据点 关卡id = " + levelId + "强度 = " + type);
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.REQSTRONGHOLDSUPPORTCMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqStrongHoldSupportCmd_C, cmd);
     }
 
     /// <summary>
@@ -180,7 +180,7 @@ public class LegionResFightNetWork
         ReqStrongHoldGiveUpCmd cmd = new ReqStrongHoldGiveUpCmd();
         cmd.level_id = (uint)levelId;
         LegionResFightMgr.info("放弃 据点 关卡id = " + levelId);
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.REQSTRONGHOLDGIVEUPCMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqStrongHoldGiveUpCmd_C, cmd);
     }
 
     /// <summary>
@@ -191,7 +191,7 @@ public class LegionResFightNetWork
          ReqStrongHoldSetTargetCmd cmd = new ReqStrongHoldSetTargetCmd();
         cmd.target = (uint)levelId;
         LegionResFightMgr.info("设置目标据点 关卡id = " + levelId);
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.REQSTRONGHOLDSETTARGETCMD, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqStrongHoldSetTargetCmd_C, cmd);
     }
 
 

@@ -122,7 +122,7 @@ public class LegionSceneHeadIconPopInfo : MonoBehaviour
 		// The kick request names a seat, not a player id.
 		reqMsg.seat = targetPlayer.seat;
 		reqMsg.type = TeamWorkNet.GetInstance ().TeamType;
-		GameNetwork.Instance.SendCmd (CmdNumber.CMD_KICK_MEMBER, reqMsg);
+		GameNetwork.Instance.SendCmd (CmdNumber.ReqKickMemberCmd_C, reqMsg);
 	}
 
 	private void OnClickClose (GameObject go)

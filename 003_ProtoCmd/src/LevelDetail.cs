@@ -710,7 +710,7 @@ public class LevelDetail : WndBase
             LevelInfo levelInfo = m_worldMgr.mapCach.currentMapLevel.levelInfo;
             ProtoCmd.ReqVipRightsBuyCmd reqVipRightsBuyCmd = new ProtoCmd.ReqVipRightsBuyCmd();
             reqVipRightsBuyCmd.id = (uint)levelInfo.id;
-            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.REQ_VIPRIGHTSBUY_CMD, reqVipRightsBuyCmd);
+            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqVipRightsBuyCmd_C, reqVipRightsBuyCmd);
         }
     }
 
@@ -728,7 +728,7 @@ public class LevelDetail : WndBase
             {
                 reqVipRightsBuyCmd.num = 1;
             }
-            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.REQ_VIPRIGHTSBUY_CMD, reqVipRightsBuyCmd);
+            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqVipRightsBuyCmd_C, reqVipRightsBuyCmd);
         }
     }
 
@@ -1276,7 +1276,7 @@ public class LevelDetail : WndBase
 			reqCreateWipeFbClientCmd.diamond = (uint)needDimondCount;
 		}
         reqCreateWipeFbClientCmd.count = (uint)quickClearTimes; 
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.REQ_CREATEWIPEFB_CMD, reqCreateWipeFbClientCmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqCreateWipeFbClientCmd_C, reqCreateWipeFbClientCmd);
 		// Clearing the flag after sending keeps a later ticket-only sweep from carrying the
 		// previous diamond amount.
 		bNeedBuyDiamond = false;

@@ -84,8 +84,8 @@ public class LotteryMgr : BaseLogic
 
         // The tables are loaded before the handlers are registered, because the open-treasure
         // handler indexes m_listLotteryItemData.
-        GameNetwork.m_service.RegParseFun(OnNotifyTreasureClient, CmdNumber.CMD_ASK_TREASURE_CLIENT);
-        GameNetwork.m_service.RegParseFun(OnOpenTreasureClient, CmdNumber.CMD_OPEN_TREASURE_CLIENT);
+        GameNetwork.m_service.RegParseFun(OnNotifyTreasureClient, CmdNumber.RspNotifyTreasureClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnOpenTreasureClient, CmdNumber.RspOpenTreasureClientCmd_S);
     }
 
     bool OnNotifyTreasureClient(Message message)

@@ -292,7 +292,7 @@ public class LotteryPlatform : WndBase
             MaskDisable.gameObject.SetActive(true);
             ProtoCmd.ReqOpenTreasureClientCmd Req = new ProtoCmd.ReqOpenTreasureClientCmd();
             Req.id = LotteryMgr.Instance.index[LotteryMgr.Instance.index.Count - 1];
-            GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.CMD_OPEN_TREASURE, Req);
+            GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.ReqOpenTreasureClientCmd_C, Req);
             SetButton(false);
         }
 		else
@@ -317,7 +317,7 @@ public class LotteryPlatform : WndBase
         ProtoCmd.ReqCompassLotteryClientCmd Req = new ProtoCmd.ReqCompassLotteryClientCmd();
         Req.is_full = 1;
 
-        GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.CMD_ASK_COMPASS_LOTTERY, Req);
+        GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.ReqCompassLotteryClientCmd_C, Req);
     }
 
     private void OnRefrashLottery(GameObject go)
@@ -325,7 +325,7 @@ public class LotteryPlatform : WndBase
         SetButton(false);
 
         ProtoCmd.ReqRefreshCompassClientCmd Req = new ProtoCmd.ReqRefreshCompassClientCmd();
-        GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.CMD_ASK_REFRESH_COMPASS, Req);
+        GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.ReqRefreshCompassClientCmd_C, Req);
     }
 
     private void OnRefuseClickOnOtherButton(GameObject go)

@@ -30,16 +30,16 @@ class MailNetwork
 		// 有网络消息来到，注册回调函数
 		
 		//删除邮件回调
-		GameNetwork.m_service.RegParseFun(this.OnReceiveMaildeleteresult, CmdNumber.CMD_RSP_MAIL_DelRst);
+		GameNetwork.m_service.RegParseFun(this.OnReceiveMaildeleteresult, CmdNumber.ResultDelMailClientCmd_S);
 		
 		//更新邮件回调
-		GameNetwork.m_service.RegParseFun(this.OnReceiveMailupdate, CmdNumber.CMD_NTF_MAIL_Update);
+		GameNetwork.m_service.RegParseFun(this.OnReceiveMailupdate, CmdNumber.UpdateMailDataClientCmd_S);
 		
 		//收取邮件附件回调
-		GameNetwork.m_service.RegParseFun(this.OnReceiveMailoperationresult, CmdNumber.CMD_RSP_MAIL_OperateRst);
+		GameNetwork.m_service.RegParseFun(this.OnReceiveMailoperationresult, CmdNumber.RespondMailOperateClientCmd_S);
 		
 		//刷新邮件附件回调
-		GameNetwork.m_service.RegParseFun(this.OnReceiveMaillist, CmdNumber.CMD_NTF_MAIL_List);
+		GameNetwork.m_service.RegParseFun(this.OnReceiveMaillist, CmdNumber.RefreshMailListClientCmd_S);
 				
 	}
 
@@ -127,7 +127,7 @@ class MailNetwork
 		SendMailClientCmd message = new SendMailClientCmd();
 		message.text = context;
 		message.receiverid = sendto;
-		GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_MAIL_Send,message);
+		GameNetwork.Instance.SendCmd(CmdNumber.SendMailClientCmd_C,message);
 	}
 
 	/// <summary>
@@ -138,7 +138,7 @@ class MailNetwork
 	{
 		DelMailClientCmd message = new DelMailClientCmd();
 		message.mailid = mailid;
-		GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_MAIL_Del,message);
+		GameNetwork.Instance.SendCmd(CmdNumber.DelMailClientCmd_C,message);
 
 	}
 
@@ -151,7 +151,7 @@ class MailNetwork
 		//阅读邮件
 		ReadMailClientCmd message = new ReadMailClientCmd();
 		message.mailid = mailid;
-		GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_MAIL_Read,message);
+		GameNetwork.Instance.SendCmd(CmdNumber.ReadMailClientCmd_C,message);
 		// The event fires as soon as the request is sent, without waiting for a reply. MailUI has
 		// already cleared is_new locally.
 		EventsMgr.GetInstance().TriigerEvent(ConstInGame.UPDATE_MAIL_ITEM,mailid);
@@ -170,6 +170,6 @@ class MailNetwork
 		// MailUI passes mail id 0 when pick_all is true.
 		message.pick_all = isAllPickup;
 		message.mailid = mailid;
-		GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_MAIL_PickItem,message);
+		GameNetwork.Instance.SendCmd(CmdNumber.PickMailItemClientCmd_C,message);
 	}
 }

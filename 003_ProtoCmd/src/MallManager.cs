@@ -120,13 +120,13 @@ public class MallManager : BaseLogic
     /// </summary>
     public void InitNetwork()
     {
-        GameNetwork.m_service.RegParseFun(OnReceiveMallOperateResult, CmdNumber.CMD_MALL_OP_RESULT);
-        GameNetwork.m_service.RegParseFun(OnReceiveMallData, CmdNumber.CMD_MALL_SEND_OPENMALL);
-        GameNetwork.m_service.RegParseFun(OnReceiveUpdateMallItem, CmdNumber.CMD_MALL_UPDATE_ITEM);
-        GameNetwork.m_service.RegParseFun(OnReceiveRefreshMallInfo, CmdNumber.CMD_MALL_INFORM_REFRESH);
-        GameNetwork.m_service.RegParseFun(onRefreshMallItemBuyRecordList, CmdNumber.CMD_MALL_ITEM_BUY_RECORD_REFRESH);
-        GameNetwork.m_service.RegParseFun(onUpdateMallItemBuyRecordList, CmdNumber.CMD_MALL_ITEM_BUY_RECORD_UPDATE);
-        GameNetwork.m_service.RegParseFun(onCleanMallItemBuyRecord, CmdNumber.CMD_MALL_ITEM_BUY_RECORD_CLEAN);
+        GameNetwork.m_service.RegParseFun(OnReceiveMallOperateResult, CmdNumber.RespondMallOperateClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveMallData, CmdNumber.RespondMallOpenClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveUpdateMallItem, CmdNumber.UpdateMallItemClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveRefreshMallInfo, CmdNumber.NotifyMallCanRefreshClientCmd_S);
+        GameNetwork.m_service.RegParseFun(onRefreshMallItemBuyRecordList, CmdNumber.RefreshMallItemBuyRecordListClientCmd_S);
+        GameNetwork.m_service.RegParseFun(onUpdateMallItemBuyRecordList, CmdNumber.UpdateMallItemBuyRecordClientCmd_S);
+        GameNetwork.m_service.RegParseFun(onCleanMallItemBuyRecord, CmdNumber.ClearMallItemBuyRecordListClientCmd_S);
     }
 
     public override int CheckSubFunctionPrompt(PromptSubType type)
@@ -379,14 +379,14 @@ public class MallManager : BaseLogic
     {
         RefreshMallClientCmd cmd = new RefreshMallClientCmd();
         cmd.type = (uint)iStoreType;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_MALL_REQUEST_REFRESH, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.RefreshMallClientCmd_C, cmd);
     }
     
     public void RequestOpenMall(int type)
     {
         MallOpenClientCmd cmd = new MallOpenClientCmd();
         cmd.type = (uint)type;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_MALL_REQUEST_OPENMALL, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.MallOpenClientCmd_C, cmd);
     }
 
     public int GetRemainTime(MallType shopType)
@@ -508,7 +508,7 @@ public class MallManager : BaseLogic
             cmd.id = (uint)item.id;
             cmd.num = (uint)num;
 
-            GameNetwork.Instance.SendCmd(CmdNumber.CMD_MALL_ITEM_BUY_ASK, cmd);
+            GameNetwork.Instance.SendCmd(CmdNumber.StableMarketBuyClientCmd_C, cmd);
         }
         else
         {
@@ -517,7 +517,7 @@ public class MallManager : BaseLogic
             cmd.type = (uint)mallType;
             cmd.num = (uint)num;
 
-            GameNetwork.Instance.SendCmd(CmdNumber.CMD_MALL_REQUEST_BUY, cmd);
+            GameNetwork.Instance.SendCmd(CmdNumber.MallItemBuyClientCmd_C, cmd);
         }        
 
         return nRes;
@@ -612,7 +612,7 @@ public class MallManager : BaseLogic
         cmd.item_baseid = item.item_baseid;
         cmd.type = (uint)iStoreType;
 
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_MALL_REQUEST_BUY, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.MallItemBuyClientCmd_C, cmd);
         return nRes;
     }
 

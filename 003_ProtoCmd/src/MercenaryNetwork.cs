@@ -35,13 +35,13 @@ public class MercenaryNetwork
     /// </summary>
     public void Init()
     {
-        GameNetwork.m_service.RegParseFun(onResponseMercenaryList, ProtoCmd.CmdNumber.CMD_SYNC_MERCENARYDATA_TO_CLIENT);
-        GameNetwork.m_service.RegParseFun(onResponseChangeState, ProtoCmd.CmdNumber.CMD_RSP_MERCENARY_CALL);
-        GameNetwork.m_service.RegParseFun(onResponseBindItem, ProtoCmd.CmdNumber.CMD_RSP_MERCENARY_USE_BIND_ITEM);
-        GameNetwork.m_service.RegParseFun(onResponseUpgradeStage, ProtoCmd.CmdNumber.CMD_RSP_MERCENARY_STEP_UP);
-        GameNetwork.m_service.RegParseFun(onResponseChangeLife, ProtoCmd.CmdNumber.CMD_RSP_MERCENARY_TRANSFORM);
-        GameNetwork.m_service.RegParseFun(onResponseExpChange, ProtoCmd.CmdNumber.CMD_RSP_MERCENARY_ADD_EXP);
-        GameNetwork.m_service.RegParseFun(onResponseMercenaryPlsyerInfo, ProtoCmd.CmdNumber.CMD_SYNC_MERCENARYMGR_ATTRI_TO_CLIENT);
+        GameNetwork.m_service.RegParseFun(onResponseMercenaryList, ProtoCmd.CmdNumber.SyncMercenaryDataToClientCmd_S);
+        GameNetwork.m_service.RegParseFun(onResponseChangeState, ProtoCmd.CmdNumber.RspMercenaryCallClientCmd_S);
+        GameNetwork.m_service.RegParseFun(onResponseBindItem, ProtoCmd.CmdNumber.RspMercenaryUseBindItemClientCmd_S);
+        GameNetwork.m_service.RegParseFun(onResponseUpgradeStage, ProtoCmd.CmdNumber.RspMercenaryStepUpClientCmd_S);
+        GameNetwork.m_service.RegParseFun(onResponseChangeLife, ProtoCmd.CmdNumber.RspMercenaryTranformClientCmd_S);
+        GameNetwork.m_service.RegParseFun(onResponseExpChange, ProtoCmd.CmdNumber.RspMercenaryExpChangecmd_S);
+        GameNetwork.m_service.RegParseFun(onResponseMercenaryPlsyerInfo, ProtoCmd.CmdNumber.SyncMercenaryManagerAttrCmd_S);
     }
 
     bool onResponseMercenaryList(Message message)
@@ -141,7 +141,7 @@ public class MercenaryNetwork
         var cmd = new ProtoCmd.MercenarySetStateClientCmd();
         cmd.id = thisid;
         cmd.state = state;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_MERCENARY_SET_STATE, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MercenarySetStateClientCmd_C, cmd);
     }
 
     //通过离线经验使佣兵升级
@@ -150,7 +150,7 @@ public class MercenaryNetwork
         var cmd = new ProtoCmd.MercenaryAddExpOfflineClientCmd();
         cmd.id = thisid;
         cmd.type = type;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_MERCENARY_ADD_EXP_LIVE, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MercenaryAddExpOfflineClientCmd_C, cmd);
     }
 
     public void GetMercenaryExpByItems(uint thisid, List<uint> itemIds)
@@ -160,14 +160,14 @@ public class MercenaryNetwork
         // The ids are appended to the command's repeated field, so duplicates are sent as they
         // are.
         cmd.item_id.AddRange(itemIds);
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_MERCENARY_ADD_EXP_TRAIN, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MercenaryAddExpTrainClientCmd_C, cmd);
     }
 
     public void MercenaryUpgardeStage(uint thisid)
     {
         var cmd = new ProtoCmd.MercenaryStepUpClientCmd();
         cmd.id = thisid;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_MERCENARY_STEP_UP, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MercenaryStepUpClientCmd_C, cmd);
     }
 
     public void EquipItemInMercenary(uint thisid, uint index, uint itemId)
@@ -176,21 +176,21 @@ public class MercenaryNetwork
         cmd.id = thisid;
         cmd.index = index;
         cmd.item_id = itemId;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_MERCENARY_USE_BIND_ITEM, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MercenaryUseBindItemClientCmd_C, cmd);
     }
 
     public void MercenaryChangeLife(uint thisid)
     {
         var cmd = new ProtoCmd.MercenaryTranformClientCmd();
         cmd.id = thisid;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_MERCENARY_TRANSFORM, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MercenaryTranformClientCmd_C, cmd);
     }
 
     public void RecuritMercenary(uint mid)
     {
         var cmd = new ProtoCmd.ReqMercenaryCallClientCmd();
         cmd.baseid = mid;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_MERCENARY_CALL, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqMercenaryCallClientCmd_C, cmd);
     }
 
     #endregion Request

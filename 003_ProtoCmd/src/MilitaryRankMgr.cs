@@ -314,13 +314,13 @@ public class MilitaryRankMgr : BaseLogic
     {
         ReqTrainMRankClientCmd req = new ReqTrainMRankClientCmd();
         req.is_ten = isTen;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_M_RANK, req);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqTrainMRankClientCmd_C, req);
     }
 
     public void RequestMRankUpgrade()
     {
         ReqPromoteMRankClientCmd req = new ReqPromoteMRankClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_M_PROMOTE, req);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqPromoteMRankClientCmd_C, req);
     }
     #endregion
 

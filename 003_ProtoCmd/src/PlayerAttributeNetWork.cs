@@ -34,20 +34,20 @@ public class PlayerAttributeNetWork
 			return ;
 		}
 
-        GameNetwork.m_service.RegParseFun(ParsePlayerMoney, ProtoCmd.CmdNumber.REFRESHMONEYDATA);
-        GameNetwork.m_service.RegParseFun(ParsePlayerMoneyChange, ProtoCmd.CmdNumber.MONEYCHANGE);
-        GameNetwork.m_service.RegParseFun(ParsePlayerMainData, ProtoCmd.CmdNumber.UPDATEPLAYERMAINDATA);
-        GameNetwork.m_service.RegParseFun(ParseUpdateFightPropCmd, ProtoCmd.CmdNumber.UPDATEFIGHTPROP);
-        GameNetwork.m_service.RegParseFun(ParseUpdataLeveExpDataMent, ProtoCmd.CmdNumber.UPDATELEVELEXPDATA);
-        GameNetwork.m_service.RegParseFun(ReceiveUpdatePlayerPhysicalPoint, ProtoCmd.CmdNumber.UPDATEPHYSICAL);
-        GameNetwork.m_service.RegParseFun(parseBuyPhysicalClientCmd, ProtoCmd.CmdNumber.BUYPHYSICAL);
-        GameNetwork.m_service.RegParseFun(ParseUpdateCreditsClientCmd, ProtoCmd.CmdNumber.UPDATECREDITS);
-        GameNetwork.m_service.RegParseFun(receiveMRankInfo, ProtoCmd.CmdNumber.SENDINFOMRANK);
-        GameNetwork.m_service.RegParseFun(receiveMRankTrainResult, ProtoCmd.CmdNumber.RSPTRAINMRANK);
-        GameNetwork.m_service.RegParseFun(UpdateBattleScore, ProtoCmd.CmdNumber.UPDATECOURAGE);
-        GameNetwork.m_service.RegParseFun(onReceiveBattleScoreRank, ProtoCmd.CmdNumber.REQBATTLESCORERANK);
-        GameNetwork.m_service.RegParseFun(OnRequestBattlefieldRankReward, ProtoCmd.CmdNumber.DRAWRELIVERRANDSCORE);
-        GameNetwork.m_service.RegParseFun(onUpdateWishScore, ProtoCmd.CmdNumber.RSPSYNCWISHSCORE);
+        GameNetwork.m_service.RegParseFun(ParsePlayerMoney, ProtoCmd.CmdNumber.RefreshMoneyDataClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ParsePlayerMoneyChange, ProtoCmd.CmdNumber.MoneyChangeClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ParsePlayerMainData, ProtoCmd.CmdNumber.UpdatePlayerMainDataClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ParseUpdateFightPropCmd, ProtoCmd.CmdNumber.UpdateFightPropCmd_S);
+        GameNetwork.m_service.RegParseFun(ParseUpdataLeveExpDataMent, ProtoCmd.CmdNumber.UpdateLevelExpDataClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ReceiveUpdatePlayerPhysicalPoint, ProtoCmd.CmdNumber.UpdatePhysicalClientCmd_S);
+        GameNetwork.m_service.RegParseFun(parseBuyPhysicalClientCmd, ProtoCmd.CmdNumber.BuyPhysicalClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ParseUpdateCreditsClientCmd, ProtoCmd.CmdNumber.UpdateCreditsClientCmd_S);
+        GameNetwork.m_service.RegParseFun(receiveMRankInfo, ProtoCmd.CmdNumber.SendInfoMRankClientCmd_S);
+        GameNetwork.m_service.RegParseFun(receiveMRankTrainResult, ProtoCmd.CmdNumber.RspTrainMRankClientCmd_S);
+        GameNetwork.m_service.RegParseFun(UpdateBattleScore, ProtoCmd.CmdNumber.UpdateCourageClientCmd_S);
+        GameNetwork.m_service.RegParseFun(onReceiveBattleScoreRank, ProtoCmd.CmdNumber.ReqBattleScoreRankClientCmd_CS);
+        GameNetwork.m_service.RegParseFun(OnRequestBattlefieldRankReward, ProtoCmd.CmdNumber.DrawBattleRewardCmd_CS);
+        GameNetwork.m_service.RegParseFun(onUpdateWishScore, ProtoCmd.CmdNumber.RspSyncWishScoreCmd_S);
 	}
 
     private bool ParsePlayerMoney(Message message)
@@ -248,7 +248,7 @@ public class PlayerAttributeNetWork
     public void ReqPlayerBattleScoreRank()
     {
         ReqBattleScoreRankClientCmd battleScoreCmd = new ReqBattleScoreRankClientCmd();
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.REQBATTLESCORERANK, battleScoreCmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqBattleScoreRankClientCmd_CS, battleScoreCmd);
     }
 
     /// <summary>

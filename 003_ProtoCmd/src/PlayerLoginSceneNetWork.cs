@@ -27,11 +27,11 @@ public class PlayerLoginSceneNetWork
     {
         // Unlike the other Init methods, this one does not check m_service, so the service must
         // already exist.
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseSetPackageGrid), ProtoCmd.CmdNumber.SETPACKAGEGRID);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseRefreshSkillData), ProtoCmd.CmdNumber.REFRESHSKILL);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.RefreshAllNewTask), ProtoCmd.CmdNumber.SENDQUESTLIST);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseSynTime), ProtoCmd.CmdNumber.SYNCTIME);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseBusinessList), ProtoCmd.CmdNumber.REFRESHBUSINESSLIST);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseSetPackageGrid), ProtoCmd.CmdNumber.SetPackageGridPackageClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseRefreshSkillData), ProtoCmd.CmdNumber.RefreshSkillSkillClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.RefreshAllNewTask), ProtoCmd.CmdNumber.SendQuestListQuestClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseSynTime), ProtoCmd.CmdNumber.SyncTime_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(this.ParseBusinessList), ProtoCmd.CmdNumber.RefreshBusinessListClientCmd_S);
         // These managers set up their own networking here, so their messages depend on this Init
         // being called.
         AchievementManager.GetSingleton().RegisterNetwork();

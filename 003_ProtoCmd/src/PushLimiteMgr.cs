@@ -21,7 +21,7 @@ public class PushLimiteMgr : BaseLogic
 
     public void InitNetwork()
     {
-        GameNetwork.m_service.RegParseFun(OnRecPushLimited, ProtoCmd.CmdNumber.PUSH_LIMITED_TIME_GIFT);
+        GameNetwork.m_service.RegParseFun(OnRecPushLimited, ProtoCmd.CmdNumber.RefreshTimeLimitedTaskListClientCmd_S);
     }
     private bool OnRecPushLimited(Message message)
     {

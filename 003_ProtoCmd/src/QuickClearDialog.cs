@@ -172,7 +172,7 @@ public class QuickClearDialog : WndBase
         }
         req.count = quickClearTimes;
         Debug.LogError("req.count=" + req.count);
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.REQ_CREATE_WIPE_FB_CLIENT_CMD, req);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqCreateWipeFbClientCmd_C, req);
         // Cleared after sending, so a later request with no shortfall carries no diamond amount.
         bNeedBuyDiamond = false;
         UIManager.GetInstance().HideWndUI(EnWndID.LevelDetailQuickClearDialog, false);

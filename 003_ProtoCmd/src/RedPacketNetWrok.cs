@@ -35,13 +35,13 @@ public class RedPacketNetWrok
     /// </summary>
     public void Init()
     {
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspRedPacketListCmd), CmdNumber.msg_redpacket_list_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspUpdateRedPacketCmd), CmdNumber.msg_redpacket_update_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRemoveRedPacketCmd), CmdNumber.msg_redpacket_remove_cmd);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspRedPacketListCmd), CmdNumber.RspRedPacketListCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspUpdateRedPacketCmd), CmdNumber.RspUpdateRedPacketCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRemoveRedPacketCmd), CmdNumber.RspRemoveRedPacketCmd_S);
 
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspSentRedPacketListCmd), CmdNumber.msg_redpacket_sent_list_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspUpdateSentRedPacketCmd), CmdNumber.msg_redpacket_sent_update_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRemoveSentRedPacketCmd), CmdNumber.msg_redpacket_sent_remove_cmd);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspSentRedPacketListCmd), CmdNumber.RspSentRedPacketListCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspUpdateSentRedPacketCmd), CmdNumber.RspUpdateSentRedPacketCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRemoveSentRedPacketCmd), CmdNumber.RspRemoveSentRedPacketCmd_S);
     }
 
     /// <summary>
@@ -169,7 +169,7 @@ public class RedPacketNetWrok
         // for it.
         cmd.is_guild = is_legion;
 
-        GameNetwork.Instance.SendCmd(CmdNumber.msg_redpacket_send_cmd, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.SendRedPacketCmd_C, cmd);
     }
     /// <summary>
     /// 请求获取自己的红包
@@ -179,7 +179,7 @@ public class RedPacketNetWrok
     {
         GetRedPacketCmd cmd = new GetRedPacketCmd();
         cmd.id = id;
-        GameNetwork.Instance.SendCmd(CmdNumber.msg_redpacket_get_cmd, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.GetRedPacketCmd_C, cmd);
     }
     #endregion
 }

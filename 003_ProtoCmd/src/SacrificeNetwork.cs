@@ -45,27 +45,27 @@ public class SacrificeNetwork
 
         // Handler names do not mirror the command names: sacrifice_done delivers all cards and
         // init_done delivers all formations.
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRevAllCardMsg), CmdNumber.msg_spread_sacrifice_done_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRevAllFmMsg), CmdNumber.msg_spread_init_done_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspFeeWashMsg), CmdNumber.msg_spread_left_free_wash_edge_num_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspFmAttrMsg), CmdNumber.msg_spread_attr_num_cmd);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRevAllCardMsg), CmdNumber.SendAllCardsClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRevAllFmMsg), CmdNumber.SendAllSpreadsClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspFeeWashMsg), CmdNumber.SendLeftFreeWashEdgeNumClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspFmAttrMsg), CmdNumber.SendSpreadAttrClientCmd_S);
 
         //召唤、更换、升级
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspCallCardMsg), CmdNumber.msg_spread_call_card_rsp_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspLoadCardMsg), CmdNumber.msg_spread_load_card_rsp_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspUnLoadCardMsg), CmdNumber.msg_spread_unload_card_rsp_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspUpgradeCardMsg), CmdNumber.msg_spread_upgrade_card_rsp_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspWashCardEdgeMsg), CmdNumber.msg_spread_wash_edges_rsp_cmd);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspCallCardMsg), CmdNumber.RspCallCardClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspLoadCardMsg), CmdNumber.RspLoadCardClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspUnLoadCardMsg), CmdNumber.RspUnloadCardClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspUpgradeCardMsg), CmdNumber.RspUpgradeCardClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspWashCardEdgeMsg), CmdNumber.RspWashCardEdgeClientCmd_S);
 
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspLoadSkillMsg), CmdNumber.msg_spread_load_skill_rsp_cmd);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspLoadSkillMsg), CmdNumber.RspLoadSkillClientCmd_S);
         //通灵术部分
         //通灵术 初始化
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspTongLingFPMsg), CmdNumber.msg_psychic_draw_cards_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspTongLingCPMsg), CmdNumber.msg_psychic_turn_card_rsp_cmd);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspTongLingFPMsg), CmdNumber.SendPsychicDrawCardsClientCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspTongLingCPMsg), CmdNumber.SendPsychicTurnCard_S);
         // 服务的允许客户端请求洗牌时间
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspLeftTongLingCDMsg), CmdNumber.msg_draw_card_count_down_cmd);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspLeftTongLingCDMsg), CmdNumber.SendDrawCardCountDown_S);
 
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspTongLingRemainTimesMsg), CmdNumber.msg_psychic_remain_count_cmd);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspTongLingRemainTimesMsg), CmdNumber.SendPsychicChallengeRemainCountClientCmd_S);
         //通灵术 结束
     }
 
@@ -120,7 +120,7 @@ public class SacrificeNetwork
         cmd.comp_id = cardId;
         // Logged before sending, so the log line appears even if the server never answers.
         TestSacrifice.info("<网络- 客户端->服务器> 召唤 cardId = " + cardId);
-        GameNetwork.Instance.SendCmd(CmdNumber.msg_spread_call_card_req_cmd, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqCallCardClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -148,7 +148,7 @@ public class SacrificeNetwork
         cmd.spread_id = fmId;
         cmd.comp_id = cardId;
         cmd.slot = slotPos;
-        GameNetwork.Instance.SendCmd(CmdNumber.msg_spread_load_card_req_cmd, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqLoadCardClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -174,7 +174,7 @@ public class SacrificeNetwork
         ReqUnloadCardClientCmd cmd = new ReqUnloadCardClientCmd();
         cmd.spread_id = fmId;
         cmd.comp_id = cardId;
-        GameNetwork.Instance.SendCmd(CmdNumber.msg_spread_unload_card_req_cmd, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqUnloadCardClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -197,7 +197,7 @@ public class SacrificeNetwork
     {
         ReqUpgradeCardClientCmd cmd = new ReqUpgradeCardClientCmd();
         cmd.comp_id = cardId;
-        GameNetwork.Instance.SendCmd(CmdNumber.msg_spread_upgrade_card_req_cmd, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqUpgradeCardClientCmd_C, cmd);
         // The upgrade operation type is set on TimeLimitedSys right after sending, before the
         // server replies.
         TimeLimitedSys.Instance.SetOperateType(SysTriggerType.SysTrigger_Upgrade_Chanter);
@@ -224,7 +224,7 @@ public class SacrificeNetwork
         ReqWashCardEdgeClientCmd cmd = new ReqWashCardEdgeClientCmd();
         cmd.comp_id = cardId;
         cmd.wash_edges = edges;
-        GameNetwork.Instance.SendCmd(CmdNumber.msg_spread_wash_edges_req_cmd, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqWashCardEdgeClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -250,7 +250,7 @@ public class SacrificeNetwork
 
         cmd.skill_id = skillId;
         cmd.slot = slot;
-        GameNetwork.Instance.SendCmd(CmdNumber.msg_spread_load_skill_req_cmd, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqLoadSkillClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -331,7 +331,7 @@ public class SacrificeNetwork
         // Callers pass a non-negative slot; a negative int wraps on the unchecked cast, e.g. -1
         // becomes 4294967295.
         cmd.index = (uint)cardSlot;
-        GameNetwork.Instance.SendCmd(CmdNumber.msg_psychic_turn_card_req_cmd, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqPsychicTurnCard_C, cmd);
     }
 
     /// <summary>
@@ -341,7 +341,7 @@ public class SacrificeNetwork
     {
         // The deal request has no fields to fill.
         ReqPsychicDrawCardClientCmd cmd = new ReqPsychicDrawCardClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.msg_draw_card_req_cmd, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqPsychicDrawCardClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -352,7 +352,7 @@ public class SacrificeNetwork
     {
         ReqPsychicChallengeClientCmd cmd = new ReqPsychicChallengeClientCmd();
         cmd.index = (uint)slot;
-        GameNetwork.Instance.SendCmd(CmdNumber.msg_psychic_challenge_req_cmd, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqPsychicChallengeClientCmd_C, cmd);
     }
 
     /// <summary>

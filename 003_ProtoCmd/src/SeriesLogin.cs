@@ -33,7 +33,7 @@ public class SeriesLogin : WndBase
 	{
 		ProtoCmd.PickCommonGiftClientCmd ncg = new ProtoCmd.PickCommonGiftClientCmd();
 		ncg.gift_id = TodayGiftItem.m_iId;
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_PICK_COMMON_GIFT_CLIENT, ncg);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.PickCommonGiftClientCmd_C, ncg);
 		// The request is sent without waiting for the server reply. The window is hidden in both
 		// cases, and the main window is told to change frame only when UableReceivedGiftUint holds
 		// seven or more ids.

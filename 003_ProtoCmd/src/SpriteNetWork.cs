@@ -210,7 +210,7 @@ class SpriteNetWork
         sendMessage.id                  = spriteId;
         sendMessage.is_fight            = isFight;
 
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.PET_PLAYED_REQUEST, sendMessage);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.PetPlayedClientCmd_C, sendMessage);
     }
     
     //灵魂注入
@@ -221,7 +221,7 @@ class SpriteNetWork
         SoulActiveClientCmd sendMessage = new SoulActiveClientCmd();
 
         sendMessage.id = untId;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.SOUL_ACTIVE_REQUEST, sendMessage);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.SoulActiveClientCmd_C, sendMessage);
     }
 
     //驯养请求
@@ -237,13 +237,13 @@ class SpriteNetWork
         {
             sendMessage.playerid = untPlayerId;
         }
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.DOMESTICATE_REQUEST, sendMessage);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.DomesticateCleintCmd_C, sendMessage);
     }
 
     public void SendRemoveWard(uint playerId, bool isRomve)
     {
         var sendMessage = new RemoveGuardianClientCmd();
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.REMOVE_GUARDIAN_REQUEST, sendMessage);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RemoveGuardianClientCmd_C, sendMessage);
     }
 
     //激活 请求激活神兽
@@ -251,7 +251,7 @@ class SpriteNetWork
     {     
         var sendMessage = new ActiveMythicalAnimalClientCmd();
         sendMessage.id = untId;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ACTIVE_MYTHICAL_ANIMAL_REQUEST, sendMessage);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ActiveMythicalAnimalClientCmd_C, sendMessage);
     }
 
     //并灵 提升等级
@@ -261,7 +261,7 @@ class SpriteNetWork
         sendMessage.id          = untId;
         sendMessage.is_advance  = bIfAuto;
         sendMessage.num         = untSum;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MYTHICAL_ANIMAL_INHERIT_REUEST, sendMessage);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MythicalAnimalInheritClientCmd_C, sendMessage);
     }
 
     //并灵 提升品质
@@ -271,6 +271,6 @@ class SpriteNetWork
         sendMessage.id          = untId;
         sendMessage.is_advance  = bIfAuto;
         sendMessage.num         = untSum;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MYTHICAL_ANIMAL_EVOLVE_REUEST, sendMessage);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MythicalAnimalEvolveClientCmd_C, sendMessage);
     }
 }

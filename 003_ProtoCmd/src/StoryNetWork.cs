@@ -28,9 +28,9 @@ class StoryNetWork
             Logger.Error(LoggerType.LOG_CLIENT, "net work is not init");
             return;
         }
-        GameNetwork.m_service.RegParseFun(ParseStoryList , ProtoCmd.CmdNumber.EC_REFRESH_STORY_LIST);
-        GameNetwork.m_service.RegParseFun(ParseAddDoingStory, ProtoCmd.CmdNumber.EC_ADD_DOING_STORY);
-        GameNetwork.m_service.RegParseFun(ParseAddFinishStory, ProtoCmd.CmdNumber.EC_ADD_FINISH_STORY);
+        GameNetwork.m_service.RegParseFun(ParseStoryList , ProtoCmd.CmdNumber.RefreshStoryListClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ParseAddDoingStory, ProtoCmd.CmdNumber.AddDoingStoryClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ParseAddFinishStory, ProtoCmd.CmdNumber.AddFinishStoryClientCmd_S);
     }
 
 
@@ -68,6 +68,6 @@ class StoryNetWork
         RequestFinishStoryClientCmd send = new RequestFinishStoryClientCmd();
         // The ID goes out as uint, so a negative id would wrap to a large value.
         send.id = (uint)id;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CC_REQUEST_FINISH_STORY , send);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestFinishStoryClientCmd_C , send);
     }
 }

@@ -31,11 +31,11 @@ class TaskNetWork
             Logger.Error(LoggerType.LOG_CLIENT, "net work is not init");
             return;
         }
-        GameNetwork.m_service.RegParseFun(ParseNewTask, CmdNumber.CMD_QUEST_NEWQUEST);
-        GameNetwork.m_service.RegParseFun(RefreshTaskElement, CmdNumber.CMD_QUEST_ELEMENT);
-        GameNetwork.m_service.RegParseFun(RefreshTaskState, CmdNumber.CMD_QUEST_STATE);
-        GameNetwork.m_service.RegParseFun(ParseRequestCompleteTask, CmdNumber.CMD_QUEST_NOTIFY);
-        GameNetwork.m_service.RegParseFun(ReturnDeleteTask, CmdNumber.CMD_SENDQUESTQUEST_DEL);
+        GameNetwork.m_service.RegParseFun(ParseNewTask, CmdNumber.SendQuestQuestClientCmd_S);
+        GameNetwork.m_service.RegParseFun(RefreshTaskElement, CmdNumber.SendQuestElementQuestClientCmd_S);
+        GameNetwork.m_service.RegParseFun(RefreshTaskState, CmdNumber.RefreshQuestStateQuestClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ParseRequestCompleteTask, CmdNumber.QuestNotifyQuestClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ReturnDeleteTask, CmdNumber.DelQuestQuestClientCmd_CS);
     }
 
     public void FindNpcComplete(uint questId, uint npc_id)
@@ -43,7 +43,7 @@ class TaskNetWork
         FindNPCQuestClientCmd cmd = new FindNPCQuestClientCmd();
         cmd.quest_id = questId;
         cmd.npc_id = npc_id;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQQUEST_NPC, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.FindNPCQuestClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -84,7 +84,7 @@ class TaskNetWork
     {
         RequestAcceptQuestQuestClientCmd cmd = new RequestAcceptQuestQuestClientCmd();
         cmd.quest_id = taskID;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQQUEST_ACCEPT, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.RequestAcceptQuestQuestClientCmd_C, cmd);
         string str = LanguageMgr.Instance.GetText("ACCEPT_NEW");           
         TipsMessageMgr.GetInstance().DisplayTipsByCustom(12007, str + "[ff0000]" + DictMgr.GetInstance().TaskDic[(int)taskID].name + "[-]");
         EventsMgr.GetInstance().TriigerEvent("TASK_RECEIVE", (int)taskID);
@@ -94,7 +94,7 @@ class TaskNetWork
     {
         RequestFinishQuestQuestClientCmd cmd = new RequestFinishQuestQuestClientCmd();
         cmd.quest_id = taskID;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQQUEST_FINISH, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.RequestFinishQuestQuestClientCmd_C, cmd);
     }
 
     bool RefreshNewTask(Message message)

@@ -79,12 +79,12 @@ class TeamWorkNet
             return;
         }
 
-        GameNetwork.m_service.RegParseFun(SetTeamReadyWindow, ProtoCmd.CmdNumber.EnSendRoomUpdateIndo);
-        GameNetwork.m_service.RegParseFun(GetWorldTeam, ProtoCmd.CmdNumber.EnSendRoomListCmd);
-        GameNetwork.m_service.RegParseFun(GetTeamShutMsg, ProtoCmd.CmdNumber.EnReciveCloseRoomCmd);
-        GameNetwork.m_service.RegParseFun(GetAllTeamLoading, ProtoCmd.CmdNumber.EnNoticeRoomToBattle);
-        GameNetwork.m_service.RegParseFun(GetTeamLoadingUIShutMsg, ProtoCmd.CmdNumber.EnCancelRoomCmd);
-        GameNetwork.m_service.RegParseFun(OnReceiveOtherWorldRankList, ProtoCmd.CmdNumber.EnSendOtherWorldScoreRanking);
+        GameNetwork.m_service.RegParseFun(SetTeamReadyWindow, ProtoCmd.CmdNumber.RspSyncRoomCmd_S);
+        GameNetwork.m_service.RegParseFun(GetWorldTeam, ProtoCmd.CmdNumber.RspGetRoomListCmd_S);
+        GameNetwork.m_service.RegParseFun(GetTeamShutMsg, ProtoCmd.CmdNumber.RspCloseRoomCmd_S);
+        GameNetwork.m_service.RegParseFun(GetAllTeamLoading, ProtoCmd.CmdNumber.RspStartRoomCmd_S);
+        GameNetwork.m_service.RegParseFun(GetTeamLoadingUIShutMsg, ProtoCmd.CmdNumber.RspCancelRoomCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveOtherWorldRankList, ProtoCmd.CmdNumber.SendOtherWorldScoreRankListCmd_S);
         // The reply id comes from CmdTeamPara cast to CmdNumber, not from a CmdNumber member.
         GameNetwork.m_service.RegParseFun(OnReceiveWorldBossRankList, (ProtoCmd.CmdNumber)ProtoCmd.CmdTeamPara.EnRspWorldBossHurtRankCmd);
     }
@@ -100,7 +100,7 @@ class TeamWorkNet
     public void RequestOtherWorldRankList()
     {
         ProtoCmd.GetOtherWorldRankListClientCmd cmd = new ProtoCmd.GetOtherWorldRankListClientCmd();
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.EnGetOtherWorldScoreRanking, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.GetOtherWorldRankListClientCmd_C, cmd);
     }
     /// <summary>  
     /// 服务器根据客户端发送消息读取数据库中 >=begin <=end的玩家数据
@@ -114,7 +114,7 @@ class TeamWorkNet
         ProtoCmd.GetBattleScoreRankListClientCmd cmd = new ProtoCmd.GetBattleScoreRankListClientCmd();
         cmd.begin = (uint)1;
         cmd.end   = (uint)GlobalValueMgr.GetInt("WORLD_RANKING");
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.EnGetBattleScoreRankListClientCmd, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.GetBattleScoreRankListClientCmd_C, cmd);
     }
 
     public void RequestWorldBossRankList(int start,int end)
@@ -136,7 +136,7 @@ class TeamWorkNet
         ProtoCmd.ReqJoinRoomCmd cmd = new ProtoCmd.ReqJoinRoomCmd();
         cmd.id=untId;
         cmd.type = type;
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.EnMsgReqJoinRoomCmd, cmd);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqJoinRoomCmd_C, cmd);
 	}
 
     /// <summary>  
@@ -146,7 +146,7 @@ class TeamWorkNet
     {
         ProtoCmd.ReqSingleQueueCmd cmd = new ProtoCmd.ReqSingleQueueCmd();
         cmd.type = type;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.EnReqSingleQueueCmd, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqSingleQueueCmd_C, cmd);
     }
     /// <summary>
     /// 申请加入一个队伍 需要客户端提供队伍ID 和队伍类型 队伍类型会在进入组队区域之后分配（竞技场 or 副本）
@@ -158,7 +158,7 @@ class TeamWorkNet
         cmd.id = untId;
         cmd.type = type;
         cmd.passwd = untSCode;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.EnMsgReqJoinRoomCmd, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqJoinRoomCmd_C, cmd);
     }
 
     /// <summary>  
@@ -170,7 +170,7 @@ class TeamWorkNet
         ProtoCmd.ReqGetRoomListCmd cmd = new ProtoCmd.ReqGetRoomListCmd();
         cmd.id = untId;
         cmd.type=type;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.EnMsgReqGetRoomListCmd, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqGetRoomListCmd_C, cmd);
     }
 
     /// <summary>  
@@ -281,7 +281,7 @@ class TeamWorkNet
             }
         }
 
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.EnMsgReqCreateRoomCmd, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqCreateRoomCmd_C, cmd);
     }
     /// <summary>  
     /// 请求离开队伍
@@ -292,7 +292,7 @@ class TeamWorkNet
         ProtoCmd.ReqForceLeaveCmd cmd = new ProtoCmd.ReqForceLeaveCmd();
         cmd.id = untId;
         cmd.type = type;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.EnMsgReqForceLeaveCmd, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqForceLeaveCmd_C, cmd);
     }
 
     /// <summary>  
@@ -303,7 +303,7 @@ class TeamWorkNet
         ProtoCmd.ReqReadyCmd cmd = new ProtoCmd.ReqReadyCmd();
         cmd.ready = bIfReady;
         cmd.type = type;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.EnMsgReqReadyCmd, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqReadyCmd_C, cmd);
 
     }
     /// <summary>  
@@ -313,7 +313,7 @@ class TeamWorkNet
     {
         ProtoCmd.ReqStartRoomCmd cmd = new ProtoCmd.ReqStartRoomCmd();
         cmd.type = type;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.EnMsgReqStartRoomCmd, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqStartRoomCmd_C, cmd);
     }
     /// <summary>  
     /// 队长请求踢出队员
@@ -325,7 +325,7 @@ class TeamWorkNet
         // A seat index in the room, not an actor id.
         cmd.seat = untSeat;
         cmd.type = type;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.EnMsgReqKickMemberCmd, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqKickMemberCmd_C, cmd);
     }
 
     /// <summary>  

@@ -112,7 +112,7 @@ public class TowerDialogUI : WndBase {
 		// sent twice.
 		button_Wipe.GetComponent<UIImageButton>().isEnabled = false;
 		ReqRefreshDeathTowerClientCmd cmd = new ReqRefreshDeathTowerClientCmd();
-		GameNetwork.Instance.SendCmd(CmdNumber.ReqRefreshDeathTowerClientCmd, cmd);
+		GameNetwork.Instance.SendCmd(CmdNumber.ReqRefreshDeathTowerClientCmd_C, cmd);
 	}
 	/// <summary>
 	/// 点击前往按钮的响应事件

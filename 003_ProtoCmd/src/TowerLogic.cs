@@ -170,7 +170,7 @@ public class TowerLogic
 	private void requestNextLevel()
 	{
 		ReqChallengeNextLayerClientCmd cmd = new ReqChallengeNextLayerClientCmd();
-		GameNetwork.Instance.SendCmd(CmdNumber.ReqChallengeNextLayerClientCmd, cmd);
+		GameNetwork.Instance.SendCmd(CmdNumber.ReqChallengeNextLayerClientCmd_C, cmd);
 	}
 	
 	private void requestBackToMainCity()

@@ -219,7 +219,7 @@ public class TowerUI : WndBase {
 		// 刷新请求协议
 		button_Wipe.GetComponent<UIImageButton> ().isEnabled = false;
 		ProtoCmd.ReqRefreshDeathTowerClientCmd message = new ProtoCmd.ReqRefreshDeathTowerClientCmd ();
-		GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.CMD_REQ_REFRESH_DEATH_TOWER,message);
+		GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.ReqRefreshDeathTowerClientCmd_C,message);
 	}
 
 	private void OnClickChallenge(GameObject go)

@@ -339,7 +339,7 @@ public class TreasureUI : WndBase {
         // Lets onMoveOver fire UPDATE_WISH_SCORE once for this draw, after the score icon has
         // landed.
         m_bIsDailyUpdateWishScore = true;
-        GameNetwork.Instance.SendCmd(CmdNumber.ReqTreasureChestLotteryClientCmd, req);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqTreasureChestLotteryClientCmd_C, req);
     }
 
     private bool isEnoughtMoney(uint tresureType, bool isTen )

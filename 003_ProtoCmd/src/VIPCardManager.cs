@@ -117,7 +117,7 @@ public class VIPCardManager  {
         uint giftId = cardId == 24 ? monthCardGiftID : lifeLongCardGiftID;
         ProtoCmd.PickCommonGiftClientCmd pickCommonGiftC = new ProtoCmd.PickCommonGiftClientCmd();
         pickCommonGiftC.gift_id = giftId;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_PICK_COMMON_GIFT_CLIENT, pickCommonGiftC);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.PickCommonGiftClientCmd_C, pickCommonGiftC);
     }
 
     /// <summary>

@@ -21,10 +21,10 @@ public class WantedNetwork  {
 	{
         // Binds each server command number to its parser below. Unbound commands never reach
         // WantedMgr.
-        GameNetwork.m_service.RegParseFun(this.RspRefreshOfferRewardListClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.CMD_RSP_REFRESH_OFFER_REWARD_LIST_CLIENT));
-        GameNetwork.m_service.RegParseFun(this.RspOfferRewardLuckDrawClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.CMD_RSP_OFFER_REWARD_LUCK_DRAW_CLIENT));
-        GameNetwork.m_service.RegParseFun(this.UpdateOfferRewardDataClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.CMD_UPDATE_OFFER_REWARD_DATA_CLIENT));
-        GameNetwork.m_service.RegParseFun(this.UpdateOfferRewardExtraDataClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.CMD_UPDATE_OFFER_REWARD_EXTRA_DATA_CLIENT));
+        GameNetwork.m_service.RegParseFun(this.RspRefreshOfferRewardListClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.RspRefreshOfferRewardListClientCmd_S));
+        GameNetwork.m_service.RegParseFun(this.RspOfferRewardLuckDrawClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.RspOfferRewardLuckDrawClientCmd_S));
+        GameNetwork.m_service.RegParseFun(this.UpdateOfferRewardDataClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.UpdateOfferRewardDataClientCmd_S));
+        GameNetwork.m_service.RegParseFun(this.UpdateOfferRewardExtraDataClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.UpdateOfferRewardExtraDataClientCmd_S));
 	}
 
 	#region 发送消息
@@ -38,7 +38,7 @@ public class WantedNetwork  {
         // Tells the server whether this refresh uses the free refresh, which
         // IsTimeCanFreeRefreshWanted gates on the client.
         cmd.is_free = isFree;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_REQ_REFRESH_OFFER_REWARD_LIST_CLIENT,cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqRefreshOfferRewardListClientCmd_C,cmd);
     }
 
     /// <summary>
@@ -49,7 +49,7 @@ public class WantedNetwork  {
     {
         ProtoCmd.AcceptOfferRewardClientCmd cmd = new ProtoCmd.AcceptOfferRewardClientCmd();
         cmd.id = wantedID;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_ACCEPT_OFFER_REWARD_CLIENT, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.AcceptOfferRewardClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -60,7 +60,7 @@ public class WantedNetwork  {
     {
         ProtoCmd.TakeOfferRewardClientCmd cmd = new ProtoCmd.TakeOfferRewardClientCmd();
         cmd.id = wantedID;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_TAKE_OFFER_REWARD_CLIENT, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.TakeOfferRewardClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -69,7 +69,7 @@ public class WantedNetwork  {
     public void SendMessageToReduceOfferRewardCD()
     {
         ProtoCmd.ReduceOfferRewardCDClientCmd cmd = new ProtoCmd.ReduceOfferRewardCDClientCmd();
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_REDUCE_OFFER_REWARD_CD_CLIENT, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReduceOfferRewardCDClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -78,7 +78,7 @@ public class WantedNetwork  {
     public void SendMessageToOfferRewardLuckDrawClient()
     {
         ProtoCmd.OfferRewardLuckDrawClientCmd cmd = new ProtoCmd.OfferRewardLuckDrawClientCmd();
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_OFFER_REWARD_LUCK_DRAW_CLIENT, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.OfferRewardLuckDrawClientCmd_C, cmd);
     }
 	#endregion
 

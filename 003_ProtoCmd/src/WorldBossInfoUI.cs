@@ -222,7 +222,7 @@ public class WorldBossInfoUI : WndBase
     {
         ProtoCmd.ReqWorldBossHurtRewardCmd reqCmd = new ProtoCmd.ReqWorldBossHurtRewardCmd();
         reqCmd.type = WorldBossType.LUCKYBOY;
-        GameNetwork.Instance.SendCmd(CmdNumber.WORLD_BOSS_HURT_REWARD, reqCmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqWorldBossHurtRewardCmd_C, reqCmd);
     }
 
     private void RequireRankingReward(GameObject gb)
@@ -233,7 +233,7 @@ public class WorldBossInfoUI : WndBase
         {
             ProtoCmd.ReqWorldBossHurtRewardCmd reqCmd = new ProtoCmd.ReqWorldBossHurtRewardCmd();
             reqCmd.type = WorldBossType.RANK;
-            GameNetwork.Instance.SendCmd(CmdNumber.WORLD_BOSS_HURT_REWARD, reqCmd);
+            GameNetwork.Instance.SendCmd(CmdNumber.ReqWorldBossHurtRewardCmd_C, reqCmd);
         }
         else
         {
@@ -244,7 +244,7 @@ public class WorldBossInfoUI : WndBase
     private void RequestWorldBossInfo()
     {
         ProtoCmd.ReqQueryWorldBossHurtRewardCmd reqCmd = new ProtoCmd.ReqQueryWorldBossHurtRewardCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.WORLD_BOSS_QUERY, reqCmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqQueryWorldBossHurtRewardCmd_C, reqCmd);
     }
 
     private void HideRankRewardRequireButton()
