@@ -11,10 +11,6 @@ namespace UnityEngine
 
 		public static RuntimePlatform platform => PlayerLoop.Platform;
 
-		public static bool isPlaying => true;
-
-		public static bool isEditor => false;
-
 		// The game's data folder: the one that holds the Resources folder.
 		public static string dataPath => PlayerLoop.ResourcesFolder != null ? Path.GetDirectoryName(Path.GetFullPath(PlayerLoop.ResourcesFolder)) : Directory.GetCurrentDirectory();
 

@@ -5,5 +5,8 @@ namespace UnityEngine
 	{
 		public Vector3 center { get; set; }
 		public Vector3 size { get; set; } = Vector3.one;
+
+		internal override Vector3 LocalCenter => center;
+		internal override Vector3 LocalSize => size;
 	}
 }

@@ -19,39 +19,8 @@ namespace UnityEngine
 		public static Color white => new Color(1f, 1f, 1f, 1f);
 		public static Color black => new Color(0f, 0f, 0f, 1f);
 		public static Color yellow => new Color(1f, 0.921568632f, 0.0156862754f, 1f);
-		public static Color cyan => new Color(0f, 1f, 1f, 1f);
-		public static Color magenta => new Color(1f, 0f, 1f, 1f);
 		public static Color gray => new Color(0.5f, 0.5f, 0.5f, 1f);
 		public static Color grey => new Color(0.5f, 0.5f, 0.5f, 1f);
-		public static Color clear => new Color(0f, 0f, 0f, 0f);
-
-		public float grayscale => 0.299f * r + 0.587f * g + 0.114f * b;
-
-		public float this[int index]
-		{
-			get
-			{
-				switch (index)
-				{
-				case 0: return r;
-				case 1: return g;
-				case 2: return b;
-				case 3: return a;
-				default: throw new IndexOutOfRangeException("Invalid Color index!");
-				}
-			}
-			set
-			{
-				switch (index)
-				{
-				case 0: r = value; break;
-				case 1: g = value; break;
-				case 2: b = value; break;
-				case 3: a = value; break;
-				default: throw new IndexOutOfRangeException("Invalid Color index!");
-				}
-			}
-		}
 
 		public static Color Lerp(Color a, Color b, float t)
 		{
@@ -59,12 +28,7 @@ namespace UnityEngine
 			return new Color(a.r + (b.r - a.r) * t, a.g + (b.g - a.g) * t, a.b + (b.b - a.b) * t, a.a + (b.a - a.a) * t);
 		}
 
-		public static Color operator +(Color a, Color b) => new Color(a.r + b.r, a.g + b.g, a.b + b.b, a.a + b.a);
-		public static Color operator -(Color a, Color b) => new Color(a.r - b.r, a.g - b.g, a.b - b.b, a.a - b.a);
-		public static Color operator *(Color a, Color b) => new Color(a.r * b.r, a.g * b.g, a.b * b.b, a.a * b.a);
-		public static Color operator *(Color a, float b) => new Color(a.r * b, a.g * b, a.b * b, a.a * b);
-		public static Color operator *(float b, Color a) => a * b;
-		public static Color operator /(Color a, float b) => new Color(a.r / b, a.g / b, a.b / b, a.a / b);
+
 		public static bool operator ==(Color lhs, Color rhs) => (Vector4)lhs == (Vector4)rhs;
 		public static bool operator !=(Color lhs, Color rhs) => !(lhs == rhs);
 		public static implicit operator Vector4(Color c) => new Vector4(c.r, c.g, c.b, c.a);

@@ -30,6 +30,7 @@ namespace UnityEngine
 		public Collider collider => m_GameObject.GetComponent<Collider>();
 		public Animation animation => m_GameObject.GetComponent<Animation>();
 		public Camera camera => m_GameObject.GetComponent<Camera>();
+		public Rigidbody rigidbody => m_GameObject.GetComponent<Rigidbody>();
 
 		public T GetComponent<T>() => m_GameObject.GetComponent<T>();
 		public Component GetComponent(Type type) => m_GameObject.GetComponent(type);

@@ -5,8 +5,6 @@ namespace UnityEngine
 {
 	public sealed class Debug
 	{
-		public static bool isDebugBuild => true;
-
 		public static void Log(object message) => PlayerLoop.Log(LogType.Log, Convert.ToString(message));
 		public static void Log(object message, Object context) => Log(message);
 		public static void LogWarning(object message) => PlayerLoop.Log(LogType.Warning, "Warning: " + message);

@@ -30,6 +30,19 @@ namespace UnityEngine
 
 		public int layer { get; set; }
 
+		// The Unity 4 shortcut to the object's collider.
+		public Collider collider => GetComponent<Collider>();
+
+		// A unit cube with a box collider, as the editor's primitive.
+		public static GameObject CreatePrimitive(PrimitiveType type)
+		{
+			var go = new GameObject(type.ToString());
+			go.AddComponent<MeshFilter>().mesh = new Mesh();
+			go.AddComponent<MeshRenderer>();
+			go.AddComponent<BoxCollider>();
+			return go;
+		}
+
 		public string tag
 		{
 			get => m_Tag;

@@ -22,7 +22,7 @@ namespace UnityEngine
 		public Color color { get; set; } = Color.white;
 		public Texture mainTexture { get; set; }
 		public Vector2 mainTextureOffset { get; set; }
-		public Vector2 mainTextureScale { get; set; } = Vector2.one;
+		public Vector2 mainTextureScale { get; set; } = new Vector2(1f, 1f);
 
 		// Only the main texture's offset and scale are kept.
 		public void SetTextureOffset(string propertyName, Vector2 offset)

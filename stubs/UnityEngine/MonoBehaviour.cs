@@ -10,8 +10,6 @@ namespace UnityEngine
 		internal bool m_Started;
 		internal bool m_Live;
 
-		public bool useGUILayout { get; set; } = true;
-
 		public static void print(object message) => Debug.Log(message);
 
 		public Coroutine StartCoroutine(IEnumerator routine) => PlayerLoop.StartCoroutine(this, routine, null);

@@ -26,8 +26,6 @@ namespace UnityEngine
 		internal virtual string GetNameInternal() => m_Name;
 		internal virtual void SetNameInternal(string value) { m_Name = value; }
 
-		public int GetInstanceID() => m_InstanceID;
-
 		public override bool Equals(object other)
 		{
 			if (other != null && !(other is Object)) return false;

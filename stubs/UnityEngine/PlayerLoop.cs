@@ -192,6 +192,20 @@ namespace UnityEngine
 			return null;
 		}
 
+		internal static List<Collider> ActiveColliders(int layerMask)
+		{
+			var list = new List<Collider>();
+			foreach (GameObject go in s_GameObjects)
+			{
+				if (!go.activeInHierarchy || (layerMask & (1 << go.layer)) == 0) continue;
+				foreach (Component c in go.m_Components)
+				{
+					if (c is Collider col && col.enabled && !col.m_Destroyed) list.Add(col);
+				}
+			}
+			return list;
+		}
+
 		internal static Camera FindCamera(string tag)
 		{
 			foreach (GameObject go in s_GameObjects)

@@ -3,12 +3,7 @@ namespace UnityEngine
 {
 	public sealed class Random
 	{
-		private static System.Random s_Random = new System.Random();
-
-		public static int seed
-		{
-			set => s_Random = new System.Random(value);
-		}
+		private static readonly System.Random s_Random = new System.Random();
 
 		public static float value => (float)s_Random.NextDouble();
 
@@ -28,7 +23,7 @@ namespace UnityEngine
 			}
 		}
 
-		public static Vector3 onUnitSphere
+		private static Vector3 onUnitSphere
 		{
 			get
 			{

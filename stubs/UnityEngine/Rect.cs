@@ -21,8 +21,6 @@ namespace UnityEngine
 		public float xMax => x + width;
 		public float yMax => y + height;
 
-		public bool Contains(Vector2 point) => point.x >= xMin && point.x < xMax && point.y >= yMin && point.y < yMax;
-
 		public override string ToString() => $"(x:{x:F2}, y:{y:F2}, width:{width:F2}, height:{height:F2})";
 	}
 }

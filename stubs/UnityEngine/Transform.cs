@@ -55,6 +55,24 @@ namespace UnityEngine
 			set => localRotation = Quaternion.Euler(value);
 		}
 
+		public Matrix4x4 localToWorldMatrix
+		{
+			get
+			{
+				Matrix4x4 local = Matrix4x4.TRS(m_LocalPosition, m_LocalRotation, m_LocalScale);
+				return m_Parent != null ? m_Parent.localToWorldMatrix * local : local;
+			}
+		}
+
+		public Matrix4x4 worldToLocalMatrix
+		{
+			get
+			{
+				Matrix4x4 local = Matrix4x4.InverseTRS(m_LocalPosition, m_LocalRotation, m_LocalScale);
+				return m_Parent != null ? local * m_Parent.worldToLocalMatrix : local;
+			}
+		}
+
 		public Vector3 lossyScale => m_Parent != null ? Vector3.Scale(m_Parent.lossyScale, m_LocalScale) : m_LocalScale;
 
 		public Vector3 forward
@@ -93,11 +111,9 @@ namespace UnityEngine
 
 		public int childCount => m_Children.Count;
 
-		public void SetParent(Transform parent) => SetParent(parent, true);
-
 		// Moving an object under another keeps its world position, rotation and scale unless told otherwise;
 		// moving it under an inactive parent deactivates it (OnDisable), and back.
-		public void SetParent(Transform parent, bool worldPositionStays)
+		private void SetParent(Transform parent, bool worldPositionStays)
 		{
 			if ((object)parent != null && parent.m_Destroyed) parent = null;
 			if (parent == m_Parent) return;
@@ -169,8 +185,6 @@ namespace UnityEngine
 			return m_Parent != null ? m_Parent.TransformPoint(p) : p;
 		}
 
-		public Vector3 TransformPoint(float x, float y, float z) => TransformPoint(new Vector3(x, y, z));
-
 		public Vector3 InverseTransformPoint(Vector3 position)
 		{
 			Vector3 p = m_Parent != null ? m_Parent.InverseTransformPoint(position) : position;
@@ -178,11 +192,7 @@ namespace UnityEngine
 			return new Vector3(m_LocalScale.x != 0f ? p.x / m_LocalScale.x : 0f, m_LocalScale.y != 0f ? p.y / m_LocalScale.y : 0f, m_LocalScale.z != 0f ? p.z / m_LocalScale.z : 0f);
 		}
 
-		public Vector3 InverseTransformPoint(float x, float y, float z) => InverseTransformPoint(new Vector3(x, y, z));
-
 		public Vector3 TransformDirection(Vector3 direction) => rotation * direction;
-		public Vector3 TransformDirection(float x, float y, float z) => TransformDirection(new Vector3(x, y, z));
-		public Vector3 InverseTransformDirection(Vector3 direction) => Quaternion.Inverse(rotation) * direction;
 
 		public void Translate(Vector3 translation, Space relativeTo = Space.Self)
 		{
@@ -190,11 +200,6 @@ namespace UnityEngine
 		}
 
 		public void Translate(float x, float y, float z, Space relativeTo = Space.Self) => Translate(new Vector3(x, y, z), relativeTo);
-
-		public void Translate(Vector3 translation, Transform relativeTo)
-		{
-			position += relativeTo != null ? relativeTo.TransformDirection(translation) : translation;
-		}
 
 		public void Rotate(Vector3 eulerAngles, Space relativeTo = Space.Self)
 		{

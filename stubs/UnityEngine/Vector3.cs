@@ -11,15 +11,11 @@ namespace UnityEngine
 		public float z;
 
 		public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-		public Vector3(float x, float y) { this.x = x; this.y = y; z = 0f; }
 
 		public static Vector3 zero => new Vector3(0f, 0f, 0f);
 		public static Vector3 one => new Vector3(1f, 1f, 1f);
 		public static Vector3 forward => new Vector3(0f, 0f, 1f);
-		public static Vector3 back => new Vector3(0f, 0f, -1f);
 		public static Vector3 up => new Vector3(0f, 1f, 0f);
-		public static Vector3 down => new Vector3(0f, -1f, 0f);
-		public static Vector3 left => new Vector3(-1f, 0f, 0f);
 		public static Vector3 right => new Vector3(1f, 0f, 0f);
 
 		public float this[int index]
@@ -50,31 +46,24 @@ namespace UnityEngine
 		public float magnitude => Mathf.Sqrt(sqrMagnitude);
 		public Vector3 normalized => Normalize(this);
 		public void Normalize() { this = Normalize(this); }
-		public void Set(float newX, float newY, float newZ) { x = newX; y = newY; z = newZ; }
 
 		public static Vector3 Normalize(Vector3 value)
 		{
 			float m = value.magnitude;
 			return m > kEpsilon ? value / m : zero;
 		}
-		public static float Magnitude(Vector3 a) => a.magnitude;
-		public static float SqrMagnitude(Vector3 a) => a.sqrMagnitude;
 		public static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
 		public static Vector3 Cross(Vector3 a, Vector3 b) => new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
 		public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
 		public static float Angle(Vector3 from, Vector3 to) => Mathf.Acos(Mathf.Clamp(Dot(from.normalized, to.normalized), -1f, 1f)) * Mathf.Rad2Deg;
 		public static Vector3 Scale(Vector3 a, Vector3 b) => new Vector3(a.x * b.x, a.y * b.y, a.z * b.z);
-		public void Scale(Vector3 s) { x *= s.x; y *= s.y; z *= s.z; }
 		public static Vector3 Min(Vector3 a, Vector3 b) => new Vector3(Mathf.Min(a.x, b.x), Mathf.Min(a.y, b.y), Mathf.Min(a.z, b.z));
 		public static Vector3 Max(Vector3 a, Vector3 b) => new Vector3(Mathf.Max(a.x, b.x), Mathf.Max(a.y, b.y), Mathf.Max(a.z, b.z));
-		public static Vector3 ClampMagnitude(Vector3 v, float maxLength) => v.sqrMagnitude > maxLength * maxLength ? v.normalized * maxLength : v;
 		public static Vector3 Project(Vector3 vector, Vector3 onNormal)
 		{
 			float d = Dot(onNormal, onNormal);
 			return d < Mathf.Epsilon ? zero : onNormal * Dot(vector, onNormal) / d;
 		}
-		public static Vector3 ProjectOnPlane(Vector3 vector, Vector3 planeNormal) => vector - Project(vector, planeNormal);
-		public static Vector3 Reflect(Vector3 inDirection, Vector3 inNormal) => -2f * Dot(inNormal, inDirection) * inNormal + inDirection;
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) => LerpUnclamped(a, b, Mathf.Clamp01(t));
 		public static Vector3 LerpUnclamped(Vector3 a, Vector3 b, float t) => new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
 		public static Vector3 MoveTowards(Vector3 current, Vector3 target, float maxDistanceDelta)
@@ -113,28 +102,6 @@ namespace UnityEngine
 			float t = Mathf.Min(1f, maxRadiansDelta / angle);
 			return Slerp(current / lc, target / lt, t).normalized * len;
 		}
-		public static Vector3 SmoothDamp(Vector3 current, Vector3 target, ref Vector3 currentVelocity, float smoothTime, float maxSpeed, float deltaTime)
-		{
-			smoothTime = Mathf.Max(0.0001f, smoothTime);
-			float num = 2f / smoothTime;
-			float num2 = num * deltaTime;
-			float d = 1f / (1f + num2 + 0.48f * num2 * num2 + 0.235f * num2 * num2 * num2);
-			Vector3 vector = current - target;
-			Vector3 vector2 = target;
-			vector = ClampMagnitude(vector, maxSpeed * smoothTime);
-			target = current - vector;
-			Vector3 vector3 = (currentVelocity + num * vector) * deltaTime;
-			currentVelocity = (currentVelocity - num * vector3) * d;
-			Vector3 result = target + (vector + vector3) * d;
-			if (Dot(vector2 - current, result - vector2) > 0f)
-			{
-				result = vector2;
-				currentVelocity = (result - vector2) / deltaTime;
-			}
-			return result;
-		}
-		public static Vector3 SmoothDamp(Vector3 current, Vector3 target, ref Vector3 currentVelocity, float smoothTime) => SmoothDamp(current, target, ref currentVelocity, smoothTime, float.PositiveInfinity, Time.deltaTime);
-
 		public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
 		public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
 		public static Vector3 operator -(Vector3 a) => new Vector3(-a.x, -a.y, -a.z);
@@ -148,6 +115,5 @@ namespace UnityEngine
 		public override bool Equals(object other) => other is Vector3 v && Equals(v);
 		public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2);
 		public override string ToString() => $"({x:F1}, {y:F1}, {z:F1})";
-		public string ToString(string format) => $"({x.ToString(format)}, {y.ToString(format)}, {z.ToString(format)})";
 	}
 }

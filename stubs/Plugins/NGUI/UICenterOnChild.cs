@@ -21,7 +21,7 @@ public class UICenterOnChild : MonoBehaviour
 		if (drag == null) return;
 		if (drag.onDragFinished == null) drag.onDragFinished = Recenter;
 		UIPanel panel = drag.GetComponent<UIPanel>();
-		Vector4 clip = panel != null ? panel.clipRange : Vector4.zero;
+		Vector4 clip = panel != null ? panel.clipRange : new Vector4();
 		Transform pt = drag.transform;
 		Vector3 center = new Vector3(clip.x, clip.y, 0f);
 		Transform closest = null;

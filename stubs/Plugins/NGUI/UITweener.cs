@@ -105,7 +105,7 @@ public abstract class UITweener : MonoBehaviour
 		Sample(mFactor, false);
 	}
 
-	public void Sample(float factor, bool isFinished)
+	internal void Sample(float factor, bool isFinished)
 	{
 		OnUpdate(Ease(Mathf.Clamp01(factor)), isFinished);
 	}

@@ -38,7 +38,7 @@ public abstract class UIWidget : MonoBehaviour
 	public virtual Texture mainTexture { get; set; }
 
 	// The widget's size relative to its scale: one unit square unless the widget measures its content.
-	public virtual Vector2 relativeSize => Vector2.one;
+	public virtual Vector2 relativeSize => new Vector2(1f, 1f);
 
 	// Rounds the position and the size to whole pixels.
 	public virtual void MakePixelPerfect()

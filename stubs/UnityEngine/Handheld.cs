@@ -1,0 +1,8 @@
+// Stand-in for UnityEngine.Handheld: the phone's features. This machine has no vibrator.
+namespace UnityEngine
+{
+	public sealed class Handheld
+	{
+		public static void Vibrate() { }
+	}
+}

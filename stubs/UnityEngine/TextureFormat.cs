@@ -1,0 +1,9 @@
+// Stand-in for UnityEngine.TextureFormat: how a texture stores its pixels.
+namespace UnityEngine
+{
+	public enum TextureFormat
+	{
+		RGB24 = 3,
+		RGBA32 = 4
+	}
+}
