@@ -179,7 +179,7 @@ public class AchievementManager
         {
             dic_AchievementData.Add((int)retobj.data.id,retobj.data);
         }
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PlayerInfo, EnWndMsgID.WND_MSG_PLAYERINFO_CLICK_ACHIEVEMENT, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterInfo, EnWndMsgID.WND_MSG_PLAYERINFO_CLICK_ACHIEVEMENT, null);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_ACHIEVEMENT_LIST", null);
         return true;
     }

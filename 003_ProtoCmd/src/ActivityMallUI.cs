@@ -7,7 +7,7 @@ using UnityEngine;
 /// </summary>
 public class ActivityMallUI : ActivityUIBase
 {
-    private EnWndID m_wndCurId = EnWndID.INVALID;
+    private EnWndID m_wndCurId = EnWndID.eGameUI_None;
     private ProtoCmd.MallType m_iCurStoreType;//当前商城类型
     /// <summary>
     /// 当前商城物品列表
@@ -470,8 +470,8 @@ public class ActivityMallUI : ActivityUIBase
             UIManager.GetInstance().HideControlUI();
 
             //还原WndCommonBg层级缓存并隐藏ShopWelfare界面
-            UIManager.GetInstance().HideWndUI(EnWndID.WND_SHOP_WELFARE);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SHOP_MALL, EnWndMsgID.WND_MSG_SHOP_DISPLAYWNDCOMMONBG, null);
+            UIManager.GetInstance().HideWndUI(EnWndID.eActivityMall);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMall_Main, EnWndMsgID.WND_MSG_SHOP_DISPLAYWNDCOMMONBG, null);
         }
     }
 
@@ -517,7 +517,7 @@ public class ActivityMallUI : ActivityUIBase
                     }
                 }
                 break;
-            case EnWndMsgID.MSG_SHOP_REQ_OPEN:
+            case EnWndMsgID.WND_MSG_MALL_SHOW_TYPE:
                 {
                     // The parameter is read through ToString, so any value whose text is an
                     // unsigned number works. uint.Parse throws on anything else.

@@ -1031,7 +1031,7 @@ public class ActorController : BaseCharacterController
 
     public void QTEConfront()
     {       
-        UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_PLAYER_INFO, (int)EnWndMsgID.WND_MSG_SKILL_STARTQTE, ((qteTarget.attProp as MonsterProp).m_fQtePower));
+        UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.WM_SHOWQTE, ((qteTarget.attProp as MonsterProp).m_fQtePower));
         Vector3 dir = qteTarget.selfTransform.position;
         dir.y = selfTransform.position.y;
         selfTransform.LookAt(dir);
@@ -1198,7 +1198,7 @@ public class ActorController : BaseCharacterController
         if (GlobalDataMgr.IsSelfPlayer(viewProp))
         {
             viewProp.OnDestroyDelegate -= HideQteUI;
-            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_PLAYER_INFO, (int)EnWndMsgID.WND_MSG_SKILL_STOPQTE, null);
+            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.WM_HIDEQTE, null);
         }
     }
 
@@ -1285,20 +1285,20 @@ public class ActorController : BaseCharacterController
                 // Multi-battlefield sends 3 and the big world sends 2.
                 if (totalCount >= leftCount)
                 {
-                    UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_PLAYER_INFO, (int)EnWndMsgID.MSG_PLAYER_INFO_PVE_RESULT, 2);
+                    UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.WM_PLAYERDIE, 2);
                 }
                 else
                 {
-                    UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_PLAYER_INFO, (int)EnWndMsgID.MSG_PLAYER_INFO_PVE_RESULT, 1);
+                    UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.WM_PLAYERDIE, 1);
                 }
             }
             else if (GlobalRuntimeDataMgr.GetInstance().IsInMultiBattlefield())
             {
-                UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_PLAYER_INFO, (int)EnWndMsgID.MSG_PLAYER_INFO_PVE_RESULT, 3);
+                UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.WM_PLAYERDIE, 3);
             }
             else if (GlobalRuntimeDataMgr.GetInstance().IsInBigWorld())
             {
-                UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_PLAYER_INFO, (int)EnWndMsgID.MSG_PLAYER_INFO_PVE_RESULT, 2);
+                UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.WM_PLAYERDIE, 2);
             }
         }
         
@@ -1351,8 +1351,8 @@ public class ActorController : BaseCharacterController
         }
         if (GlobalDataMgr.IsSelfPlayer(viewProp))
         {
-            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_PLAYER_INFO, (int)EnWndMsgID.MSG_PLAYER_INFO_HIDE_RESULT_NEW, null);
-            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_PLAYER_INFO, (int)EnWndMsgID.MSG_PLAYER_INFO_RESPAWN, null);
+            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.MSG_PLAYER_INFO_HIDE_RESULT_NEW, null);
+            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.WM_PLAYERREBORN, null);
         }
         // 执行buff需要在复活动作执行之后，并且等角色状态isdead置为false
         StartCoroutine(AddBuffAfterRespawn(buffIdList));
@@ -1503,7 +1503,7 @@ public class ActorController : BaseCharacterController
             {
                 CameraDarkController.Instance.ActiveCameraDarkEffect();
             }
-            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_BATTLE, (int)EnWndMsgID.MSG_BATTLE_BEGINE_TO_WOLFMAN, null);
+            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.WM_UPDATE_DAMAGE_FOR_MONEY, null);
         }
     }
 
@@ -1535,7 +1535,7 @@ public class ActorController : BaseCharacterController
             {
                 CameraDarkController.Instance.DisActiveCameraDarkEffect();
             }            
-            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_BATTLE, (int)EnWndMsgID.MSG_BATTLE_BEGINE_TO_HUMAN, null);
+            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.MSG_BATTLE_BEGINE_TO_HUMAN, null);
         }        
     }
 
@@ -1572,7 +1572,7 @@ public class ActorController : BaseCharacterController
         m_blIsInQteSkill = true;
         if (viewProp.ThisUID == PlayerManager.Instance.m_uintMainActorId)
         {
-            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_PLAYER_INFO, (int)EnWndMsgID.MSG_SKILL_START_QTE_SKILL, null);
+            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.WM_SHOWQTE_CMD, null);
             // Main actor only: leaving a skill-tagged state, or destruction, ends the tap phase
             // and restores HandleCmd.
             viewProp.Controller.AnimatorStateChangeDelegate += EndQteSkillOnChangeState;
@@ -1595,7 +1595,7 @@ public class ActorController : BaseCharacterController
         m_blIsInQteSkill = false;
         if (viewProp.ThisUID == PlayerManager.Instance.m_uintMainActorId)
         {
-            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_PLAYER_INFO, (int)EnWndMsgID.MSG_SKILL_END_QTE_SKILL, null);
+            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.WM_HIDEQTE_CMD, null);
             GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.HandleCmd = true;
             InputManager.InputMgr.Instance().touchBegin -= OnClickScreen;
             viewProp.OnDestroyDelegate -= EndQTESkill;
@@ -1665,7 +1665,7 @@ public class ActorController : BaseCharacterController
         // The flag makes the tap hook subscribe once per air attack, and only for the main actor.
         if (!m_blIsAirAttack && viewProp.ThisUID == PlayerManager.Instance.m_uintMainActorId)
         {
-            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_PLAYER_INFO, (int)EnWndMsgID.MSG_SKILL_START_QTE_SKILL, null);
+            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.WM_SHOWQTE_CMD, null);
             InputManager.InputMgr.Instance().touchBegin += OnClickScreen;            
         }
         m_blIsAirAttack = true;        
@@ -1675,7 +1675,7 @@ public class ActorController : BaseCharacterController
     {
         if (m_blIsAirAttack && viewProp.ThisUID == PlayerManager.Instance.m_uintMainActorId)
         {
-            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.WND_PLAYER_INFO, (int)EnWndMsgID.MSG_SKILL_END_QTE_SKILL, null);
+            UIManager.GetInstance().SendMsgToWndUI((int)EnWndID.eUnderground_Main, (int)EnWndMsgID.WM_HIDEQTE_CMD, null);
             InputManager.InputMgr.Instance().touchBegin -= OnClickScreen;
             
         }

@@ -202,7 +202,7 @@ public class AddActivity : MonoBehaviour
         // The dialog closes before the pay window opens.
         OnClickCencel(null);
 
-        UIManager.GetInstance().ShowWndUI(EnWndID.PayWindow);
+        UIManager.GetInstance().ShowWndUI(EnWndID.ePay);
     }
 
     #endregion

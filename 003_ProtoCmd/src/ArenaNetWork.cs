@@ -206,7 +206,7 @@ class ArenaNetWork
 	private bool OnOpenPvPWindow(Message message)
 	{
 		// The message body is not parsed. The window only gets the notice, with null data.
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_PVPENTRY, EnWndMsgID.WND_MSG_BACK_PVPDATA, null);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, null);
 
 		return true;
 	}
@@ -218,7 +218,7 @@ class ArenaNetWork
 		// without notifying a window.
 		if(response.type == RoomType.PVP_COMPETE)
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_PVPENTRY, EnWndMsgID.WND_MSG_PVPBACK_EXITPVP, null);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_SHUT_PVP, null);
 		}
 
 		return true;
@@ -257,27 +257,27 @@ class ArenaNetWork
 		// both the entry window and the team window, since either may be open.
 		if(response.type == RoomType.PVP_COMPETE)
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_PVPENTRY, EnWndMsgID.WND_MSG_BACK_PVPDATA, response);	//for teampvpui.
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TEAMPVP, EnWndMsgID.WND_MSG_BACK_PVPDATA, response);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, response);	//for teampvpui.
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, response);
 		}
 		else if (response.type == RoomType.PVP_PLAY)
 		{
 			// The currently shown window is hidden first, then the entry window is shown, and only
 			// then is the data sent, so the window is open when the message arrives.
 			UIManager.GetInstance().HideWndUI(UILogicMgr.GetInstance().m_curShowWnId);
-			UIManager.GetInstance().ShowWndUI(EnWndID.UIWND_ENTERITEM_PVPPLAY, true);
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_ENTERITEM_PVPPLAY, EnWndMsgID.WND_MSG_ENTERITEM_BACK_PLAYERDATA, response);	//点对点单人PVP.
+			UIManager.GetInstance().ShowWndUI(EnWndID.ePvPEnterPlay, true);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEnterPlay, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, response);	//点对点单人PVP.
 			
 		}
 		else if (response.type == RoomType.PVP_COMPETE_SINGLE)
 		{
 			UIManager.GetInstance().HideWndUI(UILogicMgr.GetInstance().m_curShowWnId);
-			UIManager.GetInstance().ShowWndUI(EnWndID.UIWND_ENTERITEM_PVPSINGLE, true);
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_ENTERITEM_PVPSINGLE, EnWndMsgID.WND_MSG_ENTERITEM_BACK_PLAYERDATA, response);  //竞技场单挑模式
+			UIManager.GetInstance().ShowWndUI(EnWndID.ePvPEnterSingle, true);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEnterSingle, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, response);  //竞技场单挑模式
 		}
 		else if( response.type == RoomType.PVP_4V4 )
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PVPMULTYPLAYER, EnWndMsgID.WND_MSG_ENTERITEM_BACK_PLAYERDATA, response);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPMultiPlayer, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, response);
 		}
 		return true;
 	}
@@ -289,37 +289,37 @@ class ArenaNetWork
 		// Unmatched types are ignored.
 		if(response.type == RoomType.PVP_COMPETE)
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_PVPENTRY, EnWndMsgID.WND_MSG_PVPBACK_COUNTDOWN, response);
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TEAMPVP, EnWndMsgID.WND_MSG_PVPBACK_COUNTDOWN, response);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
 		}
 		else if (response.type == RoomType.PVP_PLAY)
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_ENTERITEM_PVPPLAY, EnWndMsgID.WND_MSG_EXITTIP_COUNTDOWN, response);
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_ENTERITEM_PVPPLAY, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEnterPlay, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEnterPlay, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
 		}
 		else if (response.type == RoomType.PVP_COMPETE_SINGLE)
 		{
 			// The single-mode window is shown before the countdown and close messages so it can
 			// receive them. Matching state is reset only after both messages are sent.
-			UIManager.GetInstance().ShowWndUI(EnWndID.UIWND_ENTERITEM_PVPSINGLE, true);
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_ENTERITEM_PVPSINGLE, EnWndMsgID.WND_MSG_EXITTIP_COUNTDOWN, response);
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_ENTERITEM_PVPSINGLE, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
+			UIManager.GetInstance().ShowWndUI(EnWndID.ePvPEnterSingle, true);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEnterSingle, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEnterSingle, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
 			TeamPvEUI.ResetSingleMatching();
 		}
 		else if (response.type == RoomType.PVP_COMPETE_SOLO)
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TWOPLAYERPVP, EnWndMsgID.WND_MSG_EXITTIP_COUNTDOWN, response);
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TWOPLAYERPVP, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPTwoPlayer, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPTwoPlayer, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
 		}
 		else if(response.type == RoomType.PVP_4V4)
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PVPMULTYPLAYER, EnWndMsgID.WND_MSG_EXITTIP_COUNTDOWN, response);
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PVPMULTYPLAYER, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPMultiPlayer, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPMultiPlayer, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
 		}
 		else if(response.type == RoomType.PVP_COMPETE_RAND)
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_RANDPVP, EnWndMsgID.WND_MSG_EXITTIP_COUNTDOWN, response);
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_RANDPVP, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPRandom, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPRandom, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
 		}
 		return true;
 	}
@@ -327,21 +327,21 @@ class ArenaNetWork
 	private bool OnGetWorldRankInfo(Message message)
 	{
 		ProtoCmd.RspQueryTopCmd response = (ProtoCmd.RspQueryTopCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspQueryTopCmd));
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_PVPENTRY, EnWndMsgID.WND_MSG_BACK_WORLDRANKDATA, response);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_GET_WORLD_RANK_INFO, response);
 		return true;
 	}
 
 	private bool OnGetResultArena(Message message)
 	{
 		ProtoCmd.RspQueryRandomCmd response = (ProtoCmd.RspQueryRandomCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspQueryRandomCmd));
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_PVPENTRY, EnWndMsgID.WND_MSG_BACK_RANDCHALLENGE, response);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_RIVAL_DATA, response);
 		return true;
 	}
 
 	private bool OnGetSelfRankInfo(Message message)
 	{
 		ProtoCmd.RspQuerySelfCmd response = (ProtoCmd.RspQuerySelfCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspQuerySelfCmd));
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_PVPENTRY, EnWndMsgID.WND_MSG_BACK_SELFRANDDATA, response);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_RESET_RIVAL_BEFORE, response);
 		return true;
 	}
 
@@ -353,7 +353,7 @@ class ArenaNetWork
         Debug.Log("返回了CD剩余时间.   qa   ");
         RspGetPVAIFightCDCmd response = (RspGetPVAIFightCDCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RspGetPVAIFightCDCmd));
         // The raw response is passed on. The entry window reads the remaining time from it.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_PVPENTRY, EnWndMsgID.WND_MSG_BACK_PVPCDDATA, response);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_INIT_CCHANCE_CD_TIME, response);
         return true;
     }
 
@@ -361,7 +361,7 @@ class ArenaNetWork
 	private bool OnGetArenaPVAILog(Message message)
 	{
 		RsqPvAiFightLog response = (RsqPvAiFightLog)GameNetwork.Instance.AnalysisMessage(message, typeof(RsqPvAiFightLog));
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWND_PVPENTRY, EnWndMsgID.WND_MSG_BACK_ARENA_LOG, response);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_LOG, response);
 		return true;
 	}
 }

@@ -250,8 +250,8 @@ public class ArenaPanel : WndBase
         }
 		else if (ActivityMgr.Instance.CheckActivityInOpenTime((int)EnumActivityId.Activity_of_More_Arena))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.WND_ARENAPANEL, false);
-            UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.WND_PVP_MORE_MODEL);
+            UIManager.GetInstance().HideWndUI(EnWndID.eArena_Main, false);
+            UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eArena_PvPMore);
         }
 		else
 		{
@@ -451,7 +451,7 @@ public class ArenaPanel : WndBase
         yield return new WaitForSeconds(0.3f);
         // Waits 0.3 s before swapping the main window for the shop window.
         uiWindows[(int)UIWindowKind.ArenaMainWindow].SetActive(false);
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_ARENASHOP, true, false, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eMall_Arena, true, false, false);
     }
     #region Init UIData
 
@@ -1400,7 +1400,7 @@ public class ArenaPanel : WndBase
             //自身状态UI:
             if ((int) objParam == 600)
             {
-                SetMyEnWndID(EnWndID.WND_ARENAPANEL, 0);
+                SetMyEnWndID(EnWndID.eArena_Main, 0);
                 ArenaNetWork.GetInstance().RequestGetArenaCD();
                 if (gameObject.active)
                 {
@@ -1430,7 +1430,7 @@ public class ArenaPanel : WndBase
             }
 			else if((int)objParam==604)
 			{
-				SetMyEnWndID(EnWndID.WND_PVP_ONE_MODEL, 0);
+				SetMyEnWndID(EnWndID.eArena_PvP, 0);
 				
 				uiWindows[(int)UIWindowKind.PvPWindow].SetActive(false);
 				uiWindows[(int)UIWindowKind.PvAIWindow].SetActive(false);
@@ -1458,7 +1458,7 @@ public class ArenaPanel : WndBase
     {
         base.OnInitUIData();
         // myID decides which page this window shows: the arena main page or the single PvP page.
-        if (myID == EnWndID.WND_ARENAPANEL)
+        if (myID == EnWndID.eArena_Main)
         {
 
             ArenaNetWork.GetInstance().RequestArenaSelfInfo();
@@ -1489,7 +1489,7 @@ public class ArenaPanel : WndBase
             ArenaNetWork.GetInstance().RequestGetRival();
 
         }
-		else if(myID == EnWndID.WND_PVP_ONE_MODEL)
+		else if(myID == EnWndID.eArena_PvP)
 		{
 
 

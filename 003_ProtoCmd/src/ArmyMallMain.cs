@@ -317,7 +317,7 @@ public class ArmyMallMain : WndBase
                 {
 
                     // objParam is unboxed as int. Ids other than the two shop windows are ignored.
-                    if ((int)objParam == (int)EnWndID.WND_ID_ARMY_MALL_INSIDE)//对内
+                    if ((int)objParam == (int)EnWndID.eMallLegion)//对内
                     {
                         mShopKind = ShopKind.InSide;
                         //对内商城清除
@@ -329,7 +329,7 @@ public class ArmyMallMain : WndBase
                         //WindowsSwitch
                         uiWindows[(int)UIWindowKind.InSideWindow].SetActive(true);
                     }
-                    else if ((int)objParam == (int)EnWndID.WND_ID_ARMY_MALL_OUTSIDE)//对外
+                    else if ((int)objParam == (int)EnWndID.eMallLegionOutside)//对外
                     {
                         mShopKind = ShopKind.OutSide;
                         //对外商城清除
@@ -359,7 +359,7 @@ public class ArmyMallMain : WndBase
     {
         base.OnInitUIData();
         //用于网管确定默认显示内部还是外部
-        if (myID == EnWndID.WND_ID_ARMY_MALL_INSIDE)
+        if (myID == EnWndID.eMallLegion)
         {
             mShopKind = ShopKind.InSide;
             //对内商城清除
@@ -371,7 +371,7 @@ public class ArmyMallMain : WndBase
             //WindowsSwitch
             uiWindows[(int)UIWindowKind.InSideWindow].SetActive(true);
         }
-        else if (myID == EnWndID.WND_ID_ARMY_MALL_OUTSIDE)
+        else if (myID == EnWndID.eMallLegionOutside)
         {
             mShopKind = ShopKind.OutSide;
             //对外商城清除

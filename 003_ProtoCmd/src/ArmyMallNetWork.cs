@@ -48,7 +48,7 @@ public class ArmyMallNetWork
                                                               typeof(ProtoCmd.RspGuildOuterStoreClientCmd));
         // Both responses are sent to the same window id. The window tells the lists apart by
         // message id.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_ARMY_MALL_INSIDE, EnWndMsgID.WND_MSG_ARMY_OUTSIDESHOPITEM,
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMallLegion, EnWndMsgID.WND_MSG_ARMY_OUTSIDESHOPITEM,
             head);
         return true;
     }
@@ -62,7 +62,7 @@ public class ArmyMallNetWork
         ProtoCmd.RspGuildInnerStoreClientCmd head = (ProtoCmd.RspGuildInnerStoreClientCmd)
                                                                GameNetwork.Instance.AnalysisMessage(message,
                                                                typeof(ProtoCmd.RspGuildInnerStoreClientCmd));
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_ARMY_MALL_INSIDE, EnWndMsgID.WND_MSG_ARMY_INSIDESHOPITEM,
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMallLegion, EnWndMsgID.WND_MSG_ARMY_INSIDESHOPITEM,
             head);
         return true;
     }

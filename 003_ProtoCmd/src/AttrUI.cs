@@ -213,7 +213,7 @@ public class AttrUI : MonoBehaviour
     {
         yield return new WaitForSeconds(waitTime);
         print("WaitAndPrint " + Time.time);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PROPSUCCESS, EnWndMsgID.WND_MSG_PROPSUCCESS_SUCCESS, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePropSuccess, EnWndMsgID.WND_MSG_PROPSUCCESS_SUCCESS, null);
         yield return new WaitForSeconds(0.5F);
         IsSucces = false;
     }

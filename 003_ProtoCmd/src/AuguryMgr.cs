@@ -59,7 +59,7 @@ public class AuguryMgr  {
     {
         var retobj = GameNetwork.Instance.AnalysisMessage(message, typeof(UpdateAuguryDataClientCmd)) as UpdateAuguryDataClientCmd;
         m_auguryData = retobj.data;
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_Augury, EnWndMsgID.WND_MSG_AUGURTY_UPDATE_DATA, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eAugury, EnWndMsgID.WND_MSG_AUGURTY_UPDATE_DATA, null);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_AUGURY_INFO", null);
         return true;
     }
@@ -68,7 +68,7 @@ public class AuguryMgr  {
     {
         var retobj = GameNetwork.Instance.AnalysisMessage(message, typeof(UpdateAuguryRecordClientCmd)) as UpdateAuguryRecordClientCmd;
         m_record = retobj.record;
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_Augury, EnWndMsgID.WND_MSG_AUGURTY_UPDATE_RECORD, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eAugury, EnWndMsgID.WND_MSG_AUGURTY_UPDATE_RECORD, null);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_AUGURY_INFO", null);
         return true;
     }

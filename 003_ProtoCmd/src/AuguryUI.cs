@@ -91,7 +91,7 @@ public class AuguryUI : WndBase
 
     void OnClickCancle(GameObject go)
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_Augury , false);
+        UIManager.GetInstance().HideWndUI(EnWndID.eAugury , false);
     }
 
     void OnClickAward(GameObject go)

@@ -194,7 +194,7 @@ public class BaseCharacterController : MonoBehaviour
                     maxComboCount = comboCount;
                 }
                 
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.BattleWnd, EnWndMsgID.EWMSG_SET_HIT_INFO, this.ComboCount);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.WM_SETHITCOMBO, this.ComboCount);
             }
         }
     }
@@ -701,7 +701,7 @@ public class BaseCharacterController : MonoBehaviour
 
         if (GlobalRuntimeDataMgr.GetInstance().IsInMainCity() && viewProp.ThisUID == PlayerManager.Instance.m_uintMainActorId)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.BattleAreaWnd, EnWndMsgID.EWMSG_END_PATH_TARGET, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eBattleArea, EnWndMsgID.EWMSG_END_PATH_TARGET, null);
         }
         if (null != viewProp.SelfAnimator && IsMoving())
         {
@@ -3364,7 +3364,7 @@ public class BaseCharacterController : MonoBehaviour
         //开始读取的时候保存时间戳
         if (GlobalDataMgr.IsSelfPlayer(viewProp))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.BattleWnd, EnWndMsgID.EWMSG_ENTER_SKILL_PREPARE, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.EWMSG_ENTER_SKILL_PREPARE, null);
         }
     }
 
@@ -3373,7 +3373,7 @@ public class BaseCharacterController : MonoBehaviour
         m_blIsInPowerCollect = false;
         if (GlobalDataMgr.IsSelfPlayer(viewProp))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.BattleWnd, EnWndMsgID.EWMSG_END_SKILL_PREPARE, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.EWMSG_END_SKILL_PREPARE, null);
         }
     }
     #endregion

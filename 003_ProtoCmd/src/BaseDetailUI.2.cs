@@ -430,9 +430,9 @@ public class PropDetailUI : BaseDetailUI
     /// </summary>
     void UpdateGemIncisionItemAttr(int curBaseId)
     {
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_GEM_INCISION))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eGear_GemIncision))
         {
-            UIGemIncision gemIncisionUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_GEM_INCISION) as UIGemIncision;
+            UIGemIncision gemIncisionUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eGear_GemIncision) as UIGemIncision;
             if (gemIncisionUI.gameObject.activeSelf && gemIncisionUI.curPartSelect != null)
             {
                 EquipGemstoneData data = GearUIMgr.GetInstance().GetEquipGemstoneData((int)gemIncisionUI.curPartSelect.m_equipPos, gemIncisionUI.m_iClickIndex);
@@ -457,7 +457,7 @@ public class PropDetailUI : BaseDetailUI
     /// </summary>
     public void UpdateGemAttr(int curBaseid)
     {
-        GearUI gearUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_GEAR_UI) as GearUI;
+        GearUI gearUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eGear) as GearUI;
 
         if(gearUI == null)
         {

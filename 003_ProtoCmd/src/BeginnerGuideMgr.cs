@@ -392,7 +392,7 @@ public class BeginnerGuideMgr
         }
         CheckAllFuncIsOpenSuccess();
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.MainCity, (int) EnWndMsgID.EN_MSG_FUNCOPEN_CHANGE, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, (int) EnWndMsgID.WND_MSG_MAINUI_UPDATE_FUNCOPEN_PROMPT, null);
     }
 
     private bool ifCurBeginnerGuideStep(AttrInfo attrInfo, BeginnerGuideData beginnerData)
@@ -474,7 +474,7 @@ public class BeginnerGuideMgr
                 return true;
             }
             int curQuestStep = GetCurGuideMaxStep(guideData.m_uRecordKey);
-            if (key == EnWndID.Rank)
+            if (key == EnWndID.eTop_Power)
             {
                 Debug.LogError("key:" + key + ",questStep:" + uiQuestStep + ",curStep:" + curQuestStep);
                 Debug.LogError("UI KEY : " + key + "  m_iUnlockStep:" + DictMgr.GetInstance().m_dicUICommonData[(int)key].m_iUnlockStep);
@@ -990,10 +990,10 @@ public class BeginnerGuideMgr
                     GuideEnd();
                     break;
                 case (int)ProtoCmd.EnBeginnerGuildeSpecialDataType.LOAD_PASS_SCENE:
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.FightUI, (int)EnWndMsgID.EN_MSG_FORCE_TO_LOAD_SCENE, (int)TaskDataMgr.Instance.GetCurrentCopy());
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, (int)EnWndMsgID.EN_MSG_FORCE_TO_LOAD_SCENE, (int)TaskDataMgr.Instance.GetCurrentCopy());
                     break;
                 case (int)ProtoCmd.EnBeginnerGuildeSpecialDataType.JUMP_SCROLL:
-                    MainCityUI mainCity = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.MainCity) as MainCityUI;
+                    MainCityUI mainCity = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eMainCity_Main) as MainCityUI;
                     if (mainCity != null)
                     {
                         mainCity.StartLockScreen();
@@ -1068,7 +1068,7 @@ public class BeginnerGuideMgr
 
         private void StartFunctionOpening(string openKeys)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.MainCity, (int) EnWndMsgID.EN_MSG_OPEN_HIDE_MENU, openKeys);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, (int) EnWndMsgID.WND_MSG_MAINUI_SHOW_FUNCTIONOPEN, openKeys);
         }
 
         /// 清除引导的回调

@@ -53,6 +53,6 @@ public class BuffInfoChildItem : MonoBehaviour
         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqBuyBuffCmd_C, req);
 
         // This sends the visibility message right after the request, without waiting for a reply.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_EnterGameBuff, EnWndMsgID.EWndMsg_UI_SET_VISIBILE, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eEnterGameBuff, EnWndMsgID.EWndMsg_UI_SET_VISIBILE, null);
     }
 }

@@ -60,7 +60,7 @@ class ChapterTipUI : WndBase
     public void ChapterOver()
     {
         // Hides the window and clears the pending flag set by CheckHasChapter.
-        UIManager.GetInstance().HideWndUI(EnWndID.UI_CHAPTERTIPS_, true);
+        UIManager.GetInstance().HideWndUI(EnWndID.eChapter_Tips, true);
         ChapterMgr.GetInstance().isChapter = false;
     }
 

@@ -67,7 +67,7 @@ class ChapterUI : WndBase
     void OnClickBack(GameObject go)
     {
         // Shows the main menu window through UIManager.
-        UIManager.GetInstance().ShowWndUI(EnWndID.MAIN_MENU, true);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eMainCity_Main, true);
     }
 
     void OnClickEnterPVP(GameObject go)

@@ -493,7 +493,7 @@ class CharactorAtt : WndBase
         CharactorEquLayer.SetActive(false);
         mCharatrorLayer.SetActive(false);
 
-        WndBase wb = UIManager.GetInstance().ShowWndUI(EnWndID.eWnd_Petshow, true);
+        WndBase wb = UIManager.GetInstance().ShowWndUI(EnWndID.ePetShow, true);
         mSpriterLayer = wb.gameObject;
 
         mSpriterLayer.SetActive(true);
@@ -557,36 +557,36 @@ class CharactorAtt : WndBase
     void OnClickHelmetSlot(GameObject obj)
     {
         // Each slot handler sends that slot's 1-based EquSubType to the CharacterMineTake window.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWnd_CharacterMineTake, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.HELMET);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.HELMET);
     }
 
     void OnClickBreastplateSlot(GameObject obj)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWnd_CharacterMineTake, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.BREASTPLATE);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.BREASTPLATE);
     }
 
     void OnClickWeaponSlot(GameObject obj)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWnd_CharacterMineTake, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.WEAPON);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.WEAPON);
     }
 
     void OnClickShoulderSlot(GameObject obj)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWnd_CharacterMineTake, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.SHOULDER);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.SHOULDER);
     }
 
     void OnClickVambraceSlot(GameObject obj)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWnd_CharacterMineTake, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.VAMBRACE);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.VAMBRACE);
     }
 
     void OnClickTrousersSlot(GameObject obj)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWnd_CharacterMineTake, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.TROUSERS);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.TROUSERS);
     }
 
     void OnClickFootSlot(GameObject obj)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWnd_CharacterMineTake, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.FOOT);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer, EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART, EquSubType.FOOT);
     }
 }

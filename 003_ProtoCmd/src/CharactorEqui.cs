@@ -499,7 +499,7 @@ internal class CharactorEqui : WndBase
     private void OnClickEquButton(GameObject go)
     {
         CharactorEquLayer.SetActive(true);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.PlayerInformationLayer, EnWndMsgID.PlayDressingRoomHairManage, false);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer, EnWndMsgID.PlayDressingRoomHairManage, false);
         mSpriteLayer.SetActive(false);
     }
 
@@ -507,7 +507,7 @@ internal class CharactorEqui : WndBase
     private void OnClickFashionButton(GameObject go)
     {
         CharactorEquLayer.SetActive(false);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.PlayerInformationLayer, EnWndMsgID.PlayDressingRoomHairManage, true);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer, EnWndMsgID.PlayDressingRoomHairManage, true);
         mSpriteLayer.SetActive(false);
     }
 
@@ -533,7 +533,7 @@ internal class CharactorEqui : WndBase
         CharactorEquLayer.SetActive(false);
         // The ward window is reparented under this window and its local transform reset, with a z
         // offset of -10.
-        WndBase wnd = UIManager.GetInstance().ShowWndUI(EnWndID.PlayerInformationLayerWard, true);
+        WndBase wnd = UIManager.GetInstance().ShowWndUI(EnWndID.ePetShow, true);
         mSpriteLayer = wnd.gameObject;
         mSpriteLayer.SetActive(true);
 
@@ -560,22 +560,22 @@ internal class CharactorEqui : WndBase
     //---------------------------------------------------------------- 消息处理 ----------------------------------------------------------------
     public override bool OnMsg(EnWndMsgID eMsgID, object objParam = null)
     {
-        if (eMsgID == EnWndMsgID.CharacterDressRoomTransform)
+        if (eMsgID == EnWndMsgID.eWndMsg_ChangeEquip)
         {
             // Applies the id stored by the last RoleInformationSaveEquipmentList message, so that
             // message must come first.
             ChangeEquipmentElement(i_PreChangeEquipId); // change it
         }
-        else if (eMsgID == EnWndMsgID.RoleInformationSaveEquipmentList)
+        else if (eMsgID == EnWndMsgID.eWndMsg_PreChangeEquip)
         {
             // objParam must be a boxed int, or the cast throws InvalidCastException.
             SetPreChangeItemId((int)objParam);
         }
-        else if (eMsgID == EnWndMsgID.AddVistedEqu)
+        else if (eMsgID == EnWndMsgID.WND_MSG_CHARACTOR_EQUIP_MODIFY_COMPLETE)
         {
             this.StartCoroutine(CreatePlayerView());
         }
-        else if (eMsgID == EnWndMsgID.MarketSelfDressEqu)
+        else if (eMsgID == EnWndMsgID.WND_MSG_CHARACTOR_FASHION_MODIFY_COMPLETE)
         {
             OnMarketDressEqu((int)objParam);
         }
@@ -587,36 +587,36 @@ internal class CharactorEqui : WndBase
     private void OnClickHelmetSlot(GameObject obj)
     {
         // Sends the 1-based EquSubType, not m_part.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.PlayerInformationLayer,EnWndMsgID.RoleInformationChangeEquWard,EquSubType.HELMET);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer,EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART,EquSubType.HELMET);
     }
 	
 	private void OnClickBreastplateSlot(GameObject obj)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.PlayerInformationLayer,EnWndMsgID.RoleInformationChangeEquWard,EquSubType.BREASTPLATE);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer,EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART,EquSubType.BREASTPLATE);
     }
 	
 	private void OnClickWeaponSlot(GameObject obj)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.PlayerInformationLayer,EnWndMsgID.RoleInformationChangeEquWard,EquSubType.WEAPON);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer,EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART,EquSubType.WEAPON);
     }
 	
 	private void OnClickShoulderSlot(GameObject obj)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.PlayerInformationLayer,EnWndMsgID.RoleInformationChangeEquWard,EquSubType.SHOULDER);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer,EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART,EquSubType.SHOULDER);
     }
 	
 	private void OnClickVambraceSlot(GameObject obj)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.PlayerInformationLayer,EnWndMsgID.RoleInformationChangeEquWard,EquSubType.VAMBRACE);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer,EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART,EquSubType.VAMBRACE);
     }
 	
 	private void OnClickTrousersSlot(GameObject obj)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.PlayerInformationLayer,EnWndMsgID.RoleInformationChangeEquWard,EquSubType.TROUSERS);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer,EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART,EquSubType.TROUSERS);
     }
 	
 	private void OnClickFootSlot(GameObject obj)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.PlayerInformationLayer,EnWndMsgID.RoleInformationChangeEquWard,EquSubType.FOOT);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquipLayer,EnWndMsgID.WND_MSG_CHARACTOR_MINE_PART,EquSubType.FOOT);
     }
 }

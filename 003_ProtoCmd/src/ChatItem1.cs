@@ -255,19 +255,19 @@ public class ChatItem1 : MonoBehaviour
             case ProtoCmd.ChatType_Client.CHAT_WORLD:
                 labelContent.SetSupperLinkEvent((GameObject OnWorld) =>
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.Chat, (EnWndMsgID)314, 0);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, (EnWndMsgID)314, 0);
                 });
                 break;
             case ProtoCmd.ChatType_Client.CHAT_LEGION:
                 labelContent.SetSupperLinkEvent((GameObject OnSocia) =>
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.Chat, (EnWndMsgID)314, 1);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, (EnWndMsgID)314, 1);
                 });
                 break;
             case ProtoCmd.ChatType_Client.CHAT_PRIVATE:
                 labelContent.SetSupperLinkEvent((GameObject OnPrivate) =>
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.Chat, (EnWndMsgID)309, 2);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, (EnWndMsgID)309, 2);
                 });
                 break;
             default:
@@ -539,14 +539,14 @@ public class ChatItem1 : MonoBehaviour
 
     private void OnApplyBusinessRobLog(GameObject go)
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.Chat, false);
-        UIManager.GetInstance().ShowWndUI(EnWndID.BusinessRobLog, true);
+        UIManager.GetInstance().HideWndUI(EnWndID.eChat_Main, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eBusinessRobLog, true);
     }
 
     private void OnApplyRobLog(GameObject go)
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.Chat, false);
-        UIManager.GetInstance().ShowWndUI(EnWndID.PlayerRobLog, true);
+        UIManager.GetInstance().HideWndUI(EnWndID.eChat_Main, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eBusinessRobLog, true);
     }
 
     private void OnApplyJoinArmyDaily(GameObject go)
@@ -565,7 +565,7 @@ public class ChatItem1 : MonoBehaviour
                 return;
             }
             FightProp prop = PlayerManager.Instance.GetPlayerProp(PlayerManager.Instance.m_uintMainActorId);
-            UIManager.GetInstance().HideWndUI(EnWndID.Chat, false);
+            UIManager.GetInstance().HideWndUI(EnWndID.eChat_Main, false);
             string strDealMsg = labelContent.text;
             int iIndexId = strDealMsg.IndexOf(":");
             int iIndexType = strDealMsg.IndexOf(",");
@@ -577,18 +577,18 @@ public class ChatItem1 : MonoBehaviour
             TeamWorkNet.GetInstance().iTargetTeamId = iRoomId;
             if (TeamWorkNet.GetInstance().TargetTeamType == ProtoCmd.RoomType.SIMPLE_TASK)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.TeamSimpleTaskUI, true);
-                UIManager.GetInstance().WorldInviteAfterShowWndUI(EnWndID.TeamSimpleTaskUI);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eTeamSimpleTask, true);
+                UIManager.GetInstance().WorldInviteAfterShowWndUI(EnWndID.eTeamSimpleTask);
             }
             else if (TeamWorkNet.GetInstance().TargetTeamType == ProtoCmd.RoomType.EXTEND_TASK)
             {
-                if (!BeginnerGuideMgr.GetInstance().ifFunctionCanOpenByGuideKey(EnWndID.TeamWork))
+                if (!BeginnerGuideMgr.GetInstance().ifFunctionCanOpenByGuideKey(EnWndID.eTeamWork))
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById(80004);
                     return;
                 }
-                UIManager.GetInstance().ShowWndUI(EnWndID.TeamExtendtaskUI, true);
-                UIManager.GetInstance().WorldInviteAfterShowWndUI(EnWndID.TeamExtendtaskUI);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eTeamExtendTask, true);
+                UIManager.GetInstance().WorldInviteAfterShowWndUI(EnWndID.eTeamExtendTask);
             }
             else if (TeamWorkNet.GetInstance().TargetTeamType == ProtoCmd.RoomType.BRILLIANT_TASK)
             {
@@ -597,13 +597,13 @@ public class ChatItem1 : MonoBehaviour
                     TipsMessageMgr.GetInstance().DisplayTipsById(268);
                     return;
                 }
-                UIManager.GetInstance().ShowWndUI(EnWndID.TeamBrillianttaskUI, true);
-                UIManager.GetInstance().WorldInviteAfterShowWndUI(EnWndID.TeamBrillianttaskUI);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eTeamBrilliantTask, true);
+                UIManager.GetInstance().WorldInviteAfterShowWndUI(EnWndID.eTeamBrilliantTask);
             }
             else if (TeamWorkNet.GetInstance().TargetTeamType == ProtoCmd.RoomType.DIFFICULT)
             {
 
-                UIManager.GetInstance().ShowWndUI(EnWndID.TeamDifficultUI, true);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eTeamDifficult, true);
             }
         }
         else
@@ -617,13 +617,13 @@ public class ChatItem1 : MonoBehaviour
     private void ShowPopInfo()
     {
 
-        ChatUI1 chatTempWnd = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.Chat) as ChatUI1;
+        ChatUI1 chatTempWnd = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eChat_Main) as ChatUI1;
         if (chatTempWnd != null && chatTempWnd.chanelsMenu.HasLegionChanel())
         {
             return;
         }
 
-        ChatUI1 chatWnd = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.Chat) as ChatUI1;
+        ChatUI1 chatWnd = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eChat_Main) as ChatUI1;
         GameObject obj = CommonTool.AddGameObject(m_strPopInfo, gameObject, "popInfo");
         obj.transform.localScale = Vector3.one;
         obj.transform.localPosition = new Vector3(100f, 0f, 0f);

@@ -68,7 +68,7 @@ public class ChatMenu : MonoBehaviour
             ElemList[2].Label.text = strColor[2];
 
             labelOrig.text = strColor[SelectIndex];
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHATMENU, EnWndMsgID.WM_RESET, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WM_RESET, null);
 
         }
     }
@@ -90,7 +90,7 @@ public class ChatMenu : MonoBehaviour
         // This handler is attached only to ElemButton entries, so SelectIndex becomes the clicked
         // button's position.
         SelectIndex = ElemButton.IndexOf(go);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT, EnWndMsgID.WM_SHOW_CHAT_TYPE, 0);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WM_SHOW_CHAT_TYPE, 0);
         ShutMenu();
 
     }

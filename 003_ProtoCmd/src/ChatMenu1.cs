@@ -54,7 +54,7 @@ public class ChatMenu1 : MonoBehaviour
             ElemList[2].Label.text = strColor[2];
             labelOrig.text = strColor[SelectIndex];
 
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT, EnWndMsgID.WM_RESET, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WM_RESET, null);
         }
     }
 
@@ -77,7 +77,7 @@ public class ChatMenu1 : MonoBehaviour
 
         // Set only from ElemButton clicks, so the index stays within strColor.
         SelectIndex = ElemButton.IndexOf(go);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT, EnWndMsgID.WM_SHOW_CHAT_TYPE, 0);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WM_SHOW_CHAT_TYPE, 0);
         ShutMenu();
     }
 

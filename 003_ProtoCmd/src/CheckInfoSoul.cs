@@ -41,10 +41,10 @@ public class CheckInfoSoul : WndBase
         {
             //已装备战魂石
             GameObject goLock = go.transform.FindChild("spriteLock").gameObject;
-            CommonGoodDetailUI commonGoodDetailUI = (CommonGoodDetailUI)UIManager.GetInstance().ShowWndUI(EnWndID.WND_COMMON_GOOD, true, false, false);
+            CommonGoodDetailUI commonGoodDetailUI = (CommonGoodDetailUI)UIManager.GetInstance().ShowWndUI(EnWndID.eGoodDetail, true, false, false);
             commonGoodDetailUI.RuneData1 = markData.rune;
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_COMMON_GOOD, (EnWndMsgID.WND_MSG_GOODS_SHOW_CHECKINFO_RUNE_DATA), goLock);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_COMMON_GOOD, (EnWndMsgID.WND_MSG_GOODS_GET_RUNE_VALUE), (int)markData.rune.baseid);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGoodDetail, (EnWndMsgID.WND_MSG_ITEM_OF_FROM_GO), goLock);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGoodDetail, (EnWndMsgID.WND_MSG_ITEM_OF_COMMON_ITEM_ATTRIBUTE), (int)markData.rune.baseid);
         }
     }
     void updateFightProp(ProtoCmd.FightProp fightProp, ProtoCmd.FightProp myFightProp)

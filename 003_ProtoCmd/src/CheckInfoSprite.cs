@@ -602,7 +602,7 @@ public class CheckInfoSprite : WndBase
     {
         switch (eMsgID)
         {
-            case EnWndMsgID.WM_REFRESH_FLOWERCHARM:
+            case EnWndMsgID.WND_MSG_UI_RESPONSE_GETPLAYERFLOWERCHARM:
                 RspPlayerCharmDataClientCmd rspPlayerCharmDataClientCmd1 = (RspPlayerCharmDataClientCmd)objParam;
                 int iCharm = (int)rspPlayerCharmDataClientCmd1.charm;
                 int iAroma = (int)rspPlayerCharmDataClientCmd1.aroma;

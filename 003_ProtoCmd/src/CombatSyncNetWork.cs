@@ -320,7 +320,7 @@ public class CombatSyncNetWork{
 				// Outside a world boss fight the message is not decoded and false is returned.
 				if (GlobalRuntimeDataMgr.GetInstance ().IsInWorldBossFight ()) {
 						ProtoCmd.RspWBossHurtCmd target = (ProtoCmd.RspWBossHurtCmd)GameNetwork.Instance.AnalysisMessage (message, typeof(ProtoCmd.RspWBossHurtCmd));
-						UIManager.GetInstance ().SendMsgToWndUI (EnWndID.WND_ID_BATTLEFIELD, EnWndMsgID.WND_MSG_BATTLE_SYNC_BOSS_ATTACK_BASH, target);
+						UIManager.GetInstance ().SendMsgToWndUI (EnWndID.eUnderground_Main, EnWndMsgID.WND_MSG_BATTLE_SYNC_BOSS_ATTACK_BASH, target);
 						return true;
 				}
 				return false;
@@ -331,7 +331,7 @@ public class CombatSyncNetWork{
 				// Outside a guild boss fight the message is not decoded and false is returned.
 				if (GlobalRuntimeDataMgr.GetInstance ().IsInGuildBossFight ()) {
 						ProtoCmd.RspGBossHurtCmd target = (ProtoCmd.RspGBossHurtCmd)GameNetwork.Instance.AnalysisMessage (message, typeof(ProtoCmd.RspGBossHurtCmd));
-						UIManager.GetInstance ().SendMsgToWndUI (EnWndID.WND_ID_BATTLEFIELD, EnWndMsgID.WND_MSG_BATTLE_SYNC_BOSS_ATTACK_BASH, target);
+						UIManager.GetInstance ().SendMsgToWndUI (EnWndID.eUnderground_Main, EnWndMsgID.WND_MSG_BATTLE_SYNC_BOSS_ATTACK_BASH, target);
 						return true;
 				}
 				return false;
@@ -471,7 +471,7 @@ public class CombatSyncNetWork{
 				else
 					GlobalRuntimeDataMgr.GetInstance().MaxAutoFightLevel = 1;
 				
-				UIManager.GetInstance().SendMsgToWndUI((EnWndID)(EnWndID.WND_ID_BATTLEFIELD),(EnWndMsgID)EnWndMsgID.WND_MSG_BATTLE_SYNC_PLAYER_AUTOFIGHT_STATUS, null);
+				UIManager.GetInstance().SendMsgToWndUI((EnWndID)(EnWndID.eUnderground_Main),(EnWndMsgID)EnWndMsgID.WM_UPDATE_AUTOFIGHTBUTTON, null);
 			}
 			
 			return true;
@@ -481,7 +481,7 @@ public class CombatSyncNetWork{
 			ProtoCmd.SyncGameTimerCmd timerCmd = (ProtoCmd.SyncGameTimerCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.SyncGameTimerCmd));
 			
 			//显示时间
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_BATTLEFIELD, EnWndMsgID.WND_MSG_BATTLE_SHOW_GAME_TIMER, timerCmd);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.WM_ADD_STATE_TIMER, timerCmd);
 			
 			return true;
 		}
@@ -491,7 +491,7 @@ public class CombatSyncNetWork{
 			ProtoCmd.DelGameTimerCmd timerCmd = (ProtoCmd.DelGameTimerCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.DelGameTimerCmd));
 			
 			//隐藏时间
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_BATTLEFIELD, EnWndMsgID.WND_MSG_BATTLE_HIDE_GAME_TIMER, timerCmd.timer_id);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.WM_REMOVE_STATE_TIMER, timerCmd.timer_id);
 			
 			return true;
 		}
@@ -512,7 +512,7 @@ public class CombatSyncNetWork{
 			    PlayeMode_LongXi mode = LevelManager.GetInstance() as PlayeMode_LongXi;
 				// The stage clear screen is shown even when the level manager is not a LongXi
 				// mode, and before moving to the next stage.
-				UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_LONGXI, EnWndMsgID.WND_MSG_LONGXI_STAGECLEAR, null);
+				UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLongXi, EnWndMsgID.WND_MSG_LONGXI_STAGECLEAR, null);
 				if(null != mode)
 				    mode.EnterNext();
 			}

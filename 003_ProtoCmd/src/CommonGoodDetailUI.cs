@@ -340,7 +340,7 @@ public class CommonGoodDetailUI : WndBase
         m_iSpiritStoneId = 0;
         m_iPreRuneId = 0;
         m_runData = null;
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_COMMON_GOOD_DETAIL); 
+        UIManager.GetInstance().HideWndUI(EnWndID.eGoodDetail); 
         
         m_bViewIcon = false;
 

@@ -757,7 +757,7 @@ public class CommonTool
     #region Activity ICON
     public static void SetBtnPromptSprite(UISprite sprite, EnWndID wId)
     {
-        if (wId == EnWndID.activity || wId == EnWndID.welfare || wId == EnWndID.actTask)
+        if (wId == EnWndID.eGift_Activity || wId == EnWndID.eGift || wId == EnWndID.eTask_EveryDay)
         {
             sprite.spriteName = "icon_redpoint";
         }

@@ -346,7 +346,7 @@ public class UILegionTreasure : WndBase
             list.Add(m_strAppraisal);
             list.Add(m_strContribute);
         }
-        CommonGoodDetailUI ui = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.UI_CommonGoodDetail) as CommonGoodDetailUI;
+        CommonGoodDetailUI ui = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eGoodDetail) as CommonGoodDetailUI;
         ui.SetBtns(list, onOperateBtnClick);
     }
 
@@ -362,7 +362,7 @@ public class UILegionTreasure : WndBase
         {
             onAppraisalClick();
         }
-        CommonGoodDetailUI ui = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.UI_CommonGoodDetail) as CommonGoodDetailUI;
+        CommonGoodDetailUI ui = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eGoodDetail) as CommonGoodDetailUI;
         if (ui != null)
         {
             ui.CloseSelf();
@@ -371,7 +371,7 @@ public class UILegionTreasure : WndBase
 
     void onCloseClick(GameObject go)
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.UI_Cooperation_Tips, false);
+        UIManager.GetInstance().HideWndUI(EnWndID.eLegionTreasure, false);
     }
 
     void onAppraisalClick()

@@ -471,7 +471,7 @@ public class DamageCalculator
 
 	private void CalculateMoonlight(EntityViewProp attacker, EntityViewProp target)
 	{
-		if (GlobalDataMgr.IsSelfPlayer(attacker) && BeginnerGuideMgr.GetInstance().ifFunctionCanOpenByGuideKey(EnWndID.WND_BASIC_GUIDE_GAME) && !CombatSyncNetWork.GetInstance().IfSyncServerHP() && target.livingType == LivingType.Monster)
+		if (GlobalDataMgr.IsSelfPlayer(attacker) && BeginnerGuideMgr.GetInstance().ifFunctionCanOpenByGuideKey(EnWndID.eFightTeach) && !CombatSyncNetWork.GetInstance().IfSyncServerHP() && target.livingType == LivingType.Monster)
 		{
 			MonsterProp monsterProp = target.attProp as MonsterProp;
 			string moonlightKey = "MOONLIGHT_" + attacker.attProp.GetCarrer();

@@ -120,7 +120,7 @@ public class DoubleActivityItem:MonoBehaviour {
 
         // UNKNOW means the activity has no window of its own, so the id is entered as a map level.
         EnWndID wndId = ActivityMgr.Instance.GetEnWndIDByActivity(m_levelId);
-        if (wndId == EnWndID.UNKNOW)
+        if (wndId == EnWndID.eGameUI_None)
         {
             WorldMapManager.GetSingleton().EnterTaskLevel(m_levelId);
             return;

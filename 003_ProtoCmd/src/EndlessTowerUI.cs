@@ -522,7 +522,7 @@ public class EndlessTowerUI : WndBase
 	{
 		UIFrameMgr.GetInstance().returnToMainCity(true);
 		
-		UIManager.GetInstance().ShowWndUI(EnWndID.ENDLESS_TOWER_RANK, true, false, false);
+		UIManager.GetInstance().ShowWndUI(EnWndID.eEndlessTowerRank, true, false, false);
 	}
 
 	private void onSweepButtonClick(GameObject go)
@@ -610,11 +610,11 @@ public class EndlessTowerUI : WndBase
 		UIFrameMgr.GetInstance().ReturnUIFromFrame();
 		if(button == rankButton)
 		{
-			UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.ENDLESS_TOWER_RANK);
+			UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eEndlessTowerRank);
 		}
 		else if(button == rankButton_Local)
 		{
-			UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.ENDLESS_TOWER_RANK_LOCAL);
+			UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eEndlessTowerRank_Local);
 		}
 	}
 }

@@ -980,10 +980,10 @@ public class EntityViewProp : MonoBehaviour
             if (ThisUID == PlayerManager.Instance.m_uintMainActorId)
             {
                 //prop界面添加角色头像,添加技能接口
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN_UI, (EnWndMsgID)EnWndMsgID.WND_MSG_MAIN_MSG_SET_INFO, attProp);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, (EnWndMsgID)EnWndMsgID.WM_CHANGEHP, attProp);
                 //随机数相关
                 ZQ_SetRandomSeed(GlobalRuntimeDataMgr.GetInstance().selfRandomSeed);
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN_UI, (EnWndMsgID)EnWndMsgID.WND_MSG_MAIN_BUTTON_SET_SKILL, attProp);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, (EnWndMsgID)EnWndMsgID.WND_MSG_MAIN_BUTTON_SET_SKILL, attProp);
             }
             else
             {
@@ -991,8 +991,8 @@ public class EntityViewProp : MonoBehaviour
                 {
                     if (GlobalRuntimeDataMgr.GetInstance().IsInPVAI()||GlobalRuntimeDataMgr.GetInstance().IsInPvpOnlineSolo())
                     {
-                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN_UI, (EnWndMsgID)EnWndMsgID.WND_MSG_MAIN_MSG_SET_INFO, attProp);
-                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN_UI, (EnWndMsgID)EnWndMsgID.WND_MSG_MAIN_BUTTON_SET_SKILL, attProp);
+                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, (EnWndMsgID)EnWndMsgID.WM_CHANGEHP, attProp);
+                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, (EnWndMsgID)EnWndMsgID.WND_MSG_MAIN_BUTTON_SET_SKILL, attProp);
                     }
                     else if (GlobalRuntimeDataMgr.GetInstance().IsInMultiPVPOnline())
                     {
@@ -1038,27 +1038,27 @@ public class EntityViewProp : MonoBehaviour
     IEnumerator ShowTeamerState()
     {
         //等待主界面出现
-        while (!UIManager.GetInstance().hasWndUI(EnWndID.WND_MAIN_UI))
+        while (!UIManager.GetInstance().hasWndUI(EnWndID.eUnderground_Main))
         {
             yield return new WaitForSeconds(0.1f);
         }
 
         if (!GlobalRuntimeDataMgr.GetInstance().IsInGuildBossFight() && !GlobalRuntimeDataMgr.GetInstance().IsInWorldBossFight())
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN_UI, (EnWndMsgID)EnWndMsgID.WND_MSG_MAIN_ADD_BLOOD_SLIDER_IN_FIGHT_SCENE, this);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, (EnWndMsgID)EnWndMsgID.WM_SHOWOTHERPLAYERBAR, this);
         }
     }
 
     IEnumerator ShowEnemyPlayerState()
     {
         //等待主界面出现
-        while (!UIManager.GetInstance().hasWndUI(EnWndID.WND_MAIN_UI))
+        while (!UIManager.GetInstance().hasWndUI(EnWndID.eUnderground_Main))
         {
             yield return new WaitForSeconds(0.1f);
         }
 
         //敌人信息
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN_UI, (EnWndMsgID)EnWndMsgID.WND_MSG_MAIN_ADD_ALLROLE_BLOOD_SLIDER_IN_FIGHT_SCENE, this);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, (EnWndMsgID)EnWndMsgID.WM_INITTEAMERSTATE, this);
     }
 
     /// <summary>

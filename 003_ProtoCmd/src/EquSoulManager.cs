@@ -526,10 +526,10 @@ public class EquSoulManager : BaseLogic
             // drop only fires the update event.
             if (offset > 0)
             {
-                if (UIManager.GetInstance().hasWndUI(EnWndID.WND_SOUL_EQU) ||
-                    UIManager.GetInstance().hasWndUI(EnWndID.WND_SOUL_BAG) ||
-                    UIManager.GetInstance().hasWndUI(EnWndID.WND_SOUL_PRAY) ||
-                    UIManager.GetInstance().hasWndUI(EnWndID.WND_SOUL_SHOP))
+                if (UIManager.GetInstance().hasWndUI(EnWndID.eEquSoul) ||
+                    UIManager.GetInstance().hasWndUI(EnWndID.eEquSoul_2) ||
+                    UIManager.GetInstance().hasWndUI(EnWndID.eEquSoul_3) ||
+                    UIManager.GetInstance().hasWndUI(EnWndID.eMall_EquSoul))
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsByCustom(21003, LanguageMgr.Instance.GetText("AUTO_374") + offset.ToString());
                 }
@@ -1013,14 +1013,14 @@ public class EquSoulManager : BaseLogic
 
         if (updateUI && modify)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN, EnWndMsgID.WND_CUSTOM_REFRESH_SYS_BUTTON_PROMPT);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT);
             UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
         }
     }
 
     public override void UpdatePrompt()
     {
-        UpdatePromptByWndID(EnWndID.WND_SOUL_PATH, false);
+        UpdatePromptByWndID(EnWndID.eEquSoul, false);
     }
 
     public override int CheckSubFunctionPrompt(PromptSubType type)

@@ -603,7 +603,7 @@ public class EquSoulUI : WndBase
     /// </summary>
     public override void OnInitUIData()
     {
-        SetMyEnWndID(EnWndID.WND_EQUSOUL);
+        SetMyEnWndID(EnWndID.eEquSoul);
         base.OnInitUIData();
         m_InputMgr = InputManager.InputMgr.Instance();
         m_EquSoulMgr = EquSoulManager.GetSingleton();
@@ -789,8 +789,8 @@ public class EquSoulUI : WndBase
     {
         // The window unregisters from the manager before the mall opens.
         OnClose();
-        UIManager.GetInstance().ShowWndUI(EnWndID.MALL);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.MALL, EnWndMsgID.WND_MSG_MALL_SHOW_TYPE, 4);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eMall_Main);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMall_Main, EnWndMsgID.WND_MSG_MALL_SHOW_TYPE, 4);
     }
 
     void AddSoulToPack(RuneData sd, UIGrid soulGrid, List<SoulUnit> list)
@@ -1648,7 +1648,7 @@ public class EquSoulUI : WndBase
         SoulTip.SetActive(false);
         RemoveTouch();
         ClearAllSelect();
-        int i = (int) (ID - ((int) EnWndID.WND_EQUSOUL));
+        int i = (int) (ID - ((int) EnWndID.eEquSoul));
         if (i == (int) FunIndex.SoulPack)
         {
             InitSoulPackPagePoint();

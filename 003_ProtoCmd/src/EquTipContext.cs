@@ -624,55 +624,55 @@ public class EquTipContext : MonoBehaviour
             param.ThisId = m_myBagInfo.m_id;
             // Opening the weapon frame first lets the weapon window receive the message that
             // follows.
-            if (!UIManager.GetInstance().IsVisable(EnWndID.WND_WEAPON_FRAME))
+            if (!UIManager.GetInstance().IsVisable(EnWndID.eWeapon))
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_WEAPON_FRAME);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eWeapon);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WEAPON, (EnWndMsgID)WeaponMsg.MSG_EQUTIPS_SHOW, param);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, (EnWndMsgID)WeaponMsg.MSG_EQUTIPS_SHOW, param);
 		}else if (buttonText == succinct) {
             param = new EquTipsOpParam();
             param.opType = TypeOfSuccinct.Succinct;
             param.ThisId = m_myBagInfo.m_id;
-            if (!UIManager.GetInstance().IsVisable(EnWndID.WND_WEAPON_FRAME))
+            if (!UIManager.GetInstance().IsVisable(EnWndID.eWeapon))
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_WEAPON_FRAME);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eWeapon);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WEAPON, (EnWndMsgID)WeaponMsg.MSG_EQUTIPS_SHOW, param);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, (EnWndMsgID)WeaponMsg.MSG_EQUTIPS_SHOW, param);
         }else if (buttonText == sell) { //出售
             onSellItem();
         } else if (buttonText == goldTransfer)//GOLDEQUIP_SHENGJIE
         {
-            if (!UIManager.GetInstance().IsVisable(EnWndID.WND_WEAPON_FRAME))
+            if (!UIManager.GetInstance().IsVisable(EnWndID.eWeapon))
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_WEAPON_FRAME);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eWeapon);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WEAPON, ((EnWndMsgID)WeaponMsg.MSG_LEVEL_GOLD), m_myBagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, ((EnWndMsgID)WeaponMsg.MSG_LEVEL_GOLD), m_myBagInfo.m_id);
         }
         else if (buttonText == goldChange)
         {
-            if (!UIManager.GetInstance().IsVisable(EnWndID.WND_WEAPON_FRAME))
+            if (!UIManager.GetInstance().IsVisable(EnWndID.eWeapon))
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_WEAPON_FRAME);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eWeapon);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WEAPON, ((EnWndMsgID)WeaponMsg.MSG_CHANGE_GOLD), m_myBagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, ((EnWndMsgID)WeaponMsg.MSG_CHANGE_GOLD), m_myBagInfo.m_id);
         }
         else if (buttonText == goldInherit)
         {
             // 传承
-            if (!UIManager.GetInstance().IsVisable(EnWndID.WND_WEAPON_FRAME))
+            if (!UIManager.GetInstance().IsVisable(EnWndID.eWeapon))
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_WEAPON_FRAME);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eWeapon);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WEAPON, ((EnWndMsgID)WeaponMsg.MSG_INHERIT_GOLD), m_myBagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, ((EnWndMsgID)WeaponMsg.MSG_INHERIT_GOLD), m_myBagInfo.m_id);
         }
         else if (buttonText == reformEqu)
         {
             // 魔改
-            if (!UIManager.GetInstance().IsVisable(EnWndID.WND_WEAPON_FRAME))
+            if (!UIManager.GetInstance().IsVisable(EnWndID.eWeapon))
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_WEAPON_FRAME);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eWeapon);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WEAPON, ((EnWndMsgID)WeaponMsg.MSG_REFORM_EQUIP), m_myBagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, ((EnWndMsgID)WeaponMsg.MSG_REFORM_EQUIP), m_myBagInfo.m_id);
         }
         else if (buttonText == getway)
         {

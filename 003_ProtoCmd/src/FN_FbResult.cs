@@ -726,10 +726,10 @@ public class NewFbResultMain : WndBase
                     if (null != playeMode_LongXi)
                     {
                         playeMode_LongXi.ShowNextDoor();
-                        UIManager.GetInstance().ShowWndUI(EnWndID.FbMainUI, true, false, false);
-                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.FbMainUI, EnWndMsgID.FbMainSwithUIVisible, false);
-                        UIManager.GetInstance().ShowWndUI(EnWndID.LongXiMain, true, false, false);
-                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.FbMainUI, EnWndMsgID.FbMainUpdateMainSceneInfo, null);
+                        UIManager.GetInstance().ShowWndUI(EnWndID.eFbMain, true, false, false);
+                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFbMain, EnWndMsgID.FbMainSwithUIVisible, false);
+                        UIManager.GetInstance().ShowWndUI(EnWndID.eLongXi, true, false, false);
+                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFbMain, EnWndMsgID.FbMainUpdateMainSceneInfo, null);
                     }
                     else
                     {
@@ -790,7 +790,7 @@ public class NewFbResultMain : WndBase
     {
         yield return new WaitForSeconds(delayTime);
         onClickReturnToMainCity(null);
-        UIManager.GetInstance().HideWndUI(EnWndID.FbResultUI, false);
+        UIManager.GetInstance().HideWndUI(EnWndID.eUnderground_Result, false);
     }
 
     private void requestBackToMainCity()

@@ -67,8 +67,8 @@ class FbResultNetWork
         // TipsMessageMgr, then stops the PvP timer if one exists.
         FbBattleFieldSettlementDataCmd cmd = (FbBattleFieldSettlementDataCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(FbBattleFieldSettlementDataCmd));
       
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_HEAD_ID, EnWndMsgID.WND_MSG_COM_PVP, null);
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_FIGHT_MOBILE_SIGN);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFightHead, EnWndMsgID.WND_MSG_COM_PVP, null);
+        UIManager.GetInstance().HideWndUI(EnWndID.eFightMobileSign);
         UIManager.GetInstance().HideControlUI();
 
         TipsMessageMgr.GetInstance().StartMultiPvPResult(cmd);
@@ -89,9 +89,9 @@ class FbResultNetWork
         // True for any result other than a win (win == 1).
         ShowPowerUpEffect = resultMessage.win != 1 ? true : false;
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_HEAD_ID, EnWndMsgID.WND_MSG_COM_PVP, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFightHead, EnWndMsgID.WND_MSG_COM_PVP, null);
 
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_FIGHT_MOBILE_SIGN);
+        UIManager.GetInstance().HideWndUI(EnWndID.eFightMobileSign);
         UIManager.GetInstance().HideControlUI();
 
         if (null != UILogicMgr.GetInstance().pvpTimer)
@@ -101,21 +101,21 @@ class FbResultNetWork
         // shown. Each result is appended to it.
         if (resultMessage.type == (uint)FbType.FB_TYPE_SHAOTANG)//扫荡
         {
-            WndBase wndBase = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_QUICKCLEAR);
+            WndBase wndBase = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eQuickClearLevelResult);
 
             if (null == wndBase || !wndBase.gameObject.activeSelf)
-                wndBase = UIManager.GetInstance().ShowWndUI(EnWndID.WND_QUICKCLEAR);
+                wndBase = UIManager.GetInstance().ShowWndUI(EnWndID.eQuickClearLevelResult);
          
             QuickClearUI ui = wndBase as QuickClearUI;
             ui.AddResult(resultMessage);
 
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_QUICKCLEARRESULT, EnWndMsgID.WND_MSG_QUICKCLEARRESULT_ADDITEM);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eQuickClearLevelResult, EnWndMsgID.WND_MSG_QUICKCLEARRESULT_ADDITEM);
                 
             // add duration level number
             // 添加活动副本的通关记录
             if (ActivityMgr.Instance.IsActivityID((int)resultMessage.fb_id))
             {
-                UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.WND_MSG_ACTIVITY_UPDATE_LEVEL);
+                UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.WND_MSG_UPDATE_ARIARN_INFO);
             }
                 
         }

@@ -109,12 +109,12 @@ public class FieldSceneNetwork
         if (rev.ret == ErrorCode.ERR_SUCCESS)
         {
             Debug.Log("重置死亡塔层数成功！！");
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_DIE_TOWER, EnWndMsgID.WND_MSG_DIETOWER_ONRSEETTOWERLAYERS, rev);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMagic_Tower, EnWndMsgID.eWndMsg_Tower_RandomTowerSucc, rev);
         }
         else
         {
             Debug.LogError("重置死亡塔层数失败！！");
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_DIE_TOWER, EnWndMsgID.WND_MSG_DIETOWER_ONRSEETTOWERLAYERS, rev);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMagic_Tower, EnWndMsgID.eWndMsg_Tower_RandomTowerSucc, rev);
         }
         return true;
     }
@@ -179,32 +179,32 @@ public class FieldSceneNetwork
             case ErrorCode.ERR_ENTERFB_NUM_INVALID: //请求进入关卡失败
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById(15002);
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_VIP_CHARGE, EnWndMsgID.WND_MSG_VIPCHARGE_ONVIPCHARGE, null);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipCharge, EnWndMsgID.WND_MSG_VIPCHARGE_ONVIPCHARGE, null);
                 }
                 break;
             case ErrorCode.ERR_FB_DATA_NOREADY:
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAILBOX, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.WND_MAILBOX);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMailBox, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.eMailBox);
                 }
                 break;
             case ErrorCode.ERR_Already_Have_Box:
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAILBOX, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.WND_MAILBOX);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMailBox, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.eMailBox);
                 }
                 break;
             case ErrorCode.ERR_TREASURECHEST_CDSTATUS:
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAILBOX, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.WND_MAILBOX);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMailBox, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.eMailBox);
 
                 }
                 break;
             case ErrorCode.ERR_FriendshipEnough:
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAILBOX, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.WND_MAILBOX);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMailBox, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.eMailBox);
                 }
                 break;
             case ErrorCode.ERR_CHANGENAME_NOCARD://  请求改名失败
@@ -241,31 +241,31 @@ public class FieldSceneNetwork
             case ErrorCode.ERR_CrushExpeditionFailed:
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TOURNAMENT, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTournament, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
 
                 }
                 break;
             case ErrorCode.ERR_CrushExpeditionNOReady:
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TOURNAMENT, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTournament, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
                 }
                 break;
             case ErrorCode.ERR_CrushExpeditionNum:
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TOURNAMENT, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTournament, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
                 }
                 break;
             case ErrorCode.ERR_CrushExpeditionNotOpen:
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TOURNAMENT, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTournament, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
                 }
                 break;
             case ErrorCode.ERR_CrushBattleCloseing://斗法场关闭
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHALLENGE_TIPS, EnWndMsgID.WND_MSG_CHALLENGE_DISPLAY, null);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChallengeTips, EnWndMsgID.WND_MSG_CHALLENGE_DISPLAY, null);
                 }
                 break;
             // For a repeated login, the box's callback quits the game whichever button is used.
@@ -575,7 +575,7 @@ public class FieldSceneNetwork
         if (nTransmitId == ((int)TransmitPoint.TRANS_BIGWORLD))
         {
             // Return to big world, don't care which wnd msg
-            UILogicMgr.GetInstance().m_curShowWnId = EnWndID.WND_INVALID;
+            UILogicMgr.GetInstance().m_curShowWnId = EnWndID.eGameUI_None;
         }
     }
     #endregion
@@ -1048,7 +1048,7 @@ public class FieldSceneNetwork
         BuyGameMoneyClientCmd rev = (BuyGameMoneyClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(BuyGameMoneyClientCmd));
 
         
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_YSTORE, EnWndMsgID.WND_MSG_YSTORE_ONLIANJIN, rev);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWitch_LianJin, EnWndMsgID.WND_MSG_YSTORE_ONLIANJIN, rev);
         
 
         return true;
@@ -1293,7 +1293,7 @@ public class FieldSceneNetwork
         // told, so they read the new daily state.
         WitchMgr.GetInstance().SetUpdateDaily(rev);
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_EVERYDAYACTIVE, EnWndMsgID.WND_MSG_EVERYDAYACTIVE_ONDAILYWORK, rev);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_EveryDay, EnWndMsgID.WND_MSG_NET_GetDailyFromField, rev);
 
         EventsMgr.GetInstance().TriigerEvent("GET_DAILY_WORK_OVER", null);
 
@@ -1309,13 +1309,13 @@ public class FieldSceneNetwork
         if (activity.m_iActivityBuyType == 1)
         {
             /// 律藏
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAILBOX, EnWndMsgID.WND_MSG_YSTORE_DISPLAY, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMailBox, EnWndMsgID.WND_MSG_YSTORE_DISPLAY, null);
         }
         else
         {
             /// 之前处理vipcharge的逻辑放到这里 以适应rspbuycountcmd 与此rspvip协议的合成
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_VIP_CHARGE, EnWndMsgID.WND_MSG_VIPCHARGE_ONWNDCLICK, rev.id);
-            UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.WND_MSG_MAGICDICS_ONBUYCOUNT, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipCharge, EnWndMsgID.WND_MSG_VIPCHARGE_ONWNDCLICK, rev.id);
+            UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.WND_MSG_UPDATE_ARIARN_INFO, null);
         }
 
         return true;
@@ -1326,7 +1326,7 @@ public class FieldSceneNetwork
         // Only type 5 reaches the window. Other types are dropped.
         if (rev.type == 5)//每日竞技
         {
-            UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.WND_MSG_MAGICDICS_ONFBCREATESUCCESS, rev);
+            UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.WND_MSG_MAIN_OPEN_EN_CITY, rev);
         }
 
         return true;
@@ -1336,7 +1336,7 @@ public class FieldSceneNetwork
         Debug.LogError("OnGetAiInfoFailed");
         RspInitPVECmd rev = (RspInitPVECmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RspInitPVECmd));
 
-        UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.WND_MSG_MAGICDICS_DEFAULTCLICK, null);
+        UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.WND_MSG_UNIT_RECOVERY_HAND, null);
         return true;
     }
     bool OnGetTowerRandking(Message message)
@@ -1345,7 +1345,7 @@ public class FieldSceneNetwork
         // refresh count from rev.
         RspDeathTowerRankingClientCmd rev = (RspDeathTowerRankingClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RspDeathTowerRankingClientCmd));
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_DIE_TOWER, EnWndMsgID.WND_MSG_DIETOWER_ONDEATHTOWERRANKING, rev);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMagic_Tower, EnWndMsgID.eWndMsg_Tower_GetRankingSucc, rev);
 
         ActivityMgr.Instance.countOfTower = (int)rev.left_refresh_cnt;
 
@@ -1539,7 +1539,7 @@ public class FieldSceneNetwork
     {
         SendBattleFieldScore rev = (SendBattleFieldScore)GameNetwork.Instance.AnalysisMessage(message, typeof(SendBattleFieldScore));
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_BATTLEFIELD_INTERFACE, EnWndMsgID.WND_MSG_BATTLEFIELDINTERFACE_UPDATEBATTLEFIELDSCORE, rev);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.WND_MSG_BATTLEFIELDINTERFACE_UPDATEBATTLEFIELDSCORE, rev);
         return true;
     }
 
@@ -1657,7 +1657,7 @@ public class FieldSceneNetwork
     bool OnRspQueryWorldBossHurtRewardCmd(Message message)
     {
         RspQueryWorldBossHurtRewardCmd cmd = (RspQueryWorldBossHurtRewardCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RspQueryWorldBossHurtRewardCmd));
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WORLD_BOSS_INFO, EnWndMsgID.WND_MSG_WORLDBOSSINFO_UPDATEREWARD, cmd);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWorldBossInfo, EnWndMsgID.WND_MSG_RECEIVE_WORLD_BOOS_BOSS_INFORMATION, cmd);
         return true;
     }
 
@@ -1668,9 +1668,9 @@ public class FieldSceneNetwork
         // values.
         WorldBossInfoUI.rankMask = cmd.rank_mask;
         WorldBossInfoUI.luckMask = cmd.luck_mask;
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WORLD_BOSS_INFO, EnWndMsgID.WND_MSG_WORLDBOSSINFO_UPDATEREWARD_BUTTON_RANK, null);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WORLD_BOSS_INFO, EnWndMsgID.WND_MSG_WORLDBOSSINFO_UPDATEREWARD_BUTTON_LUCK, null);
-        ActivityMgr.Instance.UpdatePromptByWndID(EnWndID.WND_WORLD_BOSS_INFO, true);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWorldBossInfo, EnWndMsgID.WND_MSG_UPDATE_RANKING_BUTTON, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWorldBossInfo, EnWndMsgID.WND_MSG_UPDATE_LUCKY_MASK, null);
+        ActivityMgr.Instance.UpdatePromptByWndID(EnWndID.eWorldBossInfo, true);
         return true;
     }
 

@@ -96,7 +96,7 @@ class FightIdolNetWork
         ProtoCmd.SendAresOpTypeClientCmd cmd = (ProtoCmd.SendAresOpTypeClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.SendAresOpTypeClientCmd));
         // The panel receives the reply before the error check, so it refreshes even when ret is
         // non-zero.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.FIGHT_IDOL_PANEL, EnWndMsgID.WND_MSG_FIGHT_IDOL_FRESH, cmd);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eIdol, EnWndMsgID.WND_MSG_FIGHT_IDOL_FRESH, cmd);
 
         // A non-zero ret is used directly as the tips id to display.
         if (cmd.ret != 0)

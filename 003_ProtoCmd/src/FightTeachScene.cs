@@ -87,7 +87,7 @@ public class FightTeachScene : MonoBehaviour
         EventsMgr.GetInstance().AttachEvent("MONSTER_BORH", MonsterEnter);
 
         //显示UI
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FIGHT, (EnWndMsgID)WndFightMsgID.WND_MSG_FIGHT_SHOW_FREESHING_UI);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, (EnWndMsgID)WndFightMsgID.WND_MSG_FIGHT_SHOW_FREESHING_UI);
         // The teammate is spawned at scene start, but it stays hidden until wave 2 is fully
         // active.
         CreateTeamer();
@@ -239,7 +239,7 @@ public class FightTeachScene : MonoBehaviour
         if (null != tongliyaModel)
         {
             //剧情结束开始战斗
-            UIManager.GetInstance().HideWndUI(EnWndID.WND_FIGHT_GUIDE, false);
+            UIManager.GetInstance().HideWndUI(EnWndID.eFightGuide, false);
             Animator anim = tongliyaModel.GetComponent<Animator>();
             anim.SetTrigger(GlobalDataMgr.hashTriggerAttack);
         }
@@ -282,7 +282,7 @@ public class FightTeachScene : MonoBehaviour
 
             PlayerManager.Instance.WakeUpAllPlayer();
             MonsterManager.Instance.WakeUpMonster();
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_FIGHT_GUIDE, true, false, false);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eFightGuide, true, false, false);
 
             selfViewPlayer.Controller.FireEffect("LeaveUp");
             selfViewPlayer.Controller.FireEffect("BUFF_addpower");
@@ -294,7 +294,7 @@ public class FightTeachScene : MonoBehaviour
             int wing = windList[selfViewPlayer.attProp.GetCarrer() - 1];
             int weaponId = weaponIdList[selfViewPlayer.attProp.GetCarrer() - 1];
             StartCoroutine(PlayerModelCreater.Instance.UpdatePlayerModelWithConfig(selfViewPlayer.ThisUID, GetConfigStr(selfViewPlayer.attProp.GetCarrer()), wing, weaponId, null));
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FIGHT_GUIDE, (EnWndMsgID)WndMainControlMsgID.WND_MSG_MAIN_CONTROL_PLAY_STORY);         //播放教学剧情
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFightGuide, (EnWndMsgID)WndMainControlMsgID.WND_MSG_MAIN_CONTROL_PLAY_STORY);         //播放教学剧情
         }
     }
 
@@ -359,8 +359,8 @@ public class FightTeachScene : MonoBehaviour
 
     void ShowFightTeachUI()
     {
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_FIGHT_TEACH, true, false, false);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FIGHT_TEACH, (EnWndMsgID)WndMsgID.WND_MSG_FIGHT_TEACH_GET_ATTACK_SKILL);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eFightTeach, true, false, false);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFightTeach, (EnWndMsgID)WndMsgID.WND_MSG_FIGHT_TEACH_GET_ATTACK_SKILL);
     }
 
     void CreateTeamer()
@@ -451,7 +451,7 @@ public class FightTeachScene : MonoBehaviour
 
         yield return new WaitForSeconds(0.1f);
         // Registers the teammate as partner in the fight window before skills and AI are set up.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FIGHT, (EnWndMsgID)WndMsgID.WND_MSG_FIGHT_MODIFY_PARTNER, aiPlayer);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, (EnWndMsgID)WndMsgID.WND_MSG_FIGHT_MODIFY_PARTNER, aiPlayer);
 
         SetPlayerSkill(aiPlayer);
 
@@ -580,7 +580,7 @@ public class FightTeachScene : MonoBehaviour
         yield return new WaitForSeconds(0.1f);
         aiPlayer.gameObject.SetActive(true);
         //显示UI
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FIGHT, (EnWndMsgID)WndMsgID.WND_MSG_FIGHT_SHOW_FRIEND_JOB, aiPlayer);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, (EnWndMsgID)WndMsgID.WND_MSG_FIGHT_SHOW_FRIEND_JOB, aiPlayer);
         while (aiPlayer.Controller.currentState.tagHash != GlobalDataMgr.hashTagPrepare)
         {
             yield return new WaitForSeconds(0.1f);

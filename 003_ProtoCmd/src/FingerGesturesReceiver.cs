@@ -116,20 +116,20 @@ public class FingerGesturesReceiver : MonoBehaviour
                 isInLongPress = true;
                 startLongPressTime = Time.time;
 
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_GAME_SCENE, EnWndMsgID.MSG_SCENE_POWERCOLLET_POWER_BASE, null);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.WM_SHOW_POWERCOLLECT_PROGRESS, null);
             }
         }
         else
         {
             // Progress is held time over charge time and is not clamped. For example, 0.75 s of a
             // 1.5 s charge sends 0.5, and holding past 1.5 s sends more than 1.
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_GAME_SCENE, EnWndMsgID.MSG_SCENE_POWERCOLLET_POWER,(Time.time - startLongPressTime) / this.PowerCollectTime );
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.WM_UPDATE_POWERCOLLECT_PROGRESS,(Time.time - startLongPressTime) / this.PowerCollectTime );
 
             if(PlayerManager.Instance.GetMainActorView().Controller.currentState.nameHash != GlobalDataMgr.hashPowerCollect)
             {
                 isInLongPress = false;
 
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_GAME_SCENE, EnWndMsgID.MSG_SCENE_POWERCOLLET_POWER_OVER, null);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.WM_HIDE_POWERCOLLECT_PROGRESS, null);
             }
         }
 
@@ -241,9 +241,9 @@ public class FingerGesturesReceiver : MonoBehaviour
             {
                 NpcCheck npcCheck = target.GetComponentInChildren<NpcCheck>();
 
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_ID_NPCEVENT, true,false,false);
-                UIManager.GetInstance().HideWndUI(EnWndID.WND_ID_FIGHT_MAIN,false);
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_NPCEVENT, EnWndMsgID.MSG_COMMON_TRIGGERPANEL, npcCheck.id);             //通过 npcId 打开相应UI 界面
+                UIManager.GetInstance().ShowWndUI(EnWndID.eNpcEvent, true,false,false);
+                UIManager.GetInstance().HideWndUI(EnWndID.eUnderground_Main,false);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eNpcEvent, EnWndMsgID.MSG_COMMON_TRIGGERPANEL, npcCheck.id);             //通过 npcId 打开相应UI 界面
 
             }
             else if (target.CompareTag("Monster"))		//怪物

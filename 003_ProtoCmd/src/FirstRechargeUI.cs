@@ -55,7 +55,7 @@ public class FirstRechargeUI : WndBase
         InitGiftItem();
         // Audio, label text and models are only set up for the first-recharge window. The weekly
         // window shows only the gift list and button.
-        if (myID == EnWndID.FirstRechargeUI)
+        if (myID == EnWndID.eGift_FirstRecharge)
         {
             AudioManager.PlayAudioByKey("GWCHONGZHI");
 
@@ -185,7 +185,7 @@ public class FirstRechargeUI : WndBase
 
     void Update()
     {
-        if (myID == EnWndID.FirstRechargeUI)
+        if (myID == EnWndID.eGift_FirstRecharge)
         {
             //5秒切换显示
             if (Time.realtimeSinceStartup - LastTime > 5)
@@ -303,20 +303,20 @@ public class FirstRechargeUI : WndBase
     {
         AudioManager.StopAudioByKey("GWCHONGZHI");
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_BUTTON");
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.ActivityUI, EnWndMsgID.WND_MSG_SYSTEMSETTING_CLOSEUI);
-        if (myID == EnWndID.FirstRechargeUI)
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGift_Activity, EnWndMsgID.WND_MSG_SYSTEMSETTING_CLOSEUI);
+        if (myID == EnWndID.eGift_FirstRecharge)
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.FirstRechargeUI);
+            UIManager.GetInstance().HideWndUI(EnWndID.eGift_FirstRecharge);
             // Only the first-recharge variant creates player models, so only it clears them here.
             // The weapon model is released in OnCloseUI.
             DestroyModel();
         }
-        else if (myID == EnWndID.FirstRechargeWeekUI)
+        else if (myID == EnWndID.eGift_WeekFirstRecharge)
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.FirstRechargeWeekUI);
+            UIManager.GetInstance().HideWndUI(EnWndID.eGift_WeekFirstRecharge);
         }
 
-        UIManager.GetInstance().ShowWndUI(EnWndID.ActivityUI);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eGift_Activity);
         UIManager.GetInstance().ShowControlUI();
     }
 
@@ -350,13 +350,13 @@ public class FirstRechargeUI : WndBase
         {
             // Clears the reward list on the entry held in the shared gift dictionary, so later
             // readers of that entry see it cleared too.
-            if (myID == EnWndID.FirstRechargeUI && item.m_iType == GiftType.GiftType_FIRSTWEEKRECHARGE)
+            if (myID == EnWndID.eGift_FirstRecharge && item.m_iType == GiftType.GiftType_FIRSTWEEKRECHARGE)
             {
                 dataItem = item;
                 dataItem.m_lstRoleReward = null;
                 break;
             }
-            else if (myID == EnWndID.FirstRechargeWeekUI && item.m_iType == GiftType.GiftType_WEEKRECHARGE)
+            else if (myID == EnWndID.eGift_WeekFirstRecharge && item.m_iType == GiftType.GiftType_WEEKRECHARGE)
             {
                 dataItem = item;
                 break;
@@ -430,7 +430,7 @@ public class FirstRechargeUI : WndBase
             // hold exactly what InitButton wrote.
             if (buttonLabel.text.Equals(LanguageMgr.Instance.GetText("GIFT_FIRSTRECHARGE")))
             {
-                PayUI wnd = UIManager.GetInstance().ShowWndUI(EnWndID.PayUI) as PayUI;
+                PayUI wnd = UIManager.GetInstance().ShowWndUI(EnWndID.ePay) as PayUI;
                 wnd.firstpayDelegate = OnPayCallback;
                 // Hides this window once the pay window is open. OnPayCallback reopens it after
                 // payment.
@@ -451,15 +451,15 @@ public class FirstRechargeUI : WndBase
 
     private void OnPayCallback()
     {
-        if (myID == EnWndID.FirstRechargeUI)
+        if (myID == EnWndID.eGift_FirstRecharge)
         {
             Debug.Log("充值成功");
-            UIManager.GetInstance().ShowWndUI(EnWndID.FirstRechargeUI);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eGift_FirstRecharge);
         }
-        else if (myID == EnWndID.FirstRechargeWeekUI)
+        else if (myID == EnWndID.eGift_WeekFirstRecharge)
         {
             Debug.Log("周充值成功");
-            UIManager.GetInstance().ShowWndUI(EnWndID.FirstRechargeWeekUI);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eGift_WeekFirstRecharge);
         }
     }
 
@@ -505,7 +505,7 @@ public class FirstRechargeUI : WndBase
         int attrValue = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)EnumCommonAttrType.FIRST_RECHARGE);
         if (attrValue <= 0)
         {
-            UIManager.GetInstance().ShowWndUI(EnWndID.FirstRechargeUI);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eGift_FirstRecharge);
             return true;
         }
         return false;

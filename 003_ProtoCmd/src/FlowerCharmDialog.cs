@@ -1155,7 +1155,7 @@ public class FlowerCharmDialog : WndBase
     {
         UIFrameMgr.GetInstance().returnToMainCity(true);
         Close();
-        UIManager.GetInstance().ShowWndUI(EnWndID.FLOWER_CHARM_RANK_DIALOG, true, false, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eFlowerCharmRank, true, false, false);
     }
     ///
     void onCloseBtnClick(GameObject go)
@@ -1234,18 +1234,18 @@ public class FlowerCharmDialog : WndBase
     // 静态函数
     static public void Show(TYPE type, string playerName,int uid)
     {
-        EnWndID enWnd = EnWndID.UNDEFINED;
+        EnWndID enWnd = EnWndID.eGameUI_None;
         if (type == TYPE.FLOWER_LOG)
         {
-            enWnd = EnWndID.FLOWER_CHARM_DIALOG_FLOWERLOG;
+            enWnd = EnWndID.eFlowerCharmLog;
         }
         else if (type == TYPE.SEND_FLOWER)
         {
-            enWnd = EnWndID.FLOWER_CHARM_DIALOG_SENDFLOWER;
+            enWnd = EnWndID.eFlowerCharmSendFlower;
         }
         else if (type == TYPE.THROW_EGG)
         {
-            enWnd = EnWndID.FLOWER_CHARM_DIALOG_THROWEGG;
+            enWnd = EnWndID.eFlowerCharmThrowEgg;
         }
 
         WndBase wnd = UIManager.GetInstance().ShowWndUI(enWnd, true, true, false);

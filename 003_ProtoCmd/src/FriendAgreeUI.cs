@@ -49,7 +49,7 @@ internal class FriendAgreeUI : WndBase
     }
     private void CloseUI(GameObject go)
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.FRIEND_AGREE);
+        UIManager.GetInstance().HideWndUI(EnWndID.eFriend_Apply);
     }
 
     private void InitPlayerList(List<ProtoCmd.PlayerBaseData> listFriend)

@@ -47,8 +47,8 @@ internal class FriendInfoUI : WndBase
         // Start still runs and registers the handlers.
         if (FriendUIData.GetSingleton().m_listFriendData.Count <= 0)
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.FRIEND_INFO);
-            UIManager.GetInstance().ShowWndUI(EnWndID.FRIEND_MAIN);
+            UIManager.GetInstance().HideWndUI(EnWndID.eFriendInfo);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eFriend_Main);
         }
 
 
@@ -63,11 +63,11 @@ internal class FriendInfoUI : WndBase
 
     private void showAskForRecordUI(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUI(EnWndID.FRIEND_AGREE);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eFriend_Apply);
     }
     private void showAskForInviteUI(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUI(EnWndID.FRIEND_INVITE);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eFriend_Invite);
     }
     void OnEnable()
     {

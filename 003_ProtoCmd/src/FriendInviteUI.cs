@@ -39,7 +39,7 @@ internal class FriendInviteUI : WndBase
 
     private void CloseUI(GameObject go)
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.FRIEND_INVITE);
+        UIManager.GetInstance().HideWndUI(EnWndID.eFriend_Invite);
     }
     void OnEnable()
     {

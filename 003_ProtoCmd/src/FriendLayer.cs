@@ -24,20 +24,20 @@ class FriendLayer : MonoBehaviour
 
     private void OnClickSend(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.FRIEND_MAIN, EnWndMsgID.FRIEND_MAIN_CLICKED_INVITE);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Main, EnWndMsgID.WND_MSG_FRIEND_OPEN_GIFT);
     }
 
     private void OnClickDel(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.FRIEND_MAIN, EnWndMsgID.FRIEND_MAIN_CLICKED_DEL);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Main, EnWndMsgID.WND_MSG_FRIEND_DELETE);
     }
 
     private void OnClickCheck(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.FRIEND_MAIN, EnWndMsgID.FRIEND_MAIN_CLICKED_DETAIL);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Main, EnWndMsgID.WND_MSG_FRIEND_CHECK);
     }
     private void OnClickChat(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.FRIEND_MAIN, EnWndMsgID.FRIEND_MAIN_SELECT_ONE);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Main, EnWndMsgID.WND_MSG_FRIEND_TO_CHAT);
     }
 }

@@ -23,8 +23,8 @@ public class FriendMgr : BaseLogic
     }
     public override void UpdatePrompt()
     {
-        UpdatePromptByWndID(EnWndID.FRIEND_NEWS);
-        UpdatePromptByWndID(EnWndID.FRIEND_MAIN);
+        UpdatePromptByWndID(EnWndID.eFriend_Message);
+        UpdatePromptByWndID(EnWndID.eFriend_Main);
     }
 
     /// <summary>
@@ -36,7 +36,7 @@ public class FriendMgr : BaseLogic
         bool bIsPromptChanged = UpdatePromptData(wId);
         if (updateUI && bIsPromptChanged)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.FOOTMENU, EnWndMsgID.FOOTMENU_UPDATE_BTNHD);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT);
             UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
         }
     }

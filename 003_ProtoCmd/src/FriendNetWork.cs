@@ -289,7 +289,7 @@ public class FriendNetWork
         // The current frame UI is returned before the player info window opens and caches the
         // current UI.
         UIFrameMgr.GetInstance().ReturnUIFromFrame();
-        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.PLAYER_INFO);
+        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eCheckInfo);
         return true;
     }
 
@@ -325,22 +325,22 @@ public class FriendNetWork
         
             // This branch and the PRIVATE_CHAT/LEGION_INVITATION branch below are independent, so
             // one message can reach two windows or two queues.
-            if (UIManager.GetInstance().hasWndUI(EnWndID.PrivateChatWnd))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.ePrivateChat))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.PrivateChatWnd, EnWndMsgID.MSGID_CHAT_OTHERINFO_RECV, cmd);   
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePrivateChat, EnWndMsgID.WND_MSG_MAINUI_RECEIVE_PRIVATE_MSG, cmd);   
             }
             else
             {
                 FriendDataMgr.GetInstance().mPrivateChatQueue.Enqueue(cmd);
             }
 
-            if (UIManager.GetInstance().hasWndUI(EnWndID.PRIVATE_CHAT))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eMainCity_Main))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.PRIVATE_CHAT, EnWndMsgID.MSGID_CHAT_OTHERINFO_RECV, cmd);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_RECEIVE_PRIVATE_MSG, cmd);
             }
-            else if (UIManager.GetInstance().hasWndUI(EnWndID.LEGION_INVITATION))
+            else if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionMain))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.LEGION_INVITATION, EnWndMsgID.MSGID_CHAT_OTHERINFO_RECV, cmd);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionMain, EnWndMsgID.WND_MSG_MAINUI_RECEIVE_PRIVATE_MSG, cmd);
             }
             else
             {
@@ -373,13 +373,13 @@ public class FriendNetWork
             cmd2.vip = cmd.src_vip;
             ChatMessageData data = new ChatMessageData(cmd2);
             ChatNetWork.GetInstance().ChatList.Add(data);
-            if (UIManager.GetInstance().hasWndUI(EnWndID.CHAT_MAIN))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eChat_Main))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.CHAT_MAIN, EnWndMsgID.MSGID_CHAT_MAIN_OTHERINFO_RECV, data);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.MSGID_CHAT_MAIN_OTHERINFO_RECV, data);
             }
-            if (UIManager.GetInstance().hasWndUI(EnWndID.PrivateChatWnd))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.ePrivateChat))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.PrivateChatWnd, EnWndMsgID.MSGID_CHAT_MAIN_OTHERINFO_RECV, data);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePrivateChat, EnWndMsgID.MSGID_CHAT_MAIN_OTHERINFO_RECV, data);
             }
         // Runs after the message is already logged and routed. Refusal messages never get here
         // because they return above.

@@ -479,8 +479,8 @@ internal class FriendUI : WndBase
 
     void OnClickClose(GameObject go)
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.FRIEND_WINDOW, false);
-        UIManager.GetInstance().ShowWndUI(EnWndID.MAIN_WINDOW, true);
+        UIManager.GetInstance().HideWndUI(EnWndID.eFriend_Main, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eMainCity_Main, true);
     }
 
     void OnRspSeach(List<PlayerBaseData> playerList)
@@ -595,13 +595,13 @@ internal class FriendUI : WndBase
 
         // The friend window is hidden and the chat switched to private before the name lookup. If
         // the lookup fails, the prompt appears over the chat window.
-        UIManager.GetInstance().HideWndUI(EnWndID.FRIEND_WINDOW, false);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.CHAT_WINDOW, EnWndMsgID.WND_MSG_CHAT_JUMP_PANEL, ProtoCmd.ChatType_Client.ChatType_Private);
+        UIManager.GetInstance().HideWndUI(EnWndID.eFriend_Main, false);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_SELECTCHANNEL, ProtoCmd.ChatType_Client.ChatType_Private);
 
         string name = FriendDataMgr.GetInstance().GetNameById(CurrentSelId); ;
         if (name != null)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.CHAT_WINDOW, EnWndMsgID.WND_MSG_CHAT_SET_TARGET, name);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_PRIVACY_NAME, name);
         }
         else
         {

@@ -343,8 +343,8 @@ public class FriendUIData
         // Also drops any pending request tip for this player. The windows are refreshed even when
         // no entry matched.
         TipsMessageMgr.GetInstance().DestroyTipInfoByPlayerId((int)cmd.playerid);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENT_APPLICATION, EnWndMsgID.WND_FriendMsg_UpdateFriendApplication, m_listMyApplyPlayerBaseData);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENT, EnWndMsgID.WND_FriendMsg_UpdateContactUI, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Apply, EnWndMsgID.FRIEND_AGREE_INIT_LIST, m_listMyApplyPlayerBaseData);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_UPDATE_APPLY_AND_INVITE, null);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_FRIEND_APPLICATION");
         return true;
     }
@@ -365,8 +365,8 @@ public class FriendUIData
         {
             m_listMyInvitingPlayerBaseData.Remove(testData);
         }
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENT_ADDFRIEND_INVITE, EnWndMsgID.WND_FriendMsg_UpdateMyInviteList, m_listMyInvitingPlayerBaseData);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENT, EnWndMsgID.WND_FriendMsg_UpdateContactUI, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Invite, EnWndMsgID.FRIEND_INVITE_INIT_LIST, m_listMyInvitingPlayerBaseData);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_UPDATE_APPLY_AND_INVITE, null);
         return true;
     }
 
@@ -393,7 +393,7 @@ public class FriendUIData
         {
             AddFriendUI.m_AddFriendUI.InitAddFriendList(m_listPlayerBaseData);
         }
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENT, EnWndMsgID.WND_FriendMsg_UpdateContactUI, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_UPDATE_APPLY_AND_INVITE, null);
         return true;
     }
 
@@ -405,8 +405,8 @@ public class FriendUIData
         {
             m_listMyInvitingPlayerBaseData.Add(cmd.invite_friend);
         }
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENT_ADDFRIEND_INVITE, EnWndMsgID.WND_FriendMsg_UpdateMyInviteList, m_listMyInvitingPlayerBaseData);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENT, EnWndMsgID.WND_FriendMsg_UpdateContactUI, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Invite, EnWndMsgID.FRIEND_INVITE_INIT_LIST, m_listMyInvitingPlayerBaseData);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_UPDATE_APPLY_AND_INVITE, null);
         return true;
     }
 
@@ -422,8 +422,8 @@ public class FriendUIData
         // Shows the new-request prompt, passing the whole command.
         TipsMessageMgr.GetInstance().DisplayNewOperationTips((int)EnNewOperation.EnNewOperation_FriendApplication,null,cmd);
         
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENT_APPLICATION, EnWndMsgID.WND_FriendMsg_UpdateFriendApplication, m_listMyApplyPlayerBaseData);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENT, EnWndMsgID.WND_FriendMsg_UpdateContactUI, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Apply, EnWndMsgID.FRIEND_AGREE_INIT_LIST, m_listMyApplyPlayerBaseData);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_UPDATE_APPLY_AND_INVITE, null);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_FRIEND_APPLICATION");
         return true;
     }
@@ -445,9 +445,9 @@ public class FriendUIData
                 item.level = cmd.data.level;
                 item.online = cmd.data.online;
                 item.vip = cmd.data.vip;
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENT, EnWndMsgID.WND_FriendMsg_UpdateListData, m_listFriendData);
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENDINFO_NEW, EnWndMsgID.WND_FriendInfoMsg_UpdateListData, m_listFriendData);
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_HOMEPAGE, EnWndMsgID.WND_Msg_HomePage_UpdateInfoListUI, (int)cmd.data.playerid);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_INIT_LIST, m_listFriendData);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_INIT_LIST, m_listFriendData);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCheckInfo, EnWndMsgID.WND_Msg_HomePage_UpdateInfoListUI, (int)cmd.data.playerid);
                 EventsMgr.GetInstance().TriigerEvent("UPDATE_FRIEND_DATA");
                 // Returning here ends the loop before the list is changed. An id that is not found
                 // falls through and is appended as a new friend.
@@ -455,10 +455,10 @@ public class FriendUIData
             }
         }
         m_listFriendData.Add(cmd.data);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENT, EnWndMsgID.WND_FriendMsg_UpdateListData, m_listFriendData);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_INIT_LIST, m_listFriendData);
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_FRIENDINFO_NEW))
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENDINFO_NEW, EnWndMsgID.WND_FriendInfoMsg_UpdateListData, m_listFriendData);
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eFriendInfo))
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_INIT_LIST, m_listFriendData);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_FRIEND_DATA");
         return true;
     }
@@ -481,8 +481,8 @@ public class FriendUIData
             }
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_EDITORADD_NEWS))
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_EDITORADD_NEWS, EnWndMsgID.WND_FriendMsg_UpdateMessageList, m_listNewMessage);
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eFriend_Message))
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Message, EnWndMsgID.WND_MSG_FRIEND_UPDATE_PRAISE, m_listNewMessage);
 
         EventsMgr.GetInstance().TriigerEvent("UPDATE_PRAISE_INFO");
         return true;
@@ -516,8 +516,8 @@ public class FriendUIData
             }
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_EDITORADD_NEWS))
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_EDITORADD_NEWS, EnWndMsgID.WND_FriendMsg_UpdateMessageList, m_listNewMessage);
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eFriend_Message))
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Message, EnWndMsgID.WND_MSG_FRIEND_UPDATE_PRAISE, m_listNewMessage);
 
         EventsMgr.GetInstance().TriigerEvent("UPDATE_PRAISE_INFO");
         return true;
@@ -536,18 +536,18 @@ public class FriendUIData
             // rather than the main player's.
             NeoTopModel.GetSingleton().Inforev = cmd;
             NeoTopModel.GetSingleton().ShowSelfInfo = false;
-            WndBase oObj = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_TEAM_BASE);
+            WndBase oObj = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eTeamWork);
             // With the team window active, NeoTop is shown without caching the current UI.
             // Otherwise it opens through ShowWndUIAndCacheCurUI.
             if (oObj != null && oObj.gameObject.activeSelf)
             {
                 UIFrameMgr.GetInstance().ReturnUIFromFrame();
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_NEOTOP, true, false);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eCheckInfo, true, false);
             }
             else
             {
                 UIFrameMgr.GetInstance().ReturnUIFromFrame();
-                UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.WND_NEOTOP);
+                UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eCheckInfo);
             }
             #endregion
         }
@@ -571,7 +571,7 @@ public class FriendUIData
         EventsMgr.GetInstance().TriigerEvent("UPDATE_FRIEND_DATA");
         // Praised news is stripped only after the lists are taken over.
         SetNewMessageList();
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_HOMEPAGE, EnWndMsgID.WND_Msg_HomePage_UpdateInfoListUI,null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCheckInfo, EnWndMsgID.WND_Msg_HomePage_UpdateInfoListUI,null);
         return true;
     }
 
@@ -620,8 +620,8 @@ public class FriendUIData
             if (a.playerid == cmd.playerid)
             {
                 m_listFriendData.Remove(a);
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENT, EnWndMsgID.WND_FriendMsg_UpdateListData, m_listFriendData);
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENDINFO_NEW, EnWndMsgID.WND_FriendInfoMsg_UpdateListData, m_listMyApplyPlayerBaseData);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_INIT_LIST, m_listFriendData);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_INIT_LIST, m_listMyApplyPlayerBaseData);
                 EventsMgr.GetInstance().TriigerEvent("UPDATE_FRIEND_DATA");
                 return true;
             }

@@ -18,6 +18,6 @@ class FriendUnit : MonoBehaviour
 
     void OnClickSelect(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIBattleCarrierWnd, EnWndMsgID.WND_MSG_FRIEND_REQSELPLAYERIFNO, this);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Mail, EnWndMsgID.WND_MSG_FRIEND_REQSELPLAYERIFNO, this);
     }
 }

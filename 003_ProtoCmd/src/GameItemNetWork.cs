@@ -300,7 +300,7 @@ public class GameItemNetWork
     bool ParseXiLIanResult(Message message)
     {
         EquipImproveReformResultClientCmd rsp = (EquipImproveReformResultClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(EquipImproveReformResultClientCmd));
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_IMPROVE, EnWndMsgID.WND_MSG_IMPROVE_RSP_IMPROVE_RESULT, rsp);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_IMPROVE_RSP_IMPROVE_RESULT, rsp);
         return true;
     }
 
@@ -311,7 +311,7 @@ public class GameItemNetWork
     bool ParseXiLian(Message message)
     {
         EquipImproveReformClientCmd rsp = (EquipImproveReformClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(EquipImproveReformClientCmd));
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_IMPROVE, EnWndMsgID.WND_MSG_IMPROVE_RSP_IMPROVE);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_IMPROVE_RSP_IMPROVE);
         return true;
     }
 
@@ -371,32 +371,32 @@ public class GameItemNetWork
                     EventsMgr.GetInstance().TriigerEvent(EventsDefine.UPDATE_BACKPACK, item_info);
                     // Arena and wing refreshes only happen in the main city while the arena window
                     // is visible.
-                    if (GlobalRuntimeDataMgr.GetInstance().IsInMainCity() && UIManager.GetInstance().IsVisable(EnWndID.WND_ARENA))
+                    if (GlobalRuntimeDataMgr.GetInstance().IsInMainCity() && UIManager.GetInstance().IsVisable(EnWndID.eArena_Main))
                     {
-                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ARENA, EnWndMsgID.WND_MSG_ARENA_REQ_RANKLIST, item_info.m_id);
-                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WING, EnWndMsgID.WND_MSG_WING_UPDATE_MATERIAL);
+                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eArena_Main, EnWndMsgID.WND_MSG_ARENA_REQ_RANKLIST, item_info.m_id);
+                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipWing, EnWndMsgID.WND_MSG_WING_UPDATE_MATERIAL);
                     }
                 }
             }
-            if (UIManager.GetInstance().hasWndUI(EnWndID.WND_ITEMDETAIL))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eItemTips))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ITEMDETAIL, EnWndMsgID.WND_MSG_ITEM_REFRESH);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eItemTips, EnWndMsgID.WND_MSG_ITEM_REFRESH);
             }
             // 矿点检测提醒
-            if (UIManager.GetInstance().hasWndUI(EnWndID.WND_MINEZONE_CHECK))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDigOre))
             {
-                WndBase minedt_wnd = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_MINEZONE_CHECK);
+                WndBase minedt_wnd = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eLegionDigOre);
                 // The window may exist while hidden, so it is only refreshed when its gameObject
                 // is active.
                 if (minedt_wnd.gameObject.activeSelf)
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MINEZONE_CHECK, EnWndMsgID.WND_MSG_MINEZONECHECK_REFRESH);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDigOre, EnWndMsgID.WND_MSG_MINEZONECHECK_REFRESH);
                 }
             }
             // 宠物详情
-            if (UIManager.GetInstance().IsVisable(EnWndID.WND_PETDETAIL))
+            if (UIManager.GetInstance().IsVisable(EnWndID.ePetDetail))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PETDETAIL, EnWndMsgID.WND_MSG_MINEZONECHECK_REFRESH);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePetDetail, EnWndMsgID.WND_MSG_MINEZONECHECK_REFRESH);
             }
         }
         else if (pack_type == PackageSubType.SUB_PACKAGE_EQUIP)
@@ -450,7 +450,7 @@ public class GameItemNetWork
                 if (model_chg)
                     PlayerModelCreater.Instance.UpateSencePlayerModel();
 
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ROLEDATA, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHBAG);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterInfo, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHBAG);
             }
         }
         else if (pack_type == PackageSubType.SUB_PACKAGE_WERWOLF_EQUIP)
@@ -485,34 +485,34 @@ public class GameItemNetWork
             {
                 if (model_chg)
                     PlayerModelCreater.Instance.UpateSencePlayerModel();
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ROLEDATA, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHBAG);
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WEREWOLFEQUIP, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHBAG);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterInfo, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHBAG);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear_Werewolf_Main, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHBAG);
             }
         }
 
         // 神魔界
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_IMPOORTHELL))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eMagicDisc_Main))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_IMPOORTHELL, EnWndMsgID.WND_MSG_IMPOORTHELL_REFRESH);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMagicDisc_Main, EnWndMsgID.WND_MSG_IMPOORTHELL_REFRESH);
         }
 
         // 更新背包页面
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_BACKPACK))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eBag_Main))
         {
             // 捡取
             if (add_item.action == (int)AddItemAction.COMMON_PKG_GET)
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_BACKPACK, EnWndMsgID.WND_MSG_BACKPACK_UPDATE_GETITEM, (int)info.base_data.thisid);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eBag_Main, EnWndMsgID.WND_MSG_BACKPACK_UPDATE_GETITEM, (int)info.base_data.thisid);
             }
             // 出售
             else if (add_item.action == (int)AddItemAction.COMMON_PKG_SELLITEM)
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_BACKPACK, EnWndMsgID.WND_MSG_BACKPACK_UPDATE_SELLITEM, (int)info.base_data.thisid);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eBag_Main, EnWndMsgID.WND_MSG_BACKPACK_UPDATE_SELLITEM, (int)info.base_data.thisid);
             }
             // 穿装备
             else if (add_item.action == (int)AddItemAction.COMMON_PKG_PUTONEQUIP)
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_BACKPACK, EnWndMsgID.WND_MSG_BACKPACK_UPDATE_PUTONITEM);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eBag_Main, EnWndMsgID.WND_MSG_BACKPACK_UPDATE_PUTONITEM);
             }
         }
         return true;
@@ -529,7 +529,7 @@ public class GameItemNetWork
         else if (msg.ret == 1)
         {
             UnityEngine.Debug.Log("服务器更换成功");
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ROLEDATA, EnWndMsgID.WND_MSG_ROLEDATA_OPERATIONRESULT);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterInfo, EnWndMsgID.WND_MSG_ROLEDATA_OPERATIONRESULT);
         }
         return true;
     }
@@ -557,29 +557,29 @@ public class GameItemNetWork
         if (msg.dest_swap_pos.z == (int)PackageSubType.SUB_PACKAGE_EQUIP)
         {
             PlayerManager.Instance.GetMainPlayerProp().SetPlayerEquipByPart(msg.dest_swap_pos.x, (int)msg.dest_thisid);
-            if (UIManager.GetInstance().hasWndUI(EnWndID.WND_ROLEDATA))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eCharacterInfo))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ROLEDATA, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHEQUIPINFO);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterInfo, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHEQUIPINFO);
             }
 
-            if (UIManager.GetInstance().hasWndUI(EnWndID.WND_LOGINSELECT))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eCharacterEquip))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_LOGINSELECT, EnWndMsgID.WND_MSG_LOGINSELECT_REFRESH_UPDATE_ITEM_STATUS);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquip, EnWndMsgID.WND_MSG_LOGINSELECT_REFRESH_UPDATE_ITEM_STATUS);
             }
             // Any open tip for the newly equipped item is closed, since it describes the item's
             // old place.
             TipsMessageMgr.GetInstance().DestroyTipInfoByBagId((int)msg.dest_thisid);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_EMBLEM, EnWndMsgID.WND_MSG_WEREWOLFDATA_REFRESHEMBLEMINFO);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eEmblem, EnWndMsgID.WND_MSG_WEREWOLFDATA_REFRESHEMBLEMINFO);
         }
         else if (msg.dest_swap_pos.z == (int)PackageSubType.SUB_PACKAGE_WERWOLF_EQUIP)
         {
             PlayerManager.Instance.GetMainPlayerProp().SetWerewolfEquipByPart(msg.dest_swap_pos.x, (int)msg.dest_thisid);
-            if (UIManager.GetInstance().hasWndUI(EnWndID.WND_WEREWOLFEQUIP))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eGear_Werewolf_Main))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WEREWOLFEQUIP, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHEQUIPINFO, (int)msg.dest_thisid);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear_Werewolf_Main, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHEQUIPINFO, (int)msg.dest_thisid);
             }
             TipsMessageMgr.GetInstance().DestroyTipInfoByBagId((int)msg.dest_thisid);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_EMBLEM, EnWndMsgID.WND_MSG_WEREWOLFDATA_REFRESHEMBLEMINFO);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eEmblem, EnWndMsgID.WND_MSG_WEREWOLFDATA_REFRESHEMBLEMINFO);
         }
 
         return true;
@@ -647,18 +647,18 @@ public class GameItemNetWork
                 PlayerManager.Instance.GetMainPlayerProp().SetPlayerEquipByPart(msg.loc.x, (int)msg.thisid);
                 // With the role window open, the window refreshes are sent. Otherwise the scene
                 // model is rebuilt directly. The login select window forces a rebuild of its own.
-                if (UIManager.GetInstance().hasWndUI(EnWndID.WND_ROLEDATA))
+                if (UIManager.GetInstance().hasWndUI(EnWndID.eCharacterInfo))
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ROLEDATA, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHEQUIPINFO);
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_EMBLEM, EnWndMsgID.WND_MSG_WEREWOLFDATA_REFRESHEMBLEMINFO);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterInfo, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHEQUIPINFO);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eEmblem, EnWndMsgID.WND_MSG_WEREWOLFDATA_REFRESHEMBLEMINFO);
                 }
                 else
                 {
                     PlayerModelCreater.Instance.UpateSencePlayerModel();
                 }
-                if (UIManager.GetInstance().hasWndUI(EnWndID.WND_LOGINSELECT))
+                if (UIManager.GetInstance().hasWndUI(EnWndID.eCharacterEquip))
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_LOGINSELECT, EnWndMsgID.WND_MSG_LOGINSELECT_REFRESH_UPDATE_ITEM_STATUS);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquip, EnWndMsgID.WND_MSG_LOGINSELECT_REFRESH_UPDATE_ITEM_STATUS);
                     PlayerModelCreater.Instance.UpateSencePlayerModel();
                 }
                 TipsMessageMgr.GetInstance().DestroyTipInfoByBagId((int)msg.thisid);
@@ -671,18 +671,18 @@ public class GameItemNetWork
             {
                 // Moving off the equipment package clears the old slot by writing id 0.
                 PlayerManager.Instance.GetMainPlayerProp().SetPlayerEquipByPart(msg.oldloc.x, 0);
-                if (UIManager.GetInstance().hasWndUI(EnWndID.WND_ROLEDATA))
+                if (UIManager.GetInstance().hasWndUI(EnWndID.eCharacterInfo))
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ROLEDATA, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHEQUIPINFO); 
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_EMBLEM, EnWndMsgID.WND_MSG_WEREWOLFDATA_REFRESHEMBLEMINFO);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterInfo, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHEQUIPINFO); 
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eEmblem, EnWndMsgID.WND_MSG_WEREWOLFDATA_REFRESHEMBLEMINFO);
                 }
                 else
                 {
                     PlayerModelCreater.Instance.UpateSencePlayerModel();
                 }
-                if (UIManager.GetInstance().hasWndUI(EnWndID.WND_LOGINSELECT))
+                if (UIManager.GetInstance().hasWndUI(EnWndID.eCharacterEquip))
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_LOGINSELECT, EnWndMsgID.WND_MSG_LOGINSELECT_REFRESH_UPDATE_ITEM_STATUS);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterEquip, EnWndMsgID.WND_MSG_LOGINSELECT_REFRESH_UPDATE_ITEM_STATUS);
                     PlayerModelCreater.Instance.UpateSencePlayerModel();
                 }
             }
@@ -692,18 +692,18 @@ public class GameItemNetWork
         if (msg.loc.z == (int)PackageSubType.SUB_PACKAGE_WERWOLF_EQUIP && msg.oldloc.z == (int)PackageSubType.SUB_PACKAGE_ATTIREBAG)
         {
             PlayerManager.Instance.GetMainPlayerProp().SetWerewolfEquipByPart(msg.loc.x, (int)msg.thisid);
-            if (UIManager.GetInstance().hasWndUI(EnWndID.WND_WEREWOLFEQUIP))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eGear_Werewolf_Main))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WEREWOLFEQUIP, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHEQUIPINFO, (int)msg.thisid);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear_Werewolf_Main, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHEQUIPINFO, (int)msg.thisid);
             }
             TipsMessageMgr.GetInstance().DestroyTipInfoByBagId((int)msg.thisid);
         }
         else if (msg.oldloc.z == (int)PackageSubType.SUB_PACKAGE_WERWOLF_EQUIP && msg.loc.z == (int)PackageSubType.SUB_PACKAGE_ATTIREBAG)
         {
             PlayerManager.Instance.GetMainPlayerProp().SetWerewolfEquipByPart(msg.loc.x, (int)msg.thisid);
-            if (UIManager.GetInstance().hasWndUI(EnWndID.WND_WEREWOLFEQUIP))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eGear_Werewolf_Main))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WEREWOLFEQUIP, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHEQUIPINFO, (int)msg.thisid);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear_Werewolf_Main, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHEQUIPINFO, (int)msg.thisid);
             }
         }
         return true;
@@ -724,13 +724,13 @@ public class GameItemNetWork
             if (msg.op_type == 2 || msg.op_type == 3)
             {
                 EventsMgr.GetInstance().TriigerEvent(EventsDefine.CHANGE_EQUIP_OVER, 0);
-                if (!UIManager.GetInstance().hasWndUI(EnWndID.WND_ROLEDATA))
+                if (!UIManager.GetInstance().hasWndUI(EnWndID.eCharacterInfo))
                 {
                     PlayerModelCreater.Instance.UpateSencePlayerModel();
                 }
             }
 
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SMELTEMPLOY, EnWndMsgID.WND_MSG_SMELT_OPERATIONRESULT);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eDecompose, EnWndMsgID.WND_MSG_SMELT_OPERATIONRESULT);
         }
 
         return true;
@@ -752,9 +752,9 @@ public class GameItemNetWork
         }
 
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ARENA, EnWndMsgID.WND_MSG_ARENA_REFRESH_WINGINFO, msg.thisid);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ROLEDATA, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHBAG, msg.thisid);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_IMPROVE, EnWndMsgID.WND_MSG_IMPROVE_OPERATION_RESULT);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eArena_Main, EnWndMsgID.WND_MSG_ARENA_REFRESH_WINGINFO, msg.thisid);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterInfo, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHBAG, msg.thisid);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_IMPROVE_OPERATION_RESULT);
         EventsMgr.GetInstance().TriigerEvent(EventsDefine.REMOVE_BAGINFO, msg.thisid);
         return true;
     }
@@ -768,7 +768,7 @@ public class GameItemNetWork
         {
 			Logger.Info(LoggerType.LOG_CLIENT, "Extend bag success!" );
             PlayerManager.Instance.m_bagVolume.volume += 1;
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ROLEDATA, EnWndMsgID.WND_MSG_ROLEDATA_UPDATEBAGNUM);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterInfo, EnWndMsgID.WND_MSG_ROLEDATA_UPDATEBAGNUM);
         }
         else
         {
@@ -790,9 +790,9 @@ public class GameItemNetWork
             PlayerManager.Instance.GetMainActorView().UpdatePlayerShowName();
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_ROLEINFO))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eCharacterInfo))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ROLEINFO, EnWndMsgID.WND_MSG_ROLEINFO_REFRESH_ROLE_INFO);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterInfo, EnWndMsgID.WND_MSG_ROLEINFO_REFRESH_ROLE_INFO);
         }
         return true;
     }

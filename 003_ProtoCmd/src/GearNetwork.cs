@@ -237,12 +237,12 @@ public class GearNetwork
         // This runs before ret is checked, so it runs on every improve reply, whether it succeeded
         // or failed, while the VIP wing window is open. The refresh message goes out only when
         // list_HaveBlessValue holds at most one entry after HaveBlessValue().
-        if (UIManager.GetInstance().hasWndUI(EnWndID.UI_VIP_WING))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eVipWing))
         {
             VipWingMgr.GetInstance().HaveBlessValue();
             if (VipWingMgr.GetInstance().list_HaveBlessValue.Count <= 1)
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_VIP_WING, EnWndMsgID.UI_MSG_UPDATE_CUR_BLESS_VALUE,
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipWing, EnWndMsgID.WM_WING_BLESS_LEV_UP,
                     null);
             }
         }
@@ -260,14 +260,14 @@ public class GearNetwork
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_STRENGTH)
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_ENHANCE_FINISHED, 0);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_STRENGTH_RESULT, 0);
                 // Equipment and weapon strengthening both raise "STRENGTH_OVER" with 0, so a
                 // listener cannot tell them apart from the event alone.
                 EventsMgr.GetInstance().TriigerEvent("STRENGTH_OVER", 0);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_WEAPON_STRENGTH)
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_WEAPON_ENHANCED, 0);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.UI_MSG_WEAPON_ENHANCED, 0);
                 EventsMgr.GetInstance().TriigerEvent("STRENGTH_OVER", 0);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_INLAY)
@@ -275,7 +275,7 @@ public class GearNetwork
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_STONE_INLAY)
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_MOSAIC_GEM_FINISHED,
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_MOSAIC_RESULT,
                     0);
                 // Event names are matched as plain strings, so listeners must use this key exactly
                 // as written.
@@ -283,19 +283,19 @@ public class GearNetwork
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_STONE_ADVANCE)
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_UPGRADE_GEM_FINISHED,
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_MERGEGEM_RESULT,
                     0);
                 EventsMgr.GetInstance().TriigerEvent("UPGRADE_GEM_OVER", 0);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_WASH)
             {
                 // The wash result goes to both wash windows, so whichever one is showing gets it.
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_MAGIC_LAKE, EnWndMsgID.UI_MSG_WASH_OVER, 0);
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_WASH_OVER, 0);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpiritStoneWash, EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_OVER, 0);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_OVER, 0);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_WING_ADVANCE)
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_UPGRADE_OVER_SHOW,
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_ADVANCE_RESULT,
                     0);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_WING_UP)
@@ -305,40 +305,40 @@ public class GearNetwork
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_UPGRADE)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_UPGRADE_GOLD_FINISHED, 0);
+                    .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_LEVELUP_OVER, 0);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_EQUIP_GOLD_TRANSFER)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_EQUIP_TRANSFER_GOLD, 0);
+                    .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.UI_MSG_EQUIP_TRANSFER_GOLD, 0);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_EMBED_SPIRIT_STONE)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_UPGRADE_EMBED_GOLD, 0);
+                    .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_INLAY, 0);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_TAKE_OUT_SPIRIT_STONE)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_UPGRADE_TAKEOUT_GOLD, 0);
+                    .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_UNEQUIP, 0);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_RECOVER)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_UPGRADE_RECOVER_GOLD, 0);
+                    .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_RECOVER, 0);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_DECOMPOSE)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_UPGRADE_DECOMPOSE_GOLD, 0);
+                    .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.UI_MSG_UPGRADE_DECOMPOSE_GOLD, 0);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_MERGE)
             {
                 // On success, merge notifies the wash window only if it is open. The multi-time
                 // limited trigger fires on both success and failure.
-                if (UIManager.GetInstance().hasWndUI(EnWndID.UI_MAGIC_WASH))
+                if (UIManager.GetInstance().hasWndUI(EnWndID.eSpiritStone))
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_MAGIC_WASH,
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpiritStone,
                         EnWndMsgID.UI_MSG_UPGRADE_GOLDCOMBINE_FINISHED, 0);
                 }
                 TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.SYS_TRIGGER_MULTI_TIME,
@@ -346,18 +346,18 @@ public class GearNetwork
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_CUT_STONE)
             {
-                if (UIManager.GetInstance().hasWndUI(EnWndID.UI_BULLET_SCREEN))
+                if (UIManager.GetInstance().hasWndUI(EnWndID.eGear))
                 {
                     UIManager.GetInstance()
-                        .SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_GEM_INGISION__START, 0);
+                        .SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.UI_MSG_GEM_INGISION__START, 0);
                 }
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_STOP_CUT_STONE)
             {
-                if (UIManager.GetInstance().hasWndUI(EnWndID.UI_BULLET_SCREEN))
+                if (UIManager.GetInstance().hasWndUI(EnWndID.eGear))
                 {
                     UIManager.GetInstance()
-                        .SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_GEM_INGISION_STOP, 0);
+                        .SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.UI_MSG_GEM_INGISION_STOP, 0);
                 }
             }
         }
@@ -366,29 +366,29 @@ public class GearNetwork
             if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_STRENGTH)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_ENHANCE_FINISHED,
+                    .SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_STRENGTH_RESULT,
                         (int) recvProto.ret);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_WEAPON_STRENGTH)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_WEAPON_ENHANCED,
+                    .SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.UI_MSG_WEAPON_ENHANCED,
                         (int) recvProto.ret);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_STONE_INLAY)
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN,
-                    EnWndMsgID.UI_MSG_MOSAIC_GEM_FINISHED, (int) recvProto.ret);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear,
+                    EnWndMsgID.WND_MSG_MOSAIC_RESULT, (int) recvProto.ret);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_STONE_ADVANCE)
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN,
-                    EnWndMsgID.UI_MSG_UPGRADE_GEM_FINISHED, (int) recvProto.ret);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear,
+                    EnWndMsgID.WND_MSG_MERGEGEM_RESULT, (int) recvProto.ret);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_WING_ADVANCE)
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN,
-                    EnWndMsgID.UI_MSG_UPGRADE_OVER_SHOW, (int) recvProto.ret);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear,
+                    EnWndMsgID.WND_MSG_ADVANCE_RESULT, (int) recvProto.ret);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_WING_UP)
             {
@@ -403,57 +403,57 @@ public class GearNetwork
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_UPGRADE)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_UPGRADE_GOLD_FINISHED,
+                    .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_LEVELUP_OVER,
                         (int) recvProto.ret);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_WASH)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_MAGIC_LAKE, EnWndMsgID.UI_MSG_WASH_OVER,
+                    .SendMsgToWndUI(EnWndID.eSpiritStoneWash, EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_OVER,
                         (int) recvProto.ret);
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_WASH_OVER,
+                    .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_OVER,
                         (int) recvProto.ret);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_EMBED_SPIRIT_STONE)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_UPGRADE_EMBED_GOLD,
+                    .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_INLAY,
                         (int) recvProto.ret);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_TAKE_OUT_SPIRIT_STONE)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_UPGRADE_TAKEOUT_GOLD,
+                    .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_UNEQUIP,
                         (int) recvProto.ret);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_RECOVER)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_UPGRADE_RECOVER_GOLD,
+                    .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_RECOVER,
                         (int) recvProto.ret);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_DECOMPOSE)
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_UPGRADE_DECOMPOSE_GOLD,
+                    .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.UI_MSG_UPGRADE_DECOMPOSE_GOLD,
                         (int) recvProto.ret);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_MERGE)
             {
                 // On failure the merge result is sent without first checking that the wash window
                 // is open.
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_MAGIC_WASH,
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpiritStone,
                     EnWndMsgID.UI_MSG_UPGRADE_GOLDCOMBINE_FINISHED, (int) recvProto.ret);
                 TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.SYS_TRIGGER_MULTI_TIME,
                     TriggerType.SYS_EVENT_STRENGTHEN);
             }
             else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_STOP_CUT_STONE)
             {
-                if (UIManager.GetInstance().hasWndUI(EnWndID.UI_BULLET_SCREEN))
+                if (UIManager.GetInstance().hasWndUI(EnWndID.eGear))
                 {
                     UIManager.GetInstance()
-                        .SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_GEM_INGISION_STOP,
+                        .SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.UI_MSG_GEM_INGISION_STOP,
                             (int) recvProto.ret);
                 }
             }
@@ -481,10 +481,10 @@ public class GearNetwork
         GearUIMgr.GetInstance().UpdateEquipPartData(recvProto);
         // The bullet screen is always sent the update. The gem compose window gets it only while
         // open.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_EQIPPART_UPDATE_END, null);
-        if (UIManager.GetInstance().hasWndUI(EnWndID.UI_GEM_COMPOSE))
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_CHARACTOR_UPDATE, null);
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eGear_GemIncision))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_GEM_COMPOSE, EnWndMsgID.UI_MSG_GEM_UPDATE, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear_GemIncision, EnWndMsgID.WND_MSG_GEM_NOTIFY_INCISION_SUCC, null);
         }
         return true;
     }
@@ -588,7 +588,7 @@ public class GearNetwork
                 ReformSpiritStoneResultClientCmd;
         // This reuses the spirit stone upgrade message id, but passes the whole result message
         // instead of an int code. The wash window must accept both payload types under this id.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_MAGIC_WASH, EnWndMsgID.UI_MSG_UPGRADE_GOLD_FINISHED, proto);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_LEVELUP_OVER, proto);
         return true;
     }
 
@@ -624,23 +624,23 @@ public class GearNetwork
         // the window only when result is true, and each only while the bullet screen is open.
         if (proto.action == EquipGoldAction.EquipGoldQueryCost)
         {
-            if (UIManager.GetInstance().hasWndUI(EnWndID.UI_BULLET_SCREEN))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eGear))
             {
                 UIManager.GetInstance()
-                    .SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_EQUIP_TRANSFER_QUERY, proto);
+                    .SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_EQUIPMENT_OPERATE_RESULT, proto);
             }
         }
         else if (proto.action == EquipGoldAction.EquipGoldTransfer)
         {
             if (proto.result)
             {
-                if (UIManager.GetInstance().hasWndUI(EnWndID.UI_BULLET_SCREEN))
+                if (UIManager.GetInstance().hasWndUI(EnWndID.eGear))
                 {
                     // The gold link refresh is sent before the query data is sent again.
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_UPGRADE_GOLDLINK,
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.UI_MSG_UPGRADE_GOLDLINK,
                         null);
                     UIManager.GetInstance()
-                        .SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_EQUIP_TRANSFER_QUERY, proto);
+                        .SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_EQUIPMENT_OPERATE_RESULT, proto);
                 }
             }
         }
@@ -648,12 +648,12 @@ public class GearNetwork
         {
             if (proto.result)
             {
-                if (UIManager.GetInstance().hasWndUI(EnWndID.UI_BULLET_SCREEN))
+                if (UIManager.GetInstance().hasWndUI(EnWndID.eGear))
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_UPGRADE_GOLDLINK,
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.UI_MSG_UPGRADE_GOLDLINK,
                         null);
                     UIManager.GetInstance()
-                        .SendMsgToWndUI(EnWndID.UI_BULLET_SCREEN, EnWndMsgID.UI_MSG_EQUIP_TRANSFER_QUERY, proto);
+                        .SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_EQUIPMENT_OPERATE_RESULT, proto);
                 }
             }
         }
@@ -676,9 +676,9 @@ public class GearNetwork
             GameNetwork.Instance.AnalysisMessage(message, typeof (EquipImproveCutStoneClientCmd)) as
                 EquipImproveCutStoneClientCmd;
         // The cut result is delivered only while the gem compose window is open.
-        if (UIManager.GetInstance().hasWndUI(EnWndID.UI_GEM_COMPOSE))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eGear_GemIncision))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_GEM_COMPOSE, EnWndMsgID.UI_MSG_GEM_INGISION_END, recvProto);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear_GemIncision, EnWndMsgID.WND_MSG_GEM_NOTIFY_CUT_STONE, recvProto);
         }
         return true;
     }

@@ -38,7 +38,7 @@ public class GearUI : WndBase
     /// </summary>
     public static void SetUpdatePlayerModel()
     {
-        GearUI gearUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_GEARINDEX) as GearUI;
+        GearUI gearUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eGear) as GearUI;
         if (gearUI != null)
         {
             gearUI.m_bUpdatePlayerModel = true;
@@ -124,7 +124,7 @@ public class GearUI : WndBase
         }
         else
         {
-            if (m_curViewId == EnWndID.WND_CHARACTOR) //角色详细信息界面
+            if (m_curViewId == EnWndID.eCharacterInfo) //角色详细信息界面
             {
                 // Bag id 0 means the slot is empty. Clicking it equips the best bag item for that
                 // position, or does nothing if there is none.
@@ -140,7 +140,7 @@ public class GearUI : WndBase
                 {
                     if (equipPartItem.m_equipPos == ProtoCmd.EquipPostion.Necklace)
                     {
-                        UIManager.GetInstance().ShowWndUI(EnWndID.WND_NECKLACE_TIPS, true, false, true);
+                        UIManager.GetInstance().ShowWndUI(EnWndID.eNecklaceTips, true, false, true);
                     }
                     else
                     {
@@ -184,7 +184,7 @@ public class GearUI : WndBase
 
         m_curViewId = eWndId;
 
-        if (eWndId == EnWndID.WND_CHARACTOR) //角色详细信息界面
+        if (eWndId == EnWndID.eCharacterInfo) //角色详细信息界面
         {
             m_goBg.SetActive(true);
             m_charactorDetailUI.gameObject.SetActive(true);
@@ -207,7 +207,7 @@ public class GearUI : WndBase
                 m_bUpdatePlayerModel = false;
             }
         }
-        else if (eWndId == EnWndID.WND_MOSAIC) //融合界面
+        else if (eWndId == EnWndID.eGear_Changing) //融合界面
         {
             m_goBg.SetActive(true);
 
@@ -260,10 +260,10 @@ public class GearUI : WndBase
     void UpdateCurView()
     {
         m_charactorDetailUI.UpdatePlayerStats();
-        if (m_curViewId == EnWndID.WND_MOSAIC)
+        if (m_curViewId == EnWndID.eGear_Changing)
         {
         }
-        else if (m_curViewId == EnWndID.WND_GEARINDEX)
+        else if (m_curViewId == EnWndID.eGear)
         {
             m_bodyStrengthenUI.RefreshDataWithoutLevel();
         }
@@ -315,18 +315,18 @@ public class GearUI : WndBase
 
     void UpdateEquipItemPrompt(EnWndID wid)
     {
-        if (wid == EnWndID.WND_GEARINDEX)
+        if (wid == EnWndID.eGear)
         {
             if (m_bodyStrengthenUI != null)
             {
                 m_bodyStrengthenUI.UpdateEquipPartPrompt(wid);
             }
         }
-        else if (wid == EnWndID.WND_CHARACTOR)
+        else if (wid == EnWndID.eCharacterInfo)
         {
             m_charactorDetailUI.UpdateEquipSlotPrompt(wid);
         }
-        else if (wid == EnWndID.WND_MOSAIC)
+        else if (wid == EnWndID.eGear_Changing)
         {
             m_mosailcUI.UpdateEquipPartPrompt(wid);
         }
@@ -595,7 +595,7 @@ public class GearUI : WndBase
     {
         // If a sub-panel is already active, it handles the show and the base show is skipped.
         // Strengthen takes precedence over mosaic.
-        if (wnId == EnWndID.WND_GEARINDEX)
+        if (wnId == EnWndID.eGear)
         {
             if (m_bodyStrengthenUI != null && m_bodyStrengthenUI.gameObject.activeSelf)
             {
@@ -610,7 +610,7 @@ public class GearUI : WndBase
                 base.OnShow(wnId);
             }
         }
-        else if (wnId == EnWndID.WND_MOSAIC)
+        else if (wnId == EnWndID.eGear_Changing)
         {
             if (m_mosailcUI != null && m_mosailcUI.gameObject.activeSelf)
             {

@@ -77,7 +77,7 @@ public class GemTips : BaseTips
     /// <param name="curBaseId"></param>
     private void updateGemIncisionAttr(int curBaseId)
     {
-        GearUI curGearUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.EN_DIALOG_GEAR_WND) as GearUI;
+        GearUI curGearUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eGear) as GearUI;
         if (curGearUI != null && curGearUI.gameObject.activeSelf)
         {
             if (curGearUI.m_mosailcUI != null)

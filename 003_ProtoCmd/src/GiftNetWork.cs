@@ -94,8 +94,8 @@ public class GiftNetWork {
                 DictMgr.GetInstance().m_dicGiftData[id].m_State = ProtoCmd.GiftStatus.GiftNotPickable;
         }
 
-        if(UIManager.GetInstance().hasWndUI(EnWndID.GiftWnd600)){//已经打开了礼包界面的话，刷新
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.GiftWnd600, EnWndMsgID.Gift_EveryWeek, data);
+        if(UIManager.GetInstance().hasWndUI(EnWndID.eGift)){//已经打开了礼包界面的话，刷新
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGift, EnWndMsgID.Gift_EveryWeek, data);
         }
 
         return true;
@@ -116,8 +116,8 @@ public class GiftNetWork {
 		EventsMgr.GetInstance().TriigerEvent("UPDATE_GIFT_LIST", data);
 		VIPCardManager.GetSingleton().Refresh(data);
 
-		if (UIManager.GetInstance().IsVisable (EnWndID.PrivilegeWnd))
-			UIManager.GetInstance().SendMsgToWndUI (EnWndID.PrivilegeWnd, EnWndMsgID.WND_MSG_UPDATE_LIST, null);
+		if (UIManager.GetInstance().IsVisable (EnWndID.eVipPrivilege))
+			UIManager.GetInstance().SendMsgToWndUI (EnWndID.eVipPrivilege, EnWndMsgID.WND_MSG_UPDATE_LIST, null);
 
 		// Both VIP lists are cleared so that ids absent from this full refresh do not linger. Only
 		// type 103 entries refill them.
@@ -202,7 +202,7 @@ public class GiftNetWork {
 		ProtoCmd.ResultPickGiftClientCmd data = GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.ResultPickGiftClientCmd)) as ProtoCmd.ResultPickGiftClientCmd;
 		
 		// The result code is sent to GiftWnd600 without the hasWndUI check used elsewhere.
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.GiftWnd600, EnWndMsgID.Gift_UpdateList, (int)data.ret);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGift, EnWndMsgID.WND_MSG_GIFT_RET, (int)data.ret);
 		
 		return true;
 	}
@@ -232,7 +232,7 @@ public class GiftNetWork {
         WorldMapManager.GetSingleton().UpdateGift(data.status);
 
 		if(type==ProtoCmd.GiftType.Newbie || type==ProtoCmd.GiftType.PayVip)
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.VipWnd260 , EnWndMsgID.Vip_UpdateList, data);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVip , EnWndMsgID.Vip_UpdateList, data);
         if(type==ProtoCmd.GiftType.LoginDay)
         {
             // Status 2 for an id in the able list moves it to the taken list and drops it from
@@ -262,35 +262,35 @@ public class GiftNetWork {
 		}
         // This is raised on every status update, not only for LoginDay gifts.
         EventsMgr.GetInstance().TriigerEvent("UPDATE_SERIESLOGIN");
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN100, EnWndMsgID.WND_MSG_MAINFUNBTN_REDDOT);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT);
 		EventsMgr.GetInstance().TriigerEvent("UPDATE_GIFT_ITEM", data);
 		EventsMgr.GetInstance().TriigerEvent("GET_DAILY_WORK_OVER", data);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_ACHIEVEMENT_LIST", data);
         if (type == ProtoCmd.GiftType.Growth)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.GiftWnd600 , EnWndMsgID.GROWUPROAD_UPDATE_LIST_GIFT, data);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGift , EnWndMsgID.WND_MSG_GIFT_UPDATE, data);
         }
-        if (UIManager.GetInstance().hasWndUI(EnWndID.GiftWnd600))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eGift))
         {
-            UIManager.GetInstance().SendMsgToWndUI( EnWndID.GiftWnd600, EnWndMsgID.Gift_UpdateActive, data);
+            UIManager.GetInstance().SendMsgToWndUI( EnWndID.eGift, EnWndMsgID.WND_MSG_INIT_ACTIVENESS, data);
         }
-        if(UIManager.GetInstance().hasWndUI(EnWndID.DailySignIn1301))
+        if(UIManager.GetInstance().hasWndUI(EnWndID.eGift_Sign))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.DailySignIn1301, EnWndMsgID.Sign_Update, data);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGift_Sign, EnWndMsgID.Sign_Update, data);
         }
-		if (UIManager.GetInstance().hasWndUI(EnWndID.WelfareWnd1302))
+		if (UIManager.GetInstance().hasWndUI(EnWndID.eGift))
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WelfareWnd1302, EnWndMsgID.Sign_Update, data);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGift, EnWndMsgID.Sign_Update, data);
 		}
-        if (UIManager.GetInstance().IsVisable(EnWndID.PrivilegeWnd))
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.PrivilegeWnd, EnWndMsgID.PrivilegeMsg_UpdateAwardReceiveGecco, null);
-        if (UIManager.GetInstance().IsVisable(EnWndID.PrivilegeWnd))
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.PrivilegeWnd, EnWndMsgID.PrivilegeMsg_UpdateWeekReward, data.gift_id);
+        if (UIManager.GetInstance().IsVisable(EnWndID.eVipPrivilege))
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipPrivilege, EnWndMsgID.PrivilegeMsg_UpdateAwardReceiveGecco, null);
+        if (UIManager.GetInstance().IsVisable(EnWndID.eVipPrivilege))
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipPrivilege, EnWndMsgID.PrivilegeMsg_UpdateWeekReward, data.gift_id);
 
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.FreeRetrieveWnd4014))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eFreeRetrieve))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.FreeRetrieveWnd4014, EnWndMsgID.WND_MSG_TIP_DRAW_COUNT_UPDATE, data.gift_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFreeRetrieve, EnWndMsgID.WND_MSG_TIP_DRAW_COUNT_UPDATE, data.gift_id);
         }
 
 
@@ -318,8 +318,8 @@ public class GiftNetWork {
 		GiftMgr.GetInstance().CurActiveValue = data.activity;
 		
 		//活跃值更新时，刷新界面的活跃值
-		if (UIManager.GetInstance().hasWndUI(EnWndID.GiftWnd600))
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.GiftWnd600, EnWndMsgID.Gift_UpdateActive, data);
+		if (UIManager.GetInstance().hasWndUI(EnWndID.eGift))
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGift, EnWndMsgID.WND_MSG_INIT_ACTIVENESS, data);
 
         
 		return true;
@@ -336,8 +336,8 @@ public class GiftNetWork {
 		GiftMgr.GetInstance().CurLoginDay = data.login_days;
 		
 		//登录天数更新时，刷新界面的天数
-		if (UIManager.GetInstance().hasWndUI(EnWndID.GiftWnd600))
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.GiftWnd600, EnWndMsgID.Gift_UpdateLoginDay, data);
+		if (UIManager.GetInstance().hasWndUI(EnWndID.eGift))
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGift, EnWndMsgID.WND_MSG_GIFT_INIT_ADD_UP_DAYS, data);
 
 
 		return true;
@@ -359,8 +359,8 @@ public class GiftNetWork {
         GiftMgr.GetInstance().bUpdateOnline = true;
 	    EventsMgr.GetInstance().TriigerEvent ("UPDATE_ONLINE_GIFT", null);
 
-        if (UIManager.GetInstance().IsVisable(EnWndID.PrivilegeWnd))
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.PrivilegeWnd, EnWndMsgID.PrivilegeMsg_UpdateOnlineCount, null);
+        if (UIManager.GetInstance().IsVisable(EnWndID.eVipPrivilege))
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipPrivilege, EnWndMsgID.PrivilegeMsg_UpdateOnlineCount, null);
 
         return true;
 	}
@@ -453,11 +453,11 @@ public class GiftNetWork {
 		EventsMgr.GetInstance().TriigerEvent("UPDATE_DYNAMIC_ACT_LIST");
 		
 		//首界面，当前进入游戏的时候才刷新
-		if (UIManager.GetInstance().hasWndUI(EnWndID.WND_MAIN100))
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN100, EnWndMsgID.WND_MSG_MAINFUNBTN_REDDOT);
+		if (UIManager.GetInstance().hasWndUI(EnWndID.eMainCity_Main))
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT);
 		
-		if (UIManager.GetInstance().IsVisable(EnWndID.PrivilegeWnd))
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.PrivilegeWnd, EnWndMsgID.PrivilegeMsg_UpdateList, null);
+		if (UIManager.GetInstance().IsVisable(EnWndID.eVipPrivilege))
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipPrivilege, EnWndMsgID.PrivilegeMsg_UpdateList, null);
 		
 		return true;
 	}
@@ -471,11 +471,11 @@ public class GiftNetWork {
 		EventsMgr.GetInstance().TriigerEvent("UPDATE_DYNAMIC_ACT_ITEM");
 		
 		//首界面，当前进入游戏的时候才刷新
-		if (UIManager.GetInstance().hasWndUI(EnWndID.WND_MAIN100))
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN100, EnWndMsgID.WND_MSG_MAINFUNBTN_REDDOT);
+		if (UIManager.GetInstance().hasWndUI(EnWndID.eMainCity_Main))
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT);
 		
-		if (UIManager.GetInstance().IsVisable(EnWndID.PrivilegeWnd))
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.PrivilegeWnd, EnWndMsgID.PrivilegeMsg_UpdateList, null);
+		if (UIManager.GetInstance().IsVisable(EnWndID.eVipPrivilege))
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipPrivilege, EnWndMsgID.PrivilegeMsg_UpdateList, null);
 		
 		return true;
 	}
@@ -489,11 +489,11 @@ public class GiftNetWork {
 		EventsMgr.GetInstance().TriigerEvent("REMOVE_DYNAMIC_LIST");
 		
 		//首界面，当前进入游戏的时候才刷新
-		if (UIManager.GetInstance().hasWndUI(EnWndID.WND_MAIN100))
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN100, EnWndMsgID.WND_MSG_MAINFUNBTN_REDDOT);
+		if (UIManager.GetInstance().hasWndUI(EnWndID.eMainCity_Main))
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT);
 		
-		if (UIManager.GetInstance().IsVisable(EnWndID.PrivilegeWnd))
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.PrivilegeWnd, EnWndMsgID.PrivilegeMsg_UpdateList, null);
+		if (UIManager.GetInstance().IsVisable(EnWndID.eVipPrivilege))
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipPrivilege, EnWndMsgID.PrivilegeMsg_UpdateList, null);
 		
 		return true;
 	}
@@ -505,8 +505,8 @@ public class GiftNetWork {
 		
 		GiftMgr.GetInstance().UpdateRewardData(data.reward);
 
-		if (UIManager.GetInstance().IsVisable (EnWndID.PrivilegeWnd))
-			UIManager.GetInstance ().SendMsgToWndUI (EnWndID.PrivilegeWnd, EnWndMsgID.PrivilegeMsg_UpdateAwardReceiveGecco, null);
+		if (UIManager.GetInstance().IsVisable (EnWndID.eVipPrivilege))
+			UIManager.GetInstance ().SendMsgToWndUI (EnWndID.eVipPrivilege, EnWndMsgID.PrivilegeMsg_UpdateAwardReceiveGecco, null);
 
 		EventsMgr.GetInstance().TriigerEvent("UPDATE_REWARDDATA_ITEM");
 
@@ -518,8 +518,8 @@ public class GiftNetWork {
 		
 		GiftMgr.GetInstance().DeleteRewardData(data.id);
 
-		if (UIManager.GetInstance().IsVisable (EnWndID.PrivilegeWnd))
-			UIManager.GetInstance ().SendMsgToWndUI (EnWndID.PrivilegeWnd, EnWndMsgID.PrivilegeMsg_UpdateAwardReceiveGecco, null);
+		if (UIManager.GetInstance().IsVisable (EnWndID.eVipPrivilege))
+			UIManager.GetInstance ().SendMsgToWndUI (EnWndID.eVipPrivilege, EnWndMsgID.PrivilegeMsg_UpdateAwardReceiveGecco, null);
 
 		EventsMgr.GetInstance().TriigerEvent("REMOVE_REWARDDATA_ITEM");
 		
@@ -551,10 +551,10 @@ public class GiftNetWork {
 		GiftMgr.GetInstance().UpdateTimeLimitedGift(data.gift);
 
 		// This message is sent without checking whether the window is open.
-		UIManager.GetInstance().SendMsgToWndUI (EnWndID.TimeLimitedGift, EnWndMsgID.TimeLimitedGift_Update, null);
+		UIManager.GetInstance().SendMsgToWndUI (EnWndID.eGift_TimeLimited, EnWndMsgID.WM_INIT_TIMELIMITED_LIST, null);
 
 		//首界面，当前进入游戏的时候才刷新
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN100, EnWndMsgID.WND_MSG_MAINFUNBTN_REDDOT);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT);
 
 		return true;
 	}
@@ -564,10 +564,10 @@ public class GiftNetWork {
 		
 		GiftMgr.GetInstance().RemoveTimeLimitedGift(data.id);
 
-		UIManager.GetInstance().SendMsgToWndUI (EnWndID.TimeLimitedGift, EnWndMsgID.TimeLimitedGift_Update, null);
+		UIManager.GetInstance().SendMsgToWndUI (EnWndID.eGift_TimeLimited, EnWndMsgID.WM_INIT_TIMELIMITED_LIST, null);
 
 		//首界面，当前进入游戏的时候才刷新
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN100, EnWndMsgID.WND_MSG_MAINFUNBTN_REDDOT);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT);
 
 		return true;
 	}
@@ -598,11 +598,11 @@ public class GiftNetWork {
         EventsMgr.GetInstance().TriigerEvent("UPDATE_DYNAMIC_ACT_ITEM");    
         
         //首界面，当前进入游戏的时候才刷新
-		if (UIManager.GetInstance().hasWndUI(EnWndID.WND_MAIN100))
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN100, EnWndMsgID.WND_MSG_MAINFUNBTN_REDDOT);
+		if (UIManager.GetInstance().hasWndUI(EnWndID.eMainCity_Main))
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT);
 		
-		if (UIManager.GetInstance().IsVisable(EnWndID.PrivilegeWnd))
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.PrivilegeWnd, EnWndMsgID.PrivilegeMsg_UpdateList, null);
+		if (UIManager.GetInstance().IsVisable(EnWndID.eVipPrivilege))
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipPrivilege, EnWndMsgID.PrivilegeMsg_UpdateList, null);
 
         return true;
     }

@@ -86,7 +86,7 @@ public class GiftUI : WndBase
 	private void initGiftMenu()
 	{
         // Sign-in rewards are built only when this window is the sign-in window.
-        if(this.myID == EnWndID.WND_WELFARE_SIGNIN_NEW)        
+        if(this.myID == EnWndID.eGift_Sign)        
             InitContinuousItem();
 		DictMgr dict = DictMgr.GetInstance();
 		foreach(GiftDataItem data in dict.m_dicGiftData.Values)
@@ -224,15 +224,15 @@ public class GiftUI : WndBase
 
         switch (wnId)
         {
-		case (EnWndID.WND_WELFARE_LEVELUP_NEW):
+		case (EnWndID.eGift_Level):
 			m_goFrameLevel.SetActive(true);
 			break;
-		case (EnWndID.WND_WELFARE_SIGNIN_NEW):
+		case (EnWndID.eGift_Sign):
 			// The sign-in window shows the new-player frame and the sign-in frame together.
 			m_goFrameNew.SetActive(true);
             m_goFrameSign.SetActive(true);
 			break;
-		case (EnWndID.WND_WELFARE_RECHARGE_RECORDS_NEW):
+		case (EnWndID.eGift_PayRecord):
 			m_goPayRecord.SetActive(true);
 			break;
         }

@@ -163,7 +163,7 @@ public class GlobalRuntimeDataMgr : MonoBehaviour
     }
 
     // Update is called once per frame
-    public EnWndID m_curId = EnWndID.Invalid;
+    public EnWndID m_curId = EnWndID.eGameUI_None;
     /// <summary>
     /// Samples the shown window only every 30th frame, so m_curId can lag behind by up to 29
     /// frames.
@@ -264,7 +264,7 @@ public class GlobalRuntimeDataMgr : MonoBehaviour
             GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Money = rev.money_total;
             // The coin refresh event is skipped while the money-change window is open. The diamond
             // branch has no such check.
-            if(!UIManager.GetInstance().hasWndUI(EnWndID.WND_MONEY_CHANGE))
+            if(!UIManager.GetInstance().hasWndUI(EnWndID.eMoneyChange))
             EventsMgr.GetInstance().TriigerEvent("UPDATE_COIN", rev.money_total);
             if (rev.money_change > 0 && IsInMainCity())
             {
@@ -287,8 +287,8 @@ public class GlobalRuntimeDataMgr : MonoBehaviour
                     default :
                         // The generic tip is suppressed if either the money-change window or the
                         // tooltip window is open.
-                        if (!UIManager.GetInstance().hasWndUI(EnWndID.WND_MONEY_CHANGE))
-                            if (!UIManager.GetInstance().hasWndUI(EnWndID.WND_NEWTOOLTIP))
+                        if (!UIManager.GetInstance().hasWndUI(EnWndID.eMoneyChange))
+                            if (!UIManager.GetInstance().hasWndUI(EnWndID.eNewToolTip))
                                 TipsMessageMgr.GetInstance().DisplayTipsByCustom(21003, LanguageMgr.Instance.GetText("GET_COINS") + "：" + rev.money_change.ToString());
                         break;
                 }
@@ -312,8 +312,8 @@ public class GlobalRuntimeDataMgr : MonoBehaviour
                         TipsMessageMgr.GetInstance().DisplayTipsByCustom(21003, tip_login);
                         break;
                     default:
-                        if (!UIManager.GetInstance().hasWndUI(EnWndID.WND_MONEY_CHANGE))
-                        if (!UIManager.GetInstance().hasWndUI(EnWndID.WND_NEWTOOLTIP))
+                        if (!UIManager.GetInstance().hasWndUI(EnWndID.eMoneyChange))
+                        if (!UIManager.GetInstance().hasWndUI(EnWndID.eNewToolTip))
                                 TipsMessageMgr.GetInstance().DisplayTipsByCustom(21003, LanguageMgr.Instance.GetText("AUTO_55") + rev.money_change.ToString());
                         break;
                 }
@@ -1074,9 +1074,9 @@ public class GlobalRuntimeDataMgr : MonoBehaviour
             fingerGesturesReceiver.gameObject.SetActive(true);
             if (IsInFightScene())
                 fingerTrack.SetActive(true);
-            if (UIManager.GetInstance().hasWndUI(EnWndID.WND_MOBILE_DEBUG))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eMobileDebug))
             {
-                UIManager.GetInstance().HideWndUI(EnWndID.WND_MOBILE_DEBUG);
+                UIManager.GetInstance().HideWndUI(EnWndID.eMobileDebug);
             }
 
         }
@@ -1085,7 +1085,7 @@ public class GlobalRuntimeDataMgr : MonoBehaviour
         {
             fingerGesturesReceiver.gameObject.SetActive(false);
             fingerTrack.SetActive(false);
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_MOBILE_DEBUG);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eMobileDebug);
         }
             
     }
@@ -1199,8 +1199,8 @@ public class GlobalRuntimeDataMgr : MonoBehaviour
     {
         yield return new WaitForSeconds(waitTime);
         PlayerManager.Instance.GetMainActorView().Controller.ReachPathTarget();
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_ASSIGN_STORY);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ASSIGN_STORY, EnWndMsgID.WND_M_RECIVE_MSG, storyId);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eStory_Dialog);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eStory_Dialog, EnWndMsgID.UIMSG_SHOWSTORY, storyId);
         StoryNetWork.GetInstance().SendRequestFinishStory(storyId);
     }
 

@@ -209,8 +209,8 @@ public class GmSettingUI : WndBase
     {
         AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
         // Closes the settings window and returns to the main menu.
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_SETTING, false);
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_MAINMENU_MENU, true, false, false);
+        UIManager.GetInstance().HideWndUI(EnWndID.eSetting_CustomerSer, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eMainCity_Main, true, false, false);
     }
 
     /// <summary>

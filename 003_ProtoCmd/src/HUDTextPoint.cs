@@ -51,7 +51,7 @@ public class HUDTextPoint : MonoBehaviour
 	{
 		AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_OPEN_PANEL"]);
         HideNpcChat();
-        UIManager.GetInstance().ShowWndUI(EnWndID.ChatWnd, true);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eChat_Main, true);
 	}
 
 	public void ShowMessage(string txt, Color col, float duration, int type = 0)

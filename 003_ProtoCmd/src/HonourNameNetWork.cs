@@ -121,7 +121,7 @@ public class HonourNameNetWork
             GameNetwork.Instance.AnalysisMessage(message, typeof (RspUseTitleClientCmd)) as RspUseTitleClientCmd;
         // Only applyHonourNameId is set from the response. useHonourNameId is left unchanged here.
         HonourMgr.GetInstance().applyHonourNameId = (int) proto.title_id;
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_HONOUR, EnWndMsgID.UI_MSG_UPDATEMAINPLAYER_NAME_TEXT, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eHonourName, EnWndMsgID.UI_MSG_UPDATEMAINPLAYER_NAME_TEXT, null);
         //主角身上的称号
         PlayerManager.Instance.GetMainActorView().UpdatePlayerShowName();
 		return true;

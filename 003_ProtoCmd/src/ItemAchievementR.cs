@@ -124,7 +124,7 @@ public class ItemAchievementR : ItemTask
     public override void OnClickThis(GameObject go)
     {
         base.OnClickThis(null);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ACHIEVEMENT, EnWndMsgID.WND_MSG_ACHIEVEMENT_CLICKITEM, taskId);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_Achivement, EnWndMsgID.ACHIEVEMENT_SELECT, taskId);
     }
 
     /// <summary>
@@ -134,7 +134,7 @@ public class ItemAchievementR : ItemTask
     IEnumerator WaitAndPrint(float waitTime)
     {
         yield return new WaitForSeconds(waitTime);
-        AchievementUI achieveUi = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_ACHIEVEMENT) as AchievementUI;
+        AchievementUI achieveUi = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eTask_Achivement) as AchievementUI;
         if (achieveUi != null)
         {
             achieveUi.m_maskCollision.SetActive(true);
@@ -163,7 +163,7 @@ public class ItemAchievementR : ItemTask
     /// </summary>
     private void startMoveSpriteAni()
     {
-        AchievementUI achieveUi = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_ACHIEVEMENT) as AchievementUI;
+        AchievementUI achieveUi = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eTask_Achivement) as AchievementUI;
         if (achieveUi != null)
         {
             // Flies m_spriteActive to the window's activity counter over 0.6 s. onMoveOver runs
@@ -181,7 +181,7 @@ public class ItemAchievementR : ItemTask
         // Destroyed immediately, so the flying copy is gone before the window's explosion
         // animation starts.
         DestroyImmediate(go);
-        AchievementUI achieveUi = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_ACHIEVEMENT) as AchievementUI;
+        AchievementUI achieveUi = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eTask_Achivement) as AchievementUI;
         if (achieveUi != null)
         {
             achieveUi.showExplosionAnimation();

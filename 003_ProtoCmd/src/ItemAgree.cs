@@ -62,7 +62,7 @@ public class ItemAgree : ItemInvite{
         if (goMenu.transform.position.y > 0.4f)
             goMenu.transform.position = new Vector3(goMenu.transform.position.x, 0.4f, goMenu.transform.position.z);
         goMenu.transform.localScale = Vector3.one;
-        goMenu.GetComponent<PopMenuFriendInfo>().SetUIForRequest(EnWndID.WND_FRIENT_APPLICATION);
+        goMenu.GetComponent<PopMenuFriendInfo>().SetUIForRequest(EnWndID.eFriend_Apply);
     }
 
     /// <summary>

@@ -48,16 +48,16 @@ public class ItemBackToSomeWindow : MonoBehaviour
         // keeps the previous target but still leaves the scene.
         if (iWindowType==4)
         {
-            UILogicMgr.GetInstance().GoBackMainTownWindowType = EnWndID.WND_MAINTOWN;
+            UILogicMgr.GetInstance().GoBackMainTownWindowType = EnWndID.eMainCity_Main;
         }
         if (iWindowType == 2 || iWindowType == 3 || iWindowType == 5)
         {
             //副本和试炼回副本
-            UILogicMgr.GetInstance().GoBackMainTownWindowType = EnWndID.WND_FB;
+            UILogicMgr.GetInstance().GoBackMainTownWindowType = EnWndID.eUnderground_Main;
         }
         if (iWindowType == 1)
         {
-            UILogicMgr.GetInstance().GoBackMainTownWindowType = EnWndID.WND_BATTLE;
+            UILogicMgr.GetInstance().GoBackMainTownWindowType = EnWndID.eUnderground_Main;
         }
         
         // The refresh request is sent before the leave request.

@@ -19,7 +19,7 @@ class ItemBoss : MonoBehaviour
 
     void OnClickThis(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIWorldBossStart, EnWndMsgID.MSG_WORLDBOSS_UIOPENING);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMagic_WorldBoss, EnWndMsgID.WND_MSG_BOSS_CLICK_ENTER);
         
     }
 

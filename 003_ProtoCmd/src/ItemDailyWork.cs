@@ -18,12 +18,12 @@ public class ItemDailyWork : ItemTask
 
     public override void OnClickThis(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_DAILYTASK, EnWndMsgID.WND_MSG_DAILYTASK_CLICKITEM, taskId);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_EveryDay, EnWndMsgID.ACHIEVEMENT_SELECT, taskId);
     }
 
     private void startMoveSpriteAni()
     {
-        TaskDailyUI achieveUi = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_DAILYTASK) as TaskDailyUI;
+        TaskDailyUI achieveUi = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eTask_EveryDay) as TaskDailyUI;
         if (achieveUi != null)
         {
             FadeMoveEffect.Begin(this.m_spriteActive, achieveUi.m_goActive.transform, 0.6f, new CallbackFunc(onMoveOver), 1.5F, achieveUi.m_goMoveEffect, false);
@@ -37,7 +37,7 @@ public class ItemDailyWork : ItemTask
     private void onMoveOver(GameObject go)
     {
         DestroyImmediate(go);
-        TaskDailyUI achieveUi = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_DAILYTASK) as TaskDailyUI;
+        TaskDailyUI achieveUi = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eTask_EveryDay) as TaskDailyUI;
         if (achieveUi != null)
         {
             achieveUi.showExplosionAnimation();
@@ -57,7 +57,7 @@ public class ItemDailyWork : ItemTask
             //请求领取每日奖励
             FieldSceneNetwork.GetInstance().RequestGetDailyAward(selfId);
 
-            TaskDailyUI achieveUi = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_DAILYTASK) as TaskDailyUI;
+            TaskDailyUI achieveUi = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eTask_EveryDay) as TaskDailyUI;
             if (achieveUi != null)
             {
                 achieveUi.m_maskCollision.SetActive(true);
@@ -101,11 +101,11 @@ public class ItemDailyWork : ItemTask
             UIFrameMgr.GetInstance().ReturnUIFromFrame();
             if (selfId == 1)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_BOX);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eWitch_Treasure);
             }
             if (selfId == 2)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_ARENA);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eArena_Main);
             }
             // IDs 3 to 5 enter the world map and then hide the entry panel, controls and HUD text.
             if (selfId == 3 || selfId == 4 || selfId == 5)
@@ -119,59 +119,59 @@ public class ItemDailyWork : ItemTask
                 {
                     WorldMapManager.GetSingleton().EnterWordMap(EWorldMapEnterType.EN_ENTER_TYPE_DAILY_TASK);
                 }
-                UIManager.GetInstance().HideWndUI(EnWndID.WND_FBENTERPANEL);
+                UIManager.GetInstance().HideWndUI(EnWndID.eLevelDetail);
                 UIManager.GetInstance().HideControlUI();
                 UIManager.GetInstance().HideHudText();
             }
             if (selfId == 6)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_RESTAURANT);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eRestaurant);
             }
             // These checks are not else-if, so one ID can match several. For example, 8 opens the
             // legion window and then also hides the daily task window.
             if (selfId == 7 || selfId == 8 || selfId == 9 || selfId == 10 || selfId == 16 || selfId == 19)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_LEGION);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eLegionDetail);
             }
             if (selfId == 17)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_GLADIATORBOX);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eGladiatorBox);
             }
             if (selfId == 18)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_PANDORA);
+                UIManager.GetInstance().ShowWndUI(EnWndID.ePandora);
             }
             if (selfId == 20)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_SCENEMONSTER);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eSceneMonster);
             }
             if (selfId == 21)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_MAIN);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eMainCity_Main);
             }
             if (selfId == 22)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_WELFARE);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eGift);
             }
             if (selfId == 23)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_SCENE_ACTIVITY);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eSceneActivity);
             }
             if (selfId == 8 || selfId == 10)
             {
-                UIManager.GetInstance().HideWndUI(EnWndID.WND_DAILYTASK);
+                UIManager.GetInstance().HideWndUI(EnWndID.eTask_EveryDay);
             }
             if (selfId == 11)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_RESTAURANT);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eRestaurant);
             }
             if (selfId == 12)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_FORGING);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eGear);
             }
             if (selfId == 13)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_SKILLSMAIN);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eSkill_Main);
             }
             // Card IDs only refresh the diamond display here.
             if (selfId >= VIPCardManager.monthCardID && selfId <= VIPCardManager.lifeLongCardID)

@@ -26,7 +26,7 @@ class ItemDiyu : MonoBehaviour
     }
     void OnClickThis(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIAbyss, EnWndMsgID.MSG_ABYSS_DETAIL, id);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMagic_Diyu, EnWndMsgID.MSG_ABYSS_DETAIL, id);
     }
 
     public void SetReward(int levelId)

@@ -53,7 +53,7 @@ public class ItemEnter : MonoBehaviour
         }
         else if (this.type == 4)
         {
-            UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.MSG_MAGICDICS_DIFFC, this.levelId);
+            UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.WND_MSG_ENUI_START_CLICK, this.levelId);
         }
     }
 }

@@ -17,7 +17,7 @@ class ItemFriend : ItemFriendBase
         if (SpriteSel.activeSelf == false)
         {
             SpriteSel.SetActive(true);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIENT, EnWndMsgID.WND_FriendMsg_ShowFriendInfo,playerId);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.WND_FriendMsg_ShowFriendInfo,playerId);
         }
     }
 }

@@ -111,7 +111,7 @@ public class ItemFriendInfo : ItemBaseFriend
 
     void OnClickAddFriend(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.WND_ADD_FRIENDS);
+        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eFrend_AddFriend);
     }
 
 }

@@ -14,6 +14,6 @@ class ItemGift : MonoBehaviour
 
     void OnClickGift(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIEND, EnWndMsgID.WND_MSG_FRIEND_GIFT, thisid);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Main, EnWndMsgID.WND_MSG_FRIEND_SEL_GIFT, thisid);
     }
 }

@@ -82,19 +82,19 @@ public class ItemGuide : MonoBehaviour {
                 // only entries above 5 are shifted.
                 if ("INDEXES_ACTIVITY6" == guide_data.list[index].NameIndex){
                     // 进入"神像修炼"
-                    UIManager.GetInstance().ShowWndUI(EnWndID.WND_IDOL3_QUALITIE);
+                    UIManager.GetInstance().ShowWndUI(EnWndID.eIdol3Quality);
                 }
                 else{
                     index_data = guide_data.list[index].data;
-                    sp2_ids = ActivityMgr.Instance.GetAcitvitiesByEnWndID(EnWndID.WND_IDOL);
-                    sp4_ids = ActivityMgr.Instance.GetAcitvitiesByEnWndID(EnWndID.WND_IDOL2);
+                    sp2_ids = ActivityMgr.Instance.GetAcitvitiesByEnWndID(EnWndID.eIdol);
+                    sp4_ids = ActivityMgr.Instance.GetAcitvitiesByEnWndID(EnWndID.eIdol2);
                     // An activity id listed under WND_IDOL opens that window; any other id opens
                     // WND_IDOL2.
                     if (sp2_ids.IndexOf(index_data) != -1){
-                        UIManager.GetInstance().ShowWndUI(EnWndID.WND_IDOL);
+                        UIManager.GetInstance().ShowWndUI(EnWndID.eIdol);
                     }
                     else{
-                        UIManager.GetInstance().ShowWndUI(EnWndID.WND_IDOL2);
+                        UIManager.GetInstance().ShowWndUI(EnWndID.eIdol2);
                     }
                 }
             }
@@ -102,7 +102,7 @@ public class ItemGuide : MonoBehaviour {
         // 地图
         else if (index == 3){
             UIFrameMgr.GetInstance().CloseUIFrame();
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_WorldMap);
+            UIManager.GetInstance().ShowWndUI(EnWndID.e3DWorldMap_Main);
         }
         // 锻造
         else if (index == 4){
@@ -118,31 +118,31 @@ public class ItemGuide : MonoBehaviour {
         }
         // 兔钻商店
         else if (index == 6){
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_VIP);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eVip);
         }
         else if (index == 7){
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_YELLOW_IDENTIFY);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eYellowIdentify);
         }
         // 充值
         else if (index == 8){
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_Recharge);
+            UIManager.GetInstance().ShowWndUI(EnWndID.ePay);
         }
         else if (index == 9){
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_COPY_LadderUI);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eCopyLadder);
             // The message is sent after ShowWndUI so the ladder window exists to receive the base
             // id.
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_COPY_LadderUI, EnWndMsgID.WND_MSG_LADDER_INITICON, Item_BaseID);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCopyLadder, EnWndMsgID.WND_MSG_LADDER_INITICON, Item_BaseID);
         }
         // 商店
         else if (is_mall){
             UIFrameMgr.GetInstance().CloseUIFrame();
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_MALL);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eMall_Main);
         }
     }
 
     public void Cancel(GameObject go)
     {
-        WndBase wnd = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_SHOPTABAOSTORE);
+        WndBase wnd = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eMall_Main);
         if (wnd != null)
         {
             (wnd as NewActivityUI).onClickClose(null);
@@ -156,15 +156,15 @@ public class ItemGuide : MonoBehaviour {
         UIFrameMgr.GetInstance().ReturnUIFromFrame();   // 用于TIPS界面的返回操作
         // Screens that showed material buttons are told to refresh, since a source screen may have
         // changed what the player owns.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_YELLOW_IDENTIFY, EnWndMsgID.WM_REFRESHBUTTON, null);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_COPY_LadderSelc, EnWndMsgID.WM_REFRESHBUTTON, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eYellowIdentify, EnWndMsgID.WM_REFRESHBUTTON, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCopyLadderSelect, EnWndMsgID.WM_REFRESHBUTTON, null);
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CRUSADE_TOPMAPUI, EnWndMsgID.WM_REFRESHBUTTON, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCrusadeTopMap, EnWndMsgID.WM_REFRESHBUTTON, null);
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ACTIVITYUI_ACTIVITYLIST, EnWndMsgID.WM_SHOW_ALL_ACTIVITY, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGift_Activity, EnWndMsgID.WM_SHOW_ALL_ACTIVITY, null);
         
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ActivityCenter, EnWndMsgID.WND_MSG_ActivityRefreshMaterialList, null);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ActivitySmash, EnWndMsgID.WND_MSG_ActivityRefreshMaterialList, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eActivityCenter, EnWndMsgID.WND_MSG_ActivityRefreshMaterialList, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eActivitySmash, EnWndMsgID.WND_MSG_ActivityRefreshMaterialList, null);
 
         try
         {
@@ -419,17 +419,17 @@ public class ItemGuide : MonoBehaviour {
         switch (type)
         {
             case ItemWay.Destroy: // ITEM_WAY_DESTORY
-                is_arrive = UIFrameMgr.GetInstance().CheckUICanOpen(EnWndID.WND_WorldMap);
+                is_arrive = UIFrameMgr.GetInstance().CheckUICanOpen(EnWndID.e3DWorldMap_Main);
                 break;
             case ItemWay.Copy:  // ITEM_WAY_COPY
-                is_arrive = UIFrameMgr.GetInstance().CheckUICanOpen(EnWndID.WND_COPY);
+                is_arrive = UIFrameMgr.GetInstance().CheckUICanOpen(EnWndID.eCopy);
                 break;
             case ItemWay.SPCopy_01:
             case ItemWay.SPCopy_02:
-                is_arrive = UIFrameMgr.GetInstance().CheckUICanOpen(EnWndID.WND_IDOL);
+                is_arrive = UIFrameMgr.GetInstance().CheckUICanOpen(EnWndID.eIdol);
                 break;
             case ItemWay.Mall:
-                is_arrive = UIFrameMgr.GetInstance().CheckUICanOpen(EnWndID.WND_MALL);
+                is_arrive = UIFrameMgr.GetInstance().CheckUICanOpen(EnWndID.eMall_Main);
                 break;
             case ItemWay.Combine:
                 {

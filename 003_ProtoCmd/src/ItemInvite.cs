@@ -79,7 +79,7 @@ public class ItemInvite : ItemBaseFriend
         popmenu.transform.localScale = Vector3.one;
 		// Runs after positioning, on the menu just shown, to switch it to its black-list request
 		// layout.
-		popmenu.GetComponent<PopMenuFriendInfo> ().SetUIForRequest (EnWndID.WND_BLACK_FRIEND);
+		popmenu.GetComponent<PopMenuFriendInfo> ().SetUIForRequest (EnWndID.eFriendBlack);
     }
 
     public virtual void OnClickDelete(GameObject go)

@@ -497,29 +497,29 @@ public class ItemMall2 : MonoBehaviour
             }
             else
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.AreaRefreshMall, EnWndMsgID.WND_MSG_MALL_BUY, this);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMall_Main, EnWndMsgID.WND_MSG_SHOP_BUYPRODUCT, this);
             }
         }
         else if (m_mall_type == MallType.iTeamMall)
         {
             // Both checks run independently, so when both windows are open, both receive the buy
             // message.
-            if (UIManager.GetInstance().hasWndUI(EnWndID.AreaRefreshMall))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eMall_Main))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.AreaRefreshMall, EnWndMsgID.WND_MSG_MALL_BUY, this);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMall_Main, EnWndMsgID.WND_MSG_SHOP_BUYPRODUCT, this);
             } 
-            if (UIManager.GetInstance().IsVisable(EnWndID.SKYARENA_MALL))
+            if (UIManager.GetInstance().IsVisable(EnWndID.eActivityMall))
             { 
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.SKYARENA_MALL, EnWndMsgID.WND_MSG_MALL_BUY, this);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eActivityMall, EnWndMsgID.WND_MSG_SHOP_BUYPRODUCT, this);
             } 
         }
         else if (m_mall_type == MallType.iGuildShop)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ARMY_MALL, EnWndMsgID.WND_MSG_MALL_BUY, this);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMallLegion, EnWndMsgID.WND_MSG_SHOP_BUYPRODUCT, this);
         }
         else
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.AreaRefreshMall, EnWndMsgID.WND_MSG_MALL_BUY, this);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMall_Main, EnWndMsgID.WND_MSG_SHOP_BUYPRODUCT, this);
         }
         
     }

@@ -40,7 +40,7 @@ public class ItemMergeNetwork
             ui.ReSetInput();
         }
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_Bag, EnWndMsgID.WND_MSG_BAG_RESHOW, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eBag_Main, EnWndMsgID.WND_MSG_BAG_RESHOW, null);
     }
 
     bool OnRevEquImprove(Message message)
@@ -52,7 +52,7 @@ public class ItemMergeNetwork
             ui.ReSetInput();
         }
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_Bag, EnWndMsgID.WND_MSG_BAG_RESHOW, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eBag_Main, EnWndMsgID.WND_MSG_BAG_RESHOW, null);
         return true;
     }
 

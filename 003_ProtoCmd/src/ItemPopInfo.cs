@@ -239,13 +239,13 @@ public class ItemPopInfo : MonoBehaviour
     {
         string text = m_strName;
         // The name goes to every open chat window; if none is open, it goes nowhere.
-        if( UIManager.GetInstance().hasWndUI( EnWndID.WND_CHAT_PANEL ) )
+        if( UIManager.GetInstance().hasWndUI( EnWndID.eChat_Main ) )
         {
-            UIManager.GetInstance().SendMsgToWndUI( EnWndID.WND_CHAT_PANEL, EnWndMsgID.WND_MSG_CHAT_PRIVACY_NAME, text);
+            UIManager.GetInstance().SendMsgToWndUI( EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_PRIVACY_NAME, text);
         }
-        if( UIManager.GetInstance().hasWndUI( EnWndID.WND_CHAT ) )
+        if( UIManager.GetInstance().hasWndUI( EnWndID.eChat_Main ) )
         {
-            UIManager.GetInstance().SendMsgToWndUI( EnWndID.WND_CHAT, EnWndMsgID.WND_MSG_CHAT_PRIVACY_NAME, text);
+            UIManager.GetInstance().SendMsgToWndUI( EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_PRIVACY_NAME, text);
         }
         
         GameObject.Destroy(this.gameObject);

@@ -13,7 +13,7 @@ class ItemRecently : MonoBehaviour
     /// </summary>
     void OnClickItem(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT_PANEL, EnWndMsgID.WND_MSG_CHAT_PRIVACY, label_name.text);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_PRIVACY_NAME, label_name.text);
         this.transform.parent.gameObject.SetActive(false);
     }
 }

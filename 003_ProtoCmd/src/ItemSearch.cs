@@ -19,16 +19,16 @@ class ItemSearch : ItemFriendBase
 
     void OnClickWard(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIEND, EnWndMsgID.WND_MSG_FRIEND_KICK, playerId);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Main, EnWndMsgID.WND_MSG_FRIEND_WARD_ID, playerId);
     }
 
     void OnClickChat(GameObject go)
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_FRIEND);
+        UIManager.GetInstance().HideWndUI(EnWndID.eFriend_Main);
         // The privacy channel is selected first, then the target name is sent to the same chat
         // panel.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT_PANEL, EnWndMsgID.WND_MSG_CHAT_SELECTCHANNEL, ProtoCmd.ChatType_Client.CHAT_PRIVACY);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT_PANEL, EnWndMsgID.WND_MSG_CHAT_PRIVACY, playerName);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_SELECTCHANNEL, ProtoCmd.ChatType_Client.CHAT_PRIVACY);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_PRIVACY_NAME, playerName);
     }
 
     void OnClickBlack(GameObject go)
@@ -38,7 +38,7 @@ class ItemSearch : ItemFriendBase
 
     void OnClickDelete(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIEND, EnWndMsgID.WND_MSG_FRIEND_CHAT_WITH, playerId);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Main, EnWndMsgID.WND_MSG_FRIEND_SEL, playerId);
         FriendNetWork.GetInstance().SendDeleteFriend(playerId);
     }
 }

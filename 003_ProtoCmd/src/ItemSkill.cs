@@ -35,6 +35,6 @@ public class ItemSkill : MonoBehaviour
 
     void OnClickItem(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.UISkillInfo, EnWndMsgID.WndMsg_HeroSkillInfo, SkillId);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSkill_Main, EnWndMsgID.WndMsg_HeroSkillInfo, SkillId);
     }
 }

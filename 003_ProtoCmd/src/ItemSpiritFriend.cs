@@ -65,7 +65,7 @@ public class ItemSpiritFriend : MonoBehaviour
         //保存选中的好友ID
         SpriteDataMgr.GetInstance().iSelFriendId = playerId;
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIEND, EnWndMsgID.WND_MSG_FRIEND_OPEN_HELP_TRAIN_WND, playerId);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Main, EnWndMsgID.WND_MSG_FRIEND_OPEN_HELP_TRAIN_WND, playerId);
     }
 
     /// <summary>
@@ -77,7 +77,7 @@ public class ItemSpiritFriend : MonoBehaviour
         //保存选中的好友ID
         SpriteDataMgr.GetInstance().iSelFriendId = playerId;
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIEND, EnWndMsgID.WND_MSG_FRIEND_DIAMOND_FRIEND_TRAIN, playerId);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Main, EnWndMsgID.WND_MSG_FRIEND_DIAMOND_FRIEND_TRAIN, playerId);
     }
 
     /// <summary>

@@ -127,8 +127,8 @@ class ItemSprite : MonoBehaviour
         // bIfNoClick is already false here, so this test reduces to bIfGet.
         if (bIfGet && (!bIfNoClick))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIEND, EnWndMsgID.WND_MSG_FRIEND_CLEAR_SEL_FRIEND_ID, iSpriteId);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIEND, EnWndMsgID.WND_MSG_FRIEND_REFRESH_SPRITE_FRIEND_HELP, iSpriteId);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Main, EnWndMsgID.WND_MSG_FRIEND_CLEAR_SEL_FRIEND_ID, iSpriteId);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriend_Main, EnWndMsgID.WND_MSG_FRIEND_REFRESH_SPRITE_FRIEND_HELP, iSpriteId);
         }
         else
         {
@@ -149,14 +149,14 @@ class ItemSprite : MonoBehaviour
 
         if (bIfGet && (!bIfNoClick))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PETS, EnWndMsgID.WND_MSG_PETS_CLEAR_SEL_PET_ID, iSpriteId);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, EnWndMsgID.WND_MSG_PETS_CLEAR_SEL_PET_ID, iSpriteId);
         }
         else
         {
             TipsMessageMgr.GetInstance().DisplayTipsById(1358);
 
             // An unowned mythical pet still opens its level-up page after the tip is shown.
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PETS, EnWndMsgID.WND_MSG_PETS_SHOW_PET_LEVUP_PAGE, iSpriteId);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, EnWndMsgID.WND_MSG_PETS_SHOW_PET_LEVUP_PAGE, iSpriteId);
         }
     }
 
@@ -333,7 +333,7 @@ class ItemSprite : MonoBehaviour
     private void onClickRequestWork(GameObject go)
     {
         LegionMineMgr.GetInstance().SendLegionMining((uint)iSpriteId);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_LEGIONSTONEPAGE, EnWndMsgID.WND_MSG_LEGIONSTONE_OPEN_PET_CTL, false);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionStonePage, EnWndMsgID.WND_MSG_LEGIONSTONE_OPEN_PET_CTL, false);
     }
 
 
@@ -367,13 +367,13 @@ class ItemSprite : MonoBehaviour
             if (DictMgr.GetInstance().MythicalPetDic[mythicalPetID].iNeedSelfQua > DictMgr.GetInstance().MythicalPetDic[mythicalPetID - 1].iNeedSelfQua
                 && DictMgr.GetInstance().MythicalPetDic[mythicalPetID].iNeedSelfQua > iQua)
             {
-                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PETS, EnWndMsgID.WND_MSG_PETS_CLEAR_SEL_PET_ID ,iSpriteId);
-                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PETS, EnWndMsgID.WND_MSG_PETS_CHANGE_TO_MYTHICAL_PET_QUAUP, iSpriteId);
+                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, EnWndMsgID.WND_MSG_PETS_CLEAR_SEL_PET_ID ,iSpriteId);
+                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, EnWndMsgID.WND_MSG_PETS_CHANGE_TO_MYTHICAL_PET_QUAUP, iSpriteId);
             }
             else
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PETS, EnWndMsgID.WND_MSG_PETS_CLEAR_SEL_PET_ID, iSpriteId);
-                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PETS, EnWndMsgID.WND_MSG_PETS_CHANGE_TO_MYTHICAL_PET_LEVUP, iSpriteId);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, EnWndMsgID.WND_MSG_PETS_CLEAR_SEL_PET_ID, iSpriteId);
+                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, EnWndMsgID.WND_MSG_PETS_CHANGE_TO_MYTHICAL_PET_LEVUP, iSpriteId);
             }
         }
         else
@@ -382,8 +382,8 @@ class ItemSprite : MonoBehaviour
             // level entry is missing.
             if (DictMgr.GetInstance().MythicalPetDic.ContainsKey(mythicalPetID))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PETS, EnWndMsgID.WND_MSG_PETS_CLEAR_SEL_PET_ID, iSpriteId);
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PETS, EnWndMsgID.WND_MSG_PETS_CHANGE_TO_MYTHICAL_PET_LEVUP, iSpriteId);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, EnWndMsgID.WND_MSG_PETS_CLEAR_SEL_PET_ID, iSpriteId);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, EnWndMsgID.WND_MSG_PETS_CHANGE_TO_MYTHICAL_PET_LEVUP, iSpriteId);
             }
         }
     }

@@ -16,9 +16,9 @@ public class ItemStory : ItemTask
         // Button: main quests go to MainQuestUI, every other type to TaskDailyUI.
         base.OnClickTask(null);
         if (type == ProtoCmd.QuestType.MAIN_QUEST)
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIID_MainQuestUI, EnWndMsgID.UIMSG_SHOWBUTTON, taskId);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_Achivement, EnWndMsgID.UIMSG_SHOWBUTTON, taskId);
         else
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIID_TaskDailyUI, EnWndMsgID.UIMSG_SHOWBUTTON, taskId);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_EveryDay, EnWndMsgID.UIMSG_SHOWBUTTON, taskId);
     }
 
     public override void OnClickThis(GameObject go)
@@ -26,9 +26,9 @@ public class ItemStory : ItemTask
         // Row selection: achievement rows go to MainQuestUI, every other type to TaskDailyUI.
         base.OnClickThis(null);
         if (type == ProtoCmd.QuestType.ACHIEVEMENT)
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIID_MainQuestUI, EnWndMsgID.ACHIEVEMENT_SELECT, taskId);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_Achivement, EnWndMsgID.ACHIEVEMENT_SELECT, taskId);
         else
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIID_TaskDailyUI, EnWndMsgID.ACHIEVEMENT_SELECT, taskId);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_EveryDay, EnWndMsgID.ACHIEVEMENT_SELECT, taskId);
     }
 
     public override void SetSelfActive(bool IsTrue = true)

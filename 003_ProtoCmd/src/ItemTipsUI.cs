@@ -237,7 +237,7 @@ public class ItemTipsUI : WndBase
 		}
 		else
 		{
-			UIManager.GetInstance().ShowWndUI(EnWndID.WND_MEDAL, true, false, true);
+			UIManager.GetInstance().ShowWndUI(EnWndID.eMedal, true, false, true);
 		}
 
         
@@ -261,7 +261,7 @@ public class ItemTipsUI : WndBase
 			if(info.csvData.m_Type == (int)GearNetwork.EnumItemType.EnumItemType_Pet)
 			{
                 Debug.Log("id " + info.csvData.m_baseId);
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_PET, true, false, true);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eSpriter_Main, true, false, true);
 			}
             else if (GearUIMgr.GetInstance().IsFuseItem(info))
             {
@@ -272,17 +272,17 @@ public class ItemTipsUI : WndBase
                 //开启保底系统
                 if (info.csvData.m_SubType == (int)Failsafe_SubType.Failsafe_HighLevel_Main)
                 {
-                    UIManager.GetInstance().ShowWndUI(EnWndID.WND_HEIGHTLEVELFAILSAFE, true, false, true);
+                    UIManager.GetInstance().ShowWndUI(EnWndID.eHighLevelFailSafe, true, false, true);
                 }
                 else if(info.csvData.m_SubType == (int)Failsafe_SubType.Failsafe_LowLevel_Main)
                 {
-                    UIManager.GetInstance().ShowWndUI(EnWndID.WND_LOWLEVELFAILSAFE, true, false, true);
+                    UIManager.GetInstance().ShowWndUI(EnWndID.eLowLevelFailSafe, true, false, true);
                 }
               
             }
             else if (info.csvData.m_Type == (int)GearNetwork.EnumItemType.EnumItemType_SuitMaterial)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_LEGENDEQUNUP, true, false, true);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eLegendEquipUp, true, false, true);
             }
             else
             {
@@ -294,15 +294,15 @@ public class ItemTipsUI : WndBase
 		// Boxes and small packages both open the box reward window.
 		if(info.csvData.m_SubType == (int)GearNetwork.EnumConsumeType.EnumConsumeType_Box)
 		{
-			UIManager.GetInstance().ShowWndUI(EnWndID.WND_BOXREWARD, true, false, true);
+			UIManager.GetInstance().ShowWndUI(EnWndID.eBoxReward, true, false, true);
 		}
         else if (info.csvData.m_SubType == (int)GearNetwork.EnumConsumeType.EnumConsumeType_SmallPackage)
         {
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_BOXREWARD, true, false, true);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eBoxReward, true, false, true);
         }
 		else if(info.csvData.m_SubType == (int)GearNetwork.EnumConsumeType.EnumConsumeType_ScriptItem)
 		{
-			UIManager.GetInstance().ShowWndUI(EnWndID.WND_INFOTIP, true, false, true);
+			UIManager.GetInstance().ShowWndUI(EnWndID.eInfoTip, true, false, true);
 		}
 		else if(info.csvData.m_SubType == (int)GearNetwork.EnumConsumeType.EnumConsumeType_Skill)
 		{
@@ -310,9 +310,9 @@ public class ItemTipsUI : WndBase
 			{
 				// This scroll notifies the time dungeon window instead of opening the skill book
 				// window. The use request below is still sent.
-				UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TIME_DUNGEON, EnWndMsgID.WM_TIME_DUNGEON, null);
+				UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTimeDungeon, EnWndMsgID.WM_TIME_DUNGEON, null);
 			}
-			else	UIManager.GetInstance().ShowWndUI(EnWndID.WND_SKILLBOOKUPGRADE, true, false, true);
+			else	UIManager.GetInstance().ShowWndUI(EnWndID.eSkillBookUpgrade, true, false, true);
 		}
 
         // Reached for every consumable subtype, including those with no window above.

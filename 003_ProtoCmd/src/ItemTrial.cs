@@ -162,7 +162,7 @@ public class ItemTrial : MonoBehaviour
     /// Order matters here. The status is applied before m_WndId is stored, and the sweep button is
     /// hidden first so that UpdateSweepBtn alone decides whether it shows.
     /// </summary>
-    public void InitItem(ActivityUI data, EnWndID wndId = EnWndID.UI_INVALID)
+    public void InitItem(ActivityUI data, EnWndID wndId = EnWndID.eGameUI_None)
     {
         this.data = data;
         label_btnName.text = data.nameBtn;
@@ -192,7 +192,7 @@ public class ItemTrial : MonoBehaviour
     /// </summary>
     private void UpdateSweepBtn()
     {
-        if (m_WndId == EnWndID.UI_ACTIVITIES && getActivityStatus(data) != eActivityStatus.隐藏关卡没有开启 && getActivityStatus(data) != eActivityStatus.没有通过指定关卡)
+        if (m_WndId == EnWndID.eMagicDisc_Main && getActivityStatus(data) != eActivityStatus.隐藏关卡没有开启 && getActivityStatus(data) != eActivityStatus.没有通过指定关卡)
         {
             int level = PlayerManager.Instance.GetMainPlayerProp().level;
             int vIPlvl = (int)PlayerManager.Instance.GetMainPlayerProp().VIPlvl;
@@ -548,7 +548,7 @@ public class ItemTrial : MonoBehaviour
                     TipsMessageMgr.GetInstance().DisplayTipsById(951);
                     return;
                 }
-                UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.WND_MSG_ACTIVITY_ENTER_TRIAL, data);
+                UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.WND_MSG_ACTIVITY_CHECK_INVITE, data);
             }
             else if (hasLevelLeftBuyTime(data))
             {
@@ -569,7 +569,7 @@ public class ItemTrial : MonoBehaviour
         {
             if (hasLevelLeftEnterTime(data))
             {
-                UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.WND_MSG_ACTIVITY_ENTER_TRIAL, data);
+                UIManager.GetInstance().SendMsgToWndUI(MagicDicsMgr.GetInstance().CurwndId, EnWndMsgID.WND_MSG_ACTIVITY_CHECK_INVITE, data);
             }
             else if (hasLevelLeftBuyTime(data))
             {
@@ -588,9 +588,9 @@ public class ItemTrial : MonoBehaviour
         }
         else if (data.type == 5)
         {
-            UIManager.GetInstance().ShowWndUI(EnWndID.UI_PICKTEAMPLATFORM);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eMagicDic_Teamer);
             m_parentUI.ShowHelpButton(false);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_PICKTEAMPLATFORM, EnWndMsgID.WND_MSG_PICKTEAMPLATFORM_SETPARENTWND, m_parentUI);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMagicDic_Teamer, EnWndMsgID.WND_MSG_PICKTEAMPLATFORM_SETPARENTWND, m_parentUI);
         }
         else if (data.type == 6)
         {
@@ -636,7 +636,7 @@ public class ItemTrial : MonoBehaviour
     {
         if (enClick == MessageBox.EnButtonClick.YES)
         {
-            UIManager.GetInstance().ShowWndUI(EnWndID.UI_YUANBAOHUIDUI);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eYuanBaoExchange);
         }
     }
 

@@ -32,10 +32,10 @@ class ItemWard : MonoBehaviour
     {
         // The chat window is shown before it gets the private-page message and then the
         // destination. playerName is sent as it stands and stays empty unless assigned.
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_FRIEND_DETAIL,false);
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_CHAT, true, false, false);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT, EnWndMsgID.WND_MSG_CHAT_OPEN_WND_CHAT_PAGE, ProtoCmd.ChatType_Client.Chat_Private);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT, EnWndMsgID.WND_MSG_CHAT_SAVE_DEST, playerName);
+        UIManager.GetInstance().HideWndUI(EnWndID.eFriend_Main,false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eChat_Main, true, false, false);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_SELECTCHANNEL, ProtoCmd.ChatType_Client.Chat_Private);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_PRIVACY_NAME, playerName);
     }
 
     /// <summary>

@@ -255,17 +255,17 @@ public class LegionMgr : BaseLogic
     }
     public override void UpdatePrompt()
     {
-        UpdatePromptByWndID(EnWndID.WND_UIGUILDAPPLY);
-        UpdatePromptByWndID(EnWndID.WND_UIGuildMgrBuilding);
-        UpdatePromptByWndID(EnWndID.WND_UIPlayerMail);
+        UpdatePromptByWndID(EnWndID.eLegionApplyList);
+        UpdatePromptByWndID(EnWndID.eLegionMember);
+        UpdatePromptByWndID(EnWndID.eLegionMail);
     }
     public override void UpdatePromptByWndID(EnWndID wId, bool updateUI = false)
     {
         bool hasChange = UpdatePromptData(wId);
         if (updateUI && hasChange)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PROMPTENTRANCE, EnWndMsgID.WND_MSG_COMMON_UPDATE_PROMPT, null);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_UILEGIONMAINCITY, EnWndMsgID.WND_MSG_COMMON_UPDATE_PROMPT, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionMain, EnWndMsgID.WND_MSG_FRIEND_PROMPT, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionMain, EnWndMsgID.WND_MSG_FRIEND_PROMPT, null);
             UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
         }
     }
@@ -410,9 +410,9 @@ public class LegionMgr : BaseLogic
             player.SelfAnimator.SetTrigger(GlobalDataMgr.hashTriggerStandUp);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_UILEGIONMAINCITY))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionMain))
         {
-            UILegionMainCity legionUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.WND_UILEGIONMAINCITY) as UILegionMainCity;
+            UILegionMainCity legionUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eLegionMain) as UILegionMainCity;
 
             legionUI.m_bClickQuit = false;
         }
@@ -961,7 +961,7 @@ public class LegionMgr : BaseLogic
 
             ChatNetWork.GetInstance().ChatList.Add(data);
 
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PRIVATE_FIGHT, EnWndMsgID.WND_MSG_CHAT_ADD_CHAT, data);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionChat, EnWndMsgID.WND_MSG_CHAT_ADD_CHAT, data);
         }
     }
     public void SendChatMsgPrivate(string destPlayerName, string talkData)
@@ -1050,36 +1050,36 @@ public class LegionMgr : BaseLogic
             return;
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_CHAT))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eChat_Main))
         {
 
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT, EnWndMsgID.WND_MSG_CHAT_ADD_CHAT, ChatNetWork.GetInstance().ChatList[ChatNetWork.GetInstance().ChatList.Count - 1]);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_ADD_CHAT, ChatNetWork.GetInstance().ChatList[ChatNetWork.GetInstance().ChatList.Count - 1]);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_PRIVATE_FIGHT))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionChat))
         {
 
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PRIVATE_FIGHT, EnWndMsgID.WND_MSG_CHAT_ADD_CHAT, ChatNetWork.GetInstance().ChatList[ChatNetWork.GetInstance().ChatList.Count - 1]);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionChat, EnWndMsgID.WND_MSG_CHAT_ADD_CHAT, ChatNetWork.GetInstance().ChatList[ChatNetWork.GetInstance().ChatList.Count - 1]);
         }
     }
 
     public void DeleteLegionFromList()
     {
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_FORCELIST))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionForceList))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FORCELIST, EnWndMsgID.WND_MSG_FORCELIST_DEL_LEGION, 0);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionForceList, EnWndMsgID.WND_MSG_FORCELIST_DEL_LEGION, 0);
         }
 
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_PRIVATE_FIGHT))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionChat))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PRIVATE_FIGHT, EnWndMsgID.WND_MSG_CHAT_CLEAR_LEGION, 0);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionChat, EnWndMsgID.WND_MSG_CHAT_CLEAR_LEGION, 0);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_CHAT))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eChat_Main))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT, EnWndMsgID.WND_MSG_CHAT_CLEAR_LEGION, 0);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_CLEAR_LEGION, 0);
         }
 
     }

@@ -51,7 +51,7 @@ public class LegionMineMgr : BaseLogic
 			foreach (ProtoCmd.GuildMineData item in cmd.data)
 			{
 				m_MineDic[item.mine_idx] = item;
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_LEGION_MINE_LIST, EnWndMsgID.WM_LEGION_MINE_UPDATE, item.mine_idx);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDigOre, EnWndMsgID.WM_LEGION_MINE_UPDATE, item.mine_idx);
 			}
 		}
 		else if(cmd.data.Count == 1)
@@ -60,7 +60,7 @@ public class LegionMineMgr : BaseLogic
 			{
 				m_MineDic[cmd.data[0].mine_idx] = cmd.data[0];
 			}
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_LEGION_MINE_LIST, EnWndMsgID.WM_LEGION_MINE_UPDATE, cmd.data[0].mine_idx);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDigOre, EnWndMsgID.WM_LEGION_MINE_UPDATE, cmd.data[0].mine_idx);
 		}
 		else
 		{

@@ -95,11 +95,11 @@ public class LegionNetwork
         if (rsp.type == RankGuildType.RANKGUILD_BATTLE)
         {
             LegionMgr.Instance.m_lstLegionRank = rsp.data;//军团战比武的排名
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWarRankWindow_LegionRankNotice, rsp.data);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.WND_MSG_LEION_RANK_UPDATE, rsp.data);
 
-            if (UIManager.GetInstance().hasWndUI(EnWndID.LegionRankWindow))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFight))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionRankWindow, EnWndMsgID.LegionWarRankWindow_LegionRankNotice, rsp.data);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFight, EnWndMsgID.WND_MSG_LEION_RANK_UPDATE, rsp.data);
             }
         }
     }
@@ -134,7 +134,7 @@ public class LegionNetwork
         UILogicMgr.GetInstance().ClearCacheWndId();
         GetInstance().PlayerLegionStatus = LegionStatus.Available;
         GetInstance().Detail = new LegionDetail();
-        UIManager.GetInstance().HideWndUI(EnWndID.LegionWindow);
+        UIManager.GetInstance().HideWndUI(EnWndID.eLegionDetail);
 
         LegionMgr.Instance.DeleteLegionFromList();
         LegionMgr.Instance.ClearLegionChat();
@@ -186,14 +186,14 @@ public class LegionNetwork
 
         // If the guild list window is open, the player was browsing guilds as a non-member. Now
         // that they are in a guild, the UI goes back to the main city.
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionListWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionMsg))
         {
             UIFrameMgr.GetInstance().returnToMainCity(true);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_Base, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_UPDATE, null);
         }
 
         if (legion.LegionId == (long)PlayerManager.Instance.m_uintMainActorId)
@@ -229,9 +229,9 @@ public class LegionNetwork
             legion.m_dicMember.Remove(info.id);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_Member, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_STATUS_UPDATE, null);
         }
     }
 
@@ -257,16 +257,16 @@ public class LegionNetwork
         // notice further down is sent on every update.
         if (Detail.UpdateApplicationList())
         {
-            if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_Member, null);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_STATUS_UPDATE, null);
             }
             EventsMgr.GetInstance().TriigerEvent(GameEventType.UPDATE_REGION_INFO);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_Member, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_STATUS_UPDATE, null);
         }
 
         if (PlayerManager.Instance.GetMainActorView())
@@ -274,9 +274,9 @@ public class LegionNetwork
             PlayerManager.Instance.GetMainActorView().UpdatePlayerShowName();
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionMinePanel))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDigOre))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionMinePanel, EnWndMsgID.LegionWindow_Member_BthEnabled, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDigOre, EnWndMsgID.LegionWindow_Member_BthEnabled, null);
         }
 
         return true;
@@ -289,9 +289,9 @@ public class LegionNetwork
         // The reply's list is stored as it is, replacing the old applicant list completely rather
         // than merging with it.
         GetInstance().Detail.m_lstApplication = ret.data;
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_Member, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_STATUS_UPDATE, null);
         }
 
         EventsMgr.GetInstance().TriigerEvent(GameEventType.UPDATE_REGION_INFO);
@@ -307,9 +307,9 @@ public class LegionNetwork
         m_dicSearchLegion.Clear();
         m_dicSearchLegion.Add(result.data.id, result.data);
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionListWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionMsg))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionListWindow, EnWndMsgID.LegionListWindow_SearchResult);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionMsg, EnWndMsgID.WND_MSG_LEGION_UPDATE_SEARCH);
         }
 
         return true;
@@ -346,11 +346,11 @@ public class LegionNetwork
         {
             // Unlike the notice below, this message is sent without checking that the list window
             // exists.
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionListWindow, EnWndMsgID.LegionListWindow_SearchResult);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionMsg, EnWndMsgID.WND_MSG_LEGION_UPDATE_SEARCH);
         }
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionListWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionMsg))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionListWindow, EnWndMsgID.LegionListWindow_Notice, ret); //军团带基础资料
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionMsg, EnWndMsgID.WND_MSG_LEGION_UPDATE_LIST, ret); //军团带基础资料
         }
 
         return true;
@@ -413,9 +413,9 @@ public class LegionNetwork
                 }
             }
 
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.FriendListWindow, EnWndMsgID.FriendListWindow_Notice_DeleteMember, (int)rsp.player_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionMember, EnWndMsgID.FriendListWindow_Notice_DeleteMember, (int)rsp.player_id);
 
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_Member, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_STATUS_UPDATE, null);
         }
 
         if (PlayerManager.Instance.GetMainActorView())
@@ -435,39 +435,39 @@ public class LegionNetwork
         GetInstance().Detail = new LegionDetail();
 
         UILogicMgr.GetInstance().ClearCacheWndId();
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionListWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionMsg))
         {
-            UIManager.GetInstance().ShowWndUI(EnWndID.LegionListWindow, true);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eLegionMsg, true);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.LegionWindow);
+            UIManager.GetInstance().HideWndUI(EnWndID.eLegionDetail);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.BattleDetailWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eBattleDetail))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.BattleDetailWindow);
+            UIManager.GetInstance().HideWndUI(EnWndID.eBattleDetail);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionMinePanel))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDigOre))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.LegionMinePanel);
+            UIManager.GetInstance().HideWndUI(EnWndID.eLegionDigOre);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.FollowPlayerInfoPanel))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFollowPlayer))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.FollowPlayerInfoPanel);
+            UIManager.GetInstance().HideWndUI(EnWndID.eLegionFollowPlayer);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionTreasurePanel))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionTreasure))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.LegionTreasurePanel);
+            UIManager.GetInstance().HideWndUI(EnWndID.eLegionTreasure);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.FollowLogPanel))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionLog))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.FollowLogPanel);
+            UIManager.GetInstance().HideWndUI(EnWndID.eLegionLog);
         }
 
         if (PlayerManager.Instance.GetMainActorView())
@@ -494,16 +494,16 @@ public class LegionNetwork
         NeoTopModel.GetSingleton().ShowSelfInfo = false;
         bool need2CacheWnd = true;
         // 如军团界面被打开，会阻挡住查看信息面板，关掉军团面板
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
         {
             // hasWndUI was checked just above, so the window is assumed to be found here.
-            WndBase lw = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.LegionWindow);
+            WndBase lw = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eLegionDetail);
             // The guild window is hidden only when it is actually showing. In that case the
             // current window is not cached, because the guild window would otherwise cover the
             // info panel.
             if (lw.gameObject.activeSelf)
             {
-                UIManager.GetInstance().HideWndUI(EnWndID.LegionWindow);
+                UIManager.GetInstance().HideWndUI(EnWndID.eLegionDetail);
                 need2CacheWnd = false;
             }
            
@@ -519,15 +519,15 @@ public class LegionNetwork
             {
                 UIFrameMgr.GetInstance().ReturnUIFromFrame();
             }
-            if (frontWnId == EnWndID.HomeWindow)
+            if (frontWnId == EnWndID.eLegionMain)
             {
                 UILogicMgr.GetInstance().SetCurWnId(frontWnId);
             }
 
-            WndBase rW = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.RevengeRecordWindow);
+            WndBase rW = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eLegionRevengeRecord);
             if (rW != null && rW.gameObject.activeSelf)//复仇记录界面是否打开
             {
-                UIManager.GetInstance().HideWndUI(EnWndID.RevengeRecordWindow);
+                UIManager.GetInstance().HideWndUI(EnWndID.eLegionRevengeRecord);
             }
         }
 
@@ -535,14 +535,14 @@ public class LegionNetwork
         if (UIManager.GetInstance().HasUIActiveSelf)
         {
             UIFrameMgr.GetInstance().ReturnUIFromFrame();
-            WndBase uiBaseTemp = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.GuildShopWindow);
+            WndBase uiBaseTemp = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eMallLegion);
             if (uiBaseTemp != null && uiBaseTemp.gameObject.activeSelf)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.Feats_BG, true);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eLegionFeats, true);
             }
             else
             {
-                UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.Feats_BG);
+                UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eLegionFeats);
             }
 
 
@@ -550,7 +550,7 @@ public class LegionNetwork
         else//没有打开主城
         {
             UIFrameMgr.GetInstance().ReturnUIFromFrame();
-            UIManager.GetInstance().ShowWndUI(EnWndID.Feats_BG, true);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eLegionFeats, true);
         }
 
         return true;
@@ -572,10 +572,10 @@ public class LegionNetwork
         }
 
         // These notices go out whether or not the windows exist.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_LegionEvent);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionTreasurePanel, EnWndMsgID.LegionMemberPanel_Notice_LegionEvent, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_UPDATE_EVENT_LOG);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionTreasure, EnWndMsgID.LEGION_TREASURE_RECORD_REFRESH, null);
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionFightWindow, EnWndMsgID.LegionWindow_Notice_LegionEvent);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFinalBattle, EnWndMsgID.MSG_LEGION_UPDATE_EVENT_LOG);
 
         return true;
     }
@@ -592,8 +592,8 @@ public class LegionNetwork
             fightprop.m_iLegionSkillLv = (int)responseUpgradeLegionSkill.skill_level;
         }
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.GuildSkillWindow, EnWndMsgID.LegionSkill_Notice_Message);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.GuildSkillWindow, EnWndMsgID.LegionSkill_Notice_SkillLevel);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionSkill, EnWndMsgID.LegionSkill_Notice_Message);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionSkill, EnWndMsgID.LegionSkill_Notice_SkillLevel);
         return true;
     }
 
@@ -609,7 +609,7 @@ public class LegionNetwork
     {
         AddTreasureClientCmd rsp = (AddTreasureClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(AddTreasureClientCmd));
         LegionMgr.Instance.AddTreasureData(rsp.treasure);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionTreasurePanel, EnWndMsgID.LegionTreasurePanel_Notice);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionTreasure, EnWndMsgID.LEGION_TREASURE_STORAGE_REFRESH);
         return true;
     }
 
@@ -617,7 +617,7 @@ public class LegionNetwork
     {
         DelTreasureClientCmd rsp = (DelTreasureClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(DelTreasureClientCmd));
         LegionMgr.Instance.DelTreasure(rsp.thisid);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionTreasurePanel, EnWndMsgID.LegionTreasurePanel_Notice);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionTreasure, EnWndMsgID.LEGION_TREASURE_STORAGE_REFRESH);
         return true;
     }
 
@@ -631,9 +631,9 @@ public class LegionNetwork
         fightprop.m_iLegionContribution = (int)rsp.contrib;
         EventsMgr.GetInstance().TriigerEvent(GameEventType.UPDATE_LEGION_CONTRIBUTE, (int)rsp.contrib);
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.ExcludePanel))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionExclude))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.ExcludePanel, EnWndMsgID.NeoTop_Notice_CommonAttr);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionExclude, EnWndMsgID.NeoTop_Notice_CommonAttr);
         }
 
         return true;
@@ -648,9 +648,9 @@ public class LegionNetwork
     {
         RspPlayerRankGuildClientCmd rsp = (RspPlayerRankGuildClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RspPlayerRankGuildClientCmd));
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionRankWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFight))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionRankWindow, EnWndMsgID.LegionRankWindow_MemberRankNotice, rsp.data);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFight, EnWndMsgID.WND_MSG_LEGION_FIGHT_MEMBERLIST, rsp.data);
         }
 
         return true;
@@ -668,9 +668,9 @@ public class LegionNetwork
         // it opens later.
         LegionMgr.Instance.tmpFinalBattleData = rsp;
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionFightWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFinalBattle))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionFightWindow, EnWndMsgID.LegionFightWindow_Notice_FighterTeamInfo, rsp);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFinalBattle, EnWndMsgID.WND_MSG_LEGIONFIGHT_TARGET, rsp);
         }
 
         return true;
@@ -702,9 +702,9 @@ public class LegionNetwork
 
         LegionMgr.Instance.UpdateReadyState(rsp);
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionFightWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFinalBattle))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionFightWindow, EnWndMsgID.LegionFightWindow_Notice_GetSign);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFinalBattle, EnWndMsgID.WND_MSG_LEGIONFIGHT_SETSTATE);
         }
 
         return true;
@@ -719,9 +719,9 @@ public class LegionNetwork
     private bool onResponseGuildFightResult(Message message)
     {
         RspGuildWarResultCmd rsp = (RspGuildWarResultCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RspGuildWarResultCmd));
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionFightWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFinalBattle))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionFightWindow, EnWndMsgID.LegionFightWindow_Notice_Result, rsp.succ);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFinalBattle, EnWndMsgID.WND_MSG_FINAL_LEGIONWAR_OVER, rsp.succ);
         }
 
         return true;
@@ -736,9 +736,9 @@ public class LegionNetwork
     {
         RspNotifyMatchFailCmd rsp = (RspNotifyMatchFailCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RspNotifyMatchFailCmd));
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionFightWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFinalBattle))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionFightWindow, EnWndMsgID.LegionFightWindow_Notice_NoEnemy, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFinalBattle, EnWndMsgID.WND_MSG_LEGIONWAR_READY_FAILURED, null);
         }
 
         return true;
@@ -755,9 +755,9 @@ public class LegionNetwork
 
         LegionMgr.Instance.UpdateLegionGuildGroup(rsp);
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionFightWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFinalBattle))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionFightWindow, EnWndMsgID.LegionFightWindow_Notice_Ranking, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFinalBattle, EnWndMsgID.WND_MSG_LEGIONFIGHT_FINALLIST, null);
         }
 
         return true;

@@ -211,7 +211,7 @@ public class LegionResFightLevel : MonoBehaviour
         {
             bInGiveUp = false;
             lb_giveupTime.gameObject.SetActive(false);
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_LEGION_MAIN, true, false, false);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eLegionMain, true, false, false);
         }
     }
 
@@ -243,6 +243,6 @@ public class LegionResFightLevel : MonoBehaviour
         // cachedLevel must be set before the detail window opens, because its OnInitUIData reads
         // it.
         LegionResFightMgr.GetSingleton().cachedLevel = level;
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_RESOURCE_FIGHT_DETAIL, true, false, false);        
+        UIManager.GetInstance().ShowWndUI(EnWndID.eLegionResFightDetail, true, false, false);        
     }
 }

@@ -101,7 +101,7 @@ public class LegionResFightMap : MapUI
             }
             else
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_ID_LEGION_RES_FIGHT, true);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eLegionResFight, true);
             }
             // The target level must belong to a map area, because the lookup result is
             // dereferenced. The area is cached so btn_goTarget can jump straight to it.

@@ -208,7 +208,7 @@ public class LevelDetail : WndBase
         GlobalRuntimeDataMgr.GetInstance().GetMainCamera().enabled = true;
         UIManager.GetInstance().ShowHudText();
         UIManager.GetInstance().ShowControlUI();
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_ID_MAINCITY, true);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eMainCity_Main, true);
     }
 
 	void OnDestroy()
@@ -585,7 +585,7 @@ public class LevelDetail : WndBase
 
     private void OnClickHelpBtn(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.WND_ID_CARDHUPEILANG_VANISH);
+        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eCardVanish);
     }
 
     private void RefreshEntreTimes(int levelId)
@@ -1280,7 +1280,7 @@ public class LevelDetail : WndBase
 		// Clearing the flag after sending keeps a later ticket-only sweep from carrying the
 		// previous diamond amount.
 		bNeedBuyDiamond = false;
-		UIManager.GetInstance().HideWndUI(EnWndID.WND_ID_HELPBUYTIANGUANGEST, false);
+		UIManager.GetInstance().HideWndUI(EnWndID.eHelpBuyTianGuan, false);
         //发送请求后不可点击
         DisableWhenNotReceiveResult();
 	}
@@ -1304,7 +1304,7 @@ public class LevelDetail : WndBase
 
     public override void OnCloseUI()
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_WORLDMAP_LEVEL_INFO, (EnWndMsgID)EnLevelUIMsgId.EN_LevelMsgId_LevelInfo, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLevelDetail, (EnWndMsgID)EnLevelUIMsgId.EN_LevelMsgId_LevelInfo, null);
         GlobalRuntimeDataMgr.GetInstance().ResetAutoFightLevel();
         // Clearing bInit makes the next OnInitUIData run InitLevel again.
         bInit = false;

@@ -133,7 +133,7 @@ class LoadingUI : WndBase
 		if(eMsgID == EnWndMsgID.WND_MSG_SCENE_NAME_CHANGED)
 		{
 			// Any scene name change hides this window. false is returned for every message.
-			UIManager.GetInstance().HideWndUI(EnWndID.UI_Loading, false);
+			UIManager.GetInstance().HideWndUI(EnWndID.eLoading_Main, false);
 		}
 		return false;
 	}

@@ -121,7 +121,7 @@ public class LotteryMgr : BaseLogic
         {
             yield return new WaitForSeconds(0.1f);
         }
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_ROOLET, true, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eWitch_LuckJoy, true, false);
                          
     }
 
@@ -225,14 +225,14 @@ public class LotteryMgr : BaseLogic
         if (updateUI && update)
         {
             Debug.LogError("updateUI " + updateUI);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAINMENU, EnWndMsgID.WND_MSG_MINIMENU_ROOLET_TAB);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MINIMENU_ROOLET_TAB);
             UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
         }
 
     }
     public override void UpdatePrompt()
     {
-        this.UpdatePromptByWndID(EnWndID.WND_ROOLET,false);
+        this.UpdatePromptByWndID(EnWndID.eWitch_LuckJoy,false);
     }
 
     int GetLotteryPromptValue()

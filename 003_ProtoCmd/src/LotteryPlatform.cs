@@ -331,7 +331,7 @@ public class LotteryPlatform : WndBase
     private void OnRefuseClickOnOtherButton(GameObject go)
     {
 
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_ROOLET,true);
+        UIManager.GetInstance().HideWndUI(EnWndID.eWitch_LuckJoy,true);
     }
 
 
@@ -347,7 +347,7 @@ public class LotteryPlatform : WndBase
         switch (eMsgID)
         {
             case EnWndMsgID.WND_MSG_SYSTEM_CONTINUEATTRIBUTESCOMPLETECHIEVE:
-                UIManager.GetInstance().HideWndUI(EnWndID.WND_ROOLET,true);
+                UIManager.GetInstance().HideWndUI(EnWndID.eWitch_LuckJoy,true);
                 break;
         }
         return true;

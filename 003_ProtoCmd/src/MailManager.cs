@@ -29,7 +29,7 @@ class MailManager : BaseLogic
 	public override void UpdatePrompt()
 	{
 		// Passes false, so this path only recomputes the prompt and never notifies any window.
-		UpdatePromptByWndID(EnWndID.UIBattleCarrierWnd, false);
+		UpdatePromptByWndID(EnWndID.eMainCity_Mail, false);
 	}
 	
 	public override void UpdatePromptByWndID(EnWndID wId, bool updateUI = false)
@@ -38,7 +38,7 @@ class MailManager : BaseLogic
 		
 		if(updateUI && bShowPrompt)
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.BattleCarrierWnd, EnWndMsgID.WND_MSG_BATTLECARRIER_SHOWPROMPTTIP, null);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Mail, EnWndMsgID.WND_MSG_BATTLECARRIER_SHOWPROMPTTIP, null);
 			UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
 		}
 	}

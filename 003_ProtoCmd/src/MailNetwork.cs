@@ -53,7 +53,7 @@ class MailNetwork
 		// Remove is a no-op for an unknown id, so a repeated delete reply leaves the list
 		// unchanged.
 		MailManager.GetInstance().MailList.Remove(deleteMail.mailid);
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIBattleCarrierWnd, EnWndMsgID.WND_MSG_BATTLECARRIER_DELETE_SUCCESS, deleteMail.mailid);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Mail, EnWndMsgID.WND_MSG_BATTLECARRIER_DELETE_SUCCESS, deleteMail.mailid);
 		EventsMgr.GetInstance().TriigerEvent(ConstInGame.MAIL_OPERATE_OVER,deleteMail.mailid);
 		return true;
 	}
@@ -75,7 +75,7 @@ class MailNetwork
 			MailManager.GetInstance().MailList.Add(updateMail.data.mailid, updateMail.data);
 		}
 		// MailList is already updated, so a window rebuilding from it sees the new data.
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIBattleCarrierWnd, EnWndMsgID.WND_MSG_BATTLECARRIER_UPDATE_MAIL, updateMail);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Mail, EnWndMsgID.WND_MSG_BATTLECARRIER_UPDATE_MAIL, updateMail);
 		EventsMgr.GetInstance().TriigerEvent(ConstInGame.UPDATE_MAIL_ITEM, updateMail.data.mailid);
 		return true;
 	}
@@ -90,7 +90,7 @@ class MailNetwork
 
 		// This reply leaves MailList untouched. The MAIL_OPERATE_OVER event carries the result
 		// code here, whereas delete passes the mail id.
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIBattleCarrierWnd, EnWndMsgID.WND_MSG_BATTLECARRIER_PICKUP_ATTACHDATA_SUCCESS, mailResultData);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Mail, EnWndMsgID.WND_MSG_BATTLECARRIER_PICKUP_ATTACHDATA_SUCCESS, mailResultData);
 		EventsMgr.GetInstance().TriigerEvent(ConstInGame.MAIL_OPERATE_OVER,mailResultData.ret);
 
 		return true;
@@ -111,7 +111,7 @@ class MailNetwork
 			MailManager.GetInstance().MailList.Add(item.mailid,item);
 		}
 		
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIBattleCarrierWnd, EnWndMsgID.WND_MSG_BATTLECARRIER_REFRESH_MAILDATA, mailListData);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Mail, EnWndMsgID.WND_MSG_BATTLECARRIER_REFRESH_MAILDATA, mailListData);
 		EventsMgr.GetInstance().TriigerEvent(ConstInGame.UPDATE_MAIL_LIST, null);
 
 		return true;

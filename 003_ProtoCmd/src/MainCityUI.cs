@@ -177,9 +177,9 @@ public class MainCityUI : WndBase
 	private void SetPowerupEffect()
 	{
 		// 寻找节点
-		if (null == powerUpBtnScript && m_dicBtns.ContainsKey(EnWndID.PowerUpWnd))
+		if (null == powerUpBtnScript && m_dicBtns.ContainsKey(EnWndID.ePowerHelp))
 		{
-			powerUpBtnScript = m_dicBtns[EnWndID.PowerUpWnd];
+			powerUpBtnScript = m_dicBtns[EnWndID.ePowerHelp];
 		}
 
 		// 设置特效
@@ -199,9 +199,9 @@ public class MainCityUI : WndBase
 	private void SetPayEffect()
 	{
 		// 寻找节点
-		if (null == payBtnScript && m_dicBtns.ContainsKey(EnWndID.PayWnd))
+		if (null == payBtnScript && m_dicBtns.ContainsKey(EnWndID.ePay))
 		{
-			payBtnScript = m_dicBtns[EnWndID.PayWnd];
+			payBtnScript = m_dicBtns[EnWndID.ePay];
 		}
 		
 		// 设置特效
@@ -630,7 +630,7 @@ public class MainCityUI : WndBase
 			UICommonData vUiCommonData = DictMgr.GetInstance().m_dicUICommonData[(int)vBtn.mWid];
 
 			// 跳过功能开启预告按钮
-			if (vBtn.mWid == EnWndID.FunctionOpen)
+			if (vBtn.mWid == EnWndID.eFunctionOpen)
 			{
 				continue;
 			}
@@ -645,59 +645,59 @@ public class MainCityUI : WndBase
 
     void UpdateIconPrompt()
     {
-        setPrompt(EnWndID.BagWnd);
-        setPrompt(EnWndID.HangUpWnd);
-        setPrompt(EnWndID.UI_ItemUseWnd);
+        setPrompt(EnWndID.eBag_Main);
+        setPrompt(EnWndID.eHangUp);
+        setPrompt(EnWndID.eItemUse);
         //转盘活动
-        setPrompt(EnWndID.LotteryWnd);
+        setPrompt(EnWndID.eWitch_LuckJoy);
         //婚礼系统
-        setPrompt(EnWndID.WeddingWnd);
+        setPrompt(EnWndID.eWedding);
         //时装提示
-        setPrompt(EnWndID.FashionWnd);
+        setPrompt(EnWndID.eFashion);
         //翅膀提示
-        setPrompt(EnWndID.WingWnd);
-        setPrompt(EnWndID.LotteryWnd);
+        setPrompt(EnWndID.eVipWing);
+        setPrompt(EnWndID.eWitch_LuckJoy);
         //好友
-        setPrompt(EnWndID.FriendWnd);
-        setPrompt(EnWndID.StrengthenWnd);
+        setPrompt(EnWndID.eFriend_Main);
+        setPrompt(EnWndID.eGear);
 
         //战阵更新提示
-        setPrompt(EnWndID.LegionShopWnd);
-        setPrompt(EnWndID.SignInWnd);
-        setPrompt(EnWndID.UI_ItemUseWnd);
+        setPrompt(EnWndID.eMallLegion);
+        setPrompt(EnWndID.eGift_Sign);
+        setPrompt(EnWndID.eItemUse);
         //战阵情况下  更新按钮
         if(LegionMgr.Instance.HasLegion)
             updateLegionPrompt();
         
         //领取体力奖励提示
-        setPrompt(EnWndID.PromBonusWnd);
+        setPrompt(EnWndID.ePromBonus);
         //小喇叭全局提示
-        setPrompt(EnWndID.TrumpetWnd);
+        setPrompt(EnWndID.eTrumpet);
         //充值系统提示
-        setPrompt(EnWndID.PayWnd);
+        setPrompt(EnWndID.ePay);
         //开服活动
-        setPrompt(EnWndID.VipPrivelegeWnd);
+        setPrompt(EnWndID.eVipPrivilege);
         //比武活动
-        setPrompt(EnWndID.BattleArenaTitleWnd);
+        setPrompt(EnWndID.eBattleArenaTitle);
         //组队副本活动
-        setPrompt(EnWndID.TeamFBWnd);
+        setPrompt(EnWndID.eTeamMain);
         //开服活动提醒
-        setPrompt(EnWndID.ServerFestivalActivityWnd);
+        setPrompt(EnWndID.eGift_Statement);
         //世界/
-        setPrompt(EnWndID.WorldBossUIWnd);
-        setPrompt(EnWndID.EveryDayLogo,true);//每日活动提示开启
-        setPrompt(EnWndID.UI_OpenActTipsUI,true);// 预热活动开启
+        setPrompt(EnWndID.eMagic_WorldBoss);
+        setPrompt(EnWndID.eTask_EveryDay,true);//每日活动提示开启
+        setPrompt(EnWndID.eOpenActTips,true);// 预热活动开启
                      
         
-        setPrompt(EnWndID.HalidayActivityWnd);
+        setPrompt(EnWndID.eHolidayActivity);
 
-        setPrompt(EnWndID.WizardTrialFBUIWnd);
+        setPrompt(EnWndID.eWizardTrial);
 
         //精英战
-        setPrompt(EnWndID.FragmentPowerUIWnd);
+        setPrompt(EnWndID.eFragmentPower);
 
         //主界面体验任务红点
-        bool bShowPrompt = PromptMgr.Instance.GetUIPrompt(EnWndID.NoviceWelfareWnd);
+        bool bShowPrompt = PromptMgr.Instance.GetUIPrompt(EnWndID.eNoviceWelfare);
         if (bShowPrompt)
         {            
             // Tip 22 is shown only if it is not already listed, so repeated refreshes do not stack
@@ -710,7 +710,7 @@ public class MainCityUI : WndBase
         else
         {
             //关闭
-            hideTipsBtn(EnWndID.NoviceWelfareWnd);
+            hideTipsBtn(EnWndID.eNoviceWelfare);
         }
 		// 更新是否显示右方侧边提示点
 		CheckTogglePromptVisiable();
@@ -740,7 +740,7 @@ public class MainCityUI : WndBase
 		}
 		// Lit if any legion sub-prompt is set; the chain stops at the first one found. LegionWnd
 		// must be in m_dicBtns.
-		m_dicBtns[EnWndID.LegionWnd].SetPrompt(bShowPrompt);
+		m_dicBtns[EnWndID.eLegionMsg].SetPrompt(bShowPrompt);
 	}
 	
 	void setPrompt(EnWndID enId)
@@ -757,15 +757,15 @@ public class MainCityUI : WndBase
 		PromptMgr PtMgr = PromptMgr.Instance;
 		bool ifCanDo = PtMgr.GetMainUIPrompt(enId);
 		// The legion dot also lights for the military rank, Indiegogo and final battle prompts.
-		if (enId == EnWndID.LegionWnd && !ifCanDo)
+		if (enId == EnWndID.eLegionMsg && !ifCanDo)
 		{
-			ifCanDo = PtMgr.GetMainUIPrompt(EnWndID.MilitaryRankWnd);
+			ifCanDo = PtMgr.GetMainUIPrompt(EnWndID.eMilitaryRank);
 			if (!ifCanDo)
 			{
-				ifCanDo = PtMgr.GetMainUIPrompt(EnWndID.IndiegogoWnd);
+				ifCanDo = PtMgr.GetMainUIPrompt(EnWndID.eIndiegogo);
 				if (!ifCanDo)
 				{
-					ifCanDo = PtMgr.GetMainUIPrompt(EnWndID.FinalBattleWnd);
+					ifCanDo = PtMgr.GetMainUIPrompt(EnWndID.eLegionFinalBattle);
 				}
 			}
 		}
@@ -783,7 +783,7 @@ public class MainCityUI : WndBase
     /// </summary>
     private void UpdateNextOpenFuncIcon()
     {
-        if (m_dicBtns == null || !m_dicBtns.ContainsKey(EnWndID.FunctionOpen))
+        if (m_dicBtns == null || !m_dicBtns.ContainsKey(EnWndID.eFunctionOpen))
             return;
         EnWndID iWindTemp = BeginnerGuideMgr.GetInstance().GetNextOpenFunction();
         UICommonData vUiCommonData = null;
@@ -791,7 +791,7 @@ public class MainCityUI : WndBase
         {
             vUiCommonData = DictMgr.GetInstance().m_dicUICommonData[(int)iWindTemp];
         }
-        MainUIBtn vBtn = m_dicBtns[EnWndID.FunctionOpen];
+        MainUIBtn vBtn = m_dicBtns[EnWndID.eFunctionOpen];
         // Hidden when the next function is not in the table or is not flagged for preview.
         if (vUiCommonData != null && vUiCommonData.m_bNeedShowInFunctionOpen)
         {
@@ -848,15 +848,15 @@ public class MainCityUI : WndBase
     }
 	private void onClickShowBonusActivity(GameObject go)
 	{
-		UIManager.GetInstance().ShowWndUI(EnWndID.BonusActivityWnd);
+		UIManager.GetInstance().ShowWndUI(EnWndID.eBonus);
 	}
 
 	private void OnOpenSettingClick(GameObject go)
 	{
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_MAIN_BUTTON");
 
-		UIManager.GetInstance().ShowWndUI(EnWndID.Sys_SetUpUI);
-		UIManager.GetInstance().AfterShowWndUI(EnWndID.Sys_SetUpUI);
+		UIManager.GetInstance().ShowWndUI(EnWndID.eSettings);
+		UIManager.GetInstance().AfterShowWndUI(EnWndID.eSettings);
 	}
 
 	void onClickShowExpTips(GameObject go)
@@ -892,13 +892,13 @@ public class MainCityUI : WndBase
 	{
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_MAIN_BUTTON");
 		NeoTopModel.GetSingleton().ShowSelfInfo = true;//查看个人信息
-		UIManager.GetInstance().ShowWndUI(EnWndID.SnsNeoTopUi);
+		UIManager.GetInstance().ShowWndUI(EnWndID.eCheckInfo);
 	}
 
 	void onClickEnterRanking(GameObject go)
 	{
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_MAIN_BUTTON");
-		UIManager.GetInstance().ShowWndUI(EnWndID.RankingWnd);
+		UIManager.GetInstance().ShowWndUI(EnWndID.eTop_Power);
 	}
 
 	void onClickAddTili(GameObject go)
@@ -943,7 +943,7 @@ public class MainCityUI : WndBase
 	private void OnMainUIBtnClick(GameObject go)
 	{
 		// The PayWnd button must exist in m_dicBtns, or this indexer throws on every button click.
-		if (go == m_dicBtns[EnWndID.PayWnd].gameObject)
+		if (go == m_dicBtns[EnWndID.ePay].gameObject)
 		{
 			PayMgr.GetInstance().bShowPayEffectInMaincity = false;
 		}
@@ -959,7 +959,7 @@ public class MainCityUI : WndBase
 		{
 			UICommonData vUiData = DictMgr.GetInstance().m_dicUICommonData[(int)vBtn.mWid];
 			EnWndID vActWndId = vUiData.m_lstActWndId[vBtn.m_iOpenActIndex];
-			if (vActWndId != EnWndID.ID_NULL)
+			if (vActWndId != EnWndID.eGameUI_None)
 			{
 				WndBase vRet = UIManager.GetInstance().ShowWndUI(vActWndId);
 				if (vRet != null)
@@ -973,21 +973,21 @@ public class MainCityUI : WndBase
 		EnWndID vWndId = UIFrameMgr.GetInstance().GetPriorOpenWID(vBtn.mWid);
 		vWndId = UIFrameMgr.GetInstance().GetCanOpenWID(vWndId);
 		// 副本特殊处理
-		if (vWndId == EnWndID.FBField)
+		if (vWndId == EnWndID.eFBField)
 		{
 			moveToFBDoor();
 			return;
 		}
 		
 		// 大世界特殊处理
-		if (vWndId == EnWndID.BigWorldWnd)
+		if (vWndId == EnWndID.eBigWorld)
 		{
 			moveToBigWorldDoor();
 			return;
 		}
 		
 		// 战阵特殊处理
-		if (vWndId == EnWndID.LegionWnd && LegionMgr.Instance.HasLegion)
+		if (vWndId == EnWndID.eLegionMsg && LegionMgr.Instance.HasLegion)
 		{
 			moveToLegionDoor();
 			return;
@@ -1095,8 +1095,8 @@ public class MainCityUI : WndBase
 		// -1 means no NPC has been recorded by OnShowNpcDialog.
 		if(CurNpcId != -1)
 		{
-			UIManager.GetInstance().ShowWndUI(EnWndID.NPCTALK_UI);
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.NPCTALK_UI, EnWndMsgID.WND_MSG_NPC_TALK_OPEN, CurNpcId);
+			UIManager.GetInstance().ShowWndUI(EnWndID.eNpc_Dialog);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eNpc_Dialog, EnWndMsgID.eOnShowChatDialog, CurNpcId);
 		}
 		
 	}
@@ -1297,7 +1297,7 @@ public class MainCityUI : WndBase
 		if (TaskDataMgr.Instance.mDataList.Count == 0)
 		{
 			// 特殊处理副本
-			OnMainUIBtnClick(m_dicBtns[EnWndID.FBField].gameObject);
+			OnMainUIBtnClick(m_dicBtns[EnWndID.eFBField].gameObject);
 		}
 		
 		QuestData vCurTask = TaskDataMgr.Instance.GetMainData();
@@ -1311,7 +1311,7 @@ public class MainCityUI : WndBase
         // dungeon at easy difficulty instead of walking to an NPC.
         if (vCurTask.@base.quest_id == 10030 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPTED)//学习技能
         {
-            OnMainUIBtnClick(m_dicBtns[EnWndID.HangUpWnd].gameObject);
+            OnMainUIBtnClick(m_dicBtns[EnWndID.eHangUp].gameObject);
             return;
         }
         if (vCurTask.@base.quest_id == 10050 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPTED)//穿装备
@@ -1360,7 +1360,7 @@ public class MainCityUI : WndBase
 		if (curTask != null)
 		{
 			// Navigation does nothing while the branch quest window is open.
-			if (UIManager.GetInstance().hasWndUI(EnWndID.BranchTaskWnd))
+			if (UIManager.GetInstance().hasWndUI(EnWndID.eTask_Branch))
             {
                 return;
             }
@@ -1407,10 +1407,10 @@ public class MainCityUI : WndBase
 		if (NpcMgr.Instance.npcMark.isInNpc
 			&& NpcMgr.Instance.npcMark.npcId == NpcMgr.Instance.NpcId)
 		{
-			UIManager.GetInstance().HideWndUI(EnWndID.NpcDialog);
-			UIManager.GetInstance().ShowWndUI(EnWndID.NPCTALK_UI);
+			UIManager.GetInstance().HideWndUI(EnWndID.eNpc_Dialog);
+			UIManager.GetInstance().ShowWndUI(EnWndID.eNpc_Dialog);
 			UIManager.GetInstance().SendMsgToWndUI(
-				EnWndID.NPCTALK_UI, EnWndMsgID.WND_MSG_NPC_TALK_MOVE, curTask.@base.quest_id);
+				EnWndID.eNpc_Dialog, EnWndMsgID.eOnShowTaskDialog, curTask.@base.quest_id);
 			
 			return;
 		}
@@ -1443,7 +1443,7 @@ public class MainCityUI : WndBase
 			}
 		}
         // No NPC position matched, so the dungeon button's click handling runs instead.
-        OnMainUIBtnClick(m_dicBtns[EnWndID.FBField].gameObject);
+        OnMainUIBtnClick(m_dicBtns[EnWndID.eFBField].gameObject);
 	}
 	
 	private void OnClickShowLevelSelect(GameObject go)
@@ -1466,7 +1466,7 @@ public class MainCityUI : WndBase
 			}
             else
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.FBField);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eFBField);
             }
 		}
 	}
@@ -1570,7 +1570,7 @@ public class MainCityUI : WndBase
     }
     private void TestChapter()
     {
-        UIManager.GetInstance().ShowWndUI(EnWndID.BranchTaskWnd);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eTask_Branch);
     }
     private void OnClickSendChatMessage(GameObject go)
     {
@@ -1682,7 +1682,7 @@ public class MainCityUI : WndBase
     private void onClickChatMsgObj(GameObject go)
     {
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_MAIN_BUTTON");
-        UIManager.GetInstance().ShowWndUI(EnWndID.UI_ChatMain);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eChat_Main);
 
     }
     private void AddItem(ProtoCmd.ChatType_Client channel, string msg, string name, uint id = 0, bool isRecruit = false)

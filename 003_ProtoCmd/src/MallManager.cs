@@ -160,7 +160,7 @@ public class MallManager : BaseLogic
 
         if (updateUI && bPromptChange)
         {
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAINPANEL, EnWndMsgID.WND_M_CHANGENORMALMENUPROMPT);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT);
             UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
         }
     }
@@ -332,14 +332,14 @@ public class MallManager : BaseLogic
                 break;
             }
         }
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_EXTERSHOP))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eActivityMall))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_EXTERSHOP, EnWndMsgID.WND_M_REFRESHMALLDATA, info.type);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eActivityMall, EnWndMsgID.WND_MSG_SHOP_REFRESH, info.type);
         }
 
-        if (UIManager.GetInstance().IsVisable(EnWndID.WND_SHOP))
+        if (UIManager.GetInstance().IsVisable(EnWndID.eMall_Main))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SHOP, EnWndMsgID.WND_M_REFRESHMALLDATA, info.type);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMall_Main, EnWndMsgID.WND_MSG_SHOP_REFRESH, info.type);
         }
     }
     /// <summary>
@@ -635,13 +635,13 @@ public class MallManager : BaseLogic
                 break;
 
         }
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_EXTERSHOP))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eActivityMall))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_EXTERSHOP, EnWndMsgID.WND_M_REFRESHUI, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eActivityMall, EnWndMsgID.WND_MSG_SHOP_ITEMSREFRESH, null);
         }
-        if (UIManager.GetInstance().IsVisable(EnWndID.WND_SHOP))
+        if (UIManager.GetInstance().IsVisable(EnWndID.eMall_Main))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SHOP, EnWndMsgID.WND_M_REFRESHUI, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMall_Main, EnWndMsgID.WND_MSG_SHOP_ITEMSREFRESH, null);
         }
         return true;
     }
@@ -706,14 +706,14 @@ public class MallManager : BaseLogic
         }
         EventsMgr.GetInstance().TriigerEvent("UPDATE_MALL_DATA", null);
         {
-            if (UIManager.GetInstance().hasWndUI(EnWndID.WND_EXTERSHOP))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eActivityMall))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_EXTERSHOP, EnWndMsgID.WND_M_REFRESHMALLDATA, rev.type);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eActivityMall, EnWndMsgID.WND_MSG_SHOP_REFRESH, rev.type);
             }
 
-            if (UIManager.GetInstance().IsVisable(EnWndID.WND_SHOP))
+            if (UIManager.GetInstance().IsVisable(EnWndID.eMall_Main))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SHOP, EnWndMsgID.WND_M_REFRESHMALLDATA, rev.type);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMall_Main, EnWndMsgID.WND_MSG_SHOP_REFRESH, rev.type);
             }
         }
         return true;
@@ -752,13 +752,13 @@ public class MallManager : BaseLogic
             addBuyRecord(rev.buy_record[i]);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_EXTERSHOP))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eActivityMall))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_EXTERSHOP, EnWndMsgID.WND_M_REFRESHUI);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eActivityMall, EnWndMsgID.WND_MSG_SHOP_ITEMSREFRESH);
         }
-        if (UIManager.GetInstance().IsVisable(EnWndID.WND_SHOP))
+        if (UIManager.GetInstance().IsVisable(EnWndID.eMall_Main))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SHOP, EnWndMsgID.WND_M_REFRESHUI);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMall_Main, EnWndMsgID.WND_MSG_SHOP_ITEMSREFRESH);
         }
         return true;
     }
@@ -768,14 +768,14 @@ public class MallManager : BaseLogic
         UpdateMallItemBuyRecordClientCmd rev = (UpdateMallItemBuyRecordClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(UpdateMallItemBuyRecordClientCmd));
         addBuyRecord(rev.buy_record);
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_EXTERSHOP))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eActivityMall))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_EXTERSHOP, EnWndMsgID.WND_M_REFRESHUI);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eActivityMall, EnWndMsgID.WND_MSG_SHOP_ITEMSREFRESH);
         }
 
-        if (UIManager.GetInstance().IsVisable(EnWndID.WND_SHOP))
+        if (UIManager.GetInstance().IsVisable(EnWndID.eMall_Main))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SHOP, EnWndMsgID.WND_M_REFRESHUI);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMall_Main, EnWndMsgID.WND_MSG_SHOP_ITEMSREFRESH);
         }
 
         return true;
@@ -788,13 +788,13 @@ public class MallManager : BaseLogic
         // records arrive.
         cleanBuyRecord();
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_EXTERSHOP))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eActivityMall))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_EXTERSHOP, EnWndMsgID.WND_M_REFRESHUI);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eActivityMall, EnWndMsgID.WND_MSG_SHOP_ITEMSREFRESH);
         }
-        if (UIManager.GetInstance().IsVisable(EnWndID.WND_SHOP))
+        if (UIManager.GetInstance().IsVisable(EnWndID.eMall_Main))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SHOP, EnWndMsgID.WND_M_REFRESHUI);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMall_Main, EnWndMsgID.WND_MSG_SHOP_ITEMSREFRESH);
         }
         return true;
     }

@@ -748,8 +748,8 @@ public class MallUI : WndBase
 		{
 			UIManager.GetInstance().HideHudText();
 			UIManager.GetInstance().HideControlUI();
-			UIManager.GetInstance().HideWndUI(EnWndID.MAINCAMERA_FRONT_UI);
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.FIGHT_UI, EnWndMsgID.MSG_EXIT_MAP);
+			UIManager.GetInstance().HideWndUI(EnWndID.eMainCameraFront);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.MSG_EXIT_MAP);
 		}
 	}
 
@@ -757,16 +757,16 @@ public class MallUI : WndBase
 	{
 		switch (wnId)
 		{
-		case EnWndID.UI_MALL_PANEL_L:
+		case EnWndID.eMallBlackMarket:
 			ToInitMallData(ProtoCmd.MallType.BLACKMARKET);
 			break;
-		case EnWndID.UI_MALL_PANEL_R:
+		case EnWndID.eMallAwake:
 			ToInitMallData(ProtoCmd.MallType.AWAKE);
 			break;
-		case EnWndID.MALL_UI:
+		case EnWndID.eMall_Main:
 			ToInitMallData(ProtoCmd.MallType.SHAREDATTACK);
 			break;
-		case EnWndID.UI_ADVANCE_STORE:
+		case EnWndID.eMallExchange:
 			// When the same window id is opened again, the list built last time is shown again
 			// instead of being rebuilt. m_wndCurId starts at -1, so the first open always builds.
 			if (m_wndCurId != wnId)
@@ -778,7 +778,7 @@ public class MallUI : WndBase
 				m_transItemRoot2.gameObject.SetActive(true);
 			}
 			break;
-		case EnWndID.UI_PARTNER_STORE:
+		case EnWndID.eMall_Arena:
 			if (m_wndCurId != wnId)
 			{
 				ToInitMallData(ProtoCmd.MallType.ARENA_MALL);
@@ -789,13 +789,13 @@ public class MallUI : WndBase
 			BackGround.gameObject.SetActive(true);
 			BackGroundActivity.gameObject.SetActive(false);
 			break;
-		case EnWndID.UI_SKILL_MADE:
+		case EnWndID.eMallDaily:
 			ToInitMallData(ProtoCmd.MallType.DAILY_MALL);
 			break;
-		case EnWndID.UI_WEREWOLF_STORE:
+		case EnWndID.eMallPvP:
 			ToInitMallData(ProtoCmd.MallType.PVP_MALL);
 			break;
-		case EnWndID.UI_CROSSARENA_STORE:
+		case EnWndID.eMallArenaPass:
 			if (m_wndCurId != wnId)
 			{
 				ToInitMallData(ProtoCmd.MallType.ARENA_PASS_MALL);
@@ -806,7 +806,7 @@ public class MallUI : WndBase
 			BackGround.gameObject.SetActive(true);
 			BackGroundActivity.gameObject.SetActive(false);
 			break;
-		case EnWndID.UI_BROTHERMAIL:
+		case EnWndID.eMallBrother:
 		{
 			if (m_wndCurId != wnId)
 			{
@@ -822,7 +822,7 @@ public class MallUI : WndBase
 			BackGroundActivity.gameObject.SetActive(false);
 			break;
 		}
-		case EnWndID.UI_PARTNER_PACK:
+		case EnWndID.eMallPetRank:
 			if (m_wndCurId != wnId)
 			{
 				ToInitMallData(ProtoCmd.MallType.PETRANK_MALL);
@@ -842,7 +842,7 @@ public class MallUI : WndBase
 	{
 		switch (eMsgID)
 		{
-		case EnWndMsgID.MSG_OPENMALLUI:
+		case EnWndMsgID.WND_MSG_SHOP_TABSHOP:
 		{
 			// objParam must be a boxed int, otherwise unboxing throws InvalidCastException.
 			EnWndID obj = (EnWndID)(int)objParam;
@@ -859,10 +859,10 @@ public class MallUI : WndBase
 			m_bRefreshList = true;
 			break;
 		}
-		case EnWndMsgID.MSG_CLOSEMALLUI:
+		case EnWndMsgID.WND_MSG_SHOP_BACK:
 			OnClose();
 			break;
-		case EnWndMsgID.MSG_ON_REFRESH_MALL:
+		case EnWndMsgID.WND_MSG_SHOP_REFRESH:
 		{
 			// objParam must be a boxed uint here.
 			uint num = (uint)objParam;
@@ -878,16 +878,16 @@ public class MallUI : WndBase
 			}
 			break;
 		}
-		case EnWndMsgID.MSG_OPENBLACKMARKETUI:
+		case EnWndMsgID.WND_MSG_MALL_SHOW_TYPE:
 			// The value is parsed from its text, so it must format as an unsigned number,
 			// otherwise a FormatException is thrown.
 			m_iCurStoreType = (ProtoCmd.MallType)uint.Parse(objParam.ToString());
 			mallMgr.RequestOpenMall((int)m_iCurStoreType);
 			break;
-		case EnWndMsgID.MSG_BUY_MALLITEM:
+		case EnWndMsgID.WND_MSG_SHOP_BUYPRODUCT:
 			buyProduct((ItemMall2)objParam);
 			break;
-		case EnWndMsgID.MSG_UPDATE_MALLITEM:
+		case EnWndMsgID.WND_MSG_SHOP_ITEMSREFRESH:
 			updateMallItems();
 			break;
 		}

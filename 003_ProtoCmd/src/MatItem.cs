@@ -46,7 +46,7 @@ public class MatItem : MonoBehaviour
     //////////////////////////////////////////////////////////////////////////
     private void onClickSelMatItem(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.FIGHT_IDOL_PANEL, EnWndMsgID.WND_MSG_FIGHT_IDOL_SELMATINFO, iMatId);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eIdol, EnWndMsgID.WND_MSG_FIGHT_IDOL_SELMATINFO, iMatId);
     }
 
 

@@ -724,14 +724,14 @@ public class MercenaryMgr : BaseLogic
         bool update = UpdatePromptData(wId);
         if (updateUI && update)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN, EnWndMsgID.WND_MSG_WNDMAININCI_PROMPT_CHANGED);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT);
             UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
         }
     }
 
     public override void UpdatePrompt()
     {
-        UpdatePromptByWndID(EnWndID.WND_MERCENARY);
+        UpdatePromptByWndID(EnWndID.eMercenary);
     }
 
     /// <summary>

@@ -50,13 +50,13 @@ public class MercenaryNetwork
         MercenaryMgr mgr = MercenaryMgr.Instance;
         // The data is merged before the windows are notified, so they read the new list.
         mgr.UpdateMercenaryList(rsp.mercenary);
-        if(UIManager.GetInstance().IsVisable(EnWndID.WND_MERCENARY))
+        if(UIManager.GetInstance().IsVisable(EnWndID.eMercenary))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MERCENARY, EnWndMsgID.WND_MSG_MERCENARY_UPDATE);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMercenary, EnWndMsgID.WND_MSG_MERCENARY_UPDATE_MERCENARY);
         }
-        if(UIManager.GetInstance().IsVisable(EnWndID.WND_MERCENARY_ESSENCE))
+        if(UIManager.GetInstance().IsVisable(EnWndID.eMercenaryBag))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MERCENARY_ESSENCE, EnWndMsgID.WND_MSG_MERCENARY_UPDATE);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMercenaryBag, EnWndMsgID.WND_MSG_MERCENARY_UPDATE_MERCENARY);
         }
 
         EventsMgr.GetInstance().TriigerEvent("UPDATE_MERCENARY_DATA", null);
@@ -98,9 +98,9 @@ public class MercenaryNetwork
     {
         ProtoCmd.RspMercenaryUseBindItemClientCmd rsp = (ProtoCmd.RspMercenaryUseBindItemClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspMercenaryUseBindItemClientCmd));
         // This checks that the window exists, not that it is visible, unlike the list sync above.
-        if(UIManager.GetInstance().hasWndUI(EnWndID.WND_MERCENARY))
+        if(UIManager.GetInstance().hasWndUI(EnWndID.eMercenary))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MERCENARY, EnWndMsgID.WND_MSG_MERCENARY_EQUIP,rsp.index);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMercenary, EnWndMsgID.WND_MSG_MERCENARY_UPDATE_PROP,rsp.index);
         }
         return true;
     }
@@ -108,9 +108,9 @@ public class MercenaryNetwork
     bool onResponseUpgradeStage(Message message)
     {
         ProtoCmd.RspMercenaryStepUpClientCmd rsp = (ProtoCmd.RspMercenaryStepUpClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspMercenaryStepUpClientCmd));
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_MERCENARY))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eMercenary))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MERCENARY, EnWndMsgID.WND_MSG_MERCENARY_UPGRADE_STAGE);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMercenary, EnWndMsgID.WND_MSG_MERCENARY_UPGRADE_STAGE);
         }
 
         return true;
@@ -119,9 +119,9 @@ public class MercenaryNetwork
     bool onResponseChangeLife(Message message)
     {
         ProtoCmd.RspMercenaryTranformClientCmd rsp = (ProtoCmd.RspMercenaryTranformClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspMercenaryTranformClientCmd));
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_MERCENARY))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eMercenary))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MERCENARY, EnWndMsgID.WND_MSG_MERCENARY_CHANGE_LIFE);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMercenary, EnWndMsgID.WND_MSG_MERCENARY_CHANGE_LIFE);
         }
         return true;
     }

@@ -82,9 +82,9 @@ public class MercenaryUICommonData{
 	{
 		get
 		{
-			if( UIManager.GetInstance().IsVisable( EnWndID.UIMERCENARY ) )
+			if( UIManager.GetInstance().IsVisable( EnWndID.eMercenary ) )
 			{
-				UIMercenary mercenaru = UIManager.GetInstance().FindWndBaseByEnWndID( EnWndID.UIMERCENARY ) as UIMercenary;
+				UIMercenary mercenaru = UIManager.GetInstance().FindWndBaseByEnWndID( EnWndID.eMercenary ) as UIMercenary;
 				if( mercenaru != null )
 				{
 					return mercenaru.m_uiMercenaryUpgrade.gameObject.activeSelf;
@@ -94,9 +94,9 @@ public class MercenaryUICommonData{
 		}
 		set 
 		{
-			if( UIManager.GetInstance().IsVisable( EnWndID.UIMERCENARY ) )
+			if( UIManager.GetInstance().IsVisable( EnWndID.eMercenary ) )
 			{
-				UIMercenary mercenary = UIManager.GetInstance().FindWndBaseByEnWndID( EnWndID.UIMERCENARY ) as UIMercenary;
+				UIMercenary mercenary = UIManager.GetInstance().FindWndBaseByEnWndID( EnWndID.eMercenary ) as UIMercenary;
 				if( mercenary != null )
 				{
 					mercenary.m_uiMercenaryUpgrade.gameObject.SetActive(value);

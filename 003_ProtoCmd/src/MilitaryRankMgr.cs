@@ -60,7 +60,7 @@ public class MilitaryRankMgr : BaseLogic
     }
     public override void UpdatePrompt()
     {
-        UpdatePromptByWndID(EnWndID.MR_WND, false);
+        UpdatePromptByWndID(EnWndID.eMilitaryRank, false);
     }
 
     /// <summary>
@@ -72,7 +72,7 @@ public class MilitaryRankMgr : BaseLogic
         bool isPromp = UpdatePromptData(wId);
         if (updateUI && isPromp)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.MAP_WND, EnWndMsgID.WM_UPDATE_MARKPOINTPROMPTHOW, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.e3DWorldMap_Main, EnWndMsgID.WM_UPDATE_MARKPOINTPROMPTHOW, null);
             UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
         }
 

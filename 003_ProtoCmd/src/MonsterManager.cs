@@ -480,8 +480,8 @@ public class MonsterManager : MonoBehaviour
             {
                 EventsMgr.GetInstance().TriigerEvent("BOSS_ENTER", view.ThisUID);
             }
-            UIManager.GetInstance().SendMsgToWndUI( EnWndID.WND_UI_MAP_BATTLE, EnWndMsgID.WND_MSG_WT_BOSS, view );
-            UIManager.GetInstance().SendMsgToWndUI( EnWndID.WND_UI_MAP_BATTLE, EnWndMsgID.WND_MSG_WT_SHOWBOSSHPBAR, view.attProp );
+            UIManager.GetInstance().SendMsgToWndUI( EnWndID.eUnderground_Main, EnWndMsgID.WM_UPDATE_BOSS_STATE, view );
+            UIManager.GetInstance().SendMsgToWndUI( EnWndID.eUnderground_Main, EnWndMsgID.WM_INITBOSSFIGHTUISYSTEM, view.attProp );
         }
 
     }
@@ -509,7 +509,7 @@ public class MonsterManager : MonoBehaviour
 
         if ( (view.attProp as MonsterProp).IsBoss() )
         {
-            UIManager.GetInstance().SendMsgToWndUI( EnWndID.WND_UI_MAP_BATTLE, EnWndMsgID.WND_MSG_WT_BOSS, null );
+            UIManager.GetInstance().SendMsgToWndUI( EnWndID.eUnderground_Main, EnWndMsgID.WM_UPDATE_BOSS_STATE, null );
         }
 
         if ( m_mapSceneViewActive.ContainsKey( id ) )
@@ -697,9 +697,9 @@ public class MonsterManager : MonoBehaviour
                 return false;
             }
         }
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_UI_MAP_BATTLE))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eUnderground_Main))
         {
-            UIManager.GetInstance().SendMsgToWndUI( EnWndID.WND_UI_MAP_BATTLE, EnWndMsgID.WND_MSG_WT_ALLMONSTERDEAD, null );
+            UIManager.GetInstance().SendMsgToWndUI( EnWndID.eUnderground_Main, EnWndMsgID.WND_MSG_WT_ALLMONSTERDEAD, null );
         }
 
         return true;
@@ -920,7 +920,7 @@ public class MonsterManager : MonoBehaviour
         if ( IsAllMonsterViewReady() )
         {
             FieldSceneNetwork.GetInstance().SendReadyClient();
-            UIManager.GetInstance().SendMsgToWndUI( EnWndID.WND_LOAD_LEVEL, EnWndMsgID.WND_MSG_WT_MONSTERREADY, null );
+            UIManager.GetInstance().SendMsgToWndUI( EnWndID.eLoading_Main, EnWndMsgID.WND_MSG_WT_MONSTERREADY, null );
 
             if ( !PlayerManager.Instance.GetMainActorView().gameObject.activeSelf )
             {

@@ -127,9 +127,9 @@ public class MythicalAnimalMain : WndBase {
     //初始化选中的守护兽数据，发请求
     private void initSelPetData() {
         // Sent in the order 8, 7, 6, so 6 is the last pet selected.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.MYTHICALANIMLA, EnWndMsgID.MSG_MYTHICAL_FIGHT_PET, 8);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.MYTHICALANIMLA, EnWndMsgID.MSG_MYTHICAL_FIGHT_PET, 7);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.MYTHICALANIMLA, EnWndMsgID.MSG_MYTHICAL_FIGHT_PET, 6);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_MythicalAnimal, EnWndMsgID.MSG_MYTHICAL_FIGHT_PET, 8);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_MythicalAnimal, EnWndMsgID.MSG_MYTHICAL_FIGHT_PET, 7);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_MythicalAnimal, EnWndMsgID.MSG_MYTHICAL_FIGHT_PET, 6);
     }
     
      // Update is called once per frame
@@ -153,12 +153,12 @@ public class MythicalAnimalMain : WndBase {
     #region 事件响应
 	private void onClickGoToQuaUpUI(GameObject go) {
         AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.MYTHICALANIMLA, EnWndMsgID.MSG_MYTHICAL_GO_TO_QUA_UP_WNDOW, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_MythicalAnimal, EnWndMsgID.MSG_MYTHICAL_GO_TO_QUA_UP_WNDOW, null);
     }
 
 	private void onClickGoToLevUpUI(GameObject go) {
         AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.MYTHICALANIMLA, EnWndMsgID.MSG_MYTHICAL_GO_TO_LEV_UP_WNDOW, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_MythicalAnimal, EnWndMsgID.MSG_MYTHICAL_GO_TO_LEV_UP_WNDOW, null);
     }
 
 	private void onClickReturnMainSelUI(GameObject go) {
@@ -468,7 +468,7 @@ public class MythicalAnimalMain : WndBase {
 
         // Selecting the pet here also runs the fight-pet handler, which redraws the panel for this
         // id.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.MYTHICALANIMLA, EnWndMsgID.MSG_MYTHICAL_FIGHT_PET, (int)data.id);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_MythicalAnimal, EnWndMsgID.MSG_MYTHICAL_FIGHT_PET, (int)data.id);
     }
     #endregion
 
@@ -890,7 +890,7 @@ public class MythicalAnimalMain : WndBase {
     {
         base.OnInitUIData();       
         
-		if (myID == EnWndID.MYTHICALANIMLA) {
+		if (myID == EnWndID.eSpriter_MythicalAnimal) {
 			initSpriter();
 			resetAllWindowState();
 			setSelPetWindowState(true);

@@ -100,7 +100,7 @@ public class NeoItemTips : MonoBehaviour, ITips
 
     private void SetupPath()
     {
-        if (!ItemGuideManager.GetData().ContainsKey(m_baseId) || UIManager.GetInstance().IsVisable(EnWndID.WND_ITEM_GUIDE))
+        if (!ItemGuideManager.GetData().ContainsKey(m_baseId) || UIManager.GetInstance().IsVisable(EnWndID.eItemGuide))
         {
             m_buttonPath.SetActive(false);
         }

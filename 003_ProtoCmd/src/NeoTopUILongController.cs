@@ -49,9 +49,9 @@ public class NeoTopUILongController : NeoTopUIBaseController
     /// </summary>
     private readonly static EnWndID[] m_wndArray =
         {
-            EnWndID.SACRIFICE,          // 献祭活动
-            EnWndID.JJC_RANK,           // PVP排行
-            EnWndID.LEGION_WAR_RANK     // 军团战排行
+            EnWndID.eSacrifice_Top,          // 献祭活动
+            EnWndID.e1v1BattleRank,           // PVP排行
+            EnWndID.eLegionLevelRank     // 军团战排行
         };
 
     private void Start()
@@ -82,13 +82,13 @@ public class NeoTopUILongController : NeoTopUIBaseController
         // share this script.
         switch (myID)
         {
-            case EnWndID.SACRIFICE:
+            case EnWndID.eSacrifice_Top:
                 m_topModel.m_cardTop -= OnCardTop;
                 break;
-            case EnWndID.JJC_RANK:
+            case EnWndID.e1v1BattleRank:
                 m_topModel.m_pvpTop -= OnPVPTop;
                 break;
-            case EnWndID.LEGION_WAR_RANK:
+            case EnWndID.eLegionLevelRank:
                 m_topModel.m_legionTop -= OnLegionTop;
                 break;
         }
@@ -100,7 +100,7 @@ public class NeoTopUILongController : NeoTopUIBaseController
         // removing a handler that is not attached does nothing.
         switch (myID)
         {
-            case EnWndID.LEGION_WAR_RANK:
+            case EnWndID.eLegionLevelRank:
                 m_topModel.m_legionTop -= OnLegionTop;
                 break;
         }
@@ -113,7 +113,7 @@ public class NeoTopUILongController : NeoTopUIBaseController
     /// 请求排行数据
     /// 展示排行
     /// </summary>
-    public override void Init(EnWndID wnd = EnWndID.UNKNOW)
+    public override void Init(EnWndID wnd = EnWndID.eGameUI_None)
     {
         // The frame must exist before replies fill m_itemDic. The handler is attached before the
         // request so it is in place when the reply arrives.
@@ -134,7 +134,7 @@ public class NeoTopUILongController : NeoTopUIBaseController
         // arena replies reach this window through OnMsg.
         switch (wndId)
         {
-            case EnWndID.LEGION_WAR_RANK:
+            case EnWndID.eLegionLevelRank:
                 m_topModel.m_legionTop += OnLegionTop;
                 break;
         }
@@ -149,13 +149,13 @@ public class NeoTopUILongController : NeoTopUIBaseController
     {
         switch (wndId)
         {
-            case EnWndID.SACRIFICE:
+            case EnWndID.eSacrifice_Top:
                 m_topModel.RequestTopSacrifice();
                 break;
-            case EnWndID.JJC_RANK:
+            case EnWndID.e1v1BattleRank:
                 m_topModel.RequestPVPTop();
                 break;
-            case EnWndID.LEGION_WAR_RANK:
+            case EnWndID.eLegionLevelRank:
                 m_topModel.RequestLegionWarTop();
                 break;
         }
@@ -172,13 +172,13 @@ public class NeoTopUILongController : NeoTopUIBaseController
         string[] array = null;
         switch (eWndID)
         {
-            case EnWndID.SACRIFICE:
+            case EnWndID.eSacrifice_Top:
                 array = m_cardTopBar;
                 break;
-            case EnWndID.JJC_RANK:
+            case EnWndID.e1v1BattleRank:
                 array = m_pvpTopBar;
                 break;
-            case EnWndID.LEGION_WAR_RANK:
+            case EnWndID.eLegionLevelRank:
                 array = m_legionWar;
                 break;
         }
@@ -197,7 +197,7 @@ public class NeoTopUILongController : NeoTopUIBaseController
         // are the ranked players.
         CardTopRespone respone = (CardTopRespone)msg;
 
-        TopItemFrame frame = m_itemDic[EnWndID.SACRIFICE];
+        TopItemFrame frame = m_itemDic[EnWndID.eSacrifice_Top];
         frame.Clear();
 
         for (int i = 0; i < (respone.Count - 1); i++)
@@ -261,7 +261,7 @@ public class NeoTopUILongController : NeoTopUIBaseController
     {
         ProtoCmd.RspQueryTopCmd data = (ProtoCmd.RspQueryTopCmd)msg;
 
-        TopItemFrame frame = m_itemDic[EnWndID.JJC_RANK];
+        TopItemFrame frame = m_itemDic[EnWndID.e1v1BattleRank];
         frame.Clear();
 
         for (int i = 0; i < data.players.Count; i++)
@@ -280,7 +280,7 @@ public class NeoTopUILongController : NeoTopUIBaseController
         switch (respone.type)
         {
             case RankGuildType.RANK_GUILD_WAR_SCORE:                             // 军团战排行
-                frame = m_itemDic[EnWndID.LEGION_WAR_RANK];
+                frame = m_itemDic[EnWndID.eLegionLevelRank];
                 frame.Clear();
                 break;
             default:

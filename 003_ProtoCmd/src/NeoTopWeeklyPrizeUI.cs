@@ -36,7 +36,7 @@ public class NeoTopWeeklyPrizeUI : WndBase
     public List<GameObject> m_topBarList = new List<GameObject>();
 
     // 当前打开的界面ID
-    private EnWndID m_curOpenID = EnWndID.WEEKLYPRIZE_LIST;
+    private EnWndID m_curOpenID = EnWndID.eWeeklyPrize;
 
     // 奖励列表item
     private List<GameObject> m_prizeItemList = new List<GameObject>();
@@ -197,7 +197,7 @@ public class NeoTopWeeklyPrizeUI : WndBase
     private void OnDisable()
     {
         // Resets to the list panel so the next open starts there.
-        m_curOpenID = EnWndID.WEEKLYPRIZE_LIST;
+        m_curOpenID = EnWndID.eWeeklyPrize;
     }
 
     /// <summary>
@@ -209,11 +209,11 @@ public class NeoTopWeeklyPrizeUI : WndBase
     {
         switch (id)
         {
-            case EnWndID.WEEKLYPRIZE_LIST:
+            case EnWndID.eWeeklyPrize:
                 return 0;
-            case EnWndID.PRIZE_SAMPLE:
+            case EnWndID.eWeeklyPrizeSample:
                 return 1;
-            case EnWndID.WEEKLY_PRIZE:
+            case EnWndID.eWeeklyPrizeReward:
                 return 2;
             default:
                 return -1;

@@ -120,7 +120,7 @@ class NpcCheck : MonoBehaviour
                     }
                     else //聊天npc
                     {
-                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.NpcChatUI,  EnWndMsgID.eOnShowNpcChat, (object)this.id);
+                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eNpcChat,  EnWndMsgID.eOnShowNpcChat, (object)this.id);
                     }
                 }
             }
@@ -174,11 +174,11 @@ class NpcCheck : MonoBehaviour
         yield return new WaitForSeconds(waitTime);
         // The swap to the task dialog happens only if the chat window is visible after the wait.
         // Otherwise nothing is shown.
-        if (UIManager.GetInstance().IsVisable(EnWndID.NpcChatUI))
+        if (UIManager.GetInstance().IsVisable(EnWndID.eNpcChat))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.NpcChatUI, false);
-            UIManager.GetInstance().ShowWndUI(EnWndID.NpcDialogUI, true, false, false);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.NpcDialogUI, EnWndMsgID.eOnShowTaskDialog, taskId);
+            UIManager.GetInstance().HideWndUI(EnWndID.eNpcChat, false);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eNpc_Dialog, true, false, false);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eNpc_Dialog, EnWndMsgID.eOnShowTaskDialog, taskId);
             // Turns the NPC, the parent of this trigger, to face the main actor.
             iTween.LookTo(this.gameObject.transform.parent.gameObject, iTween.Hash("looktarget", PlayerManager.Instance.GetMainActorView().selfTransform, "speed", 60));
         }
@@ -194,7 +194,7 @@ class NpcCheck : MonoBehaviour
             IsPlayerIn = false;
             // Exit clears the mark to npc 0 whichever NPC was marked.
             NpcMgr.Instance.SetNpcMark(false,0);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.NpcChatUI, EnWndMsgID.eHideNpcChat, (object)this.id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eNpcChat, EnWndMsgID.eHideNpcChat, (object)this.id);
         }
     }
 

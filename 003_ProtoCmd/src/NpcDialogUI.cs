@@ -60,7 +60,7 @@ class NpcDialogUI : WndBase
 
     void OnClickInterface(GameObject go)
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.NpcDialogUI, false);
+        UIManager.GetInstance().HideWndUI(EnWndID.eNpc_Dialog, false);
 
         // Uses the NPC last triggered, not CurrNpcId.
         NpcType et = (NpcType)DictMgr.GetInstance().NpcDataDic[NpcMgr.Instance.CurrTriggerNpc].m_Interface;
@@ -68,11 +68,11 @@ class NpcDialogUI : WndBase
         switch (et)
         {
             case NpcType.equType:
-                UIManager.GetInstance().ShowWndUI(EnWndID.EquipStrength);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eGear);
                 break;
         
             case NpcType.bagType:
-                UIManager.GetInstance().ShowWndUI(EnWndID.BagMain);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eBag_Main);
                 break;
          
             case NpcType.mailType:
@@ -88,7 +88,7 @@ class NpcDialogUI : WndBase
                 break;
           
             case NpcType.taskType:
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.TaskMainV2, EnWndMsgID.eOpenTaskPanel);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_Main, EnWndMsgID.eOpenTaskPanel);
                 break;
         }
     }
@@ -126,7 +126,7 @@ class NpcDialogUI : WndBase
     IEnumerator StartChapter(float waitTime)
     {
         yield return new WaitForSeconds(waitTime);
-        UIManager.GetInstance().ShowWndUI(EnWndID.Chapter);
+        UIManager.GetInstance().ShowWndUI(EnWndID.e3DWorldMap_Main);
     }
 
     #region 文本颜色
@@ -168,9 +168,9 @@ class NpcDialogUI : WndBase
 
     void ShotDown()
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.NpcDialogUI, true);
-        UIManager.GetInstance().ShowWndUI(EnWndID.NpcChatUI,true);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.NpcChatUI, EnWndMsgID.eOnShowNpcChat, (object)NpcMgr.Instance.CurrTriggerNpc);
+        UIManager.GetInstance().HideWndUI(EnWndID.eNpc_Dialog, true);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eNpcChat,true);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eNpcChat, EnWndMsgID.eOnShowNpcChat, (object)NpcMgr.Instance.CurrTriggerNpc);
     }
 
 
@@ -602,21 +602,21 @@ class NpcDialogUI : WndBase
     void Timer()
     {
         // Once the chat window shows, this dialog takes its place and hides it.
-        if (!UIManager.GetInstance().IsVisable(EnWndID.NpcChatUI))
+        if (!UIManager.GetInstance().IsVisable(EnWndID.eNpcChat))
         {
             return;
         }
         UpdateTimer.Stop();
         this.gameObject.SetActive(true);
         UIManager.GetInstance().HideControlUI();
-        UIManager.GetInstance().HideWndUI(EnWndID.NpcChatUI, false);
+        UIManager.GetInstance().HideWndUI(EnWndID.eNpcChat, false);
     }
 
     //不能遮挡顶层UI
     public bool IsControlUI(EnWndID wndID)
     {
         // These windows may stay shown alongside this dialog.
-        return wndID == EnWndID.NpcChatUI || wndID == EnWndID.FunctionListUI || wndID == EnWndID.FunctionListInTask;
+        return wndID == EnWndID.eNpcChat || wndID == EnWndID.eNpcFunctionList || wndID == EnWndID.eNpcFunctionList;
     }
 
     public override bool OnMsg(EnWndMsgID eMsgID, object objParam = null)

@@ -664,8 +664,8 @@ public class OrbitGameObject : MonoBehaviour
 
             // A time of 0 cuts to the boss shot instead of sliding.
             SlidingFaceToBoss(Common.FindTransformInChild(boss.selfTransform,"NormalHurtPoint"), 0f);
-            UIManager.GetInstance().HideWndUI( EnWndID.MainWndUI, false );
-            UIManager.GetInstance().SendMsgToWndUI( EnWndID.WndBossFight, EnWndMsgID.wmShowBossInfo, null );
+            UIManager.GetInstance().HideWndUI( EnWndID.eUnderground_Main, false );
+            UIManager.GetInstance().SendMsgToWndUI( EnWndID.eBossFight, EnWndMsgID.wmShowBossInfo, null );
             StartCoroutine(ExitBossMode(boss));
         }
     }
@@ -686,8 +686,8 @@ public class OrbitGameObject : MonoBehaviour
         // woken last.
         SlidingFaceToBoss(null, 0f);
         yield return new WaitForSeconds(1.0f);
-        UIManager.GetInstance().ShowWndUI( EnWndID.MainWndUI, true, false, false );
-        UIManager.GetInstance().SendMsgToWndUI( EnWndID.WndBossFight, EnWndMsgID.wmHideBossInfo, null );
+        UIManager.GetInstance().ShowWndUI( EnWndID.eUnderground_Main, true, false, false );
+        UIManager.GetInstance().SendMsgToWndUI( EnWndID.eBossFight, EnWndMsgID.wmHideBossInfo, null );
         MonsterManager.Instance.SetAllMonsterUnderControlTrue();
         LansquenetManager.Instance.SetAllMercenaryUnderControlTrue();
         PlayerManager.Instance.WakeUpAllPlayer();

@@ -611,7 +611,7 @@ public class PayUI : WndBase
             // When a first-pay callback is set, this window is hidden before the callback runs.
             if (firstpayDelegate != null)
             {
-                UIManager.GetInstance().HideWndUI(EnWndID.eWnd_PayUI, false);
+                UIManager.GetInstance().HideWndUI(EnWndID.ePay, false);
 
                 firstpayDelegate();
             }
@@ -669,7 +669,7 @@ public class PayUI : WndBase
     //订单查询
     private void OrderChargeRecordInstantiate(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUI(EnWndID.eWnd_Pay_Order, true, false, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.ePayRecord, true, false, false);
     }
 
     #endregion
@@ -678,7 +678,7 @@ public class PayUI : WndBase
     {
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_BUTTON");
 
-        UIManager.GetInstance().HideWndUI(EnWndID.eWnd_PayUI, false);
+        UIManager.GetInstance().HideWndUI(EnWndID.ePay, false);
 
         // 检测计费点
         CheckShowMainUI();
@@ -767,7 +767,7 @@ public class PayUI : WndBase
                 break;
             case EnWndMsgID.eWndMsg_S2C_PayUIClose:
                 {
-                    UIManager.GetInstance().HideWndUI(EnWndID.eWnd_PayUI, true);
+                    UIManager.GetInstance().HideWndUI(EnWndID.ePay, true);
                 }
                 break;
         }
@@ -832,7 +832,7 @@ public class PayUI : WndBase
     {
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_MAIN_BUTTON");
         m_weeklyRedPoint.SetActive(false);
-        UIManager.GetInstance().ShowWndUI(EnWndID.eWnd_RechargeTop, true, false, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eRechargeTop, true, false, false);
         // 关闭界面
         UIManager.GetInstance().HideWndUI(myID, false);
         PayMgr.GetInstance().SetOpenWeeklyTop(1);

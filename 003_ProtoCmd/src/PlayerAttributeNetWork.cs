@@ -105,7 +105,7 @@ public class PlayerAttributeNetWork
             }
         }
         // Sent on every level/exp update, not only on level-up.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.MAIN_UI, EnWndMsgID.MSG_MAIN_REFRESH_LEVEL);//刷新主界面等级
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_USER_PROP);//刷新主界面等级
         return true;
     }
 
@@ -140,16 +140,16 @@ public class PlayerAttributeNetWork
         // tip.
         if (physical_change_num > 0)
 		{
-            if (UIManager.GetInstance().hasWndUI(EnWndID.ARENA_UI) ||
-                UIManager.GetInstance().hasWndUI(EnWndID.LEGION_UI) ||
-                UIManager.GetInstance().hasWndUI(EnWndID.PK_UI) ||
-                UIManager.GetInstance().hasWndUI(EnWndID.LEGION_OCCUPY_OTUI))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eArena_Main) ||
+                UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail) ||
+                UIManager.GetInstance().hasWndUI(EnWndID.ePK) ||
+                UIManager.GetInstance().hasWndUI(EnWndID.eLegionOtherWorld))
 			{
                 TipsMessageMgr.GetInstance().DisplayTipsByCustom(21003, LanguageMgr.Instance.GetText("AUTO_160") + "：" + physical_change_num.ToString());
 			}
 		}
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.HEART_BEAT_UI, EnWndMsgID.MSG_HEART_BEAT_REFRESH_PYHSICAL);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.MSG_HEART_BEAT_REFRESH_PYHSICAL);
         return true;
     }
 
@@ -187,13 +187,13 @@ public class PlayerAttributeNetWork
             MilitaryRankMgr.Instance.m_rankInfo.prestige!=MilitaryRankMgr.Instance.lastRank.prestige)
         {
             
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.MILITARY_RANK,EnWndMsgID.MSG_MILITARYUPDATE);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMilitaryRank,EnWndMsgID.WND_MSG_MILITARY_INIT_PANEL);
 
         }
         else
         {
             //打开勋章UI
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.MILITARY_RANK, EnWndMsgID.MSG_MILITARYRANK, true);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMilitaryRank, EnWndMsgID.WND_MSG_MILITARY_RANK_UPGRADE, true);
 
         }
 
@@ -210,9 +210,9 @@ public class PlayerAttributeNetWork
         RspTrainMRankClientCmd cmd = GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspTrainMRankClientCmd)) as RspTrainMRankClientCmd;
         
         //收到训练返回数据后，给军阶界面发消息更新数据
-        if (UIManager.GetInstance().hasWndUI(EnWndID.MILITARY_RANK))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eMilitaryRank))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.MILITARY_RANK, EnWndMsgID.MSG_MILITARYTRAIN);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMilitaryRank, EnWndMsgID.WND_MSG_MILITARY_RANK_TRAIN);
            
         }
 
@@ -241,7 +241,7 @@ public class PlayerAttributeNetWork
         }
         // The window gets the whole cmd even when there is no main player prop to store the rank
         // in.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WAY_ACTIVITY_INFO, EnWndMsgID.MSG_WAY_RUFNTAN_RANK, cmd);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWayActivityInfo, EnWndMsgID.MSG_WAY_RUFNTAN_RANK, cmd);
         return true;
     }
 
@@ -262,11 +262,11 @@ public class PlayerAttributeNetWork
         // is_overdue chooses which button message the activity window receives.
         if (cmd.is_overdue)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WAY_ACTIVITY_INFO, EnWndMsgID.MSG_WAY_RUFNTAN_REFRESH_BUTTON);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWayActivityInfo, EnWndMsgID.MSG_WAY_RUFNTAN_REFRESH_BUTTON);
         }
         else
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WAY_ACTIVITY_INFO, EnWndMsgID.MSG_WAY_RUFNTAN_BUTTON);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWayActivityInfo, EnWndMsgID.MSG_WAY_RUFNTAN_BUTTON);
         }
         return true;
     }
@@ -287,9 +287,9 @@ public class PlayerAttributeNetWork
             // window flags its daily wish-score update. Listeners get 0 and read the value from
             // the prop.
             bool is_trigger_evnet = true;
-            if (UIManager.GetInstance().hasWndUI(EnWndID.BAG_TREASURE))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eWitch_Treasure))
             {
-                TreasureUI wnd_ui = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.BAG_TREASURE) as TreasureUI;
+                TreasureUI wnd_ui = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eWitch_Treasure) as TreasureUI;
                 if (wnd_ui.m_bIsDailyUpdateWishScore)
                 {
                     is_trigger_evnet = false;

@@ -345,7 +345,7 @@ public class PlayerManager : MonoBehaviour
 		{
 			FieldSceneNetwork.GetInstance().SendAllPlayerDead(true);
 		}
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.FieldUI, EnWndMsgID.FUIMSG_REFRESH_ENEMY_LIST, id);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.FUIMSG_REFRESH_ENEMY_LIST, id);
 	}
 
 	public void PlayerDead(uint id)

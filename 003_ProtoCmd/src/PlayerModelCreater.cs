@@ -246,7 +246,7 @@ public class PlayerModelCreater
             {
                 (entityViewProp.Controller as ActorController).ChangeToWolfModel();
                 //修改主界面火焰按钮
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.MAINCITY_UI, EnWndMsgID.HE_UPDATE_MAINCITY_FIRE_BUTTON, null);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.HE_UPDATE_MAINCITY_FIRE_BUTTON, null);
             }
         }
     }
@@ -371,14 +371,14 @@ public class PlayerModelCreater
         {
             return;
         }
-        UIManager.GetInstance().ShowWndUI(EnWndID.SIGN_REWORD, true);
-        UIFrameMgr.GetInstance().ShowUIFrameFromSubButton(EnWndID.SIGN_UI);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eSignReward, true);
+        UIFrameMgr.GetInstance().ShowUIFrameFromSubButton(EnWndID.eGift_Sign);
     }
 
     private void CheckMainUIPrompt()
     {
         LogicMgr.GetInstance().UpdateAllSysSimplePrompt();
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.MAIN_CITY, (EnWndMsgID)FunctionUI.SysInMainCityUI.EnMsgId.MSG_UPDATE_SYS_STATE, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, (EnWndMsgID)FunctionUI.SysInMainCityUI.EnMsgId.MSG_UPDATE_SYS_STATE, null);
     }
 
     public void AddPlayerWeaponEffect(uint playerId, Transform playerModel, float size = 1.0f, bool isInUI = false)
@@ -617,14 +617,14 @@ public class PlayerModelCreater
     {
         // The main city window takes priority for the completion callback, then the smith window;
         // with neither open there is no callback.
-        MainCityUI mainCityUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.MAIN_CITY) as MainCityUI;
+        MainCityUI mainCityUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eMainCity_Main) as MainCityUI;
         if (null != mainCityUI && mainCityUI.gameObject.activeSelf)
         {
             GameMain.Instance.StartCoroutine(PlayerModelCreater.Instance.UpdatePlayerModel(PlayerManager.Instance.m_uintMainActorId, mainCityUI.OnUpdatePlayerModelOver));
         }
         else
         {
-            WeaponUI weaponUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.SMITH_CRAFT_SYSTEM) as WeaponUI;
+            WeaponUI weaponUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eWeapon) as WeaponUI;
             if (null != weaponUI && weaponUI.gameObject.activeSelf)
             {
                 GameMain.Instance.StartCoroutine(PlayerModelCreater.Instance.UpdatePlayerModel(PlayerManager.Instance.m_uintMainActorId, weaponUI.OnChangeModelOver));

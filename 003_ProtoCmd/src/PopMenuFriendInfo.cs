@@ -72,7 +72,7 @@ public class PopMenuFriendInfo : MonoBehaviour
     {
         i_parentID = (int)windowID;
         this.SetUIForStranger();
-        if (windowID == EnWndID.WND_FRIEND_REQUEST)
+        if (windowID == EnWndID.eFriend_Apply)
         {
             m_goButtonAdd.SetActive(false);
             m_goButtonShowInfo.transform.localPosition = new Vector3(m_goButtonShowInfo.transform.localPosition.x, 45, m_goButtonShowInfo.transform.localPosition.z);
@@ -200,7 +200,7 @@ public class PopMenuFriendInfo : MonoBehaviour
     }
     void OnClickTrain(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FRIEND_TRAIN, EnWndMsgID.WND_MSG_FRIEND_TRAIN_SHOW, m_friendData.playerid);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_MagicFriend, EnWndMsgID.WND_MSG_FRIEND_TRAIN_SHOW, m_friendData.playerid);
         Destroy(this.gameObject);
     }
     //关闭菜单
@@ -221,7 +221,7 @@ public class PopMenuFriendInfo : MonoBehaviour
     //聊天
     void OnClickChat(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_CHAT_BIG, true, false, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eChat_Main, true, false, false);
         // The 0.2 s delay lets the chat window open before it gets the private-chat target. The
         // menu stays alive until DelaySetPrivateChat destroys it.
         base.Invoke("DelaySetPrivateChat", 0.2f);
@@ -232,7 +232,7 @@ public class PopMenuFriendInfo : MonoBehaviour
     }
     void DelaySetPrivateChat()
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT_BIG, EnWndMsgID.WND_MSG_CHAT_PRIVAT, m_friendData.playername);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_PRIVACY_NAME, m_friendData.playername);
         if (i_parentID != -1)
         {
             UIManager.GetInstance().HideWndUI((EnWndID)i_parentID, false);

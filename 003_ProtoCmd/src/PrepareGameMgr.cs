@@ -84,7 +84,7 @@ public class PrepareGameMgr : MonoBehaviour
     }
     void onCreateModelOver()
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.EnPrepareGameUI, EnWndMsgID.EnMsg_PrepareGameUI_RoleModelCompleted);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLogin_Prepare, EnWndMsgID.EnMsg_PrepareGameUI_RoleModelCompleted);
     }
     // Update is called once per frame
     void Update()
@@ -210,7 +210,7 @@ public class PrepareGameMgr : MonoBehaviour
     private void TriggerUIToSelect()
     {
         //trigger ui control :"选择此角色"
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.EnPrepareGameUI, EnWndMsgID.EnMsg_PrepareGameUI_HubWindow, curRole);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLogin_Prepare, EnWndMsgID.EnMsg_PrepareGameUI_HubWindow, curRole);
     }
     public void SelectRoleFromUI(RoleClass role)
     {
@@ -228,7 +228,7 @@ public class PrepareGameMgr : MonoBehaviour
         {
             go_fakeShadow.SetActive(false);
         }
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.EnPrepareGameUI, EnWndMsgID.EnMsg_PrepareGameUI_FadeOutWindow, curRole);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLogin_Prepare, EnWndMsgID.EnMsg_PrepareGameUI_FadeOutWindow, curRole);
         SetActiveStatus(curRole);
         SetAnimatorBegin(curRole);
         // Stops the previous voice line so two selection lines never overlap.

@@ -131,6 +131,6 @@ public class ProductItem : MonoBehaviour
     /// </summary>
     private void onProductClick(GameObject go)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWnd_PayUI, EnWndMsgID.eWndMsg_SendBuyProductMsg, this);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePay, EnWndMsgID.eWndMsg_SendBuyProductMsg, this);
     }
 }

@@ -139,9 +139,9 @@ public class PsychicUI : MonoBehaviour {
 				{
 					UISprite spIcon = btn.transform.parent.FindChild("sp_card_icon").GetComponent<UISprite>();
 
-					UIManager.GetInstance().ShowWndUI(EnWndID.SACRIFICE_CARD_METERIAL_TIP,true);
-					UIManager.GetInstance().SendMsgToWndUI(EnWndID.SACRIFICE_CARD_METERIAL_TIP,EnWndMsgID.WM_SET_SACRIFICE_MATERIAL_SHOW,spIcon.gameObject);
-					UIManager.GetInstance().SendMsgToWndUI(EnWndID.SACRIFICE_CARD_METERIAL_TIP,EnWndMsgID.WM_OBTAINWAY_MATERIAL_ID,card.data.chipId);
+					UIManager.GetInstance().ShowWndUI(EnWndID.eSacrificeMaterialTip,true);
+					UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSacrificeMaterialTip,EnWndMsgID.WM_SET_SACRIFICE_MATERIAL_SHOW,spIcon.gameObject);
+					UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSacrificeMaterialTip,EnWndMsgID.WM_OBTAINWAY_MATERIAL_ID,card.data.chipId);
 				}
 
 			}
@@ -365,7 +365,7 @@ public class PsychicUI : MonoBehaviour {
 	{
 		if( ( enClick == MessageBox.EnButtonClick.Yes ) )
 		{
-			UIManager.GetInstance().ShowWndUI(EnWndID.MALL_MONEY,true);
+			UIManager.GetInstance().ShowWndUI(EnWndID.eMall_Material,true);
 		}
 	}
 

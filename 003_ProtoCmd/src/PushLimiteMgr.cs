@@ -40,11 +40,11 @@ public class PushLimiteMgr : BaseLogic
             if (GlobalRuntimeDataMgr.GetInstance().IsInMainCity())
             {
                 // An open window is hidden first, then shown again for the new push.
-                if (UIManager.GetInstance().hasWndUI((EnWndID.WND_PUSHLIMITE)))
+                if (UIManager.GetInstance().hasWndUI((EnWndID.ePushLimite)))
                 {
-                    UIManager.GetInstance().HideWndUI(EnWndID.WND_PUSHLIMITE, true);
+                    UIManager.GetInstance().HideWndUI(EnWndID.ePushLimite, true);
                 }
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_PUSHLIMITE, true);
+                UIManager.GetInstance().ShowWndUI(EnWndID.ePushLimite, true);
             }
             else
             {
@@ -68,11 +68,11 @@ public class PushLimiteMgr : BaseLogic
         if (!isNew)
             return;
 
-        if (UIManager.GetInstance().hasWndUI((EnWndID.WND_PUSHLIMITE)))
+        if (UIManager.GetInstance().hasWndUI((EnWndID.ePushLimite)))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.WND_PUSHLIMITE, true);
+            UIManager.GetInstance().HideWndUI(EnWndID.ePushLimite, true);
         }
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_PUSHLIMITE, true);
+        UIManager.GetInstance().ShowWndUI(EnWndID.ePushLimite, true);
         isNew = false;
     }
 

@@ -47,7 +47,7 @@ public class PushLimiteUI : WndBase
         // Reopens the window whenever the player is in the main city and it is inactive.
         if (GlobalRuntimeDataMgr.GetInstance().IsInMainCity() && !gameObject.activeSelf)
         {
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_PUSHLIMITE, true);
+            UIManager.GetInstance().ShowWndUI(EnWndID.ePushLimite, true);
         }
         MultiTuple tuple = TimeSynchMgr.GetInstance().GetTimeCountDown(PushLimiteMgr.data.finish_time);
         bool isTimeUp = false;
@@ -58,7 +58,7 @@ public class PushLimiteUI : WndBase
         }
         if (isTimeUp)
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.WND_PUSHLIMITE,true);
+            UIManager.GetInstance().HideWndUI(EnWndID.ePushLimite,true);
         }
         else
         {
@@ -150,7 +150,7 @@ public class PushLimiteUI : WndBase
     {
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_MAIN_BUTTON");
 
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_PUSHLIMITE, true);
+        UIManager.GetInstance().HideWndUI(EnWndID.ePushLimite, true);
         UIFrameMgr.GetInstance().returnToMainCity(true);
         UIFramePlayerProperty.UpdateDiamond();
     }
@@ -176,7 +176,7 @@ public class PushLimiteUI : WndBase
         }
         else
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.WND_PUSHLIMITE, true);
+            UIManager.GetInstance().HideWndUI(EnWndID.ePushLimite, true);
             UIFrameMgr.GetInstance().returnToMainCity(true);
         }
     }

@@ -71,7 +71,7 @@ public class QuickClearDialog : WndBase
 
     private void OnClickCloseButton(GameObject button)
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.LevelDetailQuickClearDialog,false);
+        UIManager.GetInstance().HideWndUI(EnWndID.eQuickClearDialog,false);
     }
 
     private void OnClickOneTimeButton(GameObject button)
@@ -175,7 +175,7 @@ public class QuickClearDialog : WndBase
         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqCreateWipeFbClientCmd_C, req);
         // Cleared after sending, so a later request with no shortfall carries no diamond amount.
         bNeedBuyDiamond = false;
-        UIManager.GetInstance().HideWndUI(EnWndID.LevelDetailQuickClearDialog, false);
+        UIManager.GetInstance().HideWndUI(EnWndID.eQuickClearDialog, false);
     }
 
     private void OnUseDiamond(MessageBox.EnButtonClick enClick)

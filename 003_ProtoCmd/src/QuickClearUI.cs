@@ -403,7 +403,7 @@ public class QuickClearUI : WndBase
             Button_Return.collider.enabled = true;
         }
         // LevelDetail is told after every result.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LevelDetail, EnWndMsgID.EN_MSG_QUICK_CLEAR_UI_VIEW_RESULT_FINISH);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLevelDetail, EnWndMsgID.EN_MSG_ID_RESPONSE_CLEAR_LEVEL);
     }
 
     void OnClickReturn(GameObject go)
@@ -414,7 +414,7 @@ public class QuickClearUI : WndBase
         }
 
         //等待连续扫荡动画播放完,返回按钮可点
-        WndBase levelDetail = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.LevelDetail);
+        WndBase levelDetail = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eLevelDetail);
         if (null != levelDetail)
         {
             LevelDetail levelDetailUI = levelDetail as LevelDetail;
@@ -426,8 +426,8 @@ public class QuickClearUI : WndBase
         }
 
         WorldMapCach mapCach = WorldMapManager.GetSingleton().mapCach;
-        UIManager.GetInstance().HideWndUI(EnWndID.QuickClear,false);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LevelDetail, EnWndMsgID.EN_MSG_QUICK_CLEAR__GET_NEXT_TO_TOWN);
+        UIManager.GetInstance().HideWndUI(EnWndID.eQuickClearLevelResult,false);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLevelDetail, EnWndMsgID.EN_MSG_ID_DONNOT_RESPONSE_CLEAR_LEVEL);
     }
 
     void ShowLevelDetail()
@@ -441,8 +441,8 @@ public class QuickClearUI : WndBase
 
         WorldMapMgr.mapCach.currentMapLevel = newLevel;
 
-        UIManager.GetInstance().ShowWndUI(EnWndID.LevelDetail, true);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LevelDetail, EnWndMsgID.EN_MSG_QUICK_CLEAR__UPDATE_NEXT_LEVEL);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eLevelDetail, true);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLevelDetail, EnWndMsgID.EN_MSG_ID_SET_CUR_LEVEL_INFO);
     }
 
     void OnClickQuickClear(GameObject go)
@@ -451,7 +451,7 @@ public class QuickClearUI : WndBase
         // sent whether or not the window closed.
         OnClickReturn(null);
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LevelDetail, EnWndMsgID.EN_MSG_QUICK_CLEAR__ONECLICK_LEVEL);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLevelDetail, EnWndMsgID.EN_MSG_ID_ShowWipe);
     }
 
     public override bool OnMsg(EnWndMsgID eMsgID, System.Object objParam = null)

@@ -66,14 +66,14 @@ public class RaveBase : BaseTips
             thisId = m_bIsEquWeapon ? m_TipsFrame.GetEquWeaponInfo().m_id : (int)RaveData.thisid;
             nType = m_bIsEquWeapon ? (int)eEquipJudgeType.EJT_THISID : (int)eEquipJudgeType.EJT_GOODSID;
             strTips = string.Format("{0}:{1}", thisId, nType);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_BAG_144, EnWndMsgID.WND_MSG_GEAR_CHECK, strTips);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eBag_Equ, EnWndMsgID.WND_MSG_GEAR_CHECK, strTips);
         }
         else if (strText == LanguageMgr.Instance.GetText("SACRIFICE_FIG_LEVUP_01"))//培养
         {
             thisId = m_bIsEquWeapon ? m_TipsFrame.GetEquWeaponInfo().m_id : (int)RaveData.thisid;
             nType = m_bIsEquWeapon ? (int)eEquipJudgeType.EJT_THISID : (int)eEquipJudgeType.EJT_GOODSID;
             strTips = string.Format("{0}:{1}", thisId, nType);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_BAG_144, EnWndMsgID.WND_MSG_GEAR_FOSTER, strTips);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eBag_Equ, EnWndMsgID.WND_MSG_GEAR_FOSTER, strTips);
         }
     }
 }

@@ -78,7 +78,7 @@ public class RedPacketMgr : BaseLogic
     /// </summary>
     public override bool IsShowMainIcon(EnWndID wid)
     {
-        if (wid == EnWndID.MAIN_RedPacket)
+        if (wid == EnWndID.eRedPacket)
         {
             if (m_lstRedPacket != null && m_lstRedPacket.Count > 0)
             {

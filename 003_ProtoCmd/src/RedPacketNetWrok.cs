@@ -57,13 +57,13 @@ public class RedPacketNetWrok
         // new list.
         RedPacketMgr.Instance.UpdateRedPacketList(rsp.rp_lst);
         //刷新列表
-        if (UIManager.GetInstance ().hasWndUI (EnWndID.WND_REDPACKETGROUP))
-			UIManager.GetInstance ().SendMsgToWndUI (EnWndID.WND_REDPACKETGROUP, EnWndMsgID.WND_MSG_REDPACKETGROUP_REFRESH_LIST, null);
+        if (UIManager.GetInstance ().hasWndUI (EnWndID.eRedPacket))
+			UIManager.GetInstance ().SendMsgToWndUI (EnWndID.eRedPacket, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
 
         // Unlike the group window, the lobby and dialog windows get the refresh without a hasWndUI
         // check.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SecondLevelLobbyUI_HD, EnWndMsgID.WND_MSG_REDPACKET_REFRESH_ALL_RED_PACKET_LIST, null);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SRED_PACKET_DIALOG_WND, EnWndMsgID.WND_MSG_REDPACKET_REFRESH_ALL_RED_PACKET_LIST, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eRedPacketLobby, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eRedPacketDialog, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
 
         return true;
     }
@@ -79,11 +79,11 @@ public class RedPacketNetWrok
 
         RedPacketMgr.Instance.UpdateRedPacketData(rsp.data);
         //刷新列表
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_REDPACKETGROUP))
-            UIManager.GetInstance ().SendMsgToWndUI (EnWndID.WND_REDPACKETGROUP, EnWndMsgID.WND_MSG_REDPACKETGROUP_REFRESH_LIST, null);
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eRedPacket))
+            UIManager.GetInstance ().SendMsgToWndUI (EnWndID.eRedPacket, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SecondLevelLobbyUI_HD, EnWndMsgID.WND_MSG_REDPACKET_REFRESH_ALL_RED_PACKET_LIST, null);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SRED_PACKET_DIALOG_WND, EnWndMsgID.WND_MSG_REDPACKET_REFRESH_ALL_RED_PACKET_LIST, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eRedPacketLobby, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eRedPacketDialog, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
         return true;
     }
 
@@ -99,11 +99,11 @@ public class RedPacketNetWrok
         //删除红包
         RedPacketMgr.Instance.RemoveRedPacketData(rsp.data_id);
         //刷新列表
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_REDPACKETGROUP))
-			UIManager.GetInstance ().SendMsgToWndUI (EnWndID.WND_REDPACKETGROUP, EnWndMsgID.WND_MSG_REDPACKETGROUP_REFRESH_LIST, null);
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eRedPacket))
+			UIManager.GetInstance ().SendMsgToWndUI (EnWndID.eRedPacket, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SecondLevelLobbyUI_HD, EnWndMsgID.WND_MSG_REDPACKET_REFRESH_ALL_RED_PACKET_LIST, null);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SRED_PACKET_DIALOG_WND, EnWndMsgID.WND_MSG_REDPACKET_REFRESH_ALL_RED_PACKET_LIST, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eRedPacketLobby, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eRedPacketDialog, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
         return true;
     }
 

@@ -630,8 +630,8 @@ public class SacrificeMgr : BaseLogic
     public override void UpdatePrompt()
     {
 
-        UpdatePromptByWndID(EnWndID.WND_PSYCHOLOGICAL, false);
-        UpdatePromptByWndID(EnWndID.WND_TONGLING_LIST, false);
+        UpdatePromptByWndID(EnWndID.eSacrifice_psy, false);
+        UpdatePromptByWndID(EnWndID.eSacrifice_psy, false);
     }
 
     public override void UpdatePromptByWndID(EnWndID wId, bool updateUI = false)
@@ -639,7 +639,7 @@ public class SacrificeMgr : BaseLogic
         bool b = UpdatePromptData(wId);
         if (updateUI && b)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_WELFARE, EnWndMsgID.MSG_WELFARE_UPDATE_PROMPT, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGift, EnWndMsgID.MSG_WELFARE_UPDATE_PROMPT, null);
             UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
         }
     }

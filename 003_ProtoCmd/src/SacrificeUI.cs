@@ -44,9 +44,9 @@ public class SacrificeUI : WndBase {
 	public override bool OnMsg (EnWndMsgID eMsgID, object objParam)
 	{
 		if ((int)eMsgID == (int)EnWndMsgID.WM_CHANGE_TOP_TAG) {
-			if ((int)objParam == (int)EnWndID.SACRIFICE_HOME)
+			if ((int)objParam == (int)EnWndID.eSacrifice)
 			{
-				SetMyEnWndID( EnWndID.SACRIFICE_HOME, EnWndID.INVALID );
+				SetMyEnWndID( EnWndID.eSacrifice, EnWndID.eGameUI_None );
 
 				base.OnInitUIData ();
 				TestWorldMap.info ("<祭祀标签切换> 显示祭祀");
@@ -56,9 +56,9 @@ public class SacrificeUI : WndBase {
 				cardFMUI.ShowOverViewFM ();
 				m_bCalledAfterOnMsg = true;
 			}
-			else if((int)objParam == (int)EnWndID.SACRIFICE_TUJIAN)
+			else if((int)objParam == (int)EnWndID.eSacrifice_Pic)
 			{
-				SetMyEnWndID( EnWndID.SACRIFICE_TUJIAN, EnWndID.INVALID );
+				SetMyEnWndID( EnWndID.eSacrifice_Pic, EnWndID.eGameUI_None );
 
 				base.OnInitUIData ();
 				TestWorldMap.info ("<祭祀标签切换> 显示图鉴");
@@ -70,10 +70,10 @@ public class SacrificeUI : WndBase {
 				OnCloseUI();
 				m_bCalledAfterOnMsg = true;
 			}
-			else if((int)objParam == (int)EnWndID.SACRIFICE_TONGLING)
+			else if((int)objParam == (int)EnWndID.eSacrifice_psy)
 			{
 				TestWorldMap.info ("<祭祀标签切换> 显示通灵");
-				SetMyEnWndID( EnWndID.SACRIFICE_TONGLING, EnWndID.INVALID );
+				SetMyEnWndID( EnWndID.eSacrifice_psy, EnWndID.eGameUI_None );
 
 				base.OnInitUIData ();
 				cardUI.gameObject.SetActive (false);

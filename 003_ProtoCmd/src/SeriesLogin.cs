@@ -39,15 +39,15 @@ public class SeriesLogin : WndBase
 		// seven or more ids.
 		if (GiftNetWork.GetInstance().UableReceivedGiftUint.Count >= 7)
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN, EnWndMsgID.WND_MSG_MAINUI_CHANGEFRAME, null);
-			UIManager.GetInstance().HideWndUI(EnWndID.WND_SERIESLOGIN);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_CHANGEFRAME, null);
+			UIManager.GetInstance().HideWndUI(EnWndID.eSeriesLogin);
 		}
-		UIManager.GetInstance().HideWndUI(EnWndID.WND_SERIESLOGIN);
+		UIManager.GetInstance().HideWndUI(EnWndID.eSeriesLogin);
 		EventsMgr.GetInstance().TriigerEvent(CEventID.UPDATE_SERIESLOGIN);
 	}
 	void OnClickReceivedSevenGift(GameObject go)
 	{
-		UIManager.GetInstance().HideWndUI(EnWndID.WND_SERIESLOGIN);
+		UIManager.GetInstance().HideWndUI(EnWndID.eSeriesLogin);
 	}
 	/// <summary>
 	/// Ids 1 to 5 and 9 map to currencies. For id 6, count picks the item instead: id 6 with count
@@ -143,7 +143,7 @@ public class SeriesLogin : WndBase
 		{
 			case EnWndMsgID.WND_MSG_FUNCTION_GIFT_OPEN:
 				{
-					UIManager.GetInstance().HideWndUI(EnWndID.WND_SERIESLOGIN);
+					UIManager.GetInstance().HideWndUI(EnWndID.eSeriesLogin);
 					break;
 				}
 			default:

@@ -51,7 +51,7 @@ public class SeriesLoginMgr : BaseLogic
 		if (updateUI && bChange)
 		{
 			Debug.LogError("updateUI " + updateUI);
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN, EnWndMsgID.WND_MSG_NEWFUNCTION_COMEREAD);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_FUNCOPEN_PROMPT);
 
 			UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
 		}
@@ -59,7 +59,7 @@ public class SeriesLoginMgr : BaseLogic
 
 	public override void UpdatePrompt()
 	{
-		UpdatePromptByWndID(EnWndID.WND_SERIESLOGIN);
+		UpdatePromptByWndID(EnWndID.eSeriesLogin);
 	}
 
 	/// <summary>
@@ -78,7 +78,7 @@ public class SeriesLoginMgr : BaseLogic
 	//计算
 	public override bool IsShowMainIcon(EnWndID wid)
 	{
-		if (wid == EnWndID.WND_SERIESLOGIN)
+		if (wid == EnWndID.eSeriesLogin)
 		{
 			// The icon is hidden once seven or more ids are in UableReceivedGiftUint, or when both
 			// lists are empty. Other windows always report true.

@@ -160,8 +160,8 @@ public class SettingPanelUI : WndBase
     private void OnClickQuit(GameObject go)
     {
         AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_SWITCH_ROLE, false);
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_MAIN, true, false, false);
+        UIManager.GetInstance().HideWndUI(EnWndID.eSettings, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eMainCity_Main, true, false, false);
     }
 
     private void OnClickChangePassword(GameObject go)
@@ -172,8 +172,8 @@ public class SettingPanelUI : WndBase
     private void OnClickYes(GameObject go)
     {
         AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_SWITCH_ROLE, false);
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_MAIN, true, false, false);
+        UIManager.GetInstance().HideWndUI(EnWndID.eSettings, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eMainCity_Main, true, false, false);
          UIManager.GetInstance().ShowControlUI();
     }
     void onClickOpenSerWindow(GameObject go)
@@ -436,8 +436,8 @@ public class SettingPanelUI : WndBase
     private void OnCloseClick(GameObject go)
     {
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_BUTTON");
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_SWITCH_ROLE, false);
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_MAIN, true, false, false);
+        UIManager.GetInstance().HideWndUI(EnWndID.eSettings, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eMainCity_Main, true, false, false);
          UIManager.GetInstance().ShowControlUI();
     }
 

@@ -119,7 +119,7 @@ public class SkillDataMgr : BaseLogic
         else
         {
             m_SkillInfoDic[(int)info.@base.id] = info;
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_SKILL, EnWndMsgID.WND_MSG_SKILL_REFRESH_UPPORT, info);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSkill_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT, info);
 
         }
     }
@@ -173,8 +173,8 @@ public class SkillDataMgr : BaseLogic
     #region 检测可学习
     public override void UpdatePrompt()
     {
-        this.UpdatePromptByWndID(EnWndID.WND_ID_SKILL);
-        this.UpdatePromptByWndID(EnWndID.WND_ID_SKILL_UPGRADE);
+        this.UpdatePromptByWndID(EnWndID.eSkill_Main);
+        this.UpdatePromptByWndID(EnWndID.eSkill_Blood);
     }
 
     /// <summary>
@@ -189,8 +189,8 @@ public class SkillDataMgr : BaseLogic
         bool updateData = base.UpdatePromptData(wId);
         if (updateUI && updateData)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_SKILL, EnWndMsgID.WND_MSG_COM_CHECK_PROMPT_DATA_SHOW);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_MAIN_MENU, EnWndMsgID.WND_MSG_COM_CHECK_PROMPT_DATA_SHOW);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSkill_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT);
             UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
         }
     }
@@ -612,7 +612,7 @@ public class SkillDataMgr : BaseLogic
     {
         if (enClick == MessageBox.EnButtonClick.Yes)
         {
-            if (UIManager.GetInstance().ShowWndUI(EnWndID.WND_ID_SKILL_UPGRADE, true))
+            if (UIManager.GetInstance().ShowWndUI(EnWndID.eSkill_Blood, true))
             {
             }
         }

@@ -854,7 +854,7 @@ class SpriteDataMgr : BaseLogic
         // The main window is told only when asked to and when there is something to show.
         if (updateUI && bHasInfo)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAINGAMEMAIN, EnWndMsgID.WND_MSG_MAINGAMEMAIN_ADD_PROMPT, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT, null);
             UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
         }
     }
@@ -864,8 +864,8 @@ class SpriteDataMgr : BaseLogic
     /// </summary>
     public override void UpdatePrompt()
     {
-        this.UpdatePromptByWndID(EnWndID.WND_SPIRIT_INFO, false);
-        this.UpdatePromptByWndID(EnWndID.WND_SPIRIT_TRAIN, false);
+        this.UpdatePromptByWndID(EnWndID.eSpriter_Main, false);
+        this.UpdatePromptByWndID(EnWndID.eSpriter_MagicFriend, false);
     }
 }
 

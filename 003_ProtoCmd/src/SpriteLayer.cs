@@ -250,7 +250,7 @@ class SpriteLayer : WndBase
     void onClickBackToSel(GameObject go)
     {
         AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SpiritWnd, (EnWndMsgID)EnSpiritMsgID.Desel_SpiritID, iSelSpiritId);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, (EnWndMsgID)EnSpiritMsgID.Desel_SpiritID, iSelSpiritId);
         changeButtonReturnState();
     }
     /// <summary>
@@ -325,7 +325,7 @@ class SpriteLayer : WndBase
             TipsMessageMgr.GetInstance().DisplayTipsById(17003);
             return;
         }
-        UIManager.GetInstance().ShowWndUI(EnWndID.Friend);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eSpriter_MagicFriend);
         onClickFriend(null);
     }
     void onClickToEvolveSpirit(GameObject go)
@@ -971,15 +971,15 @@ class SpriteLayer : WndBase
             case (EnWndMsgID)EnWndMsgID.WND_UPDATE_VISUAL:
                 // objParam carries the id of the window that updated. For the friend window,
                 // Sel_SpiritID is sent only when there is at least one friend.
-                if ((int)objParam == (int)EnWndID.Friend)
+                if ((int)objParam == (int)EnWndID.eSpriter_MagicFriend)
                 {
                     onClickFriend(null);
                     if (FriendUIData.GetSingleton().m_listFriendData.Count > 0)
                     {
-                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SpiritWnd, (EnWndMsgID)EnSpiritMsgID.Sel_SpiritID);
+                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, (EnWndMsgID)EnSpiritMsgID.Sel_SpiritID);
                     }
                 }
-                else if ((int)objParam == (int)EnWndID.SpiritWnd)
+                else if ((int)objParam == (int)EnWndID.eSpriter_Main)
                 {
                     onClickAttr(null);
                     judgeIfUseDefaultPetUI();
@@ -999,7 +999,7 @@ class SpriteLayer : WndBase
     public override void OnInitUIData()
     {
         base.OnInitUIData();
-        if (this.myID == EnWndID.SpiritWnd)
+        if (this.myID == EnWndID.eSpriter_Main)
         {
             onClickAttr(null);
             judgeIfUseDefaultPetUI();

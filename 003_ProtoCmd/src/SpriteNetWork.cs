@@ -67,9 +67,9 @@ class SpriteNetWork
             AudioManager.PlayAudioByKey("UICLIPS_JINGLING_HD");
 
             //判断是否在出战界面中
-            if(UIManager.GetInstance().hasWndUI(EnWndID.WND_SPIRITSHOW))
+            if(UIManager.GetInstance().hasWndUI(EnWndID.eSpiritShow))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SPIRITSHOW, EnWndMsgID.WND_MSG_SPIRITSHOW_SHOWNEWSPIRITUI, null);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpiritShow, EnWndMsgID.WND_MSG_SPIRITSHOW_SHOWNEWSPIRITUI, null);
             }
         }
 
@@ -88,22 +88,22 @@ class SpriteNetWork
                 // A rise in quality plays the upgrade effect; any other change only refreshes.
                 if(rev.pet.quality > SpriteDataMgr.GetInstance().CurPetData.quality)
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SPIRITATTR, EnWndMsgID.WND_MSG_SPIRITATTR_PLAYUPQUALITYEFFECT_UPDATEUI, rev);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, EnWndMsgID.WND_MSG_SPIRITATTR_PLAYUPQUALITYEFFECT_UPDATEUI, rev);
                 }
                 else
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SPIRITATTR, EnWndMsgID.WND_MSG_SPIRITATTR_UPDATEUI, rev);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, EnWndMsgID.WND_MSG_SPIRITATTR_UPDATEUI, rev);
                 }
             }
             else //神兽资质更新
             {
                 if(rev.pet.quality > SpriteDataMgr.GetInstance().CurPetData.quality)
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MYTHICALWND, EnWndMsgID.WND_MSG_MYTHICALWND_UPDATEUI, rev);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_MythicalAnimal, EnWndMsgID.MSG_UPDATE_PET_DATA, rev);
                 }
                 else
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MYTHICALWND, EnWndMsgID.WND_MSG_MYTHICALWND_UPDATEUI, rev);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_MythicalAnimal, EnWndMsgID.MSG_UPDATE_PET_DATA, rev);
                 }
             }
         }
@@ -144,9 +144,9 @@ class SpriteNetWork
         //更新战斗 精灵id
         SpriteDataMgr.GetInstance().iFightPetId = (int)rev.played_id;
         //更精灵成长界面
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SPIRITATTR, EnWndMsgID.WND_MSG_SPIRITATTR_UPDATEUI, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, EnWndMsgID.WND_MSG_SPIRITATTR_UPDATEUI, null);
         //更新宠物界面
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MYTHICALWND, EnWndMsgID.WND_MSG_MYTHICALWND_UPDATEUI, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_MythicalAnimal, EnWndMsgID.MSG_UPDATE_PET_DATA, null);
         return true;
     }
 
@@ -166,7 +166,7 @@ class SpriteNetWork
         }
 
         SpriteDataMgr.GetInstance().iTrainValue = (int)rev.domestication;
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SPIRITATTR, EnWndMsgID.WND_MSG_SPIRITATTR_UPDATEUI, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, EnWndMsgID.WND_MSG_SPIRITATTR_UPDATEUI, null);
         return true;
     }
 
@@ -183,7 +183,7 @@ class SpriteNetWork
         //初始化当前灵魂力值
         EventsMgr.GetInstance().TriigerEvent("UPDATE_PETSOUL", (int)rev.soul);
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_SPIRITATTR, EnWndMsgID.WND_MSG_SPIRITATTR_GETSPIRIT_UPDATE, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, EnWndMsgID.WND_MSG_SPIRITATTR_GETSPIRIT_UPDATE, null);
 
         return true;
     }
@@ -192,7 +192,7 @@ class SpriteNetWork
     {
         RspMythicalAnimalInheritClientCmd msg = (RspMythicalAnimalInheritClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RspMythicalAnimalInheritClientCmd));
         // The whole response goes to the mythical window as the level-up payload.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MYTHICALWND, EnWndMsgID.WND_MSG_MYTHICALWND_UPDATEUI_LVUP, msg);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_MythicalAnimal, EnWndMsgID.MSG_MYTHICAL_SUCCESS_EFFECT, msg);
 
         return true;
     }

@@ -63,8 +63,8 @@ class StoryTriggerMgr
             // Replaces any earlier callback. The finish request below is sent as soon as the
             // window opens, not when the story ends.
             Instance.storyCallback = callBack;
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_STORY, true, false, false);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_STORY , EnWndMsgID.WND_M_STORY_SHOW , storyId);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eStory_Dialog, true, false, false);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eStory_Dialog , EnWndMsgID.UIMSG_SHOWSTORY , storyId);
             // 已经触发了 删除触发器
             StoryNetWork.GetInstance().SendRequestFinishStory(storyId);
         }

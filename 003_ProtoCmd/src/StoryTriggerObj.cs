@@ -59,8 +59,8 @@ public class StoryTriggerObj : MonoBehaviour
         PlayerManager.Instance.GetMainActorView().Controller.ReachPathTarget();
 
         //显示剧情
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_STORY, true, false, false);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_STORY, (EnWndMsgID)WndStoryMsgID.WND_MSG_WND_STORY_INIT, storyId);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eStory_Dialog, true, false, false);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eStory_Dialog, (EnWndMsgID)WndStoryMsgID.WND_MSG_WND_STORY_INIT, storyId);
 
         // The story is reported finished as soon as it is displayed.
         StoryNetWork.GetInstance().SendRequestFinishStory(storyId);

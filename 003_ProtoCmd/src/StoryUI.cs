@@ -61,11 +61,11 @@ class StoryUI : WndBase
         {
             CancelInvoke("ShowNext");
             PauseGame(false);
-            UIManager.GetInstance().HideWndUI(EnWndID.UIID_StoryUI, false);
+            UIManager.GetInstance().HideWndUI(EnWndID.eStory_Dialog, false);
             index = 0;
             UIManager.GetInstance().ShowControlUI();
 
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIID_StroyUI, EnWndMsgID.UIMSG_ISMSHIDE, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eStory_Dialog, EnWndMsgID.UIMSG_ISMSHIDE, null);
 
             if (StoryTriggerMgr.Instance.storyCallback != null)
             {
@@ -170,7 +170,7 @@ class StoryUI : WndBase
     void ShowDialog(int id)
     {
         UIManager.GetInstance().HideControlUI();
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIID_StroyUI, EnWndMsgID.UIMSG_CANSHOW, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eStory_Dialog, EnWndMsgID.UIMSG_CANSHOW, null);
         item = DictMgr.GetInstance().StoryList[id];
 
         ShowNext();

@@ -163,7 +163,7 @@ public class StrengthenEquipPosUI : MonoBehaviour
 
     void onClickOpenSetting(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_EQUIPMENT_SETTING, true);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eEquipmentSetting, true);
     }
 
     void OnEquipPartClick(GameObject go)

@@ -294,7 +294,7 @@ public class SubUIMercenaryAdvanced : MonoBehaviour
 
                 // The equip button is attached to the detail window opened just above.
                 // onOperateBtnClick acts on m_curSelEquipItem.
-                CommonGoodDetailUI tCmGoodDetailUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.CommonGoodDetailUI) as CommonGoodDetailUI;
+                CommonGoodDetailUI tCmGoodDetailUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eGoodDetail) as CommonGoodDetailUI;
                 tCmGoodDetailUI.SetBtns(strList, onOperateBtnClick);
             }
             else if (GlobalDataMgr.instance.ItemDic.ContainsKey(t_selClickItem.m_iBaseId)) 
@@ -324,7 +324,7 @@ public class SubUIMercenaryAdvanced : MonoBehaviour
                     t_selClickItem.ShowGoodDetail();
                     m_curSelEquipItem = t_selClickItem;
 
-                    CommonGoodDetailUI tCmGoodDetailUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.CommonGoodDetailUI) as CommonGoodDetailUI;
+                    CommonGoodDetailUI tCmGoodDetailUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eGoodDetail) as CommonGoodDetailUI;
                     tCmGoodDetailUI.SetBtns(strList, onOperateBtnClick);
                 }
             }
@@ -373,7 +373,7 @@ public class SubUIMercenaryAdvanced : MonoBehaviour
         }
 
         // The detail window is closed after either button.
-        CommonGoodDetailUI tCmGoodDetailUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.CommonGoodDetailUI) as CommonGoodDetailUI;
+        CommonGoodDetailUI tCmGoodDetailUI = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eGoodDetail) as CommonGoodDetailUI;
         if (tCmGoodDetailUI != null)
         {
             tCmGoodDetailUI.CloseSelf();
@@ -396,9 +396,9 @@ public class SubUIMercenaryAdvanced : MonoBehaviour
 
         int len = m_propMercenaryEquip.Length;
         UIMercenary uiScript = null;
-        if (UIManager.GetInstance().IsVisable(EnWndID.UIMercenary))
+        if (UIManager.GetInstance().IsVisable(EnWndID.eMercenary))
         {
-            uiScript = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.UIMercenary) as UIMercenary;
+            uiScript = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eMercenary) as UIMercenary;
         }
 
         if (uiScript != null)
@@ -451,7 +451,7 @@ public class SubUIMercenaryAdvanced : MonoBehaviour
         // the model effect and sound. Every sprite is destroyed on arrival.
         if (obj.name == "3")
         {
-            UIMercenary uiScript = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.UIMercenary) as UIMercenary;
+            UIMercenary uiScript = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eMercenary) as UIMercenary;
             if (uiScript != null)
             {
                 uiScript.m_uiMercenaryInfo.PlayModelEffect();

@@ -239,7 +239,7 @@ public class SubUIMercenaryChangeLife : MonoBehaviour
     {
         m_goChangeLifeEffect.SetActive(true);
         
-        UIMercenary uiScript = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.UIMercenary) as UIMercenary;
+        UIMercenary uiScript = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eMercenary) as UIMercenary;
         if (uiScript != null)
         {
             uiScript.m_uiMercenaryInfo.PlayModelEffect();

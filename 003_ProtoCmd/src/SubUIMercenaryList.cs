@@ -99,20 +99,20 @@ public class SubUIMercenaryList : MonoBehaviour
 
         // Only one visible window is refreshed. The upgrade window takes priority over the bag
         // window.
-        if (UIManager.GetInstance().IsVisable(EnWndID.UIMERCENARY_UPGRADE_WND))
+        if (UIManager.GetInstance().IsVisable(EnWndID.eMercenary))
         {
 
 
-            UIMercenary uiMercenary = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.UIMERCENARY_UPGRADE_WND) as UIMercenary;
+            UIMercenary uiMercenary = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eMercenary) as UIMercenary;
             if (uiMercenary != null)
             {
                 uiMercenary.updateData(commonData.SelMercenary.thisId, commonData.SelMercenary.mid);
             }
         }
-        else if (UIManager.GetInstance().IsVisable(EnWndID.UIMERCENARY_WND))
+        else if (UIManager.GetInstance().IsVisable(EnWndID.eMercenaryBag))
         {
 
-            UIMercenaryBag bagMercenary = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.UIMERCENARY_WND) as UIMercenaryBag;
+            UIMercenaryBag bagMercenary = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eMercenaryBag) as UIMercenaryBag;
             if (bagMercenary != null)
             {
                 bagMercenary.updateData(commonData.SelMercenary.thisId, commonData.SelMercenary.mid);

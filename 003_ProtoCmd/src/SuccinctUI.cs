@@ -221,7 +221,7 @@ public class SuccinctUI : WndBase
         {
             // Equip mode sends no request from here. It hands the right item's id to
             // SuccinctResultUI and closes.
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.SuccinctResultUI, EnWndMsgID.M_Sendmsg, script2.thisId);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSuccinctResult, EnWndMsgID.M_Sendmsg, script2.thisId);
             gameObject.SetActive(false);
         }
     }

@@ -70,16 +70,16 @@ class TaskDataMgr : BaseLogic
         bool b = UpdatePromptData(wId);
         if (updateUI && b)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.EN_MainSencondChildMenu, EnWndMsgID.WND_MSG_MAIN_TASK_UPDATE_PROPMT, null);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.EN_TaskPanel, EnWndMsgID.WND_MSG_MAIN_TASK_UPDATE_PROPMT, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT, null);
             UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
         }
     }
 
     public override void UpdatePrompt()
     {
-        UpdatePromptByWndID(EnWndID.Wnd_TaskSystem, false);
-        UpdatePromptByWndID(EnWndID.Wnd_TaskTrace, false);
+        UpdatePromptByWndID(EnWndID.eTask_Main, false);
+        UpdatePromptByWndID(EnWndID.eTaskTrace, false);
     }
 
     /// <summary>
@@ -226,7 +226,7 @@ class TaskDataMgr : BaseLogic
     {
         if (data.@base.type == QuestType.QUEST_TYPE_SIDE)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.EN_TaskPanel, EnWndMsgID.WND_MSG_TASKTRACE_UPDATEBRANCHTASKLIST, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_TASK, null);
         }
     }
 

@@ -71,7 +71,7 @@ class TaskNetWork
         TaskDataMgr.Instance.TraceNewMission();
         if (data.quest.@base.type == QuestType.QUEST_TYPE_MAIN)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.EN_TaskPanel, EnWndMsgID.WND_MSG_TASKTRACE_UPDATEMAINTASK, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_TASKNAME, null);
         }
         return true;
     }

@@ -115,7 +115,7 @@ class TaskUI:WndBase
         foreach (ProtoCmd.QuestData questData in tempTaskList)
         {
             Debug.Log(questData.elem[0].quest_id);
-            if (UIManager.GetInstance().IsVisable(EnWndID.Wnd_TaskMain))
+            if (UIManager.GetInstance().IsVisable(EnWndID.eTask_Main))
             {
                 Debug.Log("主线页面 " + questData.@base.type);
                 if (questData.@base.type == ProtoCmd.QuestType.QUEST_TYPE_MAIN)
@@ -123,7 +123,7 @@ class TaskUI:WndBase
                     AddItem(questData);
                 }
             }
-            else if (UIManager.GetInstance().IsVisable(EnWndID.Wnd_TaskBranch))
+            else if (UIManager.GetInstance().IsVisable(EnWndID.eTask_Branch))
             {
                 Debug.Log("支线页面 " + questData.@base.type);
                 if (questData.@base.type == ProtoCmd.QuestType.QUEST_TYPE_BRANCH)
@@ -358,9 +358,9 @@ class TaskUI:WndBase
             // Already standing at the NPC: open its dialog on this quest instead of pathing. The
             // check compares with NpcMgr.Instance.NpcId rather than the npcId argument, so callers
             // set NpcId first, as OnClickFind does.
-            UIManager.GetInstance().HideWndUI(EnWndID.Wnd_TaskList);
-            UIManager.GetInstance().ShowWndUI(EnWndID.Wnd_NpcDialog);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.Wnd_NpcDialog, EnWndMsgID.WndMsg_UpdateNpcTaskList, curTask.@base.quest_id);
+            UIManager.GetInstance().HideWndUI(EnWndID.eTask_Main);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eNpc_Dialog);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eNpc_Dialog, EnWndMsgID.eOnShowTaskDialog, curTask.@base.quest_id);
             return;
         }
 
@@ -409,22 +409,22 @@ class TaskUI:WndBase
         if (data.@base.quest_id == 10030 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT)
         {
             UIFrameMgr.GetInstance().ReturnUIFromFrame();
-            UIManager.GetInstance().ShowWndUI(EnWndID.Wnd_MainCity);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eMainCity_Main);
             return;
         }
 
         if (data.@base.quest_id == 10050 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT)
         {
             UIFrameMgr.GetInstance().ReturnUIFromFrame();
-            UIManager.GetInstance().ShowWndUI(EnWndID.Wnd_WorldMap);
-            UIManager.GetInstance().HideWndUI(EnWndID.Wnd_TaskList);
+            UIManager.GetInstance().ShowWndUI(EnWndID.e3DWorldMap_Main);
+            UIManager.GetInstance().HideWndUI(EnWndID.eTask_Main);
             return;
         }
         //技能点
         if (data.@base.quest_id == 10130 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT)
         {
             UIFrameMgr.GetInstance().ReturnUIFromFrame();
-            UIManager.GetInstance().HideWndUI(EnWndID.Wnd_TaskList);
+            UIManager.GetInstance().HideWndUI(EnWndID.eTask_Main);
             return;
         }
 
@@ -551,8 +551,8 @@ class TaskUI:WndBase
     }
     void shotDown()
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.Wnd_TaskMain);
-        UIManager.GetInstance().ShowWndUI(EnWndID.Wnd_TaskList);
+        UIManager.GetInstance().HideWndUI(EnWndID.eTask_Main);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eTask_Main);
         UIManager.GetInstance().ShowControlUI();
     }
     void SelectItem(uint taskId)

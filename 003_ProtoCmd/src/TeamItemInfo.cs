@@ -181,23 +181,23 @@ public class TeamItemInfo : MonoBehaviour {
                 // window, and types not listed here do nothing.
                 if (typeTeam == RoomType.ROOM_FAM)
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TEAM_FAM_FIGHT, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamFamFight, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
                 }
                 else if (typeTeam == RoomType.ROOM_DEFENSE_INVADE)   // 除奸
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TEAM_HERO_INVADE, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamHeroInvade, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
                 }
                 else if (typeTeam == RoomType.ROOM_DEFENSE_DUNGEON)   //龙脉秘境
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TEAM_LONGMAI, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamLongMai, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
                 }
                 else if (typeTeam == RoomType.ROOM_FORTRESS)   
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TEAM_FORTRESS, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamFortress, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
                 }
                 else if (typeTeam == RoomType.ROOM_DEFENSE_RAID)    //攻防矿战
                 {
-					UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TEAM_RAID, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
+					UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamRaid, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
                 }
             }
         }

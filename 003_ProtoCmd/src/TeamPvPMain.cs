@@ -244,22 +244,22 @@ public class TeamPvPMain : WndBase
 		if (TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.PVP)
 		{
 			UIManager.GetInstance().
-				SendMsgToWndUI(EnWndID.TEAM_PVE_UI, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
+				SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
 		}
 		else if (TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.PVPSPACE)
 		{
 			UIManager.GetInstance().
-				SendMsgToWndUI(EnWndID.TEAM_PVPSPACE_UI, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
+				SendMsgToWndUI(EnWndID.eTeamMain, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
 		}
 		else if (TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.FB)
 		{
 			UIManager.GetInstance().
-				SendMsgToWndUI(EnWndID.TEAM_WALL_UI, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
+				SendMsgToWndUI(EnWndID.eTeamArmyMain, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
 		}
 		else if (TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.ROOM_DRAGON)
 		{
 			UIManager.GetInstance().
-				SendMsgToWndUI(EnWndID.TEAM_DRAGON_UI, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
+				SendMsgToWndUI(EnWndID.eTeamDragonMain, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
 		}
 	}
 
@@ -595,7 +595,7 @@ public class TeamPvPMain : WndBase
 		// Each opening adds a repeating poll: the first at 0.5 s, then every 5.5 s. Only the
 		// CancelInvoke in OnCloseUI stops them, so open and close must stay paired or the polls
 		// stack up.
-		if (myID == EnWndID.TEAM_PVPSPACE_UI)
+		if (myID == EnWndID.eTeamMain)
 		{
 			TypeMain = ProtoCmd.RoomType.PVPSPACE;
 			// TeamWorkNet is shared by every team window, so its TeamType must be switched to this
@@ -607,31 +607,31 @@ public class TeamPvPMain : WndBase
 
 		// The team-window types check JudgeIfInTeam so that reopening while already in a team goes
 		// straight to that team. PVPSPACE does not make this check.
-		if (myID == EnWndID.TEAM_PVE_UI)
+		if (myID == EnWndID.eTeamPvPMain)
 		{
 			TypeMain = ProtoCmd.RoomType.PVP;
 			TeamWorkNet.GetInstance().TeamType = TypeMain;
 			initCreateTeamName();
 			if (TeamWorkNet.GetInstance().JudgeIfInTeam(TeamWorkNet.GetInstance().RevTeam, ProtoCmd.RoomType.PVP))
 			{
-				UIManager.GetInstance().AfterShowWndUI(EnWndID.TEAM_PVE_UI);
+				UIManager.GetInstance().AfterShowWndUI(EnWndID.eTeamPvPMain);
 			}
 			InvokeRepeating("requestGetWorldTeam",0.5f, 5.5f);
 		}
 		
-		if (myID == EnWndID.TEAM_WALL_UI)
+		if (myID == EnWndID.eTeamArmyMain)
 		{
 			TypeMain = ProtoCmd.RoomType.FB;
 			TeamWorkNet.GetInstance().TeamType = TypeMain;
 			initCreateTeamName();
 			if (TeamWorkNet.GetInstance().JudgeIfInTeam(TeamWorkNet.GetInstance().RevTeam, ProtoCmd.RoomType.FB))
 			{
-				UIManager.GetInstance().AfterShowWndUI(EnWndID.TEAM_WALL_UI);
+				UIManager.GetInstance().AfterShowWndUI(EnWndID.eTeamArmyMain);
 			}			
 			InvokeRepeating("requestGetWorldTeam",0.5f, 5.5f);
 		}
 		
-		if (myID == EnWndID.TEAM_TIME_UI)
+		if (myID == EnWndID.eTeamActMain)
 		{
 			TypeMain = ProtoCmd.RoomType.ROOM_EXP_INST;
 			TeamWorkNet.GetInstance().TeamType = TypeMain;
@@ -639,19 +639,19 @@ public class TeamPvPMain : WndBase
 			
 			if (TeamWorkNet.GetInstance().JudgeIfInTeam(TeamWorkNet.GetInstance().RevTeam, ProtoCmd.RoomType.ROOM_EXP_INST))
 			{
-				UIManager.GetInstance().AfterShowWndUI(EnWndID.TEAM_TIME_UI);
+				UIManager.GetInstance().AfterShowWndUI(EnWndID.eTeamActMain);
 			}
 			InvokeRepeating("requestGetWorldTeam",0.5f, 5.5f);
 		}
 
-		if (myID == EnWndID.TEAM_DRAGON_UI)
+		if (myID == EnWndID.eTeamDragonMain)
 		{
 			TypeMain = ProtoCmd.RoomType.ROOM_DRAGON;
 			TeamWorkNet.GetInstance().TeamType = TypeMain;
 			initCreateTeamName();
 			if (TeamWorkNet.GetInstance().JudgeIfInTeam(TeamWorkNet.GetInstance().RevTeam, ProtoCmd.RoomType.ROOM_DRAGON))
 			{
-				UIManager.GetInstance().AfterShowWndUI(EnWndID.TEAM_DRAGON_UI);
+				UIManager.GetInstance().AfterShowWndUI(EnWndID.eTeamDragonMain);
 			}
 			InvokeRepeating("requestGetWorldTeam",0.5f, 5.5f);
 		}
@@ -955,15 +955,15 @@ public class TeamPvPMain : WndBase
 
 					if (TypeMain == ProtoCmd.RoomType.ROOM_DRAGON)
 					{
-						UIManager.GetInstance().ShowWndUI(EnWndID.TEAM_DRAGON_SELF_UI, true, false, false);
+						UIManager.GetInstance().ShowWndUI(EnWndID.eTeamDragonMyTeam, true, false, false);
 					}
 					else if (TypeMain == ProtoCmd.RoomType.FB)
 					{
-						UIManager.GetInstance().ShowWndUI(EnWndID.TEAM_WALL_SELF_UI, true, false, false);
+						UIManager.GetInstance().ShowWndUI(EnWndID.eTeamArmyMyTeam, true, false, false);
 					}
 					else if (TypeMain == ProtoCmd.RoomType.ROOM_EXP_INST)
 					{
-						UIManager.GetInstance().ShowWndUI(EnWndID.TEAM_TIME_SELF_UI, true, false, false);
+						UIManager.GetInstance().ShowWndUI(EnWndID.eTeamActMyTeam, true, false, false);
 					}
 					// The ready window is built from the cached TeamWorkNet.RevTeam, not from
 					// objParam.
@@ -1023,7 +1023,7 @@ public class TeamPvPMain : WndBase
 				displayOrNotRivalLoadingWindow(true);
 			}
 		}
-		else if (eMsgID == EnWndMsgID.MSG_TEAMP_ENTER_COUNT_DOWN)
+		else if (eMsgID == EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME)
 		{
 			if (objParam != null)
 			{
@@ -1048,14 +1048,14 @@ public class TeamPvPMain : WndBase
 		{
 			// objParam must be a non-null boxed window id here. A main id returns to the team
 			// list. A SELF id shows the team, or the build button when no room is cached.
-			if ((int)objParam == (int)EnWndID.TEAM_DRAGON_UI)
+			if ((int)objParam == (int)EnWndID.eTeamDragonMain)
 			{
 				clearTeamItem();
 				UIMyTeam.SetActive(false);
 				openOrCloseTeamReadyWindow(false);
 				UIMain.SetActive(true);
 			}
-			else if ((int)objParam == (int)EnWndID.TEAM_DRAGON_SELF_UI)
+			else if ((int)objParam == (int)EnWndID.eTeamDragonMyTeam)
 			{
 				UIMain.SetActive(false);
 				UIMyTeam.SetActive(true);
@@ -1072,14 +1072,14 @@ public class TeamPvPMain : WndBase
 					buttons[(int)ButtonKind.BuildTeam].SetActive(true);
 				}
 			}
-			else if ((int)objParam == (int)EnWndID.TEAM_TIME_UI)
+			else if ((int)objParam == (int)EnWndID.eTeamActMain)
 			{
 				clearTeamItem();
 				UIMyTeam.SetActive(false);
 				openOrCloseTeamReadyWindow(false);
 				UIMain.SetActive(true);
 			}
-			else if ((int)objParam == (int)EnWndID.TEAM_TIME_SELF_UI)
+			else if ((int)objParam == (int)EnWndID.eTeamActMyTeam)
 			{
 				UIMain.SetActive(false);
 				UIMyTeam.SetActive(true);
@@ -1097,14 +1097,14 @@ public class TeamPvPMain : WndBase
 					buttons[(int)ButtonKind.BuildTeam].SetActive(true);
 				}
 			}
-			else if ((int)objParam == (int)EnWndID.TEAM_WALL_UI)
+			else if ((int)objParam == (int)EnWndID.eTeamArmyMain)
 			{
 				clearTeamItem();
 				UIMyTeam.SetActive(false);
 				openOrCloseTeamReadyWindow(false);
 				UIMain.SetActive(true);
 			}
-			else if ((int)objParam == (int)EnWndID.TEAM_WALL_SELF_UI)
+			else if ((int)objParam == (int)EnWndID.eTeamArmyMyTeam)
 			{
 				UIMain.SetActive(false);
 				UIMyTeam.SetActive(true);

@@ -60,7 +60,7 @@ public class TeamReadyUI : MonoBehaviour
     void onClickOpenChatUI(GameObject go)
     {
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_MAIN_BUTTON");
-        UIManager.GetInstance().ShowWndUI(EnWndID.TeamChatUI);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eTeamChat);
     }
 
     void onClickRequestLeaveTeam(GameObject go)

@@ -348,36 +348,36 @@ class TeamWorkNet
         {
            // TRAIN only refreshes TeamUI, while ARENA also forces PVPTeam open. A single-queue
            // Dragon room shows the matching window instead of TeamReady.
-           UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamUI, EnWndMsgID.EwmUpdateTeamSetting, rev);
+           UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamUI, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, rev);
         }
 
         else if(rev.type == ProtoCmd.RoomType.ARENA)
         {
-            UIManager.GetInstance().ShowWndUI(EnWndID.PVPTeam, true);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.PVPTeam, EnWndMsgID.EwmUpdateTeamSetting, rev);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eTeamPvPMain, true);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, rev);
         }
         else if (rev.type == ProtoCmd.RoomType.Dragon)
         {
             if (rev.room.sub_type == ProtoCmd.RoomSubType.SingleQueue)//如果是单人匹配
             {//打开准备界面
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamMatchingUI, EnWndMsgID.EwmShow_TeamMatchUI, null);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMatching, EnWndMsgID.EwmShow_TeamMatchUI, null);
             }
             else//如果是正常组队副本
             {
                 //打开查看队友组队界面
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamReady, EnWndMsgID.EwmUpdateTeamSetting, rev);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamDragonMyTeam, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, rev);
             }
         }
         else if (rev.type == ProtoCmd.RoomType.EnterLabyrinth)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamMirageWind, EnWndMsgID.EwmUpdateTeamSetting, rev);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMirage, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, rev);
 
             // A labyrinth sync also closes any open dialog.
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.Dialog, EnWndMsgID.EwmQuitDialog, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamQuitDialog, EnWndMsgID.EwmQuitDialog, null);
         }
         else if (rev.type == ProtoCmd.RoomType.Guild)
         { 
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.Guild, EnWndMsgID.EwmUpdateTeamSetting, rev);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamGuild, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, rev);
         }
 
         // Set for every sync, including types with no window branch above, such as BattleGround.
@@ -392,23 +392,23 @@ class TeamWorkNet
 
         if (rev.type == ProtoCmd.RoomType.TRAIN)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamUI, EnWndMsgID.EwmUpdateTeamList, rev);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamUI, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, rev);
         }
         else if(rev.type == ProtoCmd.RoomType.ARENA)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.PVPTeam, EnWndMsgID.EwmUpdateTeamList, rev);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, rev);
         }
         else if (rev.type == ProtoCmd.RoomType.Dragon)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamReady, EnWndMsgID.EwmUpdateTeamList, rev);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamDragonMyTeam, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, rev);
         }
         else if (rev.type == ProtoCmd.RoomType.EnterLabyrinth)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamMirageWind, EnWndMsgID.EwmUpdateTeamList, rev);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMirage, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, rev);
         }
         else if (rev.type == ProtoCmd.RoomType.Guild)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.Guild, EnWndMsgID.EwmUpdateTeamList, rev);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamGuild, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, rev);
         }
         return true;
     }
@@ -420,26 +420,26 @@ class TeamWorkNet
         this.TeamType = ProtoCmd.RoomType.TRAIN;
         if (rev.type == ProtoCmd.RoomType.TRAIN)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamUI, EnWndMsgID.EwmStopTeamAndFresh, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamUI, EnWndMsgID.MSG_TEAMP_CANCEL_UI, null);
         }
         else if(rev.type == ProtoCmd.RoomType.ARENA)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.PVPTeam, EnWndMsgID.EwmStopTeamAndFresh, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.MSG_TEAMP_CANCEL_UI, null);
         }
         else if (rev.type == ProtoCmd.RoomType.Dragon)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamReady, EnWndMsgID.EwmStopTeamAndFresh, null);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamMatchingUI, EnWndMsgID.EwmHide_TeamMatchUI, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamDragonMyTeam, EnWndMsgID.MSG_TEAMP_CANCEL_UI, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMatching, EnWndMsgID.EwmHide_TeamMatchUI, null);
         }
         else if (rev.type == ProtoCmd.RoomType.EnterLabyrinth)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamMirageWind, EnWndMsgID.EwmStopTeamAndFresh, null);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.Dialog, EnWndMsgID.EwmQuitDialog, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMirage, EnWndMsgID.MSG_TEAMP_CANCEL_UI, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamQuitDialog, EnWndMsgID.EwmQuitDialog, null);
         }
 
         else if (rev.type == ProtoCmd.RoomType.Guild)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.Guild, EnWndMsgID.EwmStopTeamAndFresh, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamGuild, EnWndMsgID.MSG_TEAMP_CANCEL_UI, null);
             
         }
         this.bIfInTeam = false;
@@ -456,33 +456,33 @@ class TeamWorkNet
             // Each branch hides the current window, shows the window for the room type, and only
             // then sends it the loading message.
             UIManager.GetInstance().HideWndUI(UILogicMgr.GetInstance().m_curShowWnId, false);
-            UIManager.GetInstance().ShowWndUI(EnWndID.TeamReady);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamReady, EnWndMsgID.EwmShowTeamLoading, null);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eTeamDragonMyTeam);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamDragonMyTeam, EnWndMsgID.MSG_TEAMP_START_GOING, null);
         }
         else if(rev.type == ProtoCmd.RoomType.TRAIN)
         {
             UIManager.GetInstance().HideWndUI(UILogicMgr.GetInstance().m_curShowWnId, false);
-            UIManager.GetInstance().ShowWndUI(EnWndID.TeamUI);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamUI, EnWndMsgID.EwmShowTeamLoading, null);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eTeamUI);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamUI, EnWndMsgID.MSG_TEAMP_START_GOING, null);
         }
         else if (rev.type == ProtoCmd.RoomType.ARENA)
         {
             UIManager.GetInstance().HideWndUI(UILogicMgr.GetInstance().m_curShowWnId, false);
-            UIManager.GetInstance().ShowWndUI(EnWndID.PVPTeam);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.PVPTeam, EnWndMsgID.EwmShowTeamLoading, null);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eTeamPvPMain);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.MSG_TEAMP_START_GOING, null);
         }
         else if (rev.type == ProtoCmd.RoomType.EnterLabyrinth)
         {
             UIManager.GetInstance().HideWndUI(UILogicMgr.GetInstance().m_curShowWnId, false);
-            UIManager.GetInstance().ShowWndUI(EnWndID.TeamMirageWind);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamMirageWind, EnWndMsgID.EwmShowTeamLoading, null);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eTeamMirage);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMirage, EnWndMsgID.MSG_TEAMP_START_GOING, null);
         }
 
         else if (rev.type == ProtoCmd.RoomType.Guild)
         {
             UIManager.GetInstance().HideWndUI(UILogicMgr.GetInstance().m_curShowWnId, false);
-            UIManager.GetInstance().ShowWndUI(EnWndID.Guild);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.Guild, EnWndMsgID.EwmShowTeamLoading, null);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eTeamGuild);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamGuild, EnWndMsgID.MSG_TEAMP_START_GOING, null);
         }
 
         return true;
@@ -494,25 +494,25 @@ class TeamWorkNet
         // Cancelling only stops loading. RevTeam and TeamType are kept, unlike on room close.
         if (rev.type == ProtoCmd.RoomType.Dragon)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamReady, EnWndMsgID.EwmStopTeamLoading, null);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamMatchingUI, EnWndMsgID.EwmHide_TeamMatchUI, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamDragonMyTeam, EnWndMsgID.MSG_TEAMP_TO_LOW_JOIN, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMatching, EnWndMsgID.EwmHide_TeamMatchUI, null);
         }
         else if(rev.type== ProtoCmd.RoomType.TRAIN)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamUI, EnWndMsgID.EwmStopTeamLoading, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamUI, EnWndMsgID.MSG_TEAMP_TO_LOW_JOIN, null);
         }
         else if (rev.type == ProtoCmd.RoomType.ARENA)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.PVPTeam, EnWndMsgID.EwmStopTeamLoading, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.MSG_TEAMP_TO_LOW_JOIN, null);
         }
         else if (rev.type == ProtoCmd.RoomType.EnterLabyrinth)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.TeamMirageWind, EnWndMsgID.EwmStopTeamLoading, null);            
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMirage, EnWndMsgID.MSG_TEAMP_TO_LOW_JOIN, null);            
         }
 
         else if (rev.type == ProtoCmd.RoomType.Guild)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.Guild, EnWndMsgID.EwmStopTeamLoading, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamGuild, EnWndMsgID.MSG_TEAMP_TO_LOW_JOIN, null);
         }
 
         return true;
@@ -543,21 +543,21 @@ class TeamWorkNet
     bool OnReceiveBattleScoreRankList(Message message)
     {
         ProtoCmd.SendBattleScoreRankListCmd rev = (ProtoCmd.SendBattleScoreRankListCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.SendBattleScoreRankListCmd));
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WorldRank, EnWndMsgID.EwmUpdateWorldRankListUI, rev.data);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eBattlefieldRank, EnWndMsgID.WM_INIT_BATTLE_RANK, rev.data);
         return true;
     }
 
     bool OnReceiveOtherWorldRankList(Message message)
     {
         ProtoCmd.SendOtherWorldScoreRankListCmd rev = (ProtoCmd.SendOtherWorldScoreRankListCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.SendOtherWorldScoreRankListCmd));
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.OtherWorldRank, EnWndMsgID.EwmUpdateUI, rev.data);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionOtherWorldRank, EnWndMsgID.WND_MSG_ROLE_TEAM_OTHER_WORLD_RANK_LIST, rev.data);
         return true;
     }
 
     bool OnReceiveWorldBossRankList(Message message)
     {
         ProtoCmd.RspWorldBossHurtRankCmd rev = (ProtoCmd.RspWorldBossHurtRankCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspWorldBossHurtRankCmd));
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WorldBossUI, EnWndMsgID.EWM_UPDATE_WORLD_BOSS_RANK_LIST, rev);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWorldBossHurtRank, EnWndMsgID.WND_MSG_WORLDBOSS_HURT_RANK, rev);
         return true;
     }
     void judgeIfTeamateJoinOrLeave(ProtoCmd.RspSyncRoomCmd rev)
@@ -625,15 +625,15 @@ class TeamWorkNet
         {
             if (TeamType == ProtoCmd.RoomType.Guild)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.Guild);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eTeamGuild);
             }
             else if (TeamType == ProtoCmd.RoomType.ARENA)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.PVPTeam);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eTeamPvPMain);
             }
             else if (TeamType == ProtoCmd.RoomType.Dragon)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.TeamReady);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eTeamDragonMyTeam);
             }
         }
     }

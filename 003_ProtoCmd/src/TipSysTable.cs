@@ -71,7 +71,7 @@ class TipSysTable : WndBase
         bool bIsCameraStoryDialog = false;
         for (int i = 0; i < wnds.Count; ++i)
         {
-            if (wnds[i].GetMyID() == EnWndID.WND_STORY_DIALOG || wnds[i].GetMyID() == EnWndID.WND_STORYTELLING)
+            if (wnds[i].GetMyID() == EnWndID.eStory_Dialog || wnds[i].GetMyID() == EnWndID.eStory_Dialog)
             {
                 bIsCameraStoryDialog = true;
             }

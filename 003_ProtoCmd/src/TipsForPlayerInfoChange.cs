@@ -84,7 +84,7 @@ public class TipsForPlayerInfoChange
 		UnityEngine.Debug.LogError ("playerLevelEvent");
         // Only the first matching skill tip is shown, in the order 11, 12, 1, 13, and only once
         // the skill screen is unlocked by the guide.
-        if (BeginnerGuideMgr.GetInstance().ifFunctionCanOpenByGuideKey(EnWndID.SkillStudyUI))
+        if (BeginnerGuideMgr.GetInstance().ifFunctionCanOpenByGuideKey(EnWndID.eSkill_Main))
         {
             // 技能相关
             if (SkillDataMgr.GetInstance().HasNewSkillGrid())
@@ -108,10 +108,10 @@ public class TipsForPlayerInfoChange
         }
 
         // 金缮相关
-        GearUIMgr.GetInstance().UpdatePromptByWndID(EnWndID.GearStrengthen, false);
+        GearUIMgr.GetInstance().UpdatePromptByWndID(EnWndID.eGear, false);
         // The prompt is refreshed on the line above before it is read here; swapping the two reads
         // a stale red point.
-        bool isHaveSSRedPoint = PromptMgr.Instance.GetMainUIPrompt(EnWndID.GearStrengthen);
+        bool isHaveSSRedPoint = PromptMgr.Instance.GetMainUIPrompt(EnWndID.eGear);
         if(isHaveSSRedPoint)
         {
             if (GearUIMgr.GetInstance().HasPartStrengthen())

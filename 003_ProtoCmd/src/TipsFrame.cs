@@ -456,7 +456,7 @@ public class TipsFrame : MonoBehaviour
             {
                 // Both tips keep their buttons only inside the werewolf window. Elsewhere the worn
                 // piece is left out and only the chosen item is shown.
-                if (GearWerewolfUI.CurViewID == EnWndID.WND_WEREWOLVES)
+                if (GearWerewolfUI.CurViewID == EnWndID.eGear_Werewolf_Main)
                 {
                     go = CreateTips(WerewolfEquipTips, equInfo);
                     SetPosition(m_equPosList_1[0].transform, go.transform);

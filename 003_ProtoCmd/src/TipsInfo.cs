@@ -203,17 +203,17 @@ public class TipsInfo : MonoBehaviour
             case 11:
             case 12:
             case 13:
-                UIManager.GetInstance().ShowWndUI(EnWndID.SkillStudyUI);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eSkill_Main);
                 break;
             case 2:
                 // Needs a bag item, so id 2 must come through InitTipInfo with info.
                 GearUIMgr.GetInstance().Equip(m_bagItemInfo.m_id);
                 break;
             case 3:
-                UIManager.GetInstance().ShowWndUI(EnWndID.GearStrengthen);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eGear);
                 break;
             case 4:
-                UIManager.GetInstance().ShowWndUI(EnWndID.ModUp);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eModUp);
                 break;
             case 5:
                 // Id 5 has no action but still pops the queue and closes.
@@ -240,8 +240,8 @@ public class TipsInfo : MonoBehaviour
                         DestroyImmediate(gameObject);
                         return;
                     }
-                    UIManager.GetInstance().ShowWndUI((EnWndID.WorldInfoUI));
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WorldInfoUI, EnWndMsgID.EnWndMsgID_WorldInfoUI_EnterFromWorldInfoTip);
+                    UIManager.GetInstance().ShowWndUI((EnWndID.eWorldInfo));
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWorldInfo, EnWndMsgID.EnWndMsgID_WorldInfoUI_EnterFromWorldInfoTip);
 
                     break;
                 }
@@ -250,10 +250,10 @@ public class TipsInfo : MonoBehaviour
                 break;
             case 14:
                 //隐藏活动开放提示
-                UIManager.GetInstance().ShowWndUI( EnWndID.HiddenActivityListWnd, true);
+                UIManager.GetInstance().ShowWndUI( EnWndID.eHiddenActivityList, true);
                 break;
             case 15:
-                UIManager.GetInstance().ShowWndUI(EnWndID.HonorUI);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eHonourName);
                 break;
 
             case 21://贪欲之海(活动)
@@ -266,13 +266,13 @@ public class TipsInfo : MonoBehaviour
                     TipsMessageMgr.GetInstance().DisplayTipsById( 268 );
                     return;
                 }
-                UIManager.GetInstance().ShowWndUI(EnWndID.HiddenActivityListWnd, true);
-                UIManager.GetInstance().HideWndUI(EnWndID.HiddenActivityListWnd,false);//暗黑上面的图标隐藏
-                UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.ActivityUI);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eHiddenActivityList, true);
+                UIManager.GetInstance().HideWndUI(EnWndID.eHiddenActivityList,false);//暗黑上面的图标隐藏
+                UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eGift_Activity);
                 break;
 
             case 22://全民boss 赠送的3次挑战次数提示信息  (提示)
-                UIManager.GetInstance().ShowWndUI(EnWndID.AllSvrBoss, true);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eMagic_WorldBoss, true);
                 break;
 
             case 23://鲜花日志

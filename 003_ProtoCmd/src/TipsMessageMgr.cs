@@ -145,8 +145,8 @@ public class TipsMessageMgr : WndBase
         if (GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.MainCity
             || GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.LegionScene)
         {
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_MULTIPVPENTRY, true);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MULTIPVPENTRY, EnWndMsgID.WND_MSG_MULTIPVPENTRY_SETTLEMENT, multiPvPRev);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eTeamActPvP_Result, true);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamActPvP_Result, EnWndMsgID.WND_MSG_RESULTMULTIPVP, multiPvPRev);
         }
     }
 
@@ -155,8 +155,8 @@ public class TipsMessageMgr : WndBase
         if (GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.MainCity
             || GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.LegionScene)
         {
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_FBEND, true);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_FBEND, EnWndMsgID.WND_MSG_FBEND_SHOW, rev);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eUnderground_Result, true);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Result, EnWndMsgID.FbSettlementData, rev);
             // pvpTimer can be null, and is only stopped when present.
             if (null != UILogicMgr.GetInstance().pvpTimer) UILogicMgr.GetInstance().pvpTimer.EndPvpTimer();
         }
@@ -225,7 +225,7 @@ public class TipsMessageMgr : WndBase
                 gmTipsOn = false;
             }
             //展开日常任务 隐藏Tip
-            if (UIManager.GetInstance().IsVisable(EnWndID.WND_DAILYQUIZ))
+            if (UIManager.GetInstance().IsVisable(EnWndID.eDailyQuiz))
             {
                 // While the daily quiz window is visible, the head operation tip is hidden on
                 // every pass. The tips behind it are already inactive.

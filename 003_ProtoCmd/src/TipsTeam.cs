@@ -93,11 +93,11 @@ public class TipsTeam : MonoBehaviour
     {
         if (teamType == ProtoCmd.RoomType.PAI_DUI)
         {
-            UIManager.GetInstance().ShowWndUI(EnWndID.OPERATION_PAIDUI, true, false, false);
+            UIManager.GetInstance().ShowWndUI(EnWndID.ePaiDui, true, false, false);
         }
         else if (teamType == ProtoCmd.RoomType.PK)
         {
-            UIManager.GetInstance().ShowWndUI(EnWndID.OPERATION_ARENA, true, false, false);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eArena_Main, true, false, false);
         }
         else if (teamType == ProtoCmd.RoomType.ARENA)
         {
@@ -105,11 +105,11 @@ public class TipsTeam : MonoBehaviour
             // the booty window opens.
             if (subTeamType == ProtoCmd.RoomSubType.MATCHING)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.OPERATION_QUICK_ARENA, true, false, false);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eQuickArena, true, false, false);
             }
             else
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.OPERATION_BOOTY, true, false, false);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eBooty, true, false, false);
             }
         }
     }

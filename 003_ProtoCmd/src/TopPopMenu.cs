@@ -34,7 +34,7 @@ public class TopPopMenu : MonoBehaviour
 
     void OnClickChat(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_ID_MAIN_NEOCHAT, true);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eChat_Main, true);
 
         // The chat window opens first, and the target is sent 0.2 s later. Invoke looks the method
         // up by name, so the string must match DelaySetPrivateChat.
@@ -44,8 +44,8 @@ public class TopPopMenu : MonoBehaviour
     void DelaySetPrivateChat()
     {
         UIManager.GetInstance().SendMsgToWndUI(
-            EnWndID.WND_ID_MAIN_NEOCHAT,
-            EnWndMsgID.WND_MSG_MAINNEOCHAT_SETDST,
+            EnWndID.eChat_Main,
+            EnWndMsgID.WND_MSG_CHAT_PRIVACY_NAME,
             PlayerName);
 
         // The menu is destroyed only after the target has been sent.

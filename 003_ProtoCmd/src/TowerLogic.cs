@@ -93,10 +93,10 @@ public class TowerLogic
 				return;
 			}
 		}
-		UIManager.GetInstance().ShowWndUI(EnWndID.eWndID_Combat_Head, true);
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWndID_Combat_Head, EnWndMsgID.eWndMsg_Combat_Head_Title, false);
-		UIManager.GetInstance().ShowWndUI(EnWndID.eWndID_Combat_Bottom, true);
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWndID_Combat_Head, EnWndMsgID.eWndMsg_Combat_Change, null);
+		UIManager.GetInstance().ShowWndUI(EnWndID.eCombatHead, true);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCombatHead, EnWndMsgID.eWndMsg_Combat_Head_Title, false);
+		UIManager.GetInstance().ShowWndUI(EnWndID.eCombatBottom, true);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCombatHead, EnWndMsgID.eWndMsg_Combat_Change, null);
 		// The fade starts before the next-floor request. OnFadeOut removes itself, so each
 		// subscription fires for one fade only.
 		CameraCrossFader.Instance.BeginCrossCamera();
@@ -147,13 +147,13 @@ public class TowerLogic
 		AudioManager.PlayAudioByKey("CLIP_SKILL_JIHUO");
 		if (enClick == MessageBox.EnButtonClick.YES)
 		{
-			UIManager.GetInstance().ShowWndUI(EnWndID.eWndID_Combat_Head, true);
-			UIManager.GetInstance().ShowWndUI(EnWndID.eWndID_Combat_Bottom, true);
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWndID_Combat_Head, EnWndMsgID.eWndMsg_Combat_Head_Run, null);
+			UIManager.GetInstance().ShowWndUI(EnWndID.eCombatHead, true);
+			UIManager.GetInstance().ShowWndUI(EnWndID.eCombatBottom, true);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCombatHead, EnWndMsgID.eWndMsg_Combat_Head_Run, null);
 			CameraCrossFader.Instance.BeginCrossCamera();
 			requestNextLevel();
 			CameraCrossFader.Instance.onFinishFadeOut += OnFadeOut;
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWndID_Combat_Head, EnWndMsgID.eWndMsg_Combat_Change, null);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCombatHead, EnWndMsgID.eWndMsg_Combat_Change, null);
 		}
 		else
 		{

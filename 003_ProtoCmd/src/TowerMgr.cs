@@ -12,9 +12,9 @@ public class TowerMgr :LevelManager
         LevelManager.SetInstance(this);
         m_LoadMonster = false;
         string text = DictMgr.GetInstance().m_ActivityDic[ACTIVITY_TOWER].strTips;
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWndID_Combat_Head, EnWndMsgID.eWndMsg_Combat_Head_OperatingTips, text);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWndID_Combat_Head, EnWndMsgID.eWndMsg_Combat_Head_Title, true);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWndID_Combat_Head, EnWndMsgID.eWndMsg_Combat_Head_Run, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCombatHead, EnWndMsgID.eWndMsg_Combat_Head_OperatingTips, text);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCombatHead, EnWndMsgID.eWndMsg_Combat_Head_Title, true);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCombatHead, EnWndMsgID.eWndMsg_Combat_Head_Run, null);
     }
 	
 	/// <summary>
@@ -23,8 +23,8 @@ public class TowerMgr :LevelManager
 	/// </summary>
 	public override bool ShowNextMonsterOrOther()
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWndID_Combat_Head, EnWndMsgID.eWndMsg_Combat_Head_Run, null);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWndID_Combat_Head, EnWndMsgID.eWndMsg_Combat_Head_Title, true);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCombatHead, EnWndMsgID.eWndMsg_Combat_Head_Run, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCombatHead, EnWndMsgID.eWndMsg_Combat_Head_Title, true);
         return MonsterManager.Instance.ShowAllMonster();
     }
 }

@@ -240,7 +240,7 @@ public class TowerUI : WndBase {
 	/// </summary>
 	public override bool OnMsg (EnWndMsgID eMsgID, object objParam = null)
 	{
-		if (eMsgID == EnWndMsgID.WND_MSG_ACTIVITY_TOWER_RANK) 
+		if (eMsgID == EnWndMsgID.eWndMsg_Tower_GetRankingSucc) 
 		{
 			SetRank( (ProtoCmd.RspDeathTowerRankingClientCmd)objParam);
 			return true;
@@ -250,7 +250,7 @@ public class TowerUI : WndBase {
 			SetTimes((List<ProtoCmd.AttrInfo>)objParam);
 			return true;
 		}
-		else if(eMsgID == EnWndMsgID.WND_MSG_ACTIVITY_TOWER_REFRESH)
+		else if(eMsgID == EnWndMsgID.eWndMsg_Tower_RandomTowerSucc)
 		{
 			// Wipe is re-enabled before SetRefreshTime, which turns it off again when no refreshes
 			// are left.

@@ -45,27 +45,27 @@ public class TrialUI : WndBase
 
         Debug.Log("活动ID为: " + this.myID + "   kwm   ");
 
-        if (myID == EnWndID.WND_ACTIVITY_DODGE)
+        if (myID == EnWndID.eActivityDodge)
         {  
-            InitTrial(EnWndID.WND_ACTIVITY_DODGE);
-            MagicDicsMgr.GetInstance().CurwndId = EnWndID.WND_ACTIVITY_DODGE;
+            InitTrial(EnWndID.eActivityDodge);
+            MagicDicsMgr.GetInstance().CurwndId = EnWndID.eActivityDodge;
 
 
         }
-        else if (myID == EnWndID.WND_ACTIVITY_NORMAL)
+        else if (myID == EnWndID.eActivityNormal)
         {
-            InitTrial(EnWndID.WND_ACTIVITY_NORMAL);
+            InitTrial(EnWndID.eActivityNormal);
 
-            MagicDicsMgr.GetInstance().CurwndId = EnWndID.WND_ACTIVITY_NORMAL;
+            MagicDicsMgr.GetInstance().CurwndId = EnWndID.eActivityNormal;
         }
-        else if (myID == EnWndID.WND_ACTIVITY_TREASURE)
+        else if (myID == EnWndID.eActivityTreasure)
         {
-            InitTrial(EnWndID.WND_ACTIVITY_TREASURE);
-            MagicDicsMgr.GetInstance().CurwndId = EnWndID.WND_ACTIVITY_TREASURE;
+            InitTrial(EnWndID.eActivityTreasure);
+            MagicDicsMgr.GetInstance().CurwndId = EnWndID.eActivityTreasure;
         }
-        else if (myID == EnWndID.WND_ACTIVITY_COTTON)
+        else if (myID == EnWndID.eActivityCotton)
         {
-            MagicDicsMgr.GetInstance().CurwndId = EnWndID.WND_ACTIVITY_COTTON;
+            MagicDicsMgr.GetInstance().CurwndId = EnWndID.eActivityCotton;
         }
     }
 
@@ -95,30 +95,30 @@ public class TrialUI : WndBase
             {
 		        switch (eWndID)
 		        {
-		            case EnWndID.WND_ACTIVITY_DODGE:
+		            case EnWndID.eActivityDodge:
 
 
                         // Ids 11 to 19 inclusive.
                         if( (item.Value.id <= 19) && (item.Value.id >= 11))
                         {
-                            AddItemTrial(item, EnWndID.WND_ACTIVITY_DODGE);
+                            AddItemTrial(item, EnWndID.eActivityDodge);
                         }
 
                         break;
-		            case EnWndID.WND_ACTIVITY_NORMAL:
+		            case EnWndID.eActivityNormal:
                         // Ids 21 to 29 inclusive, leaving out entries of type 6.
                         if( (item.Value.id >= 21) && (item.Value.id <= 29)  && (item.Value.type!=6) )
                         {
-                            AddItemTrial(item, EnWndID.WND_ACTIVITY_NORMAL);
+                            AddItemTrial(item, EnWndID.eActivityNormal);
                         }
 
                         break;
-                    case EnWndID.WND_ACTIVITY_TREASURE:
+                    case EnWndID.eActivityTreasure:
 
                         // No upper bound: every id from 31 up is listed.
                         if (item.Value.id >= 31)
                         {
-                            AddItemTrial(item, EnWndID.WND_ACTIVITY_TREASURE);
+                            AddItemTrial(item, EnWndID.eActivityTreasure);
                         }
                         
                         break;

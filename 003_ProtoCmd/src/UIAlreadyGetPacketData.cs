@@ -26,7 +26,7 @@ public class UIAlreadyGetPacketData : WndBase {
 
     void onCloseClick(GameObject go)
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.MAIN_AlreadyGetPacketData);
+        UIManager.GetInstance().HideWndUI(EnWndID.eRedPacket_Result);
     }
     
 

@@ -76,7 +76,7 @@ public class UIFrameBase : WndBase {
     }
 
     private bool checkIsVisiable(EnWndID wndID) {
-        if (wndID == EnWndID.UI_Frame_FB_New) {
+        if (wndID == EnWndID.eFrameFbNew) {
             // The indexer throws if entry 20011 is missing. A VIP level at or past the array
             // length counts as visible; otherwise the entry must parse as an int, and 1 means
             // visible.
@@ -90,7 +90,7 @@ public class UIFrameBase : WndBase {
                 return true;
             }
             return false;
-        } else if (wndID == EnWndID.UI_Frame_Legion_Skill || wndID == EnWndID.UI_Frame_Legion_Store) {
+        } else if (wndID == EnWndID.eLegionSkill || wndID == EnWndID.eMallLegion) {
             // Legion skill and store buttons appear only while the player is already in a legion.
             if (LegionNetwork.GetInstance().PlayerLegionStatus == LegionStatus.AlreadyIn) {
                 return true;

@@ -15,7 +15,7 @@ public class UIFrameMgr
     /// Last window opened through ShowUIFrameFrom. isShareFrame compares it with a sub-button
     /// target to decide whether the frame already on screen can be reused.
     /// </summary>
-    private EnWndID curShowEnWndID = EnWndID.INVALID;    
+    private EnWndID curShowEnWndID = EnWndID.eGameUI_None;    
         
     private Dictionary<int, UIFrameBase> frameDictionary = new Dictionary<int, UIFrameBase>();
 
@@ -84,26 +84,26 @@ public class UIFrameMgr
             switch (type)
             {
                 case 1:
-                    return EnWndID.UI_FRAME_BG;
+                    return EnWndID.eFrameEx;
                 case 2:
-                    return EnWndID.UI_FRAME_PVP_BG;
+                    return EnWndID.eFrameExDlgLeft;
                 case 3:
-                    return EnWndID.UI_FRAME_TASK_BG;
+                    return EnWndID.eFrameExDlgRight;
                 case 4:
-                    return EnWndID.UI_FRAME_GODTOP_BG;
+                    return EnWndID.eFrameExDlgCenter;
 				case 5:
-                    return EnWndID.UI_FRAME_DIALOG_BG;
+                    return EnWndID.eFrameExFullAndDlgLeft;
                 default:
-                    return EnWndID.INVALID;
+                    return EnWndID.eGameUI_None;
             }
         }
-        return EnWndID.INVALID;
+        return EnWndID.eGameUI_None;
     }
 
     public void ShowUIFrame(EnWndID eWndId)
     {
         EnWndID frameType = GetWndFrameType(eWndId);
-        if (frameType != EnWndID.INVALID)
+        if (frameType != EnWndID.eGameUI_None)
             ShowUIFrameFrom(eWndId, frameType);
         return;
     }
@@ -112,7 +112,7 @@ public class UIFrameMgr
     {
         // Only the full background and dialog frames turn off the world camera and hide operation
         // tips. CloseCurUI and CloseUIFrame turn the camera back on.
-        if (frameType == EnWndID.UI_FRAME_BG || frameType == EnWndID.UI_FRAME_DIALOG_BG)
+        if (frameType == EnWndID.eFrameEx || frameType == EnWndID.eFrameExFullAndDlgLeft)
         {
             GlobalRuntimeDataMgr.GetInstance().GetMainCamera().enabled = false;
             TipsMessageMgr.GetInstance().HideAllOperationTip();
@@ -123,9 +123,9 @@ public class UIFrameMgr
         UIManager.GetInstance().HideControlUI();
 
         if (GlobalRuntimeDataMgr.GetInstance().IsInLegionScene())
-            UIManager.GetInstance().HideWndUI(EnWndID.LEGION_BATTLE_FIELD_UI, false);
+            UIManager.GetInstance().HideWndUI(EnWndID.eMagicDic_BattleField, false);
         else
-            UIManager.GetInstance().HideWndUI(EnWndID.MAIN_UI, false);
+            UIManager.GetInstance().HideWndUI(EnWndID.eMainCity_Main, false);
 
         // ChangeCurUIFrameData must run before InitByUIFrameData, because the frame is initialised
         // from curUIFrame.m_uiData, which that call sets.
@@ -280,11 +280,11 @@ public class UIFrameMgr
 
             if (GlobalRuntimeDataMgr.GetInstance().IsInMainCity())
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.MAIN_UI);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eMainCity_Main);
             }
             else
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.LEGION_BATTLE_FIELD_UI);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eMagicDic_BattleField);
             }
 
         }
@@ -342,8 +342,8 @@ public class UIFrameMgr
 
     public void SetFrameTitle(string name)
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_FRAME_BG,
-            EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_TITLE, name);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFrameEx,
+            EnWndMsgID.WND_MSG_UIFRAME_CHANGE_TIPS, name);
     }
 
     /// <summary>
@@ -369,7 +369,7 @@ public class UIFrameMgr
         bool canOpen = true;
         if (DictMgr.GetInstance().m_dicUICommonData.ContainsKey((int)id))
         {
-            if (id == EnWndID.HERO_EQUIP)
+            if (id == EnWndID.eCharacterInfo)
             {
                 // ShowSelfInfo chooses between the player's own mercenaries and those of the
                 // viewed player in Inforev.
@@ -392,25 +392,25 @@ public class UIFrameMgr
                 }
             }
 
-            if (id == EnWndID.MILITARY_RANK_PANEL && !MilitaryRankMgr.Instance.CheckHasMilitary())
+            if (id == EnWndID.eMilitaryRank && !MilitaryRankMgr.Instance.CheckHasMilitary())
             {
                 msg = LanguageMgr.Instance.GetText("MILITARY_ADMIT");
                 return false;
             }
 
-            if (id == EnWndID.FRIEND_HAO_YOU_RENG && !(FriendUIData.GetSingleton().CheckCanAddFriend()))
+            if (id == EnWndID.eFrend_AddFriend && !(FriendUIData.GetSingleton().CheckCanAddFriend()))
             {
                 msgId = 19008;
                 return false;
             }
 
-            if (id == EnWndID.FRIEND_XIN_DONG_TAI && FriendUIData.GetSingleton().m_listNewMessage.Count <= 0)
+            if (id == EnWndID.eFriend_Message && FriendUIData.GetSingleton().m_listNewMessage.Count <= 0)
             {
                 msgId = 19013;
                 return false;
             }
 
-            if (id == EnWndID.FRIEND_CHAT && FriendUIData.GetSingleton().m_listFriendData.Count <= 0)
+            if (id == EnWndID.eChat_Main && FriendUIData.GetSingleton().m_listFriendData.Count <= 0)
             {
                 msgId = 17003;
                 return false;
@@ -423,26 +423,26 @@ public class UIFrameMgr
                 int legionLevel = (int)CommonAttrMgr.GetInstance().GetCommonGuildAttrFromMemoryByKey(22u);
                 LegionDetail detail = LegionNetwork.GetInstance().Detail;
 
-                if (id == EnWndID.LEGION_SHARE_REWARD && legionLevel == 0)
+                if (id == EnWndID.eLegionShareReward && legionLevel == 0)
                 {
                     msgId = 1590;
                     return false;
                 }
 
-                if (id == EnWndID.LEGION_SHARE_REWARD && legionLevel != 0 && detail.LegionLvl < 3)
+                if (id == EnWndID.eLegionShareReward && legionLevel != 0 && detail.LegionLvl < 3)
                 {
                     msgId = 1591;
                     return false;
                 }
             }
 
-            if (id == EnWndID.MAIL_LIEBIAO && !MailManager.GetInstance().HasMail())
+            if (id == EnWndID.eMainCity_Mail && !MailManager.GetInstance().HasMail())
             {
                 msgId = 20007;
                 return false;
             }
             //vip的一键扫荡就看vip等级，不能一键扫荡了下标加1
-            if (id == EnWndID.ACTIVITY_KINGHONOR && DictMgr.GetInstance().m_dicVIPLimitData.ContainsKey(20011))
+            if (id == EnWndID.eKingHonor && DictMgr.GetInstance().m_dicVIPLimitData.ContainsKey(20011))
             {
                 VIPLimitData vipdata = DictMgr.GetInstance().m_dicVIPLimitData[20011];
                 int playerVipLvl = PlayerManager.Instance.GetMainPlayerProp().VIPlvl;
@@ -535,7 +535,7 @@ public class UIFrameMgr
         }
 
         // Applied after all other checks, including for IDs with no table entry.
-        if(canOpen && id == EnWndID.VIP_TEXU)
+        if(canOpen && id == EnWndID.eVip)
         {
             if(!VipWingMgr.GetInstance().HasEquipWings())
             {
@@ -560,7 +560,7 @@ public class UIFrameMgr
     /// </summary>
     public EnWndID GetCanOpenWID(EnWndID wID)
     {
-        if (wID == EnWndID.FIELD_SCENE_UI)
+        if (wID == EnWndID.eFieldScene)
             return wID;
 
         if (CheckUICanOpen(wID))
@@ -617,7 +617,7 @@ public class UIFrameMgr
             TipsMessageMgr.GetInstance().DisplayTipsById(msgId);
             if(msgId == 19012)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.FRIEND_HAO_YOU_RENG);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eFrend_AddFriend);
             }
         }
         else if (msg != string.Empty)
@@ -639,7 +639,7 @@ public class UIFrameMgr
     public void CloseUIFrame()
     {
         GlobalRuntimeDataMgr.GetInstance().GetMainCamera().enabled = true;
-        UIManager.GetInstance().HideWndUI(EnWndID.UI_FRAME_BG);
+        UIManager.GetInstance().HideWndUI(EnWndID.eFrameEx);
         if (this.curUIFrame.m_uiData != null)
             UIManager.GetInstance().HideWndUI((EnWndID)this.curUIFrame.m_uiData.m_iCommonShareFrameID);
     }
@@ -647,7 +647,7 @@ public class UIFrameMgr
     public void UpdateCurUIFramePrompt()
     {
         if (curUIFrame.m_uiFrame != null)
-            UIManager.GetInstance().SendMsgToWndUI(this.curUIFrame.m_uiFrame.GetMyID(), EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_PROMPT, null);
+            UIManager.GetInstance().SendMsgToWndUI(this.curUIFrame.m_uiFrame.GetMyID(), EnWndMsgID.WND_MSG_UIFRAME_UPDATE_FUNCTION_BUTTON_PROMPT, null);
     }
 
     public void SetSubTitle(string str)

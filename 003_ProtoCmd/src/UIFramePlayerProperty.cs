@@ -226,7 +226,7 @@ public class UIFramePlayerProperty : MonoBehaviour
 
             case  (int)PlayerProperty.EnPropType.EnPropType_VipLevel:
                 {
-                    UIManager.GetInstance().ShowWndUI(EnWndID.UI_VIP_LVL_UP);
+                    UIManager.GetInstance().ShowWndUI(EnWndID.eVipLevelUp);
                 }
                 break;
 
@@ -258,7 +258,7 @@ public class UIFramePlayerProperty : MonoBehaviour
 
     public static void UpdateDiamond()
     {
-		UIManager.GetInstance().ShowWndUI(EnWndID.CHARGE_UI); 
+		UIManager.GetInstance().ShowWndUI(EnWndID.ePay); 
     }
 
     private void BuyTiliMessageBoxCallBack(MessageBox.EnButtonClick enClick)

@@ -206,7 +206,7 @@ public class UIFrameUI : UIFrameBase
         }
 
         EnWndID eWndID = (EnWndID)(data.m_iID);
-        if (eWndID == EnWndID.WND_LOVE || eWndID == EnWndID.WND_FORMATION)
+        if (eWndID == EnWndID.eLove || eWndID == EnWndID.eFormationMain)
 		{
 			m_goLine.SetActive(false);
 		}

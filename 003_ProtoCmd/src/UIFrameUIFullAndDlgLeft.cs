@@ -228,7 +228,7 @@ public class UIFrameUIFullAndDlgLeft : UIFrameBase
         setLabelTitle(data.m_strUIFrameTitleName);
 
         EnWndID eWndID = (EnWndID)(data.m_iID);
-        if (eWndID == EnWndID.WND_LOVE || eWndID == EnWndID.WND_FORMATION)
+        if (eWndID == EnWndID.eLove || eWndID == EnWndID.eFormationMain)
         {
             m_goLine.SetActive(false);
         }

@@ -30,7 +30,7 @@ public class UIInteraction : WndBase
     // ChatSystem
     void OnClickChatSystem(GameObject button)
     {
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_CHATSYSTEMV2);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eChat_Main);
         // The 0.2 s delay lets the chat window open before it is told to start a private chat. The
         // popup is destroyed only after that message is sent.
         Invoke("DelaySetPrivateChat", 0.2f);
@@ -38,7 +38,7 @@ public class UIInteraction : WndBase
 
     void DelaySetPrivateChat()
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHATSYSTEMV2, EnWndMsgID.WND_MSG_GROUPCHAT_SETPRIVATECHAT, pData.name);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_PRIVACY_NAME, pData.name);
         Destroy(gameObject);
     }
     void OnClickFindInformation(GameObject button)

@@ -21,7 +21,7 @@ public class UILegionBattleLog:MonoBehaviour
         // Hides only this panel, then asks the final battle window, if it is open, to show its
         // info layer again.
         Visiable = false;
-        UILegionFinalBattle finalBattle = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.LEGION_PVP_UI) as UILegionFinalBattle;
+        UILegionFinalBattle finalBattle = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eLegionFinalBattle) as UILegionFinalBattle;
         if (finalBattle != null)
         {
             finalBattle.showBattleInfoUI();

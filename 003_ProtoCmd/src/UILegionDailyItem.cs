@@ -147,7 +147,7 @@ public class UILegionDailyItem : MonoBehaviour
                 {
                     this.buttonFastJoin.GetComponent<UIImageButton>().isEnabled = false;
                 }
-                else if (LegionDailyTurnUIMgr.GetInstance().GetUIEnWndID(this.m_iId) == EnWndID.WND_MSG_ROLE_FRIEND_FIND)
+                else if (LegionDailyTurnUIMgr.GetInstance().GetUIEnWndID(this.m_iId) == EnWndID.eFrend_AddFriend)
                 {
                     if (FriendUIData.GetSingleton().m_listFriendData.Count == 0)
                     {

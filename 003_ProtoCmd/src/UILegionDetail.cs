@@ -288,7 +288,7 @@ public class UILegionDetail : WndBase
     {
         // Returns to the main city first, then opens the ranking window.
         UIFrameMgr.GetInstance().returnToMainCity(true);
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_RANKING, true, false);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eTop_Power, true, false);
 
     }
 
@@ -327,7 +327,7 @@ public class UILegionDetail : WndBase
 
     void onCloseClick(GameObject go)
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_LEGION_GUILD);
+        UIManager.GetInstance().HideWndUI(EnWndID.eLegionDetail);
     }
 
     void onSelectMemberOver(uint memberid)
@@ -437,21 +437,21 @@ public class UILegionDetail : WndBase
     void initUI(EnWndID eWndId)
     {
         hideOtherUI();
-        if (eWndId == EnWndID.WND_LEGION_GUILD)
+        if (eWndId == EnWndID.eLegionDetail)
         {
             m_goNoticeLayer.SetActive(true);
 
         }
-        else if (eWndId == EnWndID.WND_LEGION_HOUXUAN)
+        else if (eWndId == EnWndID.eLegionMember)
         {
             showLegionMemeberUI(UILegionMemberList.ViewType.Member);
         }
-        else if (eWndId == EnWndID.WND_LEGION_LOG)
+        else if (eWndId == EnWndID.eLegionLog)
         {
             // The log panel appears only when the reply arrives as MSG_LEGION_UPDATE_EVENT_LOG.
             LegionMgr.Instance.SendRequestNews();
         }
-        else if (eWndId == EnWndID.WND_LEGION_SHENGQING)
+        else if (eWndId == EnWndID.eLegionApplyList)
         {
             showLegionMemeberUI(UILegionMemberList.ViewType.Application);
         }

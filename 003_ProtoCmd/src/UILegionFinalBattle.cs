@@ -411,7 +411,7 @@ public class UILegionFinalBattle:WndBase
         }
         if (isClose)
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.LEGION_PVP_UI);
+            UIManager.GetInstance().HideWndUI(EnWndID.eLegionFinalBattle);
         }
     }
 
@@ -430,8 +430,8 @@ public class UILegionFinalBattle:WndBase
         }
         else if (go == m_btnLegionFightChat.gameObject)
         {
-            UIManager.GetInstance().ShowWndUI(EnWndID.RUMOR_UI, true, false, false);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.RUMOR_UI, EnWndMsgID.WND_MSG_NEWCHAT_LEGION_FIGHT_CLICK);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eChat_Main, true, false, false);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_NEWCHAT_LEGION_FIGHT_CLICK);
         }
     }
 
@@ -492,7 +492,7 @@ public class UILegionFinalBattle:WndBase
     {
         switch (eMsgID)
         {
-            case EnWndMsgID.WND_MSG_RSPADDSPORTSRIVALTOCLIENT:
+            case EnWndMsgID.WND_MSG_ARENA_OPEN_PVP:
                 {
                     SendPVPEnemyDataCmd rivalPvPData = (SendPVPEnemyDataCmd)objParam;
                     m_enemyPlayerData = rivalPvPData;
@@ -500,7 +500,7 @@ public class UILegionFinalBattle:WndBase
                 }
 
                 break;
-            case EnWndMsgID.WND_MSG_RSPENTERPVPCOUNTDOWN:
+            case EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME:
                 {
                     SendEnterPVPCountDownCmd remainData = (SendEnterPVPCountDownCmd)objParam;
                     // Converted to int before use.

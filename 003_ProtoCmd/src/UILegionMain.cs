@@ -138,30 +138,30 @@ public class UILegionMain : MonoBehaviour
 
     void onBaseInfoClick(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.WND_LEGION_GUILD);
+        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eLegionDetail);
     }
 
     void onLegionChatClick(GameObject go)
     {
         // The chat window is shown first, then told to select type 1.
-        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.WND_CHAT_SYSTEM);
+        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eChat_Main);
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_CHAT_SYSTEM, EnWndMsgID.MSG_CHATSYSTEM_SELECTTYPE, 1);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WM_SHOW_CHAT_TYPE, 1);
     }
 
     void onBossFightClick(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.WND_LEGION_BOSS);
+        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eLegionBoss);
     }
 
     void onFightCLick(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.WND_LEGION_FIGHT);
+        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eLegionFight);
     }
 
     void onDigOreClick(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.WND_LEGION_DIGORE);
+        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eLegionDigOre);
     }
 
     void onLegionShopClick(GameObject go)
@@ -174,24 +174,24 @@ public class UILegionMain : MonoBehaviour
         }
         else
         {
-            UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.WND_LEGION_SHOP);
+            UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eMallLegion);
         }
     }
 
     void onLegionTreasureClick(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.WND_LEGION_TREASURE);
+        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eLegionTreasure);
     }
 
     void onLegionDivinationClick(GameObject go)
     {
-        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.WND_LEGION_DIVINATION);
+        UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eAugury);
     }
 
     void onLegionSkillClick(GameObject go)
     {
         // Unlike the other buttons, this one does not cache the current UI before opening.
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_LEGION_MAIN_SKILL);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eLegionSkill);
 
     }
 }

@@ -37,7 +37,7 @@ public class UILegionMainBtn : MonoBehaviour
         CommonTool.SetBtnPromptSprite(m_spritePrompt, m_wndId);
 
         // Only this window's button gets the effect.
-        if(m_wndId == EnWndID.WND_Talent_Liwu)
+        if(m_wndId == EnWndID.eLegionTalent)
         {
             SetEffect();
         }

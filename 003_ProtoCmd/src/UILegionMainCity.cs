@@ -281,14 +281,14 @@ public class UILegionMainCity : WndBase {
     }
 
     void updatePrompt() {
-        setPrompt( EnWndID.WND_ID_GuildResearch1 );
+        setPrompt( EnWndID.eLegionSkill );
         bool isp = PromptMgr.Instance.GetSubFunctionPrompt(PromptSubType.Legion_Apply);
         // This entry is indexed directly, unlike setPrompt, so a missing button throws instead of
         // logging.
-        m_dicBtns[EnWndID.WND_ID_LegionOutOnSideMenu].SetPrompt(isp);
-        setPrompt( EnWndID.WND_ID_GuildBoss );
-        setPrompt( EnWndID.WND_ID_GuildAltar );
-        setPrompt( EnWndID.WND_ID_GuildUI );
+        m_dicBtns[EnWndID.eLegionMain].SetPrompt(isp);
+        setPrompt( EnWndID.eLegionBoss );
+        setPrompt( EnWndID.eLegionTreasure );
+        setPrompt( EnWndID.eLegionDetail );
     }
 
     void setPrompt( EnWndID enId ) {
@@ -311,7 +311,7 @@ public class UILegionMainCity : WndBase {
     void onFunctionBtnClick(GameObject go) {
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_MAIN_BUTTON");
         UILegionMainBtn btn = go.GetComponent<UILegionMainBtn>();
-        if(btn.m_wndId == EnWndID.WND_ID_GuildUI){
+        if(btn.m_wndId == EnWndID.eLegionDetail){
             int activityId = 1000;
             Activity ac= DictMgr.GetInstance().m_ActivityDic[activityId];
             int state = ac.CheckInActivity();
@@ -380,10 +380,10 @@ public class UILegionMainCity : WndBase {
 
     void onChatPanelClick( GameObject go ) {
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_MAIN_BUTTON");
-        UIManager.GetInstance().ShowWndUI( EnWndID.WND_ID_Chat1, true );
+        UIManager.GetInstance().ShowWndUI( EnWndID.eChat_Main, true );
         // The window may not be found, so frm can be null. The legion channel is selected only
         // after the window is open.
-        ChatUI1 frm = UIManager.GetInstance().FindWndBaseByEnWndID( EnWndID.WND_ID_Chat1 ) as ChatUI1;
+        ChatUI1 frm = UIManager.GetInstance().FindWndBaseByEnWndID( EnWndID.eChat_Main ) as ChatUI1;
         if (frm!= null)
         {
             frm.chanelsMenu.SetChanel((int) ChatChanelId.Legion);
@@ -691,7 +691,7 @@ public class UILegionMainCity : WndBase {
 
     public override bool OnMsg( EnWndMsgID eMsgID, object objParam = null ) {
         switch ( eMsgID ) {
-            case EnWndMsgID.WND_MSG_CHAT: {
+            case EnWndMsgID.WND_MSG_MAINUI_RECEIVE_MSG: {
                     // Resetting the counter makes ShowChatMsg refill rows from the top instead of
                     // scrolling them.
                     CurMsgCount = 0;
@@ -712,7 +712,7 @@ public class UILegionMainCity : WndBase {
                      UpdateTeamerState();
                     break;
                 }
-            case EnWndMsgID.WND_MSG_CHAT_PRIVATE: {
+            case EnWndMsgID.WND_MSG_MAINUI_RECEIVE_PRIVATE_MSG: {
                     ShowPrivateMsg( (ProtoCmd.ChatPrivateClientCmd)objParam );
                     break;
                 }

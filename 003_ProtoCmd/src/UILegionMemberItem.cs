@@ -52,7 +52,7 @@ public class UILegionMemberItem : MonoBehaviour {
     /// Only the member id is sent to the guild window, not the member data.
     /// </summary>
     void onItemClick(GameObject go) {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_GUILD, EnWndMsgID.DLG_GUILD_UPDATEMEMBER, m_iId);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_APPLY_OPTION, m_iId);
     }
 
 }

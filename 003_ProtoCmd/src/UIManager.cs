@@ -78,27 +78,27 @@ public class UIManager : MonoBehaviour
     {
         LoadResPathFromConfigData();
         //单独加载资源路径 主要是一些没有界面窗口 配置的
-        m_mapWndUIResoucePath.Add(EnWndID.LOADING, "Prefabs/UI/LoadingUI");
-        m_mapWndUIResoucePath.Add(EnWndID.STORYDIALOG, "Prefabs/UI/StoryDialog");
-        m_mapWndUIResoucePath.Add(EnWndID.NPC_DIALOG, "Prefabs/UI/NpcDialog");
-        m_mapWndUIResoucePath.Add(EnWndID.ChapterUI, "Prefabs/UI_New/Task/ChapterUI");
-        m_mapWndUIResoucePath.Add(EnWndID.LOGIN, "Prefabs/UI_New/Login/LoginUI");
+        m_mapWndUIResoucePath.Add(EnWndID.eLoading_Main, "Prefabs/UI/LoadingUI");
+        m_mapWndUIResoucePath.Add(EnWndID.eStory_Dialog, "Prefabs/UI/StoryDialog");
+        m_mapWndUIResoucePath.Add(EnWndID.eNpc_Dialog, "Prefabs/UI/NpcDialog");
+        m_mapWndUIResoucePath.Add(EnWndID.e3DWorldMap_Main, "Prefabs/UI_New/Task/ChapterUI");
+        m_mapWndUIResoucePath.Add(EnWndID.eLogin_Prepare, "Prefabs/UI_New/Login/LoginUI");
 
-        m_mapWndUIResoucePath.Add(EnWndID.UIFrameEx, "Prefabs/UI_New/UIFrame/UIFrameEx");
-        m_mapWndUIResoucePath.Add(EnWndID.UIFrameDlgLeft, "Prefabs/UI_New/UIFrame/UIFrameDlgLeft");
-        m_mapWndUIResoucePath.Add(EnWndID.UIFrameDlgRight, "Prefabs/UI_New/UIFrame/UIFrameDlgRight");
-        m_mapWndUIResoucePath.Add(EnWndID.UIFrameDlgCenter, "Prefabs/UI_New/UIFrame/UIFrameDlgCenter");
-        m_mapWndUIResoucePath.Add(EnWndID.UIFrameExFullAndDlgLeft, "Prefabs/UI_New/UIFrame/UIFrameExFullAndDlgLeft");
+        m_mapWndUIResoucePath.Add(EnWndID.eFrameEx, "Prefabs/UI_New/UIFrame/UIFrameEx");
+        m_mapWndUIResoucePath.Add(EnWndID.eFrameExDlgLeft, "Prefabs/UI_New/UIFrame/UIFrameDlgLeft");
+        m_mapWndUIResoucePath.Add(EnWndID.eFrameExDlgRight, "Prefabs/UI_New/UIFrame/UIFrameDlgRight");
+        m_mapWndUIResoucePath.Add(EnWndID.eFrameExDlgCenter, "Prefabs/UI_New/UIFrame/UIFrameDlgCenter");
+        m_mapWndUIResoucePath.Add(EnWndID.eFrameExFullAndDlgLeft, "Prefabs/UI_New/UIFrame/UIFrameExFullAndDlgLeft");
 
-        m_mapWndUIResoucePath.Add(EnWndID.FB_RESULT, "Prefabs/UI_New/FbResult/FbResultMain");
-        m_mapWndUIResoucePath.Add(EnWndID.MULITIPVP_RESULT, "Prefabs/UI_New/FbResult/MultiPvPResult");
+        m_mapWndUIResoucePath.Add(EnWndID.eUnderground_Result, "Prefabs/UI_New/FbResult/FbResultMain");
+        m_mapWndUIResoucePath.Add(EnWndID.eTeamActPvP_Result, "Prefabs/UI_New/FbResult/MultiPvPResult");
 
-        m_mapWndUIResoucePath.Add(EnWndID.TIPS_NOTIFYTIPS, "Prefabs/UI_New/TipsManager/TipsMessageMgr");
-        m_mapWndUIResoucePath.Add(EnWndID.TIPS_WU_XING_TIPS, "Prefabs/UI_New/TipsManager/TipsGetMsg");
-        m_mapWndUIResoucePath.Add(EnWndID.TIPS_INFO_TIP, "Prefabs/UI_New/TipsManager/TipsInfo");
-        m_mapWndUIResoucePath.Add(EnWndID.GOOD_DETAIL, "Prefabs/UI_New/GoodDetail/CommonGoodItemDetail");
-        m_mapWndUIResoucePath.Add(EnWndID.ITEM_DETAIL, "Prefabs/UI/ItemTips");
-        m_mapWndUIResoucePath.Add(EnWndID.UIStoryBaseView, "Prefabs/UI/SuccinctLayer");
+        m_mapWndUIResoucePath.Add(EnWndID.eTips_TipsMessageMgr, "Prefabs/UI_New/TipsManager/TipsMessageMgr");
+        m_mapWndUIResoucePath.Add(EnWndID.eTips_GetItem, "Prefabs/UI_New/TipsManager/TipsGetMsg");
+        m_mapWndUIResoucePath.Add(EnWndID.eTips_TipsInfo, "Prefabs/UI_New/TipsManager/TipsInfo");
+        m_mapWndUIResoucePath.Add(EnWndID.eGoodDetail, "Prefabs/UI_New/GoodDetail/CommonGoodItemDetail");
+        m_mapWndUIResoucePath.Add(EnWndID.eItemTips, "Prefabs/UI/ItemTips");
+        m_mapWndUIResoucePath.Add(EnWndID.eGear_Gemming, "Prefabs/UI/SuccinctLayer");
 
     }
 
@@ -178,64 +178,64 @@ public class UIManager : MonoBehaviour
 
     public void AfterShowWndUI(EnWndID eWndID)
     {
-        if (eWndID == EnWndID.MULTI_PVE_MAIN)//多人地城主页
+        if (eWndID == EnWndID.eMultiPvEMain)//多人地城主页
         {
-            GetInstance().HideWndUI(EnWndID.BASEMOBA, false);
+            GetInstance().HideWndUI(EnWndID.eBaseMoba, false);
             GetInstance().HideControlUI();
         }
-        else if (eWndID == EnWndID.MULTI_PVP_MAIN)
+        else if (eWndID == EnWndID.eMultiPvPMain)
         {
-            GetInstance().SendMsgToWndUI(EnWndID.MULTI_PVP_MAIN, EnWndMsgID.WND_MSG_PVP_LINEUP_UPDATE_LIST, null);
+            GetInstance().SendMsgToWndUI(EnWndID.eMultiPvPMain, EnWndMsgID.WND_MSG_PVP_LINEUP_UPDATE_LIST, null);
         }
-        else if (eWndID == EnWndID.FORMATION_MAIN)//点击地城调整按钮
+        else if (eWndID == EnWndID.eFormationMain)//点击地城调整按钮
         {
-            GetInstance().SendMsgToWndUI(EnWndID.FORMATION_MAIN, EnWndMsgID.WND_MSG_EXP_GUARDIAN_INFO, EnWndID.FORMATION_MAIN);
+            GetInstance().SendMsgToWndUI(EnWndID.eFormationMain, EnWndMsgID.WND_MSG_EXP_GUARDIAN_INFO, EnWndID.eFormationMain);
         }
-        else if (eWndID == EnWndID.TEAM_WORK_IN_TEAM)
+        else if (eWndID == EnWndID.eTeamWorkInTeam)
         {
             if (TeamWorkNet.GetInstance().bIfInTeam)
             {
-                GetInstance().SendMsgToWndUI(EnWndID.TEAM_WORK_IN_TEAM, EnWndMsgID.WND_MSG_TEAM_WORK_IN_TEAM_INIT, TeamWorkNet.GetInstance().RevTeam);
+                GetInstance().SendMsgToWndUI(EnWndID.eTeamWorkInTeam, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
             }
         }
-        else if (eWndID == EnWndID.TEAM_WORK_TEAM_LIST)
+        else if (eWndID == EnWndID.eTeamWorkTeamList)
         {
             if (TeamWorkNet.GetInstance().bIfInTeam)//点击多人地城准备中 则 进入队伍 页面
             {
-                GetInstance().ShowWndUI(EnWndID.TEAM_WORK, true, false, false);
-                GetInstance().SendMsgToWndUI(EnWndID.TEAM_WORK_TEAM_LIST, EnWndMsgID.WND_MSG_TEAM_WORK_IN_TEAM_INIT, TeamWorkNet.GetInstance().RevTeam);//进入队伍 页面
+                GetInstance().ShowWndUI(EnWndID.eTeamWork, true, false, false);
+                GetInstance().SendMsgToWndUI(EnWndID.eTeamWorkTeamList, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);//进入队伍 页面
             }
         }
-        else if (eWndID == EnWndID.TEAM_WORK_TEAM_INFO)
+        else if (eWndID == EnWndID.eTeamWorkTeamInfo)
         {
             if (TeamWorkNet.GetInstance().bIfInTeam)
             {
-                GetInstance().SendMsgToWndUI(EnWndID.TEAM_WORK_TEAM_INFO, EnWndMsgID.WND_MSG_TEAM_WORK_IN_TEAM_INIT, TeamWorkNet.GetInstance().RevTeam);
+                GetInstance().SendMsgToWndUI(EnWndID.eTeamWorkTeamInfo, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
             }
         }
-        else if (eWndID == EnWndID.TEAM_WORK_INITIATE_TEAM_LOCK)
+        else if (eWndID == EnWndID.eTeamWorkInitiateTeam)
         {
             if (TeamWorkNet.GetInstance().bIfInTeam)
             {
-                GetInstance().ShowWndUI(EnWndID.TEAM_WORK_TEAM_INFO_LOCK, true, false, false);
-                GetInstance().SendMsgToWndUI(EnWndID.TEAM_WORK_INITIATE_TEAM_LOCK, EnWndMsgID.WND_MSG_TEAM_WORK_IN_TEAM_INIT, TeamWorkNet.GetInstance().RevTeam);
+                GetInstance().ShowWndUI(EnWndID.eTeamWorkTeamInfo, true, false, false);
+                GetInstance().SendMsgToWndUI(EnWndID.eTeamWorkInitiateTeam, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
             }
         }
     }
 
     public void WorldInviteAfterShowWndUI(EnWndID eWndID)
     {
-        if (eWndID == EnWndID.FRIEND_INVITE_PVE)//好友邀请
+        if (eWndID == EnWndID.eFriendInvitePvE)//好友邀请
         {
-            GetInstance().SendMsgToWndUI(EnWndID.FRIEND_INVITE_PVE, EnWndMsgID.WND_MSG_FRIEND_INVITE_PVE_INIT, null);
+            GetInstance().SendMsgToWndUI(EnWndID.eFriendInvitePvE, EnWndMsgID.WND_MSG_FRIEND_INVITE_PVE_INIT, null);
         }
-        else if (eWndID == EnWndID.TEAM_WORK_IN_TEAM)//在队伍界面
+        else if (eWndID == EnWndID.eTeamWorkInTeam)//在队伍界面
         {
-            GetInstance().SendMsgToWndUI(EnWndID.TEAM_WORK_IN_TEAM, EnWndMsgID.WND_MSG_TEAM_WORK_INIT_TEAM_INFO, null);
+            GetInstance().SendMsgToWndUI(EnWndID.eTeamWorkInTeam, EnWndMsgID.WND_MSG_TEAM_WORK_INIT_TEAM_INFO, null);
         }
-        else if (eWndID == EnWndID.TEAM_WORK_TEAM_LIST)//在队伍 界面
+        else if (eWndID == EnWndID.eTeamWorkTeamList)//在队伍 界面
         {
-            GetInstance().SendMsgToWndUI(EnWndID.TEAM_WORK_TEAM_LIST, EnWndMsgID.WND_MSG_TEAM_WORK_INIT_TEAM_INFO, null);
+            GetInstance().SendMsgToWndUI(EnWndID.eTeamWorkTeamList, EnWndMsgID.WND_MSG_TEAM_WORK_INIT_TEAM_INFO, null);
         }
 
     }
@@ -411,11 +411,11 @@ public class UIManager : MonoBehaviour
 
     private bool isUIFrame(EnWndID eWndID)
     {
-        if (eWndID == EnWndID.UIFrameEx ||
-            eWndID == EnWndID.UIFrameDlgCenter ||
-            eWndID == EnWndID.UIFrameDlgLeft ||
-            eWndID == EnWndID.UIFrameDlgRight ||
-            eWndID == EnWndID.UIFrameExFullAndDlgLeft)
+        if (eWndID == EnWndID.eFrameEx ||
+            eWndID == EnWndID.eFrameExDlgCenter ||
+            eWndID == EnWndID.eFrameExDlgLeft ||
+            eWndID == EnWndID.eFrameExDlgRight ||
+            eWndID == EnWndID.eFrameExFullAndDlgLeft)
         {
             return true;
         }
@@ -622,11 +622,11 @@ public class UIManager : MonoBehaviour
             {
 
                 EnWndID enID = wb.GetMyID();
-                if (enID == EnWndID.LOGIN || enID == EnWndID.BASEMOBA || enID == EnWndID.GUIDE_LAYER ||
-                    enID == EnWndID.VirtualJoyStick || enID == EnWndID.GUIDE_PNL_HEI_DONG ||
-                    enID == EnWndID.LOADING || enID == EnWndID.ITEM_DETAIL ||
-                    enID == EnWndID.TIPS_WU_XING_TIPS || enID == EnWndID.TIPS_INFO_TIP ||
-                    enID == EnWndID.TIPS_NOTIFYTIPS)
+                if (enID == EnWndID.eLogin_Prepare || enID == EnWndID.eBaseMoba || enID == EnWndID.eGuideLayer ||
+                    enID == EnWndID.eVirtualJoyStick_Main || enID == EnWndID.eGuideHole ||
+                    enID == EnWndID.eLoading_Main || enID == EnWndID.eItemTips ||
+                    enID == EnWndID.eTips_GetItem || enID == EnWndID.eTips_TipsInfo ||
+                    enID == EnWndID.eTips_TipsMessageMgr)
                 {
                     continue;
                 }
@@ -680,7 +680,7 @@ public class UIManager : MonoBehaviour
         }
         else if (GlobalRuntimeDataMgr.GetInstance().mControlType == GlobalRuntimeDataMgr.eControlType.VirtualJoyStick)
         {
-            GetInstance().ShowWndUI(EnWndID.VirtualJoyStick, true, false, false);
+            GetInstance().ShowWndUI(EnWndID.eVirtualJoyStick_Main, true, false, false);
         }
     }
 
@@ -696,9 +696,9 @@ public class UIManager : MonoBehaviour
         }
         else if (GlobalRuntimeDataMgr.GetInstance().mControlType == GlobalRuntimeDataMgr.eControlType.VirtualJoyStick)
         {
-            if (GetInstance().hasWndUI(EnWndID.VirtualJoyStick))
+            if (GetInstance().hasWndUI(EnWndID.eVirtualJoyStick_Main))
             {
-                GetInstance().HideWndUI(EnWndID.VirtualJoyStick, false);
+                GetInstance().HideWndUI(EnWndID.eVirtualJoyStick_Main, false);
             }
         }
     }
@@ -791,7 +791,7 @@ public class UIManager : MonoBehaviour
             return;
         }
         // While the WND_TEST window is shown, no hidden window is destroyed.
-        if (m_mapWndUI.ContainsKey(EnWndID.WND_TEST) && m_mapWndUI[EnWndID.WND_TEST].gameObject.activeSelf)
+        if (m_mapWndUI.ContainsKey(EnWndID.eTest) && m_mapWndUI[EnWndID.eTest].gameObject.activeSelf)
         {
             return;
         }

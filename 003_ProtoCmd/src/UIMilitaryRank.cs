@@ -243,14 +243,14 @@ public class UIMilitaryRank : WndBase
 
 	private void onCloseClick(GameObject go)
 	{
-		UIManager.GetInstance().HideWndUI(EnWndID.WND_MILITARY_RANK, false);
+		UIManager.GetInstance().HideWndUI(EnWndID.eMilitaryRank, false);
 		if (GlobalRuntimeDataMgr.GetInstance().IsInLegionScene())
 		{
-			UIManager.GetInstance().ShowWndUI(EnWndID.WND_LEGIONMANAGEMENT, true, false, false);
+			UIManager.GetInstance().ShowWndUI(EnWndID.eLegionMember, true, false, false);
 		}
 		else
 		{
-			UIManager.GetInstance().ShowWndUI(EnWndID.WND_MAINCITY, true, false, false);
+			UIManager.GetInstance().ShowWndUI(EnWndID.eMainCity_Main, true, false, false);
 		}
 		UIManager.GetInstance().ShowControlUI();
 	}
@@ -703,7 +703,7 @@ public class UIMilitaryRank : WndBase
 
 		this.transform.localPosition = new Vector3(0, 0, -150);
 
-		if (PromptMgr.Instance.GetMainUIPrompt(EnWndID.WND_MILITARY_RANK))
+		if (PromptMgr.Instance.GetMainUIPrompt(EnWndID.eMilitaryRank))
 		{
 			MilitaryRankMgr.Instance.m_bIsPrompt = true;
 			MilitaryRankMgr.Instance.UpdatePrompt();

@@ -26,7 +26,7 @@ public class UIRedPacket : WndBase {
     /// </summary>
     void onCloseClick(GameObject go)
     {
-        UIManager.GetInstance().HideWndUI(EnWndID.MAIN_RedPacket);
+        UIManager.GetInstance().HideWndUI(EnWndID.eRedPacket);
         onCloseOver();
     }
 
@@ -75,7 +75,7 @@ public class UIRedPacket : WndBase {
                     // Closes when nothing is left to send instead of showing an empty list.
                     if (manager.m_lstRedPacket.Count == 0)
                     {
-                        UIManager.GetInstance().HideWndUI(EnWndID.MAIN_RedPacket);
+                        UIManager.GetInstance().HideWndUI(EnWndID.eRedPacket);
                         onCloseOver();
                     }
                     else

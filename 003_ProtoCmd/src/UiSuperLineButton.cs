@@ -34,7 +34,7 @@ public class UiSuperLineButton : MonoBehaviour
 		if (id!=PlayerManager.Instance.m_uintMainActorId)
 		{
 			OtherPlayer op = new OtherPlayer (buttonName,id);
-			UIManager.GetInstance().SendMsgToWndUI( EnWndID.eWnd_Chat, EnWndMsgID.WND_MSG_CHAT_WATCH, op) ;
+			UIManager.GetInstance().SendMsgToWndUI( EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_WATCH, op) ;
 		}
 	}
 }

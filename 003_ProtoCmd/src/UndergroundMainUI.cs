@@ -770,7 +770,7 @@ public class UndergroundMainUI : WndBase
                             m_gbDeadDialog3.SetActive(true);
                             break;
                     }
-                    UIManager.GetInstance().HideWndUI(EnWndID.WND_VIRTUALJOYSTICK);
+                    UIManager.GetInstance().HideWndUI(EnWndID.eVirtualJoyStick_Main);
                     m_gbAutoFightButton.SetActive(false);
                 }
                 break;
@@ -778,7 +778,7 @@ public class UndergroundMainUI : WndBase
                 m_gbDeadDialog.SetActive(false);
                 m_gbDeadDialog2.SetActive(false);
                 m_gbDeadDialog3.SetActive(false);
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_VIRTUALJOYSTICK, true);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eVirtualJoyStick_Main, true);
                 // The auto-fight button comes back only outside online PVP, matching Start and
                 // WM_HIDEQTE.
                 if (!GlobalRuntimeDataMgr.GetInstance().IsInPVPOnline())
@@ -888,7 +888,7 @@ public class UndergroundMainUI : WndBase
                 break;
             case EnWndMsgID.WM_STARRESORATIONTIME:
                 UnpauseGame();
-                UIManager.GetInstance().ShowWndUI(EnWndID.WND_VIRTUALJOYSTICK, true);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eVirtualJoyStick_Main, true);
                 break;
             case EnWndMsgID.WM_LEVELSTART:
                 ResetLevelTime();
@@ -1061,7 +1061,7 @@ public class UndergroundMainUI : WndBase
     void ShowClickHintUI()
     {
         m_spriteClickHint.SetActive(true);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_VIRTUALJOYSTICK, EnWndMsgID.WM_STARTGUIDE, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVirtualJoyStick_Main, EnWndMsgID.WM_STARTGUIDE, null);
     }
 
     void HideClickHintUI()
@@ -1069,7 +1069,7 @@ public class UndergroundMainUI : WndBase
         if (null != m_spriteClickHint)
         {
             m_spriteClickHint.SetActive(false);
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_VIRTUALJOYSTICK, EnWndMsgID.WM_STOPGUIDE, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVirtualJoyStick_Main, EnWndMsgID.WM_STOPGUIDE, null);
         }
     }
 
@@ -1113,7 +1113,7 @@ public class UndergroundMainUI : WndBase
         {
             AudioManager.PlayAudioByKey("UICLIPS_COMMON_BUTTON");
             UnpauseGame();
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_VIRTUALJOYSTICK, true);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eVirtualJoyStick_Main, true);
         }
         else
         {
@@ -1128,7 +1128,7 @@ public class UndergroundMainUI : WndBase
         {
             AudioManager.PlayAudioByKey("UICLIPS_COMMON_BUTTON");
             UnpauseGame();
-            UIManager.GetInstance().ShowWndUI(EnWndID.WND_VIRTUALJOYSTICK, true);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eVirtualJoyStick_Main, true);
         }
         else
         {
@@ -1159,7 +1159,7 @@ public class UndergroundMainUI : WndBase
         }
         m_gbPauseDialog.SetActive(true);
         m_blIsPause = true;
-        UIManager.GetInstance().HideWndUI(EnWndID.WND_VIRTUALJOYSTICK);
+        UIManager.GetInstance().HideWndUI(EnWndID.eVirtualJoyStick_Main);
     }
 
     public void UnpauseGame()
@@ -1327,7 +1327,7 @@ public class UndergroundMainUI : WndBase
     void OnClickContinueFight(GameObject gb)
     {
         UnpauseGame();
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_VIRTUALJOYSTICK, true);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eVirtualJoyStick_Main, true);
     }
 
     void OnClickCloseSound(GameObject gb)
@@ -1546,7 +1546,7 @@ public class UndergroundMainUI : WndBase
 
     void TestChapter()
     {
-        UIManager.GetInstance().ShowWndUI(EnWndID.WND_ConstellationChapterTips, true);
+        UIManager.GetInstance().ShowWndUI(EnWndID.eChapter_Tips, true);
     }
 
     #endregion

@@ -143,7 +143,7 @@ public class VIPCardManager  {
             }
         }
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.Wnd_GameActivity, EnWndMsgID.WndMsg_ResetGiftState);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGift_Activity, EnWndMsgID.WndMsg_ResetGiftState);
     }
 
 

@@ -175,7 +175,7 @@ public class VipWingMain : WndBase {
 		bool isShowWings = m_checkboxShowWings.isChecked;
 		PlayerCommonDataMgr.Instance.IsShowWings = isShowWings;
 		updatePlayerModelByChangeWingsState();
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_FORM_VIPWINGS, (EnWndMsgID)(EnWndMsgID.WM_WING_CLICK_SHOW_BUTTON));
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipWing, (EnWndMsgID)(EnWndMsgID.WM_WING_CLICK_SHOW_BUTTON));
 	}
 
 	private void onClickIfTenNum(GameObject go)
@@ -1180,7 +1180,7 @@ public class VipWingMain : WndBase {
 	{
 		base.OnCloseUI();
 		PlayerModelCreater.Instance.UpateSencePlayerModel();
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UI_FORM_VIPWINGS, EnWndMsgID.WM_WING_CLICK_SHOW_BUTTON, null);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipWing, EnWndMsgID.WM_WING_CLICK_SHOW_BUTTON, null);
 
 		if(uiGameObjs[(int)UIGameObjKind.LevUpWingUI].activeSelf)
 		{

@@ -223,13 +223,13 @@ public class VirtualJoyStickUI : WndBase
                 if (PlayerManager.Instance.GetMainActorView().Controller.currentState.nameHash != GlobalDataMgr.hashPowerCollect)
                 {
                     b_ActionXuLi = false;
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_VirtualJoyStickUI, EnWndMsgID.EnWndMsg_StopXuLiSlider, null);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVirtualJoyStick_Main, EnWndMsgID.EnWndMsg_StopXuLiSlider, null);
                 }
                 else
                 {
                     // The slider value is elapsed charge over the full charge time; 1.5 s into a 3
                     // s charge gives 0.5.
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_VirtualJoyStickUI, EnWndMsgID.EnWndMsg_ShowXuLiSlider, (((Time.time - startLongPressTime) / GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.PowerCollectTime)));
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVirtualJoyStick_Main, EnWndMsgID.EnWndMsg_ShowXuLiSlider, (((Time.time - startLongPressTime) / GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.PowerCollectTime)));
                 }
             }
         }
@@ -334,8 +334,8 @@ public class VirtualJoyStickUI : WndBase
                 //只有主城移动的时候打断采矿等动作
                 if (GlobalRuntimeDataMgr.GetInstance().IsInMainCity())
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MainCity, EnWndMsgID.EnWndMsg_ForceRestMinerUI);
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MainCity, EnWndMsgID.EnWndMsg_ForceStopDigTreasure);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.EnWndMsg_ForceRestMinerUI);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.EnWndMsg_ForceStopDigTreasure);
                 }
             }
         }
@@ -458,7 +458,7 @@ public class VirtualJoyStickUI : WndBase
                             //只有主城移动的时候打断采矿动作
                             if (GlobalRuntimeDataMgr.GetInstance().IsInMainCity())
                             {
-                                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MainCity, EnWndMsgID.EnWndMsg_ForceRestMinerUI);
+                                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.EnWndMsg_ForceRestMinerUI);
                             }
                             SetLeftJoyStickAlpha(1f);
                         }
@@ -707,7 +707,7 @@ public class VirtualJoyStickUI : WndBase
                 b_BeginXuLi = false;
                 f_XuLiLongPressTime = 0;
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_VirtualJoyStickUI, EnWndMsgID.EnWndMsg_StopXuLiSlider, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVirtualJoyStick_Main, EnWndMsgID.EnWndMsg_StopXuLiSlider, null);
             tr_RightJoyStickCenter.localPosition = Vector3.zero;
         }
     }

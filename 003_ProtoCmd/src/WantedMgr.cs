@@ -118,14 +118,14 @@ public class WantedMgr :BaseLogic{
         {
             case (uint)OfferType.DailyTask:
                 {
-                    UIManager.GetInstance().ShowWndUI(EnWndID.Wnd_TaskDaily); break;
+                    UIManager.GetInstance().ShowWndUI(EnWndID.eTask_EveryDay); break;
                 }
             case (uint)OfferType.NormalCopy:
                 {
                     // A zero value opens the daily task window instead of a level.
                     if (wantedValue == 0)
                     {
-                        UIManager.GetInstance().ShowWndUI(EnWndID.Wnd_TaskDaily);
+                        UIManager.GetInstance().ShowWndUI(EnWndID.eTask_EveryDay);
                     }
                     else
                     {
@@ -136,22 +136,22 @@ public class WantedMgr :BaseLogic{
             case (uint)OfferType.Peak:
             case (uint)OfferType.Tower:
                 { //登峰造极、迷宫暗殿
-                    UIManager.GetInstance().ShowWndUI(EnWndID.Wnd_ComprehensiveDungeon); break;
+                    UIManager.GetInstance().ShowWndUI(EnWndID.eComprehensiveDungeon); break;
 
                 }
             case (uint)OfferType.HellActivity:
             case (uint)OfferType.TombActivity:
             case (uint)OfferType.TreasureActivity:
                 { //异界炼狱\太平天国\藏宝图
-                    UIManager.GetInstance().ShowWndUI(EnWndID.Wnd_ActivityDungeon); break;
+                    UIManager.GetInstance().ShowWndUI(EnWndID.eActivityDungeon); break;
                 }
             case (uint)OfferType.WildBoss:
                 { //野外BOSS
-                    UIManager.GetInstance().ShowWndUI(EnWndID.Wnd_WildBossRefresh); break;
+                    UIManager.GetInstance().ShowWndUI(EnWndID.eWildBossRefresh); break;
                 }
             case (uint)OfferType.MobaDungeon:
                 { //5V5
-                    UIManager.GetInstance().ShowWndUI(EnWndID.Wnd_PVPMatch); break;
+                    UIManager.GetInstance().ShowWndUI(EnWndID.ePvPMatch); break;
                 }
 
         }
@@ -200,7 +200,7 @@ public class WantedMgr :BaseLogic{
 
     public override void UpdatePrompt()
     {       
-        UpdatePromptByWndID(EnWndID.Wnd_TaskWanted, false);
+        UpdatePromptByWndID(EnWndID.eTask_Wanted, false);
     }
 
     /// <summary>

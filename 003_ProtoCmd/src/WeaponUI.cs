@@ -1019,7 +1019,7 @@ public class WeaponUI : WndBase
                     // objParam holds the new window id; switching re-inits the whole window for
                     // that id.
                     EnWndID enid = (EnWndID)((int)objParam);
-                    SetMyEnWndID(enid, EnWndID.WND_ID_NULL);
+                    SetMyEnWndID(enid, EnWndID.eGameUI_None);
                     {
                         OnInitUIData();
                     }

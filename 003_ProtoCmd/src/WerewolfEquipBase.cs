@@ -167,7 +167,7 @@ public class WerewolfEquipBase : BaseTips
         }
 
         // Views other than these three set up no buttons.
-        if (GearWerewolfUI.CurViewID == EnWndID.WND_WEREWOLF_BAG)
+        if (GearWerewolfUI.CurViewID == EnWndID.eGear_Werewolf_Bag)
         {
             // An item already worn gets no equip button.
             if (m_bagInfo.IsWerewolfEquipOnBody())
@@ -181,12 +181,12 @@ public class WerewolfEquipBase : BaseTips
                 initBtn(strBtnTextEquip, strBtnTextGradeUp, strBtnTextStrengthen);
             }
         }
-        else if (GearWerewolfUI.CurViewID == EnWndID.WND_WEREWOLF_EQUIP)
+        else if (GearWerewolfUI.CurViewID == EnWndID.eGear_Werewolf_Changing)
         {
             m_PartList[m_PartList.Count - 1].SetActive(true);
             initBtn(strBtnTextMainEquip, strBtnTextAssistEquip);
         }
-        else if (GearWerewolfUI.CurViewID == EnWndID.WND_WEREWOLF_STRENGTHEN)
+        else if (GearWerewolfUI.CurViewID == EnWndID.eGear_Werewolf_Strengthen)
         {
             m_PartList[m_PartList.Count - 1].SetActive(true);
             initBtn(strBtnTextStrengthen);
@@ -204,29 +204,29 @@ public class WerewolfEquipBase : BaseTips
         }
         else if (strBtnTextGradeUp.Equals(text))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_GEAR, EnWndMsgID.WND_MSG_GEAR_WEREWOLF_GRADE_UP, m_bagInfo);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_GEAR_WEREWOLF_GRADE_UP, m_bagInfo);
         }
         else if (strBtnTextStrengthen.Equals(text))
         {
             // The same button sends a different message when the strengthen view is open.
-            if(GearWerewolfUI.CurViewID == EnWndID.WND_WEREWOLF_STRENGTHEN)
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_GEAR, EnWndMsgID.WND_MSG_GEAR_WEREWOLF_STRENGTHEN_WERE, m_bagInfo);
+            if(GearWerewolfUI.CurViewID == EnWndID.eGear_Werewolf_Strengthen)
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_GEAR_WEREWOLF_STRENGTHEN_WERE, m_bagInfo);
             else
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_GEAR, EnWndMsgID.WND_MSG_GEAR_WEREWOLF_STRENGTHEN, m_bagInfo);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_GEAR_WEREWOLF_STRENGTHEN, m_bagInfo);
         }
         else if (strBtnTextMainEquip.Equals(text))
         {
             //to set main equip
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_GEAR, EnWndMsgID.WND_MSG_GEAR_WEREWOLF_EQUIP, m_bagInfo);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_GEAR_WEREWOLF_EQUIP, m_bagInfo);
         }
         else if (strBtnTextAssistEquip.Equals(text))
         {
             //to set assist equip
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_GEAR, EnWndMsgID.WND_MSG_GEAR_WEREWOLF_ASSIST, m_bagInfo);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_GEAR_WEREWOLF_ASSIST, m_bagInfo);
         }
         else if (strBtnTextTakeDown.Equals(text))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_GEAR, EnWndMsgID.WND_MSG_GEAR_WEREWOLF_TAKE_DOWN, m_bagInfo);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_GEAR_WEREWOLF_TAKE_DOWN, m_bagInfo);
         }
 
         base.OnClick(go);

@@ -110,11 +110,11 @@ public class WindowAutoConfirmUI : MonoBehaviour
         int iNum = int.Parse(labels[(int)LabelKind.AutoNum].text);
         if (bIfLevUpKind)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MYTHICALWND, EnWndMsgID.WND_MSG_MYTHICALWND_UPDATEUI_LVUP_AUTO, iNum);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_MythicalAnimal, EnWndMsgID.MSG_MYTHICAL_LEV_AUTO_UP, iNum);
         }
         else
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MYTHICALWND, EnWndMsgID.WND_MSG_MYTHICALWND_UPDATEUI_QUAUP_AUTO, iNum);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_MythicalAnimal, EnWndMsgID.MSG_MYTHICAL_QUA_AUTO_UP, iNum);
         }
     }
 

@@ -68,7 +68,7 @@ public class WorldBossInfoUI : WndBase
         // Guarded so a missing entry 22 leaves the trial item untouched instead of throwing.
         if (null != worldBossTrial && DictMgr.GetInstance().ActivityUIDic.ContainsKey(22))
         {
-            worldBossTrial.InitItem(DictMgr.GetInstance().ActivityUIDic[22], EnWndID.WND_NULL);
+            worldBossTrial.InitItem(DictMgr.GetInstance().ActivityUIDic[22], EnWndID.eGameUI_None);
         }
 
          

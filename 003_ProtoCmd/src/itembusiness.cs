@@ -54,7 +54,7 @@ public class ItemBusiness : MonoBehaviour
         }
         else
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_TRADER, EnWndMsgID.WND_MSG_TRADER_BUSINESS_ROB, m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMall_Business, EnWndMsgID.WNDMSG_UI_ShowRobTips, m_id);
         }
         
     }

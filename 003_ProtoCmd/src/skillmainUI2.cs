@@ -824,12 +824,12 @@ public class skillmainUI2 : WndBase
     /// </summary>
     public void UpdateSkillSlotPrompt()
     {
-        if (!DictMgr.GetInstance().m_dicPromptData.ContainsKey(EnWndID.LearnSkillUI))
+        if (!DictMgr.GetInstance().m_dicPromptData.ContainsKey(EnWndID.eSkill_Main))
             return;
         // All hints are hidden first, because SetSkillSlotProptVisiabel only ever turns a hint on.
         HideSkillSlotPrompt();
         PromptMgr prompt = PromptMgr.Instance;
-        PromptData data = DictMgr.GetInstance().m_dicPromptData[EnWndID.LearnSkillUI];
+        PromptData data = DictMgr.GetInstance().m_dicPromptData[EnWndID.eSkill_Main];
         // Prompt sub id j drives the hint on slot j, so the table must not list more sub ids than
         // there are slots.
         for (int j = 0; j < data.m_arraySubIds.Length; j++)
@@ -880,7 +880,7 @@ public class skillmainUI2 : WndBase
             case  EnWndMsgID.WND_MSG_SKILL_LearnNewSkill:
                 AddOneSkillToSlot((ProtoCmd.SkillInfo)objParam);
                 break;
-            case EnWndMsgID.WND_MSG_SKILL_UpdatePropSkillPrompt:
+            case EnWndMsgID.WND_MSG_MAINUI_UPDATE_ICON_PROMPT:
                 UpdateSkillSlotPrompt();
                 break;
             case EnWndMsgID.WND_MSG_SKILL_LevelUp:
