@@ -37,14 +37,14 @@ class StoryNetWork
     /// <summary>
     /// A story the server reports as finished is dropped from the pending trigger list.
     /// </summary>
-    bool ParseAddFinishStory(ProtoCmd.Message message)
+    bool ParseAddFinishStory(Message message)
     {
         AddFinishStoryClientCmd rev = (AddFinishStoryClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(AddFinishStoryClientCmd));
         StoryTriggerMgr.Instance.RemoveStory((int)(rev.id));
         return true;
     }
 
-    bool ParseAddDoingStory(ProtoCmd.Message message)
+    bool ParseAddDoingStory(Message message)
     {
         AddDoingStoryClientCmd rev = (AddDoingStoryClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(AddDoingStoryClientCmd));
         StoryTriggerMgr.Instance.AddStoryTrigger(rev);
@@ -54,7 +54,7 @@ class StoryNetWork
     /// <summary>
     /// The full list from the server replaces the local one.
     /// </summary>
-    bool ParseStoryList(ProtoCmd.Message message)
+    bool ParseStoryList(Message message)
     {
         RefreshStoryListClientCmd rev = (RefreshStoryListClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RefreshStoryListClientCmd));
         StoryTriggerMgr.Instance.SetStoryTrigger(rev);
