@@ -136,6 +136,14 @@ public class GameNetwork : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// The connection goes with the object.
+    /// </summary>
+    void OnDestroy()
+    {
+        DestoryThread();
+    }
+
     public static void EndConnect()
     {
         if (m_instance != null)
