@@ -58,9 +58,9 @@ public class AchievementManager
 
     public void RegisterNetwork()
     {
-        GameNetwork.m_service.RegParseFun(ReceiveRefreshAchievementList, CmdNumber.CMD_REFRESH_ACHIEVEMENT_LIST);
-        GameNetwork.m_service.RegParseFun(ReceiveAddFinishAchievement, CmdNumber.CMD_ADD_FINISH_ACHIEVEMENT);
-        GameNetwork.m_service.RegParseFun(UpdateDoingAchievementData, CmdNumber.CMD_UPDATE_DOING_ACHIEVEMENT_DATA);      
+        GameNetwork.m_service.RegParseFun(ReceiveRefreshAchievementList, CmdNumber.RefreshAchievementListClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ReceiveAddFinishAchievement, CmdNumber.AddFinishAchievementClientCmd_S);
+        GameNetwork.m_service.RegParseFun(UpdateDoingAchievementData, CmdNumber.UpdateDoingAchievementDataClientCmd_S);      
     }
     /// <summary>
     /// Handles one progress update: stores the record, assigns a slot on first sight, and refreshes
@@ -179,7 +179,7 @@ public class AchievementManager
         {
             dic_AchievementData.Add((int)retobj.data.id,retobj.data);
         }
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_PlayerInfo, EnWndMsgID.WND_MSG_PLAYERINFO_CLICK_ACHIEVEMENT, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterInfo, EnWndMsgID.WND_MSG_PLAYERINFO_CLICK_ACHIEVEMENT, null);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_ACHIEVEMENT_LIST", null);
         return true;
     }

@@ -39,27 +39,27 @@ public class CombatSyncNetWork{
 				// Starts at 0, which turns off both server HP sync and server-controlled monsters
 				// until SetCombatModelLevel raises it.
 				i_CombatModel = 0;
-				GameNetwork.m_service.RegParseFun (SyncNpcMoveClientCmd, ProtoCmd.CmdNumber.NET_NPC_MOVE_CLIENT);
-				GameNetwork.m_service.RegParseFun (ParseSyncHpCmd, ProtoCmd.CmdNumber.NET_SYNC_ENTRY_HP);
-				GameNetwork.m_service.RegParseFun (ParseSyncBuffCmd, ProtoCmd.CmdNumber.NET_SYNC_ENTRY_SET_BUFF);
-				GameNetwork.m_service.RegParseFun (OnSendDelBuffClientCmd, ProtoCmd.CmdNumber.NET_SYNC_ENTRY_REMOVE_BUFF);
+				GameNetwork.m_service.RegParseFun (SyncNpcMoveClientCmd, ProtoCmd.CmdNumber.NpcMoveClientCmd_S);
+				GameNetwork.m_service.RegParseFun (ParseSyncHpCmd, ProtoCmd.CmdNumber.SyncHpCmd_S);
+				GameNetwork.m_service.RegParseFun (ParseSyncBuffCmd, ProtoCmd.CmdNumber.SyncBuffCmd_S);
+				GameNetwork.m_service.RegParseFun (OnSendDelBuffClientCmd, ProtoCmd.CmdNumber.SendDelBuffClientCmd_S);
 				
-				GameNetwork.m_service.RegParseFun(SyncAttackCountInWorldBoss, ProtoCmd.CmdNumber.NET_SYNC_WBOSS_ATTACT_COUNT);
-				GameNetwork.m_service.RegParseFun(SyncGuildAttackCountInWorldBoss, ProtoCmd.CmdNumber.NET_SYNC_GBOSS_ATTACT_COUNT);
-				GameNetwork.m_service.RegParseFun(SyncCastSkillClientCmd, ProtoCmd.CmdNumber.NET_SYNC_ENTRY_CAST_SKILL);
-				GameNetwork.m_service.RegParseFun(SyncWolfmanChangeShapeRet, ProtoCmd.CmdNumber.NET_WOLFMAN_CHANGE_SHAPE);
-				GameNetwork.m_service.RegParseFun(SyncMoonlight, ProtoCmd.CmdNumber.NET_WOLFMAN_SYNC_MOON);
-				GameNetwork.m_service.RegParseFun(SyncWolfmanChangeToHumanShape, ProtoCmd.CmdNumber.NET_WOLFMAN_RESTORE);
-				GameNetwork.m_service.RegParseFun(SyncAngry, ProtoCmd.CmdNumber.NET_WOLFMAN_UPDATE_ANGER);
+				GameNetwork.m_service.RegParseFun(SyncAttackCountInWorldBoss, ProtoCmd.CmdNumber.RspWBossHurtCmd_S);
+				GameNetwork.m_service.RegParseFun(SyncGuildAttackCountInWorldBoss, ProtoCmd.CmdNumber.RspGBossHurtCmd_S);
+				GameNetwork.m_service.RegParseFun(SyncCastSkillClientCmd, ProtoCmd.CmdNumber.SyncSkillToOtherCmd_CS);
+				GameNetwork.m_service.RegParseFun(SyncWolfmanChangeShapeRet, ProtoCmd.CmdNumber.ResponseWerwolfTransferClientCmd_S);
+				GameNetwork.m_service.RegParseFun(SyncMoonlight, ProtoCmd.CmdNumber.SyncMoonClientCmd_S);
+				GameNetwork.m_service.RegParseFun(SyncWolfmanChangeToHumanShape, ProtoCmd.CmdNumber.WerwolfRestoreClientCmd_S);
+				GameNetwork.m_service.RegParseFun(SyncAngry, ProtoCmd.CmdNumber.UpdateAngryClientCmd_S);
 	
-				GameNetwork.m_service.RegParseFun(OpenAutoFightMsg, ProtoCmd.CmdNumber.NET_SYNC_ENTRY_OPEN_OR_CLOSE_AUTO_FIGHT);
+				GameNetwork.m_service.RegParseFun(OpenAutoFightMsg, ProtoCmd.CmdNumber.OpenAutoFightCmd_S);
 				
 				//时间轴
-                GameNetwork.m_service.RegParseFun(OnSyncGameTimerCmd, ProtoCmd.CmdNumber.NET_SYNC_GAME_TIMER);
-				GameNetwork.m_service.RegParseFun(OnDelGameTimerCmd, ProtoCmd.CmdNumber.NET_DEL_GAME_TIMER);
+                GameNetwork.m_service.RegParseFun(OnSyncGameTimerCmd, ProtoCmd.CmdNumber.SyncGameTimerCmd_S);
+				GameNetwork.m_service.RegParseFun(OnDelGameTimerCmd, ProtoCmd.CmdNumber.DelGameTimerCmd_S);
 				
-				GameNetwork.m_service.RegParseFun(OnSyncTriggerMonster, ProtoCmd.CmdNumber.NET_SYNC_TRIGGER_MONSTER);
-				GameNetwork.m_service.RegParseFun(OnSyncShowMonster, ProtoCmd.CmdNumber.NET_SYNC_SHOW_MONSTER);
+				GameNetwork.m_service.RegParseFun(OnSyncTriggerMonster, ProtoCmd.CmdNumber.SyncTriggerMonsterClientCmd_CS);
+				GameNetwork.m_service.RegParseFun(OnSyncShowMonster, ProtoCmd.CmdNumber.SyncShowMonsterClientCmd_CS);
 		}
 	
 		public void SetCombatModelLevel (int i)
@@ -114,7 +114,7 @@ public class CombatSyncNetWork{
 				target.pos_x = x; 
 				target.pos_y = y;
 	
-				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.NET_SYNC_ENTRY_CAST_SKILL, target);
+				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.SyncSkillToOtherCmd_CS, target);
 		}
 	
 		public void SendMessageToSyncSkillDirection (float x, float y)
@@ -126,7 +126,7 @@ public class CombatSyncNetWork{
 	
 		public void SendMessageToSyncFightEvent (ProtoCmd.CastSkillClientCmd target)
 		{
-				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.NET_CAST_SKILL_CLIENT, target);
+				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.CastSkillClientCmd_C, target);
 		}
 
 		//buff相关
@@ -303,7 +303,7 @@ public class CombatSyncNetWork{
 		{
 				ProtoCmd.RequestRelivePlayerDeathReliveClientCmd target = new ProtoCmd.RequestRelivePlayerDeathReliveClientCmd ();
 				target.type = (uint)type;
-				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.NET_RELIVE_PLAYER_REQUEST_RELIVE_CLIENT, target);
+				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.RequestRelivePlayerDeathReliveClientCmd_C, target);
 		}
 	
 		public void SendReqSyncEntryNumCmd (uint myTeamNum, uint otherTeamLiveNum, uint monsterLiveNum)
@@ -312,7 +312,7 @@ public class CombatSyncNetWork{
 				target.data1 = myTeamNum;
 				target.data2 = otherTeamLiveNum;
 				target.data3 = monsterLiveNum;
-				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.NET_SYNC_GMAE_DATA, target);
+				GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.ReqSyncEntryNumCmd_C, target);
 		}
 	
 		private bool SyncAttackCountInWorldBoss (Message message)
@@ -320,7 +320,7 @@ public class CombatSyncNetWork{
 				// Outside a world boss fight the message is not decoded and false is returned.
 				if (GlobalRuntimeDataMgr.GetInstance ().IsInWorldBossFight ()) {
 						ProtoCmd.RspWBossHurtCmd target = (ProtoCmd.RspWBossHurtCmd)GameNetwork.Instance.AnalysisMessage (message, typeof(ProtoCmd.RspWBossHurtCmd));
-						UIManager.GetInstance ().SendMsgToWndUI (EnWndID.WND_ID_BATTLEFIELD, EnWndMsgID.WND_MSG_BATTLE_SYNC_BOSS_ATTACK_BASH, target);
+						UIManager.GetInstance ().SendMsgToWndUI (EnWndID.eUnderground_Main, EnWndMsgID.WND_MSG_BATTLE_SYNC_BOSS_ATTACK_BASH, target);
 						return true;
 				}
 				return false;
@@ -331,7 +331,7 @@ public class CombatSyncNetWork{
 				// Outside a guild boss fight the message is not decoded and false is returned.
 				if (GlobalRuntimeDataMgr.GetInstance ().IsInGuildBossFight ()) {
 						ProtoCmd.RspGBossHurtCmd target = (ProtoCmd.RspGBossHurtCmd)GameNetwork.Instance.AnalysisMessage (message, typeof(ProtoCmd.RspGBossHurtCmd));
-						UIManager.GetInstance ().SendMsgToWndUI (EnWndID.WND_ID_BATTLEFIELD, EnWndMsgID.WND_MSG_BATTLE_SYNC_BOSS_ATTACK_BASH, target);
+						UIManager.GetInstance ().SendMsgToWndUI (EnWndID.eUnderground_Main, EnWndMsgID.WND_MSG_BATTLE_SYNC_BOSS_ATTACK_BASH, target);
 						return true;
 				}
 				return false;
@@ -386,7 +386,7 @@ public class CombatSyncNetWork{
 		public void SendWolfmanChangeShapeRequestMsg()
 		{
 			WerwolfTransferClientCmd target = new WerwolfTransferClientCmd();
-			GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.NET_WOLFMAN_TRANFER, target);
+			GameNetwork.Instance.SendCmd (ProtoCmd.CmdNumber.WerwolfTransferClientCmd_C, target);
 		}
 
 		//变身结果
@@ -471,7 +471,7 @@ public class CombatSyncNetWork{
 				else
 					GlobalRuntimeDataMgr.GetInstance().MaxAutoFightLevel = 1;
 				
-				UIManager.GetInstance().SendMsgToWndUI((EnWndID)(EnWndID.WND_ID_BATTLEFIELD),(EnWndMsgID)EnWndMsgID.WND_MSG_BATTLE_SYNC_PLAYER_AUTOFIGHT_STATUS, null);
+				UIManager.GetInstance().SendMsgToWndUI((EnWndID)(EnWndID.eUnderground_Main),(EnWndMsgID)EnWndMsgID.WM_UPDATE_AUTOFIGHTBUTTON, null);
 			}
 			
 			return true;
@@ -481,7 +481,7 @@ public class CombatSyncNetWork{
 			ProtoCmd.SyncGameTimerCmd timerCmd = (ProtoCmd.SyncGameTimerCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.SyncGameTimerCmd));
 			
 			//显示时间
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_BATTLEFIELD, EnWndMsgID.WND_MSG_BATTLE_SHOW_GAME_TIMER, timerCmd);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.WM_ADD_STATE_TIMER, timerCmd);
 			
 			return true;
 		}
@@ -491,7 +491,7 @@ public class CombatSyncNetWork{
 			ProtoCmd.DelGameTimerCmd timerCmd = (ProtoCmd.DelGameTimerCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.DelGameTimerCmd));
 			
 			//隐藏时间
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_BATTLEFIELD, EnWndMsgID.WND_MSG_BATTLE_HIDE_GAME_TIMER, timerCmd.timer_id);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.WM_REMOVE_STATE_TIMER, timerCmd.timer_id);
 			
 			return true;
 		}
@@ -499,7 +499,7 @@ public class CombatSyncNetWork{
 	    public void SendSyncTriggerMonster()
 		{
 			ProtoCmd.SyncTriggerMonsterClientCmd msg = new ProtoCmd.SyncTriggerMonsterClientCmd();
-            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.NET_SYNC_TRIGGER_MONSTER,msg);
+            GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.SyncTriggerMonsterClientCmd_CS,msg);
 		}
 		
 	    private bool OnSyncTriggerMonster(Message message)
@@ -512,7 +512,7 @@ public class CombatSyncNetWork{
 			    PlayeMode_LongXi mode = LevelManager.GetInstance() as PlayeMode_LongXi;
 				// The stage clear screen is shown even when the level manager is not a LongXi
 				// mode, and before moving to the next stage.
-				UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_ID_LONGXI, EnWndMsgID.WND_MSG_LONGXI_STAGECLEAR, null);
+				UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLongXi, EnWndMsgID.WND_MSG_LONGXI_STAGECLEAR, null);
 				if(null != mode)
 				    mode.EnterNext();
 			}

@@ -53,34 +53,34 @@ public class LegionNetwork
         // Each reply command is routed to one handler here. A handler that is not registered in
         // this list is never reached through the network service from this class. Init must run
         // before the matching replies arrive.
-        GameNetwork.m_service.RegParseFun(OnReceiveCreateLegionOver, CmdNumber.RSPCREATEGUILD); //RequestCreationLegion
-        GameNetwork.m_service.RegParseFun(OnReceiveQuitLegion, CmdNumber.RSPQUITGUILD); //RequestQuitLegion
-        GameNetwork.m_service.RegParseFun(OnReceiveMyLegion, CmdNumber.MYGUILDDATA); //ReceiveLegionData
-        GameNetwork.m_service.RegParseFun(OnReceiveUpdateLegionMemberList, CmdNumber.UPDATEMEMBERLIST); //ReceiveLegionMember
-        GameNetwork.m_service.RegParseFun(OnReceiveDelMemberList, CmdNumber.DELMEMBERLIST);
-        GameNetwork.m_service.RegParseFun(OnReceiveLegionApplicantList, CmdNumber.MYGUILDAPPLYLIST); //ReceiveLegionApplicationList
-        GameNetwork.m_service.RegParseFun(OnReceiveLegionList, CmdNumber.GUILDLIST); //ReceiveLegionList
-        GameNetwork.m_service.RegParseFun(OnSearchLegionResult, CmdNumber.RSPGUILDFIND); //ReceiveSearchResult
-        GameNetwork.m_service.RegParseFun(OnReceiveAddLegionSuccess, CmdNumber.RSPACCEPTPLAYER);
-        GameNetwork.m_service.RegParseFun(OnReceiveGetKicked, CmdNumber.RSPREMOVEMEMBER);
-        GameNetwork.m_service.RegParseFun(OnReceiveLegionAccepted, CmdNumber.GUILDINVITE);
-        GameNetwork.m_service.RegParseFun(OnReceiveApplicationSuccess, CmdNumber.RSPAPPLYGUILD);
-        GameNetwork.m_service.RegParseFun(OnReceiveCancelApplyLegionSuccess, CmdNumber.RSPCANCELAPPLYGUILD); //ReceiveCancelApplication
-        GameNetwork.m_service.RegParseFun(OnReceiveViewFriendInfo, CmdNumber.RETURNVIEWPLAYERINFO); //ReceiveViewFriendInfo
-        GameNetwork.m_service.RegParseFun(OnReceiveLegionNews, CmdNumber.RSPEVENTGUILD); //ReceiveLegionNews
-        GameNetwork.m_service.RegParseFun(OnResponseRefreshTreasureList, CmdNumber.REFRESHTREASURELIST); // ResponseLegionTreasureList
-        GameNetwork.m_service.RegParseFun(OnResponseAddTreasure, CmdNumber.ADDTREASURE); // ResponseLegionAddTreasure
-        GameNetwork.m_service.RegParseFun(OnResponseDelTreasure, CmdNumber.DELTREASURE); // ResponseLegionDelTreasure
-        GameNetwork.m_service.RegParseFun(onResponseUpdateContribute, CmdNumber.UPDATECONTRIB); //ResponseLegionContribute
-        GameNetwork.m_service.RegParseFun(onResponseLegionMemberList, CmdNumber.RSPPLAYERRANK); //ResponseLegionMemberRank
-        GameNetwork.m_service.RegParseFun(onRspLegionFinalBattleMemberInfo, CmdNumber.RSPSYNCMEMBERINFO); //返回军团战准备阶段队伍信息
-        GameNetwork.m_service.RegParseFun(onResponseNotifyWarTime, CmdNumber.RSPGUILDFB); //返回军团战阶段
-        GameNetwork.m_service.RegParseFun(onResponseGuildFightSetReady, CmdNumber.RSPGUILDWARSETREADY); //返回设置军团战准备状态
-        GameNetwork.m_service.RegParseFun(onRspMatchFail, CmdNumber.RSPNOTIFYMATCHFAIL); //发送匹配失败信息
-        GameNetwork.m_service.RegParseFun(onResponseGuildFightResult, CmdNumber.RSPGUILDWARRESULT); //发送军团战结果信息
-        GameNetwork.m_service.RegParseFun(onResponseGetGuildGroupData, CmdNumber.RSPGETGUILDGROUPDATA); //发送军团小分组数据
-        GameNetwork.m_service.RegParseFun(onResponseSomeoneJoinLegion, CmdNumber.RSPJOINGUILD); //发送 有人加入军团
-        GameNetwork.m_service.RegParseFun(onGetGuildScore, CmdNumber.RSPGETGUILDWARSCORE); //返回军团战积分
+        GameNetwork.m_service.RegParseFun(OnReceiveCreateLegionOver, CmdNumber.RspCreateGuildClientCmd_S); //RequestCreationLegion
+        GameNetwork.m_service.RegParseFun(OnReceiveQuitLegion, CmdNumber.RspQuitGuildGuildClientCmd_S); //RequestQuitLegion
+        GameNetwork.m_service.RegParseFun(OnReceiveMyLegion, CmdNumber.BaseDataGuildClientCmd_S); //ReceiveLegionData
+        GameNetwork.m_service.RegParseFun(OnReceiveUpdateLegionMemberList, CmdNumber.UpdateMemberListGuildClientCmd_S); //ReceiveLegionMember
+        GameNetwork.m_service.RegParseFun(OnReceiveDelMemberList, CmdNumber.DelMemberListGuildClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveLegionApplicantList, CmdNumber.PlayerApply2OfficerGuildClientCmd_S); //ReceiveLegionApplicationList
+        GameNetwork.m_service.RegParseFun(OnReceiveLegionList, CmdNumber.ReplyGuildListGuildClientCmd_S); //ReceiveLegionList
+        GameNetwork.m_service.RegParseFun(OnSearchLegionResult, CmdNumber.RspGuildFindGuildClientCmd_S); //ReceiveSearchResult
+        GameNetwork.m_service.RegParseFun(OnReceiveAddLegionSuccess, CmdNumber.NoticeAddGuildSucClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveGetKicked, CmdNumber.NoticeBeKickClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveLegionAccepted, CmdNumber.RspGuildInvitePlayerCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveApplicationSuccess, CmdNumber.NoticeApplyGuildSucClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveCancelApplyLegionSuccess, CmdNumber.NoticeCancelApplyGuildSucClientCmd_S); //ReceiveCancelApplication
+        GameNetwork.m_service.RegParseFun(OnReceiveViewFriendInfo, CmdNumber.ReturnViewPlayerInfoClientCmd_S); //ReceiveViewFriendInfo
+        GameNetwork.m_service.RegParseFun(OnReceiveLegionNews, CmdNumber.RspEventGuildClientCmd_S); //ReceiveLegionNews
+        GameNetwork.m_service.RegParseFun(OnResponseRefreshTreasureList, CmdNumber.RefreshTreasureListClientCmd_S); // ResponseLegionTreasureList
+        GameNetwork.m_service.RegParseFun(OnResponseAddTreasure, CmdNumber.AddTreasureClientCmd_S); // ResponseLegionAddTreasure
+        GameNetwork.m_service.RegParseFun(OnResponseDelTreasure, CmdNumber.DelTreasureClientCmd_S); // ResponseLegionDelTreasure
+        GameNetwork.m_service.RegParseFun(onResponseUpdateContribute, CmdNumber.UpdateContribClientCmd_S); //ResponseLegionContribute
+        GameNetwork.m_service.RegParseFun(onResponseLegionMemberList, CmdNumber.RspPlayerRankGuildClientCmd_S); //ResponseLegionMemberRank
+        GameNetwork.m_service.RegParseFun(onRspLegionFinalBattleMemberInfo, CmdNumber.RspSyncMemberToClientCmd_S); //返回军团战准备阶段队伍信息
+        GameNetwork.m_service.RegParseFun(onResponseNotifyWarTime, CmdNumber.RspGuildFbStateCmd_S); //返回军团战阶段
+        GameNetwork.m_service.RegParseFun(onResponseGuildFightSetReady, CmdNumber.RspGuildWarSetReadyCmd_S); //返回设置军团战准备状态
+        GameNetwork.m_service.RegParseFun(onRspMatchFail, CmdNumber.RspNotifyMatchFailCmd_S); //发送匹配失败信息
+        GameNetwork.m_service.RegParseFun(onResponseGuildFightResult, CmdNumber.RspGuildWarResultCmd_S); //发送军团战结果信息
+        GameNetwork.m_service.RegParseFun(onResponseGetGuildGroupData, CmdNumber.RspGetGuildGroupDataCmd_S); //发送军团小分组数据
+        GameNetwork.m_service.RegParseFun(onResponseSomeoneJoinLegion, CmdNumber.RspJoinGuildCmd_S); //发送 有人加入军团
+        GameNetwork.m_service.RegParseFun(onGetGuildScore, CmdNumber.RspGetGuildWarScoreCmd_S); //返回军团战积分
 
         // The mine manager registers its own reply handlers as part of the same guild setup.
         LegionMineMgr.GetInstance().InitNetWork();
@@ -95,11 +95,11 @@ public class LegionNetwork
         if (rsp.type == RankGuildType.RANKGUILD_BATTLE)
         {
             LegionMgr.Instance.m_lstLegionRank = rsp.data;//军团战比武的排名
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWarRankWindow_LegionRankNotice, rsp.data);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.WND_MSG_LEION_RANK_UPDATE, rsp.data);
 
-            if (UIManager.GetInstance().hasWndUI(EnWndID.LegionRankWindow))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFight))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionRankWindow, EnWndMsgID.LegionWarRankWindow_LegionRankNotice, rsp.data);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFight, EnWndMsgID.WND_MSG_LEION_RANK_UPDATE, rsp.data);
             }
         }
     }
@@ -134,7 +134,7 @@ public class LegionNetwork
         UILogicMgr.GetInstance().ClearCacheWndId();
         GetInstance().PlayerLegionStatus = LegionStatus.Available;
         GetInstance().Detail = new LegionDetail();
-        UIManager.GetInstance().HideWndUI(EnWndID.LegionWindow);
+        UIManager.GetInstance().HideWndUI(EnWndID.eLegionDetail);
 
         LegionMgr.Instance.DeleteLegionFromList();
         LegionMgr.Instance.ClearLegionChat();
@@ -186,14 +186,14 @@ public class LegionNetwork
 
         // If the guild list window is open, the player was browsing guilds as a non-member. Now
         // that they are in a guild, the UI goes back to the main city.
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionListWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionMsg))
         {
             UIFrameMgr.GetInstance().returnToMainCity(true);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_Base, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_UPDATE, null);
         }
 
         if (legion.LegionId == (long)PlayerManager.Instance.m_uintMainActorId)
@@ -229,9 +229,9 @@ public class LegionNetwork
             legion.m_dicMember.Remove(info.id);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_Member, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_STATUS_UPDATE, null);
         }
     }
 
@@ -257,16 +257,16 @@ public class LegionNetwork
         // notice further down is sent on every update.
         if (Detail.UpdateApplicationList())
         {
-            if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+            if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
             {
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_Member, null);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_STATUS_UPDATE, null);
             }
             EventsMgr.GetInstance().TriigerEvent(GameEventType.UPDATE_REGION_INFO);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_Member, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_STATUS_UPDATE, null);
         }
 
         if (PlayerManager.Instance.GetMainActorView())
@@ -274,9 +274,9 @@ public class LegionNetwork
             PlayerManager.Instance.GetMainActorView().UpdatePlayerShowName();
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionMinePanel))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDigOre))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionMinePanel, EnWndMsgID.LegionWindow_Member_BthEnabled, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDigOre, EnWndMsgID.LegionWindow_Member_BthEnabled, null);
         }
 
         return true;
@@ -289,9 +289,9 @@ public class LegionNetwork
         // The reply's list is stored as it is, replacing the old applicant list completely rather
         // than merging with it.
         GetInstance().Detail.m_lstApplication = ret.data;
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_Member, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_STATUS_UPDATE, null);
         }
 
         EventsMgr.GetInstance().TriigerEvent(GameEventType.UPDATE_REGION_INFO);
@@ -307,9 +307,9 @@ public class LegionNetwork
         m_dicSearchLegion.Clear();
         m_dicSearchLegion.Add(result.data.id, result.data);
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionListWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionMsg))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionListWindow, EnWndMsgID.LegionListWindow_SearchResult);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionMsg, EnWndMsgID.WND_MSG_LEGION_UPDATE_SEARCH);
         }
 
         return true;
@@ -346,11 +346,11 @@ public class LegionNetwork
         {
             // Unlike the notice below, this message is sent without checking that the list window
             // exists.
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionListWindow, EnWndMsgID.LegionListWindow_SearchResult);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionMsg, EnWndMsgID.WND_MSG_LEGION_UPDATE_SEARCH);
         }
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionListWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionMsg))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionListWindow, EnWndMsgID.LegionListWindow_Notice, ret); //军团带基础资料
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionMsg, EnWndMsgID.WND_MSG_LEGION_UPDATE_LIST, ret); //军团带基础资料
         }
 
         return true;
@@ -413,9 +413,9 @@ public class LegionNetwork
                 }
             }
 
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.FriendListWindow, EnWndMsgID.FriendListWindow_Notice_DeleteMember, (int)rsp.player_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionMember, EnWndMsgID.FriendListWindow_Notice_DeleteMember, (int)rsp.player_id);
 
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_Member, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_STATUS_UPDATE, null);
         }
 
         if (PlayerManager.Instance.GetMainActorView())
@@ -435,39 +435,39 @@ public class LegionNetwork
         GetInstance().Detail = new LegionDetail();
 
         UILogicMgr.GetInstance().ClearCacheWndId();
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionListWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionMsg))
         {
-            UIManager.GetInstance().ShowWndUI(EnWndID.LegionListWindow, true);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eLegionMsg, true);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.LegionWindow);
+            UIManager.GetInstance().HideWndUI(EnWndID.eLegionDetail);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.BattleDetailWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eBattleDetail))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.BattleDetailWindow);
+            UIManager.GetInstance().HideWndUI(EnWndID.eBattleDetail);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionMinePanel))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDigOre))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.LegionMinePanel);
+            UIManager.GetInstance().HideWndUI(EnWndID.eLegionDigOre);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.FollowPlayerInfoPanel))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFollowPlayer))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.FollowPlayerInfoPanel);
+            UIManager.GetInstance().HideWndUI(EnWndID.eLegionFollowPlayer);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionTreasurePanel))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionTreasure))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.LegionTreasurePanel);
+            UIManager.GetInstance().HideWndUI(EnWndID.eLegionTreasure);
         }
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.FollowLogPanel))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionLog))
         {
-            UIManager.GetInstance().HideWndUI(EnWndID.FollowLogPanel);
+            UIManager.GetInstance().HideWndUI(EnWndID.eLegionLog);
         }
 
         if (PlayerManager.Instance.GetMainActorView())
@@ -494,16 +494,16 @@ public class LegionNetwork
         NeoTopModel.GetSingleton().ShowSelfInfo = false;
         bool need2CacheWnd = true;
         // 如军团界面被打开，会阻挡住查看信息面板，关掉军团面板
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionDetail))
         {
             // hasWndUI was checked just above, so the window is assumed to be found here.
-            WndBase lw = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.LegionWindow);
+            WndBase lw = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eLegionDetail);
             // The guild window is hidden only when it is actually showing. In that case the
             // current window is not cached, because the guild window would otherwise cover the
             // info panel.
             if (lw.gameObject.activeSelf)
             {
-                UIManager.GetInstance().HideWndUI(EnWndID.LegionWindow);
+                UIManager.GetInstance().HideWndUI(EnWndID.eLegionDetail);
                 need2CacheWnd = false;
             }
            
@@ -519,15 +519,15 @@ public class LegionNetwork
             {
                 UIFrameMgr.GetInstance().ReturnUIFromFrame();
             }
-            if (frontWnId == EnWndID.HomeWindow)
+            if (frontWnId == EnWndID.eLegionMain)
             {
                 UILogicMgr.GetInstance().SetCurWnId(frontWnId);
             }
 
-            WndBase rW = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.RevengeRecordWindow);
+            WndBase rW = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eLegionRevengeRecord);
             if (rW != null && rW.gameObject.activeSelf)//复仇记录界面是否打开
             {
-                UIManager.GetInstance().HideWndUI(EnWndID.RevengeRecordWindow);
+                UIManager.GetInstance().HideWndUI(EnWndID.eLegionRevengeRecord);
             }
         }
 
@@ -535,14 +535,14 @@ public class LegionNetwork
         if (UIManager.GetInstance().HasUIActiveSelf)
         {
             UIFrameMgr.GetInstance().ReturnUIFromFrame();
-            WndBase uiBaseTemp = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.GuildShopWindow);
+            WndBase uiBaseTemp = UIManager.GetInstance().FindWndBaseByEnWndID(EnWndID.eMallLegion);
             if (uiBaseTemp != null && uiBaseTemp.gameObject.activeSelf)
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.Feats_BG, true);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eLegionFeats, true);
             }
             else
             {
-                UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.Feats_BG);
+                UIManager.GetInstance().ShowWndUIAndCacheCurUI(EnWndID.eLegionFeats);
             }
 
 
@@ -550,7 +550,7 @@ public class LegionNetwork
         else//没有打开主城
         {
             UIFrameMgr.GetInstance().ReturnUIFromFrame();
-            UIManager.GetInstance().ShowWndUI(EnWndID.Feats_BG, true);
+            UIManager.GetInstance().ShowWndUI(EnWndID.eLegionFeats, true);
         }
 
         return true;
@@ -572,10 +572,10 @@ public class LegionNetwork
         }
 
         // These notices go out whether or not the windows exist.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionWindow, EnWndMsgID.LegionWindow_Notice_LegionEvent);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionTreasurePanel, EnWndMsgID.LegionMemberPanel_Notice_LegionEvent, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.MSG_LEGION_UPDATE_EVENT_LOG);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionTreasure, EnWndMsgID.LEGION_TREASURE_RECORD_REFRESH, null);
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionFightWindow, EnWndMsgID.LegionWindow_Notice_LegionEvent);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFinalBattle, EnWndMsgID.MSG_LEGION_UPDATE_EVENT_LOG);
 
         return true;
     }
@@ -592,8 +592,8 @@ public class LegionNetwork
             fightprop.m_iLegionSkillLv = (int)responseUpgradeLegionSkill.skill_level;
         }
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.GuildSkillWindow, EnWndMsgID.LegionSkill_Notice_Message);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.GuildSkillWindow, EnWndMsgID.LegionSkill_Notice_SkillLevel);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionSkill, EnWndMsgID.LegionSkill_Notice_Message);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionSkill, EnWndMsgID.LegionSkill_Notice_SkillLevel);
         return true;
     }
 
@@ -609,7 +609,7 @@ public class LegionNetwork
     {
         AddTreasureClientCmd rsp = (AddTreasureClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(AddTreasureClientCmd));
         LegionMgr.Instance.AddTreasureData(rsp.treasure);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionTreasurePanel, EnWndMsgID.LegionTreasurePanel_Notice);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionTreasure, EnWndMsgID.LEGION_TREASURE_STORAGE_REFRESH);
         return true;
     }
 
@@ -617,7 +617,7 @@ public class LegionNetwork
     {
         DelTreasureClientCmd rsp = (DelTreasureClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(DelTreasureClientCmd));
         LegionMgr.Instance.DelTreasure(rsp.thisid);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionTreasurePanel, EnWndMsgID.LegionTreasurePanel_Notice);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionTreasure, EnWndMsgID.LEGION_TREASURE_STORAGE_REFRESH);
         return true;
     }
 
@@ -631,9 +631,9 @@ public class LegionNetwork
         fightprop.m_iLegionContribution = (int)rsp.contrib;
         EventsMgr.GetInstance().TriigerEvent(GameEventType.UPDATE_LEGION_CONTRIBUTE, (int)rsp.contrib);
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.ExcludePanel))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionExclude))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.ExcludePanel, EnWndMsgID.NeoTop_Notice_CommonAttr);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionExclude, EnWndMsgID.NeoTop_Notice_CommonAttr);
         }
 
         return true;
@@ -648,9 +648,9 @@ public class LegionNetwork
     {
         RspPlayerRankGuildClientCmd rsp = (RspPlayerRankGuildClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RspPlayerRankGuildClientCmd));
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionRankWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFight))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionRankWindow, EnWndMsgID.LegionRankWindow_MemberRankNotice, rsp.data);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFight, EnWndMsgID.WND_MSG_LEGION_FIGHT_MEMBERLIST, rsp.data);
         }
 
         return true;
@@ -668,9 +668,9 @@ public class LegionNetwork
         // it opens later.
         LegionMgr.Instance.tmpFinalBattleData = rsp;
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionFightWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFinalBattle))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionFightWindow, EnWndMsgID.LegionFightWindow_Notice_FighterTeamInfo, rsp);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFinalBattle, EnWndMsgID.WND_MSG_LEGIONFIGHT_TARGET, rsp);
         }
 
         return true;
@@ -702,9 +702,9 @@ public class LegionNetwork
 
         LegionMgr.Instance.UpdateReadyState(rsp);
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionFightWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFinalBattle))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionFightWindow, EnWndMsgID.LegionFightWindow_Notice_GetSign);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFinalBattle, EnWndMsgID.WND_MSG_LEGIONFIGHT_SETSTATE);
         }
 
         return true;
@@ -719,9 +719,9 @@ public class LegionNetwork
     private bool onResponseGuildFightResult(Message message)
     {
         RspGuildWarResultCmd rsp = (RspGuildWarResultCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RspGuildWarResultCmd));
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionFightWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFinalBattle))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionFightWindow, EnWndMsgID.LegionFightWindow_Notice_Result, rsp.succ);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFinalBattle, EnWndMsgID.WND_MSG_FINAL_LEGIONWAR_OVER, rsp.succ);
         }
 
         return true;
@@ -736,9 +736,9 @@ public class LegionNetwork
     {
         RspNotifyMatchFailCmd rsp = (RspNotifyMatchFailCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RspNotifyMatchFailCmd));
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionFightWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFinalBattle))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionFightWindow, EnWndMsgID.LegionFightWindow_Notice_NoEnemy, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFinalBattle, EnWndMsgID.WND_MSG_LEGIONWAR_READY_FAILURED, null);
         }
 
         return true;
@@ -755,9 +755,9 @@ public class LegionNetwork
 
         LegionMgr.Instance.UpdateLegionGuildGroup(rsp);
 
-        if (UIManager.GetInstance().hasWndUI(EnWndID.LegionFightWindow))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eLegionFinalBattle))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.LegionFightWindow, EnWndMsgID.LegionFightWindow_Notice_Ranking, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionFinalBattle, EnWndMsgID.WND_MSG_LEGIONFIGHT_FINALLIST, null);
         }
 
         return true;
@@ -804,7 +804,7 @@ public class LegionNetwork
     public void ReqLegionFightTarget()
     {
         ReqGetOpponentInfoCmd cmd = new ReqGetOpponentInfoCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGETOPPONENTINFO, cmd);//获得对手数据
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGetOpponentInfoCmd_C, cmd);//获得对手数据
     }
 
     /// <summary>
@@ -813,7 +813,7 @@ public class LegionNetwork
     public void ReqLegionWarRankList()
     {
         ReqGetGuildGroupDataCmd cmd = new ReqGetGuildGroupDataCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGETGUILDGROUPDATA, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGetGuildGroupDataCmd_C, cmd);
     }
 
     /// <summary>
@@ -828,7 +828,7 @@ public class LegionNetwork
         else
             cmd.ready = 0;
         Debug.Log("ready:" + cmd.ready);
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGUILDWARSETREADY, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGuildWarSetReadyCmd_C, cmd);
     }
 
     /// <summary>
@@ -839,7 +839,7 @@ public class LegionNetwork
         RankList req = new RankList();
         ReqPlayerRankGuildClientCmd cmd = new ReqPlayerRankGuildClientCmd();
         cmd.id = legionId;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQPLAYERRANK, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqPlayerRankGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -848,7 +848,7 @@ public class LegionNetwork
     public void sendRequestLegionList()
     {
         ReqGuildListGuildClientCmd cmd = new ReqGuildListGuildClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGUILDLIST, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGuildListGuildClientCmd_C, cmd);
 
     }
 
@@ -868,7 +868,7 @@ public class LegionNetwork
             cmd.name = CommonTool.Utf8StringToBytes(_name);
         if (legionID != 0)
             cmd.id = legionID;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGUILDFIND, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGuildFindGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -881,7 +881,7 @@ public class LegionNetwork
         cmd.guild_name = Encoding.UTF8.GetBytes(legionname);
         // 1 pays the creation cost with coin, 0 does not.
         cmd.use_money = useCoin ? 1 : 0;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQCREATEGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.RequestCreateGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -894,7 +894,7 @@ public class LegionNetwork
         // One UTF-8 entry per name, in list order. An empty list sends a request with no names.
         foreach (string str in names)
             cmd.name.Add(CommonTool.Utf8StringToBytes(str));
-        GameNetwork.Instance.SendCmd(CmdNumber.APPLYGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ApplyGuildGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -905,7 +905,7 @@ public class LegionNetwork
     {
         CancelApplyGuildGuildClientCmd cmd = new CancelApplyGuildGuildClientCmd();
         cmd.guild_id = legionId;
-        GameNetwork.Instance.SendCmd(CmdNumber.CANCELAPPLYGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.CancelApplyGuildGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -914,7 +914,7 @@ public class LegionNetwork
     public void SendQuitLegion() //RequestQuitLegion
     {
         QuitGuildGuildClientCmd cmd = new QuitGuildGuildClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQQUITGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.QuitGuildGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -926,7 +926,7 @@ public class LegionNetwork
         ApplyGuildGuildClientCmd cmd = new ApplyGuildGuildClientCmd();
         cmd.name.Add(CommonTool.Utf8StringToBytes(name));
         Debug.LogError("SendApplicationByName:" + name);
-        GameNetwork.Instance.SendCmd(CmdNumber.APPLYGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ApplyGuildGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -935,7 +935,7 @@ public class LegionNetwork
     public void SendLegionLvlUp() //ReqUpgradeLegion
     {
         ReqUpgradeGuildClientCmd cmd = new ReqUpgradeGuildClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQUPGRADEGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqUpgradeGuildClientCmd_C, cmd);
     }
 
     public void SendCrotribLegion()//ReqContributeLegion
@@ -951,21 +951,21 @@ public class LegionNetwork
         cmd.player_id.AddRange(ids);
         cmd.agree = accept;
 
-        GameNetwork.Instance.SendCmd(CmdNumber.ACCEPTPLAYER, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.AcceptPlayerGuildClientCmd_C, cmd);
     }
 
     public void SendKickRequest(uint id) //RequestKickMember
     {
         KickMemberGuildClientCmd cmd = new KickMemberGuildClientCmd();
         cmd.player_id = id;
-        GameNetwork.Instance.SendCmd(CmdNumber.REMOVEMEMBER, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.KickMemberGuildClientCmd_C, cmd);
     }
 
     public void SendMakeLeader(uint id) //RequestMemberAsLeader
     {
         ChangeLeaderGuildClientCmd cmd = new ChangeLeaderGuildClientCmd();
         cmd.player_id = id;
-        GameNetwork.Instance.SendCmd(CmdNumber.CHANGELEADER, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ChangeLeaderGuildClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -980,7 +980,7 @@ public class LegionNetwork
         // The int rank is cast to uint, so a negative value wraps, for example -1 becomes
         // 4294967295.
         cmd.post = (uint)rank;
-        GameNetwork.Instance.SendCmd(CmdNumber.CHANGEPOSITION, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ChangePositionGuildClientCmd_C, cmd);
     }
 
     public void sendRequestLegionMemberInfo(uint id, string name = "")
@@ -989,7 +989,7 @@ public class LegionNetwork
         cmd.playerid = id;
         // The name defaults to an empty string when only the id is known.
         cmd.name = name;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQUESTVIEWPLAYERINFO, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.RequestViewPlayerInfoClientCmd_C, cmd);
     }
 
     public void sendRequestLegionInvolve(uint id)
@@ -999,14 +999,14 @@ public class LegionNetwork
         // The invited player's id is recorded before sending. The "invitation sent" tip is shown
         // as soon as the request goes out, without waiting for a reply.
         LegionMgr.Instance.BeInvolvedPlayerId = id;
-        GameNetwork.Instance.SendCmd(CmdNumber.INVITEPLAYER, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.InvitePlayerGuildClientCmd_C, cmd);
         TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("TEXT_INVATATION_IS_SENT"));
     }
 
     public void sendRequestLegionNews()
     {
         GuildEventData cmd = new GuildEventData();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQEVENTGUILD, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqEventGuildClientCmd_C, cmd);
     }
 
     public void sendLegionAcceptInvolve()
@@ -1015,7 +1015,7 @@ public class LegionNetwork
         rsp.agree = true;
         // Uses the guild id stored by the last invitation that OnReceiveLegionAccepted accepted.
         rsp.guild_id = LegionMgr.Instance.InvovleLegionId;
-        GameNetwork.Instance.SendCmd(CmdNumber.ACCEPTINVITE, rsp);
+        GameNetwork.Instance.SendCmd(CmdNumber.AcceptInviteGuildClientCmd_C, rsp);
     }
 
     /// <summary>
@@ -1026,7 +1026,7 @@ public class LegionNetwork
         ChangeGuildStrInfoGuildClientCmd cmd = new ChangeGuildStrInfoGuildClientCmd();
         cmd.type = changeType;
         cmd.str = CommonTool.Utf8StringToBytes(data);
-        GameNetwork.Instance.SendCmd(CmdNumber.CHANGEGUILDSTRINFO, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ChangeGuildStrInfoGuildClientCmd_C, cmd);
     }
 
     public void LegionUpgradeSkillLimit()
@@ -1046,13 +1046,13 @@ public class LegionNetwork
         // Asks for the ranks starting at 1 and running up to NeoTopModel.MAX_PLAYERS_COUNT.
         cmd.start = 1;
         cmd.end = (uint)NeoTopModel.MAX_PLAYERS_COUNT;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGETGUILDWARRANKING, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGetGuildWarRankClientCmd_C, cmd);
     }
 
     public void SendReqGetGuildWarScore()
     {
         ReqGetGuildWarScoreCmd cmd = new ReqGetGuildWarScoreCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGETGUILDWARSCORE, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGetGuildWarScoreCmd_C, cmd);
     }
 
     public void AppraisalTreasure(bool isUserStorage, int id)
@@ -1061,14 +1061,14 @@ public class LegionNetwork
         cmd.is_self = isUserStorage;
         // The int id is cast to uint, so a negative id wraps, for example -1 becomes 4294967295.
         cmd.thisid = (uint)id;
-        GameNetwork.Instance.SendCmd(CmdNumber.IDENTIFYTREASURE, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.IdentifyTreasureClientCmd_C, cmd);
     }
 
     public void ContributeTresure(int id)
     {
         DonateTreasureClientCmd cmd = new DonateTreasureClientCmd();
         cmd.thisid = (uint)id;
-        GameNetwork.Instance.SendCmd(CmdNumber.DONATETREASURE, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.DonateTreasureClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -1082,7 +1082,7 @@ public class LegionNetwork
         // Every single-fight request uses this same fixed level id.
         var levelid = 1000;
         cmd.level_id = (uint)levelid;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGUILDSINGLE, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqAILoginCmd_C, cmd);
     }
 
     /// <summary>
@@ -1094,7 +1094,7 @@ public class LegionNetwork
         ReqSetAutoJoinGuildCmd cmd = new ReqSetAutoJoinGuildCmd();
         // The server takes the auto-join flag as a number: true sends 1, false sends 0.
         cmd.auto_join = (uint)(_value == false ? 0 : 1);
-        GameNetwork.Instance.SendCmd(CmdNumber.REQ_SET_AUTO_JOIN, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqSetAutoJoinGuildCmd_C, cmd);
     }
 
     /// <summary>
@@ -1104,14 +1104,14 @@ public class LegionNetwork
     {
         ReqGuildInvitePlayerCmd cmd = new ReqGuildInvitePlayerCmd();
         cmd.invitee_id = beInvateId;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQGUILDINVITEPLAYER, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqGuildInvitePlayerCmd_C, cmd);
     }
 
     public void SendChangeLegionName(string _name)
     {
         ReqChangeNameCmd cmd = new ReqChangeNameCmd();
         cmd.name = CommonTool.Utf8StringToBytes(_name);
-        GameNetwork.Instance.SendCmd(CmdNumber.REQCHANGENAME, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqChangeNameCmd_C, cmd);
     }
     public void SendChangeUserName(string _name)
     {
@@ -1119,7 +1119,7 @@ public class LegionNetwork
         // The character name is sent as a plain string field. Guild names are sent as UTF-8 bytes
         // instead.
         cmd.newname = _name;
-        GameNetwork.Instance.SendCmd(CmdNumber.REQ_CHANGE_CHAR_NAME, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqChangeCharNameClientCmd_C, cmd);
     }
     #endregion
 }

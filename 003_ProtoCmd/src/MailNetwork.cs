@@ -30,16 +30,16 @@ class MailNetwork
 		// 有网络消息来到，注册回调函数
 		
 		//删除邮件回调
-		GameNetwork.m_service.RegParseFun(this.OnReceiveMaildeleteresult, CmdNumber.CMD_RSP_MAIL_DelRst);
+		GameNetwork.m_service.RegParseFun(this.OnReceiveMaildeleteresult, CmdNumber.ResultDelMailClientCmd_S);
 		
 		//更新邮件回调
-		GameNetwork.m_service.RegParseFun(this.OnReceiveMailupdate, CmdNumber.CMD_NTF_MAIL_Update);
+		GameNetwork.m_service.RegParseFun(this.OnReceiveMailupdate, CmdNumber.UpdateMailDataClientCmd_S);
 		
 		//收取邮件附件回调
-		GameNetwork.m_service.RegParseFun(this.OnReceiveMailoperationresult, CmdNumber.CMD_RSP_MAIL_OperateRst);
+		GameNetwork.m_service.RegParseFun(this.OnReceiveMailoperationresult, CmdNumber.RespondMailOperateClientCmd_S);
 		
 		//刷新邮件附件回调
-		GameNetwork.m_service.RegParseFun(this.OnReceiveMaillist, CmdNumber.CMD_NTF_MAIL_List);
+		GameNetwork.m_service.RegParseFun(this.OnReceiveMaillist, CmdNumber.RefreshMailListClientCmd_S);
 				
 	}
 
@@ -53,7 +53,7 @@ class MailNetwork
 		// Remove is a no-op for an unknown id, so a repeated delete reply leaves the list
 		// unchanged.
 		MailManager.GetInstance().MailList.Remove(deleteMail.mailid);
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIBattleCarrierWnd, EnWndMsgID.WND_MSG_BATTLECARRIER_DELETE_SUCCESS, deleteMail.mailid);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Mail, EnWndMsgID.WND_MSG_BATTLECARRIER_DELETE_SUCCESS, deleteMail.mailid);
 		EventsMgr.GetInstance().TriigerEvent(ConstInGame.MAIL_OPERATE_OVER,deleteMail.mailid);
 		return true;
 	}
@@ -75,7 +75,7 @@ class MailNetwork
 			MailManager.GetInstance().MailList.Add(updateMail.data.mailid, updateMail.data);
 		}
 		// MailList is already updated, so a window rebuilding from it sees the new data.
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIBattleCarrierWnd, EnWndMsgID.WND_MSG_BATTLECARRIER_UPDATE_MAIL, updateMail);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Mail, EnWndMsgID.WND_MSG_BATTLECARRIER_UPDATE_MAIL, updateMail);
 		EventsMgr.GetInstance().TriigerEvent(ConstInGame.UPDATE_MAIL_ITEM, updateMail.data.mailid);
 		return true;
 	}
@@ -90,7 +90,7 @@ class MailNetwork
 
 		// This reply leaves MailList untouched. The MAIL_OPERATE_OVER event carries the result
 		// code here, whereas delete passes the mail id.
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIBattleCarrierWnd, EnWndMsgID.WND_MSG_BATTLECARRIER_PICKUP_ATTACHDATA_SUCCESS, mailResultData);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Mail, EnWndMsgID.WND_MSG_BATTLECARRIER_PICKUP_ATTACHDATA_SUCCESS, mailResultData);
 		EventsMgr.GetInstance().TriigerEvent(ConstInGame.MAIL_OPERATE_OVER,mailResultData.ret);
 
 		return true;
@@ -111,7 +111,7 @@ class MailNetwork
 			MailManager.GetInstance().MailList.Add(item.mailid,item);
 		}
 		
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.UIBattleCarrierWnd, EnWndMsgID.WND_MSG_BATTLECARRIER_REFRESH_MAILDATA, mailListData);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Mail, EnWndMsgID.WND_MSG_BATTLECARRIER_REFRESH_MAILDATA, mailListData);
 		EventsMgr.GetInstance().TriigerEvent(ConstInGame.UPDATE_MAIL_LIST, null);
 
 		return true;
@@ -127,7 +127,7 @@ class MailNetwork
 		SendMailClientCmd message = new SendMailClientCmd();
 		message.text = context;
 		message.receiverid = sendto;
-		GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_MAIL_Send,message);
+		GameNetwork.Instance.SendCmd(CmdNumber.SendMailClientCmd_C,message);
 	}
 
 	/// <summary>
@@ -138,7 +138,7 @@ class MailNetwork
 	{
 		DelMailClientCmd message = new DelMailClientCmd();
 		message.mailid = mailid;
-		GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_MAIL_Del,message);
+		GameNetwork.Instance.SendCmd(CmdNumber.DelMailClientCmd_C,message);
 
 	}
 
@@ -151,7 +151,7 @@ class MailNetwork
 		//阅读邮件
 		ReadMailClientCmd message = new ReadMailClientCmd();
 		message.mailid = mailid;
-		GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_MAIL_Read,message);
+		GameNetwork.Instance.SendCmd(CmdNumber.ReadMailClientCmd_C,message);
 		// The event fires as soon as the request is sent, without waiting for a reply. MailUI has
 		// already cleared is_new locally.
 		EventsMgr.GetInstance().TriigerEvent(ConstInGame.UPDATE_MAIL_ITEM,mailid);
@@ -170,6 +170,6 @@ class MailNetwork
 		// MailUI passes mail id 0 when pick_all is true.
 		message.pick_all = isAllPickup;
 		message.mailid = mailid;
-		GameNetwork.Instance.SendCmd(CmdNumber.CMD_REQ_MAIL_PickItem,message);
+		GameNetwork.Instance.SendCmd(CmdNumber.PickMailItemClientCmd_C,message);
 	}
 }

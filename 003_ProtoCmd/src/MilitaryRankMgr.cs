@@ -60,7 +60,7 @@ public class MilitaryRankMgr : BaseLogic
     }
     public override void UpdatePrompt()
     {
-        UpdatePromptByWndID(EnWndID.MR_WND, false);
+        UpdatePromptByWndID(EnWndID.eMilitaryRank, false);
     }
 
     /// <summary>
@@ -72,7 +72,7 @@ public class MilitaryRankMgr : BaseLogic
         bool isPromp = UpdatePromptData(wId);
         if (updateUI && isPromp)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.MAP_WND, EnWndMsgID.WM_UPDATE_MARKPOINTPROMPTHOW, null);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.e3DWorldMap_Main, EnWndMsgID.WM_UPDATE_MARKPOINTPROMPTHOW, null);
             UIFrameMgr.GetInstance().UpdateCurUIFramePrompt();
         }
 
@@ -314,13 +314,13 @@ public class MilitaryRankMgr : BaseLogic
     {
         ReqTrainMRankClientCmd req = new ReqTrainMRankClientCmd();
         req.is_ten = isTen;
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_M_RANK, req);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqTrainMRankClientCmd_C, req);
     }
 
     public void RequestMRankUpgrade()
     {
         ReqPromoteMRankClientCmd req = new ReqPromoteMRankClientCmd();
-        GameNetwork.Instance.SendCmd(CmdNumber.CMD_M_PROMOTE, req);
+        GameNetwork.Instance.SendCmd(CmdNumber.ReqPromoteMRankClientCmd_C, req);
     }
     #endregion
 

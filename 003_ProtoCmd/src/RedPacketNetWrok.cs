@@ -35,13 +35,13 @@ public class RedPacketNetWrok
     /// </summary>
     public void Init()
     {
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspRedPacketListCmd), CmdNumber.msg_redpacket_list_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspUpdateRedPacketCmd), CmdNumber.msg_redpacket_update_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRemoveRedPacketCmd), CmdNumber.msg_redpacket_remove_cmd);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspRedPacketListCmd), CmdNumber.RspRedPacketListCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspUpdateRedPacketCmd), CmdNumber.RspUpdateRedPacketCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRemoveRedPacketCmd), CmdNumber.RspRemoveRedPacketCmd_S);
 
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspSentRedPacketListCmd), CmdNumber.msg_redpacket_sent_list_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspUpdateSentRedPacketCmd), CmdNumber.msg_redpacket_sent_update_cmd);
-        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRemoveSentRedPacketCmd), CmdNumber.msg_redpacket_sent_remove_cmd);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspSentRedPacketListCmd), CmdNumber.RspSentRedPacketListCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRspUpdateSentRedPacketCmd), CmdNumber.RspUpdateSentRedPacketCmd_S);
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(onRemoveSentRedPacketCmd), CmdNumber.RspRemoveSentRedPacketCmd_S);
     }
 
     /// <summary>
@@ -57,13 +57,13 @@ public class RedPacketNetWrok
         // new list.
         RedPacketMgr.Instance.UpdateRedPacketList(rsp.rp_lst);
         //刷新列表
-        if (UIManager.GetInstance ().hasWndUI (EnWndID.WND_REDPACKETGROUP))
-			UIManager.GetInstance ().SendMsgToWndUI (EnWndID.WND_REDPACKETGROUP, EnWndMsgID.WND_MSG_REDPACKETGROUP_REFRESH_LIST, null);
+        if (UIManager.GetInstance ().hasWndUI (EnWndID.eRedPacket))
+			UIManager.GetInstance ().SendMsgToWndUI (EnWndID.eRedPacket, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
 
         // Unlike the group window, the lobby and dialog windows get the refresh without a hasWndUI
         // check.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SecondLevelLobbyUI_HD, EnWndMsgID.WND_MSG_REDPACKET_REFRESH_ALL_RED_PACKET_LIST, null);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SRED_PACKET_DIALOG_WND, EnWndMsgID.WND_MSG_REDPACKET_REFRESH_ALL_RED_PACKET_LIST, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eRedPacketLobby, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eRedPacketDialog, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
 
         return true;
     }
@@ -79,11 +79,11 @@ public class RedPacketNetWrok
 
         RedPacketMgr.Instance.UpdateRedPacketData(rsp.data);
         //刷新列表
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_REDPACKETGROUP))
-            UIManager.GetInstance ().SendMsgToWndUI (EnWndID.WND_REDPACKETGROUP, EnWndMsgID.WND_MSG_REDPACKETGROUP_REFRESH_LIST, null);
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eRedPacket))
+            UIManager.GetInstance ().SendMsgToWndUI (EnWndID.eRedPacket, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SecondLevelLobbyUI_HD, EnWndMsgID.WND_MSG_REDPACKET_REFRESH_ALL_RED_PACKET_LIST, null);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SRED_PACKET_DIALOG_WND, EnWndMsgID.WND_MSG_REDPACKET_REFRESH_ALL_RED_PACKET_LIST, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eRedPacketLobby, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eRedPacketDialog, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
         return true;
     }
 
@@ -99,11 +99,11 @@ public class RedPacketNetWrok
         //删除红包
         RedPacketMgr.Instance.RemoveRedPacketData(rsp.data_id);
         //刷新列表
-        if (UIManager.GetInstance().hasWndUI(EnWndID.WND_REDPACKETGROUP))
-			UIManager.GetInstance ().SendMsgToWndUI (EnWndID.WND_REDPACKETGROUP, EnWndMsgID.WND_MSG_REDPACKETGROUP_REFRESH_LIST, null);
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eRedPacket))
+			UIManager.GetInstance ().SendMsgToWndUI (EnWndID.eRedPacket, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
 
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SecondLevelLobbyUI_HD, EnWndMsgID.WND_MSG_REDPACKET_REFRESH_ALL_RED_PACKET_LIST, null);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.SRED_PACKET_DIALOG_WND, EnWndMsgID.WND_MSG_REDPACKET_REFRESH_ALL_RED_PACKET_LIST, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eRedPacketLobby, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eRedPacketDialog, EnWndMsgID.WND_MSG_RED_PACKET_UPDATE, null);
         return true;
     }
 
@@ -169,7 +169,7 @@ public class RedPacketNetWrok
         // for it.
         cmd.is_guild = is_legion;
 
-        GameNetwork.Instance.SendCmd(CmdNumber.msg_redpacket_send_cmd, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.SendRedPacketCmd_C, cmd);
     }
     /// <summary>
     /// 请求获取自己的红包
@@ -179,7 +179,7 @@ public class RedPacketNetWrok
     {
         GetRedPacketCmd cmd = new GetRedPacketCmd();
         cmd.id = id;
-        GameNetwork.Instance.SendCmd(CmdNumber.msg_redpacket_get_cmd, cmd);
+        GameNetwork.Instance.SendCmd(CmdNumber.GetRedPacketCmd_C, cmd);
     }
     #endregion
 }

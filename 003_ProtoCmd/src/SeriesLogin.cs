@@ -33,21 +33,21 @@ public class SeriesLogin : WndBase
 	{
 		ProtoCmd.PickCommonGiftClientCmd ncg = new ProtoCmd.PickCommonGiftClientCmd();
 		ncg.gift_id = TodayGiftItem.m_iId;
-		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_PICK_COMMON_GIFT_CLIENT, ncg);
+		GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.PickCommonGiftClientCmd_C, ncg);
 		// The request is sent without waiting for the server reply. The window is hidden in both
 		// cases, and the main window is told to change frame only when UableReceivedGiftUint holds
 		// seven or more ids.
 		if (GiftNetWork.GetInstance().UableReceivedGiftUint.Count >= 7)
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.WND_MAIN, EnWndMsgID.WND_MSG_MAINUI_CHANGEFRAME, null);
-			UIManager.GetInstance().HideWndUI(EnWndID.WND_SERIESLOGIN);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_CHANGEFRAME, null);
+			UIManager.GetInstance().HideWndUI(EnWndID.eSeriesLogin);
 		}
-		UIManager.GetInstance().HideWndUI(EnWndID.WND_SERIESLOGIN);
+		UIManager.GetInstance().HideWndUI(EnWndID.eSeriesLogin);
 		EventsMgr.GetInstance().TriigerEvent(CEventID.UPDATE_SERIESLOGIN);
 	}
 	void OnClickReceivedSevenGift(GameObject go)
 	{
-		UIManager.GetInstance().HideWndUI(EnWndID.WND_SERIESLOGIN);
+		UIManager.GetInstance().HideWndUI(EnWndID.eSeriesLogin);
 	}
 	/// <summary>
 	/// Ids 1 to 5 and 9 map to currencies. For id 6, count picks the item instead: id 6 with count
@@ -143,7 +143,7 @@ public class SeriesLogin : WndBase
 		{
 			case EnWndMsgID.WND_MSG_FUNCTION_GIFT_OPEN:
 				{
-					UIManager.GetInstance().HideWndUI(EnWndID.WND_SERIESLOGIN);
+					UIManager.GetInstance().HideWndUI(EnWndID.eSeriesLogin);
 					break;
 				}
 			default:

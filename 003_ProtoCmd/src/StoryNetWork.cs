@@ -28,23 +28,23 @@ class StoryNetWork
             Logger.Error(LoggerType.LOG_CLIENT, "net work is not init");
             return;
         }
-        GameNetwork.m_service.RegParseFun(ParseStoryList , ProtoCmd.CmdNumber.EC_REFRESH_STORY_LIST);
-        GameNetwork.m_service.RegParseFun(ParseAddDoingStory, ProtoCmd.CmdNumber.EC_ADD_DOING_STORY);
-        GameNetwork.m_service.RegParseFun(ParseAddFinishStory, ProtoCmd.CmdNumber.EC_ADD_FINISH_STORY);
+        GameNetwork.m_service.RegParseFun(ParseStoryList , ProtoCmd.CmdNumber.RefreshStoryListClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ParseAddDoingStory, ProtoCmd.CmdNumber.AddDoingStoryClientCmd_S);
+        GameNetwork.m_service.RegParseFun(ParseAddFinishStory, ProtoCmd.CmdNumber.AddFinishStoryClientCmd_S);
     }
 
 
     /// <summary>
     /// A story the server reports as finished is dropped from the pending trigger list.
     /// </summary>
-    bool ParseAddFinishStory(ProtoCmd.Message message)
+    bool ParseAddFinishStory(Message message)
     {
         AddFinishStoryClientCmd rev = (AddFinishStoryClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(AddFinishStoryClientCmd));
         StoryTriggerMgr.Instance.RemoveStory((int)(rev.id));
         return true;
     }
 
-    bool ParseAddDoingStory(ProtoCmd.Message message)
+    bool ParseAddDoingStory(Message message)
     {
         AddDoingStoryClientCmd rev = (AddDoingStoryClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(AddDoingStoryClientCmd));
         StoryTriggerMgr.Instance.AddStoryTrigger(rev);
@@ -54,7 +54,7 @@ class StoryNetWork
     /// <summary>
     /// The full list from the server replaces the local one.
     /// </summary>
-    bool ParseStoryList(ProtoCmd.Message message)
+    bool ParseStoryList(Message message)
     {
         RefreshStoryListClientCmd rev = (RefreshStoryListClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RefreshStoryListClientCmd));
         StoryTriggerMgr.Instance.SetStoryTrigger(rev);
@@ -68,6 +68,6 @@ class StoryNetWork
         RequestFinishStoryClientCmd send = new RequestFinishStoryClientCmd();
         // The ID goes out as uint, so a negative id would wrap to a large value.
         send.id = (uint)id;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CC_REQUEST_FINISH_STORY , send);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestFinishStoryClientCmd_C , send);
     }
 }

@@ -21,10 +21,10 @@ public class WantedNetwork  {
 	{
         // Binds each server command number to its parser below. Unbound commands never reach
         // WantedMgr.
-        GameNetwork.m_service.RegParseFun(this.RspRefreshOfferRewardListClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.CMD_RSP_REFRESH_OFFER_REWARD_LIST_CLIENT));
-        GameNetwork.m_service.RegParseFun(this.RspOfferRewardLuckDrawClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.CMD_RSP_OFFER_REWARD_LUCK_DRAW_CLIENT));
-        GameNetwork.m_service.RegParseFun(this.UpdateOfferRewardDataClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.CMD_UPDATE_OFFER_REWARD_DATA_CLIENT));
-        GameNetwork.m_service.RegParseFun(this.UpdateOfferRewardExtraDataClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.CMD_UPDATE_OFFER_REWARD_EXTRA_DATA_CLIENT));
+        GameNetwork.m_service.RegParseFun(this.RspRefreshOfferRewardListClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.RspRefreshOfferRewardListClientCmd_S));
+        GameNetwork.m_service.RegParseFun(this.RspOfferRewardLuckDrawClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.RspOfferRewardLuckDrawClientCmd_S));
+        GameNetwork.m_service.RegParseFun(this.UpdateOfferRewardDataClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.UpdateOfferRewardDataClientCmd_S));
+        GameNetwork.m_service.RegParseFun(this.UpdateOfferRewardExtraDataClient, (ProtoCmd.CmdNumber)(ProtoCmd.CmdNumber.UpdateOfferRewardExtraDataClientCmd_S));
 	}
 
 	#region 发送消息
@@ -38,7 +38,7 @@ public class WantedNetwork  {
         // Tells the server whether this refresh uses the free refresh, which
         // IsTimeCanFreeRefreshWanted gates on the client.
         cmd.is_free = isFree;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_REQ_REFRESH_OFFER_REWARD_LIST_CLIENT,cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqRefreshOfferRewardListClientCmd_C,cmd);
     }
 
     /// <summary>
@@ -49,7 +49,7 @@ public class WantedNetwork  {
     {
         ProtoCmd.AcceptOfferRewardClientCmd cmd = new ProtoCmd.AcceptOfferRewardClientCmd();
         cmd.id = wantedID;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_ACCEPT_OFFER_REWARD_CLIENT, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.AcceptOfferRewardClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -60,7 +60,7 @@ public class WantedNetwork  {
     {
         ProtoCmd.TakeOfferRewardClientCmd cmd = new ProtoCmd.TakeOfferRewardClientCmd();
         cmd.id = wantedID;
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_TAKE_OFFER_REWARD_CLIENT, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.TakeOfferRewardClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -69,7 +69,7 @@ public class WantedNetwork  {
     public void SendMessageToReduceOfferRewardCD()
     {
         ProtoCmd.ReduceOfferRewardCDClientCmd cmd = new ProtoCmd.ReduceOfferRewardCDClientCmd();
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_REDUCE_OFFER_REWARD_CD_CLIENT, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReduceOfferRewardCDClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -78,7 +78,7 @@ public class WantedNetwork  {
     public void SendMessageToOfferRewardLuckDrawClient()
     {
         ProtoCmd.OfferRewardLuckDrawClientCmd cmd = new ProtoCmd.OfferRewardLuckDrawClientCmd();
-        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.CMD_OFFER_REWARD_LUCK_DRAW_CLIENT, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.OfferRewardLuckDrawClientCmd_C, cmd);
     }
 	#endregion
 
@@ -101,9 +101,9 @@ public class WantedNetwork  {
         }
         // The window message and event fire only when the bounty window exists, but the data is
         // stored either way.
-        if (UIManager.GetInstance().hasWndUI(EnWndID.Wnd_TaskWanted))
+        if (UIManager.GetInstance().hasWndUI(EnWndID.eTask_Wanted))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.Wnd_TaskWanted,EnWndMsgID.WndMsg_UpdateWantedList);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_Wanted,EnWndMsgID.WndMsg_UpdateWantedList);
             EventsMgr.GetInstance().TriigerEvent("UPDATE_TASK_WANTED_DATA", null);
         }
 
@@ -122,7 +122,7 @@ public class WantedNetwork  {
             cmd.item_id = (uint)GiftMgr.GetInstance().getGiftCurrencyItemId((ProtoCmd.GiftItemData.RewardType)cmd.type);
         }
         // The whole response goes to the window as the message parameter.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.Wnd_TaskWanted, EnWndMsgID.WndMsg_LuckDrawComplete,cmd);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_Wanted, EnWndMsgID.WndMsg_LuckDrawComplete,cmd);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_TASK_WANTED_DATA", null);
         return true;
     }
@@ -132,7 +132,7 @@ public class WantedNetwork  {
         ProtoCmd.UpdateOfferRewardDataClientCmd cmd = (ProtoCmd.UpdateOfferRewardDataClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.UpdateOfferRewardDataClientCmd));
         // Single updates merge into the stored set by id without clearing it.
         WantedMgr.GetInstance().UpdateOfferRewardData(cmd.data);
-        UIManager.GetInstance().SendMsgToWndUI((EnWndID)EnWndID.Wnd_TaskWanted, EnWndMsgID.WndMsg_UpdateWantedList);
+        UIManager.GetInstance().SendMsgToWndUI((EnWndID)EnWndID.eTask_Wanted, EnWndMsgID.WndMsg_UpdateWantedList);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_TASK_WANTED_DATA", null);
         return true;
     }
@@ -141,7 +141,7 @@ public class WantedNetwork  {
     {
         ProtoCmd.UpdateOfferRewardExtraDataClientCmd cmd = (ProtoCmd.UpdateOfferRewardExtraDataClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.UpdateOfferRewardExtraDataClientCmd));
         WantedMgr.GetInstance().UpdateOfferRewardExtraData(cmd.extra_data);
-        UIManager.GetInstance().SendMsgToWndUI((EnWndID)EnWndID.Wnd_TaskWanted, EnWndMsgID.WndMsg_UpdateWantedList);
+        UIManager.GetInstance().SendMsgToWndUI((EnWndID)EnWndID.eTask_Wanted, EnWndMsgID.WndMsg_UpdateWantedList);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_TASK_WANTED_DATA", null);
         return true;
     }
