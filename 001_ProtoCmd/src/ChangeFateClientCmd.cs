@@ -7,9 +7,9 @@ namespace ProtoCmd
 [Serializable, ProtoContract(Name=@"ChangeFateClientCmd")]
 public class ChangeFateClientCmd : IExtensible
 {
-  private bool _is_free;
+  private bool _is_free = true;
   [ProtoMember(1, IsRequired = false, Name=@"is_free", DataFormat = DataFormat.Default)]
-  [DefaultValue(default(bool))]
+  [DefaultValue(true)]
   public bool is_free
   {
     get { return _is_free; }

@@ -47,9 +47,9 @@ public class ChatTextClientCmd : IExtensible
     get { return _chat_params; }
     set { _chat_params = value; }
   }
-  private bool _is_free;
+  private bool _is_free = true;
   [ProtoMember(6, IsRequired = false, Name=@"is_free", DataFormat = DataFormat.Default)]
-  [DefaultValue(default(bool))]
+  [DefaultValue(true)]
   public bool is_free
   {
     get { return _is_free; }

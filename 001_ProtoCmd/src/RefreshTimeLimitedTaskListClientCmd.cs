@@ -22,9 +22,9 @@ public class RefreshTimeLimitedTaskListClientCmd : IExtensible
   {
     get { return _tasks; }
   }
-  private bool _is_new;
+  private bool _is_new = true;
   [ProtoMember(3, IsRequired = false, Name=@"is_new", DataFormat = DataFormat.Default)]
-  [DefaultValue(default(bool))]
+  [DefaultValue(true)]
   public bool is_new
   {
     get { return _is_new; }

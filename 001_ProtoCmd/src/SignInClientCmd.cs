@@ -7,9 +7,9 @@ namespace ProtoCmd
 [Serializable, ProtoContract(Name=@"SignInClientCmd")]
 public class SignInClientCmd : IExtensible
 {
-  private bool _sign;
+  private bool _sign = true;
   [ProtoMember(1, IsRequired = false, Name=@"sign", DataFormat = DataFormat.Default)]
-  [DefaultValue(default(bool))]
+  [DefaultValue(true)]
   public bool sign
   {
     get { return _sign; }
