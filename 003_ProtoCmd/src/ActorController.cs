@@ -1315,7 +1315,7 @@ public class ActorController : BaseCharacterController
 
     public void DeadMessageBoxCallBack(MessageBox.EnButtonClick enClick)
     {
-        if (MessageBox.EnButtonClick.BUTTON1_CLICK == enClick)//原地重生
+        if (MessageBox.EnButtonClick.eYes == enClick)//原地重生
         {
             // Respawning in place with fewer than 20 diamonds leaves the scene instead, as does
             // the other button.

@@ -304,7 +304,7 @@ public class ArenaPanel : WndBase
     #region Self Self Page
     private void ifGoNextStep(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.YES)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             TeamWorkNet.GetInstance().RequestLeaveTeamById(PlayerManager.Instance.m_uintMainActorId, TeamWorkNet.GetInstance().TeamType);
             // The 0.6 s delay gives the leave-team request time before the join is retried.

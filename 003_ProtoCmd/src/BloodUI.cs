@@ -102,7 +102,7 @@ public class BloodUI : WndBase
     /// </summary>
     private void SendReset1(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.Yes)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["CLIP_SKILL_JIHUO"]);
             SkillLearnNetWork.GetInstance().SendBeginResearch(ProtoCmd.GeneResearchType.TYPE_HUMEN);
@@ -111,7 +111,7 @@ public class BloodUI : WndBase
 
     private void SendReset2(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.Yes)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["CLIP_SKILL_JIHUO"]);
             SkillLearnNetWork.GetInstance().SendBeginResearch(ProtoCmd.GeneResearchType.TYPE_LANGREN);
@@ -120,7 +120,7 @@ public class BloodUI : WndBase
 
     private void SendReset3(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.Yes)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["CLIP_SKILL_JIHUO"]);
             SkillLearnNetWork.GetInstance().SendBeginResearch(ProtoCmd.GeneResearchType.TYPE_XUEZU);

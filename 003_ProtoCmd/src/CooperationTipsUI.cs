@@ -382,7 +382,7 @@ public class UILegionTreasure : WndBase
 
     void onPromptClick(MessageBox.EnButtonClick btn)
     {
-        if (btn != MessageBox.EnButtonClick.MsgBtn_Yes)
+        if (btn != MessageBox.EnButtonClick.eYes)
         { 
             return; 
         }

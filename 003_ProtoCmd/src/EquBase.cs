@@ -507,7 +507,7 @@ public class EquBase : BaseTips
     private void onSellPrompClick(MessageBox.EnButtonClick btn)
     {
         // The sale is sent only on YES. Cancel leaves the item untouched.
-        if (btn == MessageBox.EnButtonClick.YES)
+        if (btn == MessageBox.EnButtonClick.eYes)
         {
             GameItemNetWork.GetInstance().SendSellGameItem((uint)m_bagInfo.m_id, (int)SellType.ST_BAG);
         }

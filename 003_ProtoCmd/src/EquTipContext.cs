@@ -728,7 +728,7 @@ public class EquTipContext : MonoBehaviour
 
 	private void onSellPrompClick(MessageBox.EnButtonClick btn)
 	{
-		if (btn == MessageBox.EnButtonClick.YES) 
+		if (btn == MessageBox.EnButtonClick.eYes) 
 		{
 			GameItemNetWork.GetInstance().SendSellGameItem((uint)m_myBagInfo.m_id, 1);
 		}

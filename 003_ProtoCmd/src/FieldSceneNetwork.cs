@@ -292,7 +292,7 @@ public class FieldSceneNetwork
     void BuyTiliMessageBoxCallBack(MessageBox.EnButtonClick enClick)
     {
         // Only OK buys stamina. Any other button does nothing.
-        if (enClick == MessageBox.EnButtonClick.BTN_OK)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             FieldSceneNetwork.GetInstance().RequestBuyAllTili();
         }
@@ -439,7 +439,7 @@ public class FieldSceneNetwork
     /// </summary>
     void ifGoNextStep(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.BTN_OK)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             TeamWorkNet.GetInstance().RequestLeaveTeamById(PlayerManager.Instance.m_uintMainActorId,TeamWorkNet.GetInstance().TeamType);
             TeamWorkNet.GetInstance().bIfInTeam = false;

@@ -866,7 +866,7 @@ public class FlowerCharmDialog : WndBase
     {
         // Only the Left button of the message box confirms. Any other button closes the box
         // without sending.
-        if (enClick == AddActivityMore.EnButtonClick.Left)
+        if (enClick == AddActivityMore.EnButtonClick.eYes)
         {
 
             FightProp prop = PlayerManager.Instance.GetMainPlayerProp();
@@ -887,7 +887,7 @@ public class FlowerCharmDialog : WndBase
     }
     void messageBoxForBuyActivityTimeSend3Flower(AddActivityMore.EnButtonClick enClick)
     {
-        if(enClick == AddActivityMore.EnButtonClick.Left)
+        if(enClick == AddActivityMore.EnButtonClick.eYes)
         {
             FightProp prop = PlayerManager.Instance.GetMainPlayerProp();
             ulong heath = (ulong)prop.IPhysical + ((ulong)DictMgr.GetInstance().m_dicFlowerProps[1500002].m_iPhysical * (uint)AddActivityMore.activityValue);
@@ -904,7 +904,7 @@ public class FlowerCharmDialog : WndBase
     }
     void messageBoxForBuyActivityTimeSend1Flower(AddActivityMore.EnButtonClick enClick)
     {
-        if (enClick == AddActivityMore.EnButtonClick.Left)
+        if (enClick == AddActivityMore.EnButtonClick.eYes)
         {
             FightProp prop = PlayerManager.Instance.GetMainPlayerProp();
             // For the single flower, reaching exactly 999 is already refused, because the test is

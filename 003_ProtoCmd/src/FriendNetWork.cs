@@ -451,7 +451,7 @@ public class FriendNetWork
 
     void onChatFightPromptClick(MessageBox.EnButtonClick clickType)
     {
-        if (clickType == MessageBox.EnButtonClick.YesBtn)
+        if (clickType == MessageBox.EnButtonClick.eYes)
         {
             // The player leaves the current team before the single fight is requested.
             if (TeamWorkNet.GetInstance().bIfInTeam)

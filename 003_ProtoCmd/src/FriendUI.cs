@@ -501,7 +501,7 @@ internal class FriendUI : WndBase
 
     void SendReplyAdd(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.eBtnOK)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             FriendNetWork.GetInstance().SendReplyAddFriend(friendId, true);
         }
@@ -559,7 +559,7 @@ internal class FriendUI : WndBase
 
     void SendDeleteFriend(MessageBox.EnButtonClick enClick)
     {
-        if (enClick != MessageBox.EnButtonClick.eBtnOK)
+        if (enClick != MessageBox.EnButtonClick.eYes)
         {
             return;
         }

@@ -1250,7 +1250,7 @@ public class GlobalRuntimeDataMgr : MonoBehaviour
 
     public void ShowPvpFightPointResult()
     {
-        Msgbox.Show(Client.MessageBox.EnMsgBoxType.eMsgOnly, true,
+        Msgbox.Show(MessageBox.EnMsgBoxType.eMsgOnly, true,
                 LanguageMgr.Instance.GetText("TEXT_PROMPT"),
             "\n                " + LanguageMgr.Instance.GetText("AUTO_332") + lastAddFightPoint,
                 null, string.Empty, string.Empty);

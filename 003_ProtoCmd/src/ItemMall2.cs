@@ -530,7 +530,7 @@ public class ItemMall2 : MonoBehaviour
     /// </summary>
     void OnClickStateMarketTipsBox(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.YES)//确定
+        if (enClick == MessageBox.EnButtonClick.eYes)//确定
         {
             string sCaptionNotify;
             int result = MallManager.GetSingleton().RequestBuyItem(m_mallData, 1, out sCaptionNotify, m_mall_type);

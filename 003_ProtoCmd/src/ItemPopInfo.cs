@@ -194,7 +194,7 @@ public class ItemPopInfo : MonoBehaviour
     /// </summary>
     void ifGoNextStep(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.LEFT_BUTTON_CLICK)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             TeamWorkNet.GetInstance().RequestLeaveTeamById(PlayerManager.Instance.m_uintMainActorId, TeamWorkNet.GetInstance().TeamType);
             // Invoke finds the method by its string name, so renaming delayActiveGoNextStep breaks

@@ -479,7 +479,7 @@ public class ItemTrial : MonoBehaviour
     /// </summary>
     private void ifGoNextStep(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.YES)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             TeamWorkNet.GetInstance().RequestLeaveTeamById(PlayerManager.Instance.m_uintMainActorId, TeamWorkNet.GetInstance().TeamType);
             // This Invoke also goes by the method name string.
@@ -615,7 +615,7 @@ public class ItemTrial : MonoBehaviour
     /// </summary>
     private void messageBoxForBuyActivityTime(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.YES)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             ActivityMgr.Instance.SendMessageToBuyActivityTime(data.levelList[0], 1);
         }
@@ -626,7 +626,7 @@ public class ItemTrial : MonoBehaviour
     /// </summary>
     private void messageBoxForBuyActivityTime1(AddActivityMore.EnButtonClick enClick)
     {
-        if (enClick == AddActivityMore.EnButtonClick.YES)
+        if (enClick == AddActivityMore.EnButtonClick.eYes)
         {
             ActivityMgr.Instance.SendMessageToBuyActivityTime(data.levelList[0], AddActivityMore.activityValue);
         }
@@ -634,7 +634,7 @@ public class ItemTrial : MonoBehaviour
 
     private void JumpToPayUI(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.YES)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             UIManager.GetInstance().ShowWndUI(EnWndID.eYuanBaoExchange);
         }
@@ -683,7 +683,7 @@ public class ItemTrial : MonoBehaviour
 
     private void messageBoxForAlertPlayerSwap(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.YES)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             int maxLevelPlayerCanSwap = getMaxLevelPlayerCanSwap();
             ActivityMgr.Instance.SendMessageToSwapActivity(maxLevelPlayerCanSwap);

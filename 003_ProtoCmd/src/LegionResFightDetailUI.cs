@@ -426,7 +426,7 @@ public class LegionResFightDetailUI : WndBase
 
     private void OnGiveUpTipsCallBack(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.OK)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             MapLevel level = LegionResFightMgr.GetSingleton().cachedLevel;
             LegionResFightNetWork.GetInstance().OnReqGiveUpHold(level.levelInfo.id);
@@ -434,7 +434,7 @@ public class LegionResFightDetailUI : WndBase
     }
     private void OnSetTargetTipsCallBack(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.OK)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             LegionResFightNetWork.GetInstance().OnReqStrongSetTarget((int)hold.id);
         }

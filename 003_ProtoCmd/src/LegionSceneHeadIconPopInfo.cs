@@ -81,7 +81,7 @@ public class LegionSceneHeadIconPopInfo : MonoBehaviour
 
 	private void LeaveTeam (MessageBox.EnButtonClick enClick)
 	{
-		if (enClick == MessageBox.EnButtonClick.LEFT_BUTTON_CLICK) {
+		if (enClick == MessageBox.EnButtonClick.eYes) {
 			TeamWorkNet.GetInstance ().RequestLeaveTeamById (PlayerManager.Instance.m_uintMainActorId, TeamWorkNet.GetInstance ().TeamType);
 		}
 	}
@@ -106,7 +106,7 @@ public class LegionSceneHeadIconPopInfo : MonoBehaviour
 
 	private void KickOut (MessageBox.EnButtonClick enClick)
 	{
-		if (enClick == MessageBox.EnButtonClick.LEFT_BUTTON_CLICK) {
+		if (enClick == MessageBox.EnButtonClick.eYes) {
 			RspSyncRoomCmd teamInfo = TeamWorkNet.GetInstance ().RevTeam;
 			// Ownership is checked again on confirm, since the team can change while the prompt is
 			// open.

@@ -358,7 +358,7 @@ public class LoginUI : WndBase
     void OnGuestClick(MessageBox.EnButtonClick enClick)
     {
         // Only Ok stores the upload-consent flag and logs in. Any other button does nothing.
-        if (enClick == MessageBox.EnButtonClick.Ok)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             PlayerPrefsManager.SetIntValue(enum_Int_PlayerPrefs.int_用户资料是否愿意上传, 1);
             LoginMgr.GetInstance().OldPlayerLogin();
@@ -525,7 +525,7 @@ public class LoginUI : WndBase
     /// </summary>
     void OnGetServiceListErrorClick(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.Ok)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             StartGetServiceList();
         }

@@ -913,7 +913,7 @@ public class MainCityUI : WndBase
 		switch (enClick)
 		{
 			// Only OK sends the buy request; any other button just plays the click sound.
-			case MessageBox.EnButtonClick.EN_OK:
+			case MessageBox.EnButtonClick.eYes:
 		    {
 				FieldSceneNetwork.GetInstance().RequestBuyAllTili();
 			}

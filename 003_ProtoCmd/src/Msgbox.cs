@@ -45,7 +45,7 @@ public class Msgbox
     /// <param name="okStr"> ok按钮文字</param>
     /// <param name="cancelStr">取消按钮文字</param>
     /// <returns></returns>
-    public static MessageBox Show(MessageBox.EnMsgBoxType eType, bool bModal, string strTitle, string strMsg, MessageBox.OnMsgBoxCallback callBack, string okStr = "", string cancelStr = "")
+    public static MessageBox Show(MessageBox.EnMsgBoxType eType, bool bModal, string strTitle, string strMsg, MessageBox.OnMsgBoxCallback callBack = null, string okStr = "", string cancelStr = "")
     {
         // Takes a pooled box, or instantiates the prefab when the pool is empty.
         MessageBox msg = null;
@@ -96,7 +96,7 @@ public class Msgbox
             msg.labelNo.text = LanguageMgr.Instance.GetText("GENERAL_CANCEL_01");
         }
 
-        // These three types share the two-button layout. Any type other than these and Ok logs and
+        // These three types share the two-button layout. Any type other than these and eMsgOnly logs and
         // returns null before the box is added to the showing list.
         if (MessageBox.EnMsgBoxType.YesNo == eType
             || MessageBox.EnMsgBoxType.eTouchMaskNoClose == eType
@@ -109,7 +109,7 @@ public class Msgbox
             msg.BtnYes.gameObject.SetActive(true);
             msg.BtnNo.gameObject.SetActive(true);
         }
-        else if (MessageBox.EnMsgBoxType.Ok == eType)
+        else if (MessageBox.EnMsgBoxType.eMsgOnly == eType)
         {
             msg.m_goLabelAndSprite.GetComponent<UILabelAndSprite>().AddString(strMsg, false, 0);
             msg.LableTitle.text = strTitle;
@@ -221,7 +221,7 @@ public class Msgbox
             msg.BtnYes.gameObject.SetActive(true);
             msg.BtnNo.gameObject.SetActive(true);
         }
-        else if (AddActivityMore.EnMsgBoxType.Ok == eType)
+        else if (AddActivityMore.EnMsgBoxType.eMsgOnly == eType)
         {
             msg.m_goLabelAndSprite.GetComponent<UILabelAndSprite>().AddString(strMsg, false, 0);
             msg.LableTitle.text = strTitle;

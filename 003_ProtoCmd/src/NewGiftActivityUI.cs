@@ -62,7 +62,7 @@ public class NewGiftActivityUI : ActivityUIBase
 	void onPromptClick(MessageBox.EnButtonClick btn)
 	{
 		// The buy request is sent only on OK; cancel does nothing.
-		if (btn == MessageBox.EnButtonClick.OK)
+		if (btn == MessageBox.EnButtonClick.eYes)
 		{
 			GiftNetWork.GetInstance().SendBuyFund();
 		}

@@ -696,7 +696,7 @@ public class PlayerManager : MonoBehaviour
 
 	private void BuyTiliMessageBoxCallBack(MessageBox.EnButtonClick enClick)
 	{
-		if (enClick == MessageBox.EnButtonClick.YES)
+		if (enClick == MessageBox.EnButtonClick.eYes)
 		{
 			FieldSceneNetwork.GetInstance().RequestBuyOneTili();
 			// Reads the purchased count with a default of 0 right after the request is sent.

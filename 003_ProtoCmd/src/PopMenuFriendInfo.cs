@@ -293,7 +293,7 @@ public class PopMenuFriendInfo : MonoBehaviour
     }
     private void SendDeleteFriend(MessageBox.EnButtonClick enClick)
     {
-        if (MessageBox.EnButtonClick.BTN_CLICK_YES == enClick)
+        if (MessageBox.EnButtonClick.eYes == enClick)
         {
             FriendUIData.GetSingleton().OnRequestDeleteFriendById(m_friendData.playerid);
         }

@@ -331,7 +331,7 @@ public class PsychicUI : MonoBehaviour {
 
 	private void ifGoNextStep(MessageBox.EnButtonClick enClick)
 	{
-		if( ( enClick == MessageBox.EnButtonClick.Yes ) )
+		if( ( enClick == MessageBox.EnButtonClick.eYes ) )
 		{
 			TeamWorkNet.GetInstance().RequestLeaveTeamById(PlayerManager.Instance.m_uintMainActorId,TeamWorkNet.GetInstance().TeamType);
 
@@ -363,7 +363,7 @@ public class PsychicUI : MonoBehaviour {
 
 	private void OnEnterMall(MessageBox.EnButtonClick enClick)
 	{
-		if( ( enClick == MessageBox.EnButtonClick.Yes ) )
+		if( ( enClick == MessageBox.EnButtonClick.eYes ) )
 		{
 			UIManager.GetInstance().ShowWndUI(EnWndID.eMall_Material,true);
 		}
@@ -371,7 +371,7 @@ public class PsychicUI : MonoBehaviour {
 
 	private void OnUseDiamondTurnCard(MessageBox.EnButtonClick enClick)
 	{
-		if( ( enClick == MessageBox.EnButtonClick.Yes ) )
+		if( ( enClick == MessageBox.EnButtonClick.eYes ) )
 		{
 			TurnCard(cachSlot);
 		}
@@ -437,7 +437,7 @@ public class PsychicUI : MonoBehaviour {
 
 	private void OnUseDiamondClearCD(MessageBox.EnButtonClick enClick)
 	{
-		if( ( enClick == MessageBox.EnButtonClick.Yes ) )
+		if( ( enClick == MessageBox.EnButtonClick.eYes ) )
 		{
 			OnFapaiRequest();
 		}
@@ -445,7 +445,7 @@ public class PsychicUI : MonoBehaviour {
 
 	private void OnUseDiamondAddTLTimes(MessageBox.EnButtonClick enClick)
 	{
-		if( ( enClick == MessageBox.EnButtonClick.Yes ) )
+		if( ( enClick == MessageBox.EnButtonClick.eYes ) )
 		{
 			EnterTongLing();
 		}

@@ -170,7 +170,7 @@ public class PushLimiteUI : WndBase
     /// </summary>
     private void OnMsgBoxCallback(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.YES)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             OnClickBuyBuyBuy(null);
         }

@@ -610,7 +610,7 @@ public class SkillDataMgr : BaseLogic
 
     private void OnRobLogCallBack(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.Yes)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             if (UIManager.GetInstance().ShowWndUI(EnWndID.eSkill_Blood, true))
             {

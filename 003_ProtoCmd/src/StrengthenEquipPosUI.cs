@@ -148,7 +148,7 @@ public class StrengthenEquipPosUI : MonoBehaviour
     {
         // Only a Yes answer sends the advance, with the second argument true, unlike the direct
         // advance.
-        if (enClick == MessageBox.EnButtonClick.BC_YES)
+        if (enClick == MessageBox.EnButtonClick.eYes)
             GearNetwork.GetInstance().GradeEquipPosition(m_equipPos, true);
     }
 

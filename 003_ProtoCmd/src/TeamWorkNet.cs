@@ -621,7 +621,7 @@ class TeamWorkNet
     /// </summary>
     void openTeamUI(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.BtnClick_Yes)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             if (TeamType == ProtoCmd.RoomType.Guild)
             {
@@ -658,7 +658,7 @@ class TeamWorkNet
         {
             // Leave and join are sent back to back with the same TeamType, so the join uses the
             // type of the room being left.
-            if (enClick == MessageBox.EnButtonClick.BtnClick_Yes)
+            if (enClick == MessageBox.EnButtonClick.eYes)
             {
                 //请求退出当前队伍加入目标队伍
                 this.RequestLeaveTeamById(PlayerManager.Instance.m_uintMainActorId, this.TeamType);

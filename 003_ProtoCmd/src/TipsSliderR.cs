@@ -53,7 +53,7 @@ public class TipsSliderR : MonoBehaviour
 		}
 	}
 
-    public void ShowChangeValueTips(float fValue, bool bIfAdd)
+    public void ShowChangeValueTips(float fValue, bool bIfAdd = true)
     {
 		GameObject goTips = CommonTool.AddGameObject("Prefabs/UI_New/TipsManager/TipsForSlider", new Vector3(188f, -165, -3f), Vector3.one, Quaternion.identity,
 			true, SliderThis.gameObject, "");

@@ -145,7 +145,7 @@ public class TowerLogic
 	{
 		// The sound plays for both Yes and No.
 		AudioManager.PlayAudioByKey("CLIP_SKILL_JIHUO");
-		if (enClick == MessageBox.EnButtonClick.YES)
+		if (enClick == MessageBox.EnButtonClick.eYes)
 		{
 			UIManager.GetInstance().ShowWndUI(EnWndID.eCombatHead, true);
 			UIManager.GetInstance().ShowWndUI(EnWndID.eCombatBottom, true);

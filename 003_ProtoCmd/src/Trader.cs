@@ -487,7 +487,7 @@ public class Trader : WndBase {
     {
         switch (enClick)
         {
-            case MessageBox.EnButtonClick.Button_OK:
+            case MessageBox.EnButtonClick.eYes:
                 TraderMgr.GetInstance().SendQuikBusiness(PlayerManager.Instance.m_uintMainActorId);
                 break;
         }
@@ -509,7 +509,7 @@ public class Trader : WndBase {
     {
         switch (enClick)
         {
-            case MessageBox.EnButtonClick.Button_OK:
+            case MessageBox.EnButtonClick.eYes:
                 TraderMgr.GetInstance().SendReduceRobCD();
                 break;
         }

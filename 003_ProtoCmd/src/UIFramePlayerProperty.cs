@@ -263,7 +263,7 @@ public class UIFramePlayerProperty : MonoBehaviour
 
     private void BuyTiliMessageBoxCallBack(MessageBox.EnButtonClick enClick)
     {
-        if(enClick == MessageBox.EnButtonClick.EnButtonClick_OK)
+        if(enClick == MessageBox.EnButtonClick.eYes)
         {
             FieldSceneNetwork.GetInstance().RequestBuyAllTili();
         }

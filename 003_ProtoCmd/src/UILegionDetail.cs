@@ -307,7 +307,7 @@ public class UILegionDetail : WndBase
     void onOutLegionClick(MessageBox.EnButtonClick btn)
     {
         // Any answer but Yes leaves the guild untouched.
-        if (btn != MessageBox.EnButtonClick.BTN_YES)
+        if (btn != MessageBox.EnButtonClick.eYes)
         {
             return;
         }
@@ -350,7 +350,7 @@ public class UILegionDetail : WndBase
 
     void onYesTransToClick(MessageBox.EnButtonClick btn)
     {
-        if (btn != MessageBox.EnButtonClick.BTN_YES)
+        if (btn != MessageBox.EnButtonClick.eYes)
         {
             return;
         }

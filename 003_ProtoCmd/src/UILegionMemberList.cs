@@ -287,7 +287,7 @@ public class UILegionMemberList : MonoBehaviour {
 
     private void onOutLegionClick(MessageBox.EnButtonClick btn) {
         // Any answer other than Yes leaves the player in the guild.
-        if (btn != MessageBox.EnButtonClick.Yes) {
+        if (btn != MessageBox.EnButtonClick.eYes) {
             return;
         }
         LegionMgr.Instance.SendMessageQuitLegion();

@@ -200,7 +200,7 @@ public class UILegionOperate : MonoBehaviour {
 
     //================ OnClick ====================
     void onOutLegionClick(MessageBox.EnButtonClick btn) {
-        if (btn != MessageBox.EnButtonClick.Yes) {
+        if (btn != MessageBox.EnButtonClick.eYes) {
             return;
         }
         LegionMgr.Instance.SendMessageQuitLegion();
@@ -266,7 +266,7 @@ public class UILegionOperate : MonoBehaviour {
     /// Sends only on Yes, and uses m_beOperater as it is when answered, not when the box opened.
     /// </summary>
     private void SendKick(MessageBox.EnButtonClick enClick) {
-        if (enClick == MessageBox.EnButtonClick.Yes) {
+        if (enClick == MessageBox.EnButtonClick.eYes) {
             LegionMgr.Instance.SendMessageLegionKick(m_beOperater.id);
         }
     }

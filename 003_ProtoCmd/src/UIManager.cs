@@ -104,7 +104,7 @@ public class UIManager : MonoBehaviour
 
 
 
-    public bool SendMsgToWndUI(EnWndID eWndID, EnWndMsgID eMsgID, System.Object objParam)
+    public bool SendMsgToWndUI(EnWndID eWndID, EnWndMsgID eMsgID, System.Object objParam = null)
     {
         if (hasWndUI(eWndID))
         {
@@ -126,6 +126,16 @@ public class UIManager : MonoBehaviour
             Debug.LogWarning("当前没有窗口:" + eWndID.ToString() + "  无法操作命令：" + eMsgID.ToString() + "   请查询是否过期命令或者是过期窗口。");
         }
         return false;
+    }
+
+    public bool SendMsgToWndUI(int eWndID, int eMsgID, System.Object objParam = null)
+    {
+        return SendMsgToWndUI((EnWndID)eWndID, (EnWndMsgID)eMsgID, objParam);
+    }
+
+    public bool SendMsgToWndUI(EnWndID eWndID, int eMsgID, System.Object objParam = null)
+    {
+        return SendMsgToWndUI(eWndID, (EnWndMsgID)eMsgID, objParam);
     }
 
     public bool hasWndUI(EnWndID eWndID)
@@ -670,7 +680,7 @@ public class UIManager : MonoBehaviour
     {
         // The finger track is only shown in PVE. The joystick is a normal window and goes through
         // ShowWndUI.
-        if (GlobalRuntimeDataMgr.GetInstance().mControlType == GlobalRuntimeDataMgr.eControlType.Touch)
+        if (GlobalRuntimeDataMgr.GetInstance().mControlType == GlobalRuntimeDataMgr.eControlType.GestureType)
         {
             GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.gameObject.SetActive(true);
             if (GlobalRuntimeDataMgr.GetInstance().IsInPVE())
@@ -689,7 +699,7 @@ public class UIManager : MonoBehaviour
     /// </summary>
     public void HideControlUI()
     {
-        if (GlobalRuntimeDataMgr.GetInstance().mControlType == GlobalRuntimeDataMgr.eControlType.Touch)
+        if (GlobalRuntimeDataMgr.GetInstance().mControlType == GlobalRuntimeDataMgr.eControlType.GestureType)
         {
             GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.gameObject.SetActive(false);
             GlobalRuntimeDataMgr.GetInstance().fingerTrack.SetActive(false);
@@ -1057,7 +1067,7 @@ public class UIManager : MonoBehaviour
 
         foreach (var data in rewardDatas)
         {
-            if (data.m_eType == SimpleItemData.Type.Item)
+            if (data.m_eType == SimpleItemData.Type.ITEM)
             {
                 if (GlobalDataMgr.instance.ItemDic.ContainsKey(data.m_iBaseId))
                 {

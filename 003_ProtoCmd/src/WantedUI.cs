@@ -188,7 +188,7 @@ public class WantedUI : WndBase {
 	
 	private void OnMessageBoxCallBack(MessageBox.EnButtonClick enClick)
 	{
-		if (enClick == MessageBox.EnButtonClick.YES)
+		if (enClick == MessageBox.EnButtonClick.eYes)
 		{
 			SendRefreshWantedMsg();
 		}

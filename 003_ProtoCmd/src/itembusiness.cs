@@ -117,7 +117,7 @@ public class ItemBusiness : MonoBehaviour
     /// </summary>
     void FastBusiness(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.YES)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             TraderMgr.GetInstance().SendRobBusiness(m_id);
         }

@@ -99,7 +99,7 @@ public class skillmainUI2 : WndBase
     private void OnEnterClick(MessageBox.EnButtonClick enClick)
     {
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_MAIN_BUTTON");
-        if (enClick == MessageBox.EnButtonClick.YES)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             if (DictMgr.GetInstance().mSkillLearnDic.ContainsKey(CurrentItem.m_iSkillId))
             {

@@ -1,0 +1,18 @@
+/// <summary>
+/// Reads the game's global constants from the GlobalVariables table (DictMgr.m_GlobalVariablesDatas).
+/// </summary>
+public static class GlobalValueMgr
+{
+    /// <summary>
+    /// The integer column of the row named strKey, or iDefault when the table has no such row.
+    /// </summary>
+    public static int GetInt(string strKey, int iDefault = 0)
+    {
+        GlobalVariablesData data;
+        if (DictMgr.GetInstance().m_GlobalVariablesDatas.TryGetValue(strKey, out data))
+        {
+            return data.m_iIntValue;
+        }
+        return iDefault;
+    }
+}
