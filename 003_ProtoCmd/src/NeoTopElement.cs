@@ -12,8 +12,8 @@ public class NeoTopElement:MonoBehaviour
 	public delegate void onClick(NeoTopElement element,EnWndID m_wnd);
     public List<GameObject> m_TopNum;
     public GameObject m_labelPrefab;
-    public ItemGrid m_grid;
-	public ItemGrid m_gridLong;
+    public UIGrid m_grid;
+	public UIGrid m_gridLong;
 	public GameObject m_bg;
 	public GameObject m_bgLong;
 	public onClick m_click;		//self click
@@ -57,7 +57,7 @@ public class NeoTopElement:MonoBehaviour
 	/// element after a false result.
 	/// </summary>
 	public bool Init(List<string> strItemList,string name,EnWndID wnd,bool bLong = false,bool isMySelf = false){
-		ItemGrid grid = bLong ? m_gridLong : m_grid;		
+		UIGrid grid = bLong ? m_gridLong : m_grid;		
 		GameObject bg = bLong ? m_bgLong : m_bg;
 
 		m_bg.SetActive (!bLong);

@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class TopBar : MonoBehaviour
 {
-    public ItemGrid m_ItemGrid;
+    public UIGrid m_ItemGrid;
     public Transform m_bgSprite;
     public GameObject m_itemPrefab;
 
