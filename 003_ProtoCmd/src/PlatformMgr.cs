@@ -1,0 +1,24 @@
+/// <summary>
+/// The platform the game runs on (m_platformType), as the platform's SDK reports it; with no SDK on this device,
+/// platform 0.
+/// </summary>
+public class PlatformMgr
+{
+    static PlatformMgr m_instance = null;
+
+    public int m_platformType = 0;
+
+    public static PlatformMgr GetInstance()
+    {
+        if (m_instance == null)
+        {
+            m_instance = new PlatformMgr();
+        }
+        return m_instance;
+    }
+
+    public void InitPlatformFromFile()
+    {
+        m_platformType = CommonSDKPlaform.Instance.GetPlatformID();
+    }
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// What the settings popup asks for.
+/// </summary>
+public enum SettingPanelPopupType
+{
+    ChangePassword,
+    ChangeAccount,
+    ChangeCharacterName,
+    BindCellPhone,
+    BindSinaWeibo,
+    BindTencentWeibo,
+}
