@@ -13,6 +13,10 @@ public class GameMainApp : GameApp
     /// The scene the login part runs in, loaded again when the player logs out.
     /// </summary>
     const string LOGIN_SCENE = "Login";
+    /// <summary>
+    /// The scene shown between two scenes; it loads the next one (NextSceneName).
+    /// </summary>
+    const string LOADING_SCENE = "LoadingScene";
 
     public uint LastLevelID = 0;
     public uint NextLevelID = 0;
@@ -184,7 +188,7 @@ public class GameMainApp : GameApp
     }
 
     /// <summary>
-    /// Loads the scene of a map. The level set as next becomes the level played there.
+    /// Loads the scene of a map, through the loading scene. The level set as next becomes the level played there.
     /// </summary>
     public void LoadScene(int mapId)
     {
@@ -193,8 +197,7 @@ public class GameMainApp : GameApp
         LastLevelID = NextLevelID;
         LastMapID = mapId;
         NextSceneName = DictMgr.GetInstance().mSceneMapData[mapId].m_strResourceName;
-        UIManager.GetInstance().ShowWndUI(EnWndID.eLoading_Main);
-        Application.LoadLevel(NextSceneName);
+        Application.LoadLevel(LOADING_SCENE);
     }
 
     /// <summary>

@@ -25,6 +25,10 @@ namespace UnityEngine
 		// No scene files are loaded: the player runs the boot scene built in code.
 		public static string loadedLevelName => "";
 
+		// Scenes are engine assets that this player does not hold: loading one is reported, as Unity reports a scene
+		// missing from the build, and the objects there are stay.
+		public static void LoadLevel(string name) => Debug.LogError("Scene '" + name + "' couldn't be loaded because it has not been added to the build settings.");
+
 		public static NetworkReachability internetReachability =>
 			NetworkInterface.GetIsNetworkAvailable() ? NetworkReachability.ReachableViaLocalAreaNetwork : NetworkReachability.NotReachable;
 
