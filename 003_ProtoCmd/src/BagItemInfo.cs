@@ -278,34 +278,34 @@ public class BagItemInfo
     public bool IsMyEquipOnBody()
     {
         // It must also be found through BagDataMgr.Get, not just sit in the equip package.
-        return eBagType == ProtoCmd.PackageSubType.E_PACK_EQUIP && BagDataMgr.Get(this.m_id) != null;
+        return eBagType == ProtoCmd.PackageSubType.PackageSubType_Equip && BagDataMgr.Get(this.m_id) != null;
     }
 
     //是不是穿在身上的装备
     public bool IsEquipOnBody()
     {
-        return eBagType == ProtoCmd.PackageSubType.E_PACK_EQUIP;
+        return eBagType == ProtoCmd.PackageSubType.PackageSubType_Equip;
     }
 
     //是否是玩家穿在身上的人妖装备
     public bool IsWerewolfEquipOnBody()
     {
-        return eBagType == ProtoCmd.PackageSubType.E_PACK_EQUIP2;
+        return eBagType == ProtoCmd.PackageSubType.PackageSubType_WerwolfEquip;
     }
 
     public bool IsWeapon()
     {
-        return eBagType == ProtoCmd.PackageSubType.E_PACK_WEAPON;
+        return eBagType == ProtoCmd.PackageSubType.PackageSubType_Weapon;
     }
 
     public bool IsCommonEquip()
     {
-        return eBagType == ProtoCmd.PackageSubType.E_PACK_COMPOUND;
+        return eBagType == ProtoCmd.PackageSubType.PackageSubType_EquipCommon;
     }
 
     public bool IsFashion()
     {
-        return eBagType == ProtoCmd.PackageSubType.E_PACK_FASHION;
+        return eBagType == ProtoCmd.PackageSubType.PackageSubType_Fashion;
     }
 
     public bool IsEquipNotOnBody()

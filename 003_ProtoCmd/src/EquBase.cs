@@ -227,7 +227,7 @@ public class EquBase : BaseTips
             // added.
             offY += 70;
             //宝石属性
-            if (m_bagInfo.eBagType == PackageSubType.PST_EQUIP)
+            if (m_bagInfo.eBagType == PackageSubType.PackageSubType_Equip)
             {
                 EquipPartData gemInfo = null;
                 // An item found in the local bag counts as the local player's. Otherwise gem and

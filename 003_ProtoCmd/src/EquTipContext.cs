@@ -240,7 +240,7 @@ public class EquTipContext : MonoBehaviour
 	private void InitDiamonProp()
 	{
 		// Gems apply only to items in the equipment package.
-		if (m_myBagInfo.eBagType != ProtoCmd.PackageSubType.PST_EquipType) 
+		if (m_myBagInfo.eBagType != ProtoCmd.PackageSubType.PackageSubType_Equip) 
 		{
 			m_diamonRoot.gameObject.SetActive(false);
 			return;

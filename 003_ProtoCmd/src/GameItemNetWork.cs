@@ -139,7 +139,7 @@ public class GameItemNetWork
         MoveItemClientCmd msg = new MoveItemClientCmd();
         msg.thisid = bagid;
         ItemLocation location = new ItemLocation();
-        location.z = (int)PackageSubType.SUB_PACKAGE_PACK;
+        location.z = (int)PackageSubType.PackageSubType_Common;
         location.x = posIndex;
         msg.dst = location;
         GameNetwork.Instance.SendCmd(CmdNumber.MoveItemClientCmd_C, msg);
@@ -226,7 +226,7 @@ public class GameItemNetWork
             PackageSubType pack_type = (PackageSubType)info.base_data.pos.z;
             // Storage packages. Only items not yet held are added. Items missing from the local
             // table and items of m_Type 2 are skipped, and neither is counted in usedNum.
-            if (pack_type == PackageSubType.SUB_PACKAGE_PACK || pack_type == PackageSubType.SUB_PACKAGE_TEMPPACK || pack_type == PackageSubType.SUB_PACKAGE_EXCHANGEPACK || pack_type == PackageSubType.SUB_PACKAGE_PRECIOUS || pack_type == PackageSubType.SUB_PACKAGE_DEPOT || pack_type == PackageSubType.SUB_PACKAGE_TIMELIMIT)
+            if (pack_type == PackageSubType.PackageSubType_Common || pack_type == PackageSubType.PackageSubType_Stone || pack_type == PackageSubType.PackageSubType_EquipCommon || pack_type == PackageSubType.PackageSubType_Weapon || pack_type == PackageSubType.PackageSubType_Treasure || pack_type == PackageSubType.PackageSubType_WerwolfCommon)
             {
                 BagItemInfo bag_item = new BagItemInfo(info, false);
                 if (!BagDataMgr.Contains(bag_item.m_id))
@@ -244,7 +244,7 @@ public class GameItemNetWork
                     PlayerManager.Instance.m_bagVolume.usedNum += 1;
                 }
             }
-            else if (pack_type == PackageSubType.SUB_PACKAGE_EQUIP)
+            else if (pack_type == PackageSubType.PackageSubType_Equip)
             {
                 // 装备
                 BagItemInfo bag_item = new BagItemInfo(info, false);
@@ -261,11 +261,11 @@ public class GameItemNetWork
                     BagDataMgr.AddBagInfo(bag_item);
                 }
             }
-            else if (pack_type == PackageSubType.SUB_PACKAGE_FAIRY_EQUIP)
+            else if (pack_type == PackageSubType.PackageSubType_Fashion)
             {
                 BagItemInfo bag_item = new BagItemInfo(info, false);
             }
-            else if (pack_type == PackageSubType.SUB_PACKAGE_WERWOLF_EQUIP)
+            else if (pack_type == PackageSubType.PackageSubType_WerwolfEquip)
             {
                 BagItemInfo bag_Item = new BagItemInfo(info, false);
                 if (value == null)
@@ -326,12 +326,12 @@ public class GameItemNetWork
         ItemSerialize info = add_item.data;
         PackageSubType pack_type = (PackageSubType)info.base_data.pos.z;
 
-        if (pack_type == PackageSubType.SUB_PACKAGE_PACK
-            || pack_type == PackageSubType.SUB_PACKAGE_TEMPPACK
-            || pack_type == PackageSubType.SUB_PACKAGE_EXCHANGEPACK
-            || pack_type == PackageSubType.SUB_PACKAGE_PRECIOUS
-            || pack_type == PackageSubType.SUB_PACKAGE_DEPOT
-            || pack_type == PackageSubType.SUB_PACKAGE_TIMELIMIT) {
+        if (pack_type == PackageSubType.PackageSubType_Common
+            || pack_type == PackageSubType.PackageSubType_Stone
+            || pack_type == PackageSubType.PackageSubType_EquipCommon
+            || pack_type == PackageSubType.PackageSubType_Weapon
+            || pack_type == PackageSubType.PackageSubType_Treasure
+            || pack_type == PackageSubType.PackageSubType_WerwolfCommon) {
             if (BagDataMgr.Contains((int)info.base_data.thisid))
             {
                 BagItemInfo item_info = BagDataMgr.Get((int)info.base_data.thisid);
@@ -364,7 +364,7 @@ public class GameItemNetWork
                     item_info.m_iLastChangeNum = (int)info.base_data.num;
                     // Only new items obtained with AddItemXunLuObtain are flagged for tips.
                     // Updates to held stacks never set the flag.
-                    if (item_info.m_lastItemAction == AddItemAction.AddItemXunLuObtain)
+                    if (item_info.m_lastItemAction == AddItemAction.AddItemAction_Quest)
                     {
                         item_info.m_bNeedTips = true;
                     }
@@ -399,7 +399,7 @@ public class GameItemNetWork
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePetDetail, EnWndMsgID.WND_MSG_MINEZONECHECK_REFRESH);
             }
         }
-        else if (pack_type == PackageSubType.SUB_PACKAGE_EQUIP)
+        else if (pack_type == PackageSubType.PackageSubType_Equip)
         {
             // 装备
             bool model_chg = false;
@@ -453,7 +453,7 @@ public class GameItemNetWork
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eCharacterInfo, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHBAG);
             }
         }
-        else if (pack_type == PackageSubType.SUB_PACKAGE_WERWOLF_EQUIP)
+        else if (pack_type == PackageSubType.PackageSubType_WerwolfEquip)
         {
             bool model_chg = false;
             if (BagDataMgr.Contains((int)info.base_data.thisid))
@@ -500,17 +500,17 @@ public class GameItemNetWork
         if (UIManager.GetInstance().hasWndUI(EnWndID.eBag_Main))
         {
             // 捡取
-            if (add_item.action == (int)AddItemAction.COMMON_PKG_GET)
+            if (add_item.action == (int)AddItemAction.AddItemAction_PlayerPick)
             {
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eBag_Main, EnWndMsgID.WND_MSG_BACKPACK_UPDATE_GETITEM, (int)info.base_data.thisid);
             }
             // 出售
-            else if (add_item.action == (int)AddItemAction.COMMON_PKG_SELLITEM)
+            else if (add_item.action == (int)AddItemAction.AddItemAction_Shop)
             {
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eBag_Main, EnWndMsgID.WND_MSG_BACKPACK_UPDATE_SELLITEM, (int)info.base_data.thisid);
             }
             // 穿装备
-            else if (add_item.action == (int)AddItemAction.COMMON_PKG_PUTONEQUIP)
+            else if (add_item.action == (int)AddItemAction.AddItemAction_Move)
             {
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eBag_Main, EnWndMsgID.WND_MSG_BACKPACK_UPDATE_PUTONITEM);
             }
@@ -554,7 +554,7 @@ public class GameItemNetWork
             BagDataMgr.Get((int)msg.src_thisid).eBagType = (ProtoCmd.PackageSubType)msg.src_swap_pos.z;
         }
 
-        if (msg.dest_swap_pos.z == (int)PackageSubType.SUB_PACKAGE_EQUIP)
+        if (msg.dest_swap_pos.z == (int)PackageSubType.PackageSubType_Equip)
         {
             PlayerManager.Instance.GetMainPlayerProp().SetPlayerEquipByPart(msg.dest_swap_pos.x, (int)msg.dest_thisid);
             if (UIManager.GetInstance().hasWndUI(EnWndID.eCharacterInfo))
@@ -571,7 +571,7 @@ public class GameItemNetWork
             TipsMessageMgr.GetInstance().DestroyTipInfoByBagId((int)msg.dest_thisid);
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eEmblem, EnWndMsgID.WND_MSG_WEREWOLFDATA_REFRESHEMBLEMINFO);
         }
-        else if (msg.dest_swap_pos.z == (int)PackageSubType.SUB_PACKAGE_WERWOLF_EQUIP)
+        else if (msg.dest_swap_pos.z == (int)PackageSubType.PackageSubType_WerwolfEquip)
         {
             PlayerManager.Instance.GetMainPlayerProp().SetWerewolfEquipByPart(msg.dest_swap_pos.x, (int)msg.dest_thisid);
             if (UIManager.GetInstance().hasWndUI(EnWndID.eGear_Werewolf_Main))
@@ -640,9 +640,9 @@ public class GameItemNetWork
             _item.eBagType = (ProtoCmd.PackageSubType)msg.loc.z;
             _item.posOfBag = msg.loc.x;
         }
-        if (msg.loc.z == (int)PackageSubType.SUB_PACKAGE_EQUIP)
+        if (msg.loc.z == (int)PackageSubType.PackageSubType_Equip)
         {
-            if (msg.oldloc.z == (int)PackageSubType.SUB_PACKAGE_PRECIOUS || msg.oldloc.z == (int)PackageSubType.SUB_PACKAGE_EXCHANGEPACK)
+            if (msg.oldloc.z == (int)PackageSubType.PackageSubType_Weapon || msg.oldloc.z == (int)PackageSubType.PackageSubType_EquipCommon)
             {
                 PlayerManager.Instance.GetMainPlayerProp().SetPlayerEquipByPart(msg.loc.x, (int)msg.thisid);
                 // With the role window open, the window refreshes are sent. Otherwise the scene
@@ -665,9 +665,9 @@ public class GameItemNetWork
             }
         }
 
-        if (msg.oldloc.z == (int)PackageSubType.SUB_PACKAGE_EQUIP)
+        if (msg.oldloc.z == (int)PackageSubType.PackageSubType_Equip)
         {
-            if (msg.loc.z == (int)PackageSubType.SUB_PACKAGE_PRECIOUS || msg.loc.z == (int)PackageSubType.SUB_PACKAGE_EXCHANGEPACK)
+            if (msg.loc.z == (int)PackageSubType.PackageSubType_Weapon || msg.loc.z == (int)PackageSubType.PackageSubType_EquipCommon)
             {
                 // Moving off the equipment package clears the old slot by writing id 0.
                 PlayerManager.Instance.GetMainPlayerProp().SetPlayerEquipByPart(msg.oldloc.x, 0);
@@ -689,7 +689,7 @@ public class GameItemNetWork
         }
 
         // Werewolf slots change only for moves between the attire bag and werewolf equipment.
-        if (msg.loc.z == (int)PackageSubType.SUB_PACKAGE_WERWOLF_EQUIP && msg.oldloc.z == (int)PackageSubType.SUB_PACKAGE_ATTIREBAG)
+        if (msg.loc.z == (int)PackageSubType.PackageSubType_WerwolfEquip && msg.oldloc.z == (int)PackageSubType.PackageSubType_WerwolfCommon)
         {
             PlayerManager.Instance.GetMainPlayerProp().SetWerewolfEquipByPart(msg.loc.x, (int)msg.thisid);
             if (UIManager.GetInstance().hasWndUI(EnWndID.eGear_Werewolf_Main))
@@ -698,7 +698,7 @@ public class GameItemNetWork
             }
             TipsMessageMgr.GetInstance().DestroyTipInfoByBagId((int)msg.thisid);
         }
-        else if (msg.oldloc.z == (int)PackageSubType.SUB_PACKAGE_WERWOLF_EQUIP && msg.loc.z == (int)PackageSubType.SUB_PACKAGE_ATTIREBAG)
+        else if (msg.oldloc.z == (int)PackageSubType.PackageSubType_WerwolfEquip && msg.loc.z == (int)PackageSubType.PackageSubType_WerwolfCommon)
         {
             PlayerManager.Instance.GetMainPlayerProp().SetWerewolfEquipByPart(msg.loc.x, (int)msg.thisid);
             if (UIManager.GetInstance().hasWndUI(EnWndID.eGear_Werewolf_Main))
