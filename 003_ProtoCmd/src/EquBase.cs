@@ -227,7 +227,7 @@ public class EquBase : BaseTips
             // added.
             offY += 70;
             //宝石属性
-            if (m_bagInfo.eBagType == PackageSubType.PST_EQUIP)
+            if (m_bagInfo.eBagType == PackageSubType.PackageSubType_Equip)
             {
                 EquipPartData gemInfo = null;
                 // An item found in the local bag counts as the local player's. Otherwise gem and
@@ -507,7 +507,7 @@ public class EquBase : BaseTips
     private void onSellPrompClick(MessageBox.EnButtonClick btn)
     {
         // The sale is sent only on YES. Cancel leaves the item untouched.
-        if (btn == MessageBox.EnButtonClick.YES)
+        if (btn == MessageBox.EnButtonClick.eYes)
         {
             GameItemNetWork.GetInstance().SendSellGameItem((uint)m_bagInfo.m_id, (int)SellType.ST_BAG);
         }
