@@ -29,7 +29,7 @@ public class HttpRequestMgr
 
     public void StartRequest(string url, ResponseCallback callback)
     {
-        Task.Run(async () =>
+        System.Threading.Tasks.Task.Run(async () =>
         {
             string text;
             try

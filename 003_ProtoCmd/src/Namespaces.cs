@@ -1,12 +1,12 @@
 // Namespaces that the scripts import and that hold nothing in this code (their types are elsewhere or unused):
 // one empty declaration each, so the using lines resolve.
 namespace CampDefine { }
-namespace CommonMethod { }
 namespace DataCenter { }
 namespace DataTable { }
 namespace Engine { }
 namespace Engine.Utility { }
 namespace EngineX.UnityUtil { }
+namespace EngineX.General { }
 namespace GameBase.Audio { }
 namespace GameBase.Dialog { }
 namespace GameBase.FSM { }

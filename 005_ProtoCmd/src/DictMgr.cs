@@ -244,6 +244,7 @@ public class DictMgr
     public Dictionary<int, LegionLogDataFormat> m_dicLegionDataFormat = new Dictionary<int, LegionLogDataFormat>();
 
     public Dictionary<uint, TimeLimitedGift> m_dicTimeLimitedGift = new Dictionary<uint, TimeLimitedGift>();
+    public Dictionary<int, TimeLimitedTaskCSV> m_dicLimiteTimeTask = new Dictionary<int, TimeLimitedTaskCSV>();
 
     public Dictionary<uint, HonourNameChart> m_dicHonourNameChart = new Dictionary<uint, HonourNameChart>();
 
@@ -1857,6 +1858,19 @@ public class DictMgr
         {
             TimeLimitedGift _data = new TimeLimitedGift(Reader, i);
             m_dicTimeLimitedGift.Add(_data.m_iId, _data);
+        }
+    }
+
+    public void LoadTimeLimitedTask()
+    {
+        string strBuf = AssetMgr.Instance.GetCsvData("TimeLimitedTask");
+        ReadCsvTools Reader = new ReadCsvTools(strBuf, 2, 4, 1);
+
+        int row = Reader.GetRowsCount();
+        for (int i = 0; i < row; i++)
+        {
+            TimeLimitedTaskCSV _data = new TimeLimitedTaskCSV(Reader, i);
+            m_dicLimiteTimeTask.Add(_data.iID, _data);
         }
     }
     #endregion

@@ -102,13 +102,13 @@ public class GiftDataItem
         int index = -1;
         switch(role)
         {
-            case RoleClass.eFighter:
+            case RoleClass.ROLE_FIGHTER:
                 index = 0;
                 break;
-            case RoleClass.eAssassin:
+            case RoleClass.ROLE_ASSASSIN:
                 index = 1;
                 break;
-            case RoleClass.eMage:
+            case RoleClass.ROLE_MASTER:
                 index = 3;
                 break;
         }

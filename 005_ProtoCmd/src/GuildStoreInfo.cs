@@ -21,7 +21,7 @@ public class GuildStoreInfo
 	/// Builds one shop item from a table row; int.Parse throws on an empty or non-numeric cell, so
 	/// every numeric column must be filled in.
 	/// </summary>
-	public GuildStoreInfo (Utility.ReadCsvTools data, int col)
+	public GuildStoreInfo (EngineX.Utility.ReadCsvTools data, int col)
 	{
 		iMId = int.Parse (data.GetDataByRowAndName (col, "ID"));
 		iItemBaseId = int.Parse (data.GetDataByRowAndName (col, "ItemID"));

@@ -24,7 +24,7 @@ public class MarsAdvance
 	/// Reads one advancement row by column name, so column order in the table does not matter, but
 	/// a blank numeric cell throws.
 	/// </summary>
-	public MarsAdvance (Utility.ReadCsvTools data, int col)
+	public MarsAdvance (EngineX.Utility.ReadCsvTools data, int col)
 	{
 		// ID is the key this record is looked up by, so each row needs a distinct value.
 		iMId = int.Parse (data.GetDataByRowAndName (col, "ID"));

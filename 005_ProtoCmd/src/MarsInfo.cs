@@ -31,7 +31,7 @@ public class MarsInfo
 
 	#region 构造函数
 
-	public MarsInfo (Utility.ReadCsvTools data, int col)
+	public MarsInfo (EngineX.Utility.ReadCsvTools data, int col)
 	{
 		// The ID column is stored as the level, and Rank fills iQua while Stage fills strQua as
 		// raw text.

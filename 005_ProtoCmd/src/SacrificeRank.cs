@@ -48,13 +48,13 @@ public class SacrificeRank {
 
 		int re	= -1;
 		switch (role) {
-		case RoleClass.eFighter:
+		case RoleClass.ROLE_FIGHTER:
 			re = 0;
 			break;
-		case RoleClass.eAssassin:
+		case RoleClass.ROLE_ASSASSIN:
 			re = 1;
 			break;
-		case RoleClass.eMage:
+		case RoleClass.ROLE_MASTER:
 			re = 3;
 			break;
 		}

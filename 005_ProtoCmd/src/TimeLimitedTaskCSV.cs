@@ -32,7 +32,7 @@ public class TimeLimitedTaskCSV
 	/// Parses a task row; all four item and count columns must hold integers even when a reward
 	/// slot is unused, or int.Parse throws.
 	/// </summary>
-	public TimeLimitedTaskCSV (Utility.ReadCsvTools data, int nRow)
+	public TimeLimitedTaskCSV (EngineX.Utility.ReadCsvTools data, int nRow)
 	{	
 		iID = int.Parse (data.GetDataByRowAndName (nRow, "ID"));
 		iLevel = int.Parse (data.GetDataByRowAndName (nRow, "Level"));

@@ -1,0 +1,21 @@
+using System;
+using System.Globalization;
+
+namespace CommonMethod
+{
+    /// <summary>
+    /// Time helpers. Seconds are counted from 1970-01-01 UTC, as TimeSynchMgr.GetCurSecond counts them.
+    /// </summary>
+    public static class CommonMethod_Time
+    {
+        /// <summary>
+        /// The second of a local date (and time) written like "2015/06/01" or "2015/06/01 20:30:00";
+        /// text that is no date throws FormatException.
+        /// </summary>
+        public static int GetTimeSec(string time)
+        {
+            DateTime local = DateTime.Parse(time, CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal);
+            return (int)new DateTimeOffset(local).ToUnixTimeSeconds();
+        }
+    }
+}

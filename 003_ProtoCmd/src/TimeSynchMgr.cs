@@ -1,0 +1,37 @@
+using System;
+
+/// <summary>
+/// The game's clock: this machine's clock (the server's time, SYNCTIME, is taken in by the code
+/// that handles it).
+/// </summary>
+public class TimeSynchMgr
+{
+    private static TimeSynchMgr m_instance;
+
+    public static TimeSynchMgr GetInstance()
+    {
+        if (m_instance == null)
+        {
+            m_instance = new TimeSynchMgr();
+        }
+        return m_instance;
+    }
+
+    /// <summary>Now, as local time.</summary>
+    public DateTime GetCurTime()
+    {
+        return DateTime.Now;
+    }
+
+    /// <summary>Now, in seconds from 1970-01-01 UTC.</summary>
+    public int GetCurSecond()
+    {
+        return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+    }
+
+    /// <summary>Today's day of the week: 1 Sunday, 2 Monday, ... 7 Saturday.</summary>
+    public int GetWeekOfDay()
+    {
+        return (int)GetCurTime().DayOfWeek + 1;
+    }
+}
