@@ -21,8 +21,11 @@ namespace Game.Tests
 			PlayerLoop.ResourcesFolder = m_folder;
 		}
 
+		// The tables these tests fill are emptied again, so that a later load of the shipped tables starts clean.
 		public void Dispose()
 		{
+			DictMgr.GetInstance().MedicineDic.Clear();
+			DictMgr.GetInstance().m_mapLanguageData.Clear();
 			Directory.Delete(m_folder, true);
 		}
 
@@ -78,21 +81,18 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void MailRowsAreClonesOfTheRegisteredTemplate()
+		public void RowsAreClonesOfTheRegisteredTemplate()
 		{
-			WriteTable("Mail", "ID,Sender,Title,Content,Remark", "101,System,Welcome,Hello {0},", "102,System,Reward,Take it,");
+			WriteTable("WeaponEffects", "WeaponID", "4890040", "4890041");
 
-			CsvTemplateManager.InitAllCSVData();
+			ICsvTemplate template = CsvTemplateManager.GetTemplateInsDic()["WeaponEffects"];
+			CsvTemplateManager.LoadCsv("WeaponEffects");
 
-			Dictionary<int, ICsvTemplate> mails = CsvTemplateManager.GetCsvDic("Mail");
-			MailCSV first = Assert.IsType<MailCSV>(mails[101]);
-			MailCSV second = Assert.IsType<MailCSV>(mails[102]);
-			Assert.Equal("Welcome", first.strTitle);
-			Assert.Equal("Reward", second.strTitle);
-			MailCSV template = Assert.IsType<MailCSV>(CsvTemplateManager.GetTemplateInsDic()["Mail"]);
-			Assert.NotSame(template, first);
-			Assert.Null(template.strTitle);
-			Assert.Null(CsvTemplateManager.GetCsvDic("WeaponEffects"));
+			Dictionary<int, ICsvTemplate> rows = CsvTemplateManager.GetCsvDic("WeaponEffects");
+			Assert.Equal(4890041, Assert.IsType<WeaponEffectsCSV>(rows[4890041]).iWeaponID);
+			Assert.NotSame(template, rows[4890040]);
+			Assert.Equal(0, ((WeaponEffectsCSV)template).iWeaponID);
+			Assert.Null(CsvTemplateManager.GetCsvDic("CsvTestNeverLoaded"));
 		}
 
 		[Theory]
