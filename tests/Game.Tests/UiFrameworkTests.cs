@@ -1,16 +1,36 @@
 // The shared framework and UI widgets of 003 (UIManager, the frames, message boxes, tips): each widget is put on a
 // GameObject as its prefab would hold it, the frame loop runs, and the result is read off the objects.
+using System;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
 	[Collection("Engine")]
-	public class UiFrameworkTests
+	public class UiFrameworkTests : IDisposable
 	{
+		private readonly string m_folder;
+
 		public UiFrameworkTests()
 		{
 			EngineLoop.Reset();
+			m_folder = Path.Combine(Path.GetTempPath(), "game-tests-ui-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(m_folder, "Csv"));
+			PlayerLoop.ResourcesFolder = m_folder;
+		}
+
+		public void Dispose()
+		{
+			DictMgr.GetInstance().mTipsTable.Clear();
+			Directory.Delete(m_folder, true);
+		}
+
+		// A table as the game ships it: a description line, the column names, a type line, then the data rows.
+		private void WriteTable(string name, string columns, params string[] rows)
+		{
+			string text = "description\n" + columns + "\ntypes\n" + string.Join("\n", rows) + "\n";
+			File.WriteAllText(Path.Combine(m_folder, "Csv", name + ".csv"), text);
 		}
 
 		private static T Widget<T>(string name, GameObject parent) where T : Component
@@ -60,6 +80,18 @@ namespace Game.Tests
 			Assert.False(go.activeSelf);
 			Assert.Equal(0.1f, go.transform.localScale.x);
 			Assert.Equal(0f, shock.labelNum.color.a);
+		}
+
+		[Fact]
+		public void UIFrameTipsMgr_GivesATipOfTheAskedTypeFromTheTipsTable()
+		{
+			WriteTable("Tips", "id,content,type", "1,Rest at the inn,1", "2,Forge at the smith,1", "3,Gems add power,2");
+			DictMgr.GetInstance().LoadTipsTable();
+
+			UIFrameTipsMgr tips = UIFrameTipsMgr.GetInstance();
+			Assert.Equal("Gems add power", tips.GetTipsByType(2));
+			Assert.Contains(tips.GetTipsByType(1), new[] { "Rest at the inn", "Forge at the smith" });
+			Assert.Equal(string.Empty, tips.GetTipsByType(7));
 		}
 	}
 }
