@@ -42,6 +42,9 @@ public class GameMainApp : GameApp
         InitNetWork();
     }
 
+    /// <summary>
+    /// Every table of DictMgr and of the CSV templates. The dungeon judge table is read in its CSV form.
+    /// </summary>
     void LoadTables()
     {
         CsvTemplateManager.InitAllCSVData();
@@ -50,7 +53,6 @@ public class GameMainApp : GameApp
         dict.LoadCombinationCsv();
         dict.LoadHelpBoxCsv();
         dict.LoadFBJudegeCsv();
-        dict.LoadFBJudege();
         dict.LoadInteractive();
         dict.LoadMosterAttrDic();
         dict.LoadActivityDic();
