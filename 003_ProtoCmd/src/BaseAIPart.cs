@@ -43,7 +43,7 @@ public class BaseAIPart : MonoBehaviour {
 	public virtual void Init(EntityViewProp view)
 	{
 		viewProp = view;
-		if(viewProp.livingType==LivingType.MonsterLivingType)
+		if(viewProp.livingType==LivingType.Monster)
 		{
 			// Monsters that cannot move never run the ground, drag or gravity logic and count as
 			// always grounded.

@@ -258,7 +258,7 @@ public class BaseCharacterController : MonoBehaviour
     /// <param name="z"></param>
     public virtual void PlaySkillAnimation(int skillId, float x = 0, float z = 0, float angle = -1f)
     {
-        if (viewProp.livingType == LivingType.Player)
+        if (viewProp.livingType == LivingType.Actor)
         {
             return;
         }
@@ -838,13 +838,13 @@ public class BaseCharacterController : MonoBehaviour
         HurtInfo hurtInfo;
         //用我对你造成的伤害判定你的受伤动作。这次技能攻击后的判断
 
-        if (viewProp.livingType == LivingType.Player)
+        if (viewProp.livingType == LivingType.Actor)
         {
             hurtInfo = DictMgr.GetInstance().hurtPerformanceDic[skillId].GetHurtInfo(attIndex, LivingType.Monster);
         }
-        else if (viewProp.livingType == LivingType.Monster || viewProp.livingType == LivingType.Partner)
+        else if (viewProp.livingType == LivingType.Monster || viewProp.livingType == LivingType.Mercenary)
         {
-            hurtInfo = DictMgr.GetInstance().hurtPerformanceDic[skillId].GetHurtInfo(attIndex, LivingType.Player); ;
+            hurtInfo = DictMgr.GetInstance().hurtPerformanceDic[skillId].GetHurtInfo(attIndex, LivingType.Actor); ;
         }
         else
         {
@@ -945,7 +945,7 @@ public class BaseCharacterController : MonoBehaviour
                 //造成的伤害效果判断也提到最前面去计算
                 if (hurtInfo.crickType == (int)HurtAnimationType.HangOn && !target.IsSuperArmor)
                 {
-                    if (target.livingType == LivingType.Player)
+                    if (target.livingType == LivingType.Actor)
                     {
                         //禁锢角色
                         AttachTargetWithMe(target);
@@ -1011,13 +1011,13 @@ public class BaseCharacterController : MonoBehaviour
         HurtInfo hurtInfo;
         //从技能的信息数据获取，使用什么样的伤害数据
         
-        if (viewProp.livingType == LivingType.Player)
+        if (viewProp.livingType == LivingType.Actor)
         {
             hurtInfo = DictMgr.GetInstance().hurtPerformanceDic[currSkillId].GetHurtInfo(AttackIndex, LivingType.Monster);
         }
-        else if (viewProp.livingType == LivingType.Monster || viewProp.livingType == LivingType.Partner)
+        else if (viewProp.livingType == LivingType.Monster || viewProp.livingType == LivingType.Mercenary)
         {
-            hurtInfo =  DictMgr.GetInstance().hurtPerformanceDic[currSkillId].GetHurtInfo(AttackIndex, LivingType.Player);
+            hurtInfo =  DictMgr.GetInstance().hurtPerformanceDic[currSkillId].GetHurtInfo(AttackIndex, LivingType.Actor);
         }
         else
         {
@@ -1054,7 +1054,7 @@ public class BaseCharacterController : MonoBehaviour
         HurtInfo hurtInfo;
         //从技能的信息数据获取，使用什么样的伤害数据
 
-        if (viewProp.livingType == LivingType.Player)
+        if (viewProp.livingType == LivingType.Actor)
         {
             // Hurt data is always read at index 1, while CalculateDamage receives the running
             // AttackIndex. Partners and other types return without dealing damage.
@@ -1062,7 +1062,7 @@ public class BaseCharacterController : MonoBehaviour
         }
         else if (viewProp.livingType == LivingType.Monster)
         {
-            hurtInfo = DictMgr.GetInstance().hurtPerformanceDic[currSkillId].GetHurtInfo(1, LivingType.Player);
+            hurtInfo = DictMgr.GetInstance().hurtPerformanceDic[currSkillId].GetHurtInfo(1, LivingType.Actor);
         }
         else
         {
@@ -3112,7 +3112,7 @@ public class BaseCharacterController : MonoBehaviour
         dir.y = 0;
         dir = dir.normalized;
 
-        if (viewProp.livingType == LivingType.Player)
+        if (viewProp.livingType == LivingType.Actor)
         {
             selfTransform.LookAt(selfTransform.position + dir);
         }
@@ -3181,7 +3181,7 @@ public class BaseCharacterController : MonoBehaviour
         {
             target = PlayerManager.Instance.GetRandomCharacterInArea(viewProp.charController, radius);
         }
-        else if(viewProp.livingType == LivingType.Player)
+        else if(viewProp.livingType == LivingType.Actor)
         {
             if (GlobalRuntimeDataMgr.GetInstance().IsInPVP())
             {

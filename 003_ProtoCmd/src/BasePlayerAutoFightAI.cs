@@ -216,7 +216,7 @@ public class BasePlayerAutoFightAI : MonoBehaviour
     }
 
     /// <summary>
-    /// Living criminal-type targets are always valid and skip the range test. Airborne targets of
+    /// Living monster targets are always valid and skip the range test. Airborne targets of
     /// other types count only inside this character's hurt area.
     /// </summary>
     public bool IfTargetIsValid(EntityViewProp target)
@@ -225,7 +225,7 @@ public class BasePlayerAutoFightAI : MonoBehaviour
         {
             return false;
         }
-        if(target.livingType == LivingType.TYPE_CRIMINAL)
+        if(target.livingType == LivingType.Monster)
         {
             // 如果是怪物特殊处理,因为目前还没有测试好怪物的判断方式
             return true;

@@ -139,7 +139,7 @@ public class BuffManager : MonoBehaviour//贴在一切可能被添加状态buff�
             EventsMgr.GetInstance().TriigerEvent("ADD_BUFF", new EventTriggerParam(creater.gameObject, null, null));
         else
             EventsMgr.GetInstance().TriigerEvent("ADD_BUFF", new EventTriggerParam(null, null, null));
-        if (OwnerView.livingType == LivingType.LT_MONSTER && (OwnerView.attProp as MonsterProp).IsBoss())
+        if (OwnerView.livingType == LivingType.Monster && (OwnerView.attProp as MonsterProp).IsBoss())
         {
             BuffInfo buffInfo = DictMgr.GetInstance().BuffInfoDic[buffId];
             if (!buffInfo.canAffectBoss)

@@ -101,11 +101,11 @@ public class CombatSyncNetWork{
 				target.caster = new PkEntry ();
 				target.caster.id = caster.ThisUID;
 				
-				// Only players and bosses get a caster type; any other living type is sent with
+				// Only players and monsters get a caster type; any other living type is sent with
 				// the field's default.
-				if (caster.livingType == LivingType.Player) {
+				if (caster.livingType == LivingType.Actor) {
 						target.caster.type = ProtoCmd.SceneEntryType.SceneEntry_Player;
-				} else if (caster.livingType == LivingType.Boss) {
+				} else if (caster.livingType == LivingType.Monster) {
 					target.caster.type = ProtoCmd.SceneEntryType.SceneEntry_Monster;
 				}
 

@@ -658,6 +658,7 @@ public class EntityViewProp : MonoBehaviour
         ThisUID = id;        
         livingType = type;
         attProp = prop;
+        attProp.ViewProp = this;
         Controller.Init(this);
 
         skillPart = GetComponent<SkillPart>();
@@ -754,10 +755,10 @@ public class EntityViewProp : MonoBehaviour
                 // next line.
                 MercenaryProp monProp = attProp as MercenaryProp;
 
-                // Only m_nType equal to enum_monstertype.boss picks the AI by m_nAiType. Otherwise
+                // Only m_nType equal to enum_monstertype.normal picks the AI by m_nAiType. Otherwise
                 // IsBoss or IsElite gets BossAI, and any other prop ends with no aiPart, so the
                 // Init call below is skipped.
-                if (monProp.m_nType == (int)enum_monstertype.boss)
+                if (monProp.m_nType == (int)enum_monstertype.normal)
                 {
                     switch (monProp.m_nAiType)
                     {
@@ -815,7 +816,7 @@ public class EntityViewProp : MonoBehaviour
             {
                 MonsterProp monProp = attProp as MonsterProp;
 
-                if (monProp.m_nType == (int)enum_monstertype.boss)
+                if (monProp.m_nType == (int)enum_monstertype.normal)
                 {
                     switch (monProp.m_nAiType)
                     {
@@ -861,7 +862,7 @@ public class EntityViewProp : MonoBehaviour
             switch (ia.type)
             {
                 case enum_InteractiveObject.怪物触发机关_秘藏:
-                    aiPart = this.selfGameObject.AddComponent<Interactive_MineAI>();
+                    aiPart = this.selfGameObject.AddComponent<Interactive_BaoxianAI>();
                     break;
 
                 case enum_InteractiveObject.元素洞穴_宝箱:

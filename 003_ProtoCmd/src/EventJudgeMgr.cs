@@ -309,7 +309,7 @@ public class EventJudgeMgr
         {
             EntityViewProp tempEntityViewProp = tempObj.GetComponent<EntityViewProp>();
             // A target that is not a monster logs an error and fails the condition.
-            if (tempEntityViewProp != null && tempEntityViewProp.livingType == LivingType.LT_MONSTER)
+            if (tempEntityViewProp != null && tempEntityViewProp.livingType == LivingType.Monster)
             {
                 if ((tempEntityViewProp.attProp as MonsterProp).modelID == fbjudge.m_JudgeParam)
                 {
@@ -333,7 +333,7 @@ public class EventJudgeMgr
         if (tempObj != null)
         {
             EntityViewProp tempEntityViewProp = tempObj.GetComponent<EntityViewProp>();
-            if (tempEntityViewProp != null && tempEntityViewProp.livingType == LivingType.LT_MONSTER)
+            if (tempEntityViewProp != null && tempEntityViewProp.livingType == LivingType.Monster)
             {
                 if ((tempEntityViewProp.attProp as MonsterProp).m_nType == fbjudge.m_JudgeParam)
                 {

@@ -16,11 +16,11 @@ public class FearBuff:BuffBase
         // Each tick turns up to 180 degrees either way, then heads 10000 units forward so the
         // owner keeps running until the next tick.
         ownerView.selfTransform.Rotate(Vector3.up, Random.Range(-180f, 180f));
-        if (ownerView.livingType == LivingType.LT_ACTOR)
+        if (ownerView.livingType == LivingType.Actor)
         {
             ownerView.SelfAnimator.Play(GlobalDataMgr.hashMoveInUnderground_Actor);
         }
-        else if (ownerView.livingType == LivingType.LT_MONSTER)
+        else if (ownerView.livingType == LivingType.Monster)
         {
             ownerView.SelfAnimator.Play(GlobalDataMgr.hashMoveInUnderground_Monster);
         }

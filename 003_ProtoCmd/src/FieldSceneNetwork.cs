@@ -1605,7 +1605,7 @@ public class FieldSceneNetwork
         // Line and Box leave type unset in the entry sent to the server.
         switch (target.livingType)
         {
-            case LivingType.Player:
+            case LivingType.Actor:
                 peTemp.type = SceneEntryType.SceneEntry_Player;
                 break;
 

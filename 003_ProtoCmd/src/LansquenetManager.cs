@@ -149,7 +149,7 @@ public class LansquenetManager : MonoBehaviour
             MercenaryController mercenaryController = goActor.gameObject.AddComponent<MercenaryController>();
 
             EntityViewProp entityViewProp = goActor.GetComponent<EntityViewProp>();
-            entityViewProp.Init("Mercenary_" + prop.uid.ToString(), prop.uid, LivingType.mercenary, prop);
+            entityViewProp.Init("Mercenary_" + prop.uid.ToString(), prop.uid, LivingType.Mercenary, prop);
             entityViewProp.delay = prop.delay;
             entityViewProp.indexOfWave = prop.indexOfWave;
             entityViewProp.m_TriggerType = prop.m_Triggertype;

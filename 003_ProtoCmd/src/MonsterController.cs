@@ -148,7 +148,7 @@ public class MonsterController : BaseCharacterController
         if (DictMgr.GetInstance().hurtPerformanceDic.ContainsKey(currSkillId))
         {
             // Marker shape always comes from level 1 against a Player.
-            HurtInfo hurtInfo = DictMgr.GetInstance().hurtPerformanceDic[currSkillId].GetHurtInfo(1, LivingType.Player);
+            HurtInfo hurtInfo = DictMgr.GetInstance().hurtPerformanceDic[currSkillId].GetHurtInfo(1, LivingType.Actor);
 
             if (hurtInfo.m_bAttackAreaType == 1) // 扇形
             {

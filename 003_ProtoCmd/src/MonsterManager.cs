@@ -193,7 +193,7 @@ public class MonsterManager : MonoBehaviour
             goActor.transform.localScale = Vector3.one * monsterData.m_fScale;
 
             EntityViewProp monsterView = goActor.GetComponent<EntityViewProp>();
-            monsterView.Init( "Monster_" + id, prop.uid, LivingType.STATIC_MONSTER, prop );
+            monsterView.Init( "Monster_" + id, prop.uid, LivingType.Monster, prop );
 
             monsterView.delay = prop.delay;
             monsterView.indexOfWave = prop.indexOfWave;

@@ -96,7 +96,7 @@ public class MoveController : MonoBehaviour
         viewProp = owner;
 
         //固定怪物不能移动
-        if (viewProp.livingType == LivingType.MONSTER && (viewProp.attProp as MonsterProp).monsterData.m_blCantMove)
+        if (viewProp.livingType == LivingType.Monster && (viewProp.attProp as MonsterProp).monsterData.m_blCantMove)
         {
             this.enabled = false;
             return;
@@ -202,7 +202,7 @@ public class MoveController : MonoBehaviour
         {
             foreach (BaseCharacterController c in viewProp.Controller.rushAffectController)
             {
-                if (c.viewProp.livingType == LivingType.MONSTER && (c.viewProp.attProp as MonsterProp).monsterData.m_blCantMove)
+                if (c.viewProp.livingType == LivingType.Monster && (c.viewProp.attProp as MonsterProp).monsterData.m_blCantMove)
                 {
                 }
                 else
@@ -311,7 +311,7 @@ public class MoveController : MonoBehaviour
                 {
                     foreach (BaseCharacterController c in viewProp.Controller.rushAffectController)
                     {
-                        if (c.viewProp.livingType == LivingType.MONSTER && (c.viewProp.attProp as MonsterProp).monsterData.m_blCantMove)
+                        if (c.viewProp.livingType == LivingType.Monster && (c.viewProp.attProp as MonsterProp).monsterData.m_blCantMove)
                         {
                         }
                         else

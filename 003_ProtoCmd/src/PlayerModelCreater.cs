@@ -102,7 +102,7 @@ public class PlayerModelCreater
         GameObject goActor = getPlayerPrefab((RoleClass)prop.career, initPoint);
 
         EntityViewProp entityViewProp = goActor.GetComponent<EntityViewProp>();
-        entityViewProp.Init("Player_" + playerId, playerId, LivingType.LivingType_PLAYER, prop);
+        entityViewProp.Init("Player_" + playerId, playerId, LivingType.Actor, prop);
 
         PlayerManager.Instance.AddSceneView(playerId, entityViewProp);
 

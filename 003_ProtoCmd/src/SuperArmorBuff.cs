@@ -7,11 +7,11 @@ public class SuperArmorBuff : BuffBase
         // A boss also raises BOSS_SUPER_ARMOR, and an actor gets the super armor render effect.
         base.Init(id, view, creater, skillId);
         view.IsSuperArmor = true;
-        if (view.livingType == LivingType.LT_MONSTER && (view.attProp as MonsterProp).IsBoss())
+        if (view.livingType == LivingType.Monster && (view.attProp as MonsterProp).IsBoss())
         {
             EventsMgr.GetInstance().TriigerEvent("BOSS_SUPER_ARMOR", null);
         }
-        if (view.livingType == LivingType.LT_ACTOR)
+        if (view.livingType == LivingType.Actor)
         {
             view.RendererEffect.SuperArmorEffect();
         }

@@ -1443,7 +1443,7 @@ public class UndergroundMainUI : WndBase
         // change_texiao's active state works as the edge flag. The collider, wolf icon, effect and
         // MOONLIGHT_IS_FULL event fire once per fill, and the reset runs once when it drains. This
         // needs a main actor view, because it is also called from Start.
-        if (mainActor.attProp.IfMoonlightIsFull())
+        if (mainActor.attProp.IsMoonlightFull())
         {
             if (!change_texiao.active)
             {

@@ -842,7 +842,7 @@ public class VirtualJoyStickUI : WndBase
         {
             return; 
         }
-        if (!self.attProp.IfMoonlightIsFull())
+        if (!self.attProp.IsMoonlightFull())
         {
             return;
         }

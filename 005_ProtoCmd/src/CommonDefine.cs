@@ -838,7 +838,7 @@ public struct HurtPerformanceInfo
 	public HurtInfo GetHurtInfo(int index, LivingType target, bool crick)
 	{
 		int iTarget = 0;
-		if (target == LivingType.MONSTER)
+		if (target == LivingType.Monster)
 		{
 			iTarget = 1;
 		}

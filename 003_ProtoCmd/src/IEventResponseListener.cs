@@ -1,0 +1,6 @@
+/// <summary>
+/// Marks a component that answers combat events.
+/// </summary>
+public interface IEventResponseListener
+{
+}
