@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using UnityEngine;
 
 /// <summary>
 /// Game-wide data shared by the windows and the combat code: the item table by base ID, and the
@@ -37,5 +38,185 @@ public class GlobalDataMgr
             return PoolManager.Pools[BATTLE_EFFECT_POOL];
         }
         return PoolManager.Pools.Create(BATTLE_EFFECT_POOL);
+    }
+
+    // The animator parameters the combat code sets, by name.
+    public static readonly int hashBoolAfterNormalAttack = Animator.StringToHash("AfterNormalAttack");
+    public static readonly int hashBoolCanAttack = Animator.StringToHash("CanAttack");
+    public static readonly int hashBoolCanUseSkill = Animator.StringToHash("CanUseSkill");
+    public static readonly int hashBoolGrounded = Animator.StringToHash("Grounded");
+    public static readonly int hashBoolHasEnemyInArea = Animator.StringToHash("HasEnemyInArea");
+    public static readonly int hashBoolHasTarget = Animator.StringToHash("HasTarget");
+    public static readonly int hashBoolHitEnemy = Animator.StringToHash("HitEnemy");
+    public static readonly int hashBoolInMainCity = Animator.StringToHash("InMainCity");
+    public static readonly int hashBoolIsDead = Animator.StringToHash("IsDead");
+    public static readonly int hashBoolIsFighting = Animator.StringToHash("IsFighting");
+    public static readonly int hashBoolMove = Animator.StringToHash("Move");
+    public static readonly int hashBoolPowerEnough = Animator.StringToHash("PowerEnough");
+    public static readonly int hashBoolQTESuccess = Animator.StringToHash("QTESuccess");
+    public static readonly int hashBoolSkillIsReady = Animator.StringToHash("SkillIsReady");
+    public static readonly int hashFloatSpeed = Animator.StringToHash("Speed");
+    public static readonly int hashFloatTargetEnemyDistance = Animator.StringToHash("TargetEnemyDistance");
+    public static readonly int hashIntAttackIndex = Animator.StringToHash("AttackIndex");
+    public static readonly int hashIntCmdType = Animator.StringToHash("CmdType");
+    public static readonly int hashIntCrickType = Animator.StringToHash("CrickType");
+    public static readonly int hashIntLastSkillID = Animator.StringToHash("LastSkillID");
+    public static readonly int hashIntQTELevel = Animator.StringToHash("QTELevel");
+    public static readonly int hashTriggerAttack = Animator.StringToHash("Attack");
+    public static readonly int hashTriggerBeQTE = Animator.StringToHash("BeQTE");
+    public static readonly int hashTriggerFlashAttack = Animator.StringToHash("FlashAttack");
+    public static readonly int hashTriggerHurt = Animator.StringToHash("Hurt");
+    public static readonly int hashTriggerMeetEnemy = Animator.StringToHash("MeetEnemy");
+    public static readonly int hashTriggerMoveTo = Animator.StringToHash("MoveTo");
+    public static readonly int hashTriggerPowerCollectOver = Animator.StringToHash("PowerCollectOver");
+    public static readonly int hashTriggerQTEEnd = Animator.StringToHash("QTEEnd");
+    public static readonly int hashTriggerReachCeiling = Animator.StringToHash("ReachCeiling");
+    public static readonly int hashTriggerReachTarget = Animator.StringToHash("ReachTarget");
+    public static readonly int hashTriggerReceiveInput = Animator.StringToHash("ReceiveInput");
+    public static readonly int hashTriggerRespawn = Animator.StringToHash("Respawn");
+    public static readonly int hashTriggerSitdown = Animator.StringToHash("Sitdown");
+    public static readonly int hashTriggerStandUp = Animator.StringToHash("StandUp");
+
+    // The tags of the animator states the combat code tests (AnimatorStateInfo.tagHash).
+    public static readonly int hashTagAirAttack = Animator.StringToHash("AirAttack");
+    public static readonly int hashTagDead = Animator.StringToHash("Dead");
+    public static readonly int hashTagDropDown = Animator.StringToHash("DropDown");
+    public static readonly int hashTagHurt = Animator.StringToHash("Hurt");
+    public static readonly int hashTagJumpUp = Animator.StringToHash("JumpUp");
+    public static readonly int hashTagMove = Animator.StringToHash("Move");
+    public static readonly int hashTagNormalAttack = Animator.StringToHash("NormalAttack");
+    public static readonly int hashTagParseCmd = Animator.StringToHash("ParseCmd");
+    public static readonly int hashTagPrepare = Animator.StringToHash("Prepare");
+    public static readonly int hashTagQTE = Animator.StringToHash("QTE");
+    public static readonly int hashTagSkill = Animator.StringToHash("Skill");
+    public static readonly int hashTagSpawn = Animator.StringToHash("Spawn");
+    public static readonly int hashTagTrans = Animator.StringToHash("Trans");
+    public static readonly int hashBeatUpToAir = Animator.StringToHash("BeatUpToAir");
+
+    // The animator states the combat code plays or tests (AnimatorStateInfo.nameHash), by their path.
+    public static readonly int hashBeatBack = Animator.StringToHash("Base Layer.BeatBack");
+    public static readonly int hashBeatFly = Animator.StringToHash("Base Layer.BeatFly");
+    public static readonly int hashJumpUp = Animator.StringToHash("Base Layer.JumpUp");
+    public static readonly int hashChangeToHuman = Animator.StringToHash("Base Layer.ChangeToHuman");
+    public static readonly int hashChangeToWolf = Animator.StringToHash("Base Layer.ChangeToWolf");
+    public static readonly int hashCharge = Animator.StringToHash("Base Layer.Charge");
+    public static readonly int hashDizziness = Animator.StringToHash("Base Layer.Dizziness");
+    public static readonly int hashFlashAttack = Animator.StringToHash("Base Layer.FlashAttack");
+    public static readonly int hashIdleInUnderground = Animator.StringToHash("Base Layer.IdleInUnderground");
+    public static readonly int hashMoveInUnderground_Actor = Animator.StringToHash("Base Layer.MoveInUnderground_Actor");
+    public static readonly int hashMoveInUnderground_Monster = Animator.StringToHash("Base Layer.MoveInUnderground_Monster");
+    public static readonly int hashMoveToStop = Animator.StringToHash("Base Layer.MoveToStop");
+    public static readonly int hashPowerCollect = Animator.StringToHash("Base Layer.PowerCollect");
+    public static readonly int hashQTE = Animator.StringToHash("Base Layer.QTE");
+    public static readonly int hashRespawnInUnderground = Animator.StringToHash("Base Layer.RespawnInUnderground");
+    public static readonly int hashVictory = Animator.StringToHash("Base Layer.Victory");
+
+    private const string MONSTER_POOL = "Monster";
+    private const string LANSQUENET_POOL = "Lansquenet";
+    private const string PLAYER_EFFECT_POOL = "PlayerEffect";
+    private const string MONSTER_EFFECT_POOL = "MonsterEffect";
+
+    /// <summary>
+    /// The prefab of the treasure chest a monster may drop.
+    /// </summary>
+    public GameObject m_gbTreasureChest;
+
+    private static SpawnPool GetPool(string name)
+    {
+        if (PoolManager.Pools.ContainsKey(name))
+        {
+            return PoolManager.Pools[name];
+        }
+        return PoolManager.Pools.Create(name);
+    }
+
+    /// <summary>
+    /// The pool monster models are spawned from, created on first use.
+    /// </summary>
+    public static SpawnPool GetMonsterPool()
+    {
+        return GetPool(MONSTER_POOL);
+    }
+
+    /// <summary>
+    /// The pool mercenary models are spawned from, created on first use.
+    /// </summary>
+    public static SpawnPool GetLansquenetPool()
+    {
+        return GetPool(LANSQUENET_POOL);
+    }
+
+    /// <summary>
+    /// The pool the players' own effects are spawned from, created on first use.
+    /// </summary>
+    public static SpawnPool GetPlayerEffectPool()
+    {
+        return GetPool(PLAYER_EFFECT_POOL);
+    }
+
+    /// <summary>
+    /// The pool monsters' effects are spawned from, created on first use.
+    /// </summary>
+    public static SpawnPool GetMonsterEffectPool()
+    {
+        return GetPool(MONSTER_EFFECT_POOL);
+    }
+
+    /// <summary>
+    /// The point lies within the collider's bounds.
+    /// </summary>
+    public static bool PointIsInsideCollider(Vector3 point, Collider collider)
+    {
+        Bounds bounds = collider.bounds;
+        return point.x >= bounds.min.x && point.x <= bounds.max.x
+            && point.y >= bounds.min.y && point.y <= bounds.max.y
+            && point.z >= bounds.min.z && point.z <= bounds.max.z;
+    }
+
+    /// <summary>
+    /// The ground distance between two characters' bodies: between their centres less both radii, at least 0.
+    /// </summary>
+    public static float GetTwoCharacterControllerDis(CharacterController a, CharacterController b)
+    {
+        Vector3 pa = a.transform.position;
+        Vector3 pb = b.transform.position;
+        pa.y = 0f;
+        pb.y = 0f;
+        return Mathf.Max(0f, Vector3.Distance(pa, pb) - a.radius - b.radius);
+    }
+
+    /// <summary>
+    /// A random point on the nav mesh within radius of center; false when none is found there.
+    /// </summary>
+    public static bool GetRandomPositionAroundTarget(Vector3 center, float radius, out Vector3 position)
+    {
+        Vector2 offset = Random.insideUnitCircle * radius;
+        NavMeshHit hit;
+        if (NavMesh.SamplePosition(center + new Vector3(offset.x, 0f, offset.y), out hit, radius, -1))
+        {
+            position = hit.position;
+            return true;
+        }
+        position = center;
+        return false;
+    }
+
+    /// <summary>
+    /// The move of a body from origin: its level part is dropped when a wall of the layers stands within the move
+    /// and the body's radius; the height part is kept.
+    /// </summary>
+    public static Vector3 AdjustDeltaMoveDir(Vector3 origin, Collider collider, Vector3 delta, LayerMask layers)
+    {
+        Vector3 level = new Vector3(delta.x, 0f, delta.z);
+        if (level.sqrMagnitude <= 0f)
+        {
+            return delta;
+        }
+        float radius = collider is CharacterController ? (collider as CharacterController).radius : 0f;
+        if (Physics.Raycast(origin, level.normalized, level.magnitude + radius, (int)layers))
+        {
+            return new Vector3(0f, delta.y, 0f);
+        }
+        return delta;
     }
 }

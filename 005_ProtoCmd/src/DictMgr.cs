@@ -300,7 +300,8 @@ public class DictMgr
     public Dictionary<uint, NewActivityConfigData> m_dicNewActivityConfig= new Dictionary<uint, NewActivityConfigData>();
     public Dictionary<int, Order> m_dicOrder = new Dictionary<int, Order>();
 
-    public Dictionary<int, System.Type> buffScriptDic = new Dictionary<int, System.Type>();
+    // The buff component BuffManager adds for a Buff table type; only type 302 (the counterattack of BuffManager.BeAttacked) is named by the code.
+    public Dictionary<int, System.Type> buffScriptDic = new Dictionary<int, System.Type>() { { 302, typeof(FightBackBuff) } };
 
     #region FB事件表
     /// <summary>
