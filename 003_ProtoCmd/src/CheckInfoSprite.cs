@@ -296,7 +296,7 @@ public class CheckInfoSprite : WndBase
     /// example, 200 with 15 percent gives 200 * 1.15 = 230. Each marker shows the viewer's own
     /// value minus the shown value, so a green marker means the viewer is ahead.
     /// </summary>
-    void updateFightProp(FightProp fightProp, FightProp myFightProp)
+    void updateFightProp(ProtoCmd.FightProp fightProp, ProtoCmd.FightProp myFightProp)
     {
 		int power_prop = (int)((fightProp.power_absolute_value)*(1 + fightProp.power_attach_per*0.01f));
 		int intell_prop = (int)((fightProp.intell_absolute_value)*(1 + fightProp.intell_attach_per*0.01f));
@@ -322,7 +322,7 @@ public class CheckInfoSprite : WndBase
                                  CommonTool.GetEquipBaseAttrName(20u) + "：[cbcfd6]+" + luck.ToString() + "[-]\n" +
                                  CommonTool.GetEquipBaseAttrName(22u) + "：[cbcfd6]+" + pierce.ToString() + "[-]\n";
 
-        FightProp myPro = myFightProp;
+        ProtoCmd.FightProp myPro = myFightProp;
 		int power_prop_self = (int)((myPro.power_absolute_value)*(1 + myPro.power_attach_per*0.01f));
 		int intell_prop_self = (int)((myPro.intell_absolute_value)*(1 + myPro.intell_attach_per*0.01f));
 		int agile_prop_self = (int)((myPro.agile_absolute_value)*(1 + myPro.agile_attach_per*0.01f));
@@ -378,7 +378,7 @@ public class CheckInfoSprite : WndBase
 
         setLabelBaseInfo(rev.basedata.name, (int)rev.basedata.vip, (int)rev.basedata.level, rev.basedata.army, (int)rev.basedata.fight, m_iLastParamCharm, m_iLastParamAroma);
 
-		FightProp fightProp = rev.extradata.pet_fightprop;
+		ProtoCmd.FightProp fightProp = rev.extradata.pet_fightprop;
 
 		FightProp rolePro = PlayerManager.Instance.GetMainPlayerProp();
         updateFightProp(fightProp, rolePro.m_fightPropPet);

@@ -145,7 +145,7 @@ public class NeoEquTips : MonoBehaviour {
     /// </summary>
     public BagItemInfo GetPlayerEqu(int equType)
     {
-        int equId = PlayerManager.Instance.GetMainPlayerProp().GetPlayerEquipmentThisId(equType);
+        int equId = PlayerManager.Instance.GetMainPlayerProp().GetEquThisIdByPart(equType);
         if (equId == 0)
         {
             return null;

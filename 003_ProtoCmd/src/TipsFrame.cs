@@ -556,7 +556,7 @@ public class TipsFrame : MonoBehaviour
 
     public BagItemInfo GetPlayerEqu(int equType)
     {
-        int equThisID = PlayerManager.Instance.GetMainPlayerProp().GetPlayerEquipmentThisId(equType);
+        int equThisID = PlayerManager.Instance.GetMainPlayerProp().GetEquThisIdByPart(equType);
         // An ID of 0 means nothing is worn in that slot.
         if (equThisID == 0)
         {
