@@ -1228,16 +1228,16 @@ public class ActorController : BaseCharacterController
             (byte)qteTarget.livingType,
             viewProp,
             qteTarget, //怪
-            (int)SkillSystem.EDamageByOwnerType.Skill,
-            new HurtInfo(0, (int)HeroBattle.EHurtResult.Continue, new Vector3(0, 0, 10)));
+            (int)DamageAttackType.Skill,
+            new HurtInfo(0, (int)HurtAnimationType.Shake, new Vector3(0, 0, 10)));
         viewProp.GotDamage(atkEvt1);
         ApplyDamageEvent atkEvt = new ApplyDamageEvent(
             0,
             (byte)viewProp.livingType,
             qteTarget,	//怪
             viewProp, //人物
-            (int)SkillSystem.EDamageByOwnerType.Skill,
-            new HurtInfo(0, (int)HeroBattle.EHurtResult.Continue, new Vector3(0, 0, 10)));
+            (int)DamageAttackType.Skill,
+            new HurtInfo(0, (int)HurtAnimationType.Shake, new Vector3(0, 0, 10)));
         qteTarget.GotDamage(atkEvt);
         qteTarget.attProp.RecoverHp(qteTarget.attProp.MaxHp * 20 / 100);
         UnlockTarget();

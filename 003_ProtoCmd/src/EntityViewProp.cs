@@ -86,13 +86,13 @@ public class EntityViewProp : MonoBehaviour
                     {
                         switch (attProp.GetCarrer())
                         {
-                            case (int)enum_character_line.BigSword:
+                            case (int)ProtoCmd.RoleDefine.Role_Fighter:
                                 autoAi = this.selfGameObject.AddComponent<FighterAI>();
                                 break;
-                            case (int)enum_character_line.Assassin:
+                            case (int)ProtoCmd.RoleDefine.Role_Assassin:
                                 autoAi = this.selfGameObject.AddComponent<AssassinAI>();
                                 break;
-                            case (int)enum_character_line.Witchcraft:
+                            case (int)ProtoCmd.RoleDefine.Role_Mage:
                                 autoAi = this.selfGameObject.AddComponent<MasterAI>();
                                 break;
                             default:
@@ -1316,19 +1316,19 @@ public class EntityViewProp : MonoBehaviour
             int skillId = skillPart.GetSkillIDFromGestureType((int)EnumGestureType.SCharge, false);
             switch (attProp.GetCarrer())
             {
-                case (int)enum_character_line.BigSword:
+                case (int)ProtoCmd.RoleDefine.Role_Fighter:
                     // Turns the charge skill id into a QTE level by subtracting a per-career base.
                     // Example: a BigSword id of 1053 gives level 2. Careers outside these cases
                     // return the raw id.
                     skillId -= 1051;
                     break;
-                case (int)enum_character_line.Assassin:
+                case (int)ProtoCmd.RoleDefine.Role_Assassin:
                     skillId -= 1235;
                     break;
-                case (int)enum_character_line.Cavalry:
+                case (int)ProtoCmd.RoleDefine.Role_Hunter:
                     skillId -= 1051;
                     break;
-                case (int)enum_character_line.Witchcraft:
+                case (int)ProtoCmd.RoleDefine.Role_Mage:
                     skillId -= 1147;
                     break;
             }
