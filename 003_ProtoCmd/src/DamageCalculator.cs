@@ -509,20 +509,20 @@ public class DamageCalculator
 			// actors count as players.
 			if (casterId == PlayerManager.Instance.m_uintMainActorId || GlobalRuntimeDataMgr.GetInstance().IsInPVPOnline())
 			{
-				castSkillClientCmd.caster.type = ProtoCmd.SceneEntryType.SCENE_ENTRY_PLAYER;
+				castSkillClientCmd.caster.type = ProtoCmd.SceneEntryType.SceneEntry_Player;
 			}
 			else
 			{
-				castSkillClientCmd.caster.type = ProtoCmd.SceneEntryType.SCENE_ENTRY_ROBOT;
+				castSkillClientCmd.caster.type = ProtoCmd.SceneEntryType.SceneEntry_VirtualPlayer;
 			}
 		}
 		else if (attackerEntityView.livingType == LivingType.Mercenary)
 		{
-			castSkillClientCmd.caster.type = ProtoCmd.SceneEntryType.SCENE_ENTRY_MERCENARY;
+			castSkillClientCmd.caster.type = ProtoCmd.SceneEntryType.SceneEntry_Mercenary;
 		}
 		else
 		{
-			castSkillClientCmd.caster.type = ProtoCmd.SceneEntryType.SCENE_ENTRY_NPC;
+			castSkillClientCmd.caster.type = ProtoCmd.SceneEntryType.SceneEntry_Monster;
 		}
 		castSkillClientCmd.id = (uint)skillId;
 		castSkillClientCmd.target = new ProtoCmd.SkillTarget();
@@ -532,20 +532,20 @@ public class DamageCalculator
 		{
 			if (targetId == PlayerManager.Instance.m_uintMainActorId || GlobalRuntimeDataMgr.GetInstance().IsInPVPOnline())
 			{
-				castSkillClientCmd.target.target.type = ProtoCmd.SceneEntryType.SCENE_ENTRY_PLAYER;
+				castSkillClientCmd.target.target.type = ProtoCmd.SceneEntryType.SceneEntry_Player;
 			}
 			else
 			{
-				castSkillClientCmd.target.target.type = ProtoCmd.SceneEntryType.SCENE_ENTRY_ROBOT;
+				castSkillClientCmd.target.target.type = ProtoCmd.SceneEntryType.SceneEntry_VirtualPlayer;
 			}
 		}
 		else if (targetEntityView.livingType == LivingType.Mercenary)
 		{
-			castSkillClientCmd.target.target.type = ProtoCmd.SceneEntryType.SCENE_ENTRY_MERCENARY;
+			castSkillClientCmd.target.target.type = ProtoCmd.SceneEntryType.SceneEntry_Mercenary;
 		}
 		else
 		{
-			castSkillClientCmd.target.target.type = ProtoCmd.SceneEntryType.SCENE_ENTRY_NPC;
+			castSkillClientCmd.target.target.type = ProtoCmd.SceneEntryType.SceneEntry_Monster;
 		}
 		castSkillClientCmd.target.first_hurt = firstHurt;
 		castSkillClientCmd.index = (uint)attackIndex;

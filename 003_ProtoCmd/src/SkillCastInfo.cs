@@ -154,7 +154,7 @@ public class SkillCastInfo
             // reviseType is stored as an int and compared against the ReviseType members.
             switch (skillReviseInfo.reviseType)
             {
-                case (int)ReviseInfo.ReviseType.Damage:
+                case (int)ReviseType.RT_HITHP:
                     // Each hit segment gets its own per-level increment, and segments past the end
                     // of reviseValues reuse its last entry. For example, values {0.1, 0.2} at
                     // level 3 with three segments add 0.3, 0.6 and 0.6. reviseValues must not be
@@ -171,16 +171,16 @@ public class SkillCastInfo
                         }
                     }
                     break;
-                case (int)ReviseInfo.ReviseType.CD:
+                case (int)ReviseType.RT_SKILLCD:
                     // The revise value is in thousandths of a second per level. For example, 500
                     // at level 4 adds 500*4/1000 = 2 seconds, and a negative value shortens the
                     // CD.
                     m_fSkillCD += skillReviseInfo.reviseValues[0] * skillLevel/1000f;
                     break;
-                // HitRate and SpeedUp revisions change nothing in this class.
-                case (int)ReviseInfo.ReviseType.HitRate:
+                // Buff value revisions change nothing in this class.
+                case (int)ReviseType.RT_BUFFVALUE:
                     break;
-                case (int)ReviseInfo.ReviseType.SpeedUp:
+                case (int)ReviseType.RT_BUFFVALUE2:
                     break;
                 default:
                     break;
