@@ -1,20 +1,14 @@
 using UnityEngine;
 
 /// <summary>
-/// Parsing helpers for the values the story and animation scripts keep as text.
+/// Small conversions of table text.
 /// </summary>
-public static class ECommonFunc
+public class ECommonFunc
 {
-    /// <summary>
-    /// "x y z" split by separator gives (x, y, z); missing parts are 0.
-    /// </summary>
+    /// <summary>"x y z" (parts split by separator) to a Vector3; a part that is not a number throws.</summary>
     public static Vector3 StringToVector3(string text, char separator)
     {
-        string[] parts = text.Trim().Split(separator);
-        Vector3 v = Vector3.zero;
-        if (parts.Length > 0) v.x = float.Parse(parts[0]);
-        if (parts.Length > 1) v.y = float.Parse(parts[1]);
-        if (parts.Length > 2) v.z = float.Parse(parts[2]);
-        return v;
+        string[] parts = text.Split(separator);
+        return new Vector3(float.Parse(parts[0]), float.Parse(parts[1]), float.Parse(parts[2]));
     }
 }

@@ -244,6 +244,7 @@ public class DictMgr
     public Dictionary<int, LegionLogDataFormat> m_dicLegionDataFormat = new Dictionary<int, LegionLogDataFormat>();
 
     public Dictionary<uint, TimeLimitedGift> m_dicTimeLimitedGift = new Dictionary<uint, TimeLimitedGift>();
+    public Dictionary<int, TimeLimitedTaskCSV> m_dicLimiteTimeTask = new Dictionary<int, TimeLimitedTaskCSV>();
 
     public Dictionary<uint, HonourNameChart> m_dicHonourNameChart = new Dictionary<uint, HonourNameChart>();
 
@@ -301,7 +302,7 @@ public class DictMgr
     public Dictionary<int, Order> m_dicOrder = new Dictionary<int, Order>();
 
     // The buff component BuffManager adds for a Buff table type; only type 302 (the counterattack of BuffManager.BeAttacked) is named by the code.
-    public Dictionary<int, System.Type> buffScriptDic = new Dictionary<int, System.Type>() { { 302, typeof(FightBackBuff) } };
+    public Dictionary<int, System.Type> buffScriptDic = new Dictionary<int, System.Type>() { { 302, System.Type.GetType("FightBackBuff") } };
 
     #region FB事件表
     /// <summary>
@@ -1858,6 +1859,19 @@ public class DictMgr
         {
             TimeLimitedGift _data = new TimeLimitedGift(Reader, i);
             m_dicTimeLimitedGift.Add(_data.m_iId, _data);
+        }
+    }
+
+    public void LoadTimeLimitedTask()
+    {
+        string strBuf = AssetMgr.Instance.GetCsvData("TimeLimitedTask");
+        ReadCsvTools Reader = new ReadCsvTools(strBuf, 2, 4, 1);
+
+        int row = Reader.GetRowsCount();
+        for (int i = 0; i < row; i++)
+        {
+            TimeLimitedTaskCSV _data = new TimeLimitedTaskCSV(Reader, i);
+            m_dicLimiteTimeTask.Add(_data.iID, _data);
         }
     }
     #endregion
