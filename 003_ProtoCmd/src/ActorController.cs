@@ -774,19 +774,19 @@ public class ActorController : BaseCharacterController
         currSkillId = index;
         switch (viewProp.attProp.GetCarrer())
         {
-            case (int)RoleClass.PlayerOccupationType.ZHANSHI:
+            case (int)RoleClass.ROLE_FIGHTER:
                 // Wolf normal attacks are a fixed per-career offset added to the index. Example:
                 // CIKE with index 2 gives 1248. MIJI uses the same offset as ZHANSHI; other
                 // careers keep the bare index.
                 currSkillId += 1062;
                 break;
-            case (int)RoleClass.PlayerOccupationType.CIKE:
+            case (int)RoleClass.ROLE_ASSASSIN:
                 currSkillId += 1246;
                 break;
-            case (int)RoleClass.PlayerOccupationType.MIJI:
+            case (int)RoleClass.ROLE_ARCHER:
                 currSkillId += 1062; 
                 break;
-            case (int)RoleClass.PlayerOccupationType.FASHI:
+            case (int)RoleClass.ROLE_MASTER:
                 currSkillId += 1158; 
                 break;
             default:
@@ -1260,13 +1260,13 @@ public class ActorController : BaseCharacterController
         //角色死亡语音
         switch (viewProp.attProp.GetCarrer())
         {
-            case (int)RoleClass.PlayerOccupationType.ZHANSHI:
+            case (int)RoleClass.ROLE_FIGHTER:
                 PlaySound("CLIP_DEATH_ZHANSHI");
                 break;
-            case (int)RoleClass.PlayerOccupationType.CIKE:
+            case (int)RoleClass.ROLE_ASSASSIN:
                 PlaySound("CLIP_DEATH_CIKE");
                 break;
-            case (int)RoleClass.PlayerOccupationType.FASHI:
+            case (int)RoleClass.ROLE_MASTER:
                 PlaySound("CLIP_DEATH_FASHI");
                 break;
             default:
@@ -1629,7 +1629,7 @@ public class ActorController : BaseCharacterController
         int viewPropCareer = viewProp.attProp.GetCarrer();
         // Only ZHANSHI and CIKE can follow up with the flash attack, and two short-range skill ids
         // are excluded.
-        if (viewPropCareer != (int)RoleClass.PlayerOccupationType.ZHANSHI && viewPropCareer != (int)RoleClass.PlayerOccupationType.CIKE)
+        if (viewPropCareer != (int)RoleClass.ROLE_FIGHTER && viewPropCareer != (int)RoleClass.ROLE_ASSASSIN)
         {
             return;
         }        
@@ -1845,13 +1845,13 @@ public class ActorController : BaseCharacterController
     {
         switch (viewProp.attProp.GetCarrer())
         {
-            case (int)RoleClass.PlayerOccupationType.ZHANSHI:
+            case (int)RoleClass.ROLE_FIGHTER:
                 PlaySound("ZHANSHI03");
                 break;
-            case (int)RoleClass.PlayerOccupationType.CIKE:
+            case (int)RoleClass.ROLE_ASSASSIN:
                 PlaySound("CIKE03");
                 break;
-            case (int)RoleClass.PlayerOccupationType.FASHI:
+            case (int)RoleClass.ROLE_MASTER:
                 PlaySound("FASHI03");
                 break;
             default:

@@ -47,28 +47,28 @@ public class BaseEntityProp
 
     protected float[] m_arrFightAttr = new float[System.Enum.GetValues(typeof(eFightAttr)).Length];
 
-    private long m_lHp;
-    private long m_lMaxHp;
+    private int m_iHp;
+    private int m_iMaxHp;
     private int m_iAngry;
     private int m_iAngryMax;
     private int m_iMoonlight;
     private int m_iMoonlightInit;
     private int m_iMoonlightMax;
 
-    public long HP
+    public int HP
     {
-        get { return m_lHp; }
+        get { return m_iHp; }
         set
         {
-            m_lHp = value;
+            m_iHp = value;
             ShowHp();
         }
     }
 
-    public long MaxHp
+    public int MaxHp
     {
-        get { return m_lMaxHp; }
-        set { m_lMaxHp = value; }
+        get { return m_iMaxHp; }
+        set { m_iMaxHp = value; }
     }
 
     public int Angry
@@ -124,12 +124,12 @@ public class BaseEntityProp
 
     public bool IsDead()
     {
-        return m_lHp <= 0;
+        return m_iHp <= 0;
     }
 
     public float GetHpRate()
     {
-        return (float)m_lHp / (float)m_lMaxHp;
+        return (float)m_iHp / (float)m_iMaxHp;
     }
 
     /// <summary>
@@ -149,7 +149,7 @@ public class BaseEntityProp
     /// </summary>
     public void ForceApplyDamage(long damage)
     {
-        HP = System.Math.Max(0L, m_lHp - damage);
+        HP = (int)System.Math.Max(0L, m_iHp - damage);
     }
 
     /// <summary>
@@ -161,12 +161,12 @@ public class BaseEntityProp
         {
             return;
         }
-        HP = System.Math.Min(m_lMaxHp, m_lHp + value);
+        HP = (int)System.Math.Min(m_iMaxHp, m_iHp + value);
     }
 
     public void Respawn()
     {
-        HP = m_lMaxHp;
+        HP = m_iMaxHp;
     }
 
     /// <summary>
@@ -174,7 +174,7 @@ public class BaseEntityProp
     /// </summary>
     public void SetDisappear()
     {
-        m_lHp = 0;
+        m_iHp = 0;
     }
 
     public void RecoverAngry(int value)
@@ -230,9 +230,9 @@ public class BaseEntityProp
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.WM_SETOTHERHP, ViewProp);
         }
-        else if (null != ViewProp.BloodText && m_lMaxHp > 0)
+        else if (null != ViewProp.BloodText && m_iMaxHp > 0)
         {
-            ViewProp.BloodText.UpdateBloodProgress((float)m_lHp / (float)m_lMaxHp, 0);
+            ViewProp.BloodText.UpdateBloodProgress((float)m_iHp / (float)m_iMaxHp, 0);
         }
     }
 

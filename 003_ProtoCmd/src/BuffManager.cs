@@ -122,7 +122,7 @@ public class BuffManager : MonoBehaviour//贴在一切可能被添加状态buff�
     /// Ignored if the owner is missing or dead. An id missing from BuffInfoDic is logged and
     /// skipped.
     /// </summary>
-    public void AddBuff(int buffId, EntityViewProp creater, int skillId)
+    public void AddBuff(int buffId, EntityViewProp creater = null, int skillId = 0)
     {
         if(null == OwnerView||OwnerView.attProp.IsDead())
         {

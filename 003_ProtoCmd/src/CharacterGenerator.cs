@@ -73,13 +73,13 @@ public class CharacterGenerator
         // raw career, so no default parts are added for it.
         switch ((RoleClass)heiye_prop.career)
         {
-            case RoleClass.Fighter:
+            case RoleClass.ROLE_FIGHTER:
                 prefix += "fighter";
                 break;
-            case RoleClass.Assassin:
+            case RoleClass.ROLE_ASSASSIN:
                 prefix += "assassin";
                 break;
-            case RoleClass.Magic:
+            case RoleClass.ROLE_MASTER:
                 prefix += "master";
                 break;
            //default set fighter
@@ -138,7 +138,7 @@ public class CharacterGenerator
 				}else if( resource.Contains("weapon1") && !prefix.Contains("weapon1")){
 									  weapon1 = "|weapon1|" + resource;
 
-					if (heiye_prop.career == (int)RoleClass.Assassin)
+					if (heiye_prop.career == (int)RoleClass.ROLE_ASSASSIN)
 					{
 						// An assassin's weapon1 also brings the matching weapon2 by renaming, e.g.
 						// assassin_weapon1-03 adds |weapon2|assassin_weapon2-03.
@@ -146,7 +146,7 @@ public class CharacterGenerator
 					}
 				}else if( resource.Contains("weapon3") && !prefix.Contains("weapon3")){
 									  weapon3 = "|weapon3|" +  resource;
-					 if(heiye_prop.career == (int)RoleClass.Assassin){
+					 if(heiye_prop.career == (int)RoleClass.ROLE_ASSASSIN){
 					 	weapon3 += "|weapon4|" + resource.Replace("weapon3", "weapon4");
 					 }
 
@@ -225,7 +225,7 @@ public class CharacterGenerator
     // if no use fashion , check if has weapon and body
     public static string CheckPlayerModelConfigData(string final_config, RoleClass role , bool bUseFashion , bool addFightScene = false )
     {
-        if (role == RoleClass.Fighter)
+        if (role == RoleClass.ROLE_FIGHTER)
         {
             if(!final_config.Contains ("weapon")){
 
@@ -242,7 +242,7 @@ public class CharacterGenerator
            
 
         }
-        else if (role == RoleClass.Assassin )
+        else if (role == RoleClass.ROLE_ASSASSIN )
         {
 			
 			if(GlobalRuntimeDataMgr.GetInstance().IsInFightScene() || addFightScene){
@@ -272,7 +272,7 @@ public class CharacterGenerator
            
 
         }
-        else if (role == RoleClass.Magic)
+        else if (role == RoleClass.ROLE_MASTER)
         {
             if (!final_config.Contains("weapon"))
             {

@@ -86,13 +86,13 @@ public class EntityViewProp : MonoBehaviour
                     {
                         switch (attProp.GetCarrer())
                         {
-                            case (int)ProtoCmd.RoleDefine.Role_Fighter:
+                            case (int)RoleClass.ROLE_FIGHTER:
                                 autoAi = this.selfGameObject.AddComponent<FighterAI>();
                                 break;
-                            case (int)ProtoCmd.RoleDefine.Role_Assassin:
+                            case (int)RoleClass.ROLE_ASSASSIN:
                                 autoAi = this.selfGameObject.AddComponent<AssassinAI>();
                                 break;
-                            case (int)ProtoCmd.RoleDefine.Role_Mage:
+                            case (int)RoleClass.ROLE_MASTER:
                                 autoAi = this.selfGameObject.AddComponent<MasterAI>();
                                 break;
                             default:
@@ -1316,19 +1316,19 @@ public class EntityViewProp : MonoBehaviour
             int skillId = skillPart.GetSkillIDFromGestureType((int)EnumGestureType.SCharge, false);
             switch (attProp.GetCarrer())
             {
-                case (int)ProtoCmd.RoleDefine.Role_Fighter:
+                case (int)RoleClass.ROLE_FIGHTER:
                     // Turns the charge skill id into a QTE level by subtracting a per-career base.
                     // Example: a BigSword id of 1053 gives level 2. Careers outside these cases
                     // return the raw id.
                     skillId -= 1051;
                     break;
-                case (int)ProtoCmd.RoleDefine.Role_Assassin:
+                case (int)RoleClass.ROLE_ASSASSIN:
                     skillId -= 1235;
                     break;
-                case (int)ProtoCmd.RoleDefine.Role_Hunter:
+                case (int)RoleClass.ROLE_ARCHER:
                     skillId -= 1051;
                     break;
-                case (int)ProtoCmd.RoleDefine.Role_Mage:
+                case (int)RoleClass.ROLE_MASTER:
                     skillId -= 1147;
                     break;
             }

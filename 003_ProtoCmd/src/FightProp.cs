@@ -184,7 +184,7 @@ public class FightProp : BaseEntityProp
         iTeamId = (uint)prop.camp;
         AngryMax = (int)prop.angry_max;
         SetAngry((int)prop.angry);
-        HP = prop.hp;
+        HP = (int)prop.hp;
     }
 
     /// <summary>
@@ -192,7 +192,7 @@ public class FightProp : BaseEntityProp
     /// </summary>
     public int Hp_max_absolute_value
     {
-        get { return (int)MaxHp; }
+        get { return MaxHp; }
         set
         {
             MaxHp = value;
@@ -245,7 +245,7 @@ public class FightProp : BaseEntityProp
         return Def_absolute_value;
     }
 
-    public long GetMaxHP()
+    public int GetMaxHP()
     {
         return MaxHp;
     }

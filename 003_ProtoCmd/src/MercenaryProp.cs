@@ -22,8 +22,8 @@ public class MercenaryProp : BaseEntityProp
         modelID = (int)mercenary.id;
         level = (int)mercenary.level;
         IFight = (int)mercenary.fight;
-        MaxHp = mercenary.max_hp;
-        HP = mercenary.max_hp;
+        MaxHp = (int)mercenary.max_hp;
+        HP = (int)mercenary.max_hp;
         InitNodeX = mercenary.Base.pos_x;
         InitNodeY = mercenary.Base.pos_y;
         m_arrFightAttr[(int)eFightAttr.攻击基础] = mercenary.att;

@@ -22,7 +22,7 @@ public class MonsterProp : BaseEntityProp
     /// <summary>
     /// HP held by one bar of the boss HP display.
     /// </summary>
-    public long m_iSingleSlideCount;
+    public int m_iSingleSlideCount;
 
     public bool m_blHasGhost;
     public int m_nGhostLevel;
@@ -37,8 +37,8 @@ public class MonsterProp : BaseEntityProp
         modelID = (int)npc.npc_id;
         level = (int)npc.level;
         IFight = (int)npc.fight;
-        MaxHp = npc.max_hp;
-        HP = npc.max_hp;
+        MaxHp = (int)npc.max_hp;
+        HP = (int)npc.max_hp;
         InitNodeX = npc.Base.pos_x;
         InitNodeY = npc.Base.pos_y;
         InitRotY = npc.rot_y;

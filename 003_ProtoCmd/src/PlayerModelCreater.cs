@@ -172,7 +172,7 @@ public class PlayerModelCreater
                 moveAI.InitData();
                 if (prop.m_SpriteData!=null)
                 {
-                    entityViewProp.selfSprite = SpriteDataMgr.GetInstance().CreateSpriteForOtherPlayer(entityViewProp.selfTransform, prop.m_SpriteData.baseid, prop.m_SpriteData.quality);
+                    entityViewProp.selfSprite = SpriteDataMgr.GetInstance().CreateSpriteForOtherPlayer(entityViewProp.selfTransform, (int)prop.m_SpriteData.baseid, (int)prop.m_SpriteData.quality);
                 }
             }
         }
@@ -258,13 +258,13 @@ public class PlayerModelCreater
 		// Each class has its own prefab; any other role logs an error.
 		switch(role)
 		{
-		case RoleClass.Fight:
+		case RoleClass.ROLE_FIGHTER:
 			path="Prefabs/CharacterPrefab/Fighter";
 			break;
-		case RoleClass.Machino:
+		case RoleClass.ROLE_MASTER:
 			path="Prefabs/CharacterPrefab/Master";
 			break;
-		case RoleClass.Assassin:
+		case RoleClass.ROLE_ASSASSIN:
             path = "Prefabs/CharacterPrefab/Assassin";
 			break;
 		default:
@@ -331,7 +331,7 @@ public class PlayerModelCreater
         if (DictMgr.GetInstance().mSceneMapData[GameApp.GetInstance().LastMapID].m_bOpenVirtualLight)
         {
             // Machino uses a different light prefab. Both lights sit 0.05 above the actor root.
-            if (prop.career == (int)RoleClass.Machino)
+            if (prop.career == (int)RoleClass.ROLE_MASTER)
             {
                 //虚拟点光源
                 GameObject virtualLight = Object.Instantiate(Resources.Load("Prefabs/Base/FakePointLight2")) as GameObject;

@@ -1,10 +1,10 @@
 /// <summary>
-/// A player's class, by its career number (1 fighter, 2 assassin, 4 mage; 3 is the archer the
-/// gift table's comment names, which the files never use).
+/// A player's class, by its career number (1 fighter, 2 assassin, 3 archer, 4 mage).
 /// </summary>
 public enum RoleClass
 {
     ROLE_FIGHTER = 1,
     ROLE_ASSASSIN = 2,
+    ROLE_ARCHER = 3,
     ROLE_MASTER = 4,
 }

@@ -311,7 +311,7 @@ public class SkillPart : MonoBehaviour
     /// </summary>
     /// <param name="nGestureType"></param>
     /// <returns></returns>
-    public int GetSkillIDFromGestureType(int nGestureType, bool isInFight)
+    public int GetSkillIDFromGestureType(int nGestureType, bool isInFight = false)
     {
         // When several skills share a gesture, the first in dictionary enumeration wins. isInFight
         // 0 matches in either state, 1 only outside a fight, 2 only inside one.

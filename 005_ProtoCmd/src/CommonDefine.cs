@@ -707,7 +707,7 @@ public struct HurtInfo
 	public int m_iHurtSoundProbability;
     public byte m_bAttackAreaType;
 	
-	public HurtInfo(int id, int type, Vector3 speed, string effect, float dis, float angle, string clip, float freezeTime, int pro, byte attackAreaType)
+	public HurtInfo(int id, int type, Vector3 speed, string effect = "", float dis = 0f, float angle = 0f, string clip = "", float freezeTime = 0f, int pro = 0, byte attackAreaType = 0)
 	{
 		hurtId = id;
 		crickSpeed = speed;
@@ -835,7 +835,7 @@ public struct HurtPerformanceInfo
 	
     // index：技能action文件 id
     // target: 被击者对象
-	public HurtInfo GetHurtInfo(int index, LivingType target, bool crick)
+	public HurtInfo GetHurtInfo(int index, LivingType target, bool crick = false)
 	{
 		int iTarget = 0;
 		if (target == LivingType.Monster)
