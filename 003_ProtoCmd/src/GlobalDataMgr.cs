@@ -219,4 +219,32 @@ public class GlobalDataMgr
         }
         return delta;
     }
+
+    /// <summary>
+    /// Kinds of the interactive objects of a level the auto-fight can go for.
+    /// </summary>
+    public enum INTERACTOBJ_KIND
+    {
+        Treasure,
+    }
+
+    private Dictionary<string, UniFightEffectSet> m_dicEffectSet = new Dictionary<string, UniFightEffectSet>();
+
+    /// <summary>
+    /// The fight effect set of this name (an effect asset under Resources/EffectSet), loaded once; null
+    /// when there is none.
+    /// </summary>
+    public UniFightEffectSet GetEffectScriptObject(string setName)
+    {
+        UniFightEffectSet effectSet;
+        if (!m_dicEffectSet.TryGetValue(setName, out effectSet))
+        {
+            effectSet = Resources.Load<UniFightEffectSet>("EffectSet/" + setName);
+            if (null != effectSet)
+            {
+                m_dicEffectSet[setName] = effectSet;
+            }
+        }
+        return effectSet;
+    }
 }

@@ -4,6 +4,7 @@ namespace UnityEngine
 	public sealed class NavMeshAgent : Behaviour
 	{
 		public bool updatePosition { get; set; } = true;
+		public bool updateRotation { get; set; } = true;
 		public float height { get; set; } = 2f;
 	}
 }
