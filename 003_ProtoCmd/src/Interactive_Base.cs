@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// A placed interactive object of a level: a trap, a chest or a destructible. Its id (i_ID) is the
-/// server's; touching or breaking it is its Action, which reports the object and the entity that set
+/// server's, and it registers under it with InteractiveObjectManager when it wakes; touching or breaking it is its Action, which reports the object and the entity that set
 /// it off to the server (FieldSceneNetwork.SendGetShengfu); the server's answer removes the object.
 /// </summary>
 public class Interactive_Base : MonoBehaviour
@@ -16,6 +16,11 @@ public class Interactive_Base : MonoBehaviour
     protected bool is_inTrigger = false;
 
     private GameObject m_goTrigger;
+
+    void Awake()
+    {
+        InteractiveObjectManager.Instance.map_InteractiveObject[i_ID] = this;
+    }
 
     /// <summary>
     /// The object is set off by target: it acts.
