@@ -86,13 +86,13 @@ public class EntityViewProp : MonoBehaviour
                     {
                         switch (attProp.GetCarrer())
                         {
-                            case (int)enum_character_line.BigSword:
+                            case (int)RoleClass.ROLE_FIGHTER:
                                 autoAi = this.selfGameObject.AddComponent<FighterAI>();
                                 break;
-                            case (int)enum_character_line.Assassin:
+                            case (int)RoleClass.ROLE_ASSASSIN:
                                 autoAi = this.selfGameObject.AddComponent<AssassinAI>();
                                 break;
-                            case (int)enum_character_line.Witchcraft:
+                            case (int)RoleClass.ROLE_MASTER:
                                 autoAi = this.selfGameObject.AddComponent<MasterAI>();
                                 break;
                             default:
@@ -658,6 +658,7 @@ public class EntityViewProp : MonoBehaviour
         ThisUID = id;        
         livingType = type;
         attProp = prop;
+        attProp.ViewProp = this;
         Controller.Init(this);
 
         skillPart = GetComponent<SkillPart>();
@@ -754,10 +755,10 @@ public class EntityViewProp : MonoBehaviour
                 // next line.
                 MercenaryProp monProp = attProp as MercenaryProp;
 
-                // Only m_nType equal to enum_monstertype.boss picks the AI by m_nAiType. Otherwise
+                // Only m_nType equal to enum_monstertype.normal picks the AI by m_nAiType. Otherwise
                 // IsBoss or IsElite gets BossAI, and any other prop ends with no aiPart, so the
                 // Init call below is skipped.
-                if (monProp.m_nType == (int)enum_monstertype.boss)
+                if (monProp.m_nType == (int)enum_monstertype.normal)
                 {
                     switch (monProp.m_nAiType)
                     {
@@ -815,7 +816,7 @@ public class EntityViewProp : MonoBehaviour
             {
                 MonsterProp monProp = attProp as MonsterProp;
 
-                if (monProp.m_nType == (int)enum_monstertype.boss)
+                if (monProp.m_nType == (int)enum_monstertype.normal)
                 {
                     switch (monProp.m_nAiType)
                     {
@@ -861,7 +862,7 @@ public class EntityViewProp : MonoBehaviour
             switch (ia.type)
             {
                 case enum_InteractiveObject.怪物触发机关_秘藏:
-                    aiPart = this.selfGameObject.AddComponent<Interactive_MineAI>();
+                    aiPart = this.selfGameObject.AddComponent<Interactive_BaoxianAI>();
                     break;
 
                 case enum_InteractiveObject.元素洞穴_宝箱:
@@ -1315,19 +1316,19 @@ public class EntityViewProp : MonoBehaviour
             int skillId = skillPart.GetSkillIDFromGestureType((int)EnumGestureType.SCharge, false);
             switch (attProp.GetCarrer())
             {
-                case (int)enum_character_line.BigSword:
+                case (int)RoleClass.ROLE_FIGHTER:
                     // Turns the charge skill id into a QTE level by subtracting a per-career base.
                     // Example: a BigSword id of 1053 gives level 2. Careers outside these cases
                     // return the raw id.
                     skillId -= 1051;
                     break;
-                case (int)enum_character_line.Assassin:
+                case (int)RoleClass.ROLE_ASSASSIN:
                     skillId -= 1235;
                     break;
-                case (int)enum_character_line.Cavalry:
+                case (int)RoleClass.ROLE_ARCHER:
                     skillId -= 1051;
                     break;
-                case (int)enum_character_line.Witchcraft:
+                case (int)RoleClass.ROLE_MASTER:
                     skillId -= 1147;
                     break;
             }
