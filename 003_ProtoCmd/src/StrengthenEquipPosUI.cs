@@ -477,42 +477,42 @@ public class StrengthenEquipPosUI : MonoBehaviour
         // limit text. The weapon has no case and always shows the limit.
         switch (m_equipPos)
         {
-            case EquipPostion.EP_HEAD:
+            case EquipPostion.EquipPosition_Helmet:
                 if (lv < GlobalValueMgr.GetInt("HEAD_OPEN_LEVEL"))
                 {
                     m_labelCanStrenth.text = string.Format(str, GlobalValueMgr.GetInt("HEAD_OPEN_LEVEL"));
                     return;
                 }
                 break;
-            case EquipPostion.EP_CHEST:
+            case EquipPostion.EquipPosition_ChestArmor:
                 if (lv < GlobalValueMgr.GetInt("CHEST_OPEN_LEVEL"))
                 {
                     m_labelCanStrenth.text = string.Format(str, GlobalValueMgr.GetInt("CHEST_OPEN_LEVEL"));
                     return;
                 }
                 break;
-            case EquipPostion.EP_SHOULDER:
+            case EquipPostion.EquipPosition_ShoulderArmor:
                 if (lv < GlobalValueMgr.GetInt("SHOULDER_OPEN_LEVEL"))
                 {
                     m_labelCanStrenth.text = string.Format(str, GlobalValueMgr.GetInt("SHOULDER_OPEN_LEVEL"));
                     return;
                 }
                 break;
-            case EquipPostion.EP_ARM:
+            case EquipPostion.EquipPosition_ArmArmor:
                 if (lv < GlobalValueMgr.GetInt("ARM_OPEN_LEVEL"))
                 {
                     m_labelCanStrenth.text = string.Format(str, GlobalValueMgr.GetInt("ARM_OPEN_LEVEL"));
                     return;
                 }
                 break;
-            case EquipPostion.EP_SKIRT:
+            case EquipPostion.EquipPosition_Belt:
                 if (lv < GlobalValueMgr.GetInt("SKIRT_OPEN_LEVEL"))
                 {
                     m_labelCanStrenth.text = string.Format(str, GlobalValueMgr.GetInt("SKIRT_OPEN_LEVEL"));
                     return;
                 }
                 break;
-            case EquipPostion.EP_SHOES:
+            case EquipPostion.EquipPosition_Boots:
                 if (lv < GlobalValueMgr.GetInt("SHOES_OPEN_LEVEL"))
                 {
                     m_labelCanStrenth.text = string.Format(str, GlobalValueMgr.GetInt("SHOES_OPEN_LEVEL"));
@@ -625,25 +625,25 @@ public class StrengthenEquipPosUI : MonoBehaviour
     {
         switch (pos)
         {
-            case EquipPostion.EP_HEAD:
+            case EquipPostion.EquipPosition_Helmet:
                 m_Helmet.SetPromptVisiable(bVisiable);
                 break;
-            case EquipPostion.EP_CHEST:
+            case EquipPostion.EquipPosition_ChestArmor:
                 m_ChestArmor.SetPromptVisiable(bVisiable);
                 break;
-            case EquipPostion.EP_WEAPON:
+            case EquipPostion.EquipPosition_Weapon:
                 m_Weapon.SetPromptVisiable(bVisiable);
                 break;
-            case EquipPostion.EP_SHOULDER:
+            case EquipPostion.EquipPosition_ShoulderArmor:
                 m_ShoulderArmor.SetPromptVisiable(bVisiable);
                 break;
-            case EquipPostion.EP_ARM:
+            case EquipPostion.EquipPosition_ArmArmor:
                 m_ArmArmor.SetPromptVisiable(bVisiable);
                 break;
-            case EquipPostion.EP_SKIRT:
+            case EquipPostion.EquipPosition_Belt:
                 m_Belt.SetPromptVisiable(bVisiable);
                 break;
-            case EquipPostion.EP_SHOES:
+            case EquipPostion.EquipPosition_Boots:
                 m_Boots.SetPromptVisiable(bVisiable);
                 break;
         }
@@ -831,22 +831,22 @@ public class StrengthenEquipPosUI : MonoBehaviour
         // Other positions keep lvNeed at 0 and always pass.
         switch (m_equipPos)
         {
-            case EquipPostion.EP_SKIRT:
+            case EquipPostion.EquipPosition_Belt:
                 lvNeed = order.m_GradeList[4];
                 break;
-            case EquipPostion.EP_ARM:
+            case EquipPostion.EquipPosition_ArmArmor:
                 lvNeed = order.m_GradeList[3];
                 break;
-            case EquipPostion.EP_SHOES:
+            case EquipPostion.EquipPosition_Boots:
                 lvNeed = order.m_GradeList[5];
                 break;
-            case EquipPostion.EP_CHEST:
+            case EquipPostion.EquipPosition_ChestArmor:
                 lvNeed = order.m_GradeList[2];
                 break;
-            case EquipPostion.EP_HEAD:
+            case EquipPostion.EquipPosition_Helmet:
                 lvNeed = order.m_GradeList[1];
                 break;
-            case EquipPostion.EP_SHOULDER:
+            case EquipPostion.EquipPosition_ShoulderArmor:
                 lvNeed = order.m_GradeList[0];
                 break;
         }
@@ -1011,25 +1011,25 @@ public class StrengthenEquipPosUI : MonoBehaviour
 
         switch (m_equipPos)
         {
-            case ProtoCmd.EquipPostion.EP_HEAD:
+            case ProtoCmd.EquipPostion.EquipPosition_Helmet:
                 m_curSelItem = m_Helmet;
                 break;
-            case ProtoCmd.EquipPostion.EP_CHEST:
+            case ProtoCmd.EquipPostion.EquipPosition_ChestArmor:
                 m_curSelItem = m_ChestArmor;
                 break;
-            case ProtoCmd.EquipPostion.EP_WEAPON:
+            case ProtoCmd.EquipPostion.EquipPosition_Weapon:
                 m_curSelItem = m_Weapon;
                 break;
-            case ProtoCmd.EquipPostion.EP_SHOULDER:
+            case ProtoCmd.EquipPostion.EquipPosition_ShoulderArmor:
                 m_curSelItem = m_ShoulderArmor;
                 break;
-            case ProtoCmd.EquipPostion.EP_ARM:
+            case ProtoCmd.EquipPostion.EquipPosition_ArmArmor:
                 m_curSelItem = m_ArmArmor;
                 break;
-            case ProtoCmd.EquipPostion.EP_SKIRT:
+            case ProtoCmd.EquipPostion.EquipPosition_Belt:
                 m_curSelItem = m_Belt;
                 break;
-            case ProtoCmd.EquipPostion.EP_SHOES:
+            case ProtoCmd.EquipPostion.EquipPosition_Boots:
                 m_curSelItem = m_Boots;
                 break;
         }

@@ -15,7 +15,7 @@ public class UIGemIncision : WndBase
 
     public StrengthenPartItem curPartSelect;
 
-    public EquipPostion m_equipPos = EquipPostion.Equip_Pos_Head;
+    public EquipPostion m_equipPos = EquipPostion.EquipPosition_Helmet;
 
     public GemIncisionItem[] m_gemIncision;  //宝石位置 
 

@@ -299,11 +299,11 @@ public class WerewolfEquipBase : BaseTips
 
             if (num > 0)
             {
-                state = i < num ? StarLevel.Six : StarLevel.Five;
+                state = i < num ? StarLevel.Gold : StarLevel.Silver;
             }
             else
             {
-                state = i < level ? StarLevel.Five : StarLevel.Idle;
+                state = i < level ? StarLevel.Silver : StarLevel.Idle;
             }
 
             m_phaStar.items[i].GetComponent<EquipStarItem>().SetData(state, false);

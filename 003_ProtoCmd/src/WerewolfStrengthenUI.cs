@@ -243,11 +243,11 @@ public class WerewolfStrengthenUI : MonoBehaviour
 
             if (gold > 0)
             {
-                starLevel = (i < gold) ? StarLevel.GOLD : StarLevel.LIGHT;
+                starLevel = (i < gold) ? StarLevel.Gold : StarLevel.Silver;
             }
             else
             {
-                starLevel = (i < level) ? StarLevel.LIGHT : StarLevel.Idle;
+                starLevel = (i < level) ? StarLevel.Silver : StarLevel.Idle;
             }
 
             this.m_phaStar.items[(int)i].GetComponent<EquipStarItem>().SetData(starLevel, false);
@@ -281,11 +281,11 @@ public class WerewolfStrengthenUI : MonoBehaviour
 
             if (goldStarNum > 0)
             {
-                starLevel = (i < goldStarNum) ? StarLevel.GOLD : StarLevel.LIGHT;
+                starLevel = (i < goldStarNum) ? StarLevel.Gold : StarLevel.Silver;
             }
             else
             {
-                starLevel = (i < level) ? StarLevel.LIGHT : StarLevel.Idle;
+                starLevel = (i < level) ? StarLevel.Silver : StarLevel.Idle;
             }
             starItemList[i].SetData(starLevel, true);
             yield return new WaitForSeconds(m_fShowStarTime);
