@@ -449,14 +449,14 @@ public class EquBase : BaseTips
             opParam.opType = TypeOfSuccinct.Transfer;
             opParam.ThisId = m_bagInfo.m_id;
             // Transfer and refine send the same message. Only opType tells them apart.
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, (EnWndMsgID)EnWEquipMsgID.Msg_SuccinctGearID, opParam);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_RESP_FETCH_LIST, opParam);
         }
         else if (strBtnTxt == strSuccinct)
         {
             opParam = new EquTipsOpParam();
             opParam.opType = TypeOfSuccinct.Succinct;
             opParam.ThisId = m_bagInfo.m_id;
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, (EnWndMsgID)EnWEquipMsgID.Msg_SuccinctGearID, opParam);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_RESP_FETCH_LIST, opParam);
         }
         else if (strBtnTxt == strSell)
         {
@@ -464,18 +464,18 @@ public class EquBase : BaseTips
         }
         else if (strBtnTxt == strShengjie)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, (EnWndMsgID)EnWEquipMsgID.Msg_GoldToUpgrade, m_bagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_SHOW_EQUIPMENT_UPGRADE, m_bagInfo.m_id);
         }
         else if (strBtnTxt == strHuanhua)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, (EnWndMsgID)EnWEquipMsgID.Msg_GoldExchange, m_bagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_SHOW_EQUIPMENT_CHANGE_STAR, m_bagInfo.m_id);
         }
         else if (strBtnTxt == strInherit)
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, (EnWndMsgID)EnWEquipMsgID.Msg_GoldInherit, m_bagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_SHOW_EQUIPMENT_INHERIT, m_bagInfo.m_id);
         }else if(strBtnTxt == strReformEquip){
 			Debug.LogError("123");
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, (EnWndMsgID)EnWEquipMsgID.Msg_ReformEquip, m_bagInfo.m_id);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_SHOW_EQUIPMENT_MAGIC, m_bagInfo.m_id);
 		}
 
 

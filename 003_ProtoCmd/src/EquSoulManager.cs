@@ -468,7 +468,7 @@ public class EquSoulManager : BaseLogic
         // nothing.
         if (rev.ret == 0)
         {
-            if (rev.op_type == (uint)RunOpType.RUNE_OP_MARK_RUNE)//标记完成
+            if (rev.op_type == (uint)ProtoCmd.RuneOperateType.RuneOperateType_Mark)//标记完成
             {
                 EventsMgr.GetInstance().TriigerEvent("RUNE_MARK_OVER");
                 if (ui != null)
@@ -476,11 +476,11 @@ public class EquSoulManager : BaseLogic
                     ui.ShowUpdateEffect();
                 }
             }
-            else if (rev.op_type == (uint)RunOpType.RUNE_OP_TRANSFORM_RUNE)//转成24水晶成功
+            else if (rev.op_type == (uint)ProtoCmd.RuneOperateType.RuneOperateType_Transform)//转成24水晶成功
             {
                 EventsMgr.GetInstance().TriigerEvent("RUNE_TRANSFORM_OVER");
             }
-            else if (rev.op_type == (uint)RunOpType.RUNE_OP_MARK_RUNE_ADVACNE)
+            else if (rev.op_type == (uint)ProtoCmd.RuneOperateType.RuneOperateType_Devour)
             {
                 EventsMgr.GetInstance().TriigerEvent("RUNE_UPGRADE_OVER");
             }

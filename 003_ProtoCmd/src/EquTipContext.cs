@@ -624,55 +624,55 @@ public class EquTipContext : MonoBehaviour
             param.ThisId = m_myBagInfo.m_id;
             // Opening the weapon frame first lets the weapon window receive the message that
             // follows.
-            if (!UIManager.GetInstance().IsVisable(EnWndID.eWeapon))
+            if (!UIManager.GetInstance().IsVisable(EnWndID.eGear))
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.eWeapon);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eGear);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, (EnWndMsgID)WeaponMsg.MSG_EQUTIPS_SHOW, param);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_RESP_FETCH_LIST, param);
 		}else if (buttonText == succinct) {
             param = new EquTipsOpParam();
             param.opType = TypeOfSuccinct.Succinct;
             param.ThisId = m_myBagInfo.m_id;
-            if (!UIManager.GetInstance().IsVisable(EnWndID.eWeapon))
+            if (!UIManager.GetInstance().IsVisable(EnWndID.eGear))
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.eWeapon);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eGear);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, (EnWndMsgID)WeaponMsg.MSG_EQUTIPS_SHOW, param);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_RESP_FETCH_LIST, param);
         }else if (buttonText == sell) { //出售
             onSellItem();
         } else if (buttonText == goldTransfer)//GOLDEQUIP_SHENGJIE
         {
-            if (!UIManager.GetInstance().IsVisable(EnWndID.eWeapon))
+            if (!UIManager.GetInstance().IsVisable(EnWndID.eGear))
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.eWeapon);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eGear);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, ((EnWndMsgID)WeaponMsg.MSG_LEVEL_GOLD), m_myBagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_SHOW_EQUIPMENT_UPGRADE, m_myBagInfo.m_id);
         }
         else if (buttonText == goldChange)
         {
-            if (!UIManager.GetInstance().IsVisable(EnWndID.eWeapon))
+            if (!UIManager.GetInstance().IsVisable(EnWndID.eGear))
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.eWeapon);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eGear);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, ((EnWndMsgID)WeaponMsg.MSG_CHANGE_GOLD), m_myBagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_SHOW_EQUIPMENT_CHANGE_STAR, m_myBagInfo.m_id);
         }
         else if (buttonText == goldInherit)
         {
             // 传承
-            if (!UIManager.GetInstance().IsVisable(EnWndID.eWeapon))
+            if (!UIManager.GetInstance().IsVisable(EnWndID.eGear))
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.eWeapon);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eGear);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, ((EnWndMsgID)WeaponMsg.MSG_INHERIT_GOLD), m_myBagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_SHOW_EQUIPMENT_INHERIT, m_myBagInfo.m_id);
         }
         else if (buttonText == reformEqu)
         {
             // 魔改
-            if (!UIManager.GetInstance().IsVisable(EnWndID.eWeapon))
+            if (!UIManager.GetInstance().IsVisable(EnWndID.eGear))
             {
-                UIManager.GetInstance().ShowWndUI(EnWndID.eWeapon);
+                UIManager.GetInstance().ShowWndUI(EnWndID.eGear);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, ((EnWndMsgID)WeaponMsg.MSG_REFORM_EQUIP), m_myBagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_SHOW_EQUIPMENT_MAGIC, m_myBagInfo.m_id);
         }
         else if (buttonText == getway)
         {

@@ -15,6 +15,11 @@ public class GlobalDataMgr
     /// </summary>
     public Dictionary<int, ItemData> ItemDic = new Dictionary<int, ItemData>();
 
+    /// <summary>
+    /// Equipment rows by base ID.
+    /// </summary>
+    public Dictionary<int, EquipmentData> EquipmentDic = new Dictionary<int, EquipmentData>();
+
     public static GlobalDataMgr instance
     {
         get
@@ -37,5 +42,15 @@ public class GlobalDataMgr
             return PoolManager.Pools[BATTLE_EFFECT_POOL];
         }
         return PoolManager.Pools.Create(BATTLE_EFFECT_POOL);
+    }
+
+    /// <summary>
+    /// The Equipment row of a base ID, null when there is none.
+    /// </summary>
+    public EquipmentData GetEquipmentDataByID(int baseId)
+    {
+        EquipmentData data;
+        EquipmentDic.TryGetValue(baseId, out data);
+        return data;
     }
 }

@@ -422,7 +422,7 @@ public class WeaponUI : WndBase
         m_wndCurID = wid;
 
         // One-key decompose is offered only on the weapon window.
-        if (m_wndCurID == (EnWndID)WndID.WND_ID_WEAPON)
+        if (m_wndCurID == EnWndID.eWeapon)
         {
             m_goBtnDescompose.SetActive(true);
         }
@@ -629,7 +629,7 @@ public class WeaponUI : WndBase
         List<ProtoCmd.SpiritStoneData> spiritList = null;
 
         int count = 0;
-        if (wid == (EnWndID)WndID.WND_ID_WEAPON)
+        if (wid == EnWndID.eWeapon)
         {
             weaponList = WeaponMgr.GetInstance().GetWeaponList();
 
@@ -786,7 +786,7 @@ public class WeaponUI : WndBase
         // selected and others are not cleared.
         foreach (var item in m_lstPropItems)
         {
-            if ( m_wndCurID == (EnWndID)WndID.WND_ID_WEAPON )
+            if ( m_wndCurID == EnWndID.eWeapon )
             {
                 if (item.m_iBagId == id)
                 {
@@ -808,7 +808,7 @@ public class WeaponUI : WndBase
 
     public List<uint> GetRandomSpiritStoneList(int needExp, uint beUpgradeId)
     {
-        if (m_wndCurID == (EnWndID)WndID.WND_ID_WEAPON)
+        if (m_wndCurID == EnWndID.eWeapon)
         {
             // The weapon window has no stones to offer and returns null, not an empty list.
             return null;
@@ -1039,9 +1039,9 @@ public class WeaponUI : WndBase
             // 进阶
             case EnWndMsgID.WND_MSG_SPIRITSTONE_LEVELUP_SHOW:
                 {
-                    if ( m_wndCurID != (EnWndID)WndID.WND_ID_SPIRITSTONE )
+                    if ( m_wndCurID != EnWndID.eSpiritStone )
                     {
-                        UIManager.GetInstance().ShowWndUI((EnWndID)WndID.WND_ID_SPIRITSTONE, true, false, false);
+                        UIManager.GetInstance().ShowWndUI(EnWndID.eSpiritStone, true, false, false);
                     }
                     // bagId:isLeftBag
                     string[] bg = objParam.ToString().Split(':');
@@ -1059,9 +1059,9 @@ public class WeaponUI : WndBase
             // 洗练
             case EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_SHOW:
                 {
-                    if (m_wndCurID != (EnWndID)WndID.WND_ID_SPIRITSTONE)
+                    if (m_wndCurID != EnWndID.eSpiritStone)
                     {
-                        UIManager.GetInstance().ShowWndUI((EnWndID)WndID.WND_ID_SPIRITSTONE, true, false, false);
+                        UIManager.GetInstance().ShowWndUI(EnWndID.eSpiritStone, true, false, false);
                     }
 
                     string[] bg = objParam.ToString().Split(':');
