@@ -36,7 +36,7 @@ public class WeaponUI : WndBase
     UISpiritStoneUpgrade m_uiSpiritStoneUpgrade;
     UISpiritStoneWash m_uiSpiritStoneWash;
     UIOnekeyDescompose m_uiDescompose;
-    WeaponStrength m_uiWeaponStrengthen;
+    UIWeaponWash m_uiWeaponStrengthen;
 
     UIWeaponWash m_uiWeaponReform;
     WeaponUpgradeAnimation m_uiWeaponUpgradeAni;
@@ -116,7 +116,7 @@ public class WeaponUI : WndBase
             GameObject go = CommonTool.AddGameObject("Prefabs/UI_New/WeaponUI/WeaponStrength", Vector3.zero,
                 Vector3.one, Quaternion.identity, true, m_goWeaponLayer, "UIWeaponStrenthen");
 
-            m_uiWeaponStrengthen = go.GetComponent<WeaponStrength>();
+            m_uiWeaponStrengthen = go.GetComponent<UIWeaponWash>();
             // The move-animation callback is attached only on this first creation.
             m_uiWeaponStrengthen.m_moveAniCallback = onSpitiStoneOperateShowOver;
         }
@@ -126,7 +126,7 @@ public class WeaponUI : WndBase
             GameObject go = CommonTool.AddGameObject("Prefabs/UI_New/WeaponUI/WeaponStrength", Vector3.zero,
              Vector3.one, Quaternion.identity, true, m_goWeaponLayer, "UIWeaponStrenthen");
 
-            m_uiWeaponStrengthen = go.GetComponent<WeaponStrength>();
+            m_uiWeaponStrengthen = go.GetComponent<UIWeaponWash>();
         }
 
         SetWeaponPointVisiable(false);
@@ -188,7 +188,7 @@ public class WeaponUI : WndBase
             GameObject go = CommonTool.AddGameObject("Prefabs/UI_New/WeaponUI/WeaponStrength", Vector3.zero,
                 Vector3.one, Quaternion.identity, true, m_goWeaponLayer, "UIWeaponStrenthen");
 
-            m_uiWeaponStrengthen = go.GetComponent<WeaponStrength>();
+            m_uiWeaponStrengthen = go.GetComponent<UIWeaponWash>();
         }
         else if (!WeaponStrengthMgr.Instance.StrenthenOver)
         {
@@ -196,7 +196,7 @@ public class WeaponUI : WndBase
             GameObject go = CommonTool.AddGameObject("Prefabs/UI_New/WeaponUI/WeaponStrength", Vector3.zero,
              Vector3.one, Quaternion.identity, true, m_goWeaponLayer, "UIWeaponStrenthen");
 
-            m_uiWeaponStrengthen = go.GetComponent<WeaponStrength>();
+            m_uiWeaponStrengthen = go.GetComponent<UIWeaponWash>();
         }
 
         m_uiWeaponStrengthen.InitBox();
@@ -831,7 +831,7 @@ public class WeaponUI : WndBase
                 continue;
             }
             // Every stone level must be a key in the exp table, or the lookup throws.
-            SpiritStoneExpTable stoneExpTable = DictMgr.GetInstance().m_dicSpiritStoneExp[(int) stoneData.level];
+            SpiritStoneExp stoneExpTable = DictMgr.GetInstance().m_dicSpiritStoneExp[(int) stoneData.level];
             int iStoneExp = stoneExpTable.m_iOutExp;
 
             // Greedy in list order until the need is met: needExp 100 with stones worth 40 each
