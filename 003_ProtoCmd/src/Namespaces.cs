@@ -2,7 +2,6 @@
 // one empty declaration each, so the using lines resolve.
 namespace Attr { }
 namespace CampDefine { }
-namespace CommonMethod { }
 namespace DataCenter { }
 namespace DataTable { }
 namespace DTOModule { }
@@ -13,6 +12,7 @@ namespace EngineX.Data { }
 namespace EngineX.Data.Helper { }
 namespace EngineX.SocketSystem { }
 namespace EngineX.UnityUtil { }
+namespace EngineX.General { }
 namespace GameBase.Audio { }
 namespace GameBase.Dialog { }
 namespace GameBase.FSM { }
