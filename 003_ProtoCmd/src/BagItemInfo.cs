@@ -129,13 +129,13 @@ public class BagItemInfo
         ProtoCmd.EquipAttrType mainAttr = ProtoCmd.EquipAttrType.ATTR_MIN;
         switch (role)
         {
-            case RoleClass.Mage:
+            case RoleClass.ROLE_MASTER:
                 mainAttr = ProtoCmd.EquipAttrType.ATTR_INTELLECT;
                 break;
-            case RoleClass.Warrior:
+            case RoleClass.ROLE_FIGHTER:
                 mainAttr = ProtoCmd.EquipAttrType.ATTR_POWER;
                 break;
-            case RoleClass.Rogue:
+            case RoleClass.ROLE_ASSASSIN:
                 mainAttr = ProtoCmd.EquipAttrType.ATTR_AGILITY;
                 break;
         }
@@ -146,7 +146,7 @@ public class BagItemInfo
     /// Only items with Type 4 and SubType 1 are scored. Any other item keeps its previous m_iGrade
     /// and m_iExtraGrade, which is 0 for a new object.
     /// </summary>
-    public void calculateGrade(RoleClass career = RoleClass.NULL)
+    public void calculateGrade(RoleClass career = RoleClass.ROLE_NONE)
     {  // 装备强化功能加入后，基础属性值会发生变化
         if (null != itemData && itemData.m_Type == 4 && itemData.m_SubType == 1) // only weapon
         {
@@ -161,7 +161,7 @@ public class BagItemInfo
                 int extraGrade = 0;
                 // With no class given, the main player's class decides which attribute gets weight
                 // 3.
-                if (career == RoleClass.NULL)
+                if (career == RoleClass.ROLE_NONE)
                 {
                     FightProp fp = PlayerManager.Instance.GetMainPlayerProp();
                     career = (RoleClass)fp.career;

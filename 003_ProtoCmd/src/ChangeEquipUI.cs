@@ -37,7 +37,7 @@ public class ChangeEquipUI : MonoBehaviour
 
 	private EquipSellLayer m_equipSellUI;
 
-	private RoleClass roleClass = RoleClass.None;
+	private RoleClass roleClass = RoleClass.ROLE_NONE;
 
 	/// <summary>
 	/// Items per grid page.
@@ -141,11 +141,11 @@ public class ChangeEquipUI : MonoBehaviour
 				{
 					switch (roleClass)
 					{
-					case RoleClass.Assassin:
+					case RoleClass.ROLE_ASSASSIN:
 						return sortByAssassin(info1, info2);
-					case RoleClass.Fighter:
+					case RoleClass.ROLE_FIGHTER:
 						return sortByFighter(info1, info2);
-					case RoleClass.Master:
+					case RoleClass.ROLE_MASTER:
 						return sortByMaster(info1, info2);
 					}
 				}

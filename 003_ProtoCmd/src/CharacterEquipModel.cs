@@ -76,7 +76,7 @@ public class CharacterEquipModel
         ItemData itemData = GlobalDataMgr.instance.ItemDic[this.m_iBaseId];
         RoleClass role = this.getRole(itemData);
 
-        if (this.m_iLv == (int)QualityType.XUAN_Red && role == RoleClass.RC_FISHER && this.m_goEffectObj != null)
+        if (this.m_iLv == (int)QualityType.XUAN_Red && role == RoleClass.ROLE_ASSASSIN && this.m_goEffectObj != null)
         {
             Transform traTem1 = this.m_goEffectObj.transform;
             traTem1.localScale = Vector3.one * 2.149283f * -1;
@@ -121,12 +121,12 @@ public class CharacterEquipModel
     /// </summary>
     private RoleClass getRole(ItemData itemData)
     {
-        RoleClass roleClass = RoleClass.RC_NONE;
+        RoleClass roleClass = RoleClass.ROLE_NONE;
         switch (itemData.m_RoleMask)
         {
-            case (int)RoleMask.RM_FIGHTER:      roleClass = RoleClass.RC_FIGHTER; break;
-            case (int)RoleMask.RM_FISHER:       roleClass = RoleClass.RC_FISHER; break;
-            case (int)RoleMask.RM_MASTER:      roleClass = RoleClass.RC_MASTER; break;
+            case (int)RoleMask.RM_FIGHTER:      roleClass = RoleClass.ROLE_FIGHTER; break;
+            case (int)RoleMask.RM_FISHER:       roleClass = RoleClass.ROLE_ASSASSIN; break;
+            case (int)RoleMask.RM_MASTER:      roleClass = RoleClass.ROLE_MASTER; break;
         }
         return roleClass;
     }
@@ -136,7 +136,7 @@ public class CharacterEquipModel
     private void addWeaponEffect(ItemData itemData)
     {
         RoleClass role=getRole(itemData);
-        if (role == RoleClass.RC_NONE)
+        if (role == RoleClass.ROLE_NONE)
             return;
         string effectName=string.Empty;
         this.m_goEffectObj=WeaponEffectMgr.GetInstance().AddWeaponEffectInUI(itemData.m_baseId, role, this.m_goRoot.transform, this.m_iLv, ref effectName, 1f);
@@ -150,13 +150,13 @@ public class CharacterEquipModel
             Transform traTem1 = this.m_goEffectObj.transform;
             switch (role)
             {
-                case RoleClass.RC_FISHER:
+                case RoleClass.ROLE_ASSASSIN:
                     traTem1.localRotation = Quaternion.Euler(new Vector3(0, 90, 270));
                     break;
-                case RoleClass.RC_FIGHTER:
+                case RoleClass.ROLE_FIGHTER:
                     traTem1.localRotation = Quaternion.Euler(new Vector3(0, 0, 285f));
                     break;
-                case RoleClass.RC_MASTER:
+                case RoleClass.ROLE_MASTER:
                     traTem1.localRotation = Quaternion.Euler(new Vector3(0, 0, 282f));
                     traTem1.localPosition = new Vector3(0.01f, -0.05f, 0.03f);
                     break;
@@ -170,7 +170,7 @@ public class CharacterEquipModel
 
             switch (role)
             {
-                case RoleClass.RC_FISHER:
+                case RoleClass.ROLE_ASSASSIN:
                     // The fisher pose depends on the effect asset: the listed names take the
                     // opposite Z rotation.
                     if (effectName == "BEI_wuqi_cike_bao" || effectName == "BEI_wuqi_cike30_languang" || effectName == "BEI_wuqi_cike30_ziguang" ||
@@ -187,11 +187,11 @@ public class CharacterEquipModel
                     else
                     traTem1.localPosition = new Vector3(-0.027f, 0.38f, 0f);
                     break;
-                case RoleClass.RC_FIGHTER:
+                case RoleClass.ROLE_FIGHTER:
                     traTem1.localPosition = new Vector3(0.315598f, -1.274267f, -0.03483987f);
                     traTem1.localRotation = Quaternion.Euler(new Vector3(345.3218f, 94.2089f, 268.8206f));
                     break;
-                case RoleClass.RC_MASTER:
+                case RoleClass.ROLE_MASTER:
                     traTem1.localRotation = Quaternion.Euler(new Vector3(0, 0, 282f));
                     traTem1.localPosition = new Vector3(0.202f, -1.122f, 0.006f);
                     break;
@@ -210,9 +210,9 @@ public class CharacterEquipModel
             ItemData itemData = GlobalDataMgr.instance.ItemDic[this.m_iBaseId];
             RoleClass role = this.getRole(itemData);
             float fSize = 0.4f;
-            if (role == RoleClass.RC_MASTER)
+            if (role == RoleClass.ROLE_MASTER)
                 fSize = 0.4f;
-            else if (role == RoleClass.RC_FISHER)
+            else if (role == RoleClass.ROLE_ASSASSIN)
                 fSize = 1f;
             if (fSize != 1)
                 EParticleScaler.ChangeScaleSize(this.m_goEffectObj, fSize);
@@ -239,14 +239,14 @@ public class CharacterEquipModel
 
             switch (role)
             {
-                case RoleClass.RC_FISHER:
+                case RoleClass.ROLE_ASSASSIN:
                     localPosition = new Vector3(0f, -1.2f, 0.15f); 
                     break;
-                case RoleClass.RC_FIGHTER:
+                case RoleClass.ROLE_FIGHTER:
                     localPosition = new Vector3(0.36f, -1.47f, 0f);
                     localEulerAngles = new Vector3(0f, 0f, 14.5447f);
                     break;
-                case RoleClass.RC_MASTER:
+                case RoleClass.ROLE_MASTER:
                     localPosition = new Vector3(0.207f, -1.09f, 0f);
                     localEulerAngles = new Vector3(0f, 0f, 11.51702f);
                     break;
@@ -279,10 +279,10 @@ public class CharacterEquipModel
                 this.m_goRoot.transform.parent = this.m_modelCamera.transform;
                 switch (role)
                 { 
-                    case RoleClass.RC_FISHER:
+                    case RoleClass.ROLE_ASSASSIN:
                         this.m_goRoot.transform.localPosition = new Vector3(0f, -0.64f, 2.44f);
                         break;
-                    case RoleClass.RC_MASTER:
+                    case RoleClass.ROLE_MASTER:
                         this.m_goRoot.transform.localPosition = new Vector3(0, 0, 3.28f);
                         break;
                     default:             
@@ -367,9 +367,9 @@ public class CharacterEquipModel
         Transform tra = this.m_modelCamera.transform.GetChild(0);
         switch (nRole)
         {
-            case RoleClass.RC_FISHER:    tra.localEulerAngles = Vector3.zero; break;    //fisher.
-            case RoleClass.RC_FIGHTER:   tra.localEulerAngles = new Vector3(12.57999f, 267.8857f, 345.1227f); break;        //fighter.
-            case RoleClass.RC_MASTER:    tra.localEulerAngles = new Vector3(12.66677f, 88.37526f, 359.6959f); break;        //master.
+            case RoleClass.ROLE_ASSASSIN:    tra.localEulerAngles = Vector3.zero; break;    //fisher.
+            case RoleClass.ROLE_FIGHTER:   tra.localEulerAngles = new Vector3(12.57999f, 267.8857f, 345.1227f); break;        //fighter.
+            case RoleClass.ROLE_MASTER:    tra.localEulerAngles = new Vector3(12.66677f, 88.37526f, 359.6959f); break;        //master.
         }
     }
     public void DestroyObj()

@@ -84,7 +84,7 @@ public class EquTipContext : MonoBehaviour
         m_labelFixProp.text += ":" + ((PlayerManager.Instance.GetMainPlayerProp().level >= itemData.m_ItemLevel) ? "[00ff00]" : "[ff0000]") + itemData.m_ItemLevel + "[-]" + "\n";
 
         int mainPlayCareer = PlayerManager.Instance.GetMainPlayerProp().career;
-        m_labelFixProp.text += LanguageMgr.Instance.GetText("GENERAL_0118") + ((mainPlayCareer == (int)itemData.GetCareer() || itemData.GetCareer() == RoleClass.Any) ? "[00ff00]" : "[ff0000]") + itemData.GetCareerName() + "[-]";
+        m_labelFixProp.text += LanguageMgr.Instance.GetText("GENERAL_0118") + ((mainPlayCareer == (int)itemData.GetCareer() || itemData.GetCareer() == RoleClass.ROLE_NONE) ? "[00ff00]" : "[ff0000]") + itemData.GetCareerName() + "[-]";
         // 设置bar高度
         float labelHeight = LabelHeight(m_labelFixProp);
         m_barT.localPosition = new Vector3(m_barT.localPosition.x, (m_labelFixProp.transform.localPosition.y - labelHeight), m_barT.localPosition.z);
@@ -174,7 +174,7 @@ public class EquTipContext : MonoBehaviour
 		// it matches or the item is for any class.
 		m_labelFixProp.text += ":" + ((PlayerManager.Instance.GetMainPlayerProp().level >= m_myBagInfo.csvData.m_ItemLevel) ? "[00ff00]" : "[ff0000]") + m_myBagInfo.csvData.m_ItemLevel + "[-]" + "    ";
         int mainPlayCareer = PlayerManager.Instance.GetMainPlayerProp().career;
-        m_labelFixProp.text += LanguageMgr.Instance.GetText("GENERAL_0118") + ((mainPlayCareer == (int)m_myBagInfo.csvData.GetCareer() || m_myBagInfo.csvData.GetCareer() == RoleClass.Any) ? "[00ff00]" : "[ff0000]") + m_myBagInfo.csvData.GetCareerName() + "[-]";
+        m_labelFixProp.text += LanguageMgr.Instance.GetText("GENERAL_0118") + ((mainPlayCareer == (int)m_myBagInfo.csvData.GetCareer() || m_myBagInfo.csvData.GetCareer() == RoleClass.ROLE_NONE) ? "[00ff00]" : "[ff0000]") + m_myBagInfo.csvData.GetCareerName() + "[-]";
         // 设置bar高度
         float labelHeight = LabelHeight(m_labelFixProp);
         m_barT.localPosition = new Vector3(m_barT.localPosition.x, (m_labelFixProp.transform.localPosition.y - labelHeight), m_barT.localPosition.z);

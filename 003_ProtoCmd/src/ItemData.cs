@@ -94,14 +94,14 @@ public class ItemData{
         switch (m_RoleMask)
         {
             case 2:
-                return RoleClass.Warrior;
+                return RoleClass.ROLE_FIGHTER;
             case 4:
-                return RoleClass.Rogue;
+                return RoleClass.ROLE_ASSASSIN;
             case 16:
-                return RoleClass.Mage;
+                return RoleClass.ROLE_MASTER;
             default:break;
         }
-        return RoleClass.NULL;
+        return RoleClass.ROLE_NONE;
     }
 
     public string GetCareerName(){

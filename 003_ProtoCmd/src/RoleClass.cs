@@ -4,6 +4,10 @@
 /// </summary>
 public enum RoleClass
 {
+    /// <summary>
+    /// No single class: an item for any class, or no class given.
+    /// </summary>
+    ROLE_NONE = 0,
     ROLE_FIGHTER = 1,
     ROLE_ASSASSIN = 2,
     ROLE_MASTER = 4,

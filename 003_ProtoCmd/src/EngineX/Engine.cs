@@ -2,8 +2,8 @@ using UnityEngine;
 
 namespace EngineX
 {
-    // The framework engine that GameApp runs each frame: it keeps the frame rate and, once ShowFPS(true)
-    // was called, draws it in the GUI pass.
+    // The framework engine that GameApp runs each frame: it advances the timers (TimeSystem), keeps the frame
+    // rate and, once ShowFPS(true) was called, draws it in the GUI pass.
     public class Engine
     {
         private static Engine m_instance;
@@ -30,6 +30,7 @@ namespace EngineX
         // The rate is frames over the time they took, taken every half second.
         public void Update(float fDeltaTime)
         {
+            TimeSystem.TimerManager.GetInstance().Update(fDeltaTime);
             m_nFrames++;
             m_fElapsed += fDeltaTime;
             if (m_fElapsed >= 0.5f)
