@@ -1,6 +1,6 @@
 using UnityEngine;
 
 /// <summary>
-/// Called back with the object whose load, move or animation has finished.
+/// A callback handed the object whose move or load is over.
 /// </summary>
 public delegate void CallbackFunc(GameObject go);

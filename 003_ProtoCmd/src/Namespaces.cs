@@ -10,9 +10,9 @@ namespace Engine.Utility { }
 namespace EngineX.AssetSystem { }
 namespace EngineX.Data { }
 namespace EngineX.Data.Helper { }
+namespace EngineX.General { }
 namespace EngineX.SocketSystem { }
 namespace EngineX.UnityUtil { }
-namespace EngineX.General { }
 namespace GameBase.Audio { }
 namespace GameBase.Dialog { }
 namespace GameBase.FSM { }
@@ -31,3 +31,4 @@ namespace JTMsgBox { }
 namespace MissionObj { }
 namespace Module.Log { }
 namespace ProtoTable { }
+namespace U3DEngine { }

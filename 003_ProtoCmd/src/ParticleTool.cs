@@ -1,40 +1,23 @@
 using UnityEngine;
 
 /// <summary>
-/// Starts or stops the particles of an effect object and of its children.
+/// Starts or stops the particle systems of an effect and of its children.
 /// </summary>
 public static class ParticleTool
 {
-    public static void EmmitPartical(GameObject go)
+    public static void EmmitPartical(GameObject effect)
     {
-        SetEmit(go, true);
+        foreach (ParticleSystem ps in effect.GetComponentsInChildren<ParticleSystem>(true))
+        {
+            ps.Play();
+        }
     }
 
-    public static void DisEmmitPartical(GameObject go)
+    public static void DisEmmitPartical(GameObject effect)
     {
-        SetEmit(go, false);
-    }
-
-    private static void SetEmit(GameObject go, bool emit)
-    {
-        if (go == null)
+        foreach (ParticleSystem ps in effect.GetComponentsInChildren<ParticleSystem>(true))
         {
-            return;
-        }
-        foreach (ParticleEmitter emitter in go.GetComponentsInChildren<ParticleEmitter>(true))
-        {
-            emitter.emit = emit;
-        }
-        foreach (ParticleSystem system in go.GetComponentsInChildren<ParticleSystem>(true))
-        {
-            if (emit)
-            {
-                system.Play();
-            }
-            else
-            {
-                system.Stop();
-            }
+            ps.Stop();
         }
     }
 }
