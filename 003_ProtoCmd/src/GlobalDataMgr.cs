@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// Game-wide data shared by the windows and the combat code: the item table by base ID, and the
-/// spawn pools effects are taken from.
+/// Game-wide data shared by the windows and the combat code: the item and equipment tables by base ID,
+/// and the spawn pools effects are taken from.
 /// </summary>
 public class GlobalDataMgr
 {
@@ -19,6 +19,25 @@ public class GlobalDataMgr
     /// Equipment rows by base ID.
     /// </summary>
     public Dictionary<int, EquipmentData> EquipmentDic = new Dictionary<int, EquipmentData>();
+
+    /// <summary>
+    /// The item and equipment tables (Item, Equipment) are read when the instance is made.
+    /// </summary>
+    private GlobalDataMgr()
+    {
+        EngineX.Utility.ReadCsvTools items = new EngineX.Utility.ReadCsvTools(AssetMgr.Instance.GetCsvData("Item"), 2, 4, 1);
+        for (int i = 0; i < items.GetRowsCount(); i++)
+        {
+            ItemData data = new ItemData(items, i);
+            ItemDic[data.m_baseId] = data;
+        }
+        EngineX.Utility.ReadCsvTools equips = new EngineX.Utility.ReadCsvTools(AssetMgr.Instance.GetCsvData("Equipment"), 2, 4, 1);
+        for (int i = 0; i < equips.GetRowsCount(); i++)
+        {
+            EquipmentData data = new EquipmentData(equips, i);
+            EquipmentDic[data.m_baseId] = data;
+        }
+    }
 
     public static GlobalDataMgr instance
     {
