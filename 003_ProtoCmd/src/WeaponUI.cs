@@ -36,7 +36,7 @@ public class WeaponUI : WndBase
     UISpiritStoneUpgrade m_uiSpiritStoneUpgrade;
     UISpiritStoneWash m_uiSpiritStoneWash;
     UIOnekeyDescompose m_uiDescompose;
-    WeaponStrength m_uiWeaponStrengthen;
+    UIWeaponWash m_uiWeaponStrengthen;
 
     UIWeaponWash m_uiWeaponReform;
     WeaponUpgradeAnimation m_uiWeaponUpgradeAni;
@@ -116,7 +116,7 @@ public class WeaponUI : WndBase
             GameObject go = CommonTool.AddGameObject("Prefabs/UI_New/WeaponUI/WeaponStrength", Vector3.zero,
                 Vector3.one, Quaternion.identity, true, m_goWeaponLayer, "UIWeaponStrenthen");
 
-            m_uiWeaponStrengthen = go.GetComponent<WeaponStrength>();
+            m_uiWeaponStrengthen = go.GetComponent<UIWeaponWash>();
             // The move-animation callback is attached only on this first creation.
             m_uiWeaponStrengthen.m_moveAniCallback = onSpitiStoneOperateShowOver;
         }
@@ -126,7 +126,7 @@ public class WeaponUI : WndBase
             GameObject go = CommonTool.AddGameObject("Prefabs/UI_New/WeaponUI/WeaponStrength", Vector3.zero,
              Vector3.one, Quaternion.identity, true, m_goWeaponLayer, "UIWeaponStrenthen");
 
-            m_uiWeaponStrengthen = go.GetComponent<WeaponStrength>();
+            m_uiWeaponStrengthen = go.GetComponent<UIWeaponWash>();
         }
 
         SetWeaponPointVisiable(false);
@@ -188,7 +188,7 @@ public class WeaponUI : WndBase
             GameObject go = CommonTool.AddGameObject("Prefabs/UI_New/WeaponUI/WeaponStrength", Vector3.zero,
                 Vector3.one, Quaternion.identity, true, m_goWeaponLayer, "UIWeaponStrenthen");
 
-            m_uiWeaponStrengthen = go.GetComponent<WeaponStrength>();
+            m_uiWeaponStrengthen = go.GetComponent<UIWeaponWash>();
         }
         else if (!WeaponStrengthMgr.Instance.StrenthenOver)
         {
@@ -196,7 +196,7 @@ public class WeaponUI : WndBase
             GameObject go = CommonTool.AddGameObject("Prefabs/UI_New/WeaponUI/WeaponStrength", Vector3.zero,
              Vector3.one, Quaternion.identity, true, m_goWeaponLayer, "UIWeaponStrenthen");
 
-            m_uiWeaponStrengthen = go.GetComponent<WeaponStrength>();
+            m_uiWeaponStrengthen = go.GetComponent<UIWeaponWash>();
         }
 
         m_uiWeaponStrengthen.InitBox();
@@ -422,7 +422,7 @@ public class WeaponUI : WndBase
         m_wndCurID = wid;
 
         // One-key decompose is offered only on the weapon window.
-        if (m_wndCurID == (EnWndID)WndID.WND_ID_WEAPON)
+        if (m_wndCurID == EnWndID.eWeapon)
         {
             m_goBtnDescompose.SetActive(true);
         }
@@ -629,7 +629,7 @@ public class WeaponUI : WndBase
         List<ProtoCmd.SpiritStoneData> spiritList = null;
 
         int count = 0;
-        if (wid == (EnWndID)WndID.WND_ID_WEAPON)
+        if (wid == EnWndID.eWeapon)
         {
             weaponList = WeaponMgr.GetInstance().GetWeaponList();
 
@@ -786,7 +786,7 @@ public class WeaponUI : WndBase
         // selected and others are not cleared.
         foreach (var item in m_lstPropItems)
         {
-            if ( m_wndCurID == (EnWndID)WndID.WND_ID_WEAPON )
+            if ( m_wndCurID == EnWndID.eWeapon )
             {
                 if (item.m_iBagId == id)
                 {
@@ -808,7 +808,7 @@ public class WeaponUI : WndBase
 
     public List<uint> GetRandomSpiritStoneList(int needExp, uint beUpgradeId)
     {
-        if (m_wndCurID == (EnWndID)WndID.WND_ID_WEAPON)
+        if (m_wndCurID == EnWndID.eWeapon)
         {
             // The weapon window has no stones to offer and returns null, not an empty list.
             return null;
@@ -831,7 +831,7 @@ public class WeaponUI : WndBase
                 continue;
             }
             // Every stone level must be a key in the exp table, or the lookup throws.
-            SpiritStoneExpTable stoneExpTable = DictMgr.GetInstance().m_dicSpiritStoneExp[(int) stoneData.level];
+            SpiritStoneExp stoneExpTable = DictMgr.GetInstance().m_dicSpiritStoneExp[(int) stoneData.level];
             int iStoneExp = stoneExpTable.m_iOutExp;
 
             // Greedy in list order until the need is met: needExp 100 with stones worth 40 each
@@ -1039,9 +1039,9 @@ public class WeaponUI : WndBase
             // 进阶
             case EnWndMsgID.WND_MSG_SPIRITSTONE_LEVELUP_SHOW:
                 {
-                    if ( m_wndCurID != (EnWndID)WndID.WND_ID_SPIRITSTONE )
+                    if ( m_wndCurID != EnWndID.eSpiritStone )
                     {
-                        UIManager.GetInstance().ShowWndUI((EnWndID)WndID.WND_ID_SPIRITSTONE, true, false, false);
+                        UIManager.GetInstance().ShowWndUI(EnWndID.eSpiritStone, true, false, false);
                     }
                     // bagId:isLeftBag
                     string[] bg = objParam.ToString().Split(':');
@@ -1059,9 +1059,9 @@ public class WeaponUI : WndBase
             // 洗练
             case EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_SHOW:
                 {
-                    if (m_wndCurID != (EnWndID)WndID.WND_ID_SPIRITSTONE)
+                    if (m_wndCurID != EnWndID.eSpiritStone)
                     {
-                        UIManager.GetInstance().ShowWndUI((EnWndID)WndID.WND_ID_SPIRITSTONE, true, false, false);
+                        UIManager.GetInstance().ShowWndUI(EnWndID.eSpiritStone, true, false, false);
                     }
 
                     string[] bg = objParam.ToString().Split(':');
