@@ -129,7 +129,7 @@ public class FieldSceneNetwork
 
         Logger.Info(LoggerType.LOG_CLIENT, "OnResBattleMsTeam error code:" + rev.error);
 
-        switch (rev.error)
+        switch ((ErrorCode)rev.error)
         {
             case ErrorCode.ERR_ENTERFB_LEVEL_INVALID:
                 {
@@ -292,7 +292,7 @@ public class FieldSceneNetwork
     void BuyTiliMessageBoxCallBack(MessageBox.EnButtonClick enClick)
     {
         // Only OK buys stamina. Any other button does nothing.
-        if (enClick == MessageBox.EnButtonClick.BTN_OK)
+        if (enClick == MessageBox.EnButtonClick.eOk)
         {
             FieldSceneNetwork.GetInstance().RequestBuyAllTili();
         }
@@ -439,7 +439,7 @@ public class FieldSceneNetwork
     /// </summary>
     void ifGoNextStep(MessageBox.EnButtonClick enClick)
     {
-        if (enClick == MessageBox.EnButtonClick.BTN_OK)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             TeamWorkNet.GetInstance().RequestLeaveTeamById(PlayerManager.Instance.m_uintMainActorId,TeamWorkNet.GetInstance().TeamType);
             TeamWorkNet.GetInstance().bIfInTeam = false;
@@ -451,7 +451,7 @@ public class FieldSceneNetwork
     {
         RequestEnterSingleFS(tempFbId, tempDifficulty, tempLayer);
     }
-    public void RequestEnterSingleFS(uint nFbId, FbDifficulty difficulty = FbDifficulty.FBDIFFICULTY_NORMAL, int layer = 0, bool autoFight = false)
+    public void RequestEnterSingleFS(uint nFbId, FbDifficulty difficulty = FbDifficulty.FbDifficulty_Normal, int layer = 0, bool autoFight = false)
     {
         // While still flagged as in a team, the stage request is kept in the temp fields and the
         // player is asked first. Nothing is sent until the box is confirmed.
@@ -542,7 +542,7 @@ public class FieldSceneNetwork
     public void RequestOtherWorld(uint id)
     {
         ReqStartRoomCmd snd = new ReqStartRoomCmd();
-        snd.type = RoomType.ROOM_BIG_WORLD;
+        snd.type = RoomType.RoomType_OtherWorld;
         snd.param = id;//跳转点ID
 
         GameNetwork.Instance.SendCmd(CmdNumber.ReqStartRoomCmd_C, snd);
@@ -1554,7 +1554,7 @@ public class FieldSceneNetwork
         {
             ep = MonsterManager.Instance.GetMonsterView(rev.entry.id);
         }
-        else if (rev.entry.type == SceneEntryType.SceneEntry_Player || rev.entry.type == SceneEntryType.SceneEntry_RecruitCP)
+        else if (rev.entry.type == SceneEntryType.SceneEntry_Player || rev.entry.type == SceneEntryType.SceneEntry_VirtualPlayer)
         {
             ep = PlayerManager.Instance.GetPlayerView(rev.entry.id);
         }

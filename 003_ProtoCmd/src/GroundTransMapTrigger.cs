@@ -20,7 +20,7 @@ public class GroundTransMapTrigger : MonoBehaviour
     }
     private void EnterOtherWorld(MessageBox.EnButtonClick enClick)
     {
-        if (MessageBox.EnButtonClick.BTN_CLICK_YES == enClick)
+        if (MessageBox.EnButtonClick.eYes == enClick)
         {
             FieldSceneNetwork.GetInstance().RequestOtherWorld(TransmitID);
         }

@@ -913,7 +913,7 @@ public class MainCityUI : WndBase
 		switch (enClick)
 		{
 			// Only OK sends the buy request; any other button just plays the click sound.
-			case MessageBox.EnButtonClick.EN_OK:
+			case MessageBox.EnButtonClick.eOk:
 		    {
 				FieldSceneNetwork.GetInstance().RequestBuyAllTili();
 			}
@@ -1240,11 +1240,11 @@ public class MainCityUI : WndBase
 		if (vTempt != null)
 		{
 			TaskDataMgr.Instance.data = vTempt;
-			if(vTempt.@base.state == QuestState.QUEST_STATE_COMPLETABLE)
+			if(vTempt.@base.state == QuestState.QUEST_STATE_ACCEPT_COMPLETED)
 			{
 				NpcMgr.Instance.NpcId = DictMgr.GetInstance().TaskDic[(int)vTempt.@base.quest_id].rev_id;
 			}
-			else if(vTempt.@base.state == QuestState.QUEST_STATE_OVER)
+			else if(vTempt.@base.state == QuestState.QUEST_STATE_COMMIT_COMPLETED)
 			{
 				NpcMgr.Instance.NpcId = DictMgr.GetInstance().TaskDic[(int)vTempt.@base.quest_id].sub_id;
 			}
@@ -1259,7 +1259,7 @@ public class MainCityUI : WndBase
 	{
 		// Needs elem[0] and needs[0] to exist. True only for an NPC element whose need id is 4 and
 		// whose NPC matches the NPC currently triggered.
-		if (task.elem[0].type == QuestElementType.QUEST_ELEMENT_TYPE_NPC && 
+		if (task.elem[0].type == QuestElementType.QuestElementType_TriggerOper && 
 			task.elem[0].needs[0].id == 4 && 
 			NpcMgr.Instance.CurrTriggerNpc == task.elem[0].needs[0].add1)
 		{
@@ -1309,50 +1309,50 @@ public class MainCityUI : WndBase
 
         // These fixed quest ids, in the accepted state, go straight to a window or to their
         // dungeon at easy difficulty instead of walking to an NPC.
-        if (vCurTask.@base.quest_id == 10030 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPTED)//学习技能
+        if (vCurTask.@base.quest_id == 10030 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)//学习技能
         {
             OnMainUIBtnClick(m_dicBtns[EnWndID.eHangUp].gameObject);
             return;
         }
-        if (vCurTask.@base.quest_id == 10050 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPTED)//穿装备
+        if (vCurTask.@base.quest_id == 10050 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)//穿装备
         {
             onClickEnterPlayerInfo(null);
             return;
         }
-        if (vCurTask.@base.quest_id == 10130 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPTED)//强化一次
+        if (vCurTask.@base.quest_id == 10130 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)//强化一次
         {
             onClickEnterPlayerInfo(null);
             return;
         }
-        if (vCurTask.@base.quest_id == 10011 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPTED)//进入副本
+        if (vCurTask.@base.quest_id == 10011 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)//进入副本
         {
             int elemid = DictMgr.GetInstance().TaskDic[10011].elementId;
-            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)elemid, ProtoCmd.FbDifficulty.FBD_EASY, 0);
+            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)elemid, ProtoCmd.FbDifficulty.FbDifficulty_Simple, 0);
             return;
         }
-        if (vCurTask.@base.quest_id == 10013 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPTED)//进入副本
+        if (vCurTask.@base.quest_id == 10013 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)//进入副本
         {
             int elemid = DictMgr.GetInstance().TaskDic[10013].elementId;
-            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)elemid, ProtoCmd.FbDifficulty.FBD_EASY, 0);
+            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)elemid, ProtoCmd.FbDifficulty.FbDifficulty_Simple, 0);
             return;
         }
-        if (vCurTask.@base.quest_id == 10015 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPTED)//进入副本
+        if (vCurTask.@base.quest_id == 10015 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)//进入副本
         {
             int elemid = DictMgr.GetInstance().TaskDic[10015].elementId;
-            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)elemid, ProtoCmd.FbDifficulty.FBD_EASY, 0);
+            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)elemid, ProtoCmd.FbDifficulty.FbDifficulty_Simple, 0);
             return;
         }
-        if (vCurTask.@base.quest_id == 10017 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPTED)//进入副本
+        if (vCurTask.@base.quest_id == 10017 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)//进入副本
         {
             int elemid = DictMgr.GetInstance().TaskDic[10017].elementId;
-            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)elemid, ProtoCmd.FbDifficulty.FBD_EASY, 0);
+            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)elemid, ProtoCmd.FbDifficulty.FbDifficulty_Simple, 0);
             return;
         }
 
-        if (vCurTask.@base.quest_id == 10018 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPTED)//进入副本
+        if (vCurTask.@base.quest_id == 10018 && vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)//进入副本
         {
             int elemid = DictMgr.GetInstance().TaskDic[10018].elementId;
-            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)elemid, ProtoCmd.FbDifficulty.FBD_EASY, 0);
+            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)elemid, ProtoCmd.FbDifficulty.FbDifficulty_Simple, 0);
             return;
         }
 
@@ -1369,13 +1369,13 @@ public class MainCityUI : WndBase
 			// A completable quest walks to its rev_id NPC, a finished one to its sub_id NPC, and a
 			// find-NPC quest to the NPC in its first need. Any other state opens the world map at
 			// the current copy.
-			if(curTask.@base.state == QuestState.QUEST_STATE_COMPLETABLE)
+			if(curTask.@base.state == QuestState.QUEST_STATE_ACCEPT_COMPLETED)
 			{
 				NpcMgr.Instance.NpcId = DictMgr.GetInstance().TaskDic[(int)curTask.@base.quest_id].rev_id;
 
                 Navigation(curTask, NpcMgr.Instance.NpcId);
 			}
-			else if(curTask.@base.state == QuestState.QUEST_STATE_OVER)
+			else if(curTask.@base.state == QuestState.QUEST_STATE_COMMIT_COMPLETED)
 			{
 				NpcMgr.Instance.NpcId = DictMgr.GetInstance().TaskDic[(int)curTask.@base.quest_id].sub_id;
 
@@ -1452,13 +1452,13 @@ public class MainCityUI : WndBase
 		QuestData vCurTask = TaskDataMgr.Instance.GetMainData();
         if (vCurTask != null)
         {
-			if(vCurTask.@base.state == QuestState.QUEST_STATE_COMPLETABLE)
+			if(vCurTask.@base.state == QuestState.QUEST_STATE_ACCEPT_COMPLETED)
 			{
 				int revid = DictMgr.GetInstance().TaskDic[(int)vCurTask.@base.quest_id].rev_id;
 				
 				Navigation(vCurTask, revid);
 			}
-			else if(vCurTask.@base.state == QuestState.QUEST_STATE_OVER)
+			else if(vCurTask.@base.state == QuestState.QUEST_STATE_COMMIT_COMPLETED)
 			{
 				int subid = DictMgr.GetInstance().TaskDic[(int)vCurTask.@base.quest_id].sub_id;
 				

@@ -67,8 +67,8 @@ class NpcCheck : MonoBehaviour
                     mainActor.IsAutoTask = false;
                     // The dialog opens when this NPC gives the not-yet-accepted task (rev_id) or
                     // takes in the undone one (sub_id). The quest id must exist in TaskDic.
-                    if ((mainTask.@base.state == ProtoCmd.QuestState.QUEST_NOT_ACCPET && DictMgr.GetInstance().TaskDic[(int)mainTask.@base.quest_id].rev_id == id)
-                        || (mainTask.@base.state == ProtoCmd.QuestState.QUEST_UNDONE && DictMgr.GetInstance().TaskDic[(int)mainTask.@base.quest_id].sub_id == id))
+                    if ((mainTask.@base.state == ProtoCmd.QuestState.QUEST_STATE_UNACCEPTED && DictMgr.GetInstance().TaskDic[(int)mainTask.@base.quest_id].rev_id == id)
+                        || (mainTask.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_COMPLETED && DictMgr.GetInstance().TaskDic[(int)mainTask.@base.quest_id].sub_id == id))
                     {
                         // Started on GameMain, so the wait keeps running if this trigger is
                         // disabled in the meantime.
@@ -104,13 +104,13 @@ class NpcCheck : MonoBehaviour
                         PlayerManager.Instance.GetMainActorView().Controller.ReachPathTarget();
                         mainActor.IsAutoTask = false;
                         ProtoCmd.QuestData task = TaskDataMgr.Instance.mCurrenTask;
-			            if ((task.@base.state == ProtoCmd.QuestState.QUEST_NOT_ACCPET && DictMgr.GetInstance().TaskDic[(int) task.@base.quest_id].rev_id == this.id)
-                            || (task.@base.state == ProtoCmd.QuestState.QUEST_UNDONE && DictMgr.GetInstance().TaskDic[(int) task.@base.quest_id].sub_id == this.id))			                                                                                               
+			            if ((task.@base.state == ProtoCmd.QuestState.QUEST_STATE_UNACCEPTED && DictMgr.GetInstance().TaskDic[(int) task.@base.quest_id].rev_id == this.id)
+                            || (task.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_COMPLETED && DictMgr.GetInstance().TaskDic[(int) task.@base.quest_id].sub_id == this.id))			                                                                                               
 
                         {
                             GameMain.Instance.StartCoroutine(WaitAndHide(0.5f, task.@base.quest_id));
                         }
-                        else if (task.@base.state == ProtoCmd.QuestState.QUEST_ACCEPTED && IsFindNpcTask(task))
+                        else if (task.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH && IsFindNpcTask(task))
                         {
                             // A find-NPC task is reported to the server before the dialog is
                             // shown.
@@ -162,7 +162,7 @@ class NpcCheck : MonoBehaviour
     {
         // Only the first element and its first need are checked, so both lists must be non-empty.
         // Need id 4 with add1 equal to this NPC marks the find target.
-        if (task.elem[0].type == ProtoCmd.QuestElementType.QET_FIND_NPC && task.elem[0].needs[0].id == 4 && this.id == task.elem[0].needs[0].add1)
+        if (task.elem[0].type == ProtoCmd.QuestElementType.QuestElementType_TriggerOper && task.elem[0].needs[0].id == 4 && this.id == task.elem[0].needs[0].add1)
         {
             return true;
         }

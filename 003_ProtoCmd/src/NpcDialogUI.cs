@@ -110,12 +110,12 @@ class NpcDialogUI : WndBase
         ProtoCmd.QuestData taskdata = TaskDataMgr.Instance.GetQuestDataById(CurrentId);
         if (null != taskdata)
         {
-            if (taskdata.@base.state == ProtoCmd.QuestState.QUEST_UNDONE)
+            if (taskdata.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_COMPLETED)
             {
                 TaskNetWork.GetInstance().RequestCompleteTask(CurrentId);
                 
             }
-            else if (taskdata.@base.state == ProtoCmd.QuestState.QUEST_NOT_ACCPET)
+            else if (taskdata.@base.state == ProtoCmd.QuestState.QUEST_STATE_UNACCEPTED)
             {
                 TaskNetWork.GetInstance().RequestAcceptTask(CurrentId);
                 EventsMgr.GetInstance().TriigerEvent("TASK_RECEIVE_ACCEPT", (int)CurrentId);
@@ -427,7 +427,7 @@ class NpcDialogUI : WndBase
         {
             int index = DictMgr.GetInstance().TaskDialogDic[(int)data.@base.quest_id].index; 
             msg.Clear();
-            if (data.@base.state == ProtoCmd.QuestState.QUEST_UNDONE || IsFindNpcTask(data))
+            if (data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_COMPLETED || IsFindNpcTask(data))
             {
                 this.index = 0;
                 for (int i = index - 1; i < DictMgr.GetInstance().TaskDialogDic[(int)id].dialog.Count; i++)
@@ -435,7 +435,7 @@ class NpcDialogUI : WndBase
 			        msg.Add(DictMgr.GetInstance().TaskDialogDic[(int)id].dialog[i]);
 			    }
             }
-            else if(data.@base.state == ProtoCmd.QuestState.QUEST_NOT_ACCPET)
+            else if(data.@base.state == ProtoCmd.QuestState.QUEST_STATE_UNACCEPTED)
             {
                 this.index = 0;
                 for (int i = 0; i < index-1; i++)
@@ -479,7 +479,7 @@ class NpcDialogUI : WndBase
 
     bool IsFindNpcTask(ProtoCmd.QuestData task)
     {
-        if(task.elem[0].type == ProtoCmd.QuestElementType.QET_FIND_NPC
+        if(task.elem[0].type == ProtoCmd.QuestElementType.QuestElementType_TriggerOper
             && task.elem[0].needs[0].id == 4 
             && this.CurrNpcId == task.elem[0].needs[0].add1)
         {
@@ -503,11 +503,11 @@ class NpcDialogUI : WndBase
         // The main task gets a complete dialog here if it is undone and this NPC takes it, or an
         // accept dialog if it is not accepted and this NPC gives it. A find-NPC task is reported
         // first and the dialog opens 0.5 s later. Otherwise a chat line is shown.
-        if (task.state == ProtoCmd.QuestState.QUEST_UNDONE && id == DictMgr.GetInstance().TaskDic[(int)task.quest_id].sub_id)
+        if (task.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_COMPLETED && id == DictMgr.GetInstance().TaskDic[(int)task.quest_id].sub_id)
         {
             ShowMessage(task.quest_id, 0);
         }
-        else if (task.state == ProtoCmd.QuestState.QUEST_NOT_ACCPET && id == DictMgr.GetInstance().TaskDic[(int)task.quest_id].rev_id)
+        else if (task.state == ProtoCmd.QuestState.QUEST_STATE_UNACCEPTED && id == DictMgr.GetInstance().TaskDic[(int)task.quest_id].rev_id)
         {
             ShowMessage(task.quest_id, 0);
         }
