@@ -292,7 +292,7 @@ public class FieldSceneNetwork
     void BuyTiliMessageBoxCallBack(MessageBox.EnButtonClick enClick)
     {
         // Only OK buys stamina. Any other button does nothing.
-        if (enClick == MessageBox.EnButtonClick.eOk)
+        if (enClick == MessageBox.EnButtonClick.eYes)
         {
             FieldSceneNetwork.GetInstance().RequestBuyAllTili();
         }
