@@ -598,7 +598,7 @@ public class FieldSceneNetwork
 
     private bool OpenFunctionClientCmd(Message message)
     {
-        UI.guide.BeginnerGuideMgr.GetInstance().OpenAllGuide();
+        BeginnerGuideMgr.GetInstance().OpenAllGuide();
         return true;
     }
 
@@ -848,7 +848,7 @@ public class FieldSceneNetwork
 
             disValue = Vector3.Distance(otherPlayerView.selfTransform.position, srcPos);
 
-            ActorCmdEvent evt = new ActorCmdEvent(srcPos, ActorCommand.MOVE);
+            ActorCmdEvent evt = new ActorCmdEvent(srcPos, (int)ECmdType.eCmdType_Move);
 
             // The 0.1 margin keeps near arrivals from restarting a move. With reachTargetDis 0.5,
             // a gap of 0.55 ends the path and a gap of 0.7 moves.
@@ -1605,7 +1605,7 @@ public class FieldSceneNetwork
         // Line and Box leave type unset in the entry sent to the server.
         switch (target.livingType)
         {
-            case LivingType.Player:
+            case LivingType.Actor:
                 peTemp.type = SceneEntryType.SceneEntry_Player;
                 break;
 
