@@ -5,6 +5,7 @@ namespace CampDefine { }
 namespace DataCenter { }
 namespace DataCenter.ItemTipById { }
 namespace DataTable { }
+namespace DLL_Data { }
 namespace DTOModule { }
 namespace Engine { }
 namespace Engine.Utility { }
