@@ -2,11 +2,19 @@
 // one empty declaration each, so the using lines resolve.
 namespace CampDefine { }
 namespace CommonMethod { }
+namespace Constants { }
+namespace CProtocol { }
+namespace DataAccessObject { }
 namespace DataCenter { }
 namespace DataTable { }
+namespace DLL_Data { }
+namespace DTOModule { }
 namespace Engine { }
 namespace Engine.Utility { }
+namespace EngineX.Data { }
 namespace EngineX.UnityUtil { }
+namespace FensaVio { }
+namespace Game { }
 namespace GameBase.Audio { }
 namespace GameBase.Dialog { }
 namespace GameBase.FSM { }
@@ -19,3 +27,6 @@ namespace GCGame.Table { }
 namespace JTMsgBox { }
 namespace Module.Log { }
 namespace ProtoTable { }
+namespace Skill { }
+namespace StructDefine { }
+namespace U3D_Render { }
