@@ -1,7 +1,6 @@
 // Namespaces that the scripts import and that hold nothing in this code (their types are elsewhere or unused):
 // one empty declaration each, so the using lines resolve.
 namespace CampDefine { }
-namespace CommonMethod { }
 namespace Constants { }
 namespace CProtocol { }
 namespace DataAccessObject { }
@@ -13,6 +12,7 @@ namespace Engine { }
 namespace Engine.Utility { }
 namespace EngineX.Data { }
 namespace EngineX.UnityUtil { }
+namespace EngineX.General { }
 namespace FensaVio { }
 namespace Game { }
 namespace GameBase.Audio { }
