@@ -185,7 +185,7 @@ class ArenaNetWork
 	{
 		ProtoCmd.SendRankStatusClientCmd cmdMsgData = new ProtoCmd.SendRankStatusClientCmd();
 		// The rank type is fixed, so this only ever asks about the PVP race rank.
-		cmdMsgData.type = ProtoCmd.RankType.PVP_RACE_RANK;
+		cmdMsgData.type = ProtoCmd.RankType.RankType_PvP;
 		GameNetwork.Instance.SendCmd(CmdNumber.SendRankStatusClientCmd_CS, cmdMsgData);
     }
 
@@ -197,7 +197,7 @@ class ArenaNetWork
 	{
 		ProtoCmd.SendRankClientCmd cmdMsgData = new ProtoCmd.SendRankClientCmd();
 		// Always asks for the PVP race rank.
-		cmdMsgData.type = ProtoCmd.RankType.PVP_RACE_RANK;
+		cmdMsgData.type = ProtoCmd.RankType.RankType_PvP;
 		GameNetwork.Instance.SendCmd(CmdNumber.SendRankClientCmd_CS, cmdMsgData);
 	}
 
@@ -216,7 +216,7 @@ class ArenaNetWork
 		ProtoCmd.SendCancelPVPCmd response = (ProtoCmd.SendCancelPVPCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.SendCancelPVPCmd));
 		// Only compete rooms are forwarded. An exit reply for any other room type is consumed
 		// without notifying a window.
-		if(response.type == RoomType.PVP_COMPETE)
+		if(response.type == RoomType.RoomType_MultiPVP)
 		{
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_SHUT_PVP, null);
 		}
@@ -255,12 +255,12 @@ class ArenaNetWork
 		ProtoCmd.SendPVPEnemyDataCmd response = (ProtoCmd.SendPVPEnemyDataCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.SendPVPEnemyDataCmd));
 		// Room types not matched below are dropped with no window notified. Compete data goes to
 		// both the entry window and the team window, since either may be open.
-		if(response.type == RoomType.PVP_COMPETE)
+		if(response.type == RoomType.RoomType_MultiPVP)
 		{
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, response);	//for teampvpui.
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, response);
 		}
-		else if (response.type == RoomType.PVP_PLAY)
+		else if (response.type == RoomType.RoomType_SinglePVP)
 		{
 			// The currently shown window is hidden first, then the entry window is shown, and only
 			// then is the data sent, so the window is open when the message arrives.
@@ -269,13 +269,13 @@ class ArenaNetWork
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEnterPlay, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, response);	//点对点单人PVP.
 			
 		}
-		else if (response.type == RoomType.PVP_COMPETE_SINGLE)
+		else if (response.type == RoomType.RoomType_SingleBattleField)
 		{
 			UIManager.GetInstance().HideWndUI(UILogicMgr.GetInstance().m_curShowWnId);
 			UIManager.GetInstance().ShowWndUI(EnWndID.ePvPEnterSingle, true);
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEnterSingle, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, response);  //竞技场单挑模式
 		}
-		else if( response.type == RoomType.PVP_4V4 )
+		else if( response.type == RoomType.RoomType_BattleField )
 		{
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPMultiPlayer, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, response);
 		}
@@ -287,17 +287,17 @@ class ArenaNetWork
 		ProtoCmd.SendEnterPVPCountDownCmd response = (ProtoCmd.SendEnterPVPCountDownCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.SendEnterPVPCountDownCmd));
 		// Every matched room type gets the countdown message first and the close message second.
 		// Unmatched types are ignored.
-		if(response.type == RoomType.PVP_COMPETE)
+		if(response.type == RoomType.RoomType_MultiPVP)
 		{
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
 		}
-		else if (response.type == RoomType.PVP_PLAY)
+		else if (response.type == RoomType.RoomType_SinglePVP)
 		{
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEnterPlay, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEnterPlay, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
 		}
-		else if (response.type == RoomType.PVP_COMPETE_SINGLE)
+		else if (response.type == RoomType.RoomType_SingleBattleField)
 		{
 			// The single-mode window is shown before the countdown and close messages so it can
 			// receive them. Matching state is reset only after both messages are sent.
@@ -306,17 +306,17 @@ class ArenaNetWork
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEnterSingle, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
 			TeamPvEUI.ResetSingleMatching();
 		}
-		else if (response.type == RoomType.PVP_COMPETE_SOLO)
+		else if (response.type == RoomType.RoomType_SinglePVP)
 		{
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPTwoPlayer, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPTwoPlayer, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
 		}
-		else if(response.type == RoomType.PVP_4V4)
+		else if(response.type == RoomType.RoomType_BattleField)
 		{
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPMultiPlayer, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPMultiPlayer, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);
 		}
-		else if(response.type == RoomType.PVP_COMPETE_RAND)
+		else if(response.type == RoomType.RoomType_BattleField)
 		{
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPRandom, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPRandom, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE, null);

@@ -239,7 +239,7 @@ public class ArenaPanel : WndBase
         
         // A player in a team other than the PvP tower type must leave it first. Answering yes
         // leaves the team and retries this handler.
-        if (TeamWorkNet.GetInstance().bIfInTeam && TeamWorkNet.GetInstance().TeamType != RoomType.ROOM_PVP_TOWER)
+        if (TeamWorkNet.GetInstance().bIfInTeam && TeamWorkNet.GetInstance().TeamType != RoomType.RoomType_SinglePVP)
         {
             Msgbox.Show(MessageBox.EnMsgBoxType.YesNo, true, LanguageMgr.Instance.GetText("TEXT_PROMPT"),
                 LanguageMgr.Instance.GetText("AUTO_86"), ifGoNextStep);
@@ -262,7 +262,7 @@ public class ArenaPanel : WndBase
     private void onClickRequestCancelPvP(GameObject go)
     {
         AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
-        ArenaNetWork.GetInstance().RequestCancelPvP(RoomType.ROOM_PVP);
+        ArenaNetWork.GetInstance().RequestCancelPvP(RoomType.RoomType_SinglePVP);
         uiWindows[(int)UIWindowKind.PvPMatchWindow].SetActive(false);
 
         // This brings back the main page elements that openPvPWindow hid.

@@ -105,7 +105,7 @@ public class BloodUI : WndBase
         if (enClick == MessageBox.EnButtonClick.eYes)
         {
             AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["CLIP_SKILL_JIHUO"]);
-            SkillLearnNetWork.GetInstance().SendBeginResearch(ProtoCmd.GeneResearchType.TYPE_HUMEN);
+            SkillLearnNetWork.GetInstance().SendBeginResearch(ProtoCmd.GeneResearchType.GeneResearchType_Human);
         }
     }
 
@@ -114,7 +114,7 @@ public class BloodUI : WndBase
         if (enClick == MessageBox.EnButtonClick.eYes)
         {
             AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["CLIP_SKILL_JIHUO"]);
-            SkillLearnNetWork.GetInstance().SendBeginResearch(ProtoCmd.GeneResearchType.TYPE_LANGREN);
+            SkillLearnNetWork.GetInstance().SendBeginResearch(ProtoCmd.GeneResearchType.GeneResearchType_Wolf);
         }
     }
 
@@ -123,7 +123,7 @@ public class BloodUI : WndBase
         if (enClick == MessageBox.EnButtonClick.eYes)
         {
             AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["CLIP_SKILL_JIHUO"]);
-            SkillLearnNetWork.GetInstance().SendBeginResearch(ProtoCmd.GeneResearchType.TYPE_XUEZU);
+            SkillLearnNetWork.GetInstance().SendBeginResearch(ProtoCmd.GeneResearchType.GeneResearchType_Vampire);
         }
     }
 
@@ -244,11 +244,11 @@ public class BloodUI : WndBase
 
         string name = string.Empty;
         // Any type other than HUMEN or LANGREN shows the vampire text.
-        if (rev.type == ProtoCmd.GeneResearchType.TYPE_HUMEN)
+        if (rev.type == ProtoCmd.GeneResearchType.GeneResearchType_Human)
         {
             name = LanguageMgr.Instance.GetText("SKILL_DESCENT_HUMEN");
         }
-        else if (rev.type == ProtoCmd.GeneResearchType.TYPE_LANGREN)
+        else if (rev.type == ProtoCmd.GeneResearchType.GeneResearchType_Wolf)
         {
             name = LanguageMgr.Instance.GetText("SACRIFICE_ARRAY_WEREWOLF");
         }

@@ -88,7 +88,7 @@ public class DragonSelRewardUI : MonoBehaviour
     {
         // The chosen count and difficulty go to the server as parameters of a dragon room; then
         // the panel closes with its scale tween.
-        TeamWorkNet.GetInstance().RequestCreateTeam(string.Empty, 1, 1, 0, ProtoCmd.RoomType.RT_DRAGON, (uint)iNum, (uint)iDifficulty, ProtoCmd.RoomSubType.RST_DEFAULT);
+        TeamWorkNet.GetInstance().RequestCreateTeam(string.Empty, 1, 1, 0, ProtoCmd.RoomType.RoomType_DragonLand, (uint)iNum, (uint)iDifficulty, ProtoCmd.RoomSubType.RoomSubType_Normal);
         GetComponent<ScaleTweenOn>().GetScaleDownClose();
     }
 

@@ -58,13 +58,13 @@ public class ItemOther : MonoBehaviour
         }
         switch (item.type)
         {
-            case ProtoCmd.GeneResearchType.TYPE_HUMEN:
+            case ProtoCmd.GeneResearchType.GeneResearchType_Human:
                 m_spriteType.spriteName = "jy_human";
                 break;
-            case ProtoCmd.GeneResearchType.TYPE_XUEZU:
+            case ProtoCmd.GeneResearchType.GeneResearchType_Vampire:
                 m_spriteType.spriteName = "jy_blood";
                 break;
-            case ProtoCmd.GeneResearchType.TYPE_LANGREN:
+            case ProtoCmd.GeneResearchType.GeneResearchType_Wolf:
                 m_spriteType.spriteName = "jy_wolf";
                 break;
         }

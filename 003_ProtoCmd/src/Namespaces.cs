@@ -10,11 +10,11 @@ namespace DLL_Data { }
 namespace DTOModule { }
 namespace Engine { }
 namespace Engine.Utility { }
-namespace EngineX.Data { }
+namespace EngineX.Data.Helper { }
 namespace EngineX.UnityUtil { }
 namespace EngineX.General { }
-namespace FensaVio { }
-namespace Game { }
+namespace FensaVio.Common.Util { }
+namespace Game.UI { }
 namespace GameBase.Audio { }
 namespace GameBase.Dialog { }
 namespace GameBase.FSM { }

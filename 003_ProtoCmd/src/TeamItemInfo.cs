@@ -37,14 +37,14 @@ public class TeamItemInfo : MonoBehaviour {
         labels[(int)LabelKind.TeamName].text = strTeamName;
         labels[(int)LabelKind.PersonNum].text = iPersonNum.ToString();
 
-        if (type == RoomType.ROOM_DEFENSE_INVADE)   // 除奸
+        if (type == RoomType.RoomType_PPVE)   // 除奸
         {
             // Label slots are reused per mode. For this mode the leader-name slot shows
             // iFightValue and the fight-value slot shows iExtra.
             labels[(int)LabelKind.LeaderName].text = "" + iFightValue;
             labels[(int)LabelKind.FightValue].text = "" + iExtra;
         }
-        else if (type == RoomType.ROOM_DEFENSE_DUNGEON) // 龙脉秘境
+        else if (type == RoomType.RoomType_DragonLand) // 龙脉秘境
         {
             // Only iExtraC values 1 to 4 set the difficulty text. Any other value, like any mode
             // not handled here, leaves these two labels holding whatever they showed before.
@@ -67,7 +67,7 @@ public class TeamItemInfo : MonoBehaviour {
                 labels[(int)LabelKind.FightValue].text = LanguageMgr.Instance.GetText("LONGQI_ENTRANCE_DEGREE4");
             }
         }
-        else if (type == RoomType.ROOM_FAM)     // 门派杀阵
+        else if (type == RoomType.RoomType_MultiPVP)     // 门派杀阵
         {
             // For this mode the leader-name slot shows the leader's level.
             labels[(int)LabelKind.LeaderName].text = "" + iLeaderLev;
@@ -132,15 +132,15 @@ public class TeamItemInfo : MonoBehaviour {
         {
             for (int i = 0; i < roles.Count; i++)
             {
-                if (roles[i] == RoleDefine.CONTENDER)
+                if (roles[i] == RoleDefine.Role_Fighter)
                 {
                     strForZhanShi = LanguageMgr.Instance.GetText("AUTO_220");
                 }
-                if (roles[i] == RoleDefine.HEALER)
+                if (roles[i] == RoleDefine.Role_Mage)
                 {
                     strForHuiYao = LanguageMgr.Instance.GetText("AUTO_223");
                 }
-                if (roles[i] == RoleDefine.GUIDE)
+                if (roles[i] == RoleDefine.Role_Assassin)
                 {
                     strForYouXia = LanguageMgr.Instance.GetText("AUTO_222");
                 }
@@ -179,23 +179,23 @@ public class TeamItemInfo : MonoBehaviour {
             {
                 // A locked team sends no request itself. The team number goes to that mode's
                 // window, and types not listed here do nothing.
-                if (typeTeam == RoomType.ROOM_FAM)
+                if (typeTeam == RoomType.RoomType_MultiPVP)
                 {
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamFamFight, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
                 }
-                else if (typeTeam == RoomType.ROOM_DEFENSE_INVADE)   // 除奸
+                else if (typeTeam == RoomType.RoomType_PPVE)   // 除奸
                 {
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamHeroInvade, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
                 }
-                else if (typeTeam == RoomType.ROOM_DEFENSE_DUNGEON)   //龙脉秘境
+                else if (typeTeam == RoomType.RoomType_DragonLand)   //龙脉秘境
                 {
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamLongMai, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
                 }
-                else if (typeTeam == RoomType.ROOM_FORTRESS)   
+                else if (typeTeam == RoomType.RoomType_BattleField)   
                 {
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamFortress, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
                 }
-                else if (typeTeam == RoomType.ROOM_DEFENSE_RAID)    //攻防矿战
+                else if (typeTeam == RoomType.RoomType_OtherWorld)    //攻防矿战
                 {
 					UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamRaid, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
                 }

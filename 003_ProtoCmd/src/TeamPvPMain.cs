@@ -149,7 +149,7 @@ public class TeamPvPMain : WndBase
 
 		// Dragon rooms need a reward choice first. The create request is sent from
 		// onClickEnsureRewardInfo, and cancelling sends nothing.
-		if (TypeMain == ProtoCmd.RoomType.ROOM_DRAGON) {
+		if (TypeMain == ProtoCmd.RoomType.RoomType_DragonLand) {
 			uiWindows[(int)UIWindowKind.SelReward].SetActive(true);
 		} else {
 			requestCreateTeam();
@@ -241,22 +241,22 @@ public class TeamPvPMain : WndBase
 		// current type. ROOM_EXP_INST gets no redraw message.
 		ArenaNetWork.GetInstance().RequestCancelPvP(TeamWorkNet.GetInstance().TeamType);
 
-		if (TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.PVP)
+		if (TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.RoomType_MultiPVP)
 		{
 			UIManager.GetInstance().
 				SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
 		}
-		else if (TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.PVPSPACE)
+		else if (TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.RoomType_BattleField)
 		{
 			UIManager.GetInstance().
 				SendMsgToWndUI(EnWndID.eTeamMain, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
 		}
-		else if (TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.FB)
+		else if (TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.RoomType_PPVE)
 		{
 			UIManager.GetInstance().
 				SendMsgToWndUI(EnWndID.eTeamArmyMain, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
 		}
-		else if (TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.ROOM_DRAGON)
+		else if (TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.RoomType_DragonLand)
 		{
 			UIManager.GetInstance().
 				SendMsgToWndUI(EnWndID.eTeamDragonMain, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, TeamWorkNet.GetInstance().RevTeam);
@@ -303,21 +303,21 @@ public class TeamPvPMain : WndBase
 		if (bIfSetSCode) {
 			if (iRewardNum == 0) {
 				TeamWorkNet.GetInstance().RequestCreateTeam(getTeamName(), 0, (uint)getFightValue(), 
-					(uint)getSCode(), TypeMain, 1, 1, ProtoCmd.RoomSubType.NORMAL);	
+					(uint)getSCode(), TypeMain, 1, 1, ProtoCmd.RoomSubType.RoomSubType_Normal);	
 
 			} else { 
 				TeamWorkNet.GetInstance().RequestCreateTeam(getTeamName(), 0, (uint)getFightValue(), 
-					(uint)getSCode(), TypeMain, (uint)iRewardNum, (uint)iDifficulty, ProtoCmd.RoomSubType.NORMAL);
+					(uint)getSCode(), TypeMain, (uint)iRewardNum, (uint)iDifficulty, ProtoCmd.RoomSubType.RoomSubType_Normal);
 			}			
 		}
 		else
 		{
 			if (iRewardNum == 0) {
 				TeamWorkNet.GetInstance().RequestCreateTeam(getTeamName(), 1, (uint)getFightValue(), 
-					(uint)getSCode(), TypeMain, 1, 1, ProtoCmd.RoomSubType.NORMAL);
+					(uint)getSCode(), TypeMain, 1, 1, ProtoCmd.RoomSubType.RoomSubType_Normal);
 			} else {
 				TeamWorkNet.GetInstance().RequestCreateTeam(getTeamName(), 1, (uint)getFightValue(), 
-					(uint)getSCode(), TypeMain, (uint)iRewardNum, (uint)iDifficulty, ProtoCmd.RoomSubType.NORMAL);
+					(uint)getSCode(), TypeMain, (uint)iRewardNum, (uint)iDifficulty, ProtoCmd.RoomSubType.RoomSubType_Normal);
 
 			}
 		}
@@ -486,25 +486,25 @@ public class TeamPvPMain : WndBase
 
 	private void requestGetWorldTeam()
 	{
-		if (TypeMain == ProtoCmd.RoomType.PVPSPACE)
+		if (TypeMain == ProtoCmd.RoomType.RoomType_BattleField)
 		{
-			TeamWorkNet.GetInstance().RequestGetTeamList(ProtoCmd.RoomType.PVPSPACE, 0);	
+			TeamWorkNet.GetInstance().RequestGetTeamList(ProtoCmd.RoomType.RoomType_BattleField, 0);	
 		}
-		else if (TypeMain == ProtoCmd.RoomType.PVP)
+		else if (TypeMain == ProtoCmd.RoomType.RoomType_MultiPVP)
 		{
-			TeamWorkNet.GetInstance().RequestGetTeamList(ProtoCmd.RoomType.PVP, 0);	
+			TeamWorkNet.GetInstance().RequestGetTeamList(ProtoCmd.RoomType.RoomType_MultiPVP, 0);	
 		}
-		else if (TypeMain == ProtoCmd.RoomType.FB)
+		else if (TypeMain == ProtoCmd.RoomType.RoomType_PPVE)
 		{
-			TeamWorkNet.GetInstance().RequestGetTeamList(ProtoCmd.RoomType.FB, 0);	
+			TeamWorkNet.GetInstance().RequestGetTeamList(ProtoCmd.RoomType.RoomType_PPVE, 0);	
 		}
-		else if (TypeMain == ProtoCmd.RoomType.ROOM_EXP_INST)
+		else if (TypeMain == ProtoCmd.RoomType.RoomType_OtherWorld)
 		{
-			TeamWorkNet.GetInstance().RequestGetTeamList(ProtoCmd.RoomType.ROOM_EXP_INST, 0);
+			TeamWorkNet.GetInstance().RequestGetTeamList(ProtoCmd.RoomType.RoomType_OtherWorld, 0);
 		}
-		else if (TypeMain == ProtoCmd.RoomType.ROOM_DRAGON)
+		else if (TypeMain == ProtoCmd.RoomType.RoomType_DragonLand)
 		{
-			TeamWorkNet.GetInstance().RequestGetTeamList(ProtoCmd.RoomType.ROOM_DRAGON, 0);
+			TeamWorkNet.GetInstance().RequestGetTeamList(ProtoCmd.RoomType.RoomType_DragonLand, 0);
 		}
 	}
 
@@ -597,7 +597,7 @@ public class TeamPvPMain : WndBase
 		// stack up.
 		if (myID == EnWndID.eTeamMain)
 		{
-			TypeMain = ProtoCmd.RoomType.PVPSPACE;
+			TypeMain = ProtoCmd.RoomType.RoomType_BattleField;
 			// TeamWorkNet is shared by every team window, so its TeamType must be switched to this
 			// window's type before any request goes out.
 			TeamWorkNet.GetInstance().TeamType = TypeMain;
@@ -609,10 +609,10 @@ public class TeamPvPMain : WndBase
 		// straight to that team. PVPSPACE does not make this check.
 		if (myID == EnWndID.eTeamPvPMain)
 		{
-			TypeMain = ProtoCmd.RoomType.PVP;
+			TypeMain = ProtoCmd.RoomType.RoomType_MultiPVP;
 			TeamWorkNet.GetInstance().TeamType = TypeMain;
 			initCreateTeamName();
-			if (TeamWorkNet.GetInstance().JudgeIfInTeam(TeamWorkNet.GetInstance().RevTeam, ProtoCmd.RoomType.PVP))
+			if (TeamWorkNet.GetInstance().JudgeIfInTeam(TeamWorkNet.GetInstance().RevTeam, ProtoCmd.RoomType.RoomType_MultiPVP))
 			{
 				UIManager.GetInstance().AfterShowWndUI(EnWndID.eTeamPvPMain);
 			}
@@ -621,10 +621,10 @@ public class TeamPvPMain : WndBase
 		
 		if (myID == EnWndID.eTeamArmyMain)
 		{
-			TypeMain = ProtoCmd.RoomType.FB;
+			TypeMain = ProtoCmd.RoomType.RoomType_PPVE;
 			TeamWorkNet.GetInstance().TeamType = TypeMain;
 			initCreateTeamName();
-			if (TeamWorkNet.GetInstance().JudgeIfInTeam(TeamWorkNet.GetInstance().RevTeam, ProtoCmd.RoomType.FB))
+			if (TeamWorkNet.GetInstance().JudgeIfInTeam(TeamWorkNet.GetInstance().RevTeam, ProtoCmd.RoomType.RoomType_PPVE))
 			{
 				UIManager.GetInstance().AfterShowWndUI(EnWndID.eTeamArmyMain);
 			}			
@@ -633,11 +633,11 @@ public class TeamPvPMain : WndBase
 		
 		if (myID == EnWndID.eTeamActMain)
 		{
-			TypeMain = ProtoCmd.RoomType.ROOM_EXP_INST;
+			TypeMain = ProtoCmd.RoomType.RoomType_OtherWorld;
 			TeamWorkNet.GetInstance().TeamType = TypeMain;
 			initCreateTeamName();
 			
-			if (TeamWorkNet.GetInstance().JudgeIfInTeam(TeamWorkNet.GetInstance().RevTeam, ProtoCmd.RoomType.ROOM_EXP_INST))
+			if (TeamWorkNet.GetInstance().JudgeIfInTeam(TeamWorkNet.GetInstance().RevTeam, ProtoCmd.RoomType.RoomType_OtherWorld))
 			{
 				UIManager.GetInstance().AfterShowWndUI(EnWndID.eTeamActMain);
 			}
@@ -646,10 +646,10 @@ public class TeamPvPMain : WndBase
 
 		if (myID == EnWndID.eTeamDragonMain)
 		{
-			TypeMain = ProtoCmd.RoomType.ROOM_DRAGON;
+			TypeMain = ProtoCmd.RoomType.RoomType_DragonLand;
 			TeamWorkNet.GetInstance().TeamType = TypeMain;
 			initCreateTeamName();
-			if (TeamWorkNet.GetInstance().JudgeIfInTeam(TeamWorkNet.GetInstance().RevTeam, ProtoCmd.RoomType.ROOM_DRAGON))
+			if (TeamWorkNet.GetInstance().JudgeIfInTeam(TeamWorkNet.GetInstance().RevTeam, ProtoCmd.RoomType.RoomType_DragonLand))
 			{
 				UIManager.GetInstance().AfterShowWndUI(EnWndID.eTeamDragonMain);
 			}
@@ -822,7 +822,7 @@ public class TeamPvPMain : WndBase
 		{
 			goTeamateItem[i].GetComponent<TeamateItem>().ResetInfo();
 		}
-		if (rev.room.sub_type == ProtoCmd.RoomSubType.FAST)
+		if (rev.room.sub_type == ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
 		{
 			for (int i = 1; i < 3; i++)
 			{
@@ -854,15 +854,15 @@ public class TeamPvPMain : WndBase
 
 		// Invite buttons appear only for the owner, never in FAST rooms, and never for
 		// ROOM_EXP_INST or ROOM_DRAGON. The FAST check runs after the owner check so that it wins.
-		if (!(TypeMain == ProtoCmd.RoomType.ROOM_EXP_INST ||
-			TypeMain == ProtoCmd.RoomType.ROOM_DRAGON ) )
+		if (!(TypeMain == ProtoCmd.RoomType.RoomType_OtherWorld ||
+			TypeMain == ProtoCmd.RoomType.RoomType_DragonLand ) )
 		{
 			for (int i = 1; i < 3; i++)
 			{
 				goTeamateItem[i].GetComponent<TeamateItem>().InitInviteButtonState(judgeIfLeaderCanCancel((int)rev.room.owner));
 			}
 
-			if (rev.room.sub_type == ProtoCmd.RoomSubType.FAST)
+			if (rev.room.sub_type == ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
 			{
 				for (int i = 1; i < 3; i++)
 				{
@@ -953,15 +953,15 @@ public class TeamPvPMain : WndBase
 				{
 					openOrCloseTeamReadyWindow(true);
 
-					if (TypeMain == ProtoCmd.RoomType.ROOM_DRAGON)
+					if (TypeMain == ProtoCmd.RoomType.RoomType_DragonLand)
 					{
 						UIManager.GetInstance().ShowWndUI(EnWndID.eTeamDragonMyTeam, true, false, false);
 					}
-					else if (TypeMain == ProtoCmd.RoomType.FB)
+					else if (TypeMain == ProtoCmd.RoomType.RoomType_PPVE)
 					{
 						UIManager.GetInstance().ShowWndUI(EnWndID.eTeamArmyMyTeam, true, false, false);
 					}
-					else if (TypeMain == ProtoCmd.RoomType.ROOM_EXP_INST)
+					else if (TypeMain == ProtoCmd.RoomType.RoomType_OtherWorld)
 					{
 						UIManager.GetInstance().ShowWndUI(EnWndID.eTeamActMyTeam, true, false, false);
 					}

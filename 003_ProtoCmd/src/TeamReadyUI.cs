@@ -84,7 +84,7 @@ public class TeamReadyUI : MonoBehaviour
         // click do nothing.
         if (!this.bIfLeader)
         {
-            if(TeamWorkNet.GetInstance().TeamType!=ProtoCmd.RoomType.EnterLabyrinth && TeamWorkNet.GetInstance().TeamType != ProtoCmd.RoomType.Guild)
+            if(TeamWorkNet.GetInstance().TeamType!=ProtoCmd.RoomType.RoomType_OtherWorld && TeamWorkNet.GetInstance().TeamType != ProtoCmd.RoomType.RoomType_DragonLand)
             {
                // Init shows AUTO_227 to a member who is not ready, so clicking sends ready=true;
                // AUTO_226 means already ready, so clicking withdraws it.
@@ -106,7 +106,7 @@ public class TeamReadyUI : MonoBehaviour
         }
         else
         {
-            if (TeamWorkNet.GetInstance().TeamType != ProtoCmd.RoomType.EnterLabyrinth && TeamWorkNet.GetInstance().TeamType != ProtoCmd.RoomType.Guild)
+            if (TeamWorkNet.GetInstance().TeamType != ProtoCmd.RoomType.RoomType_OtherWorld && TeamWorkNet.GetInstance().TeamType != ProtoCmd.RoomType.RoomType_DragonLand)
             {
                 // AUTO_228 is set for the leader by Init. PVP_3_QUXIAO is set by InitTeamState
                 // while loading, so the same button then cancels the match.
@@ -175,7 +175,7 @@ public class TeamReadyUI : MonoBehaviour
         this.bIfLeader = false;
         // Labyrinth and guild rooms have no ready step. They show the fixed AUTO_229 text and only
         // a guild leader gets a start button.
-        if (TeamWorkNet.GetInstance().TeamType != ProtoCmd.RoomType.EnterLabyrinth && TeamWorkNet.GetInstance().TeamType != ProtoCmd.RoomType.Guild)
+        if (TeamWorkNet.GetInstance().TeamType != ProtoCmd.RoomType.RoomType_OtherWorld && TeamWorkNet.GetInstance().TeamType != ProtoCmd.RoomType.RoomType_DragonLand)
         {
             //由id判断自己是不是队长
             if (selfActorId == iLeaderId)
@@ -190,7 +190,7 @@ public class TeamReadyUI : MonoBehaviour
             {
                 // During single-queue matching the button is disabled for everyone, overriding the
                 // leader text set above.
-                if (TeamWorkNet.GetInstance().RevTeam.room.sub_type == ProtoCmd.RoomSubType.SingleQueue)
+                if (TeamWorkNet.GetInstance().RevTeam.room.sub_type == ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
                 {
                     this.labels[(int)LabelKind.IfStart].text = LanguageMgr.Instance.GetText("TEXT_BATTLEGROUND_PIPEIZHONG");
                     this.buttons[(int)ButtonKind.GetReady].GetComponent<UIImageButton>().isEnabled = false;
@@ -226,7 +226,7 @@ public class TeamReadyUI : MonoBehaviour
         else
         {
             this.labels[(int)LabelKind.IfStart].text = LanguageMgr.Instance.GetText("AUTO_229");
-            if (selfActorId == iLeaderId && TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.Guild)
+            if (selfActorId == iLeaderId && TeamWorkNet.GetInstance().TeamType == ProtoCmd.RoomType.RoomType_DragonLand)
             {
                 //显示开始按钮
                 this.buttons[(int)ButtonKind.StartDragon].SetActive(true);
@@ -237,7 +237,7 @@ public class TeamReadyUI : MonoBehaviour
 
         // RevTeam must be non-null for every room type here. Single-queue skips InitTeamState so
         // the disabled button and matching text set above are not overwritten.
-        if (TeamWorkNet.GetInstance().RevTeam.room.sub_type != ProtoCmd.RoomSubType.SingleQueue)
+        if (TeamWorkNet.GetInstance().RevTeam.room.sub_type != ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
             InitTeamState(this.bIfTeamLoading);
 
     }

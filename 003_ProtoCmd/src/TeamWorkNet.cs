@@ -30,7 +30,7 @@ class TeamWorkNet
     /// Follows the type of the last sync and falls back to TRAIN on close, so TRAIN is also the
     /// value when there is no room.
     /// </summary>
-    public ProtoCmd.RoomType TeamType=ProtoCmd.RoomType.TRAIN;
+    public ProtoCmd.RoomType TeamType=ProtoCmd.RoomType.RoomType_PPVE;
 
     public int iInTeamId=0;
 
@@ -42,7 +42,7 @@ class TeamWorkNet
 
 	public int iTargetTeamId=0;
 
-    public ProtoCmd.RoomType TargetTeamType = ProtoCmd.RoomType.TRAIN;
+    public ProtoCmd.RoomType TargetTeamType = ProtoCmd.RoomType.RoomType_PPVE;
 
     /// <summary>
     /// Room that IfGoNextStep joins after leaving the current one.
@@ -131,7 +131,7 @@ class TeamWorkNet
 	/// <summary>  
 	/// 申请加入一个队伍 需要客户端提供队伍ID 和队伍类型 队伍类型会在进入组队区域之后分配（竞技场 or 副本）
 	/// </summary> 
-	public void RequestJoinTeam(uint untId,ProtoCmd.RoomType type = ProtoCmd.RoomType.TRAIN)
+	public void RequestJoinTeam(uint untId,ProtoCmd.RoomType type = ProtoCmd.RoomType.RoomType_PPVE)
     {
         ProtoCmd.ReqJoinRoomCmd cmd = new ProtoCmd.ReqJoinRoomCmd();
         cmd.id=untId;
@@ -151,7 +151,7 @@ class TeamWorkNet
     /// <summary>
     /// 申请加入一个队伍 需要客户端提供队伍ID 和队伍类型 队伍类型会在进入组队区域之后分配（竞技场 or 副本）
     /// </summary>
-    public void RequestJoinTeamByCode(uint untId,uint untSCode, ProtoCmd.RoomType type = ProtoCmd.RoomType.TRAIN)
+    public void RequestJoinTeamByCode(uint untId,uint untSCode, ProtoCmd.RoomType type = ProtoCmd.RoomType.RoomType_PPVE)
     {
         // Same request as RequestJoinTeam, plus the room password.
         ProtoCmd.ReqJoinRoomCmd cmd = new ProtoCmd.ReqJoinRoomCmd();
@@ -176,16 +176,16 @@ class TeamWorkNet
     /// <summary>  
     /// 请求创建队伍 队员和队长都可以创建队伍 request_limit = 0 创建一个新队伍  队伍创建者都会成为队长
     /// </summary>   
-    public void RequestCreateTeam(string strName, uint untOpen,uint untFightValue, uint untPassword,ProtoCmd.RoomType type, uint untReward = 1, uint untDifficulty = 1 , ProtoCmd.RoomSubType subType=ProtoCmd.RoomSubType.NormalBattle)
+    public void RequestCreateTeam(string strName, uint untOpen,uint untFightValue, uint untPassword,ProtoCmd.RoomType type, uint untReward = 1, uint untDifficulty = 1 , ProtoCmd.RoomSubType subType=ProtoCmd.RoomSubType.RoomSubType_Normal)
 	{
 		ProtoCmd.ReqCreateRoomCmd cmd= new ProtoCmd.ReqCreateRoomCmd();
 
         //初始化第二波推送内容
-        if (type == ProtoCmd.RoomType.Guild)
+        if (type == ProtoCmd.RoomType.RoomType_DragonLand)
         {//如果是副本 额外创建 进入副本 职业限制，开门方式  挑战模式（普通，第二波，单挑） 奖励方式  难度
             cmd.extra = untReward;
             cmd.extra2 = untDifficulty;
-            if (subType == ProtoCmd.RoomSubType.SingleQueue)
+            if (subType == ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
             {//如果是单挑
                 cmd.sub_type = subType;
             }
@@ -206,17 +206,17 @@ class TeamWorkNet
             //职业 队伍内部职业限制 1单人只有单职业2 双职业3三职业任意
             if (bIfAssassin && bIfFighter && !bIfMage)
             {//刺客，战士
-                cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Knight);
+                cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Assassin);
                 cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Fighter);
             }
             else if (bIfAssassin && !bIfFighter && bIfMage)
             {//刺客 法师
                 cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Mage);
-                cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Knight);
+                cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Assassin);
             }
             else if (bIfAssassin && !bIfFighter && !bIfMage)
             {//刺客
-                cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Knight);
+                cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Assassin);
             }
             else if (!bIfAssassin && bIfFighter && !bIfMage)
             {//战士
@@ -250,17 +250,17 @@ class TeamWorkNet
             //职业 队伍内部职业限制 1单人只有单职业2 双职业3三职业任意
             if (bIfAssassin && bIfFighter && !bIfMage)
             {//刺客，战士
-                cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Knight);
+                cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Assassin);
                 cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Fighter);
             }
             else if (bIfAssassin && !bIfFighter && bIfMage)
             {//刺客 法师
                 cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Mage);
-                cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Knight);
+                cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Assassin);
             }
             else if (bIfAssassin && !bIfFighter && !bIfMage)
             {//刺客
-                cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Knight);
+                cmd.req_roles.Add(ProtoCmd.RoleDefine.Role_Assassin);
             }
             else if (!bIfAssassin && bIfFighter && !bIfMage)
             {//战士
@@ -344,21 +344,21 @@ class TeamWorkNet
 
         UnityEngine.Debug.Log("服务器返回了同步更新多人PVP队伍准备界面类型为"+(int)rev.type+ "   brivirix   ");	
 		
-		if (rev.type == ProtoCmd.RoomType.TRAIN)
+		if (rev.type == ProtoCmd.RoomType.RoomType_PPVE)
         {
            // TRAIN only refreshes TeamUI, while ARENA also forces PVPTeam open. A single-queue
            // Dragon room shows the matching window instead of TeamReady.
            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamUI, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, rev);
         }
 
-        else if(rev.type == ProtoCmd.RoomType.ARENA)
+        else if(rev.type == ProtoCmd.RoomType.RoomType_MultiPVP)
         {
             UIManager.GetInstance().ShowWndUI(EnWndID.eTeamPvPMain, true);
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, rev);
         }
-        else if (rev.type == ProtoCmd.RoomType.Dragon)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_DragonLand)
         {
-            if (rev.room.sub_type == ProtoCmd.RoomSubType.SingleQueue)//如果是单人匹配
+            if (rev.room.sub_type == ProtoCmd.RoomSubType.RoomSubType_SingleQueue)//如果是单人匹配
             {//打开准备界面
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMatching, EnWndMsgID.EwmShow_TeamMatchUI, null);
             }
@@ -368,14 +368,14 @@ class TeamWorkNet
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamDragonMyTeam, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, rev);
             }
         }
-        else if (rev.type == ProtoCmd.RoomType.EnterLabyrinth)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_OtherWorld)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMirage, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, rev);
 
             // A labyrinth sync also closes any open dialog.
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamQuitDialog, EnWndMsgID.EwmQuitDialog, null);
         }
-        else if (rev.type == ProtoCmd.RoomType.Guild)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_DragonLand)
         { 
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamGuild, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, rev);
         }
@@ -390,23 +390,23 @@ class TeamWorkNet
     {
         ProtoCmd.RspGetRoomListCmd rev = (ProtoCmd.RspGetRoomListCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspGetRoomListCmd));
 
-        if (rev.type == ProtoCmd.RoomType.TRAIN)
+        if (rev.type == ProtoCmd.RoomType.RoomType_PPVE)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamUI, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, rev);
         }
-        else if(rev.type == ProtoCmd.RoomType.ARENA)
+        else if(rev.type == ProtoCmd.RoomType.RoomType_MultiPVP)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, rev);
         }
-        else if (rev.type == ProtoCmd.RoomType.Dragon)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_DragonLand)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamDragonMyTeam, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, rev);
         }
-        else if (rev.type == ProtoCmd.RoomType.EnterLabyrinth)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_OtherWorld)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMirage, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, rev);
         }
-        else if (rev.type == ProtoCmd.RoomType.Guild)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_DragonLand)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamGuild, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, rev);
         }
@@ -417,27 +417,27 @@ class TeamWorkNet
         ProtoCmd.RspCloseRoomCmd rev = (ProtoCmd.RspCloseRoomCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspCloseRoomCmd));
         // Cleared before the windows are notified, so they see no room while refreshing.
         this.RevTeam = null;
-        this.TeamType = ProtoCmd.RoomType.TRAIN;
-        if (rev.type == ProtoCmd.RoomType.TRAIN)
+        this.TeamType = ProtoCmd.RoomType.RoomType_PPVE;
+        if (rev.type == ProtoCmd.RoomType.RoomType_PPVE)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamUI, EnWndMsgID.MSG_TEAMP_CANCEL_UI, null);
         }
-        else if(rev.type == ProtoCmd.RoomType.ARENA)
+        else if(rev.type == ProtoCmd.RoomType.RoomType_MultiPVP)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.MSG_TEAMP_CANCEL_UI, null);
         }
-        else if (rev.type == ProtoCmd.RoomType.Dragon)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_DragonLand)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamDragonMyTeam, EnWndMsgID.MSG_TEAMP_CANCEL_UI, null);
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMatching, EnWndMsgID.EwmHide_TeamMatchUI, null);
         }
-        else if (rev.type == ProtoCmd.RoomType.EnterLabyrinth)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_OtherWorld)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMirage, EnWndMsgID.MSG_TEAMP_CANCEL_UI, null);
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamQuitDialog, EnWndMsgID.EwmQuitDialog, null);
         }
 
-        else if (rev.type == ProtoCmd.RoomType.Guild)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_DragonLand)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamGuild, EnWndMsgID.MSG_TEAMP_CANCEL_UI, null);
             
@@ -451,7 +451,7 @@ class TeamWorkNet
     {
         ProtoCmd.RspStartRoomCmd rev = (ProtoCmd.RspStartRoomCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspStartRoomCmd));
 
-        if (rev.type == ProtoCmd.RoomType.Dragon)
+        if (rev.type == ProtoCmd.RoomType.RoomType_DragonLand)
         {
             // Each branch hides the current window, shows the window for the room type, and only
             // then sends it the loading message.
@@ -459,26 +459,26 @@ class TeamWorkNet
             UIManager.GetInstance().ShowWndUI(EnWndID.eTeamDragonMyTeam);
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamDragonMyTeam, EnWndMsgID.MSG_TEAMP_START_GOING, null);
         }
-        else if(rev.type == ProtoCmd.RoomType.TRAIN)
+        else if(rev.type == ProtoCmd.RoomType.RoomType_PPVE)
         {
             UIManager.GetInstance().HideWndUI(UILogicMgr.GetInstance().m_curShowWnId, false);
             UIManager.GetInstance().ShowWndUI(EnWndID.eTeamUI);
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamUI, EnWndMsgID.MSG_TEAMP_START_GOING, null);
         }
-        else if (rev.type == ProtoCmd.RoomType.ARENA)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_MultiPVP)
         {
             UIManager.GetInstance().HideWndUI(UILogicMgr.GetInstance().m_curShowWnId, false);
             UIManager.GetInstance().ShowWndUI(EnWndID.eTeamPvPMain);
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.MSG_TEAMP_START_GOING, null);
         }
-        else if (rev.type == ProtoCmd.RoomType.EnterLabyrinth)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_OtherWorld)
         {
             UIManager.GetInstance().HideWndUI(UILogicMgr.GetInstance().m_curShowWnId, false);
             UIManager.GetInstance().ShowWndUI(EnWndID.eTeamMirage);
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMirage, EnWndMsgID.MSG_TEAMP_START_GOING, null);
         }
 
-        else if (rev.type == ProtoCmd.RoomType.Guild)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_DragonLand)
         {
             UIManager.GetInstance().HideWndUI(UILogicMgr.GetInstance().m_curShowWnId, false);
             UIManager.GetInstance().ShowWndUI(EnWndID.eTeamGuild);
@@ -492,25 +492,25 @@ class TeamWorkNet
         ProtoCmd.RspCancelRoomCmd rev = (ProtoCmd.RspCancelRoomCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspCancelRoomCmd));
         UnityEngine.Debug.Log("服务器返回的取消多人队伍PVP匹配的消息类型为" + (int)rev.type+ "   brivirix   ");
         // Cancelling only stops loading. RevTeam and TeamType are kept, unlike on room close.
-        if (rev.type == ProtoCmd.RoomType.Dragon)
+        if (rev.type == ProtoCmd.RoomType.RoomType_DragonLand)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamDragonMyTeam, EnWndMsgID.MSG_TEAMP_TO_LOW_JOIN, null);
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMatching, EnWndMsgID.EwmHide_TeamMatchUI, null);
         }
-        else if(rev.type== ProtoCmd.RoomType.TRAIN)
+        else if(rev.type== ProtoCmd.RoomType.RoomType_PPVE)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamUI, EnWndMsgID.MSG_TEAMP_TO_LOW_JOIN, null);
         }
-        else if (rev.type == ProtoCmd.RoomType.ARENA)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_MultiPVP)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.MSG_TEAMP_TO_LOW_JOIN, null);
         }
-        else if (rev.type == ProtoCmd.RoomType.EnterLabyrinth)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_OtherWorld)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMirage, EnWndMsgID.MSG_TEAMP_TO_LOW_JOIN, null);            
         }
 
-        else if (rev.type == ProtoCmd.RoomType.Guild)
+        else if (rev.type == ProtoCmd.RoomType.RoomType_DragonLand)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamGuild, EnWndMsgID.MSG_TEAMP_TO_LOW_JOIN, null);
         }
@@ -568,17 +568,17 @@ class TeamWorkNet
 
         // A smaller player list shows tip 80006 and a larger one shows 80005; single-queue rooms
         // show neither.
-        if(this.RevTeam.room.players.Count>rev.room.players.Count && rev.room.sub_type != ProtoCmd.RoomSubType.SingleQueue)
+        if(this.RevTeam.room.players.Count>rev.room.players.Count && rev.room.sub_type != ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
         {
             TipsMessageMgr.GetInstance().DisplayTipsById(80006);
         }
-        else if(this.RevTeam.room.players.Count < rev.room.players.Count && rev.room.sub_type != ProtoCmd.RoomSubType.SingleQueue)
+        else if(this.RevTeam.room.players.Count < rev.room.players.Count && rev.room.sub_type != ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
         {
             TipsMessageMgr.GetInstance().DisplayTipsById(80005);
         }
         // The all-ready prompt is checked only for exactly three players, reading indices 0 to 2.
         // Once one player is not ready, the flag stays false.
-        if (rev.room.players.Count == 3 && rev.room.sub_type != ProtoCmd.RoomSubType.SingleQueue)
+        if (rev.room.players.Count == 3 && rev.room.sub_type != ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
         {
             bool bIfReadyAll = true;
             for (int i = 0; i < 3; i++)
@@ -623,15 +623,15 @@ class TeamWorkNet
     {
         if (enClick == MessageBox.EnButtonClick.eYes)
         {
-            if (TeamType == ProtoCmd.RoomType.Guild)
+            if (TeamType == ProtoCmd.RoomType.RoomType_DragonLand)
             {
                 UIManager.GetInstance().ShowWndUI(EnWndID.eTeamGuild);
             }
-            else if (TeamType == ProtoCmd.RoomType.ARENA)
+            else if (TeamType == ProtoCmd.RoomType.RoomType_MultiPVP)
             {
                 UIManager.GetInstance().ShowWndUI(EnWndID.eTeamPvPMain);
             }
-            else if (TeamType == ProtoCmd.RoomType.Dragon)
+            else if (TeamType == ProtoCmd.RoomType.RoomType_DragonLand)
             {
                 UIManager.GetInstance().ShowWndUI(EnWndID.eTeamDragonMyTeam);
             }
@@ -641,15 +641,15 @@ class TeamWorkNet
     {
         // Labyrinth and battleground rooms get no team tip. Sub types other than single queue are
         // passed as NormalBattle.
-        if (this.RevTeam != null && this.RevTeam.type != ProtoCmd.RoomType.EnterLabyrinth && this.RevTeam.type != ProtoCmd.RoomType.BattleGround)
+        if (this.RevTeam != null && this.RevTeam.type != ProtoCmd.RoomType.RoomType_OtherWorld && this.RevTeam.type != ProtoCmd.RoomType.RoomType_BattleField)
         {
-            if (this.RevTeam.room.sub_type == ProtoCmd.RoomSubType.SingleQueue)
+            if (this.RevTeam.room.sub_type == ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
             {
                 TipsMessageMgr.GetInstance().DisplayTeamTipByType(this.RevTeam.type, this.RevTeam.room.players.Count, this.RevTeam.room.sub_type);
             }
             else
             {
-                TipsMessageMgr.GetInstance().DisplayTeamTipByType(this.RevTeam.type,this.RevTeam.room.players.Count, ProtoCmd.RoomSubType.NormalBattle);
+                TipsMessageMgr.GetInstance().DisplayTeamTipByType(this.RevTeam.type,this.RevTeam.room.players.Count, ProtoCmd.RoomSubType.RoomSubType_Normal);
 			}
         }
     }

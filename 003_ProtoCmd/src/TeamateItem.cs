@@ -95,15 +95,15 @@ public class TeamateItem : MonoBehaviour
         string strWorldMsg = string.Empty;
 
         // Only these three room types build a message. Any other type sends an empty string.
-        if (TeamWorkNet.GetInstance().TeamType == RoomType.RT_Normal)
+        if (TeamWorkNet.GetInstance().TeamType == RoomType.RoomType_PPVE)
         {
             strWorldMsg = LanguageMgr.Instance.GetText("AUTO_213") + TeamWorkNet.GetInstance().iInTeamId.ToString() + "," + LanguageMgr.Instance.GetText("AUTO_215") + ".";
         }
-        else if (TeamWorkNet.GetInstance().TeamType == RoomType.RT_Legion)
+        else if (TeamWorkNet.GetInstance().TeamType == RoomType.RoomType_DragonLand)
         {
             strWorldMsg = LanguageMgr.Instance.GetText("AUTO_213") + TeamWorkNet.GetInstance().iInTeamId.ToString() + "," + LanguageMgr.Instance.GetText("AUTO_217") + ".";
         }
-        else if (TeamWorkNet.GetInstance().TeamType == RoomType.RT_Experiment)
+        else if (TeamWorkNet.GetInstance().TeamType == RoomType.RoomType_OtherWorld)
         {
             strWorldMsg = LanguageMgr.Instance.GetText("AUTO_213") + TeamWorkNet.GetInstance().iInTeamId.ToString() + "," + LanguageMgr.Instance.GetText("AUTO_218") + ".";
         }
@@ -214,15 +214,15 @@ public class TeamateItem : MonoBehaviour
 		}
 		
 		//填充角色头像
-		if(role == RoleDefine.ROLE_WARRIOR)
+		if(role == RoleDefine.Role_Fighter)
         {
             uiSprites[(int)(SpriteKind.Role)].spriteName = "zudui_zhanshi";
         }
-        else if(role == RoleDefine.ROLE_HUNTER)
+        else if(role == RoleDefine.Role_Assassin)
         {
             uiSprites[(int)(SpriteKind.Role)].spriteName = "zudui_cike";
         }
-        else if(role == RoleDefine.ROLE_DOCTOR)
+        else if(role == RoleDefine.Role_Mage)
         {
             uiSprites[(int)(SpriteKind.Role)].spriteName = "zudui_fashi";
         }

@@ -31,12 +31,12 @@ public class TipsTeam : MonoBehaviour
     /// Types other than PAI_DUI, ARENA and PK leave the label text unchanged, but they are still
     /// stored for the click.
     /// </summary>
-    public void InitLabelInfo(ProtoCmd.RoomType type, int iNum, ProtoCmd.RoomSubType subType = ProtoCmd.RoomSubType.BATTLE_EXTERMINATE)
+    public void InitLabelInfo(ProtoCmd.RoomType type, int iNum, ProtoCmd.RoomSubType subType = ProtoCmd.RoomSubType.RoomSubType_Normal)
     {
         activeEffectFull(iNum, subType);
-        if (type == ProtoCmd.RoomType.PAI_DUI)
+        if (type == ProtoCmd.RoomType.RoomType_PPVE)
         {
-            if (subType == ProtoCmd.RoomSubType.MATCHING)
+            if (subType == ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
             {
                 labelInfo.text = LanguageMgr.Instance.GetText("LONGXI_PLACE") + " " + LanguageMgr.Instance.GetText("TEXT_BATTLEGROUND_PIPEIZHONG");
             }
@@ -45,9 +45,9 @@ public class TipsTeam : MonoBehaviour
                 labelInfo.text = LanguageMgr.Instance.GetText("LONGXI_PLACE") + " " + iNum.ToString() + "/3";
             }
         }
-        else if (type == ProtoCmd.RoomType.ARENA)
+        else if (type == ProtoCmd.RoomType.RoomType_MultiPVP)
         {
-            if (subType == ProtoCmd.RoomSubType.MATCHING)
+            if (subType == ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
             {
                 // Only the arena matching state is recorded. The click handler reads it to choose
                 // between the quick-arena and booty windows.
@@ -59,9 +59,9 @@ public class TipsTeam : MonoBehaviour
                 labelInfo.text = LanguageMgr.Instance.GetText("ZHANCHANG_PVP") + " " + iNum.ToString() + "/3";
             }
         }
-        else if (type == ProtoCmd.RoomType.PK)
+        else if (type == ProtoCmd.RoomType.RoomType_SinglePVP)
         {
-            if (subType == ProtoCmd.RoomSubType.MATCHING)
+            if (subType == ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
             {
                 labelInfo.text = LanguageMgr.Instance.GetText("JINGJI_PVP") + " " + LanguageMgr.Instance.GetText("TEXT_BATTLEGROUND_PIPEIZHONG");
             }
@@ -75,11 +75,11 @@ public class TipsTeam : MonoBehaviour
         teamType = type;
     }
 
-    void activeEffectFull(int iNum, ProtoCmd.RoomSubType subType = ProtoCmd.RoomSubType.BATTLE_EXTERMINATE)
+    void activeEffectFull(int iNum, ProtoCmd.RoomSubType subType = ProtoCmd.RoomSubType.RoomSubType_Normal)
     {
         // The full-team effect needs exactly 3 members and a non-matching state. Callers that omit
         // subType get the default, so 3 alone lights it.
-        if (iNum == 3 && subType != ProtoCmd.RoomSubType.MATCHING)
+        if (iNum == 3 && subType != ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
         {
             goEffectFull.SetActive(true);
         }
@@ -91,19 +91,19 @@ public class TipsTeam : MonoBehaviour
 
     void onClickOpenTeamUI(GameObject go)
     {
-        if (teamType == ProtoCmd.RoomType.PAI_DUI)
+        if (teamType == ProtoCmd.RoomType.RoomType_PPVE)
         {
             UIManager.GetInstance().ShowWndUI(EnWndID.ePaiDui, true, false, false);
         }
-        else if (teamType == ProtoCmd.RoomType.PK)
+        else if (teamType == ProtoCmd.RoomType.RoomType_SinglePVP)
         {
             UIManager.GetInstance().ShowWndUI(EnWndID.eArena_Main, true, false, false);
         }
-        else if (teamType == ProtoCmd.RoomType.ARENA)
+        else if (teamType == ProtoCmd.RoomType.RoomType_MultiPVP)
         {
             // When the arena is matching, the quick-arena window opens; in any other arena state,
             // the booty window opens.
-            if (subTeamType == ProtoCmd.RoomSubType.MATCHING)
+            if (subTeamType == ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
             {
                 UIManager.GetInstance().ShowWndUI(EnWndID.eQuickArena, true, false, false);
             }
