@@ -59,7 +59,7 @@ public class AddActivity : MonoBehaviour
     /// </summary>
     void init()
     {
-        m_buyCount = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)EnumCommonAttrKey.BUY_PHYSICAL_COUNT);
+        m_buyCount = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)CommonAttrKey.BUY_PHYSICAL_COUNT);
         m_totalBuyCount = GetBuyVipCount();
 
         m_LabelContext.text = LanguageMgr.Instance.GetText("BUY_ENERGY_CONFIRM",GlobalValueMgr.GetInt("AP_BOUGHT", 0)); ;

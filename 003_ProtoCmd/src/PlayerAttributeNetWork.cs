@@ -122,7 +122,7 @@ public class PlayerAttributeNetWork
         // Time.timeScale.
         AddActivity.m_nRestAddValueCountDown = (int)body.count_down;
         AddActivity.m_fRestAddValueTimeStamp = Time.realtimeSinceStartup;
-        CommonAttrMgr.GetInstance().ForceSetKey((uint)CommonAttrKey.RECOVER_NEXT_TIMESTAMP, body.num);
+        CommonAttrMgr.GetInstance().ForceSetKey((uint)CommonAttrKey.BUY_PHYSICAL_COUNT, body.num);
 
         FightProp fight_prop = PlayerManager.Instance.GetMainPlayerProp();
         // The recovery timer fields above are already updated when this returns false; no stamina
