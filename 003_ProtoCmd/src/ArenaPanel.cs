@@ -491,14 +491,14 @@ public class ArenaPanel : WndBase
         // Only the three listed careers set a portrait. Any other value keeps the previous sprite.
         switch (prop.career)
         {
-            case (int)RoleClass.Warrior://战士
+            case (int)RoleClass.ROLE_FIGHTER://战士
                 sprites[(int) SpriteKind.SelfPerson].spriteName = "touxiang_fighter_jian";
                 break;
 
-            case (int)RoleClass.Hunter://刺客
+            case (int)RoleClass.ROLE_ASSASSIN://刺客
                 sprites[(int) SpriteKind.SelfPerson].spriteName = "touxiang_assassin_jian";
                 break;
-            case (int)RoleClass.Master://法师
+            case (int)RoleClass.ROLE_MASTER://法师
                 sprites[(int)SpriteKind.SelfPerson].spriteName = "touxiang_master_jian";
                 break;
         }
@@ -676,15 +676,15 @@ public class ArenaPanel : WndBase
     {
         switch (role)
         {
-            case RoleClass.Warrior:
+            case RoleClass.ROLE_FIGHTER:
                 uiTexThis.mainTexture =
                     Resources.Load("Textures/Arena/zhanshibanshen" + strDir, typeof(Texture2D)) as Texture2D;
                 break;
-            case RoleClass.Hunter:
+            case RoleClass.ROLE_ASSASSIN:
                 uiTexThis.mainTexture =
                     Resources.Load("Textures/Arena/cikebanshen" + strDir, typeof(Texture2D)) as Texture2D;
                 break;
-            case RoleClass.Master:
+            case RoleClass.ROLE_MASTER:
                 uiTexThis.mainTexture =
                     Resources.Load("Textures/Arena/fashibanshen" + strDir, typeof(Texture2D)) as Texture2D;
                 break;

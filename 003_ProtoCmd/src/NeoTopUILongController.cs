@@ -279,7 +279,7 @@ public class NeoTopUILongController : NeoTopUIBaseController
         // cleared.
         switch (respone.type)
         {
-            case RankGuildType.RANK_GUILD_WAR_SCORE:                             // 军团战排行
+            case RankGuildType.RankGuild_War:                             // 军团战排行
                 frame = m_itemDic[EnWndID.eLegionLevelRank];
                 frame.Clear();
                 break;

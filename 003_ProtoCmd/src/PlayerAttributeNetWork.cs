@@ -217,7 +217,7 @@ public class PlayerAttributeNetWork
         }
 
 		// The timed trigger is checked whether or not the rank window is open.
-		TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.SET_MRANK_TRIGGER, TriggerType.NOARG);
+		TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.SysTriggerType_MilitaryRankPromote, TriggerType.TriggerType_Sys);
         return true;
 
     }

@@ -212,10 +212,10 @@ public class TipsForPlayerInfoChange
     /// </summary>
     bool shouldItemBeShowTips(ProtoCmd.AddItemAction action)
     {
-        return (action != AddItemAction.ALIVE_COLLECT
-             && action != AddItemAction.RETURN_LEGION_AND_SKILL_RESET
-             && action != AddItemAction.DEGEM
-             && action != AddItemAction.USE_ITEM
+        return (action != AddItemAction.AddItemAction_Power
+             && action != AddItemAction.AddItemAction_Script
+             && action != AddItemAction.AddItemAction_TakeoutEquipStone
+             && action != AddItemAction.AddItemAction_TreasureChest
              );
     }
 

@@ -738,7 +738,7 @@ public class VipWingMain : WndBase {
 				// The time-limited check fires only while level-up is disabled.
 				if(buttons[(int)ButtonKind.LevUpWing].transform.GetComponent<UIImageButton>().isEnabled == false)
 				{
-					TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.USE_ITEM,TriggerType.UPGRADE_WING);
+					TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.SysTriggerType_WingAdvance,TriggerType.TriggerType_Sys);
 				}
 				
 			}
@@ -748,7 +748,7 @@ public class VipWingMain : WndBase {
 			labels[(int)LabelKind.CostItemNum].text = "[e0452b]x" + DictMgr.GetInstance().mWingAdvanceTable[iWingId].iCostItemNum.ToString() + "[-]";
 			if(buttons[(int)ButtonKind.LevUpWing].transform.GetComponent<UIImageButton>().isEnabled == false)
 			{
-				TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.USE_ITEM,TriggerType.UPGRADE_WING);
+				TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.SysTriggerType_WingAdvance,TriggerType.TriggerType_Sys);
 			}
 			
 		}

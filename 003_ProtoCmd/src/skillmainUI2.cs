@@ -109,7 +109,7 @@ public class skillmainUI2 : WndBase
                 if (fbId > 0)
                 {
                     Debug.Log("to fight~~~" + fbId);
-                    FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)fbId, CProtocol.ProtoCmd.FbDifficulty.FBD_NORMAL, 0);
+                    FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)fbId, ProtoCmd.FbDifficulty.FbDifficulty_Normal, 0);
                 }
             }
             else
@@ -136,7 +136,7 @@ public class skillmainUI2 : WndBase
         if (CurrentItem != null)
         {
             SkillLearnNetWork.GetInstance().SendSkillLvUp((uint)CurrentItem.m_iSkillId);
-            TimeLimitedSys.Instance.SetOperateType(CProtocol.ProtoCmd.SysTriggerType.LEARN_SKILL);
+            TimeLimitedSys.Instance.SetOperateType(ProtoCmd.SysTriggerType.SysTriggerType_SkillUpgrade);
         }
         else
         {
