@@ -165,6 +165,7 @@ public class GameMainApp : GameApp
         dict.LoadLevelLottery();
         dict.LoadArmsSynthesis();
         dict.LoadNewActivityConfig();
+        dict.LoadMarsInfo();
     }
 
     /// <summary>

@@ -2177,4 +2177,20 @@ public class DictMgr
         }
     }
 	#endregion
+
+    /// <summary>
+    /// The war-god idol's levels (FightIdolNetWork), keyed by level.
+    /// </summary>
+    public Dictionary<int, MarsInfo> DicMarsInfo = new Dictionary<int, MarsInfo>();
+
+    public void LoadMarsInfo()
+    {
+        string strBuf = AssetMgr.Instance.GetCsvData("Mars");
+        ReadCsvTools Reader = new ReadCsvTools(strBuf, 2, 4, 1);
+        for (int i = 0; i < Reader.GetRowsCount(); i++)
+        {
+            MarsInfo info = new MarsInfo(Reader, i);
+            DicMarsInfo.Add(info.iLev, info);
+        }
+    }
 }
