@@ -2,8 +2,12 @@
 // one empty declaration each, so the using lines resolve.
 namespace Attr { }
 namespace CampDefine { }
+namespace Constants { }
+namespace CProtocol { }
+namespace DataAccessObject { }
 namespace DataCenter { }
 namespace DataTable { }
+namespace DLL_Data { }
 namespace DTOModule { }
 namespace Engine { }
 namespace Engine.Utility { }
@@ -13,6 +17,8 @@ namespace EngineX.Data.Helper { }
 namespace EngineX.General { }
 namespace EngineX.SocketSystem { }
 namespace EngineX.UnityUtil { }
+namespace FensaVio.Common.Util { }
+namespace Game.UI { }
 namespace GameBase.Audio { }
 namespace GameBase.Dialog { }
 namespace GameBase.FSM { }
@@ -31,4 +37,7 @@ namespace JTMsgBox { }
 namespace MissionObj { }
 namespace Module.Log { }
 namespace ProtoTable { }
+namespace Skill { }
+namespace StructDefine { }
+namespace U3D_Render { }
 namespace U3DEngine { }
