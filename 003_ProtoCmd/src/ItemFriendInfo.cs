@@ -52,22 +52,22 @@ public class ItemFriendInfo : ItemBaseFriend
         m_labelFight.text = "" + data.fight;
         switch (data.role)
         {
-            case (uint)BaseData.RoleType.ROLETYPE_NULL:
+            case (uint)RoleClass.ROLE_NONE:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head3_blue";
                 }
                 break;
-            case (uint)BaseData.RoleType.ROLETYPE_FIGHTER:
+            case (uint)RoleClass.ROLE_FIGHTER:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head1_blue";
                 }
                 break;
-            case (uint)BaseData.RoleType.ROLETYPE_MASTER:
+            case (uint)RoleClass.ROLE_MASTER:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head2_blue";
                 }
                 break;
-            case (uint)BaseData.RoleType.ROLETYPE_RANGER:
+            case (uint)RoleClass.ROLE_ASSASSIN:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head2_blue";
                 }

@@ -34,22 +34,22 @@ public class ItemInvite : ItemBaseFriend
 
         switch (data.role)
         {
-            case (uint)BaseData.RoleType.ROLETYPE_NULL:
+            case (uint)RoleClass.ROLE_NONE:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head3_yellow";
                 }
                 break;
-            case (uint)BaseData.RoleType.ROLETYPE_FIGHTER:
+            case (uint)RoleClass.ROLE_FIGHTER:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head1_yellow";
                 }
                 break;
-            case (uint)BaseData.RoleType.ROLETYPE_MASTER:
+            case (uint)RoleClass.ROLE_MASTER:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head2_yellow";
                 }
                 break;
-            case (uint)BaseData.RoleType.ROLETYPE_RANGER:
+            case (uint)RoleClass.ROLE_ASSASSIN:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head2_yellow";
                 }

@@ -460,7 +460,7 @@ public class MailUI : WndBase
 	private void OnMailOperationResult(RespondMailOperateClientCmd receive)
 	{
 		// Only pickup results show a tip; other operation types are ignored.
-		if(receive.op_type == (uint)MailOP.MAILOP_PICKITEM)
+		if(receive.op_type == (uint)MailOperateType.MailOperateType_PickMailItem)
 		{
 			PickUpMailResult(receive.ret);
 		}
@@ -471,12 +471,12 @@ public class MailUI : WndBase
 		// 0 means success. Every other code shows the same AUTO_94 tip.
 		if(resultCode == 0)
 		{
-			TipsMessageMgr.GetInstance().DisplayTipsByCustom((uint)TipsCustomType.CST_OPTION,LanguageMgr.Instance.GetText("AUTO_93"));
+			TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION,LanguageMgr.Instance.GetText("AUTO_93"));
 		}
 		else
 		{
 			//邮箱已满
-			TipsMessageMgr.GetInstance().DisplayTipsByCustom((uint)TipsCustomType.CST_OPTION,LanguageMgr.Instance.GetText("AUTO_94"));
+			TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION,LanguageMgr.Instance.GetText("AUTO_94"));
 		}
 	}
 

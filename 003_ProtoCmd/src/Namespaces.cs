@@ -19,3 +19,6 @@ namespace GCGame.Table { }
 namespace JTMsgBox { }
 namespace Module.Log { }
 namespace ProtoTable { }
+namespace Games.UI { }
+namespace Games.Artifact { }
+namespace Protocol { }

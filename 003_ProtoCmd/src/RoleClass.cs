@@ -4,6 +4,8 @@
 /// </summary>
 public enum RoleClass
 {
+    /// <summary>No class (a player row that carries none).</summary>
+    ROLE_NONE = 0,
     ROLE_FIGHTER = 1,
     ROLE_ASSASSIN = 2,
     ROLE_MASTER = 4,
