@@ -41,7 +41,23 @@ namespace ProtoCmd
 		FriendOperateType_PresetGift = 7,
 		
 		[ProtoEnum(Name = @"FriendOperateType_Praise", Value = 8)]
-		FriendOperateType_Praise = 8
+		FriendOperateType_Praise = 8,
+		
+		/// <summary>
+		/// The friend window's handler also names these results: a friend starts or ends training
+		/// the player's pet, a recommendation, a news entry. Appended after Praise in that order.
+		/// </summary>
+		[ProtoEnum(Name = @"FriendOperateType_Domesticate", Value = 9)]
+		FriendOperateType_Domesticate = 9,
+		
+		[ProtoEnum(Name = @"FriendOperateType_DelDomesticate", Value = 10)]
+		FriendOperateType_DelDomesticate = 10,
+		
+		[ProtoEnum(Name = @"FriendOperateType_RecommendFriend", Value = 11)]
+		FriendOperateType_RecommendFriend = 11,
+		
+		[ProtoEnum(Name = @"FriendOperateType_AddNews", Value = 12)]
+		FriendOperateType_AddNews = 12
 	}
 	
 }

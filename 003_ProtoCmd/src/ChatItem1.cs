@@ -252,19 +252,19 @@ public class ChatItem1 : MonoBehaviour
     {
         switch (type)
         {
-            case ProtoCmd.ChatType_Client.CHAT_WORLD:
+            case ProtoCmd.ChatType_Client.ChatType_C_World:
                 labelContent.SetSupperLinkEvent((GameObject OnWorld) =>
                 {
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, (EnWndMsgID)314, 0);
                 });
                 break;
-            case ProtoCmd.ChatType_Client.CHAT_LEGION:
+            case ProtoCmd.ChatType_Client.ChatType_C_Sociaty:
                 labelContent.SetSupperLinkEvent((GameObject OnSocia) =>
                 {
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, (EnWndMsgID)314, 1);
                 });
                 break;
-            case ProtoCmd.ChatType_Client.CHAT_PRIVATE:
+            case ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel:
                 labelContent.SetSupperLinkEvent((GameObject OnPrivate) =>
                 {
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, (EnWndMsgID)309, 2);

@@ -271,13 +271,13 @@ public class CheckInfoMercenary : WndBase
         // Careers not listed leave the head icon unchanged.
         switch(career)
         {
-            case ((int)ProtoCmd.Career.WARRIOR): //战士
+            case ((int)RoleClass.ROLE_FIGHTER): //战士
                 m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role1", typeof(Texture2D));
                 break;
-            case ((int)ProtoCmd.Career.WIZARD)://法师
+            case ((int)RoleClass.ROLE_MASTER)://法师
                 m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role2", typeof(Texture2D));
                 break;
-			case ((int)ProtoCmd.Career.ARCHER)://游侠
+			case ((int)RoleClass.ROLE_ASSASSIN)://游侠
                 m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role4", typeof(Texture2D));
                 break;
             default:

@@ -351,7 +351,7 @@ public class FriendNetWork
            
  
             ProtoCmd.CommonChatClientCmd cmd2 = new ProtoCmd.CommonChatClientCmd();
-            cmd2.type = (uint)ProtoCmd.ChatType.CHAT_PRIVATE;
+            cmd2.type = (uint)ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel;
             // The destination name goes in brackets before the text, while playername below always
             // holds the sender.
             cmd2.data = "[" + cmd.destPlayerName + "]" + cmd.data;

@@ -596,7 +596,7 @@ internal class FriendUI : WndBase
         // The friend window is hidden and the chat switched to private before the name lookup. If
         // the lookup fails, the prompt appears over the chat window.
         UIManager.GetInstance().HideWndUI(EnWndID.eFriend_Main, false);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_SELECTCHANNEL, ProtoCmd.ChatType_Client.ChatType_Private);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_SELECTCHANNEL, ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel);
 
         string name = FriendDataMgr.GetInstance().GetNameById(CurrentSelId); ;
         if (name != null)

@@ -641,16 +641,16 @@ public class FriendUIData
             string text = string.Empty;
             switch ((ProtoCmd.FriendOperateType)cmd.op_type)
             {
-                case ProtoCmd.FriendOperateType.FRIEND_OPERATE_DEL_FRIEND:
+                case ProtoCmd.FriendOperateType.FriendOperateType_DelFriend:
                     text = LanguageMgr.Instance.GetText("AUTO_81");
                     break;
-                case ProtoCmd.FriendOperateType.FRIEND_OPERATE_ADD_FRIEND:
+                case ProtoCmd.FriendOperateType.FriendOperateType_Invite:
                     text = LanguageMgr.Instance.GetText("AUTO_82");
                     break;
-                case ProtoCmd.FriendOperateType.FRIEND_OPERATE_DOMESTICATE:
+                case ProtoCmd.FriendOperateType.FriendOperateType_Domesticate:
                     text = LanguageMgr.Instance.GetText("AUTO_83");
                     break;
-                case ProtoCmd.FriendOperateType.FRIEND_OPERATE_DEL_DOMESTICATE:
+                case ProtoCmd.FriendOperateType.FriendOperateType_DelDomesticate:
                     {
                         // This case shows its own tip and leaves text empty, so the shared tip
                         // below is skipped. ADD_NEWS shows nothing at all.
@@ -658,12 +658,12 @@ public class FriendUIData
                         break;
                     }
 
-                case ProtoCmd.FriendOperateType.FRIEND_OPERATE_RECOMMEND_FRIEND:
+                case ProtoCmd.FriendOperateType.FriendOperateType_RecommendFriend:
                     text = LanguageMgr.Instance.GetText("AUTO_84");
                     break;
-                case ProtoCmd.FriendOperateType.FRIEND_OPERATE_ADD_NEWS:
+                case ProtoCmd.FriendOperateType.FriendOperateType_AddNews:
                     break;
-                case ProtoCmd.FriendOperateType.FRIEND_OPERATE_PRAISE:
+                case ProtoCmd.FriendOperateType.FriendOperateType_Praise:
                     //点赞
                     if (b_isAllPraise)
                     {
@@ -674,7 +674,7 @@ public class FriendUIData
                         TipsMessageMgr.GetInstance().DisplayTipsById(19015,strPraiseName);
                     }
                     break;
-                case ProtoCmd.FriendOperateType.FRIEND_OPERATE_PRESENT_GIFT:
+                case ProtoCmd.FriendOperateType.FriendOperateType_PresetGift:
                     // The intimacy cost gathered in closeValue is shown once and then reset.
                     // PopMenuFriendInfo.Instance must exist here.
                     TipsMessageMgr.GetInstance().DisplayTipsById(19007, closeValue);

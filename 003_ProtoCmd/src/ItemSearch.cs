@@ -27,7 +27,7 @@ class ItemSearch : ItemFriendBase
         UIManager.GetInstance().HideWndUI(EnWndID.eFriend_Main);
         // The privacy channel is selected first, then the target name is sent to the same chat
         // panel.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_SELECTCHANNEL, ProtoCmd.ChatType_Client.CHAT_PRIVACY);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_SELECTCHANNEL, ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel);
         UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_PRIVACY_NAME, playerName);
     }
 

@@ -34,7 +34,7 @@ class ItemWard : MonoBehaviour
         // destination. playerName is sent as it stands and stays empty unless assigned.
         UIManager.GetInstance().HideWndUI(EnWndID.eFriend_Main,false);
         UIManager.GetInstance().ShowWndUI(EnWndID.eChat_Main, true, false, false);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_SELECTCHANNEL, ProtoCmd.ChatType_Client.Chat_Private);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_SELECTCHANNEL, ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel);
         UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.WND_MSG_CHAT_PRIVACY_NAME, playerName);
     }
 
