@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using LitJson;
 
 /// <summary>
 /// 聊天item

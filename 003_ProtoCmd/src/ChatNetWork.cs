@@ -116,7 +116,7 @@ public class ChatNetWork
     /// </summary>
     public void SendStartSigleFight(uint inviterId, string inviterName)
     {
-        FightProp me = PlayerManager.Instance.GetMainPlayerProp();
+        var me = PlayerManager.Instance.GetMainPlayerProp();
         ReqInvitePVPCmd cmd = new ReqInvitePVPCmd();
         cmd.inviter = new PlayerData();
         cmd.inviter.charid = inviterId;

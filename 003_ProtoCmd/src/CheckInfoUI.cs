@@ -310,17 +310,17 @@ public class CheckInfoUI : WndBase
         int def = 0;
         switch (role)
         {
-            case RoleClass.EM_KIND_CIKE:
+            case RoleClass.ROLE_ASSASSIN:
                 attack = GlobalValueMgr.GetInt("CIKE_ACT_PARAM", 1);
                 hp = GlobalValueMgr.GetInt("CIKE_HP_PARAM", 1);
                 def = GlobalValueMgr.GetInt("CIKE_DEF_PARAM", 1);
                 break;
-            case RoleClass.EM_KIND_ZHANSHI:
+            case RoleClass.ROLE_FIGHTER:
                 attack = GlobalValueMgr.GetInt("ZHANSHI_ACT_PARAM", 1);
                 hp = GlobalValueMgr.GetInt("ZHANSHI_HP_PARAM", 1);
                 def = GlobalValueMgr.GetInt("ZHANSHI_DEF_PARAM", 1);
                 break;
-            case RoleClass.EM_KIND_MASTER:
+            case RoleClass.ROLE_MASTER:
                 attack = GlobalValueMgr.GetInt("FASHI_ACT_PARAM", 1);
                 hp = GlobalValueMgr.GetInt("FASHI_HP_PARAM", 1);
                 def = GlobalValueMgr.GetInt("FASHI_DEF_PARAM", 1);

@@ -696,9 +696,9 @@ public class FlowerCharmDialog : WndBase
         {
             switch (role)
             {
-                case RoleClass.role_soldier: m_sprUserIcon.spriteName ="touxiang_fighter"; break;
-                case RoleClass.role_master: m_sprUserIcon.spriteName = "touxiang_master"; break;
-                case RoleClass.role_vindicator: m_sprUserIcon.spriteName = "touxiang_cike"; break;
+                case RoleClass.ROLE_FIGHTER: m_sprUserIcon.spriteName ="touxiang_fighter"; break;
+                case RoleClass.ROLE_MASTER: m_sprUserIcon.spriteName = "touxiang_master"; break;
+                case RoleClass.ROLE_ASSASSIN: m_sprUserIcon.spriteName = "touxiang_cike"; break;
                 default: Debug.LogError("No this role , check again ! by dev ."); break;
             }
             m_sprUserIcon.MakePixelPerfect();

@@ -275,22 +275,22 @@ public class MailUI : WndBase
         AttachmentType attachType = (AttachmentType)(int)data.type;
         switch (attachType)
         {
-            case AttachmentType.AT_MONEY:
+            case AttachmentType.AttachmentType_Money:
                 if (data.val_type == 0)
                     return 1;
                 else
                     return 2;
-            case AttachmentType.AT_ENERGY:
+            case AttachmentType.AttachmentType_Physical:
                 return 8;
-            case AttachmentType.AT_SOUL:
+            case AttachmentType.AttachmentType_Soul:
                 return 4;
-            case AttachmentType.AT_VITALITY:
+            case AttachmentType.AttachmentType_Prestige:
                 return 3;
-            case AttachmentType.AT_POINT:
+            case AttachmentType.AttachmentType_Credits:
                 return 6;
-			case AttachmentType.AT_ExpGuard:
+			case AttachmentType.AttachmentType_Exp:
 				return 7;
-			case AttachmentType.AT_Cohesion:
+			case AttachmentType.AttachmentType_Contrib:
 				return 9;
             default:
                 return -1;
@@ -310,7 +310,7 @@ public class MailUI : WndBase
 
         switch (attachType)
         {
-            case AttachmentType.AT_MONEY:
+            case AttachmentType.AttachmentType_Money:
                 if (data.val_type == 0)
                     itemType = 1;
                 else
@@ -319,22 +319,22 @@ public class MailUI : WndBase
                     atlasName = IconMgr.GetInstance().GetSpriteName(2);
 				}
 				break;
-            case AttachmentType.AT_ENERGY:
+            case AttachmentType.AttachmentType_Physical:
                 itemType = 8;
 				break;
-            case AttachmentType.AT_SOUL:
+            case AttachmentType.AttachmentType_Soul:
                 itemType = 31;
 				break;
-            case AttachmentType.AT_VITALITY:
+            case AttachmentType.AttachmentType_Prestige:
                 itemType = 3;
 				break;
-            case AttachmentType.AT_POINT:
+            case AttachmentType.AttachmentType_Credits:
                 itemType = 29;
 				break;
-			case AttachmentType.AT_Cohesion:
+			case AttachmentType.AttachmentType_Contrib:
                 itemType = 30;
 				break;
-			case AttachmentType.AT_ExpGuard:
+			case AttachmentType.AttachmentType_Exp:
 				itemType = 7;
 				break;
         }
@@ -348,13 +348,13 @@ public class MailUI : WndBase
     {
         // Must list the same types as getCurrencyTypeBaseId, or the base id becomes -1 and only a
         // warning is logged.
-        if(attachementType == AttachmentType.AT_MONEY ||
-            attachementType == AttachmentType.AT_ENERGY ||
-            attachementType == AttachmentType.AT_SOUL ||
-            attachementType == AttachmentType.AT_VITALITY ||
-            attachementType == AttachmentType.AT_POINT||
-			attachementType == AttachmentType.AT_Cohesion||
-			attachementType == AttachmentType.AT_ExpGuard)
+        if(attachementType == AttachmentType.AttachmentType_Money ||
+            attachementType == AttachmentType.AttachmentType_Physical ||
+            attachementType == AttachmentType.AttachmentType_Soul ||
+            attachementType == AttachmentType.AttachmentType_Prestige ||
+            attachementType == AttachmentType.AttachmentType_Credits||
+			attachementType == AttachmentType.AttachmentType_Contrib||
+			attachementType == AttachmentType.AttachmentType_Exp)
         {
             return true;
         }
@@ -394,7 +394,7 @@ public class MailUI : WndBase
                     Debug.LogWarning("no find itemid:" + itemBaseId+",type:"+attachType+",check table");
                 
             }
-            else if (attachType == AttachmentType.AT_ITEMPROP)
+            else if (attachType == AttachmentType.AttachmentType_Item)
             {
                 // For props, val_type is the item base id and num is the count.
                 int itemBaseId = (int)attachData.val_type;
@@ -408,7 +408,7 @@ public class MailUI : WndBase
                 else
                     Debug.LogWarning("no find item id:" + itemBaseId);
             }
-            else if (attachType == AttachmentType.AT_PET)
+            else if (attachType == AttachmentType.AttachmentType_Sprite)
             {
                 // For pets, val_type is the pet base id, which is turned into an icon id. There is
                 // no ItemDic lookup, the count is blank, and m_iBaseId receives the icon id.
@@ -423,7 +423,7 @@ public class MailUI : WndBase
                 item.SetLabelCount(string.Empty);
 				item.m_iBaseId = petIconId;
             }
-            else if (attachType == AttachmentType.AT_GEM)
+            else if (attachType == AttachmentType.AttachmentType_Rune)
             {
                 int itembaseId = (int)attachData.val_type;
                 // For gems, num is the rune id, not a count, so no count label is set.

@@ -19,6 +19,6 @@ namespace GCGame.Table { }
 namespace JTMsgBox { }
 namespace Module.Log { }
 namespace ProtoTable { }
-namespace Games.UI { }
+namespace Games.UI.TipsUI { }
 namespace Games.Artifact { }
 namespace Protocol { }
