@@ -24,6 +24,7 @@ namespace GameBase.Dialog { }
 namespace GameBase.FSM { }
 namespace GameBase.LifeTime { }
 namespace GameCmd { }
+namespace Games.Artifact { }
 namespace Games.Events { }
 namespace Games.GlobeDefine { }
 namespace Games.Item { }
@@ -31,11 +32,13 @@ namespace Games.LogicObj { }
 namespace Games.MapObj { }
 namespace Games.Mission { }
 namespace Games.Mission.Level { }
+namespace Games.UI.TipsUI { }
 namespace GCGame { }
 namespace GCGame.Table { }
 namespace JTMsgBox { }
 namespace MissionObj { }
 namespace Module.Log { }
+namespace Protocol { }
 namespace ProtoTable { }
 namespace Skill { }
 namespace StructDefine { }
