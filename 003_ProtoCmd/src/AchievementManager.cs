@@ -118,7 +118,7 @@ public class AchievementManager
         // again.
         if (!dic_AchievementIdGetIf.ContainsKey((int)retobj.data.id))
         {
-            if (retobj.data.status == AchievementStatus.ACHIEVEMENT_STATUS_FINISH)
+            if (retobj.data.status == AchievementStatus.AchievementStatus_Active)
             {
                 dic_AchievementIdGetIf.Add((int)retobj.data.id, true);
             }
@@ -129,7 +129,7 @@ public class AchievementManager
         }
         else
         {
-            if (retobj.data.status == AchievementStatus.ACHIEVEMENT_STATUS_FINISH)
+            if (retobj.data.status == AchievementStatus.AchievementStatus_Active)
             {
                 dic_AchievementIdGetIf[(int)retobj.data.id] = true;
             }
@@ -233,7 +233,7 @@ public class AchievementManager
 
             dic_AchievementIDschedule.Add(iid, ivalue);
             dic_AchievementIDscheduleSum.Add(iid, icondition);
-            if (retobj.doing_list[i].status == AchievementStatus.ACHIEVEMENT_STATUS_FINISH)
+            if (retobj.doing_list[i].status == AchievementStatus.AchievementStatus_Active)
             {
                 dic_AchievementIdGetIf.Add((int)iid, true);
             }

@@ -601,7 +601,7 @@ public class BeginnerGuideMgr
             int curQuestID = (int)data.@base.quest_id;
             if(curQuestID > guideData.m_iTriggerValue)
                 return true;
-            if (curQuestID == guideData.m_iTriggerValue && data.@base.state == QuestState.QUEST_TAKE)
+            if (curQuestID == guideData.m_iTriggerValue && data.@base.state == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
                 return true;
             return false;
         }
@@ -1140,7 +1140,7 @@ public class BeginnerGuideMgr
                 m_Data.m_strTriggerCondition == EnBeginnerGuideType.TASK_RECEIVE_ACCEPT.ToString() &&
                 TaskDataMgr.Instance.GetMainData() != null &&
                 TaskDataMgr.Instance.GetMainData().@base.quest_id == m_Data.m_iTriggerValue &&
-                TaskDataMgr.Instance.GetMainData().@base.state == QuestState.QUEST_SUBMIT)
+                TaskDataMgr.Instance.GetMainData().@base.state == QuestState.QUEST_STATE_ACCEPT_COMPLETED)
             {
                 return true;
             }
@@ -1148,7 +1148,7 @@ public class BeginnerGuideMgr
                 m_Data.m_strTriggerCondition == EnBeginnerGuideType.TASK_RECEIVE_ACCEPT.ToString() &&
                 TaskDataMgr.Instance.GetMainData() != null &&
                 TaskDataMgr.Instance.GetMainData().@base.quest_id == m_Data.m_iTriggerValue &&
-                TaskDataMgr.Instance.GetMainData().@base.state == QuestState.QUEST_TAKE)
+                TaskDataMgr.Instance.GetMainData().@base.state == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
             {
                 return true;
             }
@@ -1156,14 +1156,14 @@ public class BeginnerGuideMgr
                 m_Data.m_strTriggerCondition == EnBeginnerGuideType.TASK_RECEIVE.ToString() &&
                 TaskDataMgr.Instance.GetMainData() != null &&
                 TaskDataMgr.Instance.GetMainData().@base.quest_id == m_Data.m_iTriggerValue &&
-                TaskDataMgr.Instance.GetMainData().@base.state == QuestState.QUEST_TAKE)
+                TaskDataMgr.Instance.GetMainData().@base.state == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
             {
                 return true;
             }
             if (GlobalRuntimeDataMgr.GetInstance().IsInMainCity() &&
                 m_Data.m_strTriggerCondition == EnBeginnerGuideType.TASK_RECEIVE.ToString() &&
                 TaskDataMgr.Instance.GetMainData() != null &&
-                TaskDataMgr.Instance.GetMainData().@base.state == QuestState.QUEST_SUBMIT &&
+                TaskDataMgr.Instance.GetMainData().@base.state == QuestState.QUEST_STATE_ACCEPT_COMPLETED &&
                 TaskDataMgr.Instance.GetMainData().@base.quest_id == m_Data.m_iTriggerValue)
             {
                 return true;

@@ -80,55 +80,55 @@ public class EventJudgeMgr
         int judgeType = m_FbJudege.m_judgeType;
         switch (judgeType)
         {
-            case (int)FB_JUDGE_TYPE.FB_JUGDE_BUFF:
+            case (int)OPTIONTYPE.FB_JUGDE_BUFF:
                 {
                     return CheckBuff(Id);
                 }
-            case (int)FB_JUDGE_TYPE.FB_JUDGE_HP:
+            case (int)OPTIONTYPE.FB_JUDGE_HP:
                 {
                     return CheckHp(Id);
                 }
-            case (int)FB_JUDGE_TYPE.FB_JUDGE_MONSTER_NUM:
+            case (int)OPTIONTYPE.FB_JUDGE_MONSTER_NUM:
                 {
                     return CheckMonsterNum(Id);                        
                 }
-            case (int)FB_JUDGE_TYPE.FB_JUDGE_DISTANCE:
+            case (int)OPTIONTYPE.FB_JUDGE_DISTANCE:
                 {
                     return CheckDisdance(Id);
                 }
-            case (int)FB_JUDGE_TYPE.FB_JUDGE_MAINPLAYER:
+            case (int)OPTIONTYPE.FB_JUDGE_MAINPLAYER:
                 {
                     return IsMainPlayer(Id);
                 }
-            case (int)FB_JUDGE_TYPE.FB_JUDGE_MONSTER_TYPE:
+            case (int)OPTIONTYPE.FB_JUDGE_MONSTER_TYPE:
                 {
                     return CheckMonsterType(Id);
                 }
-            case (int)FB_JUDGE_TYPE.FB_JUDGE_MONSTER_ID:
+            case (int)OPTIONTYPE.FB_JUDGE_MONSTER_ID:
                 {
                      return CheckMonsterId(Id);
                 }
-            case (int)FB_JUDGE_TYPE.FB_JUDGE_TRIGGER:
+            case (int)OPTIONTYPE.FB_JUDGE_TRIGGER:
                 {
                     return CheckTrigger(Id);
                 }
-            case (int)FB_JUDGE_TYPE.FB_JUDGE_LEVEL:
+            case (int)OPTIONTYPE.FB_JUDGE_LEVEL:
                 {
                     return IsLevel(Id);
                 }
-            case (int)FB_JUDGE_TYPE.FB_JUDGE_SKILL_CAN_USE:
+            case (int)OPTIONTYPE.FB_JUDGE_SKILL_CAN_USE:
                 {
                     return isSkillCanUse(Id);
                 }
-            case (int)FB_JUDGE_TYPE.FB_JUDGE_CUR_SKILL:
+            case (int)OPTIONTYPE.FB_JUDGE_CUR_SKILL:
                 {
                     return isCurSkillUsing(Id);
                 }
-            case (int)FB_JUDGE_TYPE.FB_JUDGE_HP_RATE:
+            case (int)OPTIONTYPE.FB_JUDGE_HP_RATE:
                 {
                     return CheckHpRate(Id);
                 }
-            case (int)FB_JUDGE_TYPE.FB_JUDGE_STORY:
+            case (int)OPTIONTYPE.FB_JUDGE_STORY:
                 {
                     return CheckStoryId(Id);
                 }
@@ -389,15 +389,15 @@ public class EventJudgeMgr
         int type = m_FbJudege.m_target;
         switch (type)
         {
-            case (int)FB_JUDGE_TARGET_TYPE.FB_TARGET_RESOURCE:
+            case (int)OPTIONSOBJ.FB_TARGET_RESOURCE:
                 {
                     return m_data.resource;
                 }
-            case (int)FB_JUDGE_TARGET_TYPE.FB_TARGET_TRIGGER:
+            case (int)OPTIONSOBJ.FB_TARGET_TRIGGER:
                 {
                     return m_data.trigger;
                 }
-            case (int)FB_JUDGE_TARGET_TYPE.FB_TARGET_SCRIPT:
+            case (int)OPTIONSOBJ.FB_TARGET_SCRIPT:
                 {
                     return FbEventObjMgr.GetInstance().GetObjById(m_eventData.m_eventObjId);
                 }
@@ -414,22 +414,22 @@ public class EventJudgeMgr
 
         switch (iType)
         {
-            case (int)FB_JUDGE_OPERATE_TYPE.FB_JUDGE_ALLTRUE:
+            case (int)OPTIONOPRATION.FB_JUDGE_ALLTRUE:
                 {
                     bFlag = TypeOneJudge();
                     break;
                 }
-            case (int)FB_JUDGE_OPERATE_TYPE.FB_JUDGE_EQUAL:
+            case (int)OPTIONOPRATION.FB_JUDGE_EQUAL:
                 {
                     bFlag = TypeSecondJudge(oSourceValue, oTargetValue);
                     break;
                 }
-            case (int)FB_JUDGE_OPERATE_TYPE.FB_JUDGE_BIGGER:
+            case (int)OPTIONOPRATION.FB_JUDGE_BIGGER:
                 {
                     bFlag = TpyeThirdJudge(oSourceValue, oTargetValue);
                     break;
                 }
-            case (int)FB_JUDGE_OPERATE_TYPE.FB_JUDGE_SMALLER:
+            case (int)OPTIONOPRATION.FB_JUDGE_SMALLER:
                 {
                     bFlag = TpyeFourthJudge(oSourceValue, oTargetValue);
                     break;

@@ -37,10 +37,10 @@ class FbResultNetWork
 
         //战斗结算界面通讯
         //单人战斗结算界面
-        GameNetwork.m_service.RegParseFun(OnResShowGameResult, (CmdNumber)CmdGame.FB_SETTLEMENT_DATA);
+        GameNetwork.m_service.RegParseFun(OnResShowGameResult, CmdNumber.FbSettlementDataCmd_S);
 
         //多人战斗结算界面
-        GameNetwork.m_service.RegParseFun(OnShowMultiPvPResult, (CmdNumber)CmdGame.FB_SETTLEMENT_BATTLEFIELD);
+        GameNetwork.m_service.RegParseFun(OnShowMultiPvPResult, CmdNumber.FbBattleFieldSettlementDataCmd_S);
     }
 
     public bool ShowPowerUpEffect

@@ -9,13 +9,13 @@ public class ItemStory : ItemTask
 {
     public GameObject m_goRewardList;
 
-    public ProtoCmd.QuestType type = ProtoCmd.QuestType.MAIN_QUEST;
+    public ProtoCmd.QuestType type = ProtoCmd.QuestType.QUEST_TYPE_MAIN;
 
     public override void OnClickTask(GameObject go)
     {
         // Button: main quests go to MainQuestUI, every other type to TaskDailyUI.
         base.OnClickTask(null);
-        if (type == ProtoCmd.QuestType.MAIN_QUEST)
+        if (type == ProtoCmd.QuestType.QUEST_TYPE_MAIN)
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_Achivement, EnWndMsgID.UIMSG_SHOWBUTTON, taskId);
         else
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_EveryDay, EnWndMsgID.UIMSG_SHOWBUTTON, taskId);
@@ -25,7 +25,7 @@ public class ItemStory : ItemTask
     {
         // Row selection: achievement rows go to MainQuestUI, every other type to TaskDailyUI.
         base.OnClickThis(null);
-        if (type == ProtoCmd.QuestType.ACHIEVEMENT)
+        if (type == ProtoCmd.QuestType.QUEST_TYPE_MAIN)
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_Achivement, EnWndMsgID.ACHIEVEMENT_SELECT, taskId);
         else
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_EveryDay, EnWndMsgID.ACHIEVEMENT_SELECT, taskId);

@@ -257,17 +257,17 @@ class TaskDataMgr : BaseLogic
         {
             if (DictMgr.GetInstance().TaskDic.ContainsKey((int)key.@base.quest_id))
             {
-                if (DictMgr.GetInstance().TaskDic[(int)key.@base.quest_id].rev_id == npcId && key.@base.state == QuestState.QUEST_ACCEPTABLE)
+                if (DictMgr.GetInstance().TaskDic[(int)key.@base.quest_id].rev_id == npcId && key.@base.state == QuestState.QUEST_STATE_UNACCEPTED)
                 {
-                    return QuestState.QUEST_ACCEPTABLE;
+                    return QuestState.QUEST_STATE_UNACCEPTED;
                 }
-                else if (DictMgr.GetInstance().TaskDic[(int)key.@base.quest_id].sub_id == npcId && key.@base.state == QuestState.QUEST_CAN_SUBMIT)
+                else if (DictMgr.GetInstance().TaskDic[(int)key.@base.quest_id].sub_id == npcId && key.@base.state == QuestState.QUEST_STATE_ACCEPT_COMPLETED)
                 {
-                    return QuestState.QUEST_CAN_SUBMIT;
+                    return QuestState.QUEST_STATE_ACCEPT_COMPLETED;
                 }
             }
         }
-        return QuestState.QUEST_UNACCEPTABLE;
+        return QuestState.QUEST_STATE_NONE;
     }
 
     /// <summary>
@@ -313,7 +313,7 @@ class TaskDataMgr : BaseLogic
     {
         for (int i = 0; i < mDataList.Count; i++)
         {
-            if (mDataList[i].@base.type == QuestType.QUEST_TYPE_MAIN && mDataList[i].@base.state != QuestState.QUEST_UNACCEPTABLE)
+            if (mDataList[i].@base.type == QuestType.QUEST_TYPE_MAIN && mDataList[i].@base.state != QuestState.QUEST_STATE_NONE)
             {
                 return mDataList[i];
             }
@@ -330,7 +330,7 @@ class TaskDataMgr : BaseLogic
             if (mDataList[i].@base.quest_id == nTaskId)
             {
                 mDataList[i].@base.state = state;
-                if (state == QuestState.QUEST_CAN_SUBMIT && mDataList[i].elem[0].type == QuestElementType.QET_EXEC)
+                if (state == QuestState.QUEST_STATE_ACCEPT_COMPLETED && mDataList[i].elem[0].type == QuestElementType.QET_EXEC)
                 {
                 }
                 NpcMgr.Instance.UpdateAllNpc();
@@ -373,7 +373,7 @@ class TaskDataMgr : BaseLogic
         for (int i = 0; i < mDataList.Count; i++)
         {
             QuestData curQuestData = mDataList[i];
-            if (curQuestData.@base.state == QuestState.QUEST_ACCEPTED)
+            if (curQuestData.@base.state == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
             {
                 if (cur_traceState != TaskTraceState.TraceState_HaveCanSubmit && cur_traceState != TaskTraceState.TraceState_NoSubmitHaveDoing)
                 {
@@ -381,7 +381,7 @@ class TaskDataMgr : BaseLogic
                 }
                 mAcceptedQuestList.Add(curQuestData);
             }
-            else if (curQuestData.@base.state == QuestState.QUEST_CAN_SUBMIT)
+            else if (curQuestData.@base.state == QuestState.QUEST_STATE_ACCEPT_COMPLETED)
             {
                 if (cur_traceState != TaskTraceState.TraceState_HaveCanSubmit)
                 {
@@ -390,7 +390,7 @@ class TaskDataMgr : BaseLogic
                 mCanSubmitQuestList.Add(curQuestData);
 
             }
-            else if (curQuestData.@base.state == QuestState.QUEST_ACCEPTABLE)
+            else if (curQuestData.@base.state == QuestState.QUEST_STATE_UNACCEPTED)
             {
                 if (cur_traceState != TaskTraceState.TraceState_HaveCanSubmit && cur_traceState != TaskTraceState.TraceState_NoSubmitHaveDoing && cur_traceState != TaskTraceState.TraceState_NoSubmitAndDoing)
                 {
@@ -411,7 +411,7 @@ class TaskDataMgr : BaseLogic
         {
             if (curData.@base.type == QuestType.QUEST_TYPE_SIDE)
             {
-                if (curData.@base.state == QuestState.QUEST_CAN_SUBMIT || curData.@base.state == QuestState.QUEST_ACCEPTED)
+                if (curData.@base.state == QuestState.QUEST_STATE_ACCEPT_COMPLETED || curData.@base.state == QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
                 {
                     data = curData;
                     break;

@@ -132,7 +132,7 @@ class TaskNetWork
     {
         QuestNotifyQuestClientCmd cmd = (QuestNotifyQuestClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(QuestNotifyQuestClientCmd));
         Debug.Log("ParseRequestCompleteTask : " + cmd.quest_id +  "");
-        if (cmd.ret == QuestReturnType.RETURN_COMPLETE)
+        if (cmd.ret == ErrorCode.ERR_SUCCESS)
         {
             EventsMgr.GetInstance().TriigerEvent("TASK_COMPELETE",(int)cmd.quest_id);
             TipsMessageMgr.GetInstance().DisplayTipsById(12001);

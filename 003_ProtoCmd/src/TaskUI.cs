@@ -198,22 +198,22 @@ class TaskUI:WndBase
         // ACHIEVE_OVER. Any other state leaves the text the reused row already had.
         switch (data.@base.state)
         {
-            case ProtoCmd.QuestState.QUEST_STATE_OVER:
+            case ProtoCmd.QuestState.QUEST_STATE_ACCEPT_COMPLETED:
                 {
                     item.label_state.text = tempStr;
                     break;
                 }
-            case ProtoCmd.QuestState.QUEST_STATE_REWARD:
+            case ProtoCmd.QuestState.QUEST_STATE_COMMIT_COMPLETED:
                 {
                     item.label_state.text = LanguageMgr.Instance.GetText("ACHIEVE_OVER");
                     break;
                 }
-            case ProtoCmd.QuestState.QUEST_STATE_ACTIVE:
+            case ProtoCmd.QuestState.QUEST_STATE_UNACCEPTED:
                 {
                     item.label_state.text = tempStr;
                     break;
                 }
-            case ProtoCmd.QuestState.QUEST_STATE_ACCEPT:
+            case ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH:
                 {
                     item.label_state.text = tempStr;
                     break;
@@ -222,7 +222,7 @@ class TaskUI:WndBase
                 break;
         }
 
-        if (data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACTIVE)
+        if (data.@base.state == ProtoCmd.QuestState.QUEST_STATE_UNACCEPTED)
         {
             item.spriteNew.gameObject.SetActive(true);
         }
@@ -308,7 +308,7 @@ class TaskUI:WndBase
         }
         itemStory.m_goRewardList.GetComponent<UIGrid>().Reposition();
         // FINISH quests keep their row but hide it.
-        if (data.@base.state != ProtoCmd.QuestState.QUEST_STATE_FINISH)
+        if (data.@base.state != ProtoCmd.QuestState.QUEST_STATE_COMMIT_COMPLETED)
         {
             item.SetSelfActive(true);
         }
@@ -406,14 +406,14 @@ class TaskUI:WndBase
         // A few quest ids in ACCEPT state skip NPC navigation and open a window or enter a field
         // scene directly. These checks run before the generic state handling; moving them below it
         // would change where those quests lead.
-        if (data.@base.quest_id == 10030 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT)
+        if (data.@base.quest_id == 10030 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
         {
             UIFrameMgr.GetInstance().ReturnUIFromFrame();
             UIManager.GetInstance().ShowWndUI(EnWndID.eMainCity_Main);
             return;
         }
 
-        if (data.@base.quest_id == 10050 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT)
+        if (data.@base.quest_id == 10050 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
         {
             UIFrameMgr.GetInstance().ReturnUIFromFrame();
             UIManager.GetInstance().ShowWndUI(EnWndID.e3DWorldMap_Main);
@@ -421,7 +421,7 @@ class TaskUI:WndBase
             return;
         }
         //技能点
-        if (data.@base.quest_id == 10130 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT)
+        if (data.@base.quest_id == 10130 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
         {
             UIFrameMgr.GetInstance().ReturnUIFromFrame();
             UIManager.GetInstance().HideWndUI(EnWndID.eTask_Main);
@@ -429,7 +429,7 @@ class TaskUI:WndBase
         }
 
         //今日试炼   寻找怪物
-        if (data.@base.quest_id == 10011 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT)
+        if (data.@base.quest_id == 10011 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
         {
             // Enters the single field scene whose id is this task's elementId in the task table,
             // on Normal difficulty.
@@ -437,25 +437,25 @@ class TaskUI:WndBase
             FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.Normal, 0, false);
             return;
         }
-        if (data.@base.quest_id == 10013 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT)
+        if (data.@base.quest_id == 10013 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
         {
             int ele_Id = (int)DictMgr.GetInstance().TaskDic[10013].elementId;
             FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.Normal, 0, false);
             return;
         }
-        if (data.@base.quest_id == 10015 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT)
+        if (data.@base.quest_id == 10015 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
         {
             int ele_Id = (int)DictMgr.GetInstance().TaskDic[10015].elementId;
             FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.Normal, 0, false);
             return;
         }
-        if (data.@base.quest_id == 10017 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT)
+        if (data.@base.quest_id == 10017 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
         {
             int ele_Id = (int)DictMgr.GetInstance().TaskDic[10017].elementId;
             FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.Normal, 0, false);
             return;
         }
-        if (data.@base.quest_id == 10018 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT)
+        if (data.@base.quest_id == 10018 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
         {
             int ele_Id = (int)DictMgr.GetInstance().TaskDic[10018].elementId;
             FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.Normal, 0, false);
@@ -464,12 +464,12 @@ class TaskUI:WndBase
         Debug.Log("任务id " + taskTable.id + " name" + taskTable.name + "  data.@base.state " + data.@base.state);
         // ACTIVE quests go to the NPC in rev_id and OVER quests to the one in sub_id. NpcId is set
         // before Navigation because Navigation reads it.
-        if (data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACTIVE)
+        if (data.@base.state == ProtoCmd.QuestState.QUEST_STATE_UNACCEPTED)
         {
             NpcMgr.Instance.NpcId = DictMgr.GetInstance().TaskDic[(int)data.@base.quest_id].rev_id;
             Navigation(data, NpcMgr.Instance.NpcId);
         }
-        else if (data.@base.state == ProtoCmd.QuestState.QUEST_STATE_OVER)
+        else if (data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_COMPLETED)
         {
             //关闭所有界面，返回主城
             UIFrameMgr.GetInstance().returnToMainCity(true);

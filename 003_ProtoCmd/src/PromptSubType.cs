@@ -1,0 +1,48 @@
+/// <summary>
+/// A sub-function badge (red dot) inside a window. The PromptData table lists, for each window, the
+/// numbers of its sub-functions (SubIDs); the window's BaseLogic answers for each one through
+/// CheckSubFunctionPrompt and PromptMgr keeps the answers.
+/// </summary>
+public enum PromptSubType
+{
+    E_Equip_HasWash = 1,
+    E_Strengthen_Helmet = 2,
+    E_Strengthen_ChestArmor = 3,
+    E_Strengthen_ShoulderArmor = 4,
+    E_Strengthen_ArmArmor = 5,
+    E_Strengthen_Belt = 6,
+    E_Strengthen_Boots = 7,
+    PROMPT_SOUL_POS_1 = 8,
+    Friend_Up = 9,
+    Has_FriendApplication = 10,
+    HasPetActive = 11,
+    PetFreeHelp = 12,
+    Legion_Apply = 13,
+    Legion_Augur = 14,
+    Legion_Boss = 15,
+    Legion_Daily = 16,
+    Legion_Fight = 17,
+    Legion_FinalBattle = 18,
+    Legion_Mine = 19,
+    Legion_Shop = 20,
+    LotteryPlatformUI = 21,
+    Psy_card = 22,
+    Psy_chouPai = 23,
+    MR_Train = 24,
+    Mail_New = 25,
+    Mall_Area = 26,
+    Mall_Common = 27,
+    Mall_Rune = 28,
+    MercenaryCanChangeLife = 29,
+    MercenaryCanRecruit = 30,
+    MercenaryHasEquip = 31,
+    MercenaryOfflineExp = 32,
+    MercenaryUpgradeStage = 33,
+    SeriesLogin = 34,
+    SkillCanA = 35,
+    SkillCanGet = 36,
+    SkillCanI = 37,
+    skillCanChange = 38,
+    Task_Achivement = 39,
+    Task_EveryDay = 40,
+}
