@@ -1,0 +1,95 @@
+// Tasks, story, achievements, guide, dungeons, tower and world boss: their jobs through the game's own code, the
+// tables from a temp Resources folder and the network against the game server stand-in on loopback.
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	[Collection("Engine")]
+	public class TaskDungeonTests : IDisposable
+	{
+		private readonly string m_folder;
+		private GameServer.Server m_Server;
+
+		public TaskDungeonTests()
+		{
+			EngineLoop.Reset();
+			m_folder = Path.Combine(Path.GetTempPath(), "game-tests-tasks-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(m_folder, "Csv"));
+		}
+
+		public void Dispose()
+		{
+			EngineLoop.Reset();
+			m_Server?.Stop();
+			DictMgr.GetInstance().m_dicChapter.Clear();
+			Directory.Delete(m_folder, true);
+		}
+
+		// A table as the game ships it: a description line, the column names, a type line, then the data rows.
+		private void WriteTable(string name, string columns, params string[] rows)
+		{
+			File.WriteAllText(Path.Combine(m_folder, "Csv", name + ".csv"),
+				"description\n" + columns + "\ntypes\n" + string.Join("\n", rows) + "\n");
+			PlayerLoop.ResourcesFolder = m_folder;
+		}
+
+		private static void RunUntil(Func<bool> done)
+		{
+			Stopwatch watch = Stopwatch.StartNew();
+			while (!done())
+			{
+				Assert.True(watch.ElapsedMilliseconds < 5000, "timed out");
+				EngineLoop.RunFrames(1);
+				Thread.Sleep(5);
+			}
+		}
+
+		// The stand-in on a free loopback port, and the client connected to it at the platform settings' address.
+		private void Connect()
+		{
+			GameNetwork.m_service = new ServiceClient();
+			m_Server = new GameServer.Server(line => { });
+			m_Server.Start(0);
+			GameNetwork.Instance.m_strServerIP = ConfigMgr.GetInstance().GetPlatformInfo().serverIP;
+			GameNetwork.Instance.m_iServerPort = m_Server.Port;
+			bool connected = false;
+			GameNetwork.Instance.RegisterCallback(ok => connected = ok, null);
+			GameNetwork.Instance.StartConnectServer();
+			RunUntil(() => connected);
+		}
+
+		[Fact]
+		public void ChapterBanner_IsTheChapterOfTheQuestJustTaken()
+		{
+			WriteTable("Chapters", "ID,TaskId", "1,10011", "2,10050");
+			DictMgr.GetInstance().m_dicChapter.Clear();
+			DictMgr.GetInstance().LoadChapterTipsData();
+			ChapterMgr chapter = ChapterMgr.GetInstance();
+			chapter.isChapter = false;
+
+			Assert.Equal(0, chapter.CheckHasChapter(10030));
+			Assert.False(chapter.isChapter);
+			Assert.Equal(2, chapter.CheckHasChapter(10050));
+			Assert.True(chapter.isChapter);
+			Assert.Equal(2, chapter.m_CurentChapter);
+		}
+
+		[Fact]
+		public void SignInState_FromTheServer_DecidesTheDailyRewardWindow()
+		{
+			Connect();
+			DailyCheck.GetSingleton().bCheckedToday = false;
+			DailyCheck.GetSingleton().InitNetwork();
+
+			m_Server.SendLine("RefreshSignInDataClientCmd_S {\"is_sign_today\":true,\"total_sign_days\":5}");
+
+			RunUntil(() => DailyCheck.GetSingleton().bCheckedToday);
+			Assert.Equal(5u, DailyCheck.GetSingleton().m_iTotalSignDays);
+		}
+	}
+}
