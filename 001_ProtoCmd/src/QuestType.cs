@@ -24,6 +24,8 @@ public enum QuestType
   [ProtoEnum(Name=@"QUEST_TYPE_GIFT", Value=8)]
   QUEST_TYPE_GIFT = 8,
   [ProtoEnum(Name=@"QUEST_TYPE_DELETE", Value=9)]
-  QUEST_TYPE_DELETE = 9
+  QUEST_TYPE_DELETE = 9,
+  [ProtoEnum(Name=@"QUEST_TYPE_SIDE", Value=10)]
+  QUEST_TYPE_SIDE = 10
 }
 }

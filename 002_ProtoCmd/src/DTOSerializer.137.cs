@@ -23,7 +23,7 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 		}
 		QuestType type = value.type;
 		// NONE, value 0, is never written, matching the zero-skipping of the numeric fields. Any
-		// member outside the listed ten causes ThrowEnumException instead of writing a raw number.
+		// member outside the listed eleven causes ThrowEnumException instead of writing a raw number.
 		if (type != QuestType.QUEST_TYPE_NONE) {
 			ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
 			QuestType questType = type;
@@ -47,6 +47,8 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 				ProtoWriter.WriteInt32 (8, writer);
 			} else if (questType == QuestType.QUEST_TYPE_DELETE) {
 				ProtoWriter.WriteInt32 (9, writer);
+			} else if (questType == QuestType.QUEST_TYPE_SIDE) {
+				ProtoWriter.WriteInt32 (10, writer);
 			} else {
 				ProtoWriter.ThrowEnumException (writer, questType);
 			}
@@ -222,9 +224,11 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 						type = QuestType.QUEST_TYPE_LIMIT;
 					} else if (num3 == 8) {
 						type = QuestType.QUEST_TYPE_GIFT;
+					} else if (num3 == 10) {
+						type = QuestType.QUEST_TYPE_SIDE;
 					} else {
 						if (num3 != 9) {
-							// Values outside 0 to 9 are rejected here just as for the state. Field
+							// Values outside 0 to 10 are rejected here just as for the state. Field
 							// 2 is therefore the place to extend when QuestType gains a member;
 							// the matching list in Write must change too.
 							reader.ThrowEnumException (typeof(QuestType), num3);

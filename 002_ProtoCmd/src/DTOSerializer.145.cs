@@ -118,7 +118,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			return c;
 		}
 		/// <summary>
-		/// Wire numbers 0 to 9 follow the branch order here; TYPE_N is written as 5, between FROZEN
+		/// Wire numbers 0 to 10 follow the branch order here; TYPE_N is written as 5, between FROZEN
 		/// and TYPE_ONE.
 		/// </summary>
 		private static void Write (QuestType a, ProtoWriter b) {
@@ -143,6 +143,8 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoWriter.WriteInt32 (8, b);
 			} else if (a == QuestType.QUEST_TYPE_DELETE) {
 				ProtoWriter.WriteInt32 (9, b);
+			} else if (a == QuestType.QUEST_TYPE_SIDE) {
+				ProtoWriter.WriteInt32 (10, b);
 			} else {
 				ProtoWriter.ThrowEnumException (b, a);
 			}
@@ -174,6 +176,8 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 				c = QuestType.QUEST_TYPE_GIFT;
 			} else if (d == 9) {
 				c = QuestType.QUEST_TYPE_DELETE;
+			} else if (d == 10) {
+				c = QuestType.QUEST_TYPE_SIDE;
 			} else {
 				b.ThrowEnumException (typeof(QuestType), d);
 			}

@@ -132,13 +132,13 @@ class TaskNetWork
     {
         QuestNotifyQuestClientCmd cmd = (QuestNotifyQuestClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(QuestNotifyQuestClientCmd));
         Debug.Log("ParseRequestCompleteTask : " + cmd.quest_id +  "");
-        if (cmd.ret == ErrorCode.ERR_SUCCESS)
+        if (cmd.ret == ErrorCode.ERR_TASK_FINISH)
         {
             EventsMgr.GetInstance().TriigerEvent("TASK_COMPELETE",(int)cmd.quest_id);
             TipsMessageMgr.GetInstance().DisplayTipsById(12001);
             AudioManager.PlayAudioByKey("UICLIPS_DACHENG");
         }
-        else if (cmd.ret == QuestReturnType.RETURN_BUSY)
+        else if (cmd.ret == ErrorCode.ERR_TASK_PLAYERSTATEERR)
         {
             TipsMessageMgr.GetInstance().DisplayTipsById(12009);
         }

@@ -126,7 +126,7 @@ class TaskUI:WndBase
             else if (UIManager.GetInstance().IsVisable(EnWndID.eTask_Branch))
             {
                 Debug.Log("支线页面 " + questData.@base.type);
-                if (questData.@base.type == ProtoCmd.QuestType.QUEST_TYPE_BRANCH)
+                if (questData.@base.type == ProtoCmd.QuestType.QUEST_TYPE_SIDE)
                 {
                     AddItem(questData);
                 }
