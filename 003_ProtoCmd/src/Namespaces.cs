@@ -2,11 +2,13 @@
 // one empty declaration each, so the using lines resolve.
 namespace Attr { }
 namespace CampDefine { }
+namespace CommonCalc { }
 namespace Constants { }
 namespace CProtocol { }
 namespace DataAccessObject { }
 namespace DataCenter { }
 namespace DataTable { }
+namespace DicData { }
 namespace DLL_Data { }
 namespace DTOModule { }
 namespace Engine { }
@@ -24,6 +26,7 @@ namespace GameBase.Dialog { }
 namespace GameBase.FSM { }
 namespace GameBase.LifeTime { }
 namespace GameCmd { }
+namespace GameData { }
 namespace Games.Artifact { }
 namespace Games.Events { }
 namespace Games.GlobeDefine { }
@@ -33,6 +36,7 @@ namespace Games.MapObj { }
 namespace Games.Mission { }
 namespace Games.Mission.Level { }
 namespace Games.UI.TipsUI { }
+namespace GameStruct { }
 namespace GCGame { }
 namespace GCGame.Table { }
 namespace JTMsgBox { }
@@ -40,6 +44,7 @@ namespace MissionObj { }
 namespace Module.Log { }
 namespace Protocol { }
 namespace ProtoTable { }
+namespace Shared { }
 namespace Skill { }
 namespace StructDefine { }
 namespace U3D_Render { }
