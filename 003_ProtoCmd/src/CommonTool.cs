@@ -509,25 +509,25 @@ public class CommonTool
     {
         switch (pos)
         {
-            case EquipPostion.WEAPON:
+            case EquipPostion.EquipPosition_Weapon:
                 return "zhuangbei_tongyong_wuqi";
 
-            case EquipPostion.SHOULDER_ARMOUR:
+            case EquipPostion.EquipPosition_ShoulderArmor:
                 return "zhuangbei_tongyong_jianbu";
 
-            case EquipPostion.HELMET:
+            case EquipPostion.EquipPosition_Helmet:
                 return "zhuangbei_tongyong_toubu";
 
-            case EquipPostion.CHEST_ARMOUR:
+            case EquipPostion.EquipPosition_ChestArmor:
                 return "zhuangbei_tongyong_shangshen";
 
-            case EquipPostion.ARM_ARMOUR:
+            case EquipPostion.EquipPosition_ArmArmor:
                 return "zhuangbei_tongyong_shoubi";
 
-            case EquipPostion.BELT:
+            case EquipPostion.EquipPosition_Belt:
                 return "zhuangbei_tongyong_yaobu";
 
-            case EquipPostion.BOOTS:
+            case EquipPostion.EquipPosition_Boots:
                 return "zhuangbei_tongyong_jiao";
 
             default:
@@ -544,25 +544,25 @@ public class CommonTool
     {
         switch (pos)
         {
-            case EquipPostion.WEAPON:
+            case EquipPostion.EquipPosition_Weapon:
                 return LanguageMgr.Instance.GetText("EQUIP_POS_WEAPON");
 
-            case EquipPostion.SHOULDER_ARMOUR:
+            case EquipPostion.EquipPosition_ShoulderArmor:
                 return LanguageMgr.Instance.GetText("EQUIP_POS_SHOULDER_ARMOR");
 
-            case EquipPostion.HELMET:
+            case EquipPostion.EquipPosition_Helmet:
                 return LanguageMgr.Instance.GetText("EQUIP_POS_HELMET");
 
-            case EquipPostion.CHEST_ARMOUR:
+            case EquipPostion.EquipPosition_ChestArmor:
                 return LanguageMgr.Instance.GetText("EQUIP_POS_CHEST_ARMOR");
 
-            case EquipPostion.ARM_ARMOUR:
+            case EquipPostion.EquipPosition_ArmArmor:
                 return LanguageMgr.Instance.GetText("EQUIP_POS_ARM_ARMOR");
 
-            case EquipPostion.BELT:
+            case EquipPostion.EquipPosition_Belt:
                 return LanguageMgr.Instance.GetText("EQUIP_POS_BELT");
 
-            case EquipPostion.BOOTS:
+            case EquipPostion.EquipPosition_Boots:
                 return LanguageMgr.Instance.GetText("EQUIP_POS_BOOTS");
 
             default:
@@ -684,68 +684,68 @@ public class CommonTool
         ProtoCmd.EquipAttrType attrtype = (ProtoCmd.EquipAttrType)((int)id);
         switch (attrtype)
         {
-            case ProtoCmd.EquipAttrType.STRENGTH:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Power:
                 return LanguageMgr.Instance.GetText("ATTR_POWER");
 
-            case ProtoCmd.EquipAttrType.WISDOM:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Intell:
                 return LanguageMgr.Instance.GetText("ATTR_INTELL");
 
-            case ProtoCmd.EquipAttrType.AGILITY:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Agile:
                 return LanguageMgr.Instance.GetText("ATTR_AGILE");
 
-            case ProtoCmd.EquipAttrType.MAX_HP:
+            case ProtoCmd.EquipAttrType.EquipAttrType_HP:
                 return LanguageMgr.Instance.GetText("ATTR_HP");
 
-            case ProtoCmd.EquipAttrType.ATTACK:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Att:
                 return LanguageMgr.Instance.GetText("ATTR_ATTACK");
 
-            case ProtoCmd.EquipAttrType.FEND:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Def:
                 return LanguageMgr.Instance.GetText("ATTR_DEF");
 
-            case ProtoCmd.EquipAttrType.STRENGTH_PER:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Power_per:
                 return LanguageMgr.Instance.GetText("ATTR_POWER_PER");
 
-            case ProtoCmd.EquipAttrType.WISDOM_PER:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Intell_per:
                 return LanguageMgr.Instance.GetText("ATTR_INTELL_PER");
 
-            case ProtoCmd.EquipAttrType.AGILITY_PER:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Agile_per:
                 return LanguageMgr.Instance.GetText("ATTR_AGILE_PER");
 
-            case ProtoCmd.EquipAttrType.MAX_HP_PER:
+            case ProtoCmd.EquipAttrType.EquipAttrType_HP_per:
                 return LanguageMgr.Instance.GetText("ATTR_HP_PER");
 
-            case ProtoCmd.EquipAttrType.ATTACK_PER:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Att_per:
                 return LanguageMgr.Instance.GetText("ATTR_ATTACT_PER");
 
-            case ProtoCmd.EquipAttrType.FEND_PER:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Def_per:
                 return LanguageMgr.Instance.GetText("ATTR_DEF_PER");
 
-            case ProtoCmd.EquipAttrType.LUCK:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Luck:
                 return LanguageMgr.Instance.GetText("ATTR_LUCK");
 
-            case ProtoCmd.EquipAttrType.LUCK_PER:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Luck_Rate:
                 return LanguageMgr.Instance.GetText("ATTR_LUACK_RATE");
 
-            case ProtoCmd.EquipAttrType.ARMOR_PIERCE:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Pierace:
                 return LanguageMgr.Instance.GetText("ATTR_PIERACE");
 
-            case ProtoCmd.EquipAttrType.ARMOR_PIERCE_PER:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Pierace_Per:
                 return LanguageMgr.Instance.GetText("ATTR_PIERACE_PER");
-            case ProtoCmd.EquipAttrType.CRIT_LEVEL:
+            case ProtoCmd.EquipAttrType.EquipAttrType_CritLv:
                 return LanguageMgr.Instance.GetText("ATTR_CRIT_LV");
-            case ProtoCmd.EquipAttrType.DODGE_LEVEL:
+            case ProtoCmd.EquipAttrType.EquipAttrType_DodgeLv:
                 return LanguageMgr.Instance.GetText("ATTR_DODGE_LV");
-            case ProtoCmd.EquipAttrType.WORLD_BOSS_HP_PER:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Steal_Health_Per:
                 return LanguageMgr.Instance.GetText("ATTR_STEAL_HP_PER");
-            case ProtoCmd.EquipAttrType.CRIT_LEVEL_PER:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Crit_Per:
                 return LanguageMgr.Instance.GetText("ATTR_CRIT_PER");
-            case ProtoCmd.EquipAttrType.DODGE_LEVEL_PER:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Dodge_Per:
                 return LanguageMgr.Instance.GetText("ATTR_DODGE_PER");
-            case ProtoCmd.EquipAttrType.MOONER:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Moon_Init:
                 return LanguageMgr.Instance.GetText("ATTR_MOON_INIT");
-            case ProtoCmd.EquipAttrType.MOONER_FACTOR:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Moon_Factor:
                 return LanguageMgr.Instance.GetText("ATTR_MOON_FACTOR");
-            case ProtoCmd.EquipAttrType.CHANGE_FORM_TIME:
+            case ProtoCmd.EquipAttrType.EquipAttrType_Transform_Time:
                 return LanguageMgr.Instance.GetText("ATTR_TRANS_TIME");
 			//特殊属性,战斗力增加 
 			case ProtoCmd.EquipAttrType.HURT_FIGHT_PER:
@@ -792,19 +792,19 @@ public class CommonTool
     {
         switch (rank)
         {
-            case ProtoCmd.GuildPostionType.GP_MEMBER:
+            case ProtoCmd.GuildPostionType.GuildPostionType_Member:
                 return LanguageMgr.Instance.GetText("MEMBER");
 
-            case ProtoCmd.GuildPostionType.GP_BOSS:
+            case ProtoCmd.GuildPostionType.GuildPostionType_Chairman:
                 return LanguageMgr.Instance.GetText("CHAIRMAN");
 
-            case ProtoCmd.GuildPostionType.GP_VEC_BOSS:
+            case ProtoCmd.GuildPostionType.GuildPostionType_ViceChairman:
                 return LanguageMgr.Instance.GetText("VICECHAIRMAN");
 
-            case ProtoCmd.GuildPostionType.GP_OFFIC:
+            case ProtoCmd.GuildPostionType.GuildPostionType_Officer:
                 return LanguageMgr.Instance.GetText("OFFICER");
 
-            case ProtoCmd.GuildPostionType.GP_VEC_AGENT_BOSS:
+            case ProtoCmd.GuildPostionType.GuildPostionType_AgentChairman:
                 return LanguageMgr.Instance.GetText("AGENT_CHAIRMAN");
 
             // Unknown ranks are shown as ordinary members.
@@ -817,13 +817,13 @@ public class CommonTool
     {
         switch (role)
         {
-            case RoleClass.战士:
+            case RoleClass.ROLE_FIGHTER:
                 return "touxiang_fighter";
 
-            case RoleClass.祭祀:
+            case RoleClass.ROLE_MASTER:
                 return "touxiang_master";
 
-            case RoleClass.刺客:
+            case RoleClass.ROLE_ASSASSIN:
                 return "touxiang_cike";
 
             default:
@@ -835,13 +835,13 @@ public class CommonTool
     {
         switch (role)
         {
-            case RoleClass.战士:
+            case RoleClass.ROLE_FIGHTER:
                 return LanguageMgr.Instance.GetText("PROFESSION_FIGHTER");
 
-            case RoleClass.刺客:
+            case RoleClass.ROLE_ASSASSIN:
                 return LanguageMgr.Instance.GetText("PROFESSION_ASSASSIN");
 
-            case RoleClass.祭祀:
+            case RoleClass.ROLE_MASTER:
                 return LanguageMgr.Instance.GetText("PROFESSION_MAGE");
 
             default:

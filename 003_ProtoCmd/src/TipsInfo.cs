@@ -226,7 +226,7 @@ public class TipsInfo : MonoBehaviour
                 }
             case 7:
                 // Enters field scene 57010 on normal difficulty and records it as the next level.
-                FieldSceneNetwork.GetInstance().RequestEnterSingleFS(57010, ProtoCmd.FbDifficulty.FB_Normal, 0, false);
+                FieldSceneNetwork.GetInstance().RequestEnterSingleFS(57010, ProtoCmd.FbDifficulty.FbDifficulty_Normal, 0, false);
                 GameApp.GetInstance().NextLevelID = 57010;
                 break;
 

@@ -335,7 +335,7 @@ public class TipsMessageMgr : WndBase
     /// <param name="itemData"></param>
     /// <param name="lastChangeNum"></param>
     /// <param name="actionType"></param>
-    public void DisplayTipsByItemData(ItemData itemData, int lastChangeNum, ProtoCmd.AddItemAction actionType = AddItemAction.ADD_ITEM_ACTION_DEFAULT)
+    public void DisplayTipsByItemData(ItemData itemData, int lastChangeNum, ProtoCmd.AddItemAction actionType = AddItemAction.AddItemAction_None)
     {
         // The flower action uses rows 100000 to 100004 by quality 0 to 4, with the VIP level as
         // the first argument. The default path uses 5000 for qualities 0 and 1, then 5002 to 5004.
@@ -442,7 +442,7 @@ public class TipsMessageMgr : WndBase
 
 
     #region 组队状态提示
-    public void DisplayTeamTipByType(RoomType type, int iNum, RoomSubType subType = RoomSubType.RST_PKTOP2)
+    public void DisplayTeamTipByType(RoomType type, int iNum, RoomSubType subType = RoomSubType.RoomSubType_Normal)
     {
         // Team tips are only shown in the main city; elsewhere the call is ignored.
         if (GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.MainCity)
