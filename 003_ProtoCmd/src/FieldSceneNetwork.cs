@@ -129,7 +129,7 @@ public class FieldSceneNetwork
 
         Logger.Info(LoggerType.LOG_CLIENT, "OnResBattleMsTeam error code:" + rev.error);
 
-        switch (rev.error)
+        switch ((ErrorCode)rev.error)
         {
             case ErrorCode.ERR_ENTERFB_LEVEL_INVALID:
                 {
@@ -451,7 +451,7 @@ public class FieldSceneNetwork
     {
         RequestEnterSingleFS(tempFbId, tempDifficulty, tempLayer);
     }
-    public void RequestEnterSingleFS(uint nFbId, FbDifficulty difficulty = FbDifficulty.FBDIFFICULTY_NORMAL, int layer = 0, bool autoFight = false)
+    public void RequestEnterSingleFS(uint nFbId, FbDifficulty difficulty = FbDifficulty.FbDifficulty_Normal, int layer = 0, bool autoFight = false)
     {
         // While still flagged as in a team, the stage request is kept in the temp fields and the
         // player is asked first. Nothing is sent until the box is confirmed.
@@ -542,7 +542,7 @@ public class FieldSceneNetwork
     public void RequestOtherWorld(uint id)
     {
         ReqStartRoomCmd snd = new ReqStartRoomCmd();
-        snd.type = RoomType.ROOM_BIG_WORLD;
+        snd.type = RoomType.RoomType_OtherWorld;
         snd.param = id;//跳转点ID
 
         GameNetwork.Instance.SendCmd(CmdNumber.ReqStartRoomCmd_C, snd);
@@ -598,7 +598,7 @@ public class FieldSceneNetwork
 
     private bool OpenFunctionClientCmd(Message message)
     {
-        UI.guide.BeginnerGuideMgr.GetInstance().OpenAllGuide();
+        BeginnerGuideMgr.GetInstance().OpenAllGuide();
         return true;
     }
 
@@ -848,7 +848,7 @@ public class FieldSceneNetwork
 
             disValue = Vector3.Distance(otherPlayerView.selfTransform.position, srcPos);
 
-            ActorCmdEvent evt = new ActorCmdEvent(srcPos, ActorCommand.MOVE);
+            ActorCmdEvent evt = new ActorCmdEvent(srcPos, (int)ECmdType.eCmdType_Move);
 
             // The 0.1 margin keeps near arrivals from restarting a move. With reachTargetDis 0.5,
             // a gap of 0.55 ends the path and a gap of 0.7 moves.
@@ -1554,7 +1554,7 @@ public class FieldSceneNetwork
         {
             ep = MonsterManager.Instance.GetMonsterView(rev.entry.id);
         }
-        else if (rev.entry.type == SceneEntryType.SceneEntry_Player || rev.entry.type == SceneEntryType.SceneEntry_RecruitCP)
+        else if (rev.entry.type == SceneEntryType.SceneEntry_Player || rev.entry.type == SceneEntryType.SceneEntry_VirtualPlayer)
         {
             ep = PlayerManager.Instance.GetPlayerView(rev.entry.id);
         }
@@ -1605,7 +1605,7 @@ public class FieldSceneNetwork
         // Line and Box leave type unset in the entry sent to the server.
         switch (target.livingType)
         {
-            case LivingType.Player:
+            case LivingType.Actor:
                 peTemp.type = SceneEntryType.SceneEntry_Player;
                 break;
 
