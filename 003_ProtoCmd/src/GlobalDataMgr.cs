@@ -270,6 +270,8 @@ public class GlobalDataMgr
             }
         }
         return effectSet;
+    }
+
     /// <summary>
     /// The Equipment row of a base ID, null when there is none.
     /// </summary>
