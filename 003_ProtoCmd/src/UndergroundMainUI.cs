@@ -802,7 +802,7 @@ public class UndergroundMainUI : WndBase
                 attackCountList.gameObject.SetActive(true);
                 attackCountList.InitAttackCountList();
                 break;
-            case EnWndMsgID.WM_UPDATE_ATTACKCOUNTLIST:
+            case EnWndMsgID.WND_MSG_BATTLE_SYNC_BOSS_ATTACK_BASH:
                 if (!attackCountList.gameObject.activeSelf)
                 {
                     attackCountList.gameObject.SetActive(true);
@@ -902,7 +902,7 @@ public class UndergroundMainUI : WndBase
             case EnWndMsgID.WM_CANCEL_PAUSE:
                 UnpauseGame();
                 break;
-            case EnWndMsgID.WM_UPDATE_POINT:
+            case EnWndMsgID.WND_MSG_BATTLEFIELDINTERFACE_UPDATEBATTLEFIELDSCORE:
                 multiPvpUI.UpdatePoint((SendBattleFieldScore)objParam);
                 break;
             case EnWndMsgID.WM_TEAMER_LEAVE:
