@@ -279,4 +279,24 @@ public class GlobalDataMgr
         EquipmentDic.TryGetValue(baseId, out data);
         return data;
     }
+
+    private Dictionary<string, UniFightCameraTween> m_dicCameraTween = new Dictionary<string, UniFightCameraTween>();
+
+    /// <summary>
+    /// The camera effect of this name (a camera tween asset under Resources/CameraEffect), loaded once;
+    /// null when there is none.
+    /// </summary>
+    public UniFightCameraTween GetCameraEffectScriptObject(string setName)
+    {
+        UniFightCameraTween tween;
+        if (!m_dicCameraTween.TryGetValue(setName, out tween))
+        {
+            tween = Resources.Load<UniFightCameraTween>("CameraEffect/" + setName);
+            if (null != tween)
+            {
+                m_dicCameraTween[setName] = tween;
+            }
+        }
+        return tween;
+    }
 }
