@@ -270,6 +270,8 @@ public class GlobalDataMgr
             }
         }
         return effectSet;
+    }
+
     /// <summary>
     /// The Equipment row of a base ID, null when there is none.
     /// </summary>
@@ -298,5 +300,34 @@ public class GlobalDataMgr
             }
         }
         return tween;
+    }
+
+    /// <summary>
+    /// The view is the player's own actor.
+    /// </summary>
+    public static bool IsSelfPlayer(EntityViewProp view)
+    {
+        return null != view && view.livingType == LivingType.Actor && view.ThisUID == PlayerManager.Instance.m_uintMainActorId;
+    }
+
+    /// <summary>
+    /// The view is one of the mercenaries of the player's own actor.
+    /// </summary>
+    public static bool IsMyMercenary(EntityViewProp view)
+    {
+        EntityViewProp self = PlayerManager.Instance.GetMainActorView();
+        return null != view && null != self && self.IsMyMercenary(view);
+    }
+
+    /// <summary>
+    /// The attacker may hurt the target: another living entity on a layer of the attacker's EnemyMask.
+    /// </summary>
+    public static bool CanHurtTarget(EntityViewProp attacker, EntityViewProp target)
+    {
+        if (null == attacker || null == target || attacker == target || target.attProp.IsDead())
+        {
+            return false;
+        }
+        return (attacker.EnemyMask.value & (1 << target.selfGameObject.layer)) != 0;
     }
 }
