@@ -141,13 +141,13 @@ public class CombatSyncNetWork{
 				case ProtoCmd.SceneEntryType.SceneEntry_Player:
 					target = PlayerManager.Instance.GetPlayerView(b.target.id);
 					break;
-				case ProtoCmd.SceneEntryType.SceneEntry_OtherPlayer:
+				case ProtoCmd.SceneEntryType.SceneEntry_VirtualPlayer:
 					target = PlayerManager.Instance.GetPlayerView(b.target.id);
 					break;
 				case ProtoCmd.SceneEntryType.SceneEntry_Monster:
 					target = MonsterManager.Instance.GetMonsterView(b.target.id);
 					break;
-				case ProtoCmd.SceneEntryType.SceneEntry_Lanunqet:
+				case ProtoCmd.SceneEntryType.SceneEntry_Mercenary:
 					target = LansquenetManager.Instance.GetLansquenetView (b.target.id);
 					break;
 			}
@@ -179,13 +179,13 @@ public class CombatSyncNetWork{
 					case ProtoCmd.SceneEntryType.SceneEntry_Player:
 						caster = PlayerManager.Instance.GetPlayerView(b.caster.id);
 						break;
-					case ProtoCmd.SceneEntryType.SceneEntry_OtherPlayer:
+					case ProtoCmd.SceneEntryType.SceneEntry_VirtualPlayer:
 						caster = PlayerManager.Instance.GetPlayerView(b.caster.id);
 						break;
 					case ProtoCmd.SceneEntryType.SceneEntry_Monster:
 						caster = MonsterManager.Instance.GetMonsterView(b.caster.id);
 						break;
-					case ProtoCmd.SceneEntryType.SceneEntry_Lanunqet:
+					case ProtoCmd.SceneEntryType.SceneEntry_Mercenary:
 						caster = LansquenetManager.Instance.GetLansquenetView (b.caster.id);
 						break;
 				}
@@ -193,13 +193,13 @@ public class CombatSyncNetWork{
 			
 			if(null != b.trigger)
 			{
-				// Only a static trigger passes its trigger id to AddBuff; monster triggers and a
+				// Only a skill trigger passes its trigger id to AddBuff; a None trigger and a
 				// missing trigger pass 0, and any other trigger type adds no buff.
-				if(b.trigger.type == ProtoCmd.StatusTriggerType.TRIGGER_STATIC)
+				if(b.trigger.type == ProtoCmd.StatusTriggerType.StatusTriggerType_Skill)
 				{
 					target.buffManager.AddBuff((int)b.id, caster, (int)b.trigger.id);//客户端buff说明文件中字段是静态还是动态使用的
 				}
-				else if(b.trigger.type == ProtoCmd.StatusTriggerType.TRIGGER_MONSTER)
+				else if(b.trigger.type == ProtoCmd.StatusTriggerType.StatusTriggerType_None)
 				{
 					target.buffManager.AddBuff((int)b.id, caster, 0);
 				}
@@ -240,7 +240,7 @@ public class CombatSyncNetWork{
 				case ProtoCmd.SceneEntryType.SceneEntry_Player:
 					target = PlayerManager.Instance.GetPlayerProp(b.target.id);
 					break;
-				case ProtoCmd.SceneEntryType.SceneEntry_OtherPlayer:
+				case ProtoCmd.SceneEntryType.SceneEntry_VirtualPlayer:
 					target = PlayerManager.Instance.GetPlayerProp(b.target.id);
 					break;
 				case ProtoCmd.SceneEntryType.SceneEntry_Monster:
@@ -256,7 +256,7 @@ public class CombatSyncNetWork{
 					}
 
 					break;
-				case ProtoCmd.SceneEntryType.SceneEntry_Lanunqet:
+				case ProtoCmd.SceneEntryType.SceneEntry_Mercenary:
 					target = LansquenetManager.Instance.GetLansquenetProp (b.target.id);
 					break;
 			}
