@@ -947,7 +947,7 @@ public class ActorController : BaseCharacterController
                 continue;
             }
 
-            if(DamageCalculator.GetInstance().CalculateDamage(viewProp,target,currSkillId,DamageCalculator.DamageType.NORMAL,rushNum))
+            if(DamageCalculator.GetInstance().CalculateDamage(viewProp,target,currSkillId,(int)DamageCalculator.DamageType.NORMAL,rushNum))
             {
                 rushNum++;
                 rushAffectController.Add(target.Controller);

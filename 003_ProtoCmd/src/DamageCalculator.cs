@@ -47,6 +47,15 @@ public class DamageCalculator
 	{
 	}
 
+	/// <summary>
+	/// The hit of a skill a damage is dealt as, when the caller does not count hits: NORMAL is its
+	/// first hit.
+	/// </summary>
+	public enum DamageType
+	{
+		NORMAL = 1,
+	}
+
 	public static DamageCalculator GetInstance()
 	{
 		if (DamageCalculator.instance == null)

@@ -472,11 +472,11 @@ public class MonsterManager : MonoBehaviour
         m_mapSceneViewActive[view.ThisUID] = view;
 
         MonsterProp monsterProp = view.attProp as MonsterProp;
-        // Every boss gets the boss window and HP bar, but only SPECIAL-type bosses raise
+        // Every boss gets the boss window and HP bar, and bosses of the Boss type raise
         // BOSS_ENTER.
         if ( monsterProp.IsBoss() )
         {
-            if (monsterProp.m_nType == (int)MonsterType.SPECIAL)
+            if (monsterProp.m_nType == (int)MonsterType.MonsterType_Boss)
             {
                 EventsMgr.GetInstance().TriigerEvent("BOSS_ENTER", view.ThisUID);
             }
