@@ -108,7 +108,7 @@ public class BossFightStateBarUI : BaseFightStateBarUI
 
     public override void SetHeadIcon()
     {
-        ConfigMonsterData monsterData = selfProp.monsterData;
+        MonsterData monsterData = selfProp.monsterData;
 
         headIcon.spriteName = monsterData.m_strIcon;
         headIcon.MakePixelPerfect();

@@ -483,7 +483,7 @@ public class FingerGesturesReceiver : MonoBehaviour
         if (GlobalRuntimeDataMgr.GetInstance().IsInPVE())
         {
             // In PVE the event fires only for commands that pass the control check.
-            EventsMgr.GetInstance().TriigerEvent(EventKeyDefine.PLAYER_GET_COMMAND, eve.GetCmdType());
+            EventsMgr.GetInstance().TriigerEvent(EventsDefine.PLAYER_GET_COMMAND, eve.GetCmdType());
         }
         switch (eve.GetCmdType())
         {

@@ -1,0 +1,4 @@
+// The battle HUD imports this namespace; nothing of it is used.
+namespace ProObjManager
+{
+}
