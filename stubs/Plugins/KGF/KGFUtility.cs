@@ -14,4 +14,7 @@ public static class KGFUtility
 	}
 
 	public static List<T> ToDynList<T>(IEnumerable<T> items) => new List<T>(items);
+
+	// The same, as KGF's extension on GameObject.
+	public static void KGFSetLayerRecursively(this GameObject go, int layer) => SetLayerRecursively(go, layer);
 }

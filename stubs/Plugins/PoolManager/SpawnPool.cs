@@ -69,4 +69,33 @@ public class SpawnPool : MonoBehaviour
 	{
 		foreach (Transform t in mSpawned.ToArray()) Despawn(t);
 	}
+
+	// The prefab when this pool holds copies of it, else null.
+	public GameObject GetPrefab(GameObject prefab)
+	{
+		return prefab != null && mPrefabOf.ContainsValue(prefab.transform) ? prefab : null;
+	}
+
+	// Destroys the hidden copies, which the pool would otherwise keep for reuse.
+	public void DestroyAllUnusedPool()
+	{
+		foreach (Transform t in mDespawned)
+		{
+			mPrefabOf.Remove(t);
+			if (t != null) Object.Destroy(t.gameObject);
+		}
+		mDespawned.Clear();
+	}
+
+	// Destroys every copy of every prefab, spawned or hidden.
+	public void DestroyAllPrefabPool()
+	{
+		foreach (Transform t in mSpawned)
+		{
+			mPrefabOf.Remove(t);
+			if (t != null) Object.Destroy(t.gameObject);
+		}
+		mSpawned.Clear();
+		DestroyAllUnusedPool();
+	}
 }
