@@ -1,6 +1,6 @@
 /// <summary>
-/// Names of the game events (EventsMgr) raised when the bag changes or the player gives a command. The readouts that listen write the
-/// same names in their event lists ("UPDATE_BACKPACK;REMOVE_BAGINFO").
+/// Names of the game events (EventsMgr) raised when the bag changes or the player gives a command. The
+/// readouts that listen write the same names in their event lists ("UPDATE_BACKPACK;REMOVE_BAGINFO").
 /// </summary>
 public static class EventsDefine
 {

@@ -2,8 +2,9 @@ using UnityEngine;
 
 /// <summary>
 /// A placed interactive object of a level: a trap, a chest or a destructible. Its id (i_ID) is the
-/// server's, and it registers under it with InteractiveObjectManager when it wakes; touching or breaking it is its Action, which reports the object and the entity that set
-/// it off to the server (FieldSceneNetwork.SendGetShengfu); the server's answer removes the object.
+/// server's, and it registers under it with InteractiveObjectManager when it wakes. Touching or
+/// breaking it is its Action, which reports the object and the entity that set it off to the server
+/// (FieldSceneNetwork.SendGetShengfu); the server's answer removes the object.
 /// </summary>
 public class Interactive_Base : MonoBehaviour
 {
