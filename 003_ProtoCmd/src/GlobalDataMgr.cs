@@ -281,4 +281,53 @@ public class GlobalDataMgr
         EquipmentDic.TryGetValue(baseId, out data);
         return data;
     }
+
+    private Dictionary<string, UniFightCameraTween> m_dicCameraTween = new Dictionary<string, UniFightCameraTween>();
+
+    /// <summary>
+    /// The camera effect of this name (a camera tween asset under Resources/CameraEffect), loaded once;
+    /// null when there is none.
+    /// </summary>
+    public UniFightCameraTween GetCameraEffectScriptObject(string setName)
+    {
+        UniFightCameraTween tween;
+        if (!m_dicCameraTween.TryGetValue(setName, out tween))
+        {
+            tween = Resources.Load<UniFightCameraTween>("CameraEffect/" + setName);
+            if (null != tween)
+            {
+                m_dicCameraTween[setName] = tween;
+            }
+        }
+        return tween;
+    }
+
+    /// <summary>
+    /// The view is the player's own actor.
+    /// </summary>
+    public static bool IsSelfPlayer(EntityViewProp view)
+    {
+        return null != view && view.livingType == LivingType.Actor && view.ThisUID == PlayerManager.Instance.m_uintMainActorId;
+    }
+
+    /// <summary>
+    /// The view is one of the mercenaries of the player's own actor.
+    /// </summary>
+    public static bool IsMyMercenary(EntityViewProp view)
+    {
+        EntityViewProp self = PlayerManager.Instance.GetMainActorView();
+        return null != view && null != self && self.IsMyMercenary(view);
+    }
+
+    /// <summary>
+    /// The attacker may hurt the target: another living entity on a layer of the attacker's EnemyMask.
+    /// </summary>
+    public static bool CanHurtTarget(EntityViewProp attacker, EntityViewProp target)
+    {
+        if (null == attacker || null == target || attacker == target || target.attProp.IsDead())
+        {
+            return false;
+        }
+        return (attacker.EnemyMask.value & (1 << target.selfGameObject.layer)) != 0;
+    }
 }
