@@ -126,17 +126,17 @@ public class BagItemInfo
     /// </summary>
     private ProtoCmd.EquipAttrType getMainAttrType(RoleClass role)
     {
-        ProtoCmd.EquipAttrType mainAttr = ProtoCmd.EquipAttrType.ATTR_MIN;
+        ProtoCmd.EquipAttrType mainAttr = ProtoCmd.EquipAttrType.EquipAttrType_None;
         switch (role)
         {
             case RoleClass.ROLE_MASTER:
-                mainAttr = ProtoCmd.EquipAttrType.ATTR_INTELLECT;
+                mainAttr = ProtoCmd.EquipAttrType.EquipAttrType_Intell;
                 break;
             case RoleClass.ROLE_FIGHTER:
-                mainAttr = ProtoCmd.EquipAttrType.ATTR_POWER;
+                mainAttr = ProtoCmd.EquipAttrType.EquipAttrType_Power;
                 break;
             case RoleClass.ROLE_ASSASSIN:
-                mainAttr = ProtoCmd.EquipAttrType.ATTR_AGILITY;
+                mainAttr = ProtoCmd.EquipAttrType.EquipAttrType_Agile;
                 break;
         }
         return mainAttr;

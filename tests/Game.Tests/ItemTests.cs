@@ -1,4 +1,5 @@
-// Items, bag, equipment and forging: the item table rows (ItemData) the bag and the windows read.
+// Items, bag, equipment and forging: the item table rows (ItemData) the bag and the windows read, and the item
+// guide's table of where an item is found (ItemGuideManager).
 using System;
 using System.IO;
 using EngineX.Utility;
@@ -25,6 +26,40 @@ namespace Game.Tests
 			string text = "description\nID,Name,ItemLevel,Level,RoleMask,MaxNum,CanSale,SalePrice,Description,Type,SubType,Quality,"
 				+ "BuyPrice,AttributeValue,Effect,DropLevel,AttributeType,ValueType\ntypes\n" + string.Join("\n", rows) + "\n";
 			return new ReadCsvTools(text, 2, 4, 1);
+		}
+
+		[Fact]
+		public void ItemGuideReadsWhereEachItemIsFoundOnceFirstRowWinning()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "game-tests-items-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "Csv"));
+			try
+			{
+				PlayerLoop.ResourcesFolder = folder;
+				string header = "ID";
+				string row1 = "1800001";
+				string row2 = "1800001";
+				for (int i = 1; i <= 22; i++)
+				{
+					header += ",Col" + i;
+					row1 += i % 2 == 1 ? ",INDEXES_WAY" + (i + 1) / 2 : "," + (i == 6 ? 7 : 0);
+					row2 += i % 2 == 1 ? ",OTHER" : ",9";
+				}
+				File.WriteAllText(Path.Combine(folder, "Csv", "MaterialIndexes.csv"), "\n" + header + "\n\n" + row1 + "\n" + row2 + "\n");
+
+				Assert.Null(ItemGuideManager.GetDataByBaseId(1800001));
+				ItemGuideData data = ItemGuideManager.GetData()[1800001];
+
+				Assert.Same(data, ItemGuideManager.GetDataByBaseId(1800001));
+				Assert.Equal("INDEXES_WAY3", data.list[2].NameIndex);
+				Assert.Equal(7, data.list[2].data);
+				Assert.Equal(0, data.list[0].data);
+				Assert.Null(data.list[11]);
+			}
+			finally
+			{
+				Directory.Delete(folder, true);
+			}
 		}
 
 		[Fact]
