@@ -65,7 +65,17 @@ namespace ProtoCmd
         [ProtoEnum(Name="EquipImproveOpType_CutStone", Value=0x16)]
         EquipImproveOpType_CutStone=0x16,
         [ProtoEnum(Name="EquipImproveOpType_ReformEquip", Value=0x17)]
-        EquipImproveOpType_ReformEquip=0x17
+        EquipImproveOpType_ReformEquip=0x17,
+        /// <summary>
+        /// Operations the client's replies name (raising a socketed gem, raising wings, stopping a cut) that
+        /// have no number in the protocol's table: numbered on from the last one.
+        /// </summary>
+        [ProtoEnum(Name="EquipImproveOpType_StoneAdvance", Value=0x18)]
+        EquipImproveOpType_StoneAdvance=0x18,
+        [ProtoEnum(Name="EquipImproveOpType_WingUp", Value=0x19)]
+        EquipImproveOpType_WingUp=0x19,
+        [ProtoEnum(Name="EquipImproveOpType_StopCutStone", Value=0x1a)]
+        EquipImproveOpType_StopCutStone=0x1a
     }
 
     /// <summary>

@@ -101,7 +101,7 @@ public class ChangeEquipUI : MonoBehaviour
 		GearUIMgr instance = GearUIMgr.GetInstance();
 		List<BagItemInfo> list = new List<BagItemInfo>();
 		int[] playerAllEquipmentID = PlayerManager.Instance.GetMainPlayerProp().GetPlayerAllEquipmentID();
-		Dictionary<string, BagItemInfo>.ValueCollection values = BagDataMgr.GetInstance().BagItemDic.Values;
+		Dictionary<int, BagItemInfo>.ValueCollection values = BagDataMgr.GetInstance().BagItemDic.Values;
 		foreach (BagItemInfo item in values)
 		{
 			if (instance.CanViewInBag(item, playerAllEquipmentID))
@@ -205,13 +205,13 @@ public class ChangeEquipUI : MonoBehaviour
 	/// </summary>
 	private int sortByAssassin(BagItemInfo info1, BagItemInfo info2)
 	{
-		int num = sortByAttr(info1, info2, 0, EquipAttrType.EQUIP_ATTR_DEXTERITY, EquipAttrType.EQUIP_ATTR_ATTACK);
+		int num = sortByAttr(info1, info2, 0, EquipAttrType.EquipAttrType_Agile, EquipAttrType.EquipAttrType_Power);
 		if (num == 0)
 		{
-			num = sortByAttr(info1, info2, 1, EquipAttrType.EQUIP_ATTR_DEXTERITY, EquipAttrType.EQUIP_ATTR_ATTACK);
+			num = sortByAttr(info1, info2, 1, EquipAttrType.EquipAttrType_Agile, EquipAttrType.EquipAttrType_Power);
 			if (num == 0)
 			{
-				num = sortByAttr(info1, info2, 2, EquipAttrType.EQUIP_ATTR_DEXTERITY, EquipAttrType.EQUIP_ATTR_ATTACK);
+				num = sortByAttr(info1, info2, 2, EquipAttrType.EquipAttrType_Agile, EquipAttrType.EquipAttrType_Power);
 			}
 		}
 		return num;
@@ -219,13 +219,13 @@ public class ChangeEquipUI : MonoBehaviour
 
 	private int sortByFighter(BagItemInfo info1, BagItemInfo info2)
 	{
-		int num = sortByAttr(info1, info2, 0, EquipAttrType.EQUIP_ATTR_ATTACK, EquipAttrType.EQUIP_ATTR_DEXTERITY);
+		int num = sortByAttr(info1, info2, 0, EquipAttrType.EquipAttrType_Power, EquipAttrType.EquipAttrType_Agile);
 		if (num == 0)
 		{
-			num = sortByAttr(info1, info2, 1, EquipAttrType.EQUIP_ATTR_ATTACK, EquipAttrType.EQUIP_ATTR_DEXTERITY);
+			num = sortByAttr(info1, info2, 1, EquipAttrType.EquipAttrType_Power, EquipAttrType.EquipAttrType_Agile);
 			if (num == 0)
 			{
-				num = sortByAttr(info1, info2, 2, EquipAttrType.EQUIP_ATTR_ATTACK, EquipAttrType.EQUIP_ATTR_DEXTERITY);
+				num = sortByAttr(info1, info2, 2, EquipAttrType.EquipAttrType_Power, EquipAttrType.EquipAttrType_Agile);
 			}
 		}
 		return num;
@@ -233,13 +233,13 @@ public class ChangeEquipUI : MonoBehaviour
 
 	private int sortByMaster(BagItemInfo info1, BagItemInfo info2)
 	{
-		int num = sortByAttr(info1, info2, 0, EquipAttrType.EQUIP_ATTR_MAGIC_ATK, EquipAttrType.EQUIP_ATTR_DEXTERITY);
+		int num = sortByAttr(info1, info2, 0, EquipAttrType.EquipAttrType_Intell, EquipAttrType.EquipAttrType_Agile);
 		if (num == 0)
 		{
-			num = sortByAttr(info1, info2, 1, EquipAttrType.EQUIP_ATTR_MAGIC_ATK, EquipAttrType.EQUIP_ATTR_DEXTERITY);
+			num = sortByAttr(info1, info2, 1, EquipAttrType.EquipAttrType_Intell, EquipAttrType.EquipAttrType_Agile);
 			if (num == 0)
 			{
-				num = sortByAttr(info1, info2, 2, EquipAttrType.EQUIP_ATTR_MAGIC_ATK, EquipAttrType.EQUIP_ATTR_DEXTERITY);
+				num = sortByAttr(info1, info2, 2, EquipAttrType.EquipAttrType_Intell, EquipAttrType.EquipAttrType_Agile);
 			}
 		}
 		return num;

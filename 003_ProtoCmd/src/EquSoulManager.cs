@@ -280,7 +280,7 @@ public class EquSoulManager : BaseLogic
         ProtoCmd.MarkRuneAdvanceClientCmd req = new ProtoCmd.MarkRuneAdvanceClientCmd();
         req.hole_id = (uint)CurSlot;
         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.MarkRuneAdvanceClientCmd_C, req);
-        TimeLimitedSys.Instance.SetOperateType(ProtoCmd.SysTriggerType.SYS_TRIGGER_RUNE);
+        TimeLimitedSys.Instance.SetOperateType(ProtoCmd.SysTriggerType.SysTriggerType_RuneUpgrade);
     }
 
     //荣耀：符文转化为水晶,将符文id添加到List<UInt32> thisid中

@@ -206,7 +206,7 @@ public class EquipmentOperationUI : MonoBehaviour
                     int costCount = BagDataMgr.GetInstance().GetBagInfoTotalCountByBaseId(changeData.m_iCostItemId);
                     if (costCount < changeData.m_iCostItemCount)
                     {
-                        TimeLimitedSys.Instance.CheckTriggerTimelimited(ProtoCmd.SysTriggerType.HUANHUA_SYS, ProtoCmd.TriggerType.AFTER_HUANHUA);
+                        TimeLimitedSys.Instance.CheckTriggerTimelimited(ProtoCmd.SysTriggerType.SysTriggerType_GoldTransfer, ProtoCmd.TriggerType.TriggerType_Sys);
                     }
                 }
 
@@ -494,12 +494,12 @@ public class EquipmentOperationUI : MonoBehaviour
             if (m_operateType == EquipmentOperateType.UpgradeStage)
             {
                 AudioManager.PlayAudioByKey("SHENGJIE");
-                GearNetwork.GetInstance().SendGoldTransferEquipment((uint)m_iBagId, ProtoCmd.EquipGoldAction.UPGRADE_STAGE);
+                GearNetwork.GetInstance().SendGoldTransferEquipment((uint)m_iBagId, ProtoCmd.EquipGoldAction.EquipGoldAction_Upgrade);
             }
             else if (m_operateType == EquipmentOperateType.MagicChange)
             {
                 AudioManager.PlayAudioByKey("DUANZAO");
-                GearNetwork.GetInstance().SendGoldTransferEquipment((uint)m_iBagId, ProtoCmd.EquipGoldAction.TRANS_LVUP);
+                GearNetwork.GetInstance().SendGoldTransferEquipment((uint)m_iBagId, ProtoCmd.EquipGoldAction.EquipGoldAction_Transfer);
             }
             else if (m_operateType == EquipmentOperateType.Inherit)
             {
@@ -515,7 +515,7 @@ public class EquipmentOperationUI : MonoBehaviour
 
                 AudioManager.PlayAudioByKey("BIGSKILL_JIHUO");
 
-                GearNetwork.GetInstance().SendGoldTransferEquipment((uint)m_iBagId, ProtoCmd.EquipGoldAction.GOLD_INHERIT);
+                GearNetwork.GetInstance().SendGoldTransferEquipment((uint)m_iBagId, ProtoCmd.EquipGoldAction.EquipGoldAction_Inherit);
             }
         }
         else if (state == -1)

@@ -127,23 +127,23 @@ public class ExchangeEquipUI : MonoBehaviour
         // Only an exact role-mask match for one of the three careers passes. Any other career
         // rejects every item.
         bool bIsContinue = false;
-        if (curProfession == (int)ProtoCmd.PlayerCareer.Warrior)
+        if (curProfession == (int)RoleClass.ROLE_FIGHTER)
         {
-            if (itemData.m_RoleMask == (int)ItemData.RoleIdEnum.SOLDIER)
+            if (itemData.m_RoleMask == (int)RoleMask.RM_FIGHTER)
             {
                 bIsContinue = true;
             }
         }
-        else if (curProfession == (int)ProtoCmd.PlayerCareer.Assassin)
+        else if (curProfession == (int)RoleClass.ROLE_ASSASSIN)
         {
-            if (itemData.m_RoleMask == (int)ItemData.RoleIdEnum.ASSASSIN)
+            if (itemData.m_RoleMask == (int)RoleMask.RM_FISHER)
             {
                 bIsContinue = true;
             }
         }
-        else if (curProfession == (int)ProtoCmd.PlayerCareer.Mage)
+        else if (curProfession == (int)RoleClass.ROLE_MASTER)
         {
-            if (itemData.m_RoleMask == (int)ItemData.RoleIdEnum.MAGIC)
+            if (itemData.m_RoleMask == (int)RoleMask.RM_MASTER)
             {
                 bIsContinue = true;
             }

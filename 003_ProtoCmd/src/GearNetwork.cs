@@ -248,32 +248,32 @@ public class GearNetwork
         }
         if (recvProto.ret == 0)
         {
-            if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_ADVANCE)
+            if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_Advance)
             {
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_REFORM_EQUIP)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_ReformEquip)
             {
                 // A successful equipment reform fires the one-time limited trigger for the
                 // strengthen event.
-                TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.SYS_TRIGGER_ONE_TIME,
-                    TriggerType.SYS_EVENT_STRENGTHEN);
+                TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.SysTriggerType_Reform,
+                    TriggerType.TriggerType_Sys);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_STRENGTH)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_Strengthen)
             {
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_STRENGTH_RESULT, 0);
                 // Equipment and weapon strengthening both raise "STRENGTH_OVER" with 0, so a
                 // listener cannot tell them apart from the event alone.
                 EventsMgr.GetInstance().TriigerEvent("STRENGTH_OVER", 0);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_WEAPON_STRENGTH)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_StrengthenWeapon)
             {
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.UI_MSG_WEAPON_ENHANCED, 0);
                 EventsMgr.GetInstance().TriigerEvent("STRENGTH_OVER", 0);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_INLAY)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_EmbedRune)
             {
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_STONE_INLAY)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_EmbedStone)
             {
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_MOSAIC_RESULT,
                     0);
@@ -281,58 +281,58 @@ public class GearNetwork
                 // as written.
                 EventsMgr.GetInstance().TriigerEvent("MOSAILC_OVER", 0);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_STONE_ADVANCE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_StoneAdvance)
             {
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_MERGEGEM_RESULT,
                     0);
                 EventsMgr.GetInstance().TriigerEvent("UPGRADE_GEM_OVER", 0);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_WASH)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_ReformSpiritStone)
             {
                 // The wash result goes to both wash windows, so whichever one is showing gets it.
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpiritStoneWash, EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_OVER, 0);
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_OVER, 0);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_WING_ADVANCE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_WingAdvance)
             {
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_ADVANCE_RESULT,
                     0);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_WING_UP)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_WingUp)
             {
                 EventsMgr.GetInstance().TriigerEvent("UPGRADE_WINGS_OVER", 0);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_UPGRADE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_SpiritStoneUpgrade)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_LEVELUP_OVER, 0);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_EQUIP_GOLD_TRANSFER)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_Transfer)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.UI_MSG_EQUIP_TRANSFER_GOLD, 0);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_EMBED_SPIRIT_STONE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_EmbedSpiritStone)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_INLAY, 0);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_TAKE_OUT_SPIRIT_STONE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_TakeOutSpiritStone)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_UNEQUIP, 0);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_RECOVER)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_RevertSpiritStone)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_RECOVER, 0);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_DECOMPOSE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_Decompose)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.UI_MSG_UPGRADE_DECOMPOSE_GOLD, 0);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_MERGE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_Merge)
             {
                 // On success, merge notifies the wash window only if it is open. The multi-time
                 // limited trigger fires on both success and failure.
@@ -341,10 +341,10 @@ public class GearNetwork
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpiritStone,
                         EnWndMsgID.UI_MSG_UPGRADE_GOLDCOMBINE_FINISHED, 0);
                 }
-                TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.SYS_TRIGGER_MULTI_TIME,
-                    TriggerType.SYS_EVENT_STRENGTHEN);
+                TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.SysTriggerType_GemstoneAdvance,
+                    TriggerType.TriggerType_Sys);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_CUT_STONE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_CutStone)
             {
                 if (UIManager.GetInstance().hasWndUI(EnWndID.eGear))
                 {
@@ -352,7 +352,7 @@ public class GearNetwork
                         .SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.UI_MSG_GEM_INGISION__START, 0);
                 }
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_STOP_CUT_STONE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_StopCutStone)
             {
                 if (UIManager.GetInstance().hasWndUI(EnWndID.eGear))
                 {
@@ -363,34 +363,34 @@ public class GearNetwork
         }
         else
         {
-            if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_STRENGTH)
+            if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_Strengthen)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_STRENGTH_RESULT,
                         (int) recvProto.ret);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_WEAPON_STRENGTH)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_StrengthenWeapon)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.UI_MSG_WEAPON_ENHANCED,
                         (int) recvProto.ret);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_STONE_INLAY)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_EmbedStone)
             {
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear,
                     EnWndMsgID.WND_MSG_MOSAIC_RESULT, (int) recvProto.ret);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_STONE_ADVANCE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_StoneAdvance)
             {
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear,
                     EnWndMsgID.WND_MSG_MERGEGEM_RESULT, (int) recvProto.ret);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_WING_ADVANCE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_WingAdvance)
             {
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear,
                     EnWndMsgID.WND_MSG_ADVANCE_RESULT, (int) recvProto.ret);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_WING_UP)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_WingUp)
             {
                 // A failed wing upgrade raises the same event as success, but with 1 instead of 0.
                 EventsMgr.GetInstance().TriigerEvent("UPGRADE_WINGS_OVER", 1);
@@ -400,13 +400,13 @@ public class GearNetwork
                 TipsMessageMgr.GetInstance()
                     .DisplayTipsById((int) recvProto.ret, new object[] {string.Empty, "None"});
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_UPGRADE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_SpiritStoneUpgrade)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_LEVELUP_OVER,
                         (int) recvProto.ret);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_WASH)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_ReformSpiritStone)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eSpiritStoneWash, EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_OVER,
@@ -415,40 +415,40 @@ public class GearNetwork
                     .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_OVER,
                         (int) recvProto.ret);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_EMBED_SPIRIT_STONE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_EmbedSpiritStone)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_INLAY,
                         (int) recvProto.ret);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_TAKE_OUT_SPIRIT_STONE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_TakeOutSpiritStone)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_UNEQUIP,
                         (int) recvProto.ret);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_RECOVER)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_RevertSpiritStone)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.WND_MSG_SPIRITSTONE_REBORN_RECOVER,
                         (int) recvProto.ret);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_SPIRIT_STONE_DECOMPOSE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_Decompose)
             {
                 UIManager.GetInstance()
                     .SendMsgToWndUI(EnWndID.eSpiritStone, EnWndMsgID.UI_MSG_UPGRADE_DECOMPOSE_GOLD,
                         (int) recvProto.ret);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_IMPROVE_MERGE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_Merge)
             {
                 // On failure the merge result is sent without first checking that the wash window
                 // is open.
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpiritStone,
                     EnWndMsgID.UI_MSG_UPGRADE_GOLDCOMBINE_FINISHED, (int) recvProto.ret);
-                TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.SYS_TRIGGER_MULTI_TIME,
-                    TriggerType.SYS_EVENT_STRENGTHEN);
+                TimeLimitedSys.Instance.CheckTriggerTimelimited(SysTriggerType.SysTriggerType_GemstoneAdvance,
+                    TriggerType.TriggerType_Sys);
             }
-            else if (recvProto.optype == (uint) EquipImproveOpType.EQUIP_STOP_CUT_STONE)
+            else if (recvProto.optype == (uint) EquipImproveOpType.EquipImproveOpType_StopCutStone)
             {
                 if (UIManager.GetInstance().hasWndUI(EnWndID.eGear))
                 {
@@ -622,7 +622,7 @@ public class GearNetwork
                 EquipGoldTransferClientCmd;
         // A cost query reply is forwarded whatever its result. Transfer and recover replies reach
         // the window only when result is true, and each only while the bullet screen is open.
-        if (proto.action == EquipGoldAction.EquipGoldQueryCost)
+        if (proto.action == EquipGoldAction.EquipGoldAction_Upgrade)
         {
             if (UIManager.GetInstance().hasWndUI(EnWndID.eGear))
             {
@@ -630,7 +630,7 @@ public class GearNetwork
                     .SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_EQUIPMENT_OPERATE_RESULT, proto);
             }
         }
-        else if (proto.action == EquipGoldAction.EquipGoldTransfer)
+        else if (proto.action == EquipGoldAction.EquipGoldAction_Transfer)
         {
             if (proto.result)
             {
@@ -644,7 +644,7 @@ public class GearNetwork
                 }
             }
         }
-        else if (proto.action == EquipGoldAction.EquipGoldRecover)
+        else if (proto.action == EquipGoldAction.EquipGoldAction_Inherit)
         {
             if (proto.result)
             {

@@ -552,7 +552,7 @@ public class GearUI : WndBase
         // The animation is keyed to new_id, the bag id reported back by the server after the
         // operation.
         int bagId = (int)rev.new_id;
-        if (rev.action == ProtoCmd.EquipGoldAction.IMPROVE)
+        if (rev.action == ProtoCmd.EquipGoldAction.EquipGoldAction_Upgrade)
         {
             int tipID = 0;
             if (rev.result)
@@ -566,13 +566,13 @@ public class GearUI : WndBase
             m_equipmentUpgradeUI.StartAnimation(bagId, tipID, rev.result);
 
         }
-        else if (rev.action == ProtoCmd.EquipGoldAction.INHERIT)
+        else if (rev.action == ProtoCmd.EquipGoldAction.EquipGoldAction_Inherit)
         {
 
             m_equipmentUpgradeUI.StartAnimation(bagId, (int)(ProtoCmd.FriendOpTipInfo.EQUIPMENT_UPGRADE_STAGE_TRANSFERRED), rev.result);
 
         }
-        else if (rev.action == ProtoCmd.EquipGoldAction.CHANGESTAR)
+        else if (rev.action == ProtoCmd.EquipGoldAction.EquipGoldAction_Transfer)
         {
             m_equipmentUpgradeUI.StartAnimation(bagId, (int)(ProtoCmd.FriendOpTipInfo.EQUIPMENT_UPGRADE_STAGE_CHANGESTAR), rev.result);
 

@@ -55,7 +55,7 @@ public class StrengthenEquipPosUI : MonoBehaviour
 
     bool m_bUseOneKey = false;
 
-    EquipAttrType[] m_lstStrengthPosAttr = new EquipAttrType[9] { EquipAttrType.EquipAttrType_Weapon, EquipAttrType.EquipAttrType_MaxHp, EquipAttrType.EquipAttrType_Defend, EquipAttrType.EquipAttrType_AttCritRate, EquipAttrType.EquipAttrType_DodgeRate, EquipAttrType.EquipAttrType_RecoverHp, EquipAttrType.EquipAttrType_ThroughAtt, EquipAttrType.EquipAttrType_Weapon, EquipAttrType.EquipAttrType_Weapon };
+    EquipAttrType[] m_lstStrengthPosAttr = new EquipAttrType[9] { EquipAttrType.EquipAttrType_Base_Attack, EquipAttrType.EquipAttrType_HP, EquipAttrType.EquipAttrType_Def, EquipAttrType.EquipAttrType_CritLv, EquipAttrType.EquipAttrType_DodgeLv, EquipAttrType.EquipAttrType_Luck, EquipAttrType.EquipAttrType_Pierace, EquipAttrType.EquipAttrType_Base_Attack, EquipAttrType.EquipAttrType_Base_Attack };
     // Use this for initialization
     void Start()
     {
@@ -653,36 +653,36 @@ public class StrengthenEquipPosUI : MonoBehaviour
     {
         FightProp player = PlayerManager.Instance.GetMainPlayerProp();
 
-        string strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.UserAttributeType.USER_ATTR_Power);   
+        string strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Power);   
         m_playerState.lable1.text = "[40b5db]" + strTitle + ":[-] " + player.GetPower();
        
-        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.UserAttributeType.USER_ATTR_Intell);
+        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Intell);
         m_playerState.lable2.text = "[40b5db]" + strTitle + ":[-] " + player.GetIntell();
 
-        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.UserAttributeType.USER_ATTR_Idea);
+        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Agile);
         m_playerState.lable3.text = "[40b5db]" + strTitle + ":[-] " + player.GetAgile();
 
         m_playerState.lable4.text = string.Empty;
 
-        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_MaxHp);
+        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_HP);
         m_playerState.lable5.text =  "[40b5db]" + strTitle + ":[-] " + player.GetMaxHP();
         
-        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Atk);
+        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Att);
         m_playerState.lable6.text = "[40b5db]" + strTitle + ":[-] " + player.GetAttack();
 
-        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Defend);
+        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Def);
         m_playerState.lable7.text = "[40b5db]" + strTitle + ":[-] " + player.GetDefense();
 
-        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_AttCritRate);
+        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_CritLv);
         m_playerState.lable8.text = "[40b5db]" + strTitle + ":[-] " + player.ICriticleLevel;
 
-        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_DodgeRate);
+        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_DodgeLv);
         m_playerState.lable9.text = "[40b5db]" + strTitle + ":[-] " + player.IDodgeLevel;
 
-        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_RecoverHp);
+        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Luck);
         m_playerState.lable10.text = "[40b5db]" + strTitle + ":[-] " + player.ILuckDamageLevel;
 
-        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_ThroughAtt);
+        strTitle = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Pierace);
         m_playerState.lable11.text = "[40b5db]" + strTitle + ":[-] " + player.PenetrateRate;
         // This runs last because it overwrites one of the labels just written with its value plus
         // the gain.
@@ -708,7 +708,7 @@ public class StrengthenEquipPosUI : MonoBehaviour
 
         float value = 0.0f;
         int iAddValue = 0;
-        if(attrType == EquipAttrType.EquipAttrType_MaxHp)
+        if(attrType == EquipAttrType.EquipAttrType_HP)
         {
             // An advance shows the total next-order bonus, not a difference. With UPGRADE_HP 50
             // and order 2, it shows +150.
@@ -733,7 +733,7 @@ public class StrengthenEquipPosUI : MonoBehaviour
             // attribute.
             if (isUpGrade(m_equipPos))//如果升阶
             {
-                attrType = EquipAttrType.EquipAttrType_MaxHp;
+                attrType = EquipAttrType.EquipAttrType_HP;
                 value = GlobalValueMgr.GetInt("UPGRADE_HP");
                 iAddValue = (int)((float)nextOrder * value);
             }
@@ -758,27 +758,27 @@ public class StrengthenEquipPosUI : MonoBehaviour
         // line and leave the player labels as they are.
         switch (attr)
         {
-            case EquipAttrType.EquipAttrType_MaxHp:
+            case EquipAttrType.EquipAttrType_HP:
                 m_playerState.lable5.text = string.Format( "{0}：[-]{1}[00FF00](▲{2})", strType, player.GetMaxHP(), addValue);
                 m_labelStrengh.text += string.Format("{0}：[-]{1}   [00FF00]+{2}[-]\n", strType, player.GetMaxHP(), addValue);
                 break;
-            case EquipAttrType.EquipAttrType_Defend:
+            case EquipAttrType.EquipAttrType_Def:
                 m_playerState.lable7.text = string.Format("{0}：[-]{1}[00FF00](▲{2})", strType, player.GetDefense(), addValue);
                 m_labelStrengh.text += string.Format("{0}：[-]{1}   [00FF00]+{2}[-]\n", strType, player.GetDefense(), addValue);
                 break;
-            case EquipAttrType.EquipAttrType_AttCritRate:
+            case EquipAttrType.EquipAttrType_CritLv:
                 m_playerState.lable8.text = string.Format("{0}：[-]{1}[00FF00](▲{2})", strType, player.ICriticleLevel, addValue);
                 m_labelStrengh.text += string.Format("{0}：[-]{1}   [00FF00]+{2}[-]\n", strType, player.ICriticleLevel, addValue);
                 break;
-            case EquipAttrType.EquipAttrType_DodgeRate:
+            case EquipAttrType.EquipAttrType_DodgeLv:
                 m_playerState.lable9.text = string.Format("{0}：[-]{1}[00FF00](▲{2})", strType, player.IDodgeLevel, addValue);
                 m_labelStrengh.text += string.Format("{0}：[-]{1}   [00FF00]+{2}[-]\n", strType, player.IDodgeLevel, addValue);
                 break;
-            case EquipAttrType.EquipAttrType_RecoverHp:
+            case EquipAttrType.EquipAttrType_Luck:
                 m_playerState.lable10.text = string.Format("{0}：[-]{1}[00FF00](▲{2})", strType, player.ILuckDamageLevel, addValue);
                 m_labelStrengh.text += string.Format("{0}：[-]{1}   [00FF00]+{2}[-]\n", strType, player.ILuckDamageLevel, addValue);
                 break;
-            case EquipAttrType.EquipAttrType_ThroughAtt:
+            case EquipAttrType.EquipAttrType_Pierace:
                 m_playerState.lable11.text = string.Format("{0}：[-]{1}[00FF00](▲{2})", strType, player.PenetrateRate, addValue);
                 m_labelStrengh.text += string.Format("{0}：[-]{1}   [00FF00]+{2}[-]\n", strType, player.PenetrateRate, addValue);
                 break;
@@ -873,7 +873,7 @@ public class StrengthenEquipPosUI : MonoBehaviour
         int value = GlobalValueMgr.GetInt("UPGRADE_HP");
         // The product is taken in long before the cast to int.
         int iAddValue = (int)((long)nextOrder * value);
-        m_labelGrade.text += CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_MaxHp) + ":" + PlayerManager.Instance.GetMainPlayerProp().GetMaxHP() + "  [00FF00]+" + iAddValue + "[-]";
+        m_labelGrade.text += CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_HP) + ":" + PlayerManager.Instance.GetMainPlayerProp().GetMaxHP() + "  [00FF00]+" + iAddValue + "[-]";
         int iCount = 0;
         // This is reset here because SetCostMaterialData adds each shortage onto it.
         m_CostMoney = 0;

@@ -67,7 +67,7 @@ public class UIEquipmentMagicAttr : MonoBehaviour
 
         // The material row is filled only when the item id exists in ItemDic. If it does not,
         // m_propItemCost keeps whatever it showed before.
-        if (GlobalDataMgr.instance.ItemDic.ContainsKey((uint)COST_MATERIAL_ID)) {
+        if (GlobalDataMgr.instance.ItemDic.ContainsKey(COST_MATERIAL_ID)) {
             ItemData data = GlobalDataMgr.instance.ItemDic[COST_MATERIAL_ID];
             m_propItemCost.SetData(data);
             int totalCost=BagDataMgr.GetInstance().GetBagInfoTotalCountByBaseId(COST_MATERIAL_ID);

@@ -81,7 +81,7 @@ public class UIWeaponWash : MonoBehaviour
 
     public void initWeaponAttrTextInfo()
     {
-        int id = PlayerManager.Instance.GetMainPlayerProp().GetEquThisIdByPart((int)ProtoCmd.EquipType.WEAPON);
+        int id = PlayerManager.Instance.GetMainPlayerProp().GetEquThisIdByPart((int)ProtoCmd.EquipPostion.EquipPosition_Weapon);
         BagItemInfo equip = BagDataMgr.Get(id);
 
         label_name[0].text = getViewName(equip);
@@ -193,7 +193,7 @@ public class UIWeaponWash : MonoBehaviour
     {
         ShowTalisman = false;
 
-        int id = PlayerManager.Instance.GetMainPlayerProp().GetEquThisIdByPart((int)ProtoCmd.EquipType.WEAPON);
+        int id = PlayerManager.Instance.GetMainPlayerProp().GetEquThisIdByPart((int)ProtoCmd.EquipPostion.EquipPosition_Weapon);
         BagItemInfo equip = BagDataMgr.Get(id);
 
         CurWeaponLv = (int)equip.commAttr.strength_lv;     //强化等级
@@ -491,7 +491,7 @@ public class UIWeaponWash : MonoBehaviour
         Debug.Log("点击武器洗练");
 
         // The reroll request carries the equipped weapon's id, read at click time.
-        uint id = (uint)PlayerManager.Instance.GetMainPlayerProp().GetEquThisIdByPart((int)ProtoCmd.EquipType.WEAPON);
+        uint id = (uint)PlayerManager.Instance.GetMainPlayerProp().GetEquThisIdByPart((int)ProtoCmd.EquipPostion.EquipPosition_Weapon);
 
         GearNetwork.GetInstance().sendReformWeaponClientCmd(id);
 
@@ -565,7 +565,7 @@ public class UIWeaponWash : MonoBehaviour
     //强化成功播放事件效果
     public void ShowSuccessEffect(int resultCode)
     {
-        if (resultCode == (int)ProtoErrorCode.SUCCESS)
+        if (resultCode == (int)ProtoCmd.ErrorCode.ERR_SUCCESS)
         {
             m_goStrengthEffect.SetActive(true);
             

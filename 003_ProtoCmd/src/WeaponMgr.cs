@@ -4,6 +4,14 @@ using UnityEngine;
 using System;
 public class WeaponMgr
 {
+    /// <summary>
+    /// Item sub types of the weapon window's items: weapons are sub type 1.
+    /// </summary>
+    public enum WEAPON_TYPE
+    {
+        Weapon = 1,
+    }
+
     WeaponMgr()
     {
         m_dicSpiritStoneData = new Dictionary<uint, SpiritStoneData>();

@@ -13,5 +13,5 @@ public static class KGFUtility
 		}
 	}
 
-	public static List<T> ToDynList<T>(IEnumerable<T> items) => new List<T>(items);
+	public static List<T> ToDynList<T>(this IEnumerable<T> items) => new List<T>(items);
 }
