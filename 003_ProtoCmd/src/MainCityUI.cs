@@ -1213,13 +1213,13 @@ public class MainCityUI : WndBase
         // An unknown role only logs and keeps the previous head sprite.
         switch (role)
         {
-            case RoleClass.RoleClass_WARRIOR:
+            case RoleClass.ROLE_FIGHTER:
                 m_SpriteHeadIcon.spriteName = "touxiang_fighter";
                 break;
-            case RoleClass.RoleClass_ARCHMAGE:
+            case RoleClass.ROLE_MASTER:
                 m_SpriteHeadIcon.spriteName = "touxiang_master";
                 break;
-            case RoleClass.RoleClass_ASSASSIN:
+            case RoleClass.ROLE_ASSASSIN:
                 m_SpriteHeadIcon.spriteName = "touxiang_cike";
                 break;
             default:

@@ -336,13 +336,13 @@ class NpcDialogUI : WndBase
                 {
                     switch ((RoleClass)PlayerManager.Instance.GetMainPlayerProp().career)
                     {
-                        case RoleClass.eRC_Warrior:
+                        case RoleClass.ROLE_FIGHTER:
                             texturePath = "NpcPhoto/Role_1";
                             break;
-                        case RoleClass.eRC_Archer:
+                        case RoleClass.ROLE_ASSASSIN:
                             texturePath = "NpcPhoto/Role_2";
                             break;
-                        case RoleClass.eRC_Wizard:
+                        case RoleClass.ROLE_MASTER:
                             texturePath = "NpcPhoto/Role_3";
                             break;
                         default:
