@@ -2,6 +2,7 @@
 // one empty declaration each, so the using lines resolve.
 namespace Attr { }
 namespace CampDefine { }
+namespace com.brarotra.fresh { }
 namespace DataCenter { }
 namespace DataTable { }
 namespace DTOModule { }
@@ -30,5 +31,9 @@ namespace GCGame.Table { }
 namespace JTMsgBox { }
 namespace MissionObj { }
 namespace Module.Log { }
+namespace ProtoEvent { }
+namespace ProtoOffline { }
 namespace ProtoTable { }
+namespace ProtoThemePowerAward { }
+namespace ToolKit { }
 namespace U3DEngine { }
