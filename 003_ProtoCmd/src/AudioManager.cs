@@ -50,6 +50,18 @@ public static class AudioManager
         return s_dicAudioSources.TryGetValue(strKey, out source) && source != null && source.isPlaying;
     }
 
+    /// <summary>
+    /// Stops the ID's sound if it has played; an ID never played is left alone.
+    /// </summary>
+    public static void StopAudioByKey(string strKey)
+    {
+        AudioSource source;
+        if (s_dicAudioSources.TryGetValue(strKey, out source) && source != null)
+        {
+            source.Stop();
+        }
+    }
+
     private static AudioSource getAudioSource(string strKey)
     {
         if (s_goAudioRoot == null)

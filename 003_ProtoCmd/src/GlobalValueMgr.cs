@@ -15,4 +15,17 @@ public static class GlobalValueMgr
         }
         return iDefault;
     }
+
+    /// <summary>
+    /// The float column of the row named strKey, or fDefault when the table has no such row.
+    /// </summary>
+    public static float GetFloat(string strKey, float fDefault = 0f)
+    {
+        GlobalVariablesData data;
+        if (DictMgr.GetInstance().m_GlobalVariablesDatas.TryGetValue(strKey, out data))
+        {
+            return data.m_fValue;
+        }
+        return fDefault;
+    }
 }
