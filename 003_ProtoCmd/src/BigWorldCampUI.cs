@@ -37,13 +37,13 @@ public class BigWorldCampUI : MonoBehaviour
 			// Any other camp leaves the unformatted template text.
 			switch (PlayMode_BigWorld.m_myCamp)
 			{
-				case PlayMode_BigWorld.Camp.SAFE:
+				case ProtoCmd.CampType.CampType_Safety:
 					curCampStr = colorArr[0] + string.Format(curCampStr, LanguageMgr.Instance.GetText("MOBA_CAMP_PEACE")) + "[-]";
 					break;
-				case PlayMode_BigWorld.Camp.ARMY:
+				case ProtoCmd.CampType.CampType_Guild:
 					curCampStr = colorArr[1] + string.Format(curCampStr, LanguageMgr.Instance.GetText("MOBA_CAMP_LEGION")) + "[-]";
 					break;
-				case PlayMode_BigWorld.Camp.ALL:
+				case ProtoCmd.CampType.CampType_Entire:
 					curCampStr = colorArr[2] + string.Format(curCampStr, LanguageMgr.Instance.GetText("MOBA_CAMP_ALL")) + "[-]";
 					break;
 			}
