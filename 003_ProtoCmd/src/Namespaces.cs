@@ -2,6 +2,7 @@
 // one empty declaration each, so the using lines resolve.
 namespace Attr { }
 namespace CampDefine { }
+namespace com.brarotra.fresh { }
 namespace CommonCalc { }
 namespace Constants { }
 namespace CProtocol { }
@@ -46,11 +47,15 @@ namespace MissionObj { }
 namespace Module.Log { }
 namespace ProtoCmd.MemberGM { }
 namespace Protocol { }
+namespace ProtoEvent { }
+namespace ProtoOffline { }
 namespace ProtoTable { }
+namespace ProtoThemePowerAward { }
 namespace ProtoType.cdTimeType { }
 namespace Shared { }
 namespace Skill { }
 namespace Startup { }
 namespace StructDefine { }
+namespace ToolKit { }
 namespace U3D_Render { }
 namespace U3DEngine { }
