@@ -1,5 +1,6 @@
 // Namespaces that the scripts import and that hold nothing in this code (their types are elsewhere or unused):
 // one empty declaration each, so the using lines resolve.
+namespace Attr { }
 namespace CampDefine { }
 namespace Constants { }
 namespace CProtocol { }
@@ -10,9 +11,12 @@ namespace DLL_Data { }
 namespace DTOModule { }
 namespace Engine { }
 namespace Engine.Utility { }
+namespace EngineX.AssetSystem { }
+namespace EngineX.Data { }
 namespace EngineX.Data.Helper { }
-namespace EngineX.UnityUtil { }
 namespace EngineX.General { }
+namespace EngineX.SocketSystem { }
+namespace EngineX.UnityUtil { }
 namespace FensaVio.Common.Util { }
 namespace Game.UI { }
 namespace GameBase.Audio { }
@@ -20,13 +24,20 @@ namespace GameBase.Dialog { }
 namespace GameBase.FSM { }
 namespace GameBase.LifeTime { }
 namespace GameCmd { }
+namespace Games.Events { }
 namespace Games.GlobeDefine { }
+namespace Games.Item { }
+namespace Games.LogicObj { }
 namespace Games.MapObj { }
+namespace Games.Mission { }
+namespace Games.Mission.Level { }
 namespace GCGame { }
 namespace GCGame.Table { }
 namespace JTMsgBox { }
+namespace MissionObj { }
 namespace Module.Log { }
 namespace ProtoTable { }
 namespace Skill { }
 namespace StructDefine { }
 namespace U3D_Render { }
+namespace U3DEngine { }
