@@ -797,15 +797,15 @@ public class TeamPvPMain : WndBase
 		{
 			for (int i = 0; i < rev.room.req_roles.Count; i++)
 			{
-				if (rev.room.req_roles[i] == ProtoCmd.RoleDefine.FIGHTER)
+				if (rev.room.req_roles[i] == ProtoCmd.RoleDefine.Role_Fighter)
 				{
 					uiCheckBoxes[(int)UICheckBoxKind.IfFighter].isChecked = true;
 				}
-				if (rev.room.req_roles[i] == ProtoCmd.RoleDefine.ASSASSIN)
+				if (rev.room.req_roles[i] == ProtoCmd.RoleDefine.Role_Assassin)
 				{
 					uiCheckBoxes[(int)UICheckBoxKind.IfAssassin].isChecked = true;
 				}
-				if (rev.room.req_roles[i] == ProtoCmd.RoleDefine.MAGIC)
+				if (rev.room.req_roles[i] == ProtoCmd.RoleDefine.Role_Mage)
 				{
 					uiCheckBoxes[(int)UICheckBoxKind.IfMage].isChecked = true;
 				}

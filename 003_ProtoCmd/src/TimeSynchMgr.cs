@@ -34,4 +34,10 @@ public class TimeSynchMgr
     {
         return (int)GetCurTime().DayOfWeek + 1;
     }
+
+    /// <summary>When a logged event happened (seconds from 1970-01-01 UTC), as local month, day and time.</summary>
+    public string GetLastTimeString2(int time)
+    {
+        return DateTimeOffset.FromUnixTimeSeconds(time).ToLocalTime().ToString("MM-dd HH:mm");
+    }
 }
