@@ -206,7 +206,7 @@ class ArenaNetWork
 	private bool OnOpenPvPWindow(Message message)
 	{
 		// The message body is not parsed. The window only gets the notice, with null data.
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, null);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eArena_Main, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, null);
 
 		return true;
 	}
@@ -218,7 +218,7 @@ class ArenaNetWork
 		// without notifying a window.
 		if(response.type == RoomType.RoomType_MultiPVP)
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_SHUT_PVP, null);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eArena_Main, EnWndMsgID.WND_MSG_ARENA_SHUT_PVP, null);
 		}
 
 		return true;
@@ -257,7 +257,7 @@ class ArenaNetWork
 		// both the entry window and the team window, since either may be open.
 		if(response.type == RoomType.RoomType_MultiPVP)
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, response);	//for teampvpui.
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eArena_Main, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, response);	//for teampvpui.
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.WND_MSG_ARENA_OPEN_PVP, response);
 		}
 		else if (response.type == RoomType.RoomType_SinglePVP)
@@ -289,7 +289,7 @@ class ArenaNetWork
 		// Unmatched types are ignored.
 		if(response.type == RoomType.RoomType_MultiPVP)
 		{
-			UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
+			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eArena_Main, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, response);
 		}
 		else if (response.type == RoomType.RoomType_SinglePVP)
@@ -327,21 +327,21 @@ class ArenaNetWork
 	private bool OnGetWorldRankInfo(Message message)
 	{
 		ProtoCmd.RspQueryTopCmd response = (ProtoCmd.RspQueryTopCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspQueryTopCmd));
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_GET_WORLD_RANK_INFO, response);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eArena_Main, EnWndMsgID.WND_MSG_ARENA_GET_WORLD_RANK_INFO, response);
 		return true;
 	}
 
 	private bool OnGetResultArena(Message message)
 	{
 		ProtoCmd.RspQueryRandomCmd response = (ProtoCmd.RspQueryRandomCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspQueryRandomCmd));
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_RIVAL_DATA, response);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eArena_Main, EnWndMsgID.WND_MSG_ARENA_RIVAL_DATA, response);
 		return true;
 	}
 
 	private bool OnGetSelfRankInfo(Message message)
 	{
 		ProtoCmd.RspQuerySelfCmd response = (ProtoCmd.RspQuerySelfCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspQuerySelfCmd));
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_RESET_RIVAL_BEFORE, response);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eArena_Main, EnWndMsgID.WND_MSG_ARENA_RESET_RIVAL_BEFORE, response);
 		return true;
 	}
 
@@ -353,7 +353,7 @@ class ArenaNetWork
         Debug.Log("返回了CD剩余时间.   qa   ");
         RspGetPVAIFightCDCmd response = (RspGetPVAIFightCDCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RspGetPVAIFightCDCmd));
         // The raw response is passed on. The entry window reads the remaining time from it.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_INIT_CCHANCE_CD_TIME, response);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eArena_Main, EnWndMsgID.WND_MSG_ARENA_INIT_CCHANCE_CD_TIME, response);
         return true;
     }
 
@@ -361,7 +361,7 @@ class ArenaNetWork
 	private bool OnGetArenaPVAILog(Message message)
 	{
 		RsqPvAiFightLog response = (RsqPvAiFightLog)GameNetwork.Instance.AnalysisMessage(message, typeof(RsqPvAiFightLog));
-		UIManager.GetInstance().SendMsgToWndUI(EnWndID.ePvPEntry, EnWndMsgID.WND_MSG_ARENA_LOG, response);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eArena_Main, EnWndMsgID.WND_MSG_ARENA_LOG, response);
 		return true;
 	}
 }
