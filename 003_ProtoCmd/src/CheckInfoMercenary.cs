@@ -277,7 +277,7 @@ public class CheckInfoMercenary : WndBase
             case ((int)RoleClass.ROLE_MASTER)://法师
                 m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role2", typeof(Texture2D));
                 break;
-			case ((int)RoleClass.ROLE_ASSASSIN)://游侠
+			case ((int)RoleClass.ROLE_ARCHER)://游侠
                 m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role4", typeof(Texture2D));
                 break;
             default:

@@ -67,7 +67,7 @@ public class ItemFriendInfo : ItemBaseFriend
                     m_spriteHeadIcon.spriteName = "icon_head2_blue";
                 }
                 break;
-            case (uint)RoleClass.ROLE_ASSASSIN:
+            case (uint)RoleClass.ROLE_ARCHER:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head2_blue";
                 }

@@ -49,7 +49,7 @@ public class ItemInvite : ItemBaseFriend
                     m_spriteHeadIcon.spriteName = "icon_head2_yellow";
                 }
                 break;
-            case (uint)RoleClass.ROLE_ASSASSIN:
+            case (uint)RoleClass.ROLE_ARCHER:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head2_yellow";
                 }
