@@ -19,6 +19,14 @@ public static class NGUITools
 		return go;
 	}
 
+	// A copy of the prefab placed like AddChild(parent, prefab), then moved to a world position.
+	public static GameObject AddChild(GameObject parent, GameObject prefab, Vector3 position)
+	{
+		GameObject go = AddChild(parent, prefab);
+		go.transform.position = position;
+		return go;
+	}
+
 	private static void Attach(GameObject go, GameObject parent)
 	{
 		if (parent == null) return;
