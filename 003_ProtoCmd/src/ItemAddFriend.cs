@@ -32,22 +32,22 @@ public class ItemAddFriend : ItemBaseFriend
         m_labelDescription.text = string.Empty;
 
         //role 枚举从 1 开始的
-        switch ((ProtoCmd.RoleType)data.role)
+        switch ((RoleClass)data.role)
         {
             // Roles not listed in this switch leave the sprite name from the previous data
             // unchanged.
-            case ProtoCmd.RoleType.ROLE_RANGER:
+            case RoleClass.ROLE_ASSASSIN:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head3_yellow";
                     break;
                 }
-            case ProtoCmd.RoleType.ROLE_ARCHER:
+            case RoleClass.ROLE_ARCHER:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head1_yellow";
                     break;
                 }
-            case ProtoCmd.RoleType.ROLE_DEFENDER:
-            case ProtoCmd.RoleType.ROLE_MAGE:
+            case RoleClass.ROLE_FIGHTER:
+            case RoleClass.ROLE_MASTER:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head2_yellow";
                     break;

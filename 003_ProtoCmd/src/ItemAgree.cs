@@ -22,20 +22,20 @@ public class ItemAgree : ItemInvite{
     public override void InitItem(ProtoCmd.PlayerBaseData data)
     {
         base.InitItem(data);
-        switch ((ProtoCmd.RoleType)data.role)
+        switch ((RoleClass)data.role)
         {
-            case ProtoCmd.RoleType.ROLE_RANGER:
+            case RoleClass.ROLE_ASSASSIN:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head3_yellow";
                     break;
                 }
-            case ProtoCmd.RoleType.ROLE_ARCHER:
+            case RoleClass.ROLE_ARCHER:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head1_yellow";
                     break;
                 }
-            case ProtoCmd.RoleType.ROLE_DEFENDER:
-            case ProtoCmd.RoleType.ROLE_MAGE:
+            case RoleClass.ROLE_FIGHTER:
+            case RoleClass.ROLE_MASTER:
                 {
                     m_spriteHeadIcon.spriteName = "icon_head2_yellow";
                     break;
