@@ -239,7 +239,7 @@ public class ArenaPanel : WndBase
         
         // A player in a team other than the PvP tower type must leave it first. Answering yes
         // leaves the team and retries this handler.
-        if (TeamWorkNet.GetInstance().bIfInTeam && TeamWorkNet.GetInstance().TeamType != RoomType.ROOM_PVP_TOWER)
+        if (TeamWorkNet.GetInstance().bIfInTeam && TeamWorkNet.GetInstance().TeamType != RoomType.RoomType_SinglePVP)
         {
             Msgbox.Show(MessageBox.EnMsgBoxType.YesNo, true, LanguageMgr.Instance.GetText("TEXT_PROMPT"),
                 LanguageMgr.Instance.GetText("AUTO_86"), ifGoNextStep);
@@ -262,7 +262,7 @@ public class ArenaPanel : WndBase
     private void onClickRequestCancelPvP(GameObject go)
     {
         AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
-        ArenaNetWork.GetInstance().RequestCancelPvP(RoomType.ROOM_PVP);
+        ArenaNetWork.GetInstance().RequestCancelPvP(RoomType.RoomType_SinglePVP);
         uiWindows[(int)UIWindowKind.PvPMatchWindow].SetActive(false);
 
         // This brings back the main page elements that openPvPWindow hid.
@@ -491,14 +491,14 @@ public class ArenaPanel : WndBase
         // Only the three listed careers set a portrait. Any other value keeps the previous sprite.
         switch (prop.career)
         {
-            case (int)RoleClass.Warrior://战士
+            case (int)RoleClass.ROLE_FIGHTER://战士
                 sprites[(int) SpriteKind.SelfPerson].spriteName = "touxiang_fighter_jian";
                 break;
 
-            case (int)RoleClass.Hunter://刺客
+            case (int)RoleClass.ROLE_ASSASSIN://刺客
                 sprites[(int) SpriteKind.SelfPerson].spriteName = "touxiang_assassin_jian";
                 break;
-            case (int)RoleClass.Master://法师
+            case (int)RoleClass.ROLE_MASTER://法师
                 sprites[(int)SpriteKind.SelfPerson].spriteName = "touxiang_master_jian";
                 break;
         }
@@ -676,15 +676,15 @@ public class ArenaPanel : WndBase
     {
         switch (role)
         {
-            case RoleClass.Warrior:
+            case RoleClass.ROLE_FIGHTER:
                 uiTexThis.mainTexture =
                     Resources.Load("Textures/Arena/zhanshibanshen" + strDir, typeof(Texture2D)) as Texture2D;
                 break;
-            case RoleClass.Hunter:
+            case RoleClass.ROLE_ASSASSIN:
                 uiTexThis.mainTexture =
                     Resources.Load("Textures/Arena/cikebanshen" + strDir, typeof(Texture2D)) as Texture2D;
                 break;
-            case RoleClass.Master:
+            case RoleClass.ROLE_MASTER:
                 uiTexThis.mainTexture =
                     Resources.Load("Textures/Arena/fashibanshen" + strDir, typeof(Texture2D)) as Texture2D;
                 break;

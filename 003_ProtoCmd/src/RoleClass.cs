@@ -3,7 +3,9 @@
 /// </summary>
 public enum RoleClass
 {
-    /// <summary>No class (a player row that carries none).</summary>
+    /// <summary>
+    /// No single class: an item for any class, or no class given.
+    /// </summary>
     ROLE_NONE = 0,
     ROLE_FIGHTER = 1,
     ROLE_ASSASSIN = 2,
