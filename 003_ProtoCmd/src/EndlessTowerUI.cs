@@ -514,7 +514,7 @@ public class EndlessTowerUI : WndBase
 
 	private void onJoinButtonClicked(GameObject go)
 	{
-		FieldSceneNetwork.GetInstance().RequestEnterSingleFS(997, FbDifficulty.FBD_NORMAL, 0, false);
+		FieldSceneNetwork.GetInstance().RequestEnterSingleFS(997, FbDifficulty.FbDifficulty_Normal, 0, false);
 
 	}
 

@@ -47,7 +47,7 @@ public class ItemTask : MonoBehaviour
 
     }
 
-    public void SetProgress(uint num, uint total)
+    public void SetProgress(int num, int total)
     {
         // For example, num 3 and total 10 show "3/10".
         label_progress.text = num + "/" + total;

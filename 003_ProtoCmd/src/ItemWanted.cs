@@ -156,17 +156,17 @@ public class ItemWanted : MonoBehaviour
         // This method only ever disables the button; it never re-enables it.
         switch(curState)
         {
-            case OfferRewardState.OFFER_STATE_GOING:
+            case OfferRewardState.OfferRewardState_Accept:
                 m_labelBtnDesc.text = LanguageMgr.Instance.GetText("XUANSHANG_GO");
                 break;
-            case OfferRewardState.OFFER_STATE_FINISHED:
+            case OfferRewardState.OfferRewardState_Finish:
                 m_labelBtnDesc.text = LanguageMgr.Instance.GetText("XUANSHANG_REWARD");
                 break;
-            case OfferRewardState.OFFER_STATE_REWARDED:
+            case OfferRewardState.OfferRewardState_Done:
                 m_labelBtnDesc.text = LanguageMgr.Instance.GetText("XUANSHANG_FINISH");
                 m_buttonWantedConfirm.GetComponent<UIImageButton>().isEnabled = false;
                 break;
-            case OfferRewardState.OFFER_STATE_FAILURE:
+            case OfferRewardState.OfferRewardState_Fail:
                 m_labelBtnDesc.text = LanguageMgr.Instance.GetText("XUANSHANG_MISSION_FAILURE");
                 m_buttonWantedConfirm.GetComponent<UIImageButton>().isEnabled = false;
                 break;
@@ -201,7 +201,7 @@ public class ItemWanted : MonoBehaviour
     {
         // Accepted: count down the cooldown for a new bounty. Going: count down to finish_time.
         // Any other state stops the timer at once.
-        if(curState == OfferRewardState.OFFER_STATE_ACCEPTE)
+        if(curState == OfferRewardState.OfferRewardState_None)
         {
             if (!WantedMgr.GetInstance().IsTimeCanGetNewWanted())
             {
@@ -218,7 +218,7 @@ public class ItemWanted : MonoBehaviour
                 resetBtnState();
             }
         }
-        else if( curState == OfferRewardState.OFFER_STATE_GOING)
+        else if( curState == OfferRewardState.OfferRewardState_Accept)
         {
             if (!CommonMethod.CommonMethod_Time.IsTimeUp(m_uLimitTime))
             {
@@ -282,10 +282,10 @@ public class ItemWanted : MonoBehaviour
     {
         switch (curState)
         {
-            case OfferRewardState.OFFER_STATE_GOING:
+            case OfferRewardState.OfferRewardState_Accept:
                 m_buttonWantedConfirm.GetComponent<UIImageButton>().isEnabled = quickLink();
                 break;
-            case OfferRewardState.OFFER_STATE_FINISHED:
+            case OfferRewardState.OfferRewardState_Finish:
                 //领取奖励
                 WantedNetwork.GetInstance().SendMessageToTakeOfferReward(m_uID);
                 // Disabled right after the request, so repeated clicks do not resend it.

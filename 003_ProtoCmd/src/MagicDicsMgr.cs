@@ -159,7 +159,7 @@ public class MagicDicsMgr
     /// </summary>
     public void OnEnterActivety(int id)
     {
-        FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)id, ProtoCmd.FbDifficulty.FBDIFF_EAS, 0, false);
+        FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)id, ProtoCmd.FbDifficulty.FbDifficulty_Simple, 0, false);
         GameApp.GetInstance().NextLevelID = (uint)id;
     }
 }

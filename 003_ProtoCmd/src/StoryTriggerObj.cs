@@ -60,7 +60,7 @@ public class StoryTriggerObj : MonoBehaviour
 
         //显示剧情
         UIManager.GetInstance().ShowWndUI(EnWndID.eStory_Dialog, true, false, false);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eStory_Dialog, (EnWndMsgID)WndStoryMsgID.WND_MSG_WND_STORY_INIT, storyId);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eStory_Dialog, EnWndMsgID.UIMSG_SHOWSTORY, storyId);
 
         // The story is reported finished as soon as it is displayed.
         StoryNetWork.GetInstance().SendRequestFinishStory(storyId);

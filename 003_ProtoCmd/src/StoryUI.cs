@@ -105,13 +105,13 @@ class StoryUI : WndBase
                 labelName.text = "[f18719]" + PlayerManager.Instance.GetMainPlayerProp().name + "：[-]";
                 switch ((RoleClass)PlayerManager.Instance.GetMainPlayerProp().career)
                 {
-                    case RoleClass.Archer:
+                    case RoleClass.ROLE_ARCHER:
                         path = "NpcPhoto/Role_2";
                         break;
-                    case RoleClass.Swordman:
+                    case RoleClass.ROLE_FIGHTER:
                         path = "NpcPhoto/Role_1";
                         break;
-                    case RoleClass.Wizard:
+                    case RoleClass.ROLE_MASTER:
                         path = "NpcPhoto/Role_3";
                         break;
                 }

@@ -150,7 +150,7 @@ class TaskDataMgr : BaseLogic
     {
         foreach (var giftData in DictMgr.GetInstance().m_dicGiftData.Values)
         {
-            if (giftData.m_iType == GiftType.GIFT_ONLINE && giftData.m_State == GiftStatus.GIFTSTATUS_CANGET)
+            if (giftData.m_iType == GiftType.GIFT_ONLINE && giftData.m_State == GiftStatus.GiftStatus_Active)
             {
                 return 1;
             }
@@ -278,7 +278,7 @@ class TaskDataMgr : BaseLogic
     {
         foreach (var key in mDataList)
         {
-            if (key.elem[0].type == QuestElementType.QET_EXEC && key.elem[0].needs[0].id == 2)
+            if (key.elem[0].type == QuestElementType.QuestElementType_TriggerOper && key.elem[0].needs[0].id == 2)
             {
                 return key.elem[0].needs[0].add1;
             }
@@ -330,7 +330,7 @@ class TaskDataMgr : BaseLogic
             if (mDataList[i].@base.quest_id == nTaskId)
             {
                 mDataList[i].@base.state = state;
-                if (state == QuestState.QUEST_STATE_ACCEPT_COMPLETED && mDataList[i].elem[0].type == QuestElementType.QET_EXEC)
+                if (state == QuestState.QUEST_STATE_ACCEPT_COMPLETED && mDataList[i].elem[0].type == QuestElementType.QuestElementType_TriggerOper)
                 {
                 }
                 NpcMgr.Instance.UpdateAllNpc();

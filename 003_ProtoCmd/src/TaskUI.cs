@@ -249,14 +249,14 @@ class TaskUI:WndBase
             prop.SetLabelCount(questReward.val.ToString());
             switch (questReward.type)
             {
-                case ProtoCmd.QuestRewardType.QUEST_REWARD_TYPE_EXP:
+                case ProtoCmd.QuestRewardType.QuestRewardType_Exp:
                     prop.m_spriteProp.atlas = IconMgr.GetInstance().LoadAtlasByName("IconItem");
                     prop.SetSpriteName(IconMgr.GetInstance().GetSpriteName(8));    //经验要换背景
                     prop.m_spritePropBorder.spriteName = "border0_0";      //灰色无底
                     prop.m_spritePropBorder.gameObject.SetActive(true);
                     prop.m_spritePropBorder.MakePixelPerfect();
                     break;
-                case ProtoCmd.QuestRewardType.QUEST_REWARD_TYPE_MONEY:
+                case ProtoCmd.QuestRewardType.QuestRewardType_Money:
                     {
                         // For money, val_type picks the icon. 0 keeps the defaults from
                         // SetDefaultValue, and 1 uses sprite 1 from IconItem. Other values get
@@ -280,7 +280,7 @@ class TaskUI:WndBase
                         prop.m_spritePropBorder.MakePixelPerfect();
                         break;
                     }
-                case ProtoCmd.QuestRewardType.QUEST_REWARD_TYPE_ITEM:
+                case ProtoCmd.QuestRewardType.QuestRewardType_Item:
                     // Item rewards use val_type as the item id. A missing id is logged, and the
                     // prop keeps its default look.
                     if (GlobalDataMgr.instance.ItemDic.ContainsKey((int)questReward.val_type))
@@ -293,12 +293,12 @@ class TaskUI:WndBase
                         Debug.LogError("物品表里面没有该物品配置信息！！ id = " + questReward.val_type);
                     }
                     break;
-                case ProtoCmd.QuestRewardType.QUEST_REWARD_TYPE_SCORE:
+                case ProtoCmd.QuestRewardType.QuestRewardType_Soul:
                     prop.m_spriteProp.atlas = IconMgr.GetInstance().LoadAtlasByName("IconItem");
                     prop.SetSpriteName(IconMgr.GetInstance().GetSpriteName(30));
                     prop.m_iCurrency = 1;
                     break;
-                case ProtoCmd.QuestRewardType.QUEST_REWARD_TYPE_SPIRIT:
+                case ProtoCmd.QuestRewardType.QuestRewardType_Sprite:
                     prop.m_spriteProp.atlas = IconMgr.GetInstance().LoadAtlasByName("SpiritIcon");
                     // Sprite index is offset by 100; for val_type 5 it looks up 105.
                     prop.SetSpriteName(IconMgr.GetInstance().GetSpriteName(100 + questReward.val_type));
@@ -434,31 +434,31 @@ class TaskUI:WndBase
             // Enters the single field scene whose id is this task's elementId in the task table,
             // on Normal difficulty.
             int ele_Id = (int)DictMgr.GetInstance().TaskDic[10011].elementId;
-            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.Normal, 0, false);
+            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.FbDifficulty_Normal, 0, false);
             return;
         }
         if (data.@base.quest_id == 10013 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
         {
             int ele_Id = (int)DictMgr.GetInstance().TaskDic[10013].elementId;
-            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.Normal, 0, false);
+            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.FbDifficulty_Normal, 0, false);
             return;
         }
         if (data.@base.quest_id == 10015 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
         {
             int ele_Id = (int)DictMgr.GetInstance().TaskDic[10015].elementId;
-            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.Normal, 0, false);
+            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.FbDifficulty_Normal, 0, false);
             return;
         }
         if (data.@base.quest_id == 10017 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
         {
             int ele_Id = (int)DictMgr.GetInstance().TaskDic[10017].elementId;
-            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.Normal, 0, false);
+            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.FbDifficulty_Normal, 0, false);
             return;
         }
         if (data.@base.quest_id == 10018 && data.@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_NOT_FINISH)
         {
             int ele_Id = (int)DictMgr.GetInstance().TaskDic[10018].elementId;
-            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.Normal, 0, false);
+            FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ele_Id, ProtoCmd.FbDifficulty.FbDifficulty_Normal, 0, false);
             return;
         }
         Debug.Log("任务id " + taskTable.id + " name" + taskTable.name + "  data.@base.state " + data.@base.state);
@@ -497,7 +497,7 @@ class TaskUI:WndBase
     {
         // True only for a talk element whose first need has id 4 and whose add1 equals the NPC
         // currently triggered.
-        if ((task.elem[0].type == ProtoCmd.QuestElementType.QUEST_ELEMENT_TALK) && task.elem[0].needs[0].id == 4 && NpcMgr.Instance.CurrTriggerNpc == task.elem[0].needs[0].add1)
+        if ((task.elem[0].type == ProtoCmd.QuestElementType.QuestElementType_TriggerOper) && task.elem[0].needs[0].id == 4 && NpcMgr.Instance.CurrTriggerNpc == task.elem[0].needs[0].add1)
         {
             return true;
         }

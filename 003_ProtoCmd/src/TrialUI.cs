@@ -210,13 +210,13 @@ public class TrialUI : WndBase
     {
         switch (role)
         {
-            case RoleClass.WARRIOR:            // 战士职业
+            case RoleClass.ROLE_FIGHTER:            // 战士职业
                 uiTexThis.mainTexture = (Texture2D)Resources.Load("Textures/Arena/zhanshibanshen" + strDir, typeof(Texture2D));
                 break;
-            case RoleClass.ASSASSIN:        // 刺客职业
+            case RoleClass.ROLE_ASSASSIN:        // 刺客职业
                 uiTexThis.mainTexture = (Texture2D)Resources.Load("Textures/Arena/cikebanshen" + strDir, typeof(Texture2D));
                 break;
-            case RoleClass.MAGE:            // 法师职业
+            case RoleClass.ROLE_MASTER:            // 法师职业
                 uiTexThis.mainTexture = (Texture2D)Resources.Load("Textures/Arena/fashibanshen" + strDir, typeof(Texture2D));
                 break;
         }

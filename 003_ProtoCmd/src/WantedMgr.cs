@@ -93,8 +93,8 @@ public class WantedMgr :BaseLogic{
         {
             // Accepted or over both count as in progress. hasRewardCanGet treats over as a reward
             // waiting to be claimed.
-            if (data.state == ProtoCmd.OfferRewardState.OFFER_REWARD_STATE_ACCEPT ||
-                data.state == ProtoCmd.OfferRewardState.OFFER_REWARD_STATE_OVER)
+            if (data.state == ProtoCmd.OfferRewardState.OfferRewardState_Accept ||
+                data.state == ProtoCmd.OfferRewardState.OfferRewardState_Finish)
             {
                 hasWanted = true;
                 break;
@@ -222,8 +222,8 @@ public class WantedMgr :BaseLogic{
         bool hasCanGet = true;
         foreach(ProtoCmd.OfferRewardData data in m_dicOfferRewardData.Values)
         {
-            if(data.state == ProtoCmd.OfferRewardState.OFFER_REWARD_STATE_ACCEPT ||
-                data.state == ProtoCmd.OfferRewardState.OFFER_REWARD_STATE_OVER)
+            if(data.state == ProtoCmd.OfferRewardState.OfferRewardState_Accept ||
+                data.state == ProtoCmd.OfferRewardState.OfferRewardState_Finish)
             {
                 hasCanGet = false;  
                 break;
@@ -246,7 +246,7 @@ public class WantedMgr :BaseLogic{
         bool hasReward = false;
         foreach(ProtoCmd.OfferRewardData data in m_dicOfferRewardData.Values)
         {
-            if(data.state == ProtoCmd.OfferRewardState.OFFER_REWARD_STATE_OVER)
+            if(data.state == ProtoCmd.OfferRewardState.OfferRewardState_Finish)
             {
                 hasReward = true;
                 break;
@@ -260,7 +260,7 @@ public class WantedMgr :BaseLogic{
         bool hasOne = false;
         foreach (ProtoCmd.OfferRewardData data in m_dicOfferRewardData.Values)
         {
-            if (data.state == ProtoCmd.OfferRewardState.OFFER_REWARD_STATE_ACCEPT)
+            if (data.state == ProtoCmd.OfferRewardState.OfferRewardState_Accept)
             {
                 hasOne = true;
                 break;

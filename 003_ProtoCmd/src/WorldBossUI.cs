@@ -25,7 +25,7 @@ internal class WorldBossUI : WndBase
         Debug.LogError("OnClickEnter ");
         // Enters level ACTIVITY_WBOSS on easy difficulty and records the same id as the next
         // level.
-        FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ACTIVITY_WBOSS, FbDifficulty.FB_DIFFICULTY_EASY);
+        FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)ACTIVITY_WBOSS, FbDifficulty.FbDifficulty_Simple);
         GameApp.GetInstance().NextLevelID = (uint)ACTIVITY_WBOSS;
     }
 
