@@ -44,6 +44,18 @@ public static class AudioManager
         source.PlayDelayed(data.m_fDelay);
     }
 
+    /// <summary>
+    /// Stops the row's sound if it is playing.
+    /// </summary>
+    public static void StopAudio(AudioResourceData data)
+    {
+        AudioSource source;
+        if (s_dicAudioSources.TryGetValue(data.m_strID, out source) && source != null)
+        {
+            source.Stop();
+        }
+    }
+
     public static bool IsPlaying(string strKey)
     {
         AudioSource source;

@@ -878,7 +878,7 @@ public class BeginnerGuideMgr
             if (DictMgr.GetInstance().m_AudioResourceDatas.ContainsKey(m_Data.m_strPlaySound))
             {
                 AudioResourceData data = DictMgr.GetInstance().m_AudioResourceDatas[m_Data.m_strPlaySound];
-                AudioController.GetInstance().Play(data);
+                AudioManager.PlayAudio(data);
             }
         }
 
@@ -889,7 +889,7 @@ public class BeginnerGuideMgr
             if (DictMgr.GetInstance().m_AudioResourceDatas.ContainsKey(m_Data.m_strPlaySound))
             {
                 AudioResourceData data = DictMgr.GetInstance().m_AudioResourceDatas[m_Data.m_strPlaySound];
-                AudioController.GetInstance().Stop(data);
+                AudioManager.StopAudio(data);
             }
         }
 

@@ -351,7 +351,7 @@ public class EndlessTowerUIRankItem : MonoBehaviour
 		{
 			foreach(SimpleItemData simpleItemData in rewardList)
 			{
-				if(simpleItemData.m_eType == SimpleItemData.Type.title)
+				if(simpleItemData.m_eType == SimpleItemData.Type.TITLE)
 				{
 					if(m_labelTitle != null)
 					{

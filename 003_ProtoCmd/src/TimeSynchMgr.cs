@@ -34,4 +34,26 @@ public class TimeSynchMgr
     {
         return (int)GetCurTime().DayOfWeek + 1;
     }
+
+    /// <summary>
+    /// Whether the time of day now lies in one of the day's opening ranges, written as the activity
+    /// table writes them ("9:00/12:00#14:00/17:00"); "0" is a closed day.
+    /// </summary>
+    public bool CompareTime(string openTime)
+    {
+        OpenTime time = new OpenTime(openTime);
+        if (!time.m_bIsOpen)
+        {
+            return false;
+        }
+        int now = (int)GetCurTime().TimeOfDay.TotalSeconds;
+        for (int i = 0; i < time.m_lstStartTime.Length; i++)
+        {
+            if (now >= time.m_lstStartTime[i] && now < time.m_lstEndTime[i])
+            {
+                return true;
+            }
+        }
+        return false;
+    }
 }

@@ -314,4 +314,17 @@ public class TrialUI : WndBase
         m_sweepDialog.Show(data);
 
     }
+
+    /// <summary>
+    /// The window's help button, hidden while a dialog of the window (the tower's) covers it.
+    /// </summary>
+    public GameObject m_goHelpButton;
+
+    public void ShowHelpButton(bool bShow)
+    {
+        if (m_goHelpButton != null)
+        {
+            m_goHelpButton.SetActive(bShow);
+        }
+    }
 }

@@ -17,5 +17,10 @@ namespace UnityEngine
 			m_StartTime = Time.time + delay;
 			m_Started = true;
 		}
+
+		public void Stop()
+		{
+			m_Started = false;
+		}
 	}
 }

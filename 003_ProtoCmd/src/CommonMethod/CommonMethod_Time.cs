@@ -17,5 +17,13 @@ namespace CommonMethod
             DateTime local = DateTime.Parse(time, CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal);
             return (int)new DateTimeOffset(local).ToUnixTimeSeconds();
         }
+
+        /// <summary>
+        /// Whether the second given (from 1970-01-01 UTC) has come: a cooldown or deadline is over.
+        /// </summary>
+        public static bool IsTimeUp(uint time)
+        {
+            return TimeSynchMgr.GetInstance().GetCurSecond() >= time;
+        }
     }
 }
