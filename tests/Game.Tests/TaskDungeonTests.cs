@@ -91,5 +91,54 @@ namespace Game.Tests
 			RunUntil(() => DailyCheck.GetSingleton().bCheckedToday);
 			Assert.Equal(5u, DailyCheck.GetSingleton().m_iTotalSignDays);
 		}
+
+		private class App : MainObj.GameApp
+		{
+		}
+
+		// Stands where GameMain calls the app (and so the engine's timers) each frame.
+		private class AppHost : MonoBehaviour
+		{
+			public MainObj.GameApp App;
+
+			private void Update()
+			{
+				App.OnUpdate();
+			}
+		}
+
+		private static void Near(Vector3 expected, Vector3 actual)
+		{
+			Assert.True((expected - actual).magnitude <= 0.01f, $"expected {expected}, got {actual}");
+		}
+
+		[Fact]
+		public void BattleResultReward_PopsUpInTurnThenFliesIntoItsSlotAndHides()
+		{
+			new GameObject("GameMain").AddComponent<AppHost>().App = new App();
+			FbGetSItem item = new GameObject("FbGetSItem").AddComponent<FbGetSItem>();
+			item.m_spriteIcon = new GameObject("icon").AddComponent<UISprite>();
+			item.m_goExplosion = new GameObject("explosion");
+			item.m_goBgEffect = new GameObject("bg");
+			item.m_goBgEffect.SetActive(false);
+			item.transform.localPosition = new Vector3(100, 50, 0);
+			GameObject slot = new GameObject("slot");
+			slot.transform.localScale = new Vector3(2, 2, 2);
+
+			item.StartView(slot, 1);
+			EngineLoop.RunFrames(6, 0.05f);
+			Assert.True(item.m_spriteIcon.enabled);
+			Assert.True(item.m_goExplosion.activeSelf);
+			EngineLoop.RunFrames(6, 0.05f);
+			Assert.False(item.m_goExplosion.activeSelf);
+			// The second reward (index 1) leaves at 1.4 s, after the first.
+			EngineLoop.RunFrames(14, 0.05f);
+			Assert.Null(item.transform.parent);
+
+			EngineLoop.RunFrames(30, 0.05f);
+			Assert.Same(slot.transform, item.transform.parent);
+			Near(Vector3.zero, item.transform.localPosition);
+			Assert.False(item.gameObject.activeSelf);
+		}
 	}
 }
