@@ -168,6 +168,8 @@ public class GameMainApp : GameApp
         dict.LoadArmsSynthesis();
         dict.LoadNewActivityConfig();
         dict.LoadMarsInfo();
+        dict.LoadCardCsv();
+        dict.LoadFormationCsv();
     }
 
     /// <summary>
@@ -188,6 +190,9 @@ public class GameMainApp : GameApp
         }
         m_registeredService = GameNetwork.m_service;
         // The network classes in the build, each registering its handlers:
+        MercenaryNetwork.Instance.Init();
+        SpriteNetWork.GetInstance().Init();
+        SacrificeNetwork.GetInstance().Init();
     }
 
     /// <summary>

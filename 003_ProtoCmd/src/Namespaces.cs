@@ -17,8 +17,10 @@ namespace EngineX.AssetSystem { }
 namespace EngineX.Data { }
 namespace EngineX.Data.Helper { }
 namespace EngineX.General { }
+namespace EngineX.JsonSerializer { }
 namespace EngineX.SocketSystem { }
 namespace EngineX.UnityUtil { }
+namespace ExpressionParser { }
 namespace FensaVio.Common.Util { }
 namespace Game.UI { }
 namespace GameBase.Audio { }
@@ -42,10 +44,12 @@ namespace GCGame.Table { }
 namespace JTMsgBox { }
 namespace MissionObj { }
 namespace Module.Log { }
+namespace NetBufferHelperScript { }
 namespace Protocol { }
 namespace ProtoTable { }
 namespace Shared { }
 namespace Skill { }
+namespace Software { }
 namespace StructDefine { }
 namespace U3D_Render { }
 namespace U3DEngine { }

@@ -2194,4 +2194,34 @@ public class DictMgr
             DicMarsInfo.Add(info.iLev, info);
         }
     }
+
+    /// <summary>
+    /// The cards, one row per card and quality (m_cardDict, keyed by card id).
+    /// </summary>
+    public void LoadCardCsv()
+    {
+        m_cardDict.Clear();
+        string strBuf = AssetMgr.Instance.GetCsvData("Card");
+        ReadCsvTools Reader = new ReadCsvTools(strBuf, 2, 4, 1);
+        for (int i = 0; i < Reader.GetRowsCount(); i++)
+        {
+            CardCSVInfo info = new CardCSVInfo(Reader, i);
+            m_cardDict.Add(info.id, info);
+        }
+    }
+
+    /// <summary>
+    /// The card formations (m_formationDict, keyed by formation id).
+    /// </summary>
+    public void LoadFormationCsv()
+    {
+        m_formationDict.Clear();
+        string strBuf = AssetMgr.Instance.GetCsvData("Formation");
+        ReadCsvTools Reader = new ReadCsvTools(strBuf, 2, 4, 1);
+        for (int i = 0; i < Reader.GetRowsCount(); i++)
+        {
+            CardFMCSVInfo info = new CardFMCSVInfo(Reader, i);
+            m_formationDict.Add(info.fmId, info);
+        }
+    }
 }

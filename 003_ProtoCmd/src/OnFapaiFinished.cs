@@ -1,0 +1,4 @@
+/// <summary>
+/// The Tongling game has dealt its cards (CardGenerate).
+/// </summary>
+public delegate void OnFapaiFinished();

@@ -1,0 +1,4 @@
+/// <summary>
+/// A card of the Tongling game has turned over (CardTemplateTL).
+/// </summary>
+public delegate void OnFinishTurned();
