@@ -85,7 +85,7 @@ public class SkillCastInfo
         }
         get
         {
-            return 0f;
+            return m_fLastCastTime;
         }
     }
 

@@ -59,7 +59,7 @@ public class SkillPart : MonoBehaviour
     /// <returns></returns>
     public float GetSkillCDTime(int id)
     {
-        return 0f;
+        return skillInfoDic[id].m_fSkillCD - (Time.time - skillInfoDic[id].LastCastTime);
     }
 
     /// <summary>
