@@ -26,6 +26,8 @@ namespace EngineX.UnityUtil { }
 namespace ExpressionParser { }
 namespace FensaVio.Common.Util { }
 namespace Game.UI { }
+namespace Game.UI.UIBase { }
+namespace Game.UI.UIBase.UICtrl.UICtrl_Inherit { }
 namespace GameBase.Audio { }
 namespace GameBase.Dialog { }
 namespace GameBase.FSM { }
