@@ -192,13 +192,13 @@ public class ArmyMallMain : WndBase
         }
         data = GlobalDataMgr.instance.ItemDic[mGuildStoreInfo.iItemBaseId];
         //如果是静态商城
-        if (CommonTool.IsStaticShop(ProtoCmd.MallType.WING_TABLE))
+        if (CommonTool.IsStaticShop(ProtoCmd.MallType.MallType_Guild))
         {
-            m_buyInfoDlg.SetNewData(ProtoCmd.MallType.WING_TABLE, itemMall, true);
+            m_buyInfoDlg.SetNewData(ProtoCmd.MallType.MallType_Guild, itemMall, true);
         }
         else
         {
-            m_buyInfoDlg.SetNewData(ProtoCmd.MallType.WING_TABLE, itemMall, false);
+            m_buyInfoDlg.SetNewData(ProtoCmd.MallType.MallType_Guild, itemMall, false);
         }
         m_buyInfoDlg.gameObject.SetActive(true);
     }

@@ -32,9 +32,9 @@ public class ArmyMallNetWork
         }
 
         GameNetwork.m_service.RegParseFun(OnGetOutsideArmyShopItem,
-                                          (ProtoCmd.CmdNumber)RspGuildOuterStoreClientCmd.CmdID);
+                                          ProtoCmd.CmdNumber.RspGuildOuterStoreClientCmd_S);
         GameNetwork.m_service.RegParseFun(OnGetInsideArmyShopItem,
-                                          (ProtoCmd.CmdNumber)RspGuildInnerStoreClientCmd.CmdID);
+                                          ProtoCmd.CmdNumber.RspGuildInnerStoreClientCmd_S);
     }
     /// <summary>
     /// 服务器->客户端数据解析（对外商店解析方法）

@@ -131,6 +131,7 @@ public class GameMainApp : GameApp
         dict.LoadSpiritStoneName();
         dict.LoadOrderDic();
         dict.LoadLegionExp();
+        dict.LoadGuildStoreInfo();
         dict.LoadLegionPower();
         dict.LoadLegionSkill();
         dict.LoadAppraisalData();

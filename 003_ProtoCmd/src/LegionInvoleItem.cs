@@ -23,13 +23,13 @@ public class LegionInvoleItem : MonoBehaviour
         // An unknown role leaves the head sprite as it was.
         switch (FriendInfo.role)
         {
-            case (uint)RoleClass.ePlayerFighter:
+            case (uint)RoleClass.ROLE_FIGHTER:
                 m_spriteHeadIcon.spriteName = "touxiang_fighter";
                 break;
-            case (uint)RoleClass.ePlayerAssassin:
+            case (uint)RoleClass.ROLE_ASSASSIN:
                 m_spriteHeadIcon.spriteName = "touxiang_assassin";
                 break;
-            case (uint)RoleClass.ePlayerMaster:
+            case (uint)RoleClass.ROLE_MASTER:
                 m_spriteHeadIcon.spriteName = "touxiang_master";
                 break;
         }

@@ -74,8 +74,8 @@ public class LegionMgr : BaseLogic
             Logger.Error(LoggerType.LOG_CLIENT, "net work is not init");
             return;
         }
-        GameNetwork.m_service.RegParseFun(OnGetOtherWorldList, (ProtoCmd.CmdNumber)SendOtherWorldTransmitCmd._CmdNumber);
-        GameNetwork.m_service.RegParseFun(OnDestoryTransmit, (ProtoCmd.CmdNumber)SendOtherWorldTransmitDestoryCmd._CmdNumber);
+        GameNetwork.m_service.RegParseFun(OnGetOtherWorldList, ProtoCmd.CmdNumber.SendOtherWorldTransmitCmd_S);
+        GameNetwork.m_service.RegParseFun(OnDestoryTransmit, ProtoCmd.CmdNumber.SendOtherWorldTransmitDestoryCmd_S);
     }
 
     public void OnEnterLegionScene()
@@ -362,7 +362,7 @@ public class LegionMgr : BaseLogic
         {
             FbStateInfo info = mgr.infoDic[lvId];
 
-            if (info.state == FbActivityState.FB_STATE_OPEN)
+            if (info.state == FbActivityState.FbActivityState_Open)
             {
                 return 1;
             }
@@ -388,17 +388,17 @@ public class LegionMgr : BaseLogic
 
             switch (career)
             {
-                case RoleClass.WARRIOR:
+                case RoleClass.ROLE_FIGHTER:
                     {
                         localTransform = player.transform.FindChild("fighter");
                         break;
                     }
-                case RoleClass.ASSASSIN:
+                case RoleClass.ROLE_ASSASSIN:
                     {
                         localTransform = player.transform.FindChild("assassin");
                         break;
                     }
-                case RoleClass.TANKER:
+                case RoleClass.ROLE_MASTER:
                     {
                         localTransform = player.transform.FindChild("master");
                         break;
@@ -431,7 +431,7 @@ public class LegionMgr : BaseLogic
             return m_legionFightState.state;
         }
 
-        return WarGroupState.WAR_STATE_NONE;
+        return WarGroupState.WarGroupState_NULL;
     }
     public bool GetLegionFightState()
     {
@@ -952,7 +952,7 @@ public class LegionMgr : BaseLogic
                 playerid = PlayerManager.Instance.m_uintMainActorId,
                 playername = LanguageMgr.Instance.GetText("ARMY_BASE_NOTICE_DETIAL"),
                 role = (uint)_prop.career,
-                type = (uint)ENChatType.ARMY,
+                type = (uint)ChatType_Client.ChatType_C_Sociaty,
                 vip = (uint)_prop.VIPlvl,
                 data = legionDetail.m_strNotice
             };

@@ -92,7 +92,7 @@ public class LegionNetwork
     /// <param name="rsp"></param>
     public void UpdateLegionFightRankingData(RspLevelRankGuildClientCmd rsp)
     {
-        if (rsp.type == RankGuildType.RANKGUILD_BATTLE)
+        if (rsp.type == RankGuildType.RankGuild_War)
         {
             LegionMgr.Instance.m_lstLegionRank = rsp.data;//军团战比武的排名
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLegionDetail, EnWndMsgID.WND_MSG_LEION_RANK_UPDATE, rsp.data);

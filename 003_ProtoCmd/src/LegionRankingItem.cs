@@ -141,7 +141,7 @@ public class LegionRankingItem : MonoBehaviour
 
         // On the level board, these columns hold level, experience and funds, so the leader name
         // with its VIP suffix is not shown.
-        if (type == ProtoCmd.RankGuildType.guild_level_type)
+        if (type == ProtoCmd.RankGuildType.RankGuild_Level)
         {
             m_labelLeaderName.text += info.level.ToString();
             m_labelLv.text += info.guild_exp.ToString();

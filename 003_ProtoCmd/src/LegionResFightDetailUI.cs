@@ -105,24 +105,24 @@ public class LegionResFightDetailUI : WndBase
         LegionResFightMgr.info("<-------------------据点详细信息-------------------->");
         LegionResFightMgr.HoldInfo(hold);
 
-        // For RESSTATUS_CANMOVE the state view is drawn as owner-self, but the attack-target
+        // For ResourceStatus_Protected the state view is drawn as owner-self, but the attack-target
         // section still follows the real ownership result.
         bool ownerself = LegionResFightMgr.GetSingleton().IsHoldOwnerSelf(hold);
         // 被攻击中
-        if (hold.status == ResourceStatus.RESSTATUS_DEFENCE)
+        if (hold.status == ResourceStatus.ResourceStatus_Attacked)
         {
             ShowAttackedAndGiveUpState(hold, ownerself);
         }
-        else if (hold.status == ResourceStatus.RESSTATUS_ABANDON)
+        else if (hold.status == ResourceStatus.ResourceStatus_GiveUp)
         {
             ShowGiveUpState(hold, ownerself);
         }
-        else if (hold.status == ResourceStatus.RESSTATUS_NORMAL)
+        else if (hold.status == ResourceStatus.ResourceStatus_Normal)
         {
             ShowNomalState(level.levelInfo.levelName);
         }
         // 攻击中 自己攻击的据点
-        else if (hold.status == ResourceStatus.RESSTATUS_CANMOVE)
+        else if (hold.status == ResourceStatus.ResourceStatus_Protected)
         {
             ShowAttackedAndGiveUpState(hold, true);
         }

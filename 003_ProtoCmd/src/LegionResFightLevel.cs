@@ -53,7 +53,7 @@ public class LegionResFightLevel : MonoBehaviour
     {        
         this.hold = hold;
         long legionid = LegionNetwork.GetInstance().Detail.LegionId;
-        bool ischaged = hold.status==ResourceStatus.RESSTATUS_DEFENCE;
+        bool ischaged = hold.status==ResourceStatus.ResourceStatus_Attacked;
         
         bool selfLegion = legionid == hold.guild_id;
         String ownerName = CommonTool.Utf8BytesToString(hold.name);
@@ -62,7 +62,7 @@ public class LegionResFightLevel : MonoBehaviour
         Refresh(ownerName, hold.status, selfLegion);
 
         int fightRate = 0;
-        if (hold.status == ResourceStatus.RESSTATUS_NORMAL)
+        if (hold.status == ResourceStatus.ResourceStatus_Normal)
         {
             // An unowned point always counts as fully held, so it never gets a defence sprite.
             fightRate = 100;
@@ -104,7 +104,7 @@ public class LegionResFightLevel : MonoBehaviour
     /// </summary>
     private void Refresh(string ownerName, ResourceStatus status, bool selfOwner)
     {
-        if (hold.status == (ResourceStatus.RESSTATUS_ABANDON))
+        if (hold.status == (ResourceStatus.ResourceStatus_GiveUp))
         {
             Debug.Log("保护 开始");
             bInGiveUp = true;
@@ -117,7 +117,7 @@ public class LegionResFightLevel : MonoBehaviour
             // because ClearGiveup checks bInGiveUp.
             ClearGiveup() ;
         }
-        if (status == ResourceStatus.RESSTATUS_CANMOVE)
+        if (status == ResourceStatus.ResourceStatus_Protected)
         {
             if (selfOwner)
             {
@@ -135,7 +135,7 @@ public class LegionResFightLevel : MonoBehaviour
                
             }
         }
-        else if (status == ResourceStatus.RESSTATUS_DEFENCE)
+        else if (status == ResourceStatus.ResourceStatus_Attacked)
         {
             if (selfOwner)
             {
@@ -152,13 +152,13 @@ public class LegionResFightLevel : MonoBehaviour
             lb_owner.text = ownerName;
            
         }
-        else if (status == ResourceStatus.RESSTATUS_NORMAL)
+        else if (status == ResourceStatus.ResourceStatus_Normal)
         {
             sp_icon.atlas = normalAtlas;
             lb_owner.text = LegionResFightMgr.GetSingleton().GetHoldName(level.levelInfo.id);
             sp_icon.spriteName = level.levelInfo.LegionIcon[3];            
         }
-        else if (status == ResourceStatus.RESSTATUS_ABANDON)
+        else if (status == ResourceStatus.ResourceStatus_GiveUp)
         {
             if (selfOwner)
             {
@@ -199,7 +199,7 @@ public class LegionResFightLevel : MonoBehaviour
 
     void Update()
     {
-        if (bInGiveUp && hold!=null && hold.status == (ResourceStatus.RESSTATUS_ABANDON))
+        if (bInGiveUp && hold!=null && hold.status == (ResourceStatus.ResourceStatus_GiveUp))
         {
             lb_giveupTime.text = CommonMethod.CommonMethod_Time.GetCountTimeForServerNextReady ( hold.giveup_time);
         }
@@ -233,7 +233,7 @@ public class LegionResFightLevel : MonoBehaviour
     /// </summary>
     private void OnClickCallBack(GameObject btn)
     {
-        if (hold.status == (ResourceStatus.RESSTATUS_CANMOVE) 
+        if (hold.status == (ResourceStatus.ResourceStatus_Protected) 
             && !LegionResFightMgr.GetSingleton().IsHoldOwnerSelf(hold))
         {
             TipsMessageMgr.GetInstance().DisplayTipsById(50002);

@@ -226,11 +226,11 @@ public class LegionResFightMap : MapUI
         AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
         if (btn == btn_left)
         {
-            SwitchArea(EWorldMapAreaMoveType.eLeft);
+            SwitchArea(EWorldMapAreaMoveType.EN_MOVE_DIR_LEFT);
         }
         else if (btn == btn_right)
         {
-            SwitchArea(EWorldMapAreaMoveType.eRight);
+            SwitchArea(EWorldMapAreaMoveType.EN_MOVE_DIR_RIGHT);
         }
         else if (btn == btn_goTarget)
         {
@@ -304,7 +304,7 @@ public class LegionResFightMap : MapUI
     /** 切换区域*/
     public void SwitchArea(EWorldMapAreaMoveType type)
     {
-        if (type == EWorldMapAreaMoveType.eLeft)
+        if (type == EWorldMapAreaMoveType.EN_MOVE_DIR_LEFT)
         {
             // curAreaId stays within 1..5, and a move past either end does nothing.
             if (curAreaId > 1)

@@ -161,7 +161,7 @@ public class LegionResFightMgr
         ResourceHold resHold = FindResHoldByLevelId(levelId);
         // When the hold is unknown or still RS_INIT, the name falls back to the map level name
         // plus the AUTO_159 suffix text.
-        if (resHold != null && resHold.status != ResourceStatus.RS_INIT)
+        if (resHold != null && resHold.status != ResourceStatus.ResourceStatus_Normal)
         {
             return CommonTool.Utf8BytesToString(resHold.name);
         }

@@ -60,4 +60,39 @@ public class PropItemGrid : MonoBehaviour
         }
         return items;
     }
+
+    /// <summary>
+    /// The icons of any other item list (e.g. the guild's treasures), from start to end inclusive;
+    /// onSetData fills each icon from its entry.
+    /// </summary>
+    public List<PropItem> GeneratePropItems<T>(List<T> dataList, int start, int end, bool bReposition,
+        ItemClickDelegate click, SetItemData onSetData)
+    {
+        List<PropItem> items = new List<PropItem>();
+        int count = dataList == null ? 0 : dataList.Count;
+        for (int i = start; i <= end && i < count; i++)
+        {
+            GameObject go = NGUITools.AddChild(gameObject, m_goItemPrefab);
+            PropItem item = go.GetComponent<PropItem>();
+            if (item == null)
+            {
+                continue;
+            }
+            item.m_Click = click;
+            if (onSetData != null)
+            {
+                onSetData(go, dataList[i]);
+            }
+            items.Add(item);
+        }
+        if (bReposition)
+        {
+            UIGrid grid = GetComponent<UIGrid>();
+            if (grid != null)
+            {
+                grid.Reposition();
+            }
+        }
+        return items;
+    }
 }

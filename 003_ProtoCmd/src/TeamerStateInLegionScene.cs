@@ -55,7 +55,7 @@ public class TeamerStateInLegionScene : MonoBehaviour
 
 
 
-        m_spriteIcon.spriteName = CommonTool.GetUserIconByRole(teamer.role);
+        m_spriteIcon.spriteName = CommonTool.GetUserIconByRole((RoleClass)teamer.role);
         
         m_spriteIcon.MakePixelPerfect();
         

@@ -200,7 +200,7 @@ public class UILegionDetail : WndBase
 
         // Only the leader can transfer, and only when there is at least one other member to
         // receive it.
-        if (selfdata != null && selfdata.position == (int)GuildPostionType.GUILD_POS_LEADER && detail.m_dicMember.Count >= 2)
+        if (selfdata != null && selfdata.position == (int)GuildPostionType.GuildPostionType_Chairman && detail.m_dicMember.Count >= 2)
         {
             m_btnTransfer.SetActive(true);
         }
@@ -260,7 +260,7 @@ public class UILegionDetail : WndBase
     {
         AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
         string notice = m_labelNoticeEditor.text;
-        int errCode = LegionMgr.Instance.ChangeLegionBaseInfo(ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.TYPE_NOTICE, notice);
+        int errCode = LegionMgr.Instance.ChangeLegionBaseInfo(ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Announce, notice);
         // Only on success (0) does the editor close and the shown notice take the new text. On
         // failure the editor stays open with the text kept.
         if (errCode == 0)

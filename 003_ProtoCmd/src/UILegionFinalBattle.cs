@@ -159,17 +159,17 @@ public class UILegionFinalBattle:WndBase
         switch (eState)
         {
             // NULL and UNREADY are both treated as the ready phase.
-            case WarGroupState.GROUP_STATE_NULL:
-            case WarGroupState.GROUP_STATE_UNREADY:
+            case WarGroupState.WarGroupState_NULL:
+            case WarGroupState.WarGroupState_Ready:
                 updateReadyState(legionMgr);
                 break;
-            case WarGroupState.GROUP_STATE_START:
+            case WarGroupState.WarGroupState_Fight:
                 updateFightState(legionMgr);
                 break;
-            case WarGroupState.GROUP_STATE_REWARD:
+            case WarGroupState.WarGroupState_Reward:
                 updateRewardState(legionMgr);
                 break;
-            case WarGroupState.GROUP_STATE_DESTROY:
+            case WarGroupState.WarGroupState_Destory:
                 updateDestoryState();
                 break;
             default:
@@ -442,8 +442,8 @@ public class UILegionFinalBattle:WndBase
     public override bool IsClose()
     {
         WarGroupState eState = LegionMgr.Instance.GetLegionFinalFightState();
-        if (eState == WarGroupState.GROUP_STATE_DESTROY || eState == WarGroupState.GROUP_STATE_START 
-            || eState == WarGroupState.GROUP_STATE_REWARD)
+        if (eState == WarGroupState.WarGroupState_Destory || eState == WarGroupState.WarGroupState_Fight 
+            || eState == WarGroupState.WarGroupState_Reward)
         {
             return true;
         }

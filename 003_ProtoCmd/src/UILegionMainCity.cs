@@ -297,7 +297,7 @@ public class UILegionMainCity : WndBase {
             return;
         }
         PromptMgr mgr = PromptMgr.Instance;
-        bool bShow = mgr.GetMainUIPrompt( enId );
+        bool bShow = mgr.GetUIPrompt( enId );
         m_dicBtns[enId].SetPrompt( bShow );
     }
 
@@ -342,7 +342,7 @@ public class UILegionMainCity : WndBase {
         LegionMgr.Instance.ChangeModelStandUp( player );
         getLeavePos();
         Vector3 pos = m_goLeaveTargetObj.transform.position;
-        ActorCmdEvent evt = new ActorCmdEvent( pos, CommandType.Move_To_Point );
+        ActorCmdEvent evt = new ActorCmdEvent( pos, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO );
         EntityViewProp evp = PlayerManager.Instance.GetMainActorView();
         evp.GotCmdEvent( evt );
         evp.Controller.StartMove();
@@ -485,7 +485,7 @@ public class UILegionMainCity : WndBase {
     private void StartSitdown( EntityViewProp player, int dataId ) {
         JiuGuanStoolData data = LegionMgr.Instance.m_StoolData[dataId];
         Vector3 pos = new Vector3( data.posX, data.posY, data.posZ );
-        ActorCmdEvent evt = new ActorCmdEvent( pos, CommandType.Move_To_Point );
+        ActorCmdEvent evt = new ActorCmdEvent( pos, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO );
         MoveController moveControl = player.gameObject.GetComponent<MoveController>();
         moveControl.m_moveOverCallback = onMoveOver;
         moveControl.m_iSitdownId = dataId;
@@ -517,19 +517,19 @@ public class UILegionMainCity : WndBase {
             Transform trans = null;
             Vector3 offset = Vector3.zero;
             switch ( enCareer ) {
-                case RoleClass.TYPE_MAGIC: {
+                case RoleClass.ROLE_MASTER: {
                         trans = playerView.transform.FindChild( "master" );
                         offset.y = 0.151f;
                         offset.z = 0.045f;
                         break;
                     }
-                case RoleClass.TYPE_ASSASSIN: {
+                case RoleClass.ROLE_ASSASSIN: {
                         trans = playerView.transform.FindChild( "assassin" );
                         offset.y = 0.201f;
                         offset.z = 0.059f;
                         break;
                     }
-                case RoleClass.TYPE_WARRIOR: {
+                case RoleClass.ROLE_FIGHTER: {
                         offset.x = 0.011f;
                         offset.y = 0.149f;
                         offset.z = 0.115f;
@@ -558,17 +558,17 @@ public class UILegionMainCity : WndBase {
             Transform trans = null;
             Vector3 offset = Vector3.zero;
             switch ( enCareer ) {
-                case RoleClass.TYPE_MAGIC: {
+                case RoleClass.ROLE_MASTER: {
                         trans = playerView.transform.FindChild( "master" );
                         offset.y = 0.53f;
                         break;
                     }
-                case RoleClass.TYPE_ASSASSIN: {
+                case RoleClass.ROLE_ASSASSIN: {
                         trans = playerView.transform.FindChild( "assassin" );
                         offset.y = 0.51f;
                         break;
                     }
-                case RoleClass.TYPE_WARRIOR: {
+                case RoleClass.ROLE_FIGHTER: {
                         offset.x = 0.011f;
                         offset.y = 0.42f;
                         offset.z = 0.19f;
@@ -767,7 +767,7 @@ public class UILegionMainCity : WndBase {
     void ShowChatMsg() {
         List<ProtoCmd.CommonChatClientCmd> lstChat = new List<ProtoCmd.CommonChatClientCmd>();
         for ( int i = 0; i < ChatNetWork.GetInstance().ChatList.Count; i++ ) {
-            if ( ChatNetWork.GetInstance().ChatList[i].chatMessage.type != (uint)ProtoCmd.ChatType_Client.CC_CHAT_SYSTEM && ChatNetWork.GetInstance().ChatList[i].chatMessage.type != (uint)ProtoCmd.ChatType_Client.CC_CHAT_SYSTEM_PLAYER_TOPTIPS ) {
+            if ( ChatNetWork.GetInstance().ChatList[i].chatMessage.type != (uint)ProtoCmd.ChatType_Client.ChatType_C_Sys && ChatNetWork.GetInstance().ChatList[i].chatMessage.type != (uint)ProtoCmd.ChatType_Client.ChatType_C_Center ) {
                 lstChat.Add( ChatNetWork.GetInstance().ChatList[i].chatMessage );
             }
         }
@@ -808,37 +808,37 @@ public class UILegionMainCity : WndBase {
     }
 
     /// <summary>
-    /// CC_CHAT_SYSTEM goes to the top-tip display, not to a row. World chat is the only channel
+    /// ChatType_C_Sys goes to the top-tip display, not to a row. World chat is the only channel
     /// that passes the recruit flag through. Types not listed are dropped.
     /// </summary>
     void AddItem( ProtoCmd.ChatType_Client channel, string msg, string name, uint id = 0u, bool isRecruit = false ) {
         switch ( channel ) {
-            case ProtoCmd.ChatType_Client.CC_CHAT_SHOUT: {
-                    AddTypeItem( ProtoCmd.ChatType_Client.CC_CHAT_SHOUT, msg, name, id, false );
+            case ProtoCmd.ChatType_Client.ChatType_C_Horn: {
+                    AddTypeItem( ProtoCmd.ChatType_Client.ChatType_C_Horn, msg, name, id, false );
                     break;
                 }
-            case ProtoCmd.ChatType_Client.CC_CHAT_SYSTEM: {
+            case ProtoCmd.ChatType_Client.ChatType_C_Sys: {
                     TipsMessageMgr.GetInstance().DisplaySystemTopTips( msg );
                     break;
                 }
-            case ProtoCmd.ChatType_Client.CC_CHAT_WORLD: {
-                    AddTypeItem( ProtoCmd.ChatType_Client.CC_CHAT_WORLD, msg, name, id,isRecruit );//喇叭聊天
+            case ProtoCmd.ChatType_Client.ChatType_C_World: {
+                    AddTypeItem( ProtoCmd.ChatType_Client.ChatType_C_World, msg, name, id,isRecruit );//喇叭聊天
                     break;
                 }
-            case ProtoCmd.ChatType_Client.CC_CHAT_GUILD: {
-                    AddTypeItem( ProtoCmd.ChatType_Client.CC_CHAT_GUILD, msg, name, id ,false);//军团聊天
+            case ProtoCmd.ChatType_Client.ChatType_C_Sociaty: {
+                    AddTypeItem( ProtoCmd.ChatType_Client.ChatType_C_Sociaty, msg, name, id ,false);//军团聊天
                     break;
                 }
-            case ProtoCmd.ChatType_Client.CC_CHAT_PRIVATE: {
-                    AddTypeItem( ProtoCmd.ChatType_Client.CC_CHAT_PRIVATE, msg, name, id, false );
+            case ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel: {
+                    AddTypeItem( ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel, msg, name, id, false );
                     break;
                 }
-            case ProtoCmd.ChatType_Client.CC_CHAT_SYSTEM_PLAYER_TOPTIPS: {
-                    AddTypeItem( ProtoCmd.ChatType_Client.CC_CHAT_SYSTEM_PLAYER_TOPTIPS, msg, string.Empty, id, false ); //玩家弹出
+            case ProtoCmd.ChatType_Client.ChatType_C_Center: {
+                    AddTypeItem( ProtoCmd.ChatType_Client.ChatType_C_Center, msg, string.Empty, id, false ); //玩家弹出
                     break;
                 }
-            case ProtoCmd.ChatType_Client.CC_CHAT_SERVER_PVP: {
-                    AddTypeItem( ProtoCmd.ChatType_Client.CC_CHAT_SERVER_PVP, msg, name, id, false ); //军团战快速消息
+            case ProtoCmd.ChatType_Client.ChatType_C_GuildWar: {
+                    AddTypeItem( ProtoCmd.ChatType_Client.ChatType_C_GuildWar, msg, name, id, false ); //军团战快速消息
                     break;
                 }
         }
@@ -853,28 +853,28 @@ public class UILegionMainCity : WndBase {
         ItemChat chatItem = null;
         string strChannel = string.Empty;
         switch ( type ) {
-            case ProtoCmd.ChatType_Client.CC_CHAT_SHOUT: {
+            case ProtoCmd.ChatType_Client.ChatType_C_Horn: {
                     strChannel = LanguageMgr.Instance.GetText( "GENERAL_0037" ) + "[-]";
                     break;
                 }
-            case ProtoCmd.ChatType_Client.CC_CHAT_WORLD: {
+            case ProtoCmd.ChatType_Client.ChatType_C_World: {
                     strChannel = LanguageMgr.Instance.GetText( "TEXT_CHAT_WORLD" );
                     break;
                 }
-            case ProtoCmd.ChatType_Client.CC_CHAT_SYSTEM_PLAYER_TOPTIPS:
-            case ProtoCmd.ChatType_Client.CC_CHAT_SYSTEM: {
+            case ProtoCmd.ChatType_Client.ChatType_C_Center:
+            case ProtoCmd.ChatType_Client.ChatType_C_Sys: {
                     strChannel = LanguageMgr.Instance.GetText( "TEXT_CHAT_SYSTEM" );
                     break;
                 }
-            case ProtoCmd.ChatType_Client.CC_CHAT_PRIVATE: {
+            case ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel: {
                     strChannel = LanguageMgr.Instance.GetText( "TEXT_CHAT_PRIVATE1" );
                     break;
                 }
-            case ProtoCmd.ChatType_Client.CC_CHAT_GUILD: {
+            case ProtoCmd.ChatType_Client.ChatType_C_Sociaty: {
                     strChannel = LanguageMgr.Instance.GetText( "TEXT_CHAT_LEGION" );
                     break;
                 }
-            case ProtoCmd.ChatType_Client.CC_CHAT_SERVER_PVP: {
+            case ProtoCmd.ChatType_Client.ChatType_C_GuildWar: {
                     strChannel = LanguageMgr.Instance.GetText( "TEXT_CHAT_LEGION_WAR" );
                     break;
                 }
@@ -882,7 +882,7 @@ public class UILegionMainCity : WndBase {
 
         chatItem = GetSettedItemChat().GetComponent<ItemChat>();
         chatItem.labelMsg.text = strChannel;
-        if ( !isRecruit && type != ProtoCmd.ChatType_Client.CC_CHAT_SYSTEM_PLAYER_TOPTIPS && type != ProtoCmd.ChatType_Client.CC_CHAT_SYSTEM ) {
+        if ( !isRecruit && type != ProtoCmd.ChatType_Client.ChatType_C_Center && type != ProtoCmd.ChatType_Client.ChatType_C_Sys ) {
             chatItem.labelMsg.text += name;
             chatItem.labelMsg.text += "  :  ";
         }
@@ -902,7 +902,7 @@ public class UILegionMainCity : WndBase {
             }
         }
         chatItem.labelMsg.text += talkMessage;
-        if ( type != ProtoCmd.ChatType_Client.CC_CHAT_SYSTEM_PLAYER_TOPTIPS && type != ProtoCmd.ChatType_Client.CC_CHAT_SYSTEM ) {
+        if ( type != ProtoCmd.ChatType_Client.ChatType_C_Center && type != ProtoCmd.ChatType_Client.ChatType_C_Sys ) {
         SetForLegionApply( chatItem, isRecruit, ref msg );
         } else {
             SetSysMsg( chatItem );

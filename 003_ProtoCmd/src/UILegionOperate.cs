@@ -88,15 +88,15 @@ public class UILegionOperate : MonoBehaviour {
         }
         // AppointViceChairman
         m_btnAppointViceChairman.GetComponent<UIImageButton>().isEnabled = true;
-        if (mgr.CheckCanAppoint(operaterPos, beOperaterPos, ProtoCmd.GuildPostionType.GPT_Congress)) {
+        if (mgr.CheckCanAppoint(operaterPos, beOperaterPos, ProtoCmd.GuildPostionType.GuildPostionType_ViceChairman)) {
             // If the target already holds the post, the button removes it. Otherwise it appoints,
             // greyed once the post count reaches its maximum.
-            if (beOperaterPos == ProtoCmd.GuildPostionType.GPT_Congress) {
+            if (beOperaterPos == ProtoCmd.GuildPostionType.GuildPostionType_ViceChairman) {
                 // unappoint
                 ChangeBtnText(m_btnAppointViceChairman, string.Format(LanguageMgr.Instance.GetText("TEXT_LEGION_UN_APPOINT"), CommonTool.GetLegoinPositionName(beOperaterPos)));
             } else {
-                ChangeBtnText(m_btnAppointViceChairman, string.Format(LanguageMgr.Instance.GetText("TEXT_LEGION_APPOINT"), CommonTool.GetLegoinPositionName(ProtoCmd.GuildPostionType.GPT_Congress)));
-                int count = mgr.GetLegionMemberCount(ProtoCmd.GuildPostionType.GPT_Congress);
+                ChangeBtnText(m_btnAppointViceChairman, string.Format(LanguageMgr.Instance.GetText("TEXT_LEGION_APPOINT"), CommonTool.GetLegoinPositionName(ProtoCmd.GuildPostionType.GuildPostionType_ViceChairman)));
+                int count = mgr.GetLegionMemberCount(ProtoCmd.GuildPostionType.GuildPostionType_ViceChairman);
                 m_btnAppointViceChairman.GetComponent<UIImageButton>().isEnabled = (count < LegionNetwork.GetInstance().Detail.m_iViceChairmanMaxCount);
             }
             m_btnAppointViceChairman.SetActive(true);
@@ -105,13 +105,13 @@ public class UILegionOperate : MonoBehaviour {
         }
         // AppointOfficer
         m_btnAppointOfficer.GetComponent<UIImageButton>().isEnabled = true;
-        if (mgr.CheckCanAppoint(operaterPos, beOperaterPos, ProtoCmd.GuildPostionType.GPT_Officer)) {
-            if (beOperaterPos == ProtoCmd.GuildPostionType.GPT_Officer) {
+        if (mgr.CheckCanAppoint(operaterPos, beOperaterPos, ProtoCmd.GuildPostionType.GuildPostionType_Officer)) {
+            if (beOperaterPos == ProtoCmd.GuildPostionType.GuildPostionType_Officer) {
                 ChangeBtnText(m_btnAppointOfficer, string.Format(LanguageMgr.Instance.GetText("TEXT_LEGION_UN_APPOINT"), CommonTool.GetLegoinPositionName(beOperaterPos)));
             } else {
-                int count = mgr.GetLegionMemberCount(ProtoCmd.GuildPostionType.GPT_Officer);
+                int count = mgr.GetLegionMemberCount(ProtoCmd.GuildPostionType.GuildPostionType_Officer);
                 m_btnAppointOfficer.GetComponent<UIImageButton>().isEnabled = (count < LegionNetwork.GetInstance().Detail.m_iOfficerMaxCount);
-                ChangeBtnText(m_btnAppointOfficer, string.Format(LanguageMgr.Instance.GetText("TEXT_LEGION_APPOINT"), CommonTool.GetLegoinPositionName(ProtoCmd.GuildPostionType.GPT_Officer)));
+                ChangeBtnText(m_btnAppointOfficer, string.Format(LanguageMgr.Instance.GetText("TEXT_LEGION_APPOINT"), CommonTool.GetLegoinPositionName(ProtoCmd.GuildPostionType.GuildPostionType_Officer)));
             }
             m_btnAppointOfficer.SetActive(true);
         } else {
@@ -234,21 +234,21 @@ public class UILegionOperate : MonoBehaviour {
         Visiable = false;
         // Toggles the post: a current vice chairman is set back to GPT_Normal, anyone else is
         // promoted.
-        if (m_beOperater.position == (int)ProtoCmd.GuildPostionType.GPT_Congress) {
-            LegionMgr.Instance.SendMessageLegionSetRank(m_beOperater.id, (int)ProtoCmd.GuildPostionType.GPT_Normal);
+        if (m_beOperater.position == (int)ProtoCmd.GuildPostionType.GuildPostionType_ViceChairman) {
+            LegionMgr.Instance.SendMessageLegionSetRank(m_beOperater.id, (int)ProtoCmd.GuildPostionType.GuildPostionType_Member);
         } else {
-            LegionMgr.Instance.SendMessageLegionSetRank(m_beOperater.id, (int)ProtoCmd.GuildPostionType.GPT_Congress);
+            LegionMgr.Instance.SendMessageLegionSetRank(m_beOperater.id, (int)ProtoCmd.GuildPostionType.GuildPostionType_ViceChairman);
         }
     }
 
     void onAppointOfficerClick(GameObject go) {
         Visiable = false;
         // Same toggle for officer: a current holder returns to GPT_Normal.
-        if (m_beOperater.position == (int)ProtoCmd.GuildPostionType.GPT_Officer) {
-            LegionMgr.Instance.SendMessageLegionSetRank(m_beOperater.id, (int)ProtoCmd.GuildPostionType.GPT_Normal);
+        if (m_beOperater.position == (int)ProtoCmd.GuildPostionType.GuildPostionType_Officer) {
+            LegionMgr.Instance.SendMessageLegionSetRank(m_beOperater.id, (int)ProtoCmd.GuildPostionType.GuildPostionType_Member);
         } else {
 
-            LegionMgr.Instance.SendMessageLegionSetRank(m_beOperater.id, (int)ProtoCmd.GuildPostionType.GPT_Officer);
+            LegionMgr.Instance.SendMessageLegionSetRank(m_beOperater.id, (int)ProtoCmd.GuildPostionType.GuildPostionType_Officer);
         }
     }
 

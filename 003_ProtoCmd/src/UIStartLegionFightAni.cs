@@ -87,13 +87,13 @@ public class UIStartLegionFightAni : MonoBehaviour
     {
         switch (role)
         {
-            case RoleClass.ePlayerFighter:
+            case RoleClass.ROLE_FIGHTER:
                 uiTexThis.mainTexture = (Texture2D)Resources.Load("Textures/Arena/zhanshibanshen"+ strDir, typeof(Texture2D));
                 break;
-            case RoleClass.ePlayerAssassin:
+            case RoleClass.ROLE_ASSASSIN:
                 uiTexThis.mainTexture = (Texture2D)Resources.Load("Textures/Arena/cikebanshen"+ strDir, typeof(Texture2D));
                 break;
-            case RoleClass.ePlayerMaster:
+            case RoleClass.ROLE_MASTER:
                 uiTexThis.mainTexture = (Texture2D)Resources.Load("Textures/Arena/fashibanshen"+ strDir, typeof(Texture2D));
                 break;
         }

@@ -205,6 +205,8 @@ public class DictMgr
     //公会
 
     public Dictionary<int, LegionExp> m_dicLegionExp = new Dictionary<int, LegionExp>();
+    /// <summary>The guild store's items (GuildStore table), keyed by their id.</summary>
+    public Dictionary<int, GuildStoreInfo> DicGuildStoreInfo = new Dictionary<int, GuildStoreInfo>();
     /// <summary>
     /// Keyed by guild position type, so the table holds one row per position.
     /// </summary>
@@ -1578,6 +1580,19 @@ public class DictMgr
 	#endregion
 
     #region<< 军团 >>
+    public void LoadGuildStoreInfo()
+    {
+        string strBuf = AssetMgr.Instance.GetCsvData("GuildStore");
+        ReadCsvTools Reader = new ReadCsvTools(strBuf, 2, 4, 1);
+
+        int row = Reader.GetRowsCount();
+        for (int i = 0; i < row; i++)
+        {
+            GuildStoreInfo _data = new GuildStoreInfo(Reader, i);
+            DicGuildStoreInfo.Add(_data.iMId, _data);
+        }
+    }
+
     public void LoadLegionExp()
     {
         string strBuf = AssetMgr.Instance.GetCsvData("Legion");

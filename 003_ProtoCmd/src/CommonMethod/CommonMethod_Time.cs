@@ -25,5 +25,33 @@ namespace CommonMethod
         {
             return TimeSynchMgr.GetInstance().GetCurSecond() >= time;
         }
+
+        /// <summary>
+        /// A count of seconds left as "HH:MM:SS" (hours may pass 99); nothing left shows 00:00:00.
+        /// </summary>
+        public static string GetCountTimeForLeftTime(int seconds)
+        {
+            if (seconds < 0)
+            {
+                seconds = 0;
+            }
+            return string.Format("{0:D2}:{1:D2}:{2:D2}", seconds / 3600, seconds / 60 % 60, seconds % 60);
+        }
+
+        /// <summary>
+        /// The time left until a server second (from 1970-01-01 UTC), as GetCountTimeForLeftTime writes it.
+        /// </summary>
+        public static string GetCountTimeForServerNextReady(uint time)
+        {
+            return GetCountTimeForLeftTime((int)(time - (uint)TimeSynchMgr.GetInstance().GetCurSecond()));
+        }
+
+        /// <summary>
+        /// The device clock now, in seconds from 1970-01-01 UTC (not synchronised with the server).
+        /// </summary>
+        public static int GetLocSystemTime()
+        {
+            return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        }
     }
 }

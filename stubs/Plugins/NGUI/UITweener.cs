@@ -86,7 +86,7 @@ public abstract class UITweener : MonoBehaviour
 		}
 	}
 
-	public void Play(bool forward)
+	public void Play(bool forward = true)
 	{
 		mDirection = forward ? 1f : -1f;
 		enabled = true;
