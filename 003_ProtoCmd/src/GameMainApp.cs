@@ -194,6 +194,11 @@ public class GameMainApp : GameApp
         MercenaryNetwork.Instance.Init();
         SpriteNetWork.GetInstance().Init();
         SacrificeNetwork.GetInstance().Init();
+        LegionNetwork.GetInstance().Init();
+        LegionMgr.Instance.Init();
+        LegionResFightNetWork.GetInstance().Init();
+        ArmyMallNetWork.GetInstance().Init();
+        AuguryMgr.GetInstance().InitNetWork();
     }
 
     /// <summary>
