@@ -111,7 +111,7 @@ public class TipsForPlayerInfoChange
         GearUIMgr.GetInstance().UpdatePromptByWndID(EnWndID.eGear, false);
         // The prompt is refreshed on the line above before it is read here; swapping the two reads
         // a stale red point.
-        bool isHaveSSRedPoint = PromptMgr.Instance.GetMainUIPrompt(EnWndID.eGear);
+        bool isHaveSSRedPoint = PromptMgr.Instance.GetUIPrompt(EnWndID.eGear);
         if(isHaveSSRedPoint)
         {
             if (GearUIMgr.GetInstance().HasPartStrengthen())

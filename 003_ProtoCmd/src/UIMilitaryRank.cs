@@ -703,7 +703,7 @@ public class UIMilitaryRank : WndBase
 
 		this.transform.localPosition = new Vector3(0, 0, -150);
 
-		if (PromptMgr.Instance.GetMainUIPrompt(EnWndID.eMilitaryRank))
+		if (PromptMgr.Instance.GetUIPrompt(EnWndID.eMilitaryRank))
 		{
 			MilitaryRankMgr.Instance.m_bIsPrompt = true;
 			MilitaryRankMgr.Instance.UpdatePrompt();
