@@ -35,4 +35,43 @@ public class NeoTopModel
         cmd.playerid = playerId;
         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestViewPlayerInfoClientCmd_C, cmd);
     }
+
+    // The ranking boards (NeoTopUILongController and SacRankUI): each reply is kept here and handed to the
+    // delegates of the boards that wait for it.
+    public System.Action<ProtoBuf.IExtensible> m_cardTop;
+    public System.Action<ProtoBuf.IExtensible> m_pvpTop;
+    public System.Action<ProtoBuf.IExtensible> m_legionTop;
+    /// <summary>The sacrifice ranking as the server sent it.</summary>
+    public System.Collections.Generic.List<ProtoCmd.SacrificeRankData> TopSacList = new System.Collections.Generic.List<ProtoCmd.SacrificeRankData>();
+    /// <summary>The sacrifice ranking as its board shows it.</summary>
+    public CardTopRespone m_cardRespones = new CardTopRespone();
+    /// <summary>The player's own rank in the war-god worship (FightIdolNetWork).</summary>
+    public ProtoCmd.RspPlayerBeleifRankCmd m_myGodOfWarFaithTop;
+
+    /// <summary>
+    /// Each board asks for the first WORLD_RANKING ranks.
+    /// </summary>
+    public void RequestTopSacrifice()
+    {
+        ProtoCmd.ReqSacrificeRankClientCmd cmd = new ProtoCmd.ReqSacrificeRankClientCmd();
+        cmd.begin = 1;
+        cmd.end = (uint)GlobalValueMgr.GetInt("WORLD_RANKING");
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqSacrificeRankClientCmd_C, cmd);
+    }
+
+    public void RequestPVPTop()
+    {
+        ProtoCmd.ReqQueryTopCmd cmd = new ProtoCmd.ReqQueryTopCmd();
+        cmd.start = 1;
+        cmd.end = (uint)GlobalValueMgr.GetInt("WORLD_RANKING");
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqQueryTopCmd_C, cmd);
+    }
+
+    public void RequestLegionWarTop()
+    {
+        ProtoCmd.ReqGetGuildWarRankClientCmd cmd = new ProtoCmd.ReqGetGuildWarRankClientCmd();
+        cmd.start = 1;
+        cmd.end = (uint)GlobalValueMgr.GetInt("WORLD_RANKING");
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqGetGuildWarRankClientCmd_C, cmd);
+    }
 }
