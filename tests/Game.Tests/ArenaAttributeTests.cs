@@ -4,8 +4,10 @@
 using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
+using System.IO;
 using System.Threading;
 using ProtoCmd;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -75,6 +77,43 @@ namespace Game.Tests
 			Assert.Contains("\"type\":2", advance);
 			Assert.Contains("\"equip_thisid\":41", WaitPrinted("ReqWingUnLockCmd_C "));
 			Assert.Contains("\"baseid\":9002", WaitPrinted("ReqWingSwapClientCmd_C "));
+		}
+	}
+
+	// The area's tables: CSV text from the Resources folder into DictMgr.
+	[Collection("Engine")]
+	public class ArenaAttributeTableTests : IDisposable
+	{
+		private readonly string m_folder;
+
+		public ArenaAttributeTableTests()
+		{
+			EngineLoop.Reset();
+			m_folder = Path.Combine(Path.GetTempPath(), "game-tests-attr-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(m_folder, "Csv"));
+			PlayerLoop.ResourcesFolder = m_folder;
+		}
+
+		public void Dispose()
+		{
+			DictMgr.GetInstance().DicMarsInfo.Clear();
+			Directory.Delete(m_folder, true);
+		}
+
+		[Fact]
+		public void WarGodIdolLevels_LoadByLevel_WithTheModelQualityOfTheirRank()
+		{
+			// FightIdolNetWork picks the idol's model quality by the top player's level.
+			File.WriteAllText(Path.Combine(m_folder, "Csv", "Mars.csv"),
+				"description\nID,Stage,WeightClick,WeightLevel,Rank,Level,Hp,Attack,Defense,Crit,Dodge,Luck,Pierce,RepClick,RepLevel,ItemClick1,ItemLevel1\ntypes\n"
+				+ "1,green,10,20,1,1,100,10,5,0,0,0,0,50,100,0,0\n"
+				+ "2,blue,10,20,3,2,200,20,10,0,0,0,0,60,120,0,0\n");
+
+			DictMgr.GetInstance().LoadMarsInfo();
+
+			Assert.Equal(new[] { 1, 2 }, DictMgr.GetInstance().DicMarsInfo.Keys);
+			Assert.Equal(3, DictMgr.GetInstance().DicMarsInfo[2].iQua);
+			Assert.Equal("blue", DictMgr.GetInstance().DicMarsInfo[2].strQua);
 		}
 	}
 }
