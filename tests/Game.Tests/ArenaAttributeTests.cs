@@ -78,6 +78,38 @@ namespace Game.Tests
 			Assert.Contains("\"equip_thisid\":41", WaitPrinted("ReqWingUnLockCmd_C "));
 			Assert.Contains("\"baseid\":9002", WaitPrinted("ReqWingSwapClientCmd_C "));
 		}
+
+		[Fact]
+		public void RankingRequests_ReachTheServer_ForTheFirstWorldRankingRanks()
+		{
+			// The boards ask for as many ranks as the GlobalVariables table's WORLD_RANKING.
+			string folder = Path.Combine(Path.GetTempPath(), "game-tests-attr-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "Csv"));
+			File.WriteAllText(Path.Combine(folder, "Csv", "GlobalVariables.csv"),
+				"description\nUniqueID,VariableInt,VariableString,VariableFloat\ntypes\nWORLD_RANKING,20,,0\n");
+			PlayerLoop.ResourcesFolder = folder;
+			try
+			{
+				DictMgr.GetInstance().LoadGlobalVariablesData();
+				NeoTopModel.GetSingleton().RequestPVPTop();
+				NeoTopModel.GetSingleton().RequestTopSacrifice();
+				NeoTopModel.GetSingleton().RequestLegionWarTop();
+				// Asked with the arena's ranking when the interface starts.
+				TeamPVEManager.GetInstance().RequestRankInfo();
+			}
+			finally
+			{
+				DictMgr.GetInstance().m_GlobalVariablesDatas.Remove("WORLD_RANKING");
+				Directory.Delete(folder, true);
+			}
+
+			string pvp = WaitPrinted("ReqQueryTopCmd_C ");
+			Assert.Contains("\"start\":1", pvp);
+			Assert.Contains("\"end\":20", pvp);
+			Assert.Contains("\"end\":20", WaitPrinted("ReqSacrificeRankClientCmd_C "));
+			Assert.Contains("\"end\":20", WaitPrinted("ReqGetGuildWarRankClientCmd_C "));
+			Assert.Contains("\"type\":\"RankType_Battle\"", WaitPrinted("SendRankClientCmd_CS "));
+		}
 	}
 
 	// The area's tables: CSV text from the Resources folder into DictMgr.
