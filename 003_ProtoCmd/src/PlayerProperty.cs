@@ -130,4 +130,38 @@ public abstract class PlayerProperty {
         }
     }
     #endregion
+
+    /// <summary>
+    /// The readout types a property counter (UIFramePlayerProperty) acts on when its add button is clicked,
+    /// by the type code GetPlayerPropperty takes. The last ones have no readout of their own.
+    /// </summary>
+    public enum EnPropType
+    {
+        EnPropType_Money = 1,
+        EnPropType_Diamond = 2,
+        // Stamina: its add button buys stamina (AddActivity).
+        EnPropType_Activity = 3,
+        // The arena points.
+        EnPropType_ShengWang = 5,
+        EnPropType_JingLi = 7,
+        EnPropType_JunTuan = 8,
+        // The four resources (spice, iron, wine, wood).
+        EnPropType_zhanqi = 32,
+        EnPropType_tongque = 33,
+        EnPropType_shenqi = 34,
+        EnPropType_longjun = 35,
+        EnPropType_Tili = 41,
+        EnPropType_TiliTimer,
+        EnPropType_GuangHuang,
+        EnPropType_battleExp,
+        EnPropType_propExp,
+        EnPropType_contriExp,
+        EnPropType_LegPhyPower,
+        EnPropType_VipLevel,
+        EnPropType_VipPexp,
+        EnPropType_VipCharge,
+        EnPropType_VipEvery,
+        EnPropType_VipUpLvl,
+        k_VipType_VipPets,
+    }
 }
