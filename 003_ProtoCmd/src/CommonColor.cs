@@ -13,4 +13,20 @@ public class CommonColor
             return string.Empty;
         return QUALITY_COLOR[qualityId];
     }
+
+    /// <summary>
+    /// The tag of a mercenary's advance stage: the stages come in tiers of growing length (stage 1 green, 2-3 blue,
+    /// 4-6 purple, 7 on orange; MercenaryMgr.GetStageAddCount gives the "+n" inside a tier), stage 0 is white.
+    /// </summary>
+    public static string GetMercenaryStageColor(uint stage)
+    {
+        int tier = 0;
+        uint start = 1;
+        for (int i = 1; i < QUALITY_COLOR.Length && stage >= start; i++)
+        {
+            tier = i;
+            start += (uint)i;
+        }
+        return GetItemQualityColor(tier);
+    }
 }

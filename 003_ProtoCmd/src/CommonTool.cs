@@ -923,7 +923,7 @@ public class CommonTool
         return go;
     }
 
-	public static GameObject AddGameObject( string path, Vector3 pos, Vector3 scale, Quaternion quaternion,bool isLocalPos,GameObject parentObj = null, string objName = "" )
+	public static GameObject AddGameObject( string path, Vector3 pos, Vector3 scale, Quaternion quaternion,bool isLocalPos = false,GameObject parentObj = null, string objName = "" )
     {
         GameObject prefab = LoadResource( path ) as GameObject;
 

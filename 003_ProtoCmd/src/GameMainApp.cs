@@ -193,6 +193,7 @@ public class GameMainApp : GameApp
         MercenaryNetwork.Instance.Init();
         SpriteNetWork.GetInstance().Init();
         SacrificeNetwork.GetInstance().Init();
+        NeoTopModel.GetSingleton().Init();
     }
 
     /// <summary>

@@ -14,7 +14,7 @@ public class MercenaryEquipBag : MonoBehaviour
     private PropItemTips m_SelPropItem;
     public UILabel m_labelBagLimit;
 
-    private RoleClass roleClass = RoleClass.YuGuiShouHuZhe;
+    private RoleClass roleClass = RoleClass.ROLE_NONE;
     private int m_iPageCount = 15;
     private List<UISprite> m_lstSmallPoint = new List<UISprite>();
 
@@ -172,7 +172,7 @@ public class MercenaryEquipBag : MonoBehaviour
             {
                 _propItemTip.SetMaskEnabel(false);
 
-                if (SuccinctMgr.GetInstance().CheckItemSuccinct(_info.m_id, Protocol.TypeOfSuccinct.Succinct))
+                if (SuccinctMgr.GetInstance().CheckItemSuccinct(_info.m_id, TypeOfSuccinct.Succinct))
                 {
                     _propItemTip.SetTipsEquipSprite(-1);
                     _propItemTip.m_spriteTips.gameObject.SetActive(false);
@@ -185,7 +185,7 @@ public class MercenaryEquipBag : MonoBehaviour
             }
         }
         
-        _propItemTip.m_Click = new PropItemClick(OnEquipClick);
+        _propItemTip.m_Click = new ItemClickDelegate(OnEquipClick);
         _propItemTip.name = _info.itemData.m_RoleMask + "_" + _info.itemData.m_qulity + "_" + _info.itemData.m_SubType + "_" + _info.itemData.m_ItemLevel;
     }
 
@@ -260,7 +260,7 @@ public class MercenaryEquipBag : MonoBehaviour
             GameObject _equipObj = getListItemObj(m_goEquipPanel, m_goEquipGridPrefab);
             _equipObj.name = m_goEquipGridPrefab.name + "_" + i;
             PropItemGrid _propitemgrid = _equipObj.GetComponent<PropItemGrid>();
-            List<PropItem> _proplist = _propitemgrid.GeneratePropItems(_BagInfo, null, _startIndex, _endIndex, true, new PropItemClick(OnEquipClick), onSetEquipItemData);
+            List<PropItem> _proplist = _propitemgrid.GeneratePropItems(_BagInfo, null, _startIndex, _endIndex, true, new ItemClickDelegate(OnEquipClick), onSetEquipItemData);
             _startIndex = _endIndex + 1;
             _endIndex += m_iPageCount;
             // Stops once the next start passes the last item and clamps the final page's end, so

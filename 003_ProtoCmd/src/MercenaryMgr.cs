@@ -170,9 +170,9 @@ public class MercenaryMgr : BaseLogic
         if(m_dicMercenaryData.ContainsKey(thisid))
         {
             ProtoCmd.MercenaryData data = m_dicMercenaryData[thisid];
-            if(data.base_data.state == (uint)ProtoCmd.MercenaryState.MERCENARY_STATE_FIGHT)
+            if(data.base_data.state == (uint)ProtoCmd.MercenaryState.MercenaryState_Battle)
             {
-                MercenaryNetwork.Instance.SetmercenaryState(thisid, ProtoCmd.MercenaryState.MERCENARY_STATE_REST);
+                MercenaryNetwork.Instance.SetmercenaryState(thisid, ProtoCmd.MercenaryState.MercenaryState_Null);
             }
             else
             {
@@ -194,7 +194,7 @@ public class MercenaryMgr : BaseLogic
                 {
                     return;
                 }
-                MercenaryNetwork.Instance.SetmercenaryState(thisid, ProtoCmd.MercenaryState.MERCENARY_STATE_FIGHT);
+                MercenaryNetwork.Instance.SetmercenaryState(thisid, ProtoCmd.MercenaryState.MercenaryState_Battle);
             }
         }
     }
@@ -388,7 +388,7 @@ public class MercenaryMgr : BaseLogic
 
         foreach(ProtoCmd.MercenaryData data in m_dicMercenaryData.Values)
         {
-            if(data.base_data.state == (uint)ProtoCmd.MercenaryState.MERCENARY_STATE_FIGHT)
+            if(data.base_data.state == (uint)ProtoCmd.MercenaryState.MercenaryState_Battle)
             {
                 count++;
             }

@@ -83,7 +83,7 @@ public class MercenaryNetwork
         ProtoCmd.RspMercenaryCallClientCmd rsp = (ProtoCmd.RspMercenaryCallClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspMercenaryCallClientCmd));
         // This updates only the scene, not m_dicMercenaryData. The stored state changes with the
         // next list sync. A companion not yet in the list does not appear.
-        if(rsp.state == (uint)ProtoCmd.MercenaryState.MERCENARY_STATE_FIGHT)
+        if(rsp.state == (uint)ProtoCmd.MercenaryState.MercenaryState_Battle)
         {
             MercenaryMgr.Instance.EnterMercenaryToMainCity(rsp.id);
         }
@@ -128,7 +128,7 @@ public class MercenaryNetwork
 
     bool onResponseExpChange(Message message)
     {
-        TimeLimitedSys.Instance.CheckTriggerTimelimited(ProtoCmd.SysTriggerType.STS_MERCENARY_LEVEL_COUNT, ProtoCmd.TriggerType.TT_MERCENARY_LEVEL_COUNT);
+        TimeLimitedSys.Instance.CheckTriggerTimelimited(ProtoCmd.SysTriggerType.SysTriggerType_MercenaryUpgrade, ProtoCmd.TriggerType.TriggerType_Sys);
         return true;
     }
 

@@ -72,18 +72,18 @@ public class MercenaryOfflineLayer : MonoBehaviour
     {
         if(obj.Equals(m_btnGet))
         {
-            MercenaryNetwork.Instance.GetMercenaryExpByOffline(thisId, ProtoCmd.MercenaryAddExpType.MERCENARY_ADD_EXP_LIVE);
+            MercenaryNetwork.Instance.GetMercenaryExpByOffline(thisId, ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Null);
             // The popup hides as soon as the request is sent, without waiting for the reply.
             Visiable = false;
         }
         else if(obj.Equals(m_btnGetByGold))
         {
-            MercenaryNetwork.Instance.GetMercenaryExpByOffline(thisId, ProtoCmd.MercenaryAddExpType.MERCENARY_ADD_EXP_COST_MONEY);
+            MercenaryNetwork.Instance.GetMercenaryExpByOffline(thisId, ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Money);
             Visiable = false;
         }
         else if( obj.Equals(m_btnGetByDiamond))
         {
-            MercenaryNetwork.Instance.GetMercenaryExpByOffline(thisId, ProtoCmd.MercenaryAddExpType.MERCENARY_ADD_EXP_COST_DIAMOND);
+            MercenaryNetwork.Instance.GetMercenaryExpByOffline(thisId, ProtoCmd.MercenaryAddExpType.MercenaryAddExpType_Diamond);
             Visiable = false;
         }
         else if(obj.Equals(m_goMask))

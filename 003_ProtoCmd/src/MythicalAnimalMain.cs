@@ -277,7 +277,7 @@ public class MythicalAnimalMain : WndBase {
 		// When soul is short, this asks the time-limited offer system whether to trigger its
 		// material-short offer.
 		if (SpriteDataMgr.GetInstance().iSoulSpiritValue < DictMgr.GetInstance().MythicalPetDic[SpriteDataMgr.GetInstance().GetPetNameIndex(curPetData,true)].iCostSoul) {
-            TimeLimitedSys.Instance.CheckTriggerTimelimited(ProtoCmd.SysTriggerType.SYS_TRIGGER_MATERIAL_NOT_ENOUGH, ProtoCmd.TriggerType.ATYPE_TRIGGER_MYTHICAL_PET_INHERITANCE_USE); // 神兽进化道具不足
+            TimeLimitedSys.Instance.CheckTriggerTimelimited(ProtoCmd.SysTriggerType.SysTriggerType_MythicalAnimalInherit, ProtoCmd.TriggerType.TriggerType_Sys); // 神兽进化道具不足
 		}
 		initLevUpCostItem();
 		initQuaUpCostItemA();

@@ -35,4 +35,41 @@ public class NeoTopModel
         cmd.playerid = playerId;
         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestViewPlayerInfoClientCmd_C, cmd);
     }
+
+    /// <summary>
+    /// The ranks a ranking list asks for: 1 to this (the sacrifice ranking's prizes run to rank 30).
+    /// </summary>
+    public const int MAX_PLAYERS_COUNT = 30;
+    /// <summary>The sacrifice ranking, best first, from the last reply.</summary>
+    public System.Collections.Generic.List<ProtoCmd.SacrificeRankData> TopSacList = new System.Collections.Generic.List<ProtoCmd.SacrificeRankData>();
+
+    /// <summary>
+    /// Registers the handler of the ranking replies.
+    /// </summary>
+    public void Init()
+    {
+        GameNetwork.m_service.RegParseFun(OnRevTopSacrifice, ProtoCmd.CmdNumber.RspSacrificeRankClientCmd_S);
+    }
+
+    /// <summary>
+    /// Asks the server for the sacrifice ranking (ranks 1 to MAX_PLAYERS_COUNT).
+    /// </summary>
+    public void RequestTopSacrifice()
+    {
+        ProtoCmd.ReqSacrificeRankClientCmd cmd = new ProtoCmd.ReqSacrificeRankClientCmd();
+        cmd.begin = 1;
+        cmd.end = (uint)MAX_PLAYERS_COUNT;
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqSacrificeRankClientCmd_C, cmd);
+    }
+
+    /// <summary>
+    /// The sacrifice ranking came: keep it and tell the ranking window.
+    /// </summary>
+    bool OnRevTopSacrifice(Message message)
+    {
+        ProtoCmd.RspSacrificeRankClientCmd rsp = (ProtoCmd.RspSacrificeRankClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspSacrificeRankClientCmd));
+        TopSacList = rsp.data;
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSacrifice_Top, EnWndMsgID.WM_CARD_TOP_LIST, null);
+        return true;
+    }
 }

@@ -227,7 +227,7 @@ public class PsychicUI : MonoBehaviour {
 			{
 				TestSacrifice.tl_info("通灵次数不足");
 				
-				costDiamondByTL =(int) CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)PropertyDefine.PROPERTY_PSYCHIC_COST_DIAMOND);
+				costDiamondByTL =(int) CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)GameAttr.ATTR_PLAYER_PSYCHIC_COST);
 				if(GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond >= (ulong)costDiamondByTL)
 				{
 					string msg = string.Format(DictMgr.GetInstance().mMessageTipsTable[51001].text,costDiamondByTL);

@@ -200,7 +200,7 @@ public class SacrificeNetwork
         GameNetwork.Instance.SendCmd(CmdNumber.ReqUpgradeCardClientCmd_C, cmd);
         // The upgrade operation type is set on TimeLimitedSys right after sending, before the
         // server replies.
-        TimeLimitedSys.Instance.SetOperateType(SysTriggerType.SysTrigger_Upgrade_Chanter);
+        TimeLimitedSys.Instance.SetOperateType(SysTriggerType.SysTriggerType_CardUpgrade);
     }
 
     /// <summary>

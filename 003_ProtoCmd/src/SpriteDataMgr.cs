@@ -628,13 +628,13 @@ class SpriteDataMgr : BaseLogic
         string roleIconName = string.Empty;
         switch ((RoleClass)untRole)
         {
-            case RoleClass.EM_GENDER_A:
+            case RoleClass.ROLE_FIGHTER:
                 roleIconName = "icon_head3_blue";
                 break;
-            case RoleClass.EM_GENDER_B:
+            case RoleClass.ROLE_ASSASSIN:
                 roleIconName = "icon_head1_blue";
                 break;
-            case RoleClass.EM_GENDER_C:
+            case RoleClass.ROLE_ARCHER:
                 roleIconName = "icon_head2_blue";
                 break;
         }

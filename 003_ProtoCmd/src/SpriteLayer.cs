@@ -250,7 +250,7 @@ class SpriteLayer : WndBase
     void onClickBackToSel(GameObject go)
     {
         AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, (EnWndMsgID)EnSpiritMsgID.Desel_SpiritID, iSelSpiritId);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, (EnWndMsgID)EnWndMsgID.WND_MSG_PETS_CLEAR_SEL_PET_ID, iSelSpiritId);
         changeButtonReturnState();
     }
     /// <summary>
@@ -787,7 +787,7 @@ class SpriteLayer : WndBase
                     DictMgr.GetInstance().SpiritNewDic[SpriteDataMgr.GetInstance().GetPetNameIndex(curSpiritData)].iSoulCost.ToString()+"[-]";
                 if (!buttons[(int)ButtonKind.SpiritEvolve].GetComponent<UIImageButton>().isEnabled)
                 {
-                    TimeLimitedSys.Instance.CheckTriggerTimelimited(ProtoCmd.SysTriggerType.TYPE_SOUL_XD, ProtoCmd.TriggerType.TRIGGER_TOTSUUNS);
+                    TimeLimitedSys.Instance.CheckTriggerTimelimited(ProtoCmd.SysTriggerType.SysTriggerType_PetActive, ProtoCmd.TriggerType.TriggerType_Sys);
                 }
             }
         }
@@ -875,21 +875,21 @@ class SpriteLayer : WndBase
     {
         switch (eMsgID)
         {
-            case (EnWndMsgID)EnSpiritMsgID.Init_Spirit_Data:
+            case (EnWndMsgID)EnWndMsgID.Init_Spirit_Data:
                 // objParam must be a boxed int here; the cast unboxes it.
                 iSelSpiritId = (int)objParam;
                 updateUI((uint)iSelSpiritId);
                 break;
-            case (EnWndMsgID)EnSpiritMsgID.Show_Spirit_Friend:
+            case (EnWndMsgID)EnWndMsgID.Show_Spirit_Friend:
                 int iTrainFriendId = (int)objParam;
                 initTrainInfoWindow(iTrainFriendId);
                 uiWindows[(int)UIWindowKind.TrainWindow].SetActive(true);
                 break;
-            case (EnWndMsgID)EnSpiritMsgID.Show_Free_Train:
+            case (EnWndMsgID)EnWndMsgID.Show_Free_Train:
                 int iFreeId = (int)objParam;
                 onClickBasicTrain(null);
                 break;
-            case (EnWndMsgID)EnSpiritMsgID.Init_Train_Friend:
+            case (EnWndMsgID)EnWndMsgID.Init_Train_Friend:
                 // Without a friend id the taming texts are left as they were, but the friend list
                 // is still rebuilt.
                 if (objParam != null)
@@ -902,7 +902,7 @@ class SpriteLayer : WndBase
                 float initFriendInfoTime = 0.1f;
                 Invoke("initFriendInfo", initFriendInfoTime);
                 break;
-            case (EnWndMsgID)EnSpiritMsgID.Sel_SpiritID:
+            case (EnWndMsgID)EnWndMsgID.Sel_SpiritID:
                 //处理选中灵魂兽
                 if (objParam != null)
                 {
@@ -928,7 +928,7 @@ class SpriteLayer : WndBase
                 moveSelItem(iSelSpiritId, new Vector3(0, 0, 0));
                 showUIAnimationByData(uiGameObjs[(int)UIGameObjKind.AttrWindow], 0.45f, 0.35f, new Vector3(40.1f, -24.3f, 0));
                 break;
-            case (EnWndMsgID)EnSpiritMsgID.Desel_SpiritID:
+            case (EnWndMsgID)EnWndMsgID.WND_MSG_PETS_CLEAR_SEL_PET_ID:
                 uiState = WindowState.BackToSelSpirit;
                 // Leaving the detail view slides the chosen beast back to x = 257.5 × (id − 1) in
                 // the row, e.g. id 3 goes to 515.
@@ -936,11 +936,11 @@ class SpriteLayer : WndBase
                 moveSelItem(iSelSpiritId, new Vector3(257.5f * iTempSpiritNum, 0, 0));
                 showUIAnimationByData(uiGameObjs[(int)UIGameObjKind.AttrWindow], 0.45f, 0.35f, new Vector3(960.5f, -24.3f, 0));
                 break;
-            case (EnWndMsgID)EnSpiritMsgID.Update_Spirit_Exp:
+            case (EnWndMsgID)EnWndMsgID.WND_MSG_SPIRITATTR_GETSPIRIT_UPDATE:
                 changeSoulSpiritValue();
                 setEvolveButtonState(true);
                 break;
-            case (EnWndMsgID)EnSpiritMsgID.Update_Spirit_Qua:
+            case (EnWndMsgID)EnWndMsgID.WND_MSG_SPIRITATTR_PLAYUPQUALITYEFFECT_UPDATEUI:
                 if (objParam != null)
                 {
                     newQuaUpPetData = (ProtoCmd.UpdatePetDataClientCmd)objParam;
@@ -952,7 +952,7 @@ class SpriteLayer : WndBase
                     Invoke("updateQuaUpUI", 1.6f);
                 }
                 break;
-            case (EnWndMsgID)EnSpiritMsgID.Battle_Spirit_Update:
+            case (EnWndMsgID)EnWndMsgID.WND_MSG_SPIRITATTR_UPDATEUI:
                 if (objParam != null)
                 {
                     ProtoCmd.UpdatePetDataClientCmd updateData = (ProtoCmd.UpdatePetDataClientCmd)objParam;
@@ -976,7 +976,7 @@ class SpriteLayer : WndBase
                     onClickFriend(null);
                     if (FriendUIData.GetSingleton().m_listFriendData.Count > 0)
                     {
-                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, (EnWndMsgID)EnSpiritMsgID.Sel_SpiritID);
+                        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSpriter_Main, (EnWndMsgID)EnWndMsgID.Sel_SpiritID);
                     }
                 }
                 else if ((int)objParam == (int)EnWndID.eSpriter_Main)

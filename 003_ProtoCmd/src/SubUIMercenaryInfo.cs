@@ -160,7 +160,7 @@ public class SubUIMercenaryInfo : MonoBehaviour
     public void updateBtnFightState(MercenaryState state)
     {
         string bgAtlasName = string.Empty;
-        if (state == MercenaryState.Fight)
+        if (state == MercenaryState.MercenaryState_Battle)
         {
             // The deployed state uses its own sprite. MakePixelPerfect resizes the widget to
             // whichever sprite is set.

@@ -356,7 +356,7 @@ public class XiBianUI : MonoBehaviour
         // Raises the item-shortage trigger when the locks need more items than the bag holds.
         if (costItem > BagDataMgr.GetInstance().GetBagInfoTotalCountByBaseId(XiBianFuID))
         {
-            TimeLimitedSys.Instance.CheckTriggerTimelimited(ProtoCmd.SysTriggerType.EquipForge, ProtoCmd.TriggerType.ItemShortage);
+            TimeLimitedSys.Instance.CheckTriggerTimelimited(ProtoCmd.SysTriggerType.SysTriggerType_WashEdge, ProtoCmd.TriggerType.TriggerType_Sys);
         }
     }
 

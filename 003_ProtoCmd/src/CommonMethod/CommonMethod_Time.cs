@@ -17,5 +17,13 @@ namespace CommonMethod
             DateTime local = DateTime.Parse(time, CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal);
             return (int)new DateTimeOffset(local).ToUnixTimeSeconds();
         }
+
+        /// <summary>
+        /// The machine's clock now, in seconds: countdowns keep their deadline as this plus the seconds left.
+        /// </summary>
+        public static int GetLocSystemTime()
+        {
+            return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        }
     }
 }
