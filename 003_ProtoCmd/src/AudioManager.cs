@@ -44,10 +44,34 @@ public static class AudioManager
         source.PlayDelayed(data.m_fDelay);
     }
 
+    /// <summary>
+    /// Stops the row's sound if it is playing.
+    /// </summary>
+    public static void StopAudio(AudioResourceData data)
+    {
+        AudioSource source;
+        if (s_dicAudioSources.TryGetValue(data.m_strID, out source) && source != null)
+        {
+            source.Stop();
+        }
+    }
+
     public static bool IsPlaying(string strKey)
     {
         AudioSource source;
         return s_dicAudioSources.TryGetValue(strKey, out source) && source != null && source.isPlaying;
+    }
+
+    /// <summary>
+    /// Stops the ID's sound if it has played; an ID never played is left alone.
+    /// </summary>
+    public static void StopAudioByKey(string strKey)
+    {
+        AudioSource source;
+        if (s_dicAudioSources.TryGetValue(strKey, out source) && source != null)
+        {
+            source.Stop();
+        }
     }
 
     private static AudioSource getAudioSource(string strKey)

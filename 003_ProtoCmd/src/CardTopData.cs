@@ -1,6 +1,5 @@
 /// <summary>
-/// One row of the sacrifice (card) ranking as the ranking window shows it: the player's place (-1 when not
-/// ranked), id, name, VIP level, fighting bonus in percent and edge counts (all edges, matched edges).
+/// A row of the sacrifice ranking board: a player by rank, or the player's own row (rank -1: not ranked).
 /// </summary>
 public class CardTopData
 {
@@ -8,7 +7,8 @@ public class CardTopData
     public uint charid;
     public string name;
     public uint vip;
+    // The fight value gained by sacrifice, in percent.
     public float fight;
-    public uint edge;
     public uint light_edge;
+    public uint edge;
 }

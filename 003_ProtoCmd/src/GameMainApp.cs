@@ -193,7 +193,6 @@ public class GameMainApp : GameApp
         MercenaryNetwork.Instance.Init();
         SpriteNetWork.GetInstance().Init();
         SacrificeNetwork.GetInstance().Init();
-        NeoTopModel.GetSingleton().Init();
     }
 
     /// <summary>

@@ -40,16 +40,8 @@ public class NeoTopModel
     /// The ranks a ranking list asks for: 1 to this (the sacrifice ranking's prizes run to rank 30).
     /// </summary>
     public const int MAX_PLAYERS_COUNT = 30;
-    /// <summary>The sacrifice ranking, best first, from the last reply.</summary>
+    /// <summary>The sacrifice ranking, best first, from the last reply (SacrificeNetwork keeps it here).</summary>
     public System.Collections.Generic.List<ProtoCmd.SacrificeRankData> TopSacList = new System.Collections.Generic.List<ProtoCmd.SacrificeRankData>();
-
-    /// <summary>
-    /// Registers the handler of the ranking replies.
-    /// </summary>
-    public void Init()
-    {
-        GameNetwork.m_service.RegParseFun(OnRevTopSacrifice, ProtoCmd.CmdNumber.RspSacrificeRankClientCmd_S);
-    }
 
     /// <summary>
     /// Asks the server for the sacrifice ranking (ranks 1 to MAX_PLAYERS_COUNT).
@@ -60,16 +52,5 @@ public class NeoTopModel
         cmd.begin = 1;
         cmd.end = (uint)MAX_PLAYERS_COUNT;
         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqSacrificeRankClientCmd_C, cmd);
-    }
-
-    /// <summary>
-    /// The sacrifice ranking came: keep it and tell the ranking window.
-    /// </summary>
-    bool OnRevTopSacrifice(Message message)
-    {
-        ProtoCmd.RspSacrificeRankClientCmd rsp = (ProtoCmd.RspSacrificeRankClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspSacrificeRankClientCmd));
-        TopSacList = rsp.data;
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSacrifice_Top, EnWndMsgID.WM_CARD_TOP_LIST, null);
-        return true;
     }
 }

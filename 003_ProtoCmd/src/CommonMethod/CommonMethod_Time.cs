@@ -25,5 +25,13 @@ namespace CommonMethod
         {
             return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
         }
+
+        /// <summary>
+        /// Whether the second given (from 1970-01-01 UTC) has come: a cooldown or deadline is over.
+        /// </summary>
+        public static bool IsTimeUp(uint time)
+        {
+            return TimeSynchMgr.GetInstance().GetCurSecond() >= time;
+        }
     }
 }
