@@ -1,6 +1,6 @@
 /// <summary>
-/// A formation's state: its level not reached yet (UNINIT, the state the table gives it), locked, or open (the
-/// server sent it, or the player's level rose).
+/// A formation's state: not set up, locked (the player's level has not opened it; formations start so until the
+/// server sends them), or open (the server sent it, or the player's level rose).
 /// </summary>
 public enum ECardFMState
 {
