@@ -54,3 +54,4 @@ namespace Startup { }
 namespace StructDefine { }
 namespace U3D_Render { }
 namespace U3DEngine { }
+namespace UnityEngine.UI { }
