@@ -1,5 +1,6 @@
-// Items, bag, equipment and forging: the item table rows (ItemData) the bag and the windows read, and the item
-// guide's table of where an item is found (ItemGuideManager).
+// Items, bag, equipment and forging: the item table rows (ItemData) the bag and the windows read, the item
+// guide's table of where an item is found (ItemGuideManager), and the framework timers the gear windows run their
+// effects and countdowns on (EngineX.TimeSystem, advanced by EngineX.Engine).
 using System;
 using System.IO;
 using EngineX.Utility;
@@ -60,6 +61,33 @@ namespace Game.Tests
 			{
 				Directory.Delete(folder, true);
 			}
+		}
+
+		[Fact]
+		public void TimersTickOnTheEngineUpdateAndStopContinueAndRestart()
+		{
+			int ticks = 0;
+			EngineX.TimeSystem.Timer timer = EngineX.TimeSystem.TimerManager.GetInstance().StartTimer(0.5f, 2, () => ticks++);
+			EngineX.Engine engine = EngineX.Engine.Instance();
+
+			engine.Update(0.4f);
+			Assert.Equal(0, ticks);
+			engine.Update(0.2f);
+			Assert.Equal(1, ticks);
+			timer.Stop();
+			engine.Update(1f);
+			Assert.Equal(1, ticks);
+			timer.Continue();
+			engine.Update(1f);
+			Assert.Equal(2, ticks);
+			Assert.True(timer.IsTimerTrick());
+			engine.Update(1f);
+			Assert.Equal(2, ticks);
+
+			timer.Restart();
+			engine.Update(0.5f);
+			Assert.Equal(3, ticks);
+			Assert.False(timer.IsTimerTrick());
 		}
 
 		[Fact]
