@@ -322,9 +322,9 @@ public class FightProp : BaseEntityProp
         return count;
     }
 
-    public int GetWerewolfEquipmentIDByPos(int pos)
+    public int GetWerewolfEquipmentIDByPos(ProtoCmd.WerwolfEquipPosition pos)
     {
-        return m_arrWerewolfEquipId[pos];
+        return m_arrWerewolfEquipId[(int)pos];
     }
 
     public void SetWerewolfEquipByPart(int pos, int id)
