@@ -1158,13 +1158,13 @@ public class EquSoulUI : WndBase
         SetWizard((int)pr.cur_index);
         switch (pr.type)
         {
-            case PrayType.P_CHIP:
+            case PrayType.PrayType_Clip:
                 su.StartFly(m_FlyChip, m_TempPackFlyTime);
                 break;
-            case PrayType.P_EXP:
+            case PrayType.PrayType_Transform:
                 su.StartFly(m_FlyEnegy, m_TempPackFlyTime);
                 break;
-            case PrayType.P_PACK:
+            case PrayType.PrayType_Rune:
                 // Pack runes land in a free target that is reserved in m_settedFlyTargetList, so
                 // later records in the same batch do not pick the same empty target before the
                 // first unit arrives.
@@ -1178,7 +1178,7 @@ public class EquSoulUI : WndBase
         // overlap.
         if (AnimeSoulList.Count <= 1)
         {
-            if (pr.type == PrayType.P_PACK)
+            if (pr.type == PrayType.PrayType_Rune)
             {
                 su.atFlyTarget = StartFlySoul;
             }
@@ -1245,7 +1245,7 @@ public class EquSoulUI : WndBase
         for (int i = 0; i < rdList.Count; i++)
         {
             PrayRecord pr = rdList[i];
-            if (pr.type != PrayType.P_PACK)
+            if (pr.type != PrayType.PrayType_Rune)
             {
                 continue;
             }
