@@ -37,20 +37,45 @@ public class NeoTopModel
     }
 
     /// <summary>
-    /// The ranks a ranking list asks for: 1 to this (the sacrifice ranking's prizes run to rank 30).
+    /// The last rank LegionNetwork's ranking request asks for (ranks 1 to this).
     /// </summary>
     public const int MAX_PLAYERS_COUNT = 30;
-    /// <summary>The sacrifice ranking, best first, from the last reply (SacrificeNetwork keeps it here).</summary>
+    // The ranking boards (NeoTopUILongController and SacRankUI): each reply is kept here and handed to the
+    // delegates of the boards that wait for it.
+    public System.Action<ProtoBuf.IExtensible> m_cardTop;
+    public System.Action<ProtoBuf.IExtensible> m_pvpTop;
+    public System.Action<ProtoBuf.IExtensible> m_legionTop;
+    /// <summary>The sacrifice ranking as the server sent it.</summary>
     public System.Collections.Generic.List<ProtoCmd.SacrificeRankData> TopSacList = new System.Collections.Generic.List<ProtoCmd.SacrificeRankData>();
+    /// <summary>The sacrifice ranking as its board shows it.</summary>
+    public CardTopRespone m_cardRespones = new CardTopRespone();
+    /// <summary>The player's own rank in the war-god worship (FightIdolNetWork).</summary>
+    public ProtoCmd.RspPlayerBeleifRankCmd m_myGodOfWarFaithTop;
 
     /// <summary>
-    /// Asks the server for the sacrifice ranking (ranks 1 to MAX_PLAYERS_COUNT).
+    /// Each board asks for the first WORLD_RANKING ranks.
     /// </summary>
     public void RequestTopSacrifice()
     {
         ProtoCmd.ReqSacrificeRankClientCmd cmd = new ProtoCmd.ReqSacrificeRankClientCmd();
         cmd.begin = 1;
-        cmd.end = (uint)MAX_PLAYERS_COUNT;
+        cmd.end = (uint)GlobalValueMgr.GetInt("WORLD_RANKING");
         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqSacrificeRankClientCmd_C, cmd);
+    }
+
+    public void RequestPVPTop()
+    {
+        ProtoCmd.ReqQueryTopCmd cmd = new ProtoCmd.ReqQueryTopCmd();
+        cmd.start = 1;
+        cmd.end = (uint)GlobalValueMgr.GetInt("WORLD_RANKING");
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqQueryTopCmd_C, cmd);
+    }
+
+    public void RequestLegionWarTop()
+    {
+        ProtoCmd.ReqGetGuildWarRankClientCmd cmd = new ProtoCmd.ReqGetGuildWarRankClientCmd();
+        cmd.start = 1;
+        cmd.end = (uint)GlobalValueMgr.GetInt("WORLD_RANKING");
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqGetGuildWarRankClientCmd_C, cmd);
     }
 }
