@@ -20,8 +20,10 @@ namespace EngineX.AssetSystem { }
 namespace EngineX.Data { }
 namespace EngineX.Data.Helper { }
 namespace EngineX.General { }
+namespace EngineX.JsonSerializer { }
 namespace EngineX.SocketSystem { }
 namespace EngineX.UnityUtil { }
+namespace ExpressionParser { }
 namespace FensaVio.Common.Util { }
 namespace Game.UI { }
 namespace GameBase.Audio { }
@@ -45,6 +47,7 @@ namespace GCGame.Table { }
 namespace JTMsgBox { }
 namespace MissionObj { }
 namespace Module.Log { }
+namespace NetBufferHelperScript { }
 namespace ProtoCmd.MemberGM { }
 namespace Protocol { }
 namespace ProtoEvent { }
@@ -54,8 +57,10 @@ namespace ProtoThemePowerAward { }
 namespace ProtoType.cdTimeType { }
 namespace Shared { }
 namespace Skill { }
+namespace Software { }
 namespace Startup { }
 namespace StructDefine { }
 namespace ToolKit { }
 namespace U3D_Render { }
 namespace U3DEngine { }
+namespace UnityEngine.UI { }

@@ -19,6 +19,14 @@ namespace CommonMethod
         }
 
         /// <summary>
+        /// The machine's clock now, in seconds: countdowns keep their deadline as this plus the seconds left.
+        /// </summary>
+        public static int GetLocSystemTime()
+        {
+            return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        }
+
+        /// <summary>
         /// Whether the second given (from 1970-01-01 UTC) has come: a cooldown or deadline is over.
         /// </summary>
         public static bool IsTimeUp(uint time)
