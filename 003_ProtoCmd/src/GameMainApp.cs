@@ -193,6 +193,11 @@ public class GameMainApp : GameApp
         MercenaryNetwork.Instance.Init();
         SpriteNetWork.GetInstance().Init();
         SacrificeNetwork.GetInstance().Init();
+        ChatNetWork.GetInstance().Init();
+        FriendNetWork.GetInstance().Init();
+        MailNetwork.GetInstance().Init();
+        RedPacketNetWrok.Instance.Init();
+        FlowerCharmRankManager.GetInstance().Init();
     }
 
     /// <summary>
