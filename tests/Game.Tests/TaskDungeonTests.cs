@@ -27,6 +27,8 @@ namespace Game.Tests
 			EngineLoop.Reset();
 			m_Server?.Stop();
 			DictMgr.GetInstance().m_dicChapter.Clear();
+			DictMgr.GetInstance().m_dicUICommonData.Clear();
+			DictMgr.GetInstance().m_mapLanguageData.Clear();
 			Directory.Delete(m_folder, true);
 		}
 
@@ -139,6 +141,33 @@ namespace Game.Tests
 			Assert.Same(slot.transform, item.transform.parent);
 			Near(Vector3.zero, item.transform.localPosition);
 			Assert.False(item.gameObject.activeSelf);
+		}
+
+		[Fact]
+		public void FunctionUnlockNotice_IsLockedBelowTheOpenLevelAndOpenFromIt()
+		{
+			WriteTable("UIManager",
+				"ID,ActivityID,ActivityUIID,ShareFrameID,Parent_ID,NeedUIFrame,NeedShowInMainCityUI,NeedShowInFunctionOpen,UIFrameFuncName,UIFrameTitleName,FuncDescript,TipsID,ChildFunctions,InfoShow,UnlockGuideStep,OpenLevel,OpenType,IconPosType,IconPosOrder,IconName,ResourcesPath,MainUIIcon,HelpBoxPos",
+				"54,0,0,0,0,0,0,1,Mail,Mail,Mail,0,0,0,0,20,0,0,0,icon_mail,UI/Mail,0,0");
+			WriteTable("Hint", "UniqueID,CH_Desc,EN_Desc", "AUTO_142,{0}级开启,Opens at level {0}", "AUTO_143,已开启,Open");
+			DictMgr.GetInstance().m_dicUICommonData.Clear();
+			DictMgr.GetInstance().m_mapLanguageData.Clear();
+			DictMgr.GetInstance().LoadUICommonData();
+			DictMgr.GetInstance().LoadHidDic();
+			FuncItem item = new GameObject("func").AddComponent<FuncItem>();
+			item.m_labelPrompt = new GameObject("prompt").AddComponent<UILabel>();
+			item.m_spriteIcon = new GameObject("icon").AddComponent<UISprite>();
+			item.m_goLock = new GameObject("lock");
+
+			item.InitData(DictMgr.GetInstance().m_dicUICommonData[54], 19);
+			Assert.True(item.m_goLock.activeSelf);
+			Assert.Equal("20级开启", item.m_labelPrompt.text);
+			Assert.Equal("icon_mail_hui", item.m_spriteIcon.spriteName);
+
+			item.UpdateData(20);
+			Assert.False(item.m_goLock.activeSelf);
+			Assert.Equal("已开启", item.m_labelPrompt.text);
+			Assert.Equal("icon_mail", item.m_spriteIcon.spriteName);
 		}
 	}
 }
