@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using UI.UIFramesMgr;
+using ProtoCmd;
 
 /// <summary>
 /// Popup for the offer held in PushLimiteMgr.data.

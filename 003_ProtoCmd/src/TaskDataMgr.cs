@@ -150,7 +150,7 @@ class TaskDataMgr : BaseLogic
     {
         foreach (var giftData in DictMgr.GetInstance().m_dicGiftData.Values)
         {
-            if (giftData.m_iType == GiftType.GIFT_ONLINE && giftData.m_State == GiftStatus.GiftStatus_Active)
+            if (giftData.m_iType == GiftType.ONLINEGIFT && giftData.m_State == GiftStatus.GiftStatus_Active)
             {
                 return 1;
             }

@@ -1,0 +1,4 @@
+// The caravan window imports this namespace; nothing of it is used.
+namespace MainLibrary
+{
+}
