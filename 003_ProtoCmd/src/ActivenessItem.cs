@@ -115,18 +115,18 @@ public class ActivenessItem : MonoBehaviour {
     {
         // In the GiftCanTook state only the effect changes; the chest sprite keeps its previous
         // name.
-        if (DictMgr.GetInstance().m_dicGiftData[ChestId].m_State == ProtoCmd.GiftStatus.GiftCanTook)
+        if (DictMgr.GetInstance().m_dicGiftData[ChestId].m_State == ProtoCmd.GiftStatus.GiftStatus_Active)
         {
             m_goTexiao_chest.SetActive(true);
         }
-        else if (DictMgr.GetInstance().m_dicGiftData[ChestId].m_State == ProtoCmd.GiftStatus.GiftNotTook)
+        else if (DictMgr.GetInstance().m_dicGiftData[ChestId].m_State == ProtoCmd.GiftStatus.GiftStatus_NotActive)
         {
 
             m_goTexiao_chest.SetActive(false);
             m_goChest.spriteName = "chest_shut";
             m_goChest.MakePixelPerfect();
         }
-        else if (DictMgr.GetInstance().m_dicGiftData[ChestId].m_State == ProtoCmd.GiftStatus.GiftAllTook)
+        else if (DictMgr.GetInstance().m_dicGiftData[ChestId].m_State == ProtoCmd.GiftStatus.GiftStatus_Taken)
         {
             m_goTexiao_chest.SetActive(false);
             m_goChest.spriteName = "chest_open";
@@ -138,7 +138,7 @@ public class ActivenessItem : MonoBehaviour {
     {
         // Only a chest that can be taken sends a request; every other state opens the reward
         // preview.
-        if (DictMgr.GetInstance().m_dicGiftData[ChestId].m_State == ProtoCmd.GiftStatus.GiftCanTook)
+        if (DictMgr.GetInstance().m_dicGiftData[ChestId].m_State == ProtoCmd.GiftStatus.GiftStatus_Active)
         {
             GiftNetWork.GetInstance().SendGiftRequest(ChestId);
         }

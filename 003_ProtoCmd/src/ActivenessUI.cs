@@ -41,7 +41,7 @@ public class ActivenessUI : MonoBehaviour {
                     id[count] = info.m_iId;
                     // Despite its name, an entry is true only when the gift is GiftAllTook, i.e.
                     // already taken.
-                    if (info.m_State == ProtoCmd.GiftStatus.GiftAllTook)
+                    if (info.m_State == ProtoCmd.GiftStatus.GiftStatus_Taken)
                     {
                         CanTakeReward[count] = true;
                     }

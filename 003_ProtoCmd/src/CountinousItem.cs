@@ -46,7 +46,7 @@ public class CountinousItem : MonoBehaviour {
     /// </summary>
     public void SetTakeState(GiftDataItem giftInfo,int index)
     {
-        if (giftInfo.m_State == GiftStatus.GiftNotTook)
+        if (giftInfo.m_State == GiftStatus.GiftStatus_NotActive)
         {
             CanTake = false;
             m_labelTaken.gameObject.SetActive(true);
@@ -58,7 +58,7 @@ public class CountinousItem : MonoBehaviour {
             m_labelDay.text = LanguageMgr.Instance.GetText("TIPS_LOGIN_DAYS", (index+2).ToString());
             m_goGetTexiao.SetActive(false);
         }
-        else if (giftInfo.m_State == GiftStatus.GiftCanTook)
+        else if (giftInfo.m_State == GiftStatus.GiftStatus_Active)
         {
             CanTake = true;
             m_labelTaken.gameObject.SetActive(true);
@@ -71,7 +71,7 @@ public class CountinousItem : MonoBehaviour {
             m_labelDay.text = LanguageMgr.Instance.GetText("TIPS_LOGIN_CANTAKE");
             m_goGetTexiao.SetActive(true);
         }
-        else if (giftInfo.m_State == GiftStatus.GiftAllTook)
+        else if (giftInfo.m_State == GiftStatus.GiftStatus_Taken)
         {
             CanTake = false;
             m_labelTaken.gameObject.SetActive(false);
@@ -88,7 +88,7 @@ public class CountinousItem : MonoBehaviour {
     /// </summary>
     public void UpdateTakeState()
     {
-        if (giftInfo.m_State == GiftStatus.GiftNotTook)
+        if (giftInfo.m_State == GiftStatus.GiftStatus_NotActive)
         {
             CanTake = false;
             m_labelTaken.gameObject.SetActive(true);
@@ -99,7 +99,7 @@ public class CountinousItem : MonoBehaviour {
             m_labelDay.text = LanguageMgr.Instance.GetText("TIPS_LOGIN_DAYS", (index + 2).ToString());
             m_goGetTexiao.SetActive(false);
         }
-        else if (giftInfo.m_State == GiftStatus.GiftCanTook)
+        else if (giftInfo.m_State == GiftStatus.GiftStatus_Active)
         {
             CanTake = true;
             m_labelTaken.gameObject.SetActive(true);
@@ -110,7 +110,7 @@ public class CountinousItem : MonoBehaviour {
             m_labelDay.text = LanguageMgr.Instance.GetText("TIPS_LOGIN_CANTAKE");
             m_goGetTexiao.SetActive(true);
         }
-        else if (giftInfo.m_State == GiftStatus.GiftAllTook)
+        else if (giftInfo.m_State == GiftStatus.GiftStatus_Taken)
         {
             CanTake = false;
             m_labelTaken.gameObject.SetActive(false);

@@ -63,7 +63,7 @@ public class DoubleActivityUI : ActivityUIBase {
         m_labelTitle01.text = DictMgr.GetInstance().m_dicNewActivityConfig[18].m_strTitle1;
         m_labelTitle02.text = DictMgr.GetInstance().m_dicNewActivityConfig[18].m_strTitle2;
 
-        ActivityData actives = GiftMgr.GetInstance().GetAcitivityByType(ActivityType.ACTIVITY_REWARD_TYPE_DROP);
+        ActivityData actives = GiftMgr.GetInstance().GetAcitivityByType(ActivityType.ActivityType_DoubleRewardFB);
         m_endActivityTimeStamp = actives.end_time_sec;
         m_labelStartAct.text = actives.start_time + " " + LanguageMgr.Instance.GetText("COMMON_TEXT_TO") + " " + actives.end_time;
         m_labelStartPrize.text = actives.start_time + " " + LanguageMgr.Instance.GetText("COMMON_TEXT_TO") +string.Empty+ actives.end_time;

@@ -56,7 +56,7 @@ public class ExpenseTopItem : MonoBehaviour
 
             // Item rewards carry the item id in value_type. Other reward types are currencies
             // mapped to an item id only for the icon.
-            if (rewardData[i].type == (uint)ActivityRewardType.ACTIVITY_REWARD_TYPE_ITEM)
+            if (rewardData[i].type == (uint)ActivityRewardType.ActivityRewardType_Item)
             {
                 itemId = (int)rewardData[i].value_type;
             }
@@ -83,6 +83,6 @@ public class ExpenseTopItem : MonoBehaviour
         m_iconGrid.Reposition();
 
         // Any type other than COST is labelled as top-up.
-        m_labelType.text = type == ActivityType.ACTIVITY_REWARD_TYPE_COST ? LanguageMgr.Instance.GetText("DAYRANK_LIMIT_COST") : LanguageMgr.Instance.GetText("DAYRANK_LIMIT_RECHARGE");
+        m_labelType.text = type == ActivityType.ActivityType_DailyDiamondCostRankList ? LanguageMgr.Instance.GetText("DAYRANK_LIMIT_COST") : LanguageMgr.Instance.GetText("DAYRANK_LIMIT_RECHARGE");
     }
 }

@@ -59,7 +59,7 @@ public class ExpenseTopUI : ActivityUIBase
     {
         m_actType = activityType;
         string strTime = null;
-        if (activityType == (uint)ActivityType.ACTIVITY_REWARD_TYPE_COST)
+        if (activityType == (uint)ActivityType.ActivityType_DailyDiamondCostRankList)
         {
             expenseTop = this;
             NeoTopModel.GetSingleton().RequestExpenseTop();
@@ -196,12 +196,12 @@ public class ExpenseTopUI : ActivityUIBase
     /// </summary>
     void OnDestroy()
     {
-        if (expenseTop != null && m_actType == (uint)ActivityType.ACTIVITY_REWARD_TYPE_COST)//消耗达标排行榜
+        if (expenseTop != null && m_actType == (uint)ActivityType.ActivityType_DailyDiamondCostRankList)//消耗达标排行榜
         {
             expenseTop = null;
         }
 
-        if (rechargeTop != null && m_actType == (uint)ActivityType.ACTIVITY_REWARD_TYPE_RECHARGE)//充值达标排行榜
+        if (rechargeTop != null && m_actType == (uint)ActivityType.ActivityType_DailyRechargeRankList)//充值达标排行榜
         {
             rechargeTop = null;
         }

@@ -399,7 +399,7 @@ public class FirstRechargeUI : WndBase
     //初始化按钮状态
     private void InitButton(ProtoCmd.GiftStatus status)
     {
-        if (status == GiftStatus.GiftStatus_OVER)   //已领取
+        if (status == GiftStatus.GiftStatus_Taken)   //已领取
         {
             buttonLabel.text = LanguageMgr.Instance.GetText("GIFT_RECHARGE_TAKEN");
             // Only the taken state changes isEnabled. The other states leave it as it was.
@@ -411,11 +411,11 @@ public class FirstRechargeUI : WndBase
             // Assigning rather than adding means repeated InitButton calls never register the
             // handler twice.
             UIEventListener.Get(buttonRecharge).onClick = OnClickCallBack;
-            if (status == GiftStatus.GiftStatus_WAIT)
+            if (status == GiftStatus.GiftStatus_NotActive)
             {
                 buttonLabel.text = LanguageMgr.Instance.GetText("GIFT_FIRSTRECHARGE");
             }
-            else if (status == GiftStatus.GiftStatus_COMPLETE)
+            else if (status == GiftStatus.GiftStatus_Active)
             {
                 buttonLabel.text = LanguageMgr.Instance.GetText("TEXT_GET_GIFT");
             }
@@ -470,7 +470,7 @@ public class FirstRechargeUI : WndBase
         // Only status 2 marks the gift taken. Any other result leaves the button claimable.
         if (status == 2)
         {
-            InitButton(GiftStatus.GiftStatus_OVER);
+            InitButton(GiftStatus.GiftStatus_Taken);
         }
     }
 

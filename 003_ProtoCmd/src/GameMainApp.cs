@@ -193,6 +193,12 @@ public class GameMainApp : GameApp
         MercenaryNetwork.Instance.Init();
         SpriteNetWork.GetInstance().Init();
         SacrificeNetwork.GetInstance().Init();
+        MallManager.GetSingleton().InitNetwork();
+        LotteryMgr.Instance.InitNetWork();
+        GiftNetWork.GetInstance().Init();
+        PayNetWork.GetInstance().Init();
+        TraderMgr.GetInstance().Init();
+        CaiPiaoNetwork.GetInstance().Init();
     }
 
     /// <summary>

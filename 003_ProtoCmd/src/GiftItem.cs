@@ -32,15 +32,15 @@ public class GiftItem : MonoBehaviour
 	{
 		switch (type)
 		{
-			case GiftItemData.RewardType.EXP:
+			case GiftItemData.RewardType.TypeExp:
 				return IconMgr.GetInstance().GetSpriteName((int)CurrencyType.CRYSTAL);
-			case GiftItemData.RewardType.GOLD:
+			case GiftItemData.RewardType.TypeMoney:
 				item.m_iCurrency = (int)CurrencyType.GOLD;
 				return IconMgr.GetInstance().GetSpriteName((int)CurrencyType.GOLD);
-			case GiftItemData.RewardType.POINT:
+			case GiftItemData.RewardType.TypeAchievement:
 				item.m_iCurrency = (int)CurrencyType.POINT;
 				return IconMgr.GetInstance().GetSpriteName((int)CurrencyType.POINT);
-			case GiftItemData.RewardType.DIAMOND:
+			case GiftItemData.RewardType.TypeSpecialMoney:
 				item.m_iCurrency = (int)CurrencyType.DIAMOND;
 				return IconMgr.GetInstance().GetSpriteName((int)CurrencyType.DIAMOND);
 			default:
@@ -65,19 +65,19 @@ public class GiftItem : MonoBehaviour
 	/// </summary>
 	public void UpdateGiftState(GiftDataItem data)
 	{
-		if (data.m_State == ProtoCmd.GiftStatus.NOT_COMPLETE)
+		if (data.m_State == ProtoCmd.GiftStatus.GiftStatus_NotActive)
 		{
 			DisableBtn.SetActive(false);
 			Button.SetActive(false);
 			DisableBtn2.SetActive(true);
 		}
-		else if (data.m_State == ProtoCmd.GiftStatus.COMPLETE)
+		else if (data.m_State == ProtoCmd.GiftStatus.GiftStatus_Active)
 		{
 			DisableBtn.SetActive(false);
 			Button.SetActive(true);
 			DisableBtn2.SetActive(false);
 		}
-		else if (data.m_State == ProtoCmd.GiftStatus.RECEIVED)
+		else if (data.m_State == ProtoCmd.GiftStatus.GiftStatus_Taken)
 		{
 			DisableBtn.SetActive(true);
 			Button.SetActive(false);
@@ -85,11 +85,11 @@ public class GiftItem : MonoBehaviour
 		}
 
 		// This flag gates OnClickButton, so only a COMPLETE gift can send a request.
-		CanGetGift = data.m_State == ProtoCmd.GiftStatus.COMPLETE ? true : false;
+		CanGetGift = data.m_State == ProtoCmd.GiftStatus.GiftStatus_Active ? true : false;
 
 		// Received rows are named by their numeric state and id, and all other rows by "0_" and
 		// id. For example, an unclaimed gift 12 becomes "0_12".
-		if (data.m_State == ProtoCmd.GiftStatus.RECEIVED)
+		if (data.m_State == ProtoCmd.GiftStatus.GiftStatus_Taken)
 		{
 			gameObject.name = (int)data.m_State + "_" + id;
 		}

@@ -91,7 +91,7 @@ public class GiftNetWork {
             Debug.Log("--------------->每周礼包刷新：id" + id);
             // An id missing from m_dicGiftData is skipped instead of throwing from the indexer.
             if (DictMgr.GetInstance().m_dicGiftData.ContainsKey(id))//向下兼容
-                DictMgr.GetInstance().m_dicGiftData[id].m_State = ProtoCmd.GiftStatus.GiftNotPickable;
+                DictMgr.GetInstance().m_dicGiftData[id].m_State = ProtoCmd.GiftStatus.GiftStatus_NotActive;
         }
 
         if(UIManager.GetInstance().hasWndUI(EnWndID.eGift)){//已经打开了礼包界面的话，刷新
@@ -154,7 +154,7 @@ public class GiftNetWork {
         for (int i=0;i<AbleReceivedGiftUint.Count;i++)
         {
             var gifts = DictMgr.GetInstance().m_dicGiftData;
-            gifts[AbleReceivedGiftUint[i]].m_State = ProtoCmd.GiftStatus.GiftPickable;
+            gifts[AbleReceivedGiftUint[i]].m_State = ProtoCmd.GiftStatus.GiftStatus_Active;
             SeriesLoginGiftData.Add(AbleReceivedGiftUint[i], gifts[AbleReceivedGiftUint[i]]);
         }
         // Raised after SeriesLoginGiftData has been rebuilt, so listeners see the new set.
@@ -250,7 +250,7 @@ public class GiftNetWork {
                 AbleReceivedGiftUint.Add(data.gift_id);
                 var gifts = DictMgr.GetInstance().m_dicGiftData;
                 // The last element is the id appended on the line above, which is data.gift_id.
-                gifts[AbleReceivedGiftUint[AbleReceivedGiftUint.Count - 1]].m_State = ProtoCmd.GiftStatus.GiftPickable;
+                gifts[AbleReceivedGiftUint[AbleReceivedGiftUint.Count - 1]].m_State = ProtoCmd.GiftStatus.GiftStatus_Active;
                 SeriesLoginGiftData.Add(AbleReceivedGiftUint[AbleReceivedGiftUint.Count - 1], gifts[AbleReceivedGiftUint[AbleReceivedGiftUint.Count - 1]]);
             }
             

@@ -116,13 +116,13 @@ public class NewGiftActivityUI : ActivityUIBase
     /// </summary>
     int sortGiftData(GiftDataItem a,GiftDataItem b)
     {
-        if(a.m_State == ProtoCmd.GiftStatus.DOING||b.m_State == ProtoCmd.GiftStatus.DOING)
+        if(a.m_State == ProtoCmd.GiftStatus.GiftStatus_Active||b.m_State == ProtoCmd.GiftStatus.GiftStatus_Active)
         {
-            if(a.m_State == ProtoCmd.GiftStatus.DOING&&b.m_State == ProtoCmd.GiftStatus.DOING)
+            if(a.m_State == ProtoCmd.GiftStatus.GiftStatus_Active&&b.m_State == ProtoCmd.GiftStatus.GiftStatus_Active)
             {
                  return a.m_iId<b.m_iId?-1:1;
             }
-            if (a.m_State == ProtoCmd.GiftStatus.DOING) return -1;
+            if (a.m_State == ProtoCmd.GiftStatus.GiftStatus_Active) return -1;
             else return 1;
         }
         else if(a.m_State == b.m_State)

@@ -240,7 +240,7 @@ public class PayUI : WndBase
             foreach (GiftDataItem gift in DictMgr.GetInstance().m_dicGiftData.Values)
             {
                 if (gift.m_iType == ProtoCmd.GiftType.EGT_VIPLVE && fp.VIPlvl == gift.m_iRequire
-                    && gift.m_State == ProtoCmd.GiftStatus.EGS_ENABLE)
+                    && gift.m_State == ProtoCmd.GiftStatus.GiftStatus_Active)
                 {
                     Debug.Log("礼包ID：" + gift.m_iId);
                     GiftNetWork.GetInstance().SendGiftRequest(gift.m_iId);

@@ -191,7 +191,7 @@ public class SeriesLogin : WndBase
 			// must exist, or this throws. TodayGiftItem is left as it was, but the button is
 			// hidden for this state.
 			GiftDataItem temp = DictMgr.GetInstance().m_dicGiftData[GiftNetWork.GetInstance().UableReceivedGiftUint[GiftNetWork.GetInstance().UableReceivedGiftUint.Count - 1] + 1];
-			temp.m_State = ProtoCmd.GiftStatus.NOT_COMPLETE;
+			temp.m_State = ProtoCmd.GiftStatus.GiftStatus_NotActive;
 			ShowItemComond(temp);
 
 		}
@@ -253,18 +253,18 @@ public class SeriesLogin : WndBase
 	/// </summary>
 	void setButtonText(ProtoCmd.GiftStatus state)
 	{
-		if (state == ProtoCmd.GiftStatus.NOT_COMPLETE)
+		if (state == ProtoCmd.GiftStatus.GiftStatus_NotActive)
 		{
 			TodayGiftButton.gameObject.SetActive(false);
 			UnReceivedlabel.text = LanguageMgr.Instance.GetText("TEXT_LOGINDAYS_SEC");
 		}
-		else if (state == ProtoCmd.GiftStatus.COMPLETE)
+		else if (state == ProtoCmd.GiftStatus.GiftStatus_Active)
 		{
 			TodayGiftButton.gameObject.SetActive(true);
 			TodayGiftButton.GetComponent<UIImageButton>().isEnabled = true;
 			UnReceivedlabel.text = string.Empty;
 		}
-		else if (state == ProtoCmd.GiftStatus.RECEIVED)
+		else if (state == ProtoCmd.GiftStatus.GiftStatus_Taken)
 		{
 			TodayGiftButton.gameObject.SetActive(false);
 			UnReceivedlabel.text = LanguageMgr.Instance.GetText("TEXT_LOGINDAYS_SEC");

@@ -24,5 +24,6 @@ namespace ProtoCmd
         LUCKY_DRAW = 16,
         GIFT_TYPE_TIME = 17,
         GIFT_TYPE_LOTTERY = 18,
+        LEGION_DAILY = 19,
     }
 }
