@@ -198,6 +198,12 @@ public class GameMainApp : GameApp
         MailNetwork.GetInstance().Init();
         RedPacketNetWrok.Instance.Init();
         FlowerCharmRankManager.GetInstance().Init();
+        MallManager.GetSingleton().InitNetwork();
+        LotteryMgr.Instance.InitNetWork();
+        GiftNetWork.GetInstance().Init();
+        PayNetWork.GetInstance().Init();
+        TraderMgr.GetInstance().Init();
+        CaiPiaoNetwork.GetInstance().Init();
     }
 
     /// <summary>
