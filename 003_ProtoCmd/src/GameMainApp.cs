@@ -194,6 +194,17 @@ public class GameMainApp : GameApp
         MercenaryNetwork.Instance.Init();
         SpriteNetWork.GetInstance().Init();
         SacrificeNetwork.GetInstance().Init();
+        ChatNetWork.GetInstance().Init();
+        FriendNetWork.GetInstance().Init();
+        MailNetwork.GetInstance().Init();
+        RedPacketNetWrok.Instance.Init();
+        FlowerCharmRankManager.GetInstance().Init();
+        MallManager.GetSingleton().InitNetwork();
+        LotteryMgr.Instance.InitNetWork();
+        GiftNetWork.GetInstance().Init();
+        PayNetWork.GetInstance().Init();
+        TraderMgr.GetInstance().Init();
+        CaiPiaoNetwork.GetInstance().Init();
         LegionNetwork.GetInstance().Init();
         LegionMgr.Instance.Init();
         LegionResFightNetWork.GetInstance().Init();

@@ -65,3 +65,4 @@ namespace StructDefine { }
 namespace ToolKit { }
 namespace U3D_Render { }
 namespace U3DEngine { }
+namespace UnityEngine.UI { }

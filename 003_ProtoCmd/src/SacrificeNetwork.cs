@@ -67,6 +67,8 @@ public class SacrificeNetwork
 
         GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspTongLingRemainTimesMsg), CmdNumber.SendPsychicChallengeRemainCountClientCmd_S);
         //通灵术 结束
+        // The sacrifice ranking (SacRankUI asks for it through NeoTopModel.RequestTopSacrifice).
+        GameNetwork.m_service.RegParseFun(new ServiceClient.ParseCommand(OnRspSacrificeRankMsg), CmdNumber.RspSacrificeRankClientCmd_S);
     }
 
     //收到全收到啦消息
@@ -200,7 +202,7 @@ public class SacrificeNetwork
         GameNetwork.Instance.SendCmd(CmdNumber.ReqUpgradeCardClientCmd_C, cmd);
         // The upgrade operation type is set on TimeLimitedSys right after sending, before the
         // server replies.
-        TimeLimitedSys.Instance.SetOperateType(SysTriggerType.SysTrigger_Upgrade_Chanter);
+        TimeLimitedSys.Instance.SetOperateType(SysTriggerType.SysTriggerType_CardUpgrade);
     }
 
     /// <summary>
@@ -297,6 +299,17 @@ public class SacrificeNetwork
         // remain is the free count left and extra the purchased count, both cast from uint.
         SacrificeMgr.GetInstance().TongLingRemainTimes = (int)res.remain;
         SacrificeMgr.GetInstance().TongLingBuyTimes = (int)res.extra;
+        return true;
+    }
+
+    /// <summary>
+    /// The sacrifice ranking, best first: NeoTopModel keeps it and the ranking window shows it.
+    /// </summary>
+    public bool OnRspSacrificeRankMsg(Message message)
+    {
+        RspSacrificeRankClientCmd res = (RspSacrificeRankClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(RspSacrificeRankClientCmd));
+        NeoTopModel.GetSingleton().TopSacList = res.data;
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eSacrifice_Top, EnWndMsgID.WM_CARD_TOP_LIST, null);
         return true;
     }
 
