@@ -232,7 +232,7 @@ public class UILegionOperate : MonoBehaviour {
 
     void onAppointViceChairmanClick(GameObject go) {
         Visiable = false;
-        // Toggles the post: a current vice chairman is set back to GPT_Normal, anyone else is
+        // Toggles the post: a current vice chairman is set back to GuildPostionType_Member, anyone else is
         // promoted.
         if (m_beOperater.position == (int)ProtoCmd.GuildPostionType.GuildPostionType_ViceChairman) {
             LegionMgr.Instance.SendMessageLegionSetRank(m_beOperater.id, (int)ProtoCmd.GuildPostionType.GuildPostionType_Member);
@@ -243,7 +243,7 @@ public class UILegionOperate : MonoBehaviour {
 
     void onAppointOfficerClick(GameObject go) {
         Visiable = false;
-        // Same toggle for officer: a current holder returns to GPT_Normal.
+        // Same toggle for officer: a current holder returns to GuildPostionType_Member.
         if (m_beOperater.position == (int)ProtoCmd.GuildPostionType.GuildPostionType_Officer) {
             LegionMgr.Instance.SendMessageLegionSetRank(m_beOperater.id, (int)ProtoCmd.GuildPostionType.GuildPostionType_Member);
         } else {
