@@ -131,6 +131,7 @@ public class GameMainApp : GameApp
         dict.LoadSpiritStoneName();
         dict.LoadOrderDic();
         dict.LoadLegionExp();
+        dict.LoadGuildStoreInfo();
         dict.LoadLegionPower();
         dict.LoadLegionSkill();
         dict.LoadAppraisalData();
@@ -204,6 +205,11 @@ public class GameMainApp : GameApp
         PayNetWork.GetInstance().Init();
         TraderMgr.GetInstance().Init();
         CaiPiaoNetwork.GetInstance().Init();
+        LegionNetwork.GetInstance().Init();
+        LegionMgr.Instance.Init();
+        LegionResFightNetWork.GetInstance().Init();
+        ArmyMallNetWork.GetInstance().Init();
+        AuguryMgr.GetInstance().InitNetWork();
     }
 
     /// <summary>

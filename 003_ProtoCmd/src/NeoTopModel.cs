@@ -6,6 +6,9 @@
 /// </summary>
 public class NeoTopModel
 {
+    /// <summary>The most rows a ranking list asks the server for.</summary>
+    public const int MAX_PLAYERS_COUNT = 50;
+
     private static NeoTopModel m_instance;
 
     /// <summary>The other player's data, from the last view-player reply.</summary>
@@ -36,10 +39,6 @@ public class NeoTopModel
         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestViewPlayerInfoClientCmd_C, cmd);
     }
 
-    /// <summary>
-    /// The last rank LegionNetwork's ranking request asks for (ranks 1 to this).
-    /// </summary>
-    public const int MAX_PLAYERS_COUNT = 30;
     // The ranking boards (NeoTopUILongController and SacRankUI): each reply is kept here and handed to the
     // delegates of the boards that wait for it.
     public System.Action<ProtoBuf.IExtensible> m_cardTop;
