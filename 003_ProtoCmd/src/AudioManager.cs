@@ -3,45 +3,48 @@ using UnityEngine;
 
 /// <summary>
 /// Plays the sounds of the audio table (DictMgr.m_AudioResourceDatas). Each sound ID gets its own
-/// AudioSource on one object kept across scenes, so playing an ID again restarts it, and
-/// IsPlaying tells whether that ID's clip is still sounding.
+/// AudioObject (an object under one root kept across scenes), so playing an ID again restarts it, and
+/// IsPlaying tells whether that ID's clip is still sounding. A play hands back that AudioObject (null when
+/// nothing plays) for the caller to place or parent.
 /// </summary>
 public static class AudioManager
 {
     private static GameObject s_goAudioRoot = null;
-    private static Dictionary<string, AudioSource> s_dicAudioSources = new Dictionary<string, AudioSource>();
+    private static Dictionary<string, AudioObject> s_dicAudioSources = new Dictionary<string, AudioObject>();
 
     /// <summary>
     /// An ID missing from the audio table is only logged.
     /// </summary>
-    public static void PlayAudioByKey(string strKey)
+    public static AudioObject PlayAudioByKey(string strKey)
     {
         AudioResourceData data;
         if (!DictMgr.GetInstance().m_AudioResourceDatas.TryGetValue(strKey, out data))
         {
             Debug.LogWarning("No audio with ID: " + strKey);
-            return;
+            return null;
         }
-        PlayAudio(data);
+        return PlayAudio(data);
     }
 
     /// <summary>
     /// Loads the clip from the row's resource path and plays it at the row's volume after the row's
     /// delay. A clip that does not load is only logged.
     /// </summary>
-    public static void PlayAudio(AudioResourceData data)
+    public static AudioObject PlayAudio(AudioResourceData data)
     {
         AudioClip clip = Resources.Load(data.m_strResourcePath, typeof(AudioClip)) as AudioClip;
         if (clip == null)
         {
             Debug.LogWarning("Audio clip not found: " + data.m_strResourcePath);
-            return;
+            return null;
         }
 
-        AudioSource source = getAudioSource(data.m_strID);
+        AudioObject audio = getAudioObject(data.m_strID);
+        AudioSource source = audio.m_asAudioSoure;
         source.clip = clip;
         source.volume = data.m_fVolume;
         source.PlayDelayed(data.m_fDelay);
+        return audio;
     }
 
     /// <summary>
@@ -49,17 +52,24 @@ public static class AudioManager
     /// </summary>
     public static void StopAudio(AudioResourceData data)
     {
-        AudioSource source;
-        if (s_dicAudioSources.TryGetValue(data.m_strID, out source) && source != null)
+        StopAudioByKey(data.m_strID);
+    }
+
+    /// <summary>
+    /// Stops a sound that a play handed back; a sound already gone (its object destroyed) is left alone.
+    /// </summary>
+    public static void StopAudio(AudioObject audio)
+    {
+        if (audio != null)
         {
-            source.Stop();
+            audio.Stop();
         }
     }
 
     public static bool IsPlaying(string strKey)
     {
-        AudioSource source;
-        return s_dicAudioSources.TryGetValue(strKey, out source) && source != null && source.isPlaying;
+        AudioObject audio;
+        return s_dicAudioSources.TryGetValue(strKey, out audio) && audio != null && audio.IsPlaying();
     }
 
     /// <summary>
@@ -67,14 +77,15 @@ public static class AudioManager
     /// </summary>
     public static void StopAudioByKey(string strKey)
     {
-        AudioSource source;
-        if (s_dicAudioSources.TryGetValue(strKey, out source) && source != null)
+        AudioObject audio;
+        if (s_dicAudioSources.TryGetValue(strKey, out audio) && audio != null)
         {
-            source.Stop();
+            audio.Stop();
         }
     }
 
-    private static AudioSource getAudioSource(string strKey)
+    // A sound whose object went with its parent (a character destroyed) gets a new object under the root.
+    private static AudioObject getAudioObject(string strKey)
     {
         if (s_goAudioRoot == null)
         {
@@ -83,12 +94,15 @@ public static class AudioManager
             s_dicAudioSources.Clear();
         }
 
-        AudioSource source;
-        if (!s_dicAudioSources.TryGetValue(strKey, out source) || source == null)
+        AudioObject audio;
+        if (!s_dicAudioSources.TryGetValue(strKey, out audio) || audio == null)
         {
-            source = s_goAudioRoot.AddComponent<AudioSource>();
-            s_dicAudioSources[strKey] = source;
+            GameObject go = new GameObject(strKey);
+            go.transform.parent = s_goAudioRoot.transform;
+            audio = go.AddComponent<AudioObject>();
+            audio.m_asAudioSoure = go.AddComponent<AudioSource>();
+            s_dicAudioSources[strKey] = audio;
         }
-        return source;
+        return audio;
     }
 }

@@ -1172,7 +1172,7 @@ public class BaseCharacterController : MonoBehaviour
     /// <param name="soundName"></param>
     public void PlaySoundInThisState(string soundName)
     {
-        AudioObject sound = AudioManager.Play(soundName);
+        AudioObject sound = AudioManager.PlayAudioByKey(soundName);
         if (null == sound)
         {
             Debug.LogWarning(soundName + " audio cant find");

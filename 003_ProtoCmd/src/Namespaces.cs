@@ -21,6 +21,7 @@ namespace EngineX.Data { }
 namespace EngineX.Data.Helper { }
 namespace EngineX.General { }
 namespace EngineX.JsonSerializer { }
+namespace EngineX.PoolSystem { }
 namespace EngineX.SocketSystem { }
 namespace EngineX.UnityUtil { }
 namespace ExpressionParser { }
@@ -31,6 +32,7 @@ namespace GameBase.Dialog { }
 namespace GameBase.FSM { }
 namespace GameBase.LifeTime { }
 namespace GameCmd { }
+namespace GameConfig { }
 namespace GameData { }
 namespace Games.Artifact { }
 namespace Games.Events { }
@@ -42,9 +44,11 @@ namespace Games.Mission { }
 namespace Games.Mission.Level { }
 namespace Games.UI.TipsUI { }
 namespace GameStruct { }
+namespace GameVariable { }
 namespace GCGame { }
 namespace GCGame.Table { }
 namespace JTMsgBox { }
+namespace MainPlayer { }
 namespace MissionObj { }
 namespace Module.Log { }
 namespace NetBufferHelperScript { }
