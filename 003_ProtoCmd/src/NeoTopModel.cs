@@ -36,10 +36,6 @@ public class NeoTopModel
         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestViewPlayerInfoClientCmd_C, cmd);
     }
 
-    /// <summary>
-    /// The last rank LegionNetwork's ranking request asks for (ranks 1 to this).
-    /// </summary>
-    public const int MAX_PLAYERS_COUNT = 30;
     // The ranking boards (NeoTopUILongController and SacRankUI): each reply is kept here and handed to the
     // delegates of the boards that wait for it.
     public System.Action<ProtoBuf.IExtensible> m_cardTop;
