@@ -389,7 +389,7 @@ public class UILegionTreasure : WndBase
         int needCoin = GlobalValueMgr.GetInt("IDENTIFICATION_COST", 0);
         // The cost is checked again at confirm time against the current diamond balance. When the
         // balance is short, a tip shows and no request is sent.
-        if (needCoin > GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond)
+        if ((ulong)needCoin > GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond)
         {
             TipsMessageMgr.GetInstance().DisplayTipsById(31);
             return;

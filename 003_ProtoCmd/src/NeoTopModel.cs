@@ -6,6 +6,9 @@
 /// </summary>
 public class NeoTopModel
 {
+    /// <summary>The most rows a ranking list asks the server for.</summary>
+    public const int MAX_PLAYERS_COUNT = 50;
+
     private static NeoTopModel m_instance;
 
     /// <summary>The other player's data, from the last view-player reply.</summary>
