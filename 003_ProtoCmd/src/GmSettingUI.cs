@@ -260,7 +260,7 @@ public class GmSettingUI : WndBase
             }
             if (list_TypeInfo.Contains("AdviceType"))
             {
-                type = ProblemType.ProblemType_Advice;
+                type = ProblemType.ProblemType_Proposal;
             }
             if (list_TypeInfo.Contains("OtherType"))
             {

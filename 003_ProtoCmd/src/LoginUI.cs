@@ -277,13 +277,13 @@ public class LoginUI : WndBase
             // An unknown class leaves roleInfo empty.
             switch ((RoleClass)iRoleClass)
             {
-                case RoleClass.ASSASSIN:
+                case RoleClass.ROLE_ASSASSIN:
                     roleInfo = LanguageMgr.Instance.GetText("PROFESSION_ASSASSIN");
                     break;
-                case RoleClass.FIGHTER:
+                case RoleClass.ROLE_FIGHTER:
                     roleInfo = LanguageMgr.Instance.GetText("PROFESSION_FIGHTER");
                     break;
-                case RoleClass.MASTER:
+                case RoleClass.ROLE_MASTER:
                     roleInfo = LanguageMgr.Instance.GetText("PROFESSION_MAGE");
                     break;
             }
@@ -672,14 +672,14 @@ public class LoginUI : WndBase
             // Each class handler acts only when its checkbox ends up checked, so a click that
             // unchecks the box does nothing. The go argument is not read, which lets OnMsg pass
             // null.
-            PrepareGameMgr.GetInstance().SelectRoleFromUI(RoleClass.ASSASSIN);
+            PrepareGameMgr.GetInstance().SelectRoleFromUI(RoleClass.ROLE_ASSASSIN);
             label_FighterName.color = Color.gray;
             label_AssassinName.color = m_selColor;
             label_MageName.color = Color.gray;
             // The running badge animation is reset before the new role's badge starts, so two
             // animations never overlap.
             ResetVIPLabel();
-            ShowVIPLabel(RoleClass.ASSASSIN);
+            ShowVIPLabel(RoleClass.ROLE_ASSASSIN);
         }
     }
     void OnActivateFighter(GameObject go)
@@ -687,12 +687,12 @@ public class LoginUI : WndBase
         if (checkbox_PreparePageFighter.isChecked)
         {
             AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
-            PrepareGameMgr.GetInstance().SelectRoleFromUI(RoleClass.FIGHTER);
+            PrepareGameMgr.GetInstance().SelectRoleFromUI(RoleClass.ROLE_FIGHTER);
             label_FighterName.color = m_selColor;
             label_AssassinName.color = Color.gray;
             label_MageName.color = Color.gray;
             ResetVIPLabel();
-            ShowVIPLabel(RoleClass.FIGHTER);
+            ShowVIPLabel(RoleClass.ROLE_FIGHTER);
         }
     }
     void OnActivateMaster(GameObject go)
@@ -700,12 +700,12 @@ public class LoginUI : WndBase
         if (checkbox_PreparePageMaster.isChecked)
         {
             AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
-            PrepareGameMgr.GetInstance().SelectRoleFromUI(RoleClass.MASTER);
+            PrepareGameMgr.GetInstance().SelectRoleFromUI(RoleClass.ROLE_MASTER);
             label_FighterName.color = Color.gray;
             label_AssassinName.color = Color.gray;
             label_MageName.color = m_selColor;
             ResetVIPLabel();
-            ShowVIPLabel(RoleClass.MASTER);
+            ShowVIPLabel(RoleClass.ROLE_MASTER);
         }
     }
 
@@ -1026,7 +1026,7 @@ public class LoginUI : WndBase
         {
             switch ((RoleClass)(spd.role))
             {
-                case RoleClass.FIGHTER:
+                case RoleClass.ROLE_FIGHTER:
                     label_FighterName.text = string.Format("Lv.{0}\n{1}", spd.level, spd.name);
                     bIsCreate = true;
                     label_FighterVIP.text = spd.vip_level.ToString();
@@ -1034,14 +1034,14 @@ public class LoginUI : WndBase
                     sprite_FighterVIP.gameObject.SetActive(spd.vip_level != 0);
                     label_FighterVIP.gameObject.SetActive(spd.vip_level != 0);
                     break;
-                case RoleClass.ASSASSIN:
+                case RoleClass.ROLE_ASSASSIN:
                     label_AssassinName.text = string.Format("Lv.{0}\n{1}", spd.level, spd.name);
                     bIsCreate = true;
                     label_AssassinVIP.text = spd.vip_level.ToString();
                     sprite_AssassinVIP.gameObject.SetActive(spd.vip_level != 0);
                     label_AssassinVIP.gameObject.SetActive(spd.vip_level != 0);
                     break;
-                case RoleClass.MASTER:
+                case RoleClass.ROLE_MASTER:
                     label_MageName.text = string.Format("Lv.{0}\n{1}", spd.level, spd.name);
                     bIsCreate = true;
                     label_MageVIP.text = spd.vip_level.ToString();
@@ -1108,19 +1108,19 @@ public class LoginUI : WndBase
                 {
                     switch ((RoleClass)(int)objParam)
                     {
-                        case RoleClass.FIGHTER:
+                        case RoleClass.ROLE_FIGHTER:
                             // The checkbox is set before the handler is called, because the
                             // handler acts only when the box is checked.
                             checkbox_PreparePageFighter.isChecked = true;
                             OnActivateFighter(null);
                             label_FighterName.color = m_selColor;
                             break;
-                        case RoleClass.MASTER:
+                        case RoleClass.ROLE_MASTER:
                             checkbox_PreparePageMaster.isChecked = true;
                             OnActivateMaster(null);
                             label_MageName.color = m_selColor;
                             break;
-                        case RoleClass.ASSASSIN:
+                        case RoleClass.ROLE_ASSASSIN:
                             checkbox_PreparePageAssassin.isChecked = true;
                             OnActivateAssassin(null);
                             label_AssassinName.color = m_selColor;
