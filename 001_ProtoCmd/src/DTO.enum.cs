@@ -493,7 +493,44 @@ namespace ProtoCmd
 		MallType_Stable_Wish = 13,
 			
 		[global::ProtoBuf.ProtoEnum(Name=@"MallType_Stable_Activity", Value=14)]
-		MallType_Stable_Activity = 14
+		MallType_Stable_Activity = 14,
+		/// <summary>
+		/// Shops the client's windows name (arena, mystery, mount, spirit, team, brotherhood, PvP, exchange, awakening,
+		/// daily, pet ranking, chosen top-up gift, hot sale ...) that have no number in the protocol's table: numbered
+		/// on from the last one.
+		/// </summary>
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_Arena", Value=15)]
+		MallType_Arena = 15,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_ArenaPass", Value=16)]
+		MallType_ArenaPass = 16,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_Mystery", Value=17)]
+		MallType_Mystery = 17,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_Yinghun", Value=18)]
+		MallType_Yinghun = 18,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_FaBao", Value=19)]
+		MallType_FaBao = 19,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_Mount", Value=20)]
+		MallType_Mount = 20,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_Spirit", Value=21)]
+		MallType_Spirit = 21,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_Team", Value=22)]
+		MallType_Team = 22,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_Brother", Value=23)]
+		MallType_Brother = 23,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_PvP", Value=24)]
+		MallType_PvP = 24,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_Exchange", Value=25)]
+		MallType_Exchange = 25,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_Awake", Value=26)]
+		MallType_Awake = 26,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_Daily", Value=27)]
+		MallType_Daily = 27,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_PetRank", Value=28)]
+		MallType_PetRank = 28,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_SelfSelectChargeGift", Value=29)]
+		MallType_SelfSelectChargeGift = 29,
+		[global::ProtoBuf.ProtoEnum(Name=@"MallType_HotSale", Value=30)]
+		MallType_HotSale = 30
 	}
 	
 	[global::ProtoBuf.ProtoContract(Name=@"MarketOperateType")]

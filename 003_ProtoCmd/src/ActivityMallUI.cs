@@ -174,7 +174,7 @@ public class ActivityMallUI : ActivityUIBase
     }
     private bool IsShowSpeakDlg(ProtoCmd.MallType type)
     {
-        if (type == ProtoCmd.MallType.STATIC_SHOP) return true;
+        if (type == ProtoCmd.MallType.MallType_Stable_Common) return true;
         return false;
     }
     /// <summary>
@@ -193,7 +193,7 @@ public class ActivityMallUI : ActivityUIBase
             AdvanceShop.SetActive(true);
             Parent = ActivityGrid;
         }
-        if (storeType == ProtoCmd.MallType.WEAPON_TABLE)
+        if (storeType == ProtoCmd.MallType.MallType_Stable_Activity)
         {
             BackGroundActivity.gameObject.SetActive(true);
             Parent.gameObject.SetActive(true);
@@ -265,7 +265,7 @@ public class ActivityMallUI : ActivityUIBase
                 }
             }
 
-            if (storeType == ProtoCmd.MallType.WEAPON_TABLE)
+            if (storeType == ProtoCmd.MallType.MallType_Stable_Activity)
             {
                 GameObject newItem = null;
                 LoadPropItemPrefab();
@@ -282,7 +282,7 @@ public class ActivityMallUI : ActivityUIBase
             }
         }
 
-        if (storeType == ProtoCmd.MallType.WEAPON_TABLE)
+        if (storeType == ProtoCmd.MallType.MallType_Stable_Activity)
         {
             // repositionNow lets the grid lay its children out on its next update instead of right
             // away.
@@ -303,7 +303,7 @@ public class ActivityMallUI : ActivityUIBase
     void UpdateRemainTime()
     {
         // Static shops and SELF_SELECT_CHARGE_GIFT have no countdown, so the label is left alone.
-        if (CommonTool.IsStaticShop(m_iCurStoreType) || m_iCurStoreType == ProtoCmd.MallType.SELF_SELECT_CHARGE_GIFT)
+        if (CommonTool.IsStaticShop(m_iCurStoreType) || m_iCurStoreType == ProtoCmd.MallType.MallType_SelfSelectChargeGift)
         {
             return;
         }
@@ -463,7 +463,7 @@ public class ActivityMallUI : ActivityUIBase
     void OnClose()
     {
         // Only HOT_SALE restores the cached HUD, control UI and background state.
-        if (m_iCurStoreType == ProtoCmd.MallType.HOT_SALE)
+        if (m_iCurStoreType == ProtoCmd.MallType.MallType_HotSale)
         {
             //还原HudUI和ControlUI的缩放缓存
             UIManager.GetInstance().HideHudText();
@@ -478,7 +478,7 @@ public class ActivityMallUI : ActivityUIBase
     void InitDataByStoreType()
     {
         // This window always builds the WEAPON_TABLE shop.
-        ToInitMallData(ProtoCmd.MallType.WEAPON_TABLE);
+        ToInitMallData(ProtoCmd.MallType.MallType_Stable_Activity);
         updateMallItems();
         ActivityGrid.gameObject.SetActive(true);
     }

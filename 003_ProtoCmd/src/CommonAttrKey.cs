@@ -5,4 +5,8 @@
 public enum CommonAttrKey
 {
     BUY_PHYSICAL_COUNT = 8108,
+    // The first top-up (0 not yet made) and the growth fund (0 not yet bought): the server's key numbers are not
+    // in the code; these follow on from the stamina key.
+    FIRST_RECHARGE = 8109,
+    FOUNDATION_COST = 8110,
 }

@@ -1339,11 +1339,11 @@ public class CommonTool
     public static bool IsStaticShop( MallType storeType )
     {
         // Only these five mall types count as static shops; any new type must be added here.
-        if (storeType == MallType.MT_EVERDAY_NOON ||
-            storeType == MallType.MT_WEEKEND_DINNER ||
-            storeType == MallType.MT_WEEKEND_NOON ||
-            storeType == MallType.MT_WEEKEND_DINNER_2 ||
-            storeType == MallType.MT_WEEKEND_NOON_2)
+        if (storeType == MallType.MallType_Stable_Fashion ||
+            storeType == MallType.MallType_Stable_Common ||
+            storeType == MallType.MallType_Stable_Area ||
+            storeType == MallType.MallType_Stable_Wish ||
+            storeType == MallType.MallType_Stable_Activity)
             return true;
 
         return false;

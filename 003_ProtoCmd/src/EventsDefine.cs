@@ -8,4 +8,5 @@ public static class EventsDefine
     public const string REMOVE_BAGINFO = "REMOVE_BAGINFO";
     public const string CHANGE_EQUIP_OVER = "CHANGE_EQUIP_OVER";
     public const string PLAYER_GET_COMMAND = "PLAYER_GET_COMMAND";
+    public const string UPDATE_SERIESLOGIN = "UPDATE_SERIESLOGIN";
 }

@@ -502,7 +502,7 @@ public class FirstRechargeUI : WndBase
     {
         // Cast to int, so 0 opens the window, and so does any value above int.MaxValue, which
         // wraps negative.
-        int attrValue = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)EnumCommonAttrType.FIRST_RECHARGE);
+        int attrValue = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)CommonAttrKey.FIRST_RECHARGE);
         if (attrValue <= 0)
         {
             UIManager.GetInstance().ShowWndUI(EnWndID.eGift_FirstRecharge);
@@ -513,7 +513,7 @@ public class FirstRechargeUI : WndBase
 
     public static bool IsFirstRecharge()
     {
-        uint attrValue = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)EnumCommonAttrType.FIRST_RECHARGE);
+        uint attrValue = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)CommonAttrKey.FIRST_RECHARGE);
         // True only when the attribute is exactly 1.
         return attrValue == 1;
     }

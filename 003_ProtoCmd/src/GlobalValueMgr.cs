@@ -28,4 +28,17 @@ public static class GlobalValueMgr
         }
         return fDefault;
     }
+
+    /// <summary>
+    /// The string column of the row named strKey, or strDefault when the table has no such row.
+    /// </summary>
+    public static string GetString(string strKey, string strDefault = "")
+    {
+        GlobalVariablesData data;
+        if (DictMgr.GetInstance().m_GlobalVariablesDatas.TryGetValue(strKey, out data))
+        {
+            return data.m_strStringValue;
+        }
+        return strDefault;
+    }
 }

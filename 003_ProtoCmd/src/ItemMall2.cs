@@ -52,7 +52,7 @@ public class ItemMall2 : MonoBehaviour
             bool useBuy = platepieceData.CheckCanBuy(GlobalDataMgr.instance.ItemDic[m_porpItem.m_iBaseId]);
             // For the area shop the result of CheckCanBuy is overwritten, so only the area score
             // check decides.
-            if (m_mall_type == MallType.iArea)
+            if (m_mall_type == MallType.MallType_Stable_Area)
             {
                 useBuy = platepieceData.CheckCanBuyArea(platepieceData);
             }
@@ -79,7 +79,7 @@ public class ItemMall2 : MonoBehaviour
             // owned-skin text would stay after the item is no longer owned.
             m_Label_buy.text = LanguageMgr.Instance.GetText("SD_SHIZHUANGG"); 
             //是否购买过皮肤
-            if (useBuy && m_mall_type == MallType.iSkinShop && HasItem())
+            if (useBuy && m_mall_type == MallType.MallType_Stable_Fashion && HasItem())
             {
                 m_buttonBuy.GetComponent<UIImageButton>().isEnabled = false;
                 m_Label_buy.text = LanguageMgr.Instance.GetText("SD_SHIZHUANG"); 
@@ -102,7 +102,7 @@ public class ItemMall2 : MonoBehaviour
         m_item_data = itemData;
         m_porpItem.SetDefaultValue();
         m_porpItem.SetData(itemData);
-        m_mall_type = MallType.iGuildShop;
+        m_mall_type = MallType.MallType_Guild;
 
         // The name comes from the guild entry's item base id, while the quality colour comes from
         // itemData.
@@ -116,7 +116,7 @@ public class ItemMall2 : MonoBehaviour
         }
         m_Label_buy.text = LanguageMgr.Instance.GetText("SD_SHIZHUANGG");
         //是否购买过该皮肤
-        if (bIfCanBuy && m_mall_type == MallType.iSkinShop && HasItem())
+        if (bIfCanBuy && m_mall_type == MallType.MallType_Stable_Fashion && HasItem())
         {
             m_buttonBuy.GetComponent<UIImageButton>().isEnabled = false;
             m_Label_buy.text = LanguageMgr.Instance.GetText("SD_SHIZHUANG");
@@ -148,7 +148,7 @@ public class ItemMall2 : MonoBehaviour
         }
         m_labelDiscount.text = string.Empty;
 
-        updatePrice(MallType.iGuildShop, bIfOutside, iLeftNum);
+        updatePrice(MallType.MallType_Guild, bIfOutside, iLeftNum);
     }
     
     /// <summary>
@@ -178,7 +178,7 @@ public class ItemMall2 : MonoBehaviour
         }
         m_Label_buy.text = LanguageMgr.Instance.GetText("SD_SHIZHUANGG");
         //是否购买过该皮肤
-        if (_canBuy && m_mall_type == MallType.iSkinShop && HasItem())
+        if (_canBuy && m_mall_type == MallType.MallType_Stable_Fashion && HasItem())
         {
             m_buttonBuy.GetComponent<UIImageButton>().isEnabled = false;
             m_Label_buy.text = LanguageMgr.Instance.GetText("SD_SHIZHUANG");
@@ -232,9 +232,9 @@ public class ItemMall2 : MonoBehaviour
         Color color = Color.white;
         Color color2 = Color.white;
 
-        if (storeType == MallType.iMoneyShop 
-            || storeType == MallType.iPieceShop 
-            || storeType == MallType.iMountShop
+        if (storeType == MallType.MallType_Common 
+            || storeType == MallType.MallType_Material 
+            || storeType == MallType.MallType_Mount
             || CommonTool.IsStaticShop(storeType) )
         {
             if (m_mallData.money_type == 0)
@@ -303,7 +303,7 @@ public class ItemMall2 : MonoBehaviour
                 m_labelRealPrice2.text = string.Empty;
             }
         }
-        else if (storeType == MallType.iAthleticsShop)
+        else if (storeType == MallType.MallType_Arena)
         {
             FightProp mainPlayerProp = PlayerManager.Instance.GetPlayerProp(PlayerManager.Instance.m_uintMainActorId);
             color = mainPlayerProp.AthleticsPoint < m_mallData.price ? Color.red : Color.white;
@@ -347,7 +347,7 @@ public class ItemMall2 : MonoBehaviour
             }
 
         }
-        else if (storeType == MallType.iChipShop)
+        else if (storeType == MallType.MallType_Rune)
         {
             EquSoulManager EquSoulManager = EquSoulManager.GetSingleton();
             color = EquSoulManager.Chips < m_mallData.price ? Color.red : Color.white;
@@ -358,7 +358,7 @@ public class ItemMall2 : MonoBehaviour
             m_labelPrice2.text = string.Empty;
             m_labelRealPrice2.text = string.Empty;
         }
-        else if (storeType == MallType.iGuildShop && bIfOutside)
+        else if (storeType == MallType.MallType_Guild && bIfOutside)
         {
             FightProp mainPlayerProp = PlayerManager.Instance.GetMainPlayerProp();
             color = mainPlayerProp.m_iLegionContribution < m_mallData.price ? Color.red : Color.white;
@@ -374,7 +374,7 @@ public class ItemMall2 : MonoBehaviour
                 m_buttonBuy.GetComponent<UIImageButton>().isEnabled = false;
             }
         }
-        else if (storeType == MallType.iGuildShop && !bIfOutside)
+        else if (storeType == MallType.MallType_Guild && !bIfOutside)
         {
             FightProp mainPlayerProp = PlayerManager.Instance.GetMainPlayerProp();
             color = mainPlayerProp.m_iLegionContribution < m_mallData.price ? Color.red : Color.white;
@@ -388,7 +388,7 @@ public class ItemMall2 : MonoBehaviour
                 LeftNum.text = LanguageMgr.Instance.GetText("GUILD_MALL_NUM", iLeftNum);
             }
         }
-        else if (storeType == MallType.iSpiritShop)
+        else if (storeType == MallType.MallType_Spirit)
         {
             // In this shop money_type holds the item base id of the currency item, and the balance
             // is that item's count in the bag.
@@ -454,7 +454,7 @@ public class ItemMall2 : MonoBehaviour
     /// </summary>
     void OnClickButtonBuy(GameObject go)
     {
-        if (m_mall_type == MallType.iSkinShop)
+        if (m_mall_type == MallType.MallType_Stable_Fashion)
         {
             //有消耗元宝的--有统一的ui响应
             if (m_mallData.money_type2 == 0 && m_mallData.money_type == 1)
@@ -473,7 +473,7 @@ public class ItemMall2 : MonoBehaviour
                 Msgbox.Show(MessageBox.EnMsgBoxType.YesNo, true, LanguageMgr.Instance.GetText("SD_SHIZHUANGG"), text, OnClickStateMarketTipsBox);  
             }    
         }
-        else if (m_mall_type == MallType.iArea)
+        else if (m_mall_type == MallType.MallType_Stable_Area)
         {
             // The cast assumes area shop data is always StaticMallItemData.
             if (((StaticMallItemData)m_mallData).m_hideTag == 1)
@@ -500,7 +500,7 @@ public class ItemMall2 : MonoBehaviour
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMall_Main, EnWndMsgID.WND_MSG_SHOP_BUYPRODUCT, this);
             }
         }
-        else if (m_mall_type == MallType.iTeamMall)
+        else if (m_mall_type == MallType.MallType_Team)
         {
             // Both checks run independently, so when both windows are open, both receive the buy
             // message.
@@ -513,7 +513,7 @@ public class ItemMall2 : MonoBehaviour
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eActivityMall, EnWndMsgID.WND_MSG_SHOP_BUYPRODUCT, this);
             } 
         }
-        else if (m_mall_type == MallType.iGuildShop)
+        else if (m_mall_type == MallType.MallType_Guild)
         {
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMallLegion, EnWndMsgID.WND_MSG_SHOP_BUYPRODUCT, this);
         }

@@ -248,6 +248,14 @@ public class LotteryMgr : BaseLogic
             return 1;
         }
     }
+
+    /// <summary>
+    /// The compass draws the player still has: one per circle the server notified.
+    /// </summary>
+    public int GetRestLotteryCount()
+    {
+        return index.Count;
+    }
 }
 
 public class LotteryTeasureData

@@ -226,7 +226,7 @@ public class LotteryPlatform : WndBase
                 // Back to idle so the reveal runs only once.
                 m_iLotteyState = 0;
 
-                if (Lottery.Instance.GetRestLotteryCount() <= 0)
+                if (LotteryMgr.Instance.GetRestLotteryCount() <= 0)
                 {
                     OnRefrashLottery(null);
                 }

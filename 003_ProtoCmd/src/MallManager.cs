@@ -135,16 +135,16 @@ public class MallManager : BaseLogic
         switch (type)
         {
             case PromptSubType.Mall_Common:
-                nValue = GetMallPromptValue(MallType.MT_Base);
+                nValue = GetMallPromptValue(MallType.MallType_Common);
                 break;
             case PromptSubType.Mall_Area:
-                nValue = GetMallPromptValue(MallType.MT_Athlete);
+                nValue = GetMallPromptValue(MallType.MallType_Arena);
                 break;
             case PromptSubType.Mall_Rune:
-                nValue = GetMallPromptValue(MallType.MT_EqsoRune);
+                nValue = GetMallPromptValue(MallType.MallType_Rune);
                 break;
             case PromptSubType.Legion_Shop:
-                nValue = GetMallPromptValue(MallType.MT_LegionIntegral);
+                nValue = GetMallPromptValue(MallType.MallType_Guild);
                 break;
         }
         return nValue;
@@ -202,7 +202,7 @@ public class MallManager : BaseLogic
     {
         // All five static shops are added together below, so the presence of MT_StableMarket means
         // the whole table is loaded. Dictionary.Add would throw if they were added again.
-        if (m_dicMallData.ContainsKey(MallType.MT_StableMarket))
+        if (m_dicMallData.ContainsKey(MallType.MallType_Stable_Common))
         {
             //已经加载过无需加载
             return;
@@ -257,32 +257,32 @@ public class MallManager : BaseLogic
 
             MallType mallTyle = i_mallType;
 
-            if (mallTyle == MallType.MT_StableMarket)
+            if (mallTyle == MallType.MallType_Stable_Common)
             {
                 stableMarketData.item_list.Add(item);
             }
-            else if (mallTyle == MallType.MT_ShenShop)
+            else if (mallTyle == MallType.MallType_Stable_Fashion)
             {
                 shenShop.item_list.Add(item);
             }
-            else if (mallTyle == MallType.MT_CangShop)
+            else if (mallTyle == MallType.MallType_Stable_Area)
             {
                 cangShop.item_list.Add(item);
             }
-            else if (mallTyle == MallType.MT_HuangShop)
+            else if (mallTyle == MallType.MallType_Stable_Wish)
             {
                 huangShop.item_list.Add(item);
             }
-            else if (mallTyle == MallType.MT_XuanShop)
+            else if (mallTyle == MallType.MallType_Stable_Activity)
             {
                 xuanShop.item_list.Add(item);
             }
         }
-        m_dicMallData.Add(MallType.MT_StableMarket, stableMarketData);
-        m_dicMallData.Add(MallType.MT_ShenShop, shenShop);
-        m_dicMallData.Add(MallType.MT_CangShop, cangShop);
-        m_dicMallData.Add(MallType.MT_HuangShop, huangShop);
-        m_dicMallData.Add(MallType.MT_XuanShop, xuanShop);
+        m_dicMallData.Add(MallType.MallType_Stable_Common, stableMarketData);
+        m_dicMallData.Add(MallType.MallType_Stable_Fashion, shenShop);
+        m_dicMallData.Add(MallType.MallType_Stable_Area, cangShop);
+        m_dicMallData.Add(MallType.MallType_Stable_Wish, huangShop);
+        m_dicMallData.Add(MallType.MallType_Stable_Activity, xuanShop);
     }
 
     public void LoadMallData()
@@ -441,7 +441,7 @@ public class MallManager : BaseLogic
                 nRes = -1;
             }
         }
-        else if (item.money_type == (uint)MoneyType.MT_WishPoint)
+        else if (item.money_type == (uint)MoneyType.MoneyType_WishScore)
         {
             FightProp fightProp = PlayerManager.Instance.GetPlayerProp(PlayerManager.Instance.m_uintMainActorId);
 
@@ -476,7 +476,7 @@ public class MallManager : BaseLogic
                 nRes = -1;
             }
         }
-        else if (item.money_type2 == (uint)MoneyType.MT_WishPoint)
+        else if (item.money_type2 == (uint)MoneyType.MoneyType_WishScore)
         {
             FightProp fightProp = PlayerManager.Instance.GetPlayerProp(PlayerManager.Instance.m_uintMainActorId);
 
@@ -530,9 +530,9 @@ public class MallManager : BaseLogic
     {
         int nRes = 0;
         resultMsg = string.Empty;
-        if (iStoreType == MallType.MT_Base ||
-            iStoreType == MallType.MT_MysteryShop ||
-            iStoreType == MallType.MT_YinghunShop)	//普通商城 //神秘商店同样购买铜钱  
+        if (iStoreType == MallType.MallType_Common ||
+            iStoreType == MallType.MallType_Mystery ||
+            iStoreType == MallType.MallType_Yinghun)	//普通商城 //神秘商店同样购买铜钱  
         {
             if (item.money_type == 0)//铜钱
             {
@@ -551,7 +551,7 @@ public class MallManager : BaseLogic
                 }
             }
         }
-        else if (iStoreType == MallType.MT_Athlete)//竞技商城
+        else if (iStoreType == MallType.MallType_Arena)//竞技商城
         {
             FightProp fightProp = PlayerManager.Instance.GetPlayerProp(PlayerManager.Instance.m_uintMainActorId);
             if (fightProp.AthleticsPoint < item.price)
@@ -560,7 +560,7 @@ public class MallManager : BaseLogic
                 nRes = -1;
             }
         }
-        else if (iStoreType == MallType.MT_EqsoRune)//战魂商城(魂符碎片)
+        else if (iStoreType == MallType.MallType_Rune)//战魂商城(魂符碎片)
         {
             EquSoulManager mgr = EquSoulManager.GetSingleton();
             if (mgr.Chips < item.price)
@@ -569,7 +569,7 @@ public class MallManager : BaseLogic
                 nRes = -1;
             }
         }
-        else if (iStoreType == MallType.MT_LegionIntegral) //军团
+        else if (iStoreType == MallType.MallType_Guild) //军团
         {
             int chengboPoint = LegionMgr.Instance.LegionCTB;
             if (chengboPoint < item.price)
@@ -579,7 +579,7 @@ public class MallManager : BaseLogic
             }
         }
         // 转魂
-        else if(iStoreType == MallType.MT_FaBao)
+        else if(iStoreType == MallType.MallType_FaBao)
         {
             // In this shop money_type holds the base id of the item used as payment, and price is
             // how many of that item are needed.
@@ -625,10 +625,10 @@ public class MallManager : BaseLogic
         MallOperateType operateType = (MallOperateType)rev.op_type;
         switch (operateType)
         {
-            case MallOperateType.MO_Buy:
+            case MallOperateType.MallOperateType_Buy:
                 HandleBuyResult(rev);
                 break;
-            case MallOperateType.MO_Refresh:
+            case MallOperateType.MallOperateType_Refresh:
                 HandleRefreshResult(rev);
                 break;
             default:
@@ -804,10 +804,10 @@ public class MallManager : BaseLogic
     /// </summary>
     public void UpdateMallRefreshData()
     {
-        updateMallData(MallType.MT_Base);
-        updateMallData(MallType.MT_Athlete);
-        updateMallData(MallType.MT_EqsoRune);
-        updateMallData(MallType.MT_LegionIntegral); //  添加军团商店自动刷新
+        updateMallData(MallType.MallType_Common);
+        updateMallData(MallType.MallType_Arena);
+        updateMallData(MallType.MallType_Rune);
+        updateMallData(MallType.MallType_Guild); //  添加军团商店自动刷新
     }
 
     private void updateMallData(MallType type)

@@ -111,7 +111,7 @@ public class MallUI : WndBase
 			{
 				UnityEngine.Object.DestroyImmediate(list[k]);
 			}
-			InitItem(ProtoCmd.MallType.BROTHERMAIL);
+			InitItem(ProtoCmd.MallType.MallType_Brother);
 		}
 	}
 
@@ -248,7 +248,7 @@ public class MallUI : WndBase
 
 	private bool IsShowSpeakDlg(ProtoCmd.MallType type)
 	{
-		if (type == ProtoCmd.MallType.BLACKMARKET)
+		if (type == ProtoCmd.MallType.MallType_Mystery)
 		{
 			return true;
 		}
@@ -288,7 +288,7 @@ public class MallUI : WndBase
 			transform2 = MallTypeAreaGrid;
 			transform3 = ActivityGrid;
 		}
-		if (storeType == ProtoCmd.MallType.BROTHERMAIL)
+		if (storeType == ProtoCmd.MallType.MallType_Brother)
 		{
 			BackGround.gameObject.SetActive(true);
 			BackGroundActivity.gameObject.SetActive(false);
@@ -297,7 +297,7 @@ public class MallUI : WndBase
 			transform3.gameObject.SetActive(false);
 			RecoverItemsObj(transform2.gameObject);
 		}
-		else if (storeType == ProtoCmd.MallType.Activity_Mall)
+		else if (storeType == ProtoCmd.MallType.MallType_Stable_Activity)
 		{
 			BackGround.gameObject.SetActive(false);
 			BackGroundActivity.gameObject.SetActive(true);
@@ -360,7 +360,7 @@ public class MallUI : WndBase
 				Debug.LogWarning("物品表不存在此物品！id = " + item4.item_baseid);
 				continue;
 			}
-			if (storeType == ProtoCmd.MallType.BROTHERMAIL)
+			if (storeType == ProtoCmd.MallType.MallType_Brother)
 			{
 				FightProp fightProp = PlayerManager.Instance.GetMainPlayerProp();
 				bool flag = false;
@@ -402,7 +402,7 @@ public class MallUI : WndBase
 					flag2 = false;
 				}
 			}
-			if (storeType == ProtoCmd.MallType.Activity_Mall)
+			if (storeType == ProtoCmd.MallType.MallType_Stable_Activity)
 			{
 				GameObject itemObj = null;
 				LoadPropItemPrefab();
@@ -431,7 +431,7 @@ public class MallUI : WndBase
 		}
 		// The area grid is hidden by default and shown again only for BROTHERMAIL.
 		MallTypeAreaGrid.gameObject.SetActive(false);
-		if (storeType == ProtoCmd.MallType.BROTHERMAIL)
+		if (storeType == ProtoCmd.MallType.MallType_Brother)
 		{
 			MallTypeAreaGrid.gameObject.SetActive(true);
 			FightProp fightProp3 = PlayerManager.Instance.GetMainPlayerProp();
@@ -460,7 +460,7 @@ public class MallUI : WndBase
 		UIDraggablePanel component3 = m_transItemRoot.parent.gameObject.GetComponent<UIDraggablePanel>();
 		// Dragging depends on the raw list count, which includes entries skipped above.
 		component3.enabled = (item_list.Count > 6);
-		if (storeType == ProtoCmd.MallType.Activity_Mall)
+		if (storeType == ProtoCmd.MallType.MallType_Stable_Activity)
 		{
 			transform3.GetComponent<UIGrid>().repositionNow = true;
 			// The scroll position is reset once after the window opens, and the flag is then
@@ -471,7 +471,7 @@ public class MallUI : WndBase
 				m_bRefreshList = false;
 			}
 		}
-		else if (storeType == ProtoCmd.MallType.BROTHERMAIL)
+		else if (storeType == ProtoCmd.MallType.MallType_Brother)
 		{
 			if (m_bRefreshList)
 			{
@@ -600,7 +600,7 @@ public class MallUI : WndBase
 	private void UpdateRemainTime()
 	{
 		// Static shops and PVP_MALL show no countdown.
-		if (CommonTool.IsStaticShop(m_iCurStoreType) || m_iCurStoreType == ProtoCmd.MallType.PVP_MALL)
+		if (CommonTool.IsStaticShop(m_iCurStoreType) || m_iCurStoreType == ProtoCmd.MallType.MallType_PvP)
 		{
 			return;
 		}
@@ -732,11 +732,11 @@ public class MallUI : WndBase
 		}
 		if (CommonTool.IsStaticShop(m_iCurStoreType))
 		{
-			m_buyInfoDlg.SetData(m_iCurStoreType, itemMall, IsStaticShop: true);
+			m_buyInfoDlg.SetData(m_iCurStoreType, itemMall, isAdvenStore: true);
 		}
 		else
 		{
-			m_buyInfoDlg.SetData(m_iCurStoreType, itemMall, IsStaticShop: false);
+			m_buyInfoDlg.SetData(m_iCurStoreType, itemMall, isAdvenStore: false);
 		}
 		m_buyInfoDlg.gameObject.SetActive(value: true);
 	}
@@ -744,7 +744,7 @@ public class MallUI : WndBase
 	private void OnClose()
 	{
 		// Only EXCHANGEMALL hides the HUD and asks the fight window to leave the map when closing.
-		if (m_iCurStoreType == ProtoCmd.MallType.EXCHANGEMALL)
+		if (m_iCurStoreType == ProtoCmd.MallType.MallType_Exchange)
 		{
 			UIManager.GetInstance().HideHudText();
 			UIManager.GetInstance().HideControlUI();
@@ -758,20 +758,20 @@ public class MallUI : WndBase
 		switch (wnId)
 		{
 		case EnWndID.eMallBlackMarket:
-			ToInitMallData(ProtoCmd.MallType.BLACKMARKET);
+			ToInitMallData(ProtoCmd.MallType.MallType_Mystery);
 			break;
 		case EnWndID.eMallAwake:
-			ToInitMallData(ProtoCmd.MallType.AWAKE);
+			ToInitMallData(ProtoCmd.MallType.MallType_Awake);
 			break;
 		case EnWndID.eMall_Main:
-			ToInitMallData(ProtoCmd.MallType.SHAREDATTACK);
+			ToInitMallData(ProtoCmd.MallType.MallType_Common);
 			break;
 		case EnWndID.eMallExchange:
 			// When the same window id is opened again, the list built last time is shown again
 			// instead of being rebuilt. m_wndCurId starts at -1, so the first open always builds.
 			if (m_wndCurId != wnId)
 			{
-				ToInitMallData(ProtoCmd.MallType.EXCHANGEMALL);
+				ToInitMallData(ProtoCmd.MallType.MallType_Exchange);
 			}
 			else
 			{
@@ -781,7 +781,7 @@ public class MallUI : WndBase
 		case EnWndID.eMall_Arena:
 			if (m_wndCurId != wnId)
 			{
-				ToInitMallData(ProtoCmd.MallType.ARENA_MALL);
+				ToInitMallData(ProtoCmd.MallType.MallType_Arena);
 				break;
 			}
 			updateMallItems();
@@ -790,15 +790,15 @@ public class MallUI : WndBase
 			BackGroundActivity.gameObject.SetActive(false);
 			break;
 		case EnWndID.eMallDaily:
-			ToInitMallData(ProtoCmd.MallType.DAILY_MALL);
+			ToInitMallData(ProtoCmd.MallType.MallType_Daily);
 			break;
 		case EnWndID.eMallPvP:
-			ToInitMallData(ProtoCmd.MallType.PVP_MALL);
+			ToInitMallData(ProtoCmd.MallType.MallType_PvP);
 			break;
 		case EnWndID.eMallArenaPass:
 			if (m_wndCurId != wnId)
 			{
-				ToInitMallData(ProtoCmd.MallType.ARENA_PASS_MALL);
+				ToInitMallData(ProtoCmd.MallType.MallType_ArenaPass);
 				break;
 			}
 			updateMallItems();
@@ -810,7 +810,7 @@ public class MallUI : WndBase
 		{
 			if (m_wndCurId != wnId)
 			{
-				ToInitMallData(ProtoCmd.MallType.BROTHERMAIL);
+				ToInitMallData(ProtoCmd.MallType.MallType_Brother);
 				break;
 			}
 			updateMallItems();
@@ -825,7 +825,7 @@ public class MallUI : WndBase
 		case EnWndID.eMallPetRank:
 			if (m_wndCurId != wnId)
 			{
-				ToInitMallData(ProtoCmd.MallType.PETRANK_MALL);
+				ToInitMallData(ProtoCmd.MallType.MallType_PetRank);
 				break;
 			}
 			updateMallItems();

@@ -35,4 +35,40 @@ public class NeoTopModel
         cmd.playerid = playerId;
         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestViewPlayerInfoClientCmd_C, cmd);
     }
+
+    /// <summary>
+    /// Asks for today's diamond spending ranking (the activity page of the spend ranking).
+    /// </summary>
+    public void RequestExpenseTop()
+    {
+        RequestRank(ProtoCmd.RankType.RankType_DailyConsume);
+    }
+
+    /// <summary>
+    /// Asks for today's top-up ranking.
+    /// </summary>
+    public void RequestRechargeTop()
+    {
+        RequestRank(ProtoCmd.RankType.RankType_DailyRecharge);
+    }
+
+    /// <summary>
+    /// Asks for this week's top-up ranking (the weekly prize window).
+    /// </summary>
+    public void RequestWeeklyRecharge()
+    {
+        RequestRank(ProtoCmd.RankType.RankType_WeekRecharge);
+    }
+
+    /// <summary>
+    /// The first hundred places of a ranking; the windows show no place above 100.
+    /// </summary>
+    private void RequestRank(ProtoCmd.RankType type)
+    {
+        ProtoCmd.ReqRankDataClientCmd cmd = new ProtoCmd.ReqRankDataClientCmd();
+        cmd.type = type;
+        cmd.begin = 1;
+        cmd.end = 100;
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqRankDataClientCmd_C, cmd);
+    }
 }

@@ -75,7 +75,7 @@ public class NeoWeeklyPrizeElement : MonoBehaviour
             RoleClass itemClass = data.GetCareer();
             // Items tied to another class are hidden. ROLE_CLASS_NONE items are shown to every
             // class.
-            if (mainClass != itemClass && itemClass != RoleClass.ROLE_CLASS_NONE)
+            if (mainClass != itemClass && itemClass != RoleClass.ROLE_NONE)
             {
                 continue;
             }

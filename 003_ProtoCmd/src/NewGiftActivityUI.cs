@@ -47,7 +47,7 @@ public class NewGiftActivityUI : ActivityUIBase
 
 	void onClickBuy(GameObject go)
 	{
-		uint uiSvrAttrVal = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint) EAttrKeyType.FOUNDATION_COST);
+		uint uiSvrAttrVal = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint) CommonAttrKey.FOUNDATION_COST);
 		bool bIsCost = (uiSvrAttrVal==0)?false:true;
 		// A nonzero FOUNDATION_COST attribute counts as already bought. Only FOUNDATION with a
 		// zero value opens the confirm box; in every other case the click does nothing.
@@ -151,7 +151,7 @@ public class NewGiftActivityUI : ActivityUIBase
 	{
 		if (m_uiCurrentActivityType == (uint)ProtoCmd.GiftType.FOUNDATION)
 		{
-			uint uiSvrAttrVal = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)EAttrKeyType.FOUNDATION_COST);
+			uint uiSvrAttrVal = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)CommonAttrKey.FOUNDATION_COST);
 			// A nonzero value means the fund is bought, so the button stays visible but disabled
 			// with the bought text.
 			bool bIsCost = (uiSvrAttrVal == 0) ? false : true;

@@ -684,6 +684,17 @@ public class PayUI : WndBase
         CheckShowMainUI();
     }
 
+    /// <summary>
+    /// Back from the top-up window: the window it was opened over (the cached one) shows again.
+    /// </summary>
+    private void CheckShowMainUI()
+    {
+        if (UILogicMgr.GetInstance().HasCacheWndId())
+        {
+            UILogicMgr.GetInstance().ShowCacheWndId();
+        }
+    }
+
     //点击商品
     private void OnProductClick(GameObject go)
     {

@@ -1,6 +1,7 @@
 using DLL_Data;
 using ProtoCmd;
 using UnityEngine;
+using TreasureData = DLL_Data.TreasureData;
 
 /// <summary>
 /// Registers the handlers for login-time data and starts the network setup of the other managers
@@ -37,7 +38,7 @@ public class PlayerLoginSceneNetWork
         AchievementManager.GetSingleton().RegisterNetwork();
         DailyCheck.GetSingleton().InitNetwork();
         EquSoulManager.GetSingleton().InitNetWork();
-        Lottery.Instance.InitNetwork();
+        LotteryMgr.Instance.InitNetWork();
         TreasureData.GetSingleton().InitNetwork();
         FriendUIData.GetSingleton().InitNetwork();
         NeoTopModel.GetSingleton().Init();

@@ -12,6 +12,7 @@ public class PropItem : MonoBehaviour
     public UISprite m_spritePropBorder;
     public UILabel m_labelCount;
     public GameObject m_goSelected;
+    public UILabel m_labelVipTips;
 
     public ItemClickDelegate m_Click;
     public bool m_bCanClick = true;
@@ -190,5 +191,19 @@ public class PropItem : MonoBehaviour
         {
             ShowGoodDetail();
         }
+    }
+
+    /// <summary>
+    /// In a static shop: the lowest VIP level that may buy this item, shown on the icon ("VIP 3"); nothing when any
+    /// level may.
+    /// </summary>
+    public void SetVipTips(ProtoCmd.MallType mallType)
+    {
+        if (m_labelVipTips == null)
+        {
+            return;
+        }
+        StaticMallItemData data = StaticMallItemData.GetItem(m_iBaseId, mallType);
+        m_labelVipTips.text = data != null && data.m_nBuyVip > 0 ? "VIP " + data.m_nBuyVip : string.Empty;
     }
 }

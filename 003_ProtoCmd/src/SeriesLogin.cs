@@ -43,7 +43,7 @@ public class SeriesLogin : WndBase
 			UIManager.GetInstance().HideWndUI(EnWndID.eSeriesLogin);
 		}
 		UIManager.GetInstance().HideWndUI(EnWndID.eSeriesLogin);
-		EventsMgr.GetInstance().TriigerEvent(CEventID.UPDATE_SERIESLOGIN);
+		EventsMgr.GetInstance().TriigerEvent(EventsDefine.UPDATE_SERIESLOGIN);
 	}
 	void OnClickReceivedSevenGift(GameObject go)
 	{

@@ -62,4 +62,39 @@ public class TimeSynchMgr
         }
         return false;
     }
+
+    /// <summary>
+    /// The time left until a second (from 1970-01-01 UTC), as "h:mm:ss" with the days before it when there are any;
+    /// end tells whether that second has come.
+    /// </summary>
+    public string GetTimeCountDownString(uint stamp, out bool end)
+    {
+        end = false;
+        return GetTimeCountDownString(TimeSpan.FromSeconds((long)stamp - GetCurSecond()), ref end);
+    }
+
+    /// <summary>
+    /// A time left as "h:mm:ss" with the days before it when there are any; end is set once none is left.
+    /// </summary>
+    public string GetTimeCountDownString(TimeSpan left, ref bool end)
+    {
+        if (left <= TimeSpan.Zero)
+        {
+            end = true;
+            left = TimeSpan.Zero;
+        }
+        string time = left.Hours + ":" + left.Minutes.ToString("00") + ":" + left.Seconds.ToString("00");
+        return left.Days > 0 ? left.Days + " " + time : time;
+    }
+
+    /// <summary>
+    /// The time left until a second (from 1970-01-01 UTC): Params holds days, hours, minutes and seconds (ints),
+    /// Tail whether that second has come.
+    /// </summary>
+    public MultiTuple GetTimeCountDown(uint stamp)
+    {
+        long left = (long)stamp - GetCurSecond();
+        TimeSpan span = TimeSpan.FromSeconds(Math.Max(0, left));
+        return new MultiTuple(new object[] { span.Days, span.Hours, span.Minutes, span.Seconds }, left <= 0);
+    }
 }

@@ -1117,7 +1117,7 @@ public class TipsMessageMgr : WndBase
                 LocalNotificationData lndTime = iter.Value;
                 if (!lndTime.m_bIsLocal)
                     continue;
-                if (lndTime.m_iPlatformID != 0 && lndTime.m_iPlatformID != (int)BaseGamePlatform.PlatformID)
+                if (lndTime.m_iPlatformID != 0 && lndTime.m_iPlatformID != CommonSDKPlaform.Instance.GetPlatformID())
                     continue;
                 if (!lndTime.m_bIsEnable)
                     continue;

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using ProtoCmd;
 using UnityEngine;
+using TreasureData = DLL_Data.TreasureData;
 
 
 

@@ -19,6 +19,8 @@ public class GiftDataItem
 
     public int m_doubleVip;            //双倍奖励等级
 
+    public string strRuneReward;       //符文奖励 "id|forward|count", "0" for none
+
     public uint finishtime;             //完成时间
 
     /// <summary>
@@ -90,6 +92,7 @@ public class GiftDataItem
         m_lstRewardCount[5] = rewardCount;
 
         m_doubleVip = int.Parse(data.GetDataByRowAndName(col, "DoubleVip"));
+        strRuneReward = data.GetDataByRowAndName(col, "RuneReward");
 
     }
 

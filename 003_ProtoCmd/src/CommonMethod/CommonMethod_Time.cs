@@ -25,5 +25,17 @@ namespace CommonMethod
         {
             return TimeSynchMgr.GetInstance().GetCurSecond() >= time;
         }
+
+        /// <summary>
+        /// Seconds left as "hh:mm:ss" (hours past a day keep counting: 26:00:00); none left is "00:00:00".
+        /// </summary>
+        public static string GetCountTimeForLeftTime(int seconds)
+        {
+            if (seconds < 0)
+            {
+                seconds = 0;
+            }
+            return (seconds / 3600).ToString("00") + ":" + (seconds % 3600 / 60).ToString("00") + ":" + (seconds % 60).ToString("00");
+        }
     }
 }
