@@ -131,6 +131,7 @@ public class GameMainApp : GameApp
         dict.LoadSpiritStoneName();
         dict.LoadOrderDic();
         dict.LoadLegionExp();
+        dict.LoadGuildStoreInfo();
         dict.LoadLegionPower();
         dict.LoadLegionSkill();
         dict.LoadAppraisalData();
@@ -193,12 +194,22 @@ public class GameMainApp : GameApp
         MercenaryNetwork.Instance.Init();
         SpriteNetWork.GetInstance().Init();
         SacrificeNetwork.GetInstance().Init();
+        ChatNetWork.GetInstance().Init();
+        FriendNetWork.GetInstance().Init();
+        MailNetwork.GetInstance().Init();
+        RedPacketNetWrok.Instance.Init();
+        FlowerCharmRankManager.GetInstance().Init();
         MallManager.GetSingleton().InitNetwork();
         LotteryMgr.Instance.InitNetWork();
         GiftNetWork.GetInstance().Init();
         PayNetWork.GetInstance().Init();
         TraderMgr.GetInstance().Init();
         CaiPiaoNetwork.GetInstance().Init();
+        LegionNetwork.GetInstance().Init();
+        LegionMgr.Instance.Init();
+        LegionResFightNetWork.GetInstance().Init();
+        ArmyMallNetWork.GetInstance().Init();
+        AuguryMgr.GetInstance().InitNetWork();
     }
 
     /// <summary>

@@ -21,16 +21,20 @@ namespace EngineX.Data { }
 namespace EngineX.Data.Helper { }
 namespace EngineX.General { }
 namespace EngineX.JsonSerializer { }
+namespace EngineX.PoolSystem { }
 namespace EngineX.SocketSystem { }
 namespace EngineX.UnityUtil { }
 namespace ExpressionParser { }
 namespace FensaVio.Common.Util { }
 namespace Game.UI { }
+namespace Game.UI.UIBase { }
+namespace Game.UI.UIBase.UICtrl.UICtrl_Inherit { }
 namespace GameBase.Audio { }
 namespace GameBase.Dialog { }
 namespace GameBase.FSM { }
 namespace GameBase.LifeTime { }
 namespace GameCmd { }
+namespace GameConfig { }
 namespace GameData { }
 namespace Games.Artifact { }
 namespace Games.Events { }
@@ -42,9 +46,11 @@ namespace Games.Mission { }
 namespace Games.Mission.Level { }
 namespace Games.UI.TipsUI { }
 namespace GameStruct { }
+namespace GameVariable { }
 namespace GCGame { }
 namespace GCGame.Table { }
 namespace JTMsgBox { }
+namespace MainPlayer { }
 namespace MissionObj { }
 namespace Module.Log { }
 namespace NetBufferHelperScript { }
@@ -63,3 +69,4 @@ namespace StructDefine { }
 namespace ToolKit { }
 namespace U3D_Render { }
 namespace U3DEngine { }
+namespace UnityEngine.UI { }

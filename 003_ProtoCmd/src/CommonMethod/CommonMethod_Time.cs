@@ -19,6 +19,14 @@ namespace CommonMethod
         }
 
         /// <summary>
+        /// The machine's clock now, in seconds: countdowns keep their deadline as this plus the seconds left.
+        /// </summary>
+        public static int GetLocSystemTime()
+        {
+            return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        }
+
+        /// <summary>
         /// Whether the second given (from 1970-01-01 UTC) has come: a cooldown or deadline is over.
         /// </summary>
         public static bool IsTimeUp(uint time)
@@ -27,7 +35,7 @@ namespace CommonMethod
         }
 
         /// <summary>
-        /// Seconds left as "hh:mm:ss" (hours past a day keep counting: 26:00:00); none left is "00:00:00".
+        /// A count of seconds left as "HH:MM:SS" (hours may pass 99); nothing left shows 00:00:00.
         /// </summary>
         public static string GetCountTimeForLeftTime(int seconds)
         {
@@ -35,7 +43,15 @@ namespace CommonMethod
             {
                 seconds = 0;
             }
-            return (seconds / 3600).ToString("00") + ":" + (seconds % 3600 / 60).ToString("00") + ":" + (seconds % 60).ToString("00");
+            return string.Format("{0:D2}:{1:D2}:{2:D2}", seconds / 3600, seconds / 60 % 60, seconds % 60);
+        }
+
+        /// <summary>
+        /// The time left until a server second (from 1970-01-01 UTC), as GetCountTimeForLeftTime writes it.
+        /// </summary>
+        public static string GetCountTimeForServerNextReady(uint time)
+        {
+            return GetCountTimeForLeftTime((int)(time - (uint)TimeSynchMgr.GetInstance().GetCurSecond()));
         }
     }
 }
