@@ -71,6 +71,8 @@ public class CaiPiaoNetwork
         UpdateMyLotteryCountClientCmd msg = (UpdateMyLotteryCountClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(UpdateMyLotteryCountClientCmd));
         CaiPiaoManager.GetInstance().MyTicketCount = msg.count;
         CaiPiaoManager.GetInstance().Notify(System.EventArgs.Empty);
+        // The main city's prompt of the scratch cards follows the ticket count.
+        EventsMgr.GetInstance().TriigerEvent("UPDATE_CAIPIAO_SCRATCH", msg.count);
         return true;
     }
 

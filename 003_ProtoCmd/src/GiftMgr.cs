@@ -255,18 +255,20 @@ public class GiftMgr
     }
 
     /// <summary>
-    /// The growth fund is for players of the VIP level it needs who have its diamonds.
+    /// The growth fund is for players of the VIP level it needs who have its diamonds (the global values
+    /// FOUNDATION_VIP_LEVEL and FOUNDATION_COST).
     /// </summary>
     public bool CheckCanBuyFound()
     {
-        if (PlayerManager.Instance.GetMainPlayerProp().VIPlvl < GlobalValueMgr.GetInt("FOUNDATION_VIP_LEVEL"))
+        int vipLimit = GlobalValueMgr.GetInt("FOUNDATION_VIP_LEVEL");
+        if (PlayerManager.Instance.GetMainPlayerProp().VIPlvl < vipLimit)
         {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(11003, LanguageMgr.Instance.GetText("TEXT_FOUND_VIP_LIMIT"));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom(15006, LanguageMgr.Instance.GetText("VIP_CLASS_OPEN_01", vipLimit));
             return false;
         }
         if ((int)GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond < GlobalValueMgr.GetInt("FOUNDATION_COST"))
         {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(11003, LanguageMgr.Instance.GetText("TEXT_DIAMOND_NOT_ENOUGH"));
+            TipsMessageMgr.GetInstance().DisplayTipsById(31);
             return false;
         }
         return true;
