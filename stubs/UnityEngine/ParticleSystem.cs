@@ -9,11 +9,23 @@ namespace UnityEngine
 		public float startSize { get; set; } = 1f;
 		public bool isPlaying { get; private set; }
 
-		public void Play() => isPlaying = true;
+		// withChildren: the particle systems below this one's object too.
+		public void Play(bool withChildren = true)
+		{
+			foreach (ParticleSystem ps in Systems(withChildren)) ps.isPlaying = true;
+		}
 
-		public void Stop() => isPlaying = false;
+		public void Stop(bool withChildren = true)
+		{
+			foreach (ParticleSystem ps in Systems(withChildren)) ps.isPlaying = false;
+		}
 
 		// Removes the particles alive; none are simulated here.
-		public void Clear() { }
+		public void Clear(bool withChildren = true) { }
+
+		private ParticleSystem[] Systems(bool withChildren)
+		{
+			return withChildren ? gameObject.GetComponentsInChildren<ParticleSystem>(true) : new[] { this };
+		}
 	}
 }
