@@ -1,0 +1,82 @@
+// The engine effects of 003 (area "engine effects and visuals") on the engine and plug-in stand-ins: each script
+// sits on a GameObject as a scene or prefab holds it, the frame loop runs, and the result is read off the objects.
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	[Collection("Engine")]
+	public class EffectsTests
+	{
+		public EffectsTests()
+		{
+			EngineLoop.Reset();
+		}
+
+		[Fact]
+		public void ShakeCamera_ShakesForItsDurationAndEndsWhereItBegan()
+		{
+			ShakeCamera shake = new GameObject("Main Camera").AddComponent<ShakeCamera>();
+			EngineLoop.RunFrames(40);
+			Assert.False(shake.enabled);
+
+			Vector3 rest = new Vector3(3f, 8f, -10f);
+			shake.transform.position = rest;
+			ShakeCamera.Shake(0.5f, 0.3f, ShakeCamera.ShakeMode.RandomShake);
+			EngineLoop.RunFrames(3);
+			Assert.True((shake.transform.position - rest).magnitude > 0.001f);
+			Assert.True((shake.transform.position - rest).magnitude <= 0.5f + 0.001f);
+
+			EngineLoop.RunFrames(10);
+			Assert.False(shake.enabled);
+			Assert.Equal(rest, shake.transform.position);
+		}
+
+		[Fact]
+		public void NumberChangeEffect_CountsToTheNewValueWhileTheDifferenceRisesAndHides()
+		{
+			NumberChangeEffect effect = new GameObject("fight point").AddComponent<NumberChangeEffect>();
+			effect.m_labelCurValue = new GameObject("cur").AddComponent<UILabel>();
+			effect.m_labelTotalValue = new GameObject("diff").AddComponent<UILabel>();
+			effect.m_labelTotalValue.transform.parent = effect.transform;
+			effect.SetValue(100);
+
+			effect.SetDiffValue(150);
+			EngineLoop.RunFrames(6);
+			int halfway = int.Parse(effect.m_labelCurValue.text);
+			Assert.InRange(halfway, 101, 149);
+			Assert.Equal("+50", effect.m_labelTotalValue.text);
+			Assert.True(effect.m_labelTotalValue.transform.localPosition.y > 0f);
+
+			EngineLoop.RunFrames(30);
+			Assert.Equal("150", effect.m_labelCurValue.text);
+			Assert.False(effect.m_labelTotalValue.gameObject.activeSelf);
+			Assert.False(effect.enabled);
+		}
+			[Fact]
+		public void Sm_PrefabGenerator_SpawnsItsCopiesAfterTheDelayPlayingAndDestroysThemAfterTheirLife()
+		{
+			GameObject prefab = new GameObject("spark");
+			ParticleSystem prefabSystem = new GameObject("emitter").AddComponent<ParticleSystem>();
+			prefabSystem.transform.parent = prefab.transform;
+			Sm_PrefabGenerator_1 generator = new GameObject("generator").AddComponent<Sm_PrefabGenerator_1>();
+			generator.createThis.Add(new SubprefabInfo_1 { prefab = prefab, lifeTime = 1f });
+			generator.thisManyTimes = 3;
+			generator.overThisTime = 0.3f;
+			generator.delayExecute = 0.1f;
+			generator.detachToWorld = false;
+			generator.enabled = false;
+			generator.enabled = true;
+
+			EngineLoop.RunFrames(2);
+			Assert.Equal(0, generator.transform.childCount);
+			EngineLoop.RunFrames(20);
+			Assert.Equal(3, generator.transform.childCount);
+			foreach (ParticleSystem system in generator.GetComponentsInChildren<ParticleSystem>()) Assert.True(system.isPlaying);
+			Assert.False(prefabSystem.isPlaying);
+
+			EngineLoop.RunFrames(40);
+			Assert.Equal(0, generator.transform.childCount);
+		}
+	}
+}
