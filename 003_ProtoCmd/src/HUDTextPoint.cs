@@ -105,7 +105,7 @@ public class HUDTextPoint : MonoBehaviour
                     {
                         m_spriteHonourItem.gameObject.SetActive(true);
                         Debug.Log("称号ID：" + prop.HonourID + ";+++++ ");
-                        m_spriteHonourItem.spriteName = DictMgr.GetInstance().m_dicHonourNameChart[prop.HonourID].m_strIcon;
+                        m_spriteHonourItem.spriteName = DictMgr.GetInstance().m_dicHonourNameChart[(uint)prop.HonourID].m_strIcon;
                         m_spriteHonourItem.MakePixelPerfect();
                     }
                     else
@@ -289,11 +289,11 @@ public class HUDTextPoint : MonoBehaviour
 		}
 		if(null != spriteTask)
 		{
-			if (TaskDataMgr.Instance.GetNpcState(npcId) == ProtoCmd.QuestState.CanFinish)
+			if (TaskDataMgr.Instance.GetNpcState(npcId) == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_COMPLETED)
 	        {
 	            spriteTask.spriteName = "zhucheng_zi_2";
 	        }
-	        else if (TaskDataMgr.Instance.GetNpcState(npcId) == ProtoCmd.QuestState.Finish)
+	        else if (TaskDataMgr.Instance.GetNpcState(npcId) == ProtoCmd.QuestState.QUEST_STATE_COMMIT_COMPLETED)
 	        {
 	            spriteTask.spriteName = "zhucheng_zi_1";
 	        }

@@ -53,7 +53,8 @@ namespace Game.Tests
 			Assert.False(effect.m_labelTotalValue.gameObject.activeSelf);
 			Assert.False(effect.enabled);
 		}
-			[Fact]
+
+		[Fact]
 		public void Sm_PrefabGenerator_SpawnsItsCopiesAfterTheDelayPlayingAndDestroysThemAfterTheirLife()
 		{
 			GameObject prefab = new GameObject("spark");
