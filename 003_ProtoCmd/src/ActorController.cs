@@ -599,7 +599,7 @@ public class ActorController : BaseCharacterController
     /// </summary>
     public void MoveTo(Vector3 point)
     {
-		var cmd = new ActorCmdEvent(point, (int)ECmdType.eCmdType_Move);
+		var cmd = new ActorCmdEvent(point, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO);
         // The command is stored first because StartMove and MoveInMove read its context from
         // LastCmdEvent.
         viewProp.GotCmdEvent(cmd);
@@ -720,7 +720,7 @@ public class ActorController : BaseCharacterController
             if (DictMgr.GetInstance().SkillInfoDic.ContainsKey(viewProp.Controller.currSkillId) &&
                 DictMgr.GetInstance().SkillInfoDic[viewProp.Controller.currSkillId].canControl == true)
             {
-				ActorCmdEvent cmdEvent = new ActorCmdEvent(moveDir, (int)ECmdType.eCmdType_StartMove);
+				ActorCmdEvent cmdEvent = new ActorCmdEvent(moveDir, (int)ActorCmdEvent.EnumActorCmdType.CHANGEDIRETION);
                 if (GlobalDataMgr.IsSelfPlayer(viewProp))
                 {
                     GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(cmdEvent);
@@ -733,7 +733,7 @@ public class ActorController : BaseCharacterController
         }
         else if (viewProp.Controller.currentState.nameHash == GlobalDataMgr.hashPowerCollect)
         {
-            ActorCmdEvent cmdEvent = new ActorCmdEvent(moveDir, (int)ECmdType.eCmdType_StartMove);
+            ActorCmdEvent cmdEvent = new ActorCmdEvent(moveDir, (int)ActorCmdEvent.EnumActorCmdType.CHANGEDIRETION);
             if (GlobalDataMgr.IsSelfPlayer(viewProp))
             {
                 GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(cmdEvent);
@@ -745,7 +745,7 @@ public class ActorController : BaseCharacterController
         }
         else if (viewProp.ThisUID != PlayerManager.Instance.m_uintMainActorId || GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.HandleCmd)
         {
-            ActorCmdEvent cmdEvent = new ActorCmdEvent(moveDir, (int)ECmdType.eCmdType_Move);
+            ActorCmdEvent cmdEvent = new ActorCmdEvent(moveDir, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO);
             if (GlobalDataMgr.IsSelfPlayer(viewProp))
             {
                 GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(cmdEvent);
@@ -840,7 +840,7 @@ public class ActorController : BaseCharacterController
 
             currSkillId = skillid;
             viewProp.skillPart.OnUseSkill(currSkillId);
-            if(null != viewProp.LastCmdEvent && cmdType == (int)ECmdType.eCmdType_Click)
+            if(null != viewProp.LastCmdEvent && cmdType == (int)ActorCmdEvent.EnumActorCmdType.NormalAttack)
             {
                 Vector3 dir = (Vector3)(viewProp.LastCmdEvent.GetContext());
                 dir -= selfTransform.position;
@@ -865,7 +865,7 @@ public class ActorController : BaseCharacterController
 
         currSkillId = skillid;
         viewProp.skillPart.OnUseSkill(currSkillId);
-        if(viewProp.LastCmdEvent != null && cmdType == (int)ECmdType.eCmdType_Click)
+        if(viewProp.LastCmdEvent != null && cmdType == (int)ActorCmdEvent.EnumActorCmdType.NormalAttack)
         {
             Vector3 dir = (Vector3)(viewProp.LastCmdEvent.GetContext());
             dir -= selfTransform.position;
@@ -1391,7 +1391,7 @@ public class ActorController : BaseCharacterController
         {
             return;
         }
-        viewProp.GotCmdEvent(new ActorCmdEvent(null, (int)ECmdType.eCmdType_ChangeShape));
+        viewProp.GotCmdEvent(new ActorCmdEvent(null, (int)ActorCmdEvent.EnumActorCmdType.ChangeShape));
     }
 
     /// <summary>
@@ -1403,7 +1403,7 @@ public class ActorController : BaseCharacterController
         // reached, or the character dies.
         while (!isChangingShape && !isWolfModel && !viewProp.attProp.IsDead())
         {
-            viewProp.GotCmdEvent(new ActorCmdEvent(null, (int)ECmdType.eCmdType_ChangeShape));
+            viewProp.GotCmdEvent(new ActorCmdEvent(null, (int)ActorCmdEvent.EnumActorCmdType.ChangeShape));
             yield return new WaitForSeconds(0.5f);
         }
     }
@@ -1605,7 +1605,7 @@ public class ActorController : BaseCharacterController
     private void OnClickScreen(InputManager.TouchEventArgs args)
     {
         // Each tap during the QTE skill or air attack sends one attack-speed-up command.
-        GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(null, (int)ECmdType.eCmdType_AttackSpeedUp));
+        GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(null, (int)ActorCmdEvent.EnumActorCmdType.NormalAttack));
     }
     #endregion
 
@@ -1634,7 +1634,7 @@ public class ActorController : BaseCharacterController
             return;
         }        
 
-        int r_SkillId = viewProp.skillPart.GetSkillIDFromGestureType((int)ECmdType.eCmdType_ShortDis);
+        int r_SkillId = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.ShortDis);
         if (r_SkillId == 141 || r_SkillId == 251)
         {
             return;

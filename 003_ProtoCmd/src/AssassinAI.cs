@@ -54,7 +54,7 @@ public class AssassinAI : BasePlayerAutoFightAI
                 {
                     if ((viewProp.Controller as ActorController).m_blIsInQteSkill == true)
                     {
-                        ActorCmdEvent cmd = new ActorCmdEvent(null, (int)ObjStateCommandType.CMD_ATTACK);
+                        ActorCmdEvent cmd = new ActorCmdEvent(null, (int)ActorCmdEvent.EnumActorCmdType.NormalAttack);
                         viewProp.GotCmdEvent(cmd);
                     }
                 }
@@ -63,7 +63,7 @@ public class AssassinAI : BasePlayerAutoFightAI
             {
                 if (m_blNeedCheckSkill == true)
                 {
-                    ActorCmdEvent cmd = new ActorCmdEvent(null, (int)ObjStateCommandType.CMD_ATTACK);
+                    ActorCmdEvent cmd = new ActorCmdEvent(null, (int)ActorCmdEvent.EnumActorCmdType.NormalAttack);
                     viewProp.GotCmdEvent(cmd);
                 }
             }
@@ -79,7 +79,7 @@ public class AssassinAI : BasePlayerAutoFightAI
                 // PowerCollectTime of 1.2 send 1.5.
                 if (UnityEngine.Time.time - viewProp.Controller.m_fStartPowerCollectTime >= GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.PowerCollectTime)
                 {
-                    ActorCmdEvent cm = new ActorCmdEvent(UnityEngine.Time.time - viewProp.Controller.m_fStartPowerCollectTime, (int)ObjStateCommandType.CMD_POWER_COLLECT_SKILL);
+                    ActorCmdEvent cm = new ActorCmdEvent(UnityEngine.Time.time - viewProp.Controller.m_fStartPowerCollectTime, (int)ActorCmdEvent.EnumActorCmdType.PowerCollectOver);
 
                     viewProp.GotCmdEvent(cm);
                 }
@@ -143,46 +143,46 @@ public class AssassinAI : BasePlayerAutoFightAI
                     {
                         // Wolf skills are looked up by gesture rather than from m_arrSkills, so
                         // there is no slot check for a value above zero here.
-                        int skilid = viewProp.skillPart.GetSkillIDFromGestureType((int)GestureType.GT_DownFlick, false);
+                        int skilid = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.Wolf_Skill_1, false);
                         if (viewProp.skillPart.IsSkillValid(skilid, viewProp.Controller.currentTarget))
                         {
-                            arrTmpSkills.Add((int)ObjStateCommandType.CMD_SKILL_2);
+                            arrTmpSkills.Add((int)ActorCmdEvent.EnumActorCmdType.XUp);
                         }
-                        skilid= viewProp.skillPart.GetSkillIDFromGestureType((int)GestureType.GT_RightFlick, false);
+                        skilid= viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.Wolf_Skill_2, false);
                         if (viewProp.skillPart.IsSkillValid(skilid, viewProp.Controller.currentTarget))
                         {
-                            arrTmpSkills.Add((int)ObjStateCommandType.CMD_SKILL_3);
+                            arrTmpSkills.Add((int)ActorCmdEvent.EnumActorCmdType.SkillCast6);
                         }
-                        skilid = viewProp.skillPart.GetSkillIDFromGestureType((int)GestureType.GT_LeftFlick, false);
+                        skilid = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.Wolf_Skill_3, false);
                         if (viewProp.skillPart.IsSkillValid(skilid, viewProp.Controller.currentTarget))
                         {
-                            arrTmpSkills.Add((int)ObjStateCommandType.CMD_SKILL_4);
+                            arrTmpSkills.Add((int)ActorCmdEvent.EnumActorCmdType.SkillCast7);
                         }
                     }
                     else
                     {
                         // A slot value of 0 or less means no skill is assigned to that command.
-                        if (m_arrSkills[(int)ObjStateCommandType.CMD_SKILL_3] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ObjStateCommandType.CMD_SKILL_3], viewProp.Controller.currentTarget))
+                        if (m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast6] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast6], viewProp.Controller.currentTarget))
                         {
-                            arrTmpSkills.Add((int)ObjStateCommandType.CMD_SKILL_3);
+                            arrTmpSkills.Add((int)ActorCmdEvent.EnumActorCmdType.SkillCast6);
                         }
 
-                        if (m_arrSkills[(int)ObjStateCommandType.CMD_SKILL_4] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ObjStateCommandType.CMD_SKILL_4], viewProp.Controller.currentTarget))
+                        if (m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast7] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast7], viewProp.Controller.currentTarget))
                         {
-                            arrTmpSkills.Add((int)ObjStateCommandType.CMD_SKILL_4);
+                            arrTmpSkills.Add((int)ActorCmdEvent.EnumActorCmdType.SkillCast7);
                         }
-                        if (m_arrSkills[(int)ObjStateCommandType.CMD_SKILL_5] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ObjStateCommandType.CMD_SKILL_5], viewProp.Controller.currentTarget))
+                        if (m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast8] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast8], viewProp.Controller.currentTarget))
                         {
-                            arrTmpSkills.Add((int)ObjStateCommandType.CMD_SKILL_5);
+                            arrTmpSkills.Add((int)ActorCmdEvent.EnumActorCmdType.SkillCast8);
                         }
 
                         // Power attack needs a closer range (under 4.0) than the other skills
                         // (under 5.0).
                         if (dis < 4.0f)
                         {
-                            if (m_arrSkills[(int)ObjStateCommandType.CMD_POWER_ATTACK] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ObjStateCommandType.CMD_POWER_ATTACK], viewProp.Controller.currentTarget))
+                            if (m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast9] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast9], viewProp.Controller.currentTarget))
                             {
-                                arrTmpSkills.Add((int)ObjStateCommandType.CMD_POWER_ATTACK);
+                                arrTmpSkills.Add((int)ActorCmdEvent.EnumActorCmdType.SkillCast9);
                             }
                         }
 
@@ -224,23 +224,23 @@ public class AssassinAI : BasePlayerAutoFightAI
         if ((viewProp.Controller as ActorController).isWolfModel == true && dis < 5.0f)
         {
 
-            ActorCmdEvent cm = new ActorCmdEvent(Dir, (int)ObjStateCommandType.CMD_ATTACK);
+            ActorCmdEvent cm = new ActorCmdEvent(Dir, (int)ActorCmdEvent.EnumActorCmdType.NormalAttack);
             viewProp.GotCmdEvent(cm);
             return;
         }
         else if (dis < 5.0f && (viewProp.Controller as ActorController).isWolfModel == false)
         {
-            ActorCmdEvent cm = new ActorCmdEvent(Dir, (int)ObjStateCommandType.CMD_ATTACK);
+            ActorCmdEvent cm = new ActorCmdEvent(Dir, (int)ActorCmdEvent.EnumActorCmdType.NormalAttack);
             if (CanAutomaticUseSkill() == true)
             {
-                if (m_arrSkills[(int)ObjStateCommandType.CMD_SKILL_1] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ObjStateCommandType.CMD_SKILL_1], viewProp.Controller.currentTarget))
+                if (m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.PowerAttack] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.PowerAttack], viewProp.Controller.currentTarget))
                 {
                     float fsss = viewProp.GetRandomValue();
                     // With this chance CMD_SKILL_1 replaces the basic attack, and it is sent
                     // without the facing direction.
                     if (fsss <= m_fPowerAttackProbability)
                     {
-                        cm = new ActorCmdEvent(null, (int)ObjStateCommandType.CMD_SKILL_1);
+                        cm = new ActorCmdEvent(null, (int)ActorCmdEvent.EnumActorCmdType.PowerAttack);
                     }
                 }
             }

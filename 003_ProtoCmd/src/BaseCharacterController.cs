@@ -243,7 +243,7 @@ public class BaseCharacterController : MonoBehaviour
 
     public virtual void FlashAttack()
     {
-        int id = viewProp.skillPart.GetSkillIDFromGestureType((int)PlayerSkillGestureType.FlashAttack, false);
+        int id = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.FlashAttack, false);
         if (id > 0)
         {
             SetNormalAttackId(id);
@@ -693,7 +693,7 @@ public class BaseCharacterController : MonoBehaviour
         {
             // Only a pending move-to command is cleared. Other commands are left for their own
             // handlers.
-            if (viewProp.LastCmdEvent.GetCmdType() == (int)ClientCmdType.CLIENT_CMD_TYPE_MOVETO)
+            if (viewProp.LastCmdEvent.GetCmdType() == (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO)
             {
                 viewProp.ClearCmdEvent();
             }

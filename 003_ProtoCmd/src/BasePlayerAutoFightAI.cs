@@ -9,7 +9,7 @@ using GameProtocol;
 public class BasePlayerAutoFightAI : MonoBehaviour
 {
     /// <summary>
-    /// Init fills these slots by gesture type. The eAutoFightSkillType values used as indices
+    /// Init fills these slots by gesture type. The EnumActorCmdType values used as indices
     /// elsewhere must stay below 20, the array length.
     /// </summary>
     public int[] m_arrSkills = new int[20];
@@ -246,7 +246,7 @@ public class BasePlayerAutoFightAI : MonoBehaviour
         {
             // A dodge needs the character grounded and the dodge slot ready. The roll is compared
             // with m_fDodgeProbability (10).
-            if (viewProp.aiPart.grounded && viewProp.skillPart.IsSkillReady(m_arrSkills[(int)GlobalDataMgr.eAutoFightSkillType.Dodge]))
+            if (viewProp.aiPart.grounded && viewProp.skillPart.IsSkillReady(m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.Dodge]))
             {
                 float rand = viewProp.GetRandomValue();
                 if (rand <= m_fDodgeProbability)
@@ -265,7 +265,7 @@ public class BasePlayerAutoFightAI : MonoBehaviour
                             escapeTarget = attacker.selfTransform.position;
                         }
                     }
-                    ActorCmdEvent evt = new ActorCmdEvent(escapeTarget, (int)GlobalDataMgr.eAutoFightSkillType.Dodge);
+                    ActorCmdEvent evt = new ActorCmdEvent(escapeTarget, (int)ActorCmdEvent.EnumActorCmdType.Dodge);
                     viewProp.GotCmdEvent(evt);
                     // Clearing the flag keeps Update from calling ChooseSkill over the dodge until
                     // a state change or the rest-time rule re-arms it.

@@ -1313,7 +1313,7 @@ public class EntityViewProp : MonoBehaviour
         int qteLevel = 0;
         if (livingType == LivingType.Actor)
         {
-            int skillId = skillPart.GetSkillIDFromGestureType((int)EnumGestureType.SCharge, false);
+            int skillId = skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.SCharge, false);
             switch (attProp.GetCarrer())
             {
                 case (int)RoleClass.ROLE_FIGHTER:
@@ -1385,7 +1385,7 @@ public class EntityViewProp : MonoBehaviour
     public void GotCmdEventInWolfmanState(ActorCmdEvent eve)
     {
         //1接收普通攻击
-        if (eve.GetCmdType() == (int)EnumGestureStateType.NormalAttack)
+        if (eve.GetCmdType() == (int)ActorCmdEvent.EnumActorCmdType.NormalAttack)
         {
             // In wolf model a normal attack is accepted only on the ground. It is recorded, marked
             // checked, and sent straight to the animator.
@@ -1400,7 +1400,7 @@ public class EntityViewProp : MonoBehaviour
         else if (Controller.currentState.tagHash == GlobalDataMgr.hashTagJumpUp)
         {
             //1抓地
-            if (eve.GetCmdType() == (int)EnumGestureStateType.AirDrag)
+            if (eve.GetCmdType() == (int)ActorCmdEvent.EnumActorCmdType.Drag)
             {
                 SelfAnimator.SetTrigger(GlobalDataMgr.hashTriggerReceiveInput);
                 SelfAnimator.SetInteger(GlobalDataMgr.hashIntCmdType, eve.GetCmdType());
@@ -1428,7 +1428,7 @@ public class EntityViewProp : MonoBehaviour
         {
             // Any manual command other than a click stops the auto-fight AI from checking skills
             // on its own.
-            if (eve.GetCmdType() != (int)EnumGestureStateType.Click)
+            if (eve.GetCmdType() != (int)ActorCmdEvent.EnumActorCmdType.NormalAttack)
             {
                 autoAi.m_blNeedCheckSkill = false;
             }
@@ -1446,7 +1446,7 @@ public class EntityViewProp : MonoBehaviour
                 (aiPart as ActorAIPart).CheckSkill();
             }
             //1移动
-            else if (eve.GetCmdType() == (int)EnumGestureStateType.Move)
+            else if (eve.GetCmdType() == (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO)
             {
                 if (!Controller.isInQTE)
                 {
@@ -1462,7 +1462,7 @@ public class EntityViewProp : MonoBehaviour
                 if (((Controller as ActorController).m_blIsInQteSkill || Controller.currentState.tagHash == GlobalDataMgr.hashTagAirAttack))
                 {
                     //14抓地
-                    if (eve.GetCmdType() == (int)EnumGestureStateType.AirDrag)
+                    if (eve.GetCmdType() == (int)ActorCmdEvent.EnumActorCmdType.Drag)
                     {
                         SelfAnimator.SetTrigger(GlobalDataMgr.hashTriggerReceiveInput);
                         SelfAnimator.SetInteger(GlobalDataMgr.hashIntCmdType, eve.GetCmdType());
@@ -1474,7 +1474,7 @@ public class EntityViewProp : MonoBehaviour
                 }
 
                 //蓄力状态下响应输入
-                if (Controller.m_blIsInPowerCollect && eve.GetCmdType() == (int)EnumGestureStateType.StartPowerCollect)
+                if (Controller.m_blIsInPowerCollect && eve.GetCmdType() == (int)ActorCmdEvent.EnumActorCmdType.PowerCollectOver)
                 {
                     //蓄力待机设置 蓄力是否足够 触发蓄力结束
                     float collectPower = (float)eve.GetContext();
@@ -1489,7 +1489,7 @@ public class EntityViewProp : MonoBehaviour
                     SelfAnimator.SetTrigger(GlobalDataMgr.hashTriggerPowerCollectOver);
                 }
                 //14抓地
-                else if (eve.GetCmdType() == (int)EnumGestureStateType.Drag)
+                else if (eve.GetCmdType() == (int)ActorCmdEvent.EnumActorCmdType.Drag)
                 {
                     //检查非QTE状态对抓地命令的响应
                     if (!Controller.isInQTE)

@@ -848,7 +848,7 @@ public class FieldSceneNetwork
 
             disValue = Vector3.Distance(otherPlayerView.selfTransform.position, srcPos);
 
-            ActorCmdEvent evt = new ActorCmdEvent(srcPos, (int)ECmdType.eCmdType_Move);
+            ActorCmdEvent evt = new ActorCmdEvent(srcPos, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO);
 
             // The 0.1 margin keeps near arrivals from restarting a move. With reachTargetDis 0.5,
             // a gap of 0.55 ends the path and a gap of 0.7 moves.

@@ -349,7 +349,7 @@ public class MainCityMoveAI : MonoBehaviour
     /// </summary>
     void MoveTo(Vector3 pos)
     {
-        ActorCmdEvent evt = new ActorCmdEvent(pos, (int)GlobalDataMgr.eAutoFightSkillType.Move);
+        ActorCmdEvent evt = new ActorCmdEvent(pos, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO);
         player.GotCmdEvent(evt);
         player.Controller.StartMove();
     }

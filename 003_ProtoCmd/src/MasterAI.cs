@@ -64,7 +64,7 @@ public class MasterAI : BasePlayerAutoFightAI
                 if (m_blNeedCheckSkill && (viewProp.Controller as ActorController).m_blIsInQteSkill)
                 {
                     // 如果技能没有表现完,发送点击屏幕的请求
-                    ActorCmdEvent cmd = new ActorCmdEvent(null, (int)GlobalDataMgr.eAutoFightSkillType.QTEScreen);
+                    ActorCmdEvent cmd = new ActorCmdEvent(null, (int)ActorCmdEvent.EnumActorCmdType.NormalAttack);
                     viewProp.GotCmdEvent(cmd);
                 }
             }
@@ -77,7 +77,7 @@ public class MasterAI : BasePlayerAutoFightAI
             if (viewProp.Controller.m_blIsInPowerCollect && GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.PowerCollectTime <= (Time.time - viewProp.Controller.m_fStartPowerCollectTime))
             {
                 // 果动应该是放技能出去
-                ActorCmdEvent evt = new ActorCmdEvent(Time.time - viewProp.Controller.m_fStartPowerCollectTime, (int)GlobalDataMgr.eAutoFightSkillType.PowerRelease);
+                ActorCmdEvent evt = new ActorCmdEvent(Time.time - viewProp.Controller.m_fStartPowerCollectTime, (int)ActorCmdEvent.EnumActorCmdType.PowerCollectOver);
                 viewProp.GotCmdEvent(evt);
             }
         }
@@ -134,7 +134,7 @@ public class MasterAI : BasePlayerAutoFightAI
 						    // 如果是角色,而且是在攻击结束的后半部分,则可以释放技能
 						    ActorCmdEvent evtCmd = new ActorCmdEvent(null, (int)(recordSkill));
                             viewProp.GotCmdEvent(evtCmd);
-					        recordSkill = (int)GlobalDataMgr.eAutoFightSkillType.None;
+					        recordSkill = (int)ActorCmdEvent.EnumActorCmdType.None;
                             recordSkillCheckTimes = 0;
                             return;
     				    }
@@ -145,51 +145,51 @@ public class MasterAI : BasePlayerAutoFightAI
 				        List<int> valid_skills = new List<int>();
                         if ((viewProp.Controller as ActorController).isWolfModel)
                         {
-                            int skillId = viewProp.skillPart.GetSkillIDFromGestureType((int)GestureType.Wolf_Skill_1, false);
+                            int skillId = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.Wolf_Skill_1, false);
                             if (viewProp.skillPart.IsSkillValid(skillId, viewProp.Controller.currentTarget))
                             {
-                                valid_skills.Add((int)GlobalDataMgr.eAutoFightSkillType.XUp);
+                                valid_skills.Add((int)ActorCmdEvent.EnumActorCmdType.XUp);
                             }
-                            skillId = viewProp.skillPart.GetSkillIDFromGestureType((int)GestureType.Wolf_Skill_2, false);
+                            skillId = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.Wolf_Skill_2, false);
                             if (viewProp.skillPart.IsSkillValid(skillId, viewProp.Controller.currentTarget))
                             {
-                                valid_skills.Add((int)GlobalDataMgr.eAutoFightSkillType.XLeft);
+                                valid_skills.Add((int)ActorCmdEvent.EnumActorCmdType.SkillCast6);
                             }
-                            skillId = viewProp.skillPart.GetSkillIDFromGestureType((int)GestureType.Wolf_Skill_3, false);
+                            skillId = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.Wolf_Skill_3, false);
                             if (viewProp.skillPart.IsSkillValid(skillId, viewProp.Controller.currentTarget))
                             {
-                                valid_skills.Add((int)GlobalDataMgr.eAutoFightSkillType.XRight);
+                                valid_skills.Add((int)ActorCmdEvent.EnumActorCmdType.SkillCast7);
                             }
                         }
                         else
                         {
-                            if (m_arrSkills[(int)GlobalDataMgr.eAutoFightSkillType.XLeft] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)GlobalDataMgr.eAutoFightSkillType.XLeft], viewProp.Controller.currentTarget))
+                            if (m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast6] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast6], viewProp.Controller.currentTarget))
                             {
                                 // 可用技能 [ 交互物 ]
-                                valid_skills.Add((int)GlobalDataMgr.eAutoFightSkillType.XLeft);
+                                valid_skills.Add((int)ActorCmdEvent.EnumActorCmdType.SkillCast6);
                             }
-                            if (m_arrSkills[(int)GlobalDataMgr.eAutoFightSkillType.XRight] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)GlobalDataMgr.eAutoFightSkillType.XRight], viewProp.Controller.currentTarget))
+                            if (m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast7] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast7], viewProp.Controller.currentTarget))
                             {
                                 // 可用技能 [ 交互物 ]
-                                valid_skills.Add((int)GlobalDataMgr.eAutoFightSkillType.XRight);
+                                valid_skills.Add((int)ActorCmdEvent.EnumActorCmdType.SkillCast7);
                             }
                             // B joins the list at any distance in the after-attack window, but
                             // only under 4 units outside it.
                             if ((viewProp.aiPart as ActorAIPart).IsAfterAttack())
                             {
-                                if (m_arrSkills[(int)GlobalDataMgr.eAutoFightSkillType.B] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)GlobalDataMgr.eAutoFightSkillType.B], viewProp.Controller.currentTarget))
+                                if (m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast8] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast8], viewProp.Controller.currentTarget))
                                 {
-                                    valid_skills.Add((int)GlobalDataMgr.eAutoFightSkillType.B);
+                                    valid_skills.Add((int)ActorCmdEvent.EnumActorCmdType.SkillCast8);
                                 }
                             }
-                            else if (dis < 4 && m_arrSkills[(int)GlobalDataMgr.eAutoFightSkillType.B] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)GlobalDataMgr.eAutoFightSkillType.B], viewProp.Controller.currentTarget))
+                            else if (dis < 4 && m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast8] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast8], viewProp.Controller.currentTarget))
                             {
                                 // 不在攻击后半段时,敌人距离小于4米,才会把B技能添加到列表中
-                                valid_skills.Add((int)GlobalDataMgr.eAutoFightSkillType.B);
+                                valid_skills.Add((int)ActorCmdEvent.EnumActorCmdType.SkillCast8);
                             }
-                            if (m_arrSkills[(int)GlobalDataMgr.eAutoFightSkillType.NormalAttack] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)GlobalDataMgr.eAutoFightSkillType.NormalAttack], viewProp.Controller.currentTarget))
+                            if (m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast9] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.SkillCast9], viewProp.Controller.currentTarget))
                             {
-                                valid_skills.Add((int)GlobalDataMgr.eAutoFightSkillType.NormalAttack);
+                                valid_skills.Add((int)ActorCmdEvent.EnumActorCmdType.SkillCast9);
                             }
                         }
 
@@ -231,19 +231,19 @@ public class MasterAI : BasePlayerAutoFightAI
         if ((viewProp.Controller as ActorController).isWolfModel && dis < 5)
         {
             // wolf 模式下,5米就找攻击
-            ActorCmdEvent evtCmd = new ActorCmdEvent(dirVec, (int)GlobalDataMgr.eAutoFightSkillType.QTEScreen);
+            ActorCmdEvent evtCmd = new ActorCmdEvent(dirVec, (int)ActorCmdEvent.EnumActorCmdType.NormalAttack);
             viewProp.GotCmdEvent(evtCmd);
         }
         else if (dis < 7 && !(viewProp.Controller as ActorController).isWolfModel)
         {
             // 根据距离去寻找技能也可
-            ActorCmdEvent evtCmd = new ActorCmdEvent(dirVec, (int)GlobalDataMgr.eAutoFightSkillType.QTEScreen);
-            if (CanAutomaticUseSkill() && !(viewProp.Controller as ActorController).isWolfModel && m_arrSkills[(int)GlobalDataMgr.eAutoFightSkillType.PowerAttack] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)GlobalDataMgr.eAutoFightSkillType.PowerAttack], viewProp.Controller.currentTarget))
+            ActorCmdEvent evtCmd = new ActorCmdEvent(dirVec, (int)ActorCmdEvent.EnumActorCmdType.NormalAttack);
+            if (CanAutomaticUseSkill() && !(viewProp.Controller as ActorController).isWolfModel && m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.PowerAttack] > 0 && viewProp.skillPart.IsSkillValid(m_arrSkills[(int)ActorCmdEvent.EnumActorCmdType.PowerAttack], viewProp.Controller.currentTarget))
             {
                 float ran = viewProp.GetRandomValue();
                 if (ran <= m_fPowerAttackProbability)
                 {
-                    evtCmd = new ActorCmdEvent(null, (int)GlobalDataMgr.eAutoFightSkillType.PowerAttack);
+                    evtCmd = new ActorCmdEvent(null, (int)ActorCmdEvent.EnumActorCmdType.PowerAttack);
                 }
             }
             viewProp.GotCmdEvent(evtCmd);

@@ -250,7 +250,7 @@ public class VirtualJoyStickUI : WndBase
             //已经是qte状态，检测输入生成qte事件
             if (Input.GetKeyDown(KeyCode.Space) || Input.GetKeyDown(KeyCode.Alpha1) || Input.GetKeyDown(KeyCode.Alpha2) || Input.GetKeyDown(KeyCode.Alpha3) || Input.GetKeyDown(KeyCode.Alpha4) || Input.GetKeyDown(KeyCode.Alpha5))
             {
-                GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(null, (int)ActorCmdEnum.CMD_NORMALATT), false);
+                GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(null, (int)ActorCmdEvent.EnumActorCmdType.NormalAttack), false);
             }
         }
         else
@@ -754,7 +754,7 @@ public class VirtualJoyStickUI : WndBase
             return;
         }
 
-        GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(null, (int)ActorCmdEnum.CMD_NORMALATT), false);
+        GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(null, (int)ActorCmdEvent.EnumActorCmdType.NormalAttack), false);
     }
 
 
@@ -768,7 +768,7 @@ public class VirtualJoyStickUI : WndBase
         // The dash target point is 10 units ahead of the actor's facing.
         Vector3 rushDir = (ePlayer.selfTransform.position + ePlayer.selfTransform.forward * 10f);
         Debug.Log("rushDir=" + rushDir);
-        GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(rushDir, (int)ActorCmdEnum.CMD_CHONGFENG), false);
+        GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(rushDir, (int)ActorCmdEvent.EnumActorCmdType.SkillCast4), false);
     }
 
     /// <summary>
@@ -784,13 +784,13 @@ public class VirtualJoyStickUI : WndBase
         Vector3 dir3 = (Camera.main.transform.right * controlDir.x + new Vector3(Camera.main.transform.forward.x, 0, Camera.main.transform.forward.z).normalized * controlDir.y).normalized;
         Vector3 rushDir = (ePlayer.selfTransform.position + dir3 * 10f);
         GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(rushDir,
-            (int)ActorCmdEnum.CMD_CHONGFENG), false);
+            (int)ActorCmdEvent.EnumActorCmdType.SkillCast4), false);
     }
 
 
     void JumpCmd()
     {
-        GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(null, (int)ActorCmdEnum.CMD_JUMP), false);
+        GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(null, (int)ActorCmdEvent.EnumActorCmdType.CMD_JUMP), false);
     }
 
     private void BeginXuLi()
@@ -799,7 +799,7 @@ public class VirtualJoyStickUI : WndBase
         // start.
         if (gameObject.activeSelf)
         {
-            PlayerManager.Instance.GetMainActorView().GotCmdEvent(new ActorCmdEvent(null, (int)ActorCmdEnum.CMD_POWERCOLLECT));
+            PlayerManager.Instance.GetMainActorView().GotCmdEvent(new ActorCmdEvent(null, (int)ActorCmdEvent.EnumActorCmdType.PowerCollect));
         }
     }
 
@@ -810,7 +810,7 @@ public class VirtualJoyStickUI : WndBase
         {
             yield return new WaitForEndOfFrame();
         }
-        PlayerManager.Instance.GetMainActorView().GotCmdEvent(new ActorCmdEvent(null, (int)ActorCmdEnum.CMD_POWERCOLLECT));
+        PlayerManager.Instance.GetMainActorView().GotCmdEvent(new ActorCmdEvent(null, (int)ActorCmdEvent.EnumActorCmdType.PowerCollect));
     }
 
     private void EndXuLi()
@@ -819,7 +819,7 @@ public class VirtualJoyStickUI : WndBase
         // running. The release command carries the seconds spent in the power-collect state.
         PlayerManager.Instance.GetMainActorView().Controller.AnimatorStateChangeDelegateNoParam -= BeginXuLi;
         StopCoroutine("SendLongPressCmdInThisState");
-        GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent((Time.time - startLongPressTime), (int)ActorCmdEnum.CMD_POWERRELEASE), false);
+        GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent((Time.time - startLongPressTime), (int)ActorCmdEvent.EnumActorCmdType.PowerCollectOver), false);
     }
     #endregion
     #region 狼人模式技能触发
