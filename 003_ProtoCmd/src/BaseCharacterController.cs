@@ -1476,7 +1476,7 @@ public class BaseCharacterController : MonoBehaviour
                 battleEffectPool.Spawn(ef.transform);
 
                 ef.gameObject.SetActive(true);
-                ef.gameObject.layer = (int)Layer.Effect;
+                ef.gameObject.layer = (int)GameLayer.Effect;
 
                 CheckAllEmitterStatus(ef.gameObject, play);
             }

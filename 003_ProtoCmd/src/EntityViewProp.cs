@@ -1159,7 +1159,7 @@ public class EntityViewProp : MonoBehaviour
             {
                 // Gesture-only control lets the AI drive the main actor, and joystick control
                 // turns it off. Other control types keep the current value.
-                if (GlobalRuntimeDataMgr.GetInstance().CurControlType == GlobalRuntimeDataMgr.eControlType.GestrueOnly)
+                if (GlobalRuntimeDataMgr.GetInstance().CurControlType == GlobalRuntimeDataMgr.eControlType.GestureType)
                 {
                     UseAI = true;
                 }

@@ -330,4 +330,55 @@ public class GlobalDataMgr
         }
         return (attacker.EnemyMask.value & (1 << target.selfGameObject.layer)) != 0;
     }
+    private const string TREASURE_POOL = "Treasures";
+
+    /// <summary>
+    /// The drop prefab of this name (under Resources/Treasures), null and reported when it is not there.
+    /// </summary>
+    private static GameObject LoadDropPrefab(string name)
+    {
+        GameObject prefab = Resources.Load<GameObject>("Treasures/" + name);
+        if (null == prefab)
+        {
+            Debug.LogError("drop prefab not found: Treasures/" + name);
+        }
+        return prefab;
+    }
+
+    /// <summary>
+    /// A dropped treasure (type 0 gold, 1 diamond) at a random ground point within radius of pos, from the
+    /// "Treasures" pool; null when its prefab is missing.
+    /// </summary>
+    public GameObject SpawnTreasure(int type, Vector3 pos, float radius)
+    {
+        GameObject prefab = LoadDropPrefab(type == 0 ? "Gold" : "Diamond");
+        if (null == prefab)
+        {
+            return null;
+        }
+        Vector2 offset = Random.insideUnitCircle * radius;
+        return GetPool(TREASURE_POOL).Spawn(prefab, pos + new Vector3(offset.x, 0f, offset.y), Quaternion.identity);
+    }
+
+    /// <summary>
+    /// A dropped drug (a crystal-ball row id) near the target within radius, from the "Treasures" pool; it
+    /// flies to the target and applies itself there (DropDrug). Null when its prefab is missing.
+    /// </summary>
+    public GameObject SpawnDropDrug(int drugID, Transform target, float radius)
+    {
+        GameObject prefab = LoadDropPrefab("DropDrug");
+        if (null == prefab)
+        {
+            return null;
+        }
+        Vector2 offset = Random.insideUnitCircle * radius;
+        GameObject go = GetPool(TREASURE_POOL).Spawn(prefab, target.position + new Vector3(offset.x, 0f, offset.y), Quaternion.identity);
+        DropDrug drug = go.GetComponent<DropDrug>();
+        if (null == drug)
+        {
+            drug = go.AddComponent<DropDrug>();
+        }
+        drug.Init(drugID, target);
+        return go;
+    }
 }

@@ -12,6 +12,16 @@ using ProtoBuf;
 /// </summary>
 public class MonsterManager : MonoBehaviour
 {
+    /// <summary>
+    /// How a monster of a wave comes on (the server's MapNpc.trigger_type, kept in
+    /// EntityViewProp.m_TriggerType): a normal one shows with its wave, a special one only
+    /// through ShowSpecialMonster.
+    /// </summary>
+    public enum TriggerType
+    {
+        TYPE_NORMAL = 0,
+        TYPE_PER = 1,
+    }
     public delegate void VoidMethodDel();
     public Dictionary<uint, EntityViewProp> m_mapSceneViewActive = new Dictionary<uint, EntityViewProp>();
     public Dictionary<uint, EntityViewProp> m_mapSceneView = new Dictionary<uint, EntityViewProp>();

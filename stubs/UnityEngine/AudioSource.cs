@@ -9,6 +9,7 @@ namespace UnityEngine
 
 		public AudioClip clip { get; set; }
 		public float volume { get; set; } = 1f;
+		public float minDistance { get; set; } = 1f;
 
 		public bool isPlaying => m_Started && clip != null && Time.time < m_StartTime + clip.length;
 
