@@ -79,5 +79,40 @@ namespace Game.Tests
 			EngineLoop.RunFrames(40);
 			Assert.Equal(0, generator.transform.childCount);
 		}
+			[Fact]
+		public void GhostMotionBlur_LeavesGhostsWhereTheCharacterWasThatLiveTheirTimeAndAreReused()
+		{
+			new GameObject("MotionBlur").AddComponent<MotionBlurMgr>();
+			GameObject hero = new GameObject("hero");
+			hero.AddComponent<MeshFilter>().mesh = new Mesh();
+			hero.AddComponent<MeshRenderer>();
+			GhostMotionBlur blur = hero.AddComponent<GhostMotionBlur>();
+			blur.career = 1;
+			blur.createGhost = true;
+			blur.createGhostLag = 0.1f;
+			blur.persistenceDuration = 0.4f;
+
+			for (int i = 0; i < 14; i++)
+			{
+				hero.transform.position = new Vector3(i, 0f, 0f);
+				EngineLoop.RunFrames(1, 0.05f);
+			}
+			int active = blur.m_oActiveGhosts.Count;
+			Assert.InRange(active, 3, 5);
+			foreach (MotionBlurGhost ghost in blur.m_oActiveGhosts)
+			{
+				Assert.True(ghost.transform.position.x <= hero.transform.position.x);
+				Assert.Equal(GhostMotionBlur.ghostContainer, ghost.transform.parent);
+			}
+			Assert.True(blur.m_oActiveGhosts[0].transform.position.x < hero.transform.position.x - 1f);
+
+			blur.createGhost = false;
+			EngineLoop.RunFrames(10, 0.05f);
+			Assert.Empty(blur.m_oActiveGhosts);
+			Assert.All(blur.m_oDeadGhosts, g => Assert.False(g.gameObject.activeSelf));
+			// About seven ghosts were shown over 0.7 s; the dead ones were reused, so fewer objects were made.
+			Assert.InRange(blur.m_oDeadGhosts.Count, active, 5);
+			Assert.Equal(blur.m_oDeadGhosts.Count, GhostMotionBlur.ghostContainer.childCount);
+		}
 	}
 }
