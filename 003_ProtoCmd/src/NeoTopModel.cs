@@ -6,6 +6,9 @@
 /// </summary>
 public class NeoTopModel
 {
+    /// <summary>The most rows a ranking list asks the server for.</summary>
+    public const int MAX_PLAYERS_COUNT = 50;
+
     private static NeoTopModel m_instance;
 
     /// <summary>The other player's data, from the last view-player reply.</summary>
@@ -36,10 +39,6 @@ public class NeoTopModel
         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestViewPlayerInfoClientCmd_C, cmd);
     }
 
-    /// <summary>
-    /// The last rank LegionNetwork's ranking request asks for (ranks 1 to this).
-    /// </summary>
-    public const int MAX_PLAYERS_COUNT = 30;
     // The ranking boards (NeoTopUILongController and SacRankUI): each reply is kept here and handed to the
     // delegates of the boards that wait for it.
     public System.Action<ProtoBuf.IExtensible> m_cardTop;
@@ -77,5 +76,41 @@ public class NeoTopModel
         cmd.start = 1;
         cmd.end = (uint)GlobalValueMgr.GetInt("WORLD_RANKING");
         GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqGetGuildWarRankClientCmd_C, cmd);
+    }
+
+    /// <summary>
+    /// Asks for today's diamond spending ranking (the activity page of the spend ranking).
+    /// </summary>
+    public void RequestExpenseTop()
+    {
+        RequestRank(ProtoCmd.RankType.RankType_DailyConsume);
+    }
+
+    /// <summary>
+    /// Asks for today's top-up ranking.
+    /// </summary>
+    public void RequestRechargeTop()
+    {
+        RequestRank(ProtoCmd.RankType.RankType_DailyRecharge);
+    }
+
+    /// <summary>
+    /// Asks for this week's top-up ranking (the weekly prize window).
+    /// </summary>
+    public void RequestWeeklyRecharge()
+    {
+        RequestRank(ProtoCmd.RankType.RankType_WeekRecharge);
+    }
+
+    /// <summary>
+    /// The first hundred places of a ranking; the windows show no place above 100.
+    /// </summary>
+    private void RequestRank(ProtoCmd.RankType type)
+    {
+        ProtoCmd.ReqRankDataClientCmd cmd = new ProtoCmd.ReqRankDataClientCmd();
+        cmd.type = type;
+        cmd.begin = 1;
+        cmd.end = 100;
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqRankDataClientCmd_C, cmd);
     }
 }

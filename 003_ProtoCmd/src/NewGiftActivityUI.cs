@@ -47,7 +47,7 @@ public class NewGiftActivityUI : ActivityUIBase
 
 	void onClickBuy(GameObject go)
 	{
-		uint uiSvrAttrVal = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint) EAttrKeyType.FOUNDATION_COST);
+		uint uiSvrAttrVal = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint) CommonAttrKey.FOUNDATION_COST);
 		bool bIsCost = (uiSvrAttrVal==0)?false:true;
 		// A nonzero FOUNDATION_COST attribute counts as already bought. Only FOUNDATION with a
 		// zero value opens the confirm box; in every other case the click does nothing.
@@ -116,13 +116,13 @@ public class NewGiftActivityUI : ActivityUIBase
     /// </summary>
     int sortGiftData(GiftDataItem a,GiftDataItem b)
     {
-        if(a.m_State == ProtoCmd.GiftStatus.DOING||b.m_State == ProtoCmd.GiftStatus.DOING)
+        if(a.m_State == ProtoCmd.GiftStatus.GiftStatus_Active||b.m_State == ProtoCmd.GiftStatus.GiftStatus_Active)
         {
-            if(a.m_State == ProtoCmd.GiftStatus.DOING&&b.m_State == ProtoCmd.GiftStatus.DOING)
+            if(a.m_State == ProtoCmd.GiftStatus.GiftStatus_Active&&b.m_State == ProtoCmd.GiftStatus.GiftStatus_Active)
             {
                  return a.m_iId<b.m_iId?-1:1;
             }
-            if (a.m_State == ProtoCmd.GiftStatus.DOING) return -1;
+            if (a.m_State == ProtoCmd.GiftStatus.GiftStatus_Active) return -1;
             else return 1;
         }
         else if(a.m_State == b.m_State)
@@ -151,7 +151,7 @@ public class NewGiftActivityUI : ActivityUIBase
 	{
 		if (m_uiCurrentActivityType == (uint)ProtoCmd.GiftType.FOUNDATION)
 		{
-			uint uiSvrAttrVal = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)EAttrKeyType.FOUNDATION_COST);
+			uint uiSvrAttrVal = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)CommonAttrKey.FOUNDATION_COST);
 			// A nonzero value means the fund is bought, so the button stays visible but disabled
 			// with the bought text.
 			bool bIsCost = (uiSvrAttrVal == 0) ? false : true;

@@ -240,7 +240,7 @@ public class PayUI : WndBase
             foreach (GiftDataItem gift in DictMgr.GetInstance().m_dicGiftData.Values)
             {
                 if (gift.m_iType == ProtoCmd.GiftType.EGT_VIPLVE && fp.VIPlvl == gift.m_iRequire
-                    && gift.m_State == ProtoCmd.GiftStatus.EGS_ENABLE)
+                    && gift.m_State == ProtoCmd.GiftStatus.GiftStatus_Active)
                 {
                     Debug.Log("礼包ID：" + gift.m_iId);
                     GiftNetWork.GetInstance().SendGiftRequest(gift.m_iId);
@@ -682,6 +682,17 @@ public class PayUI : WndBase
 
         // 检测计费点
         CheckShowMainUI();
+    }
+
+    /// <summary>
+    /// Back from the top-up window: the window it was opened over (the cached one) shows again.
+    /// </summary>
+    private void CheckShowMainUI()
+    {
+        if (UILogicMgr.GetInstance().HasCacheWndId())
+        {
+            UILogicMgr.GetInstance().ShowCacheWndId();
+        }
     }
 
     //点击商品
