@@ -195,7 +195,7 @@ public class UndergroundMainUI : WndBase
     {
         // Clears attribute 556 when the window is disabled, so a later SetLevelLifeTime does not
         // pick up this battle's end time.
-        CommonAttrMgr.GetInstance().SetAttr(556, 0);
+        CommonAttrMgr.GetInstance().ForceSetKey(556, 0);
     }
     void beginSendMessageToServerRecordPlayerStatus()
     {
