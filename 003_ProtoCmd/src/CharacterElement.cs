@@ -35,4 +35,47 @@ public class CharacterElement : ScriptableObject
     public TextAsset mConfigEffectFile;
 
     public List<string> mProjectileVes;
+
+    // A part of a player model in the character element database (CharacterElementHolder): its asset
+    // bundle ("fighter_body-00.assetbundle": character and category), the bones it is skinned to and its root
+    // bone, and, for a part that hangs on a bone instead (b_HangPointObject, a weapon), the one
+    // or two bones it may hang on with its pose on each.
+    public string bundleName;
+    public bool b_HangPointObject;
+    public string[] boneNames = new string[0];
+    public string rootBoneName;
+    public Vector3 firstPos;
+    public Vector3 firstRot;
+    public Vector3 secondPos;
+    public Vector3 secondRot;
+
+    public string[] GetBoneNames()
+    {
+        return boneNames;
+    }
+
+    public string GetRootBoneName()
+    {
+        return rootBoneName;
+    }
+
+    public Vector3 GetFirstPos()
+    {
+        return firstPos;
+    }
+
+    public Vector3 GetFirstRot()
+    {
+        return firstRot;
+    }
+
+    public Vector3 GetSecondPos()
+    {
+        return secondPos;
+    }
+
+    public Vector3 GetSecondRot()
+    {
+        return secondRot;
+    }
 }
