@@ -231,7 +231,7 @@ public class GiftNetWork {
 		
         WorldMapManager.GetSingleton().UpdateGift(data.status);
 
-		if(type==ProtoCmd.GiftType.Newbie || type==ProtoCmd.GiftType.PayVip)
+		if(type==ProtoCmd.GiftType.Newbie || type==ProtoCmd.GiftType.EGT_VIPLVE)
 			UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVip , EnWndMsgID.Vip_UpdateList, data);
         if(type==ProtoCmd.GiftType.LoginDay)
         {
