@@ -256,6 +256,22 @@ public class GearUIMgr
     }
 
     /// <summary>
+    /// The bag id of a when it is better gear than b, else 0.
+    /// </summary>
+    public int GetBestEquip(BagItemInfo a, BagItemInfo b)
+    {
+        if (a == null || a.itemData == null)
+        {
+            return 0;
+        }
+        if (b == null || b.itemData == null || CompareEquip(a, b) > 0)
+        {
+            return a.m_id;
+        }
+        return 0;
+    }
+
+    /// <summary>
     /// The highest gold transform level (MagicalChange table), -1 when there is none.
     /// </summary>
     public int GetMagicChangeMaxLv(BagItemInfo info)

@@ -225,8 +225,8 @@ public class MainCityUI : WndBase
         // System and top-system lines are left out here; those are shown through other paths.
         for (int i = 0; i < ChatNetWork.GetInstance().ChatList.Count; i++)
         {
-            if (ChatNetWork.GetInstance().ChatList[i].chatMessage.type != (uint)ProtoCmd.ChatType_Client.CHAT_SYSTEM_TOP
-                &&ChatNetWork.GetInstance().ChatList[i].chatMessage.type != (uint)ProtoCmd.ChatType_Client.CHAT_SYSTEM)
+            if (ChatNetWork.GetInstance().ChatList[i].chatMessage.type != (uint)ProtoCmd.ChatType_Client.ChatType_C_Sys
+                &&ChatNetWork.GetInstance().ChatList[i].chatMessage.type != (uint)ProtoCmd.ChatType_Client.ChatType_C_Center)
                 lst.Add(ChatNetWork.GetInstance().ChatList[i].chatMessage);
         }
 		// Resets CurMsgCount, so the re-shown lines fill from slot 0 instead of shifting through
@@ -755,17 +755,17 @@ public class MainCityUI : WndBase
 			return;
 		}
 		PromptMgr PtMgr = PromptMgr.Instance;
-		bool ifCanDo = PtMgr.GetMainUIPrompt(enId);
+		bool ifCanDo = PtMgr.GetUIPrompt(enId);
 		// The legion dot also lights for the military rank, Indiegogo and final battle prompts.
 		if (enId == EnWndID.eLegionMsg && !ifCanDo)
 		{
-			ifCanDo = PtMgr.GetMainUIPrompt(EnWndID.eMilitaryRank);
+			ifCanDo = PtMgr.GetUIPrompt(EnWndID.eMilitaryRank);
 			if (!ifCanDo)
 			{
-				ifCanDo = PtMgr.GetMainUIPrompt(EnWndID.eIndiegogo);
+				ifCanDo = PtMgr.GetUIPrompt(EnWndID.eIndiegogo);
 				if (!ifCanDo)
 				{
-					ifCanDo = PtMgr.GetMainUIPrompt(EnWndID.eLegionFinalBattle);
+					ifCanDo = PtMgr.GetUIPrompt(EnWndID.eLegionFinalBattle);
 				}
 			}
 		}
@@ -1689,39 +1689,39 @@ public class MainCityUI : WndBase
     {
         switch (channel)
         {
-            case ProtoCmd.ChatType_Client.CHAT_HELP_SYSTEM:
+            case ProtoCmd.ChatType_Client.ChatType_C_Horn:
                 {
-                    AddTypeItem(ProtoCmd.ChatType_Client.CHAT_HELP_SYSTEM, msg, name, id, false);
+                    AddTypeItem(ProtoCmd.ChatType_Client.ChatType_C_Horn, msg, name, id, false);
                 }
                 break;
-            case ProtoCmd.ChatType_Client.CHAT_SYSTEM_TOP:
+            case ProtoCmd.ChatType_Client.ChatType_C_Sys:
                 {
                     TipsMessageMgr.GetInstance().DisplaySystemTopTips(msg);
                 }
                 break;
-            case ProtoCmd.ChatType_Client.CHAT_WORLD:
+            case ProtoCmd.ChatType_Client.ChatType_C_World:
                 {
-                    AddTypeItem(ProtoCmd.ChatType_Client.CHAT_WORLD, msg, name, id, isRecruit);
+                    AddTypeItem(ProtoCmd.ChatType_Client.ChatType_C_World, msg, name, id, isRecruit);
                 }
                 break;
-            case ProtoCmd.ChatType_Client.CHAT_LEGION:
+            case ProtoCmd.ChatType_Client.ChatType_C_Sociaty:
                 {
-                    AddTypeItem(ProtoCmd.ChatType_Client.CHAT_LEGION, msg, name, id, false);
+                    AddTypeItem(ProtoCmd.ChatType_Client.ChatType_C_Sociaty, msg, name, id, false);
                 }
                 break;
-            case ProtoCmd.ChatType_Client.CHAT_PRIVATE:
+            case ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel:
                 {
-                    AddTypeItem(ProtoCmd.ChatType_Client.CHAT_PRIVATE, msg, name, id, false);
+                    AddTypeItem(ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel, msg, name, id, false);
                 }
                 break;
-            case ProtoCmd.ChatType_Client.CHAT_SYSTEM:
+            case ProtoCmd.ChatType_Client.ChatType_C_Center:
                 {
-                    AddTypeItem(ProtoCmd.ChatType_Client.CHAT_SYSTEM, msg, String.Empty, id, false);
+                    AddTypeItem(ProtoCmd.ChatType_Client.ChatType_C_Center, msg, String.Empty, id, false);
                 }
                 break;
-            case ProtoCmd.ChatType_Client.CHAT_LEGION_AGGRESSION:
+            case ProtoCmd.ChatType_Client.ChatType_C_GuildWar:
                 {
-                    AddTypeItem(ProtoCmd.ChatType_Client.CHAT_LEGION_AGGRESSION, msg, name, id, false);
+                    AddTypeItem(ProtoCmd.ChatType_Client.ChatType_C_GuildWar, msg, name, id, false);
                 }
                 break;
         }
@@ -1733,23 +1733,23 @@ public class MainCityUI : WndBase
         string str = string.Empty;
         switch (type)
         {
-            case ProtoCmd.ChatType_Client.CHAT_HELP_SYSTEM:
+            case ProtoCmd.ChatType_Client.ChatType_C_Horn:
                 str = LanguageMgr.Instance.GetText("AUTO_179");
                 break;
-            case ProtoCmd.ChatType_Client.CHAT_WORLD:
+            case ProtoCmd.ChatType_Client.ChatType_C_World:
                 str = LanguageMgr.Instance.GetText("TEXT_CHAT_WORLD");
                 break;
-            case ProtoCmd.ChatType_Client.CHAT_SYSTEM:
-            case ProtoCmd.ChatType_Client.CHAT_SYSTEM_TOP:
+            case ProtoCmd.ChatType_Client.ChatType_C_Center:
+            case ProtoCmd.ChatType_Client.ChatType_C_Sys:
                 str = LanguageMgr.Instance.GetText("TEXT_CHAT_SYSTEM");
                 break;
-            case ProtoCmd.ChatType_Client.CHAT_PRIVATE:
+            case ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel:
                 str = LanguageMgr.Instance.GetText("TEXT_CHAT_PRIVATE1");
                 break;
-            case ProtoCmd.ChatType_Client.CHAT_LEGION:
+            case ProtoCmd.ChatType_Client.ChatType_C_Sociaty:
                 str = LanguageMgr.Instance.GetText("TEXT_CHAT_LEGION");
                 break;
-            case ProtoCmd.ChatType_Client.CHAT_LEGION_AGGRESSION:
+            case ProtoCmd.ChatType_Client.ChatType_C_GuildWar:
                 str = LanguageMgr.Instance.GetText("TEXT_CHAT_LEGION_WAR");
                 break;
             default:
@@ -1759,8 +1759,8 @@ public class MainCityUI : WndBase
 		itemChat.labelMsg.text = str;
 
 		// Recruit lines and system lines get no "name : " prefix.
-		if (!isRecruit && type != ProtoCmd.ChatType_Client.CHAT_SYSTEM
-			&& type != ProtoCmd.ChatType_Client.CHAT_SYSTEM_TOP)
+		if (!isRecruit && type != ProtoCmd.ChatType_Client.ChatType_C_Center
+			&& type != ProtoCmd.ChatType_Client.ChatType_C_Sys)
 		{
 			itemChat.labelMsg.text += name;
 			itemChat.labelMsg.text += "  :  ";
@@ -1780,8 +1780,8 @@ public class MainCityUI : WndBase
         itemChat.labelMsg.text += strChatMsg;
 		// Only non-system lines can be cut to width or carry the recruit apply link; system lines
 		// only get the "..." marker.
-		if (type != ProtoCmd.ChatType_Client.CHAT_SYSTEM 
-			&& type != ProtoCmd.ChatType_Client.CHAT_SYSTEM_TOP)
+		if (type != ProtoCmd.ChatType_Client.ChatType_C_Center 
+			&& type != ProtoCmd.ChatType_Client.ChatType_C_Sys)
 		{
             SetForLegionApply(itemChat, isRecruit, ref msg);
 		}
@@ -2595,7 +2595,7 @@ public class MainCityUI : WndBase
 			int curguideid = guideMgr.GetCurGuideMaxStep((uint)recordkeyarr[i]);
 			foreach(BeginnerGuideData rd in vDictMgr.m_dicBeginnerGuideData.Values)
 			{
-				if(!(rd.m_iTriggerSpecilCall == (int)BeginnerGuideData.enBeginnerGuideSpcilType.OPEN_FUNC 
+				if(!(rd.m_iTriggerSpecilCall == (int)ProtoCmd.EnBeginnerGuildeSpecialDataType.OPEN_FUNC_GUILD 
 					&& (int)rd.m_uRecordKey == recordkeyarr[i]))
 					continue;
 				if(rd.m_ID < curguideid)

@@ -17,6 +17,7 @@ public class LocalNotificationData
     public bool m_bIsLocal;
     public int m_iDelayPush;
     public bool m_bLeaderPush;//是否领主通知
+    public int m_iDelayPushNonLegin;    // seconds after leaving the game until the not-logged-in notice
 
     public LocalNotificationData(ReadCsvTools data, int col)
     {
@@ -31,6 +32,7 @@ public class LocalNotificationData
         m_iDelayPush = int.Parse(data.GetDataByRowAndName(col, "PushDay"));
         // IsLeader is true for anything except "0", including blank cells.
         m_bLeaderPush = data.GetDataByRowAndName(col, "IsLeader") == "0"?false:true;
+        m_iDelayPushNonLegin = int.Parse(data.GetDataByRowAndName(col, "DelayPushNonLogin"));
         // Switch must be numeric; any value other than 0 enables the entry.
         m_bIsEnable = int.Parse(data.GetDataByRowAndName(col, "Switch")) == 0 ? false : true;
     }
