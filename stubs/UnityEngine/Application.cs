@@ -25,6 +25,13 @@ namespace UnityEngine
 		// missing from the build, and the objects there are stay.
 		public static void LoadLevel(string name) => Debug.LogError("Scene '" + name + "' couldn't be loaded because it has not been added to the build settings.");
 
+		// The same in the background: with no scene to load there is no operation.
+		public static AsyncOperation LoadLevelAsync(string name)
+		{
+			LoadLevel(name);
+			return null;
+		}
+
 		public static NetworkReachability internetReachability =>
 			NetworkInterface.GetIsNetworkAvailable() ? NetworkReachability.ReachableViaLocalAreaNetwork : NetworkReachability.NotReachable;
 
