@@ -697,7 +697,7 @@ public class ItemTrial : MonoBehaviour
     private int getMaxLevelPlayerCanSwap()
     {
         int result = 0;
-        int[] levelList = data.levelList;
+        int[] levelList = data.levelList.ToArray();
         foreach (int num in levelList)
         {
             if (!ActivityMgr.Instance.CanLevelOpen(num)){ 

@@ -1,4 +1,5 @@
 using UnityEngine;
+using ProtoCmd;
 /// <summary>
 /// 爬塔逻辑处理和各种数据处理的类
 /// </summary>

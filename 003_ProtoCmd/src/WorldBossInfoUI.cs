@@ -118,7 +118,7 @@ public class WorldBossInfoUI : WndBase
 
             case EnWndMsgID.WND_MSG_UPDATE_LUCKY_MASK:
                 {
-                    if (luckMask == WorldBossMask.None)
+                    if (luckMask == WorldBossMask.WorldBossMask_Close)
                     {
                         HideLuckRewardRequireButton();
                     }
@@ -134,7 +134,7 @@ public class WorldBossInfoUI : WndBase
     }
     private void UpdateRequestRankRewardButtonState()
     {
-        if (rankMask == WorldBossMask.None)
+        if (rankMask == WorldBossMask.WorldBossMask_Close)
         {
             HideRankRewardRequireButton();
         }
@@ -221,7 +221,7 @@ public class WorldBossInfoUI : WndBase
     private void RequireLastAttackReward(GameObject gb)
     {
         ProtoCmd.ReqWorldBossHurtRewardCmd reqCmd = new ProtoCmd.ReqWorldBossHurtRewardCmd();
-        reqCmd.type = WorldBossType.LUCKYBOY;
+        reqCmd.type = WorldBossType.WorldBossType_Luck;
         GameNetwork.Instance.SendCmd(CmdNumber.ReqWorldBossHurtRewardCmd_C, reqCmd);
     }
 
@@ -232,7 +232,7 @@ public class WorldBossInfoUI : WndBase
         if (chestButtonController.GetButtonState())
         {
             ProtoCmd.ReqWorldBossHurtRewardCmd reqCmd = new ProtoCmd.ReqWorldBossHurtRewardCmd();
-            reqCmd.type = WorldBossType.RANK;
+            reqCmd.type = WorldBossType.WorldBossType_Rank;
             GameNetwork.Instance.SendCmd(CmdNumber.ReqWorldBossHurtRewardCmd_C, reqCmd);
         }
         else
@@ -289,6 +289,6 @@ public class WorldBossInfoUI : WndBase
     /// </summary>
     public static bool HaveReward()
     {
-        return rankMask == ProtoCmd.WorldBossMask.Receive || luckMask == ProtoCmd.WorldBossMask.Receive;
+        return rankMask == ProtoCmd.WorldBossMask.WorldBossMask_Open || luckMask == ProtoCmd.WorldBossMask.WorldBossMask_Open;
     }
 }
