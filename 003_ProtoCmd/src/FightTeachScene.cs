@@ -87,7 +87,7 @@ public class FightTeachScene : MonoBehaviour
         EventsMgr.GetInstance().AttachEvent("MONSTER_BORH", MonsterEnter);
 
         //显示UI
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, (EnWndMsgID)WndFightMsgID.WND_MSG_FIGHT_SHOW_FREESHING_UI);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.WND_MSG_FIGHT_SHOW_FREESHING_UI);
         // The teammate is spawned at scene start, but it stays hidden until wave 2 is fully
         // active.
         CreateTeamer();
@@ -294,7 +294,7 @@ public class FightTeachScene : MonoBehaviour
             int wing = windList[selfViewPlayer.attProp.GetCarrer() - 1];
             int weaponId = weaponIdList[selfViewPlayer.attProp.GetCarrer() - 1];
             StartCoroutine(PlayerModelCreater.Instance.UpdatePlayerModelWithConfig(selfViewPlayer.ThisUID, GetConfigStr(selfViewPlayer.attProp.GetCarrer()), wing, weaponId, null));
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFightGuide, (EnWndMsgID)WndMainControlMsgID.WND_MSG_MAIN_CONTROL_PLAY_STORY);         //播放教学剧情
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFightGuide, EnWndMsgID.WND_MSG_MAIN_CONTROL_PLAY_STORY);         //播放教学剧情
         }
     }
 
@@ -360,7 +360,7 @@ public class FightTeachScene : MonoBehaviour
     void ShowFightTeachUI()
     {
         UIManager.GetInstance().ShowWndUI(EnWndID.eFightTeach, true, false, false);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFightTeach, (EnWndMsgID)WndMsgID.WND_MSG_FIGHT_TEACH_GET_ATTACK_SKILL);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFightTeach, EnWndMsgID.WND_MSG_FIGHT_TEACH_GET_ATTACK_SKILL);
     }
 
     void CreateTeamer()
@@ -451,7 +451,7 @@ public class FightTeachScene : MonoBehaviour
 
         yield return new WaitForSeconds(0.1f);
         // Registers the teammate as partner in the fight window before skills and AI are set up.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, (EnWndMsgID)WndMsgID.WND_MSG_FIGHT_MODIFY_PARTNER, aiPlayer);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.WND_MSG_FIGHT_MODIFY_PARTNER, aiPlayer);
 
         SetPlayerSkill(aiPlayer);
 
@@ -470,7 +470,7 @@ public class FightTeachScene : MonoBehaviour
         int carrer = player.attProp.GetCarrer();
         switch (carrer)
         {
-            case (int)EnRoleCareer.Fighter:
+            case (int)RoleClass.ROLE_FIGHTER:
                 // The teammate gets the basic skill set, and the player gets the full tutorial
                 // set.
                 if (!GlobalDataMgr.IsSelfPlayer(player))
@@ -501,7 +501,7 @@ public class FightTeachScene : MonoBehaviour
                     player.skillPart.AddSkill(1048, 1);
                 }
                 break;
-            case (int)EnRoleCareer.Assassin:
+            case (int)RoleClass.ROLE_ASSASSIN:
                 if (!GlobalDataMgr.IsSelfPlayer(player))
                 {
                     player.skillPart.AddSkill(211, 1);
@@ -536,7 +536,7 @@ public class FightTeachScene : MonoBehaviour
 
                 }
                 break;
-            case (int)EnRoleCareer.Mage:
+            case (int)RoleClass.ROLE_MASTER:
                 if (!GlobalDataMgr.IsSelfPlayer(player))
                 {
                     player.skillPart.AddSkill(411, 1);
@@ -580,7 +580,7 @@ public class FightTeachScene : MonoBehaviour
         yield return new WaitForSeconds(0.1f);
         aiPlayer.gameObject.SetActive(true);
         //显示UI
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, (EnWndMsgID)WndMsgID.WND_MSG_FIGHT_SHOW_FRIEND_JOB, aiPlayer);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Main, EnWndMsgID.WND_MSG_FIGHT_SHOW_FRIEND_JOB, aiPlayer);
         while (aiPlayer.Controller.currentState.tagHash != GlobalDataMgr.hashTagPrepare)
         {
             yield return new WaitForSeconds(0.1f);
