@@ -85,8 +85,8 @@ class TeamWorkNet
         GameNetwork.m_service.RegParseFun(GetAllTeamLoading, ProtoCmd.CmdNumber.RspStartRoomCmd_S);
         GameNetwork.m_service.RegParseFun(GetTeamLoadingUIShutMsg, ProtoCmd.CmdNumber.RspCancelRoomCmd_S);
         GameNetwork.m_service.RegParseFun(OnReceiveOtherWorldRankList, ProtoCmd.CmdNumber.SendOtherWorldScoreRankListCmd_S);
-        // The reply id comes from CmdTeamPara cast to CmdNumber, not from a CmdNumber member.
-        GameNetwork.m_service.RegParseFun(OnReceiveWorldBossRankList, (ProtoCmd.CmdNumber)ProtoCmd.CmdTeamPara.EnRspWorldBossHurtRankCmd);
+        // The reply id is the world boss hurt rank reply of CmdNumber.
+        GameNetwork.m_service.RegParseFun(OnReceiveWorldBossRankList, (ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.RspWorldBossHurtRankCmd_S);
     }
     /// <summary>  
     ///  判断是否在队伍中
@@ -124,7 +124,7 @@ class TeamWorkNet
         cmd.start = (UInt32)start;
         cmd.end   = (UInt32)end;
 
-        GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdWorldBossPara.EnReqWorldBossHurtRankCmd, cmd);
+        GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.ReqWorldBossHurtRankCmd_C, cmd);
     }
 	
 
