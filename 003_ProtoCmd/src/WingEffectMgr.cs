@@ -1,78 +1,50 @@
-using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Puts a wing on a player model: the wing model of the wing advance table row (ModelResName,
-/// prefab "Prefabs/Wing/{name}") and its glow effect (EffectName, "Prefabs/Effect/Wing/{name}"),
-/// the effect's particles scaled by the size given. Both hang on the model. A model carries one
-/// wing: adding one removes the wing added before.
+/// Puts wings on player models: the wing of a wing advance row is its effect (the row's EffectName, an
+/// effect prefab under Prefabs/Effect), hung on the model as its child "Wing" with its particles scaled by
+/// the given size. A model carries one wing: an earlier one is replaced. A missing effect prefab is
+/// reported and the model stays without wings.
 /// </summary>
 public class WingEffectMgr
 {
-    private const string WingPath = "Prefabs/Wing/";
-    private const string EffectPath = "Prefabs/Effect/Wing/";
+    private const string WING_NAME = "Wing";
+    private const string EFFECT_PATH = "Prefabs/Effect/";
 
-    private static WingEffectMgr s_Instance;
-
-    private Dictionary<Transform, List<GameObject>> m_dicModelWings = new Dictionary<Transform, List<GameObject>>();
+    private static WingEffectMgr m_instance;
 
     public static WingEffectMgr GetInstance()
     {
-        if (s_Instance == null)
+        if (m_instance == null)
         {
-            s_Instance = new WingEffectMgr();
+            m_instance = new WingEffectMgr();
         }
-        return s_Instance;
+        return m_instance;
     }
 
-    public void AddWIND(RoleClass role, WingAdvanceTable configData, Transform model, float fParticleSize)
+    public void AddWIND(RoleClass role, WingAdvanceTable config, Transform parent, float size)
     {
-        if (model == null || configData == null)
+        if (null == config || null == parent)
         {
             return;
         }
-        RemoveWing(model);
-        List<GameObject> objs = new List<GameObject>();
-        AddPart(objs, WingPath, configData.m_strModelResName, model, 1f);
-        AddPart(objs, EffectPath, configData.m_strEffectName, model, fParticleSize);
-        m_dicModelWings[model] = objs;
-    }
-
-    private void AddPart(List<GameObject> objs, string path, string name, Transform model, float size)
-    {
-        if (string.IsNullOrEmpty(name))
+        Transform old = parent.Find(WING_NAME);
+        if (null != old)
         {
+            Object.Destroy(old.gameObject);
+        }
+        GameObject prefab = Resources.Load<GameObject>(EFFECT_PATH + config.m_strEffectName);
+        if (null == prefab)
+        {
+            Debug.LogError("wing effect not found: " + EFFECT_PATH + config.m_strEffectName + " (" + role + ")");
             return;
         }
-        GameObject go = CommonTool.AddGameObject(path + name, model.gameObject, name);
-        if (go == null)
-        {
-            return;
-        }
-        go.transform.localPosition = Vector3.zero;
-        go.transform.localRotation = Quaternion.identity;
-        if (size != 1f)
-        {
-            go.AddComponent<ParticleScaler>().particleScale = size;
-        }
-        NGUITools.SetLayer(go, model.gameObject.layer);
-        objs.Add(go);
-    }
-
-    private void RemoveWing(Transform model)
-    {
-        List<GameObject> objs;
-        if (!m_dicModelWings.TryGetValue(model, out objs))
-        {
-            return;
-        }
-        foreach (GameObject go in objs)
-        {
-            if (go != null)
-            {
-                Object.Destroy(go);
-            }
-        }
-        m_dicModelWings.Remove(model);
+        GameObject wing = (GameObject)Object.Instantiate(prefab);
+        wing.name = WING_NAME;
+        wing.transform.parent = parent;
+        wing.transform.localPosition = Vector3.zero;
+        wing.transform.localRotation = Quaternion.identity;
+        wing.layer = parent.gameObject.layer;
+        EParticleScaler.ChangeScaleSize(wing, size);
     }
 }
