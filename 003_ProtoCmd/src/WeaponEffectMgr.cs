@@ -60,14 +60,19 @@ public class WeaponEffectMgr
             return effects;
         }
         effectName = weaponId + "_" + level;
-        GameObject go = CommonTool.AddGameObject(EffectPath + effectName, GetWeaponBone(model).gameObject, effectName);
-        if (go == null)
+        GameObject prefab = Resources.Load<GameObject>(EffectPath + effectName);
+        if (prefab == null)
         {
+            Debug.LogError("weapon effect not found: " + EffectPath + effectName);
             return effects;
         }
+        GameObject go = (GameObject)Object.Instantiate(prefab);
+        go.name = effectName;
+        go.transform.parent = GetWeaponBone(model);
+        go.layer = model.gameObject.layer;
         go.transform.localPosition = Vector3.zero;
         go.transform.localRotation = Quaternion.identity;
-        go.AddComponent<ParticleScaler>().particleScale = size;
+        EParticleScaler.ChangeScaleSize(go, size);
         if (isInUI)
         {
             NGUITools.SetLayer(go, model.gameObject.layer);
