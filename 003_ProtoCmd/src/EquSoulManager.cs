@@ -102,13 +102,13 @@ public class EquSoulManager : BaseLogic
         }
         // Non-attack skills need a learn-table row to know their role. Normal attacks skip this
         // check because their slot comes from fixed skill IDs.
-        if (!DictMgr.GetInstance().mSkillLearnDic.ContainsKey(info.m_iSkillID) && (info.m_iSkillCmdType != (int)ProtoCmd.SkillCmdType.SKILL_ATTACK))
+        if (!DictMgr.GetInstance().mSkillLearnDic.ContainsKey(info.m_iSkillID) && (info.m_iSkillCmdType != (int)ActorCmdEvent.EnumActorCmdType.NormalAttack))
         {
             return;
         }
         int index = -1;
 
-        if (info.m_iSkillCmdType != (int)ProtoCmd.SkillCmdType.SKILL_ATTACK)//英雄技能取职业
+        if (info.m_iSkillCmdType != (int)ActorCmdEvent.EnumActorCmdType.NormalAttack)//英雄技能取职业
         {
             int roleInt = DictMgr.GetInstance().mSkillLearnDic[info.m_iSkillID].nRole;
             index = GetRoleIndex(roleInt);
@@ -881,16 +881,16 @@ public class EquSoulManager : BaseLogic
             switch (attr_type)
             {
                 case (int)ProtoCmd.PropType.WILL_SUBDU:
-                    skillIdx = (int)ProtoCmd.SkillCmdType.SKILL_SINGLE;
+                    skillIdx = (int)ActorCmdEvent.EnumActorCmdType.SkillCast6;
                     break;
                 case (int)ProtoCmd.PropType.WILL_WEAPONATT:
-                    skillIdx = (int)ProtoCmd.SkillCmdType.SKILL_AOE;
+                    skillIdx = (int)ActorCmdEvent.EnumActorCmdType.SkillCast7;
                     break;
                 case (int)ProtoCmd.PropType.WILL_MAGICATT:
-                    skillIdx = (int)ProtoCmd.SkillCmdType.SKILL_BLOODING;
+                    skillIdx = (int)ActorCmdEvent.EnumActorCmdType.SkillCast8;
                     break;
                 case (int)ProtoCmd.PropType.WILL_XIXUE:
-                    skillIdx = (int)ProtoCmd.SkillCmdType.SKILL_CONTROL;
+                    skillIdx = (int)ActorCmdEvent.EnumActorCmdType.SkillCast9;
                     break;
                 default:
                     break;
@@ -919,16 +919,16 @@ public class EquSoulManager : BaseLogic
             switch (attr_type)
             {
                 case (int)ProtoCmd.PropType.WILL_SUBDU:
-                    skillIdx = (int)ProtoCmd.SkillCmdType.SKILL_SINGLE;
+                    skillIdx = (int)ActorCmdEvent.EnumActorCmdType.SkillCast6;
                     break;
                 case (int)ProtoCmd.PropType.WILL_WEAPONATT:
-                    skillIdx = (int)ProtoCmd.SkillCmdType.SKILL_AOE;
+                    skillIdx = (int)ActorCmdEvent.EnumActorCmdType.SkillCast7;
                     break;
                 case (int)ProtoCmd.PropType.WILL_MAGICATT:
-                    skillIdx = (int)ProtoCmd.SkillCmdType.SKILL_BLOODING;
+                    skillIdx = (int)ActorCmdEvent.EnumActorCmdType.SkillCast8;
                     break;
                 case (int)ProtoCmd.PropType.WILL_XIXUE:
-                    skillIdx = (int)ProtoCmd.SkillCmdType.SKILL_CONTROL;
+                    skillIdx = (int)ActorCmdEvent.EnumActorCmdType.SkillCast9;
                     break;
                 default:
                     break;
