@@ -181,16 +181,16 @@ public class CheckInfoUI : WndBase
     private void SetDetailInfo(int[] values)
     {
         // Expects at least ten values.
-        m_labelDetailInfo.text = CommonTool.GetEquipBaseAttrName((uint)EquipBaseAttrType.EM_EQUIP_BASE_ATTR_POWER) + "：[cbcfd6]" + values[0].ToString() + "[-]" + "\n"
-                                    + CommonTool.GetEquipBaseAttrName((uint)EquipBaseAttrType.EM_EQUIP_BASE_ATTR_INGELL) + "：[cbcfd6]" + values[1].ToString() + "[-]" + "\n"
-                                    + CommonTool.GetEquipBaseAttrName((uint)EquipBaseAttrType.EM_EQUIP_BASE_ATTR_AGILE) + "：[cbcfd6]" + values[2].ToString() + "[-]" + "\n"
-                                    + CommonTool.GetEquipBaseAttrName((uint)EquipBaseAttrType.EM_EQUIP_BASE_ATTR_PHYSICALDEFENSE) + "：[cbcfd6]" + values[3].ToString() + "[-]" + "\n"
-                                    + CommonTool.GetEquipBaseAttrName((uint)EquipBaseAttrType.EM_EQUIP_BASE_ATTR_PHYSICALATTACK) + "：[cbcfd6]" + values[4].ToString() + "[-]" + "\n"
-                                    + CommonTool.GetEquipBaseAttrName((uint)EquipBaseAttrType.EM_EQUIP_BASE_ATTR_HP) + "：[cbcfd6]" + values[5].ToString() + "[-]" + "\n"
-                                    + CommonTool.GetEquipBaseAttrName((uint)EquipBaseAttrType.EM_EQUIP_BASE_ATTR_CRIT) + "：[cbcfd6]" + values[6].ToString() + "[-]" + "\n"
-                                    + CommonTool.GetEquipBaseAttrName((uint)EquipBaseAttrType.EM_EQUIP_BASE_ATTR_DODGE) + "：[cbcfd6]" + values[7].ToString() + "[-]" + "\n"
-                                    + CommonTool.GetEquipBaseAttrName((uint)EquipBaseAttrType.EM_EQUIP_BASE_ATTR_LUCKATTACK) + "：[cbcfd6]" + values[8].ToString() + "[-]" + "\n"
-                                    + CommonTool.GetEquipBaseAttrName((uint)EquipBaseAttrType.EM_EQUIP_BASE_ATTR_PENETRATE) + "：[cbcfd6]" + values[9].ToString() + "[-]" + "\n";
+        m_labelDetailInfo.text = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Power) + "：[cbcfd6]" + values[0].ToString() + "[-]" + "\n"
+                                    + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Intell) + "：[cbcfd6]" + values[1].ToString() + "[-]" + "\n"
+                                    + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Agile) + "：[cbcfd6]" + values[2].ToString() + "[-]" + "\n"
+                                    + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Def) + "：[cbcfd6]" + values[3].ToString() + "[-]" + "\n"
+                                    + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Att) + "：[cbcfd6]" + values[4].ToString() + "[-]" + "\n"
+                                    + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_HP) + "：[cbcfd6]" + values[5].ToString() + "[-]" + "\n"
+                                    + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_CritLv) + "：[cbcfd6]" + values[6].ToString() + "[-]" + "\n"
+                                    + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_DodgeLv) + "：[cbcfd6]" + values[7].ToString() + "[-]" + "\n"
+                                    + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Luck) + "：[cbcfd6]" + values[8].ToString() + "[-]" + "\n"
+                                    + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Pierace) + "：[cbcfd6]" + values[9].ToString() + "[-]" + "\n";
     }
 
     private void SetCompareInfo()
@@ -548,31 +548,31 @@ public class CheckInfoUI : WndBase
     {
         switch (pos)
         {
-            case EquipPostion.POS_HELMET:
+            case EquipPostion.EquipPosition_Helmet:
                 mapplayer.base_data.helmet = (uint)bagInfo.csvData.m_baseId;
                 break;
-            case EquipPostion.POS_CLOTHES:
+            case EquipPostion.EquipPosition_ChestArmor:
                 mapplayer.base_data.chest_armor = (uint)bagInfo.csvData.m_baseId;
                 break;
-            case EquipPostion.POS_WEAPON:
+            case EquipPostion.EquipPosition_Weapon:
                 mapplayer.base_data.weapon = (uint)bagInfo.csvData.m_baseId;
                 break;
-            case EquipPostion.POS_SHOULDER:
+            case EquipPostion.EquipPosition_ShoulderArmor:
                 mapplayer.base_data.shoulder_armor = (uint)bagInfo.csvData.m_baseId;
                 break;
-            case EquipPostion.POS_WRIST:
+            case EquipPostion.EquipPosition_ArmArmor:
                 mapplayer.base_data.arm_armor = (uint)bagInfo.csvData.m_baseId;
                 break;
-            case EquipPostion.POS_BELT:
+            case EquipPostion.EquipPosition_Belt:
                 mapplayer.base_data.belt = (uint)bagInfo.csvData.m_baseId;
                 break;
-            case EquipPostion.POS_LEGGINS:
+            case EquipPostion.EquipPosition_Boots:
                 mapplayer.base_data.boots = (uint)bagInfo.csvData.m_baseId;
                 break;
-            case EquipPostion.POS_WING:
+            case EquipPostion.EquipPosition_Wing:
                 mapplayer.base_data.wing = (uint)bagInfo.csvData.m_baseId;
                 break;
-            case EquipPostion.POS_FASHION:
+            case EquipPostion.EquipPosition_Fashion:
                 mapplayer.base_data.fashion = (uint)bagInfo.csvData.m_baseId;
                 break;
             default:
