@@ -62,16 +62,16 @@ public class CheckInfoSoul : WndBase
         int other_luck = (int)fightProp.luck;
         int other_pierce = (int)fightProp.pierce;
 
-        this.m_labelDetailInfo.text = CommonTool.GetEquipBaseAttrName((uint)EnumProp.POWER) + "：[cbcfd6]+" + other_power + "[-]\n" +
-                 CommonTool.GetEquipBaseAttrName((uint)EnumProp.AGILE) + "：[cbcfd6]+" + other_agile + "[-]\n" +
-                 CommonTool.GetEquipBaseAttrName((uint)EnumProp.INTELL) + "：[cbcfd6]+" + other_intell + "[-]\n" +
-                 CommonTool.GetEquipBaseAttrName((uint)EnumProp.ATT) + "：[cbcfd6]+" + other_att + "[-]\n" +
-                 CommonTool.GetEquipBaseAttrName((uint)EnumProp.HP_MAX) + "：[cbcfd6]+" + other_hp_max + "[-]\n" +
-                 CommonTool.GetEquipBaseAttrName((uint)EnumProp.DEF) + "：[cbcfd6]+" + other_def + "[-]\n" +
-                 CommonTool.GetEquipBaseAttrName((uint)EnumProp.CRIT_LEVEL) + "：[cbcfd6]+" + other_crit_level + "[-]\n" +
-                 CommonTool.GetEquipBaseAttrName((uint)EnumProp.DODGE_LEVEL) + "：[cbcfd6]+" + other_dodge_level + "[-]\n" +
-                 CommonTool.GetEquipBaseAttrName((uint)EnumProp.LUCK) + "：[cbcfd6]+" + other_luck + "[-]\n" +
-                 CommonTool.GetEquipBaseAttrName((uint)EnumProp.PIERCE) + "：[cbcfd6]+" + other_pierce + "[-]\n";
+        this.m_labelDetailInfo.text = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Power) + "：[cbcfd6]+" + other_power + "[-]\n" +
+                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Agile) + "：[cbcfd6]+" + other_agile + "[-]\n" +
+                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Intell) + "：[cbcfd6]+" + other_intell + "[-]\n" +
+                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Att) + "：[cbcfd6]+" + other_att + "[-]\n" +
+                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_HP) + "：[cbcfd6]+" + other_hp_max + "[-]\n" +
+                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Def) + "：[cbcfd6]+" + other_def + "[-]\n" +
+                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_CritLv) + "：[cbcfd6]+" + other_crit_level + "[-]\n" +
+                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_DodgeLv) + "：[cbcfd6]+" + other_dodge_level + "[-]\n" +
+                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Luck) + "：[cbcfd6]+" + other_luck + "[-]\n" +
+                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Pierace) + "：[cbcfd6]+" + other_pierce + "[-]\n";
 
         ProtoCmd.FightProp myProp = myFightProp;
 
