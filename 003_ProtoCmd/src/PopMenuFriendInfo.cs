@@ -175,7 +175,7 @@ public class PopMenuFriendInfo : MonoBehaviour
             goItem.transform.localPosition = new Vector3(x + index * offsetX, y,  0);
             goItem.transform.localScale = Vector3.one;
             ItemLottery itemLottery = goItem.GetComponent<ItemLottery>();
-            LotteryItemData lotteryItemData = new LotteryItemData();
+            LotteryItemDataStruct lotteryItemData = new LotteryItemDataStruct();
             lotteryItemData.m_iID = item.m_baseId;
             lotteryItemData.itemInfo = item.csvData;
             lotteryItemData.m_iCount = item.num;
