@@ -571,22 +571,22 @@ public class ItemTipsUI : WndBase
         if (data.m_iPower != 0)
         {
             i++;
-            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Power), data.m_iPower);
-            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Power), data.m_iPower);
+            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Power), data.m_iPower);
+            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Power), data.m_iPower);
         }
 
         if (data.m_iAgile != 0)
         {
             i++;
-            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Agile), data.m_iAgile);
-            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Agile), data.m_iAgile);
+            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Agile), data.m_iAgile);
+            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Agile), data.m_iAgile);
         }
 
         if (data.m_iIntell != 0)
         {
             i++;
-            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Intell), data.m_iIntell);
-            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Intell), data.m_iIntell);
+            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Intell), data.m_iIntell);
+            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Intell), data.m_iIntell);
         }
 
         if (data.m_iBody != 0)
@@ -599,8 +599,8 @@ public class ItemTipsUI : WndBase
         if (data.m_iHP != 0)
         {
             i++;
-            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_HP), data.m_iHP);
-            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_HP), data.m_iHP);
+            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_HP), data.m_iHP);
+            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_HP), data.m_iHP);
         }
 
         if (data.m_iPhyAttr != 0)
@@ -634,15 +634,15 @@ public class ItemTipsUI : WndBase
         if (data.m_iCritLv != 0)
         {
             i++;
-            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Crilitical), data.m_iCritLv);
-            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Crilitical), data.m_iCritLv);
+            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_CritLv), data.m_iCritLv);
+            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_CritLv), data.m_iCritLv);
         }
 
         if (data.m_iDodgeLv != 0)
         {
             i++;
-            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Dodge), data.m_iDodgeLv);
-            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Dodge), data.m_iDodgeLv);
+            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_DodgeLv), data.m_iDodgeLv);
+            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_DodgeLv), data.m_iDodgeLv);
         }
 
         return str;
