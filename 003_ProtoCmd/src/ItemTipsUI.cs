@@ -224,7 +224,7 @@ public class ItemTipsUI : WndBase
 			return;
 		}
 
-        if (info.csvData.m_Type != (int)GearNetwork.EnumItemType.EnumItemType_Equipment)
+        if (info.csvData.m_Type != (int)olu.common.ItemType.EQUIP)
         {
             Debug.LogError("此物品不能装备！");
             return;
@@ -474,7 +474,7 @@ public class ItemTipsUI : WndBase
 
 
         //是否可以使用
-        if (info.csvData.m_Type != (int)GearNetwork.EnumItemType.EnumItemType_Equipment)
+        if (info.csvData.m_Type != (int)olu.common.ItemType.EQUIP)
         {
             UseButton.gameObject.SetActive(true);
             PutButton.gameObject.SetActive(false);
@@ -512,7 +512,7 @@ public class ItemTipsUI : WndBase
 		
 		LabelDetail.gameObject.SetActive(true);
         // 如果是装备的话还要设置装备图鉴
-        if (info.csvData.m_Type == (int)GearNetwork.EnumItemType.EnumItemType_Equipment)
+        if (info.csvData.m_Type == (int)olu.common.ItemType.EQUIP)
         {
             LabelDetail.gameObject.SetActive(false);
             EquDes.SetActive(true);
@@ -656,7 +656,7 @@ public class ItemTipsUI : WndBase
     {
         iconSprite.enabled = false;
 
-		if(info.csvData.m_Type == (int)GearNetwork.EnumItemType.EnumItemType_Equipment)
+		if(info.csvData.m_Type == (int)olu.common.ItemType.EQUIP)
 		{
 			iconSprite.atlas = IconMgr.GetInstance().LoadAtlasByName("IconEqu");
 		}
