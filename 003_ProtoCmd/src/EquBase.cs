@@ -484,7 +484,7 @@ public class EquBase : BaseTips
     private void onSellItem()
     {
         // Only equipment of quality 4 asks for confirmation. Every other item is sold at once.
-        if (m_bagInfo.itemData.m_Type == (int)olu.common.ItemType.EQUIP &&
+        if (m_bagInfo.itemData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip &&
             m_bagInfo.itemData.m_qulity == 4)
         {
             string strColor = CommonColor.GetItemQualityColor(m_bagInfo.itemData.m_qulity);

@@ -224,7 +224,7 @@ public class ItemTipsUI : WndBase
 			return;
 		}
 
-        if (info.csvData.m_Type != (int)olu.common.ItemType.EQUIP)
+        if (info.csvData.m_Type != (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip)
         {
             Debug.LogError("此物品不能装备！");
             return;
@@ -256,7 +256,7 @@ public class ItemTipsUI : WndBase
             return;
         }
 
-        if (info.csvData.m_Type != (int)GearNetwork.EnumItemType.EnumItemType_Consume)
+        if (info.csvData.m_Type != (int)ProtoCmd.ItemGeneType.ItemGeneType_Consumable)
         {
 			if(info.csvData.m_Type == (int)GearNetwork.EnumItemType.EnumItemType_Pet)
 			{
@@ -474,7 +474,7 @@ public class ItemTipsUI : WndBase
 
 
         //是否可以使用
-        if (info.csvData.m_Type != (int)olu.common.ItemType.EQUIP)
+        if (info.csvData.m_Type != (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip)
         {
             UseButton.gameObject.SetActive(true);
             PutButton.gameObject.SetActive(false);
@@ -512,7 +512,7 @@ public class ItemTipsUI : WndBase
 		
 		LabelDetail.gameObject.SetActive(true);
         // 如果是装备的话还要设置装备图鉴
-        if (info.csvData.m_Type == (int)olu.common.ItemType.EQUIP)
+        if (info.csvData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip)
         {
             LabelDetail.gameObject.SetActive(false);
             EquDes.SetActive(true);
@@ -656,11 +656,11 @@ public class ItemTipsUI : WndBase
     {
         iconSprite.enabled = false;
 
-		if(info.csvData.m_Type == (int)olu.common.ItemType.EQUIP)
+		if(info.csvData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip)
 		{
 			iconSprite.atlas = IconMgr.GetInstance().LoadAtlasByName("IconEqu");
 		}
-        else if (info.csvData.m_Type == (int)GearNetwork.EnumItemType.EnumItemType_Rune)
+        else if (info.csvData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Rune)
         {
             iconSprite.atlas = IconMgr.GetInstance().LoadAtlasByName("IconFw");
         }

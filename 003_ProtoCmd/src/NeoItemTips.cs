@@ -66,10 +66,10 @@ public class NeoItemTips : MonoBehaviour, ITips
 
         // No tip is shown for these types, and the caller receives false. The exceptions are
         // spirit-stone equipment and EPEIWAN fashion, which still get a tip.
-        if (itemData.m_Type == (int)eItemType.ESTONE || 
-            (itemData.m_Type == (int)olu.common.ItemType.EQUIP && itemData.m_SubType != (int)eEquipmentType.EEQUIP_SPIRITSTONE) ||
+        if (itemData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Gemstone || 
+            (itemData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip && itemData.m_SubType != (int)eEquipmentType.EEQUIP_SPIRITSTONE) ||
             itemData.m_Type == (int)eItemType.SPIRITSTONEMOULD ||
-            (itemData.m_Type == (int)eItemType.FASHION && itemData.m_SubType != (int)eFashionType.EPEIWAN) ||
+            (itemData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Fashion && itemData.m_SubType != (int)eFashionType.EPEIWAN) ||
             itemData.m_Type == (int)eItemType.BARRETT) //法师弹头或装备精灵石不显示页签.
             return false;
 
