@@ -7,7 +7,7 @@ using ProtoCmd;
 /// and the gear operations (equip, take off, strengthen a slot, compound gems, fuse) checked here before
 /// GameItemNetWork or GearNetwork sends them.
 /// </summary>
-public class GearUIMgr
+public class GearUIMgr : BaseLogic
 {
     /// <summary>
     /// Slot indexes of m_lstEquipPartData.
@@ -442,6 +442,47 @@ public class GearUIMgr
         }
         GearNetwork.GetInstance().StrengthenEquipPosition(pos, useOneKey);
         return true;
+    }
+
+    #endregion
+
+    #region badges
+
+    /// <summary>
+    /// The gear window's strengthen badge of a slot: 1 when the slot can be strengthened at the main player's level.
+    /// </summary>
+    public override int CheckSubFunctionPrompt(PromptSubType type)
+    {
+        EquipPostion pos;
+        switch (type)
+        {
+            case PromptSubType.E_Strengthen_ShoulderArmor: pos = EquipPostion.EquipPosition_ShoulderArmor; break;
+            case PromptSubType.E_Strengthen_Helmet: pos = EquipPostion.EquipPosition_Helmet; break;
+            case PromptSubType.E_Strengthen_ChestArmor: pos = EquipPostion.EquipPosition_ChestArmor; break;
+            case PromptSubType.E_Strengthen_ArmArmor: pos = EquipPostion.EquipPosition_ArmArmor; break;
+            case PromptSubType.E_Strengthen_Belt: pos = EquipPostion.EquipPosition_Belt; break;
+            case PromptSubType.E_Strengthen_Boots: pos = EquipPostion.EquipPosition_Boots; break;
+            default: return 0;
+        }
+        return CheckStrenLvWithGrade(pos, PlayerManager.Instance.GetMainPlayerProp().level);
+    }
+
+    /// <summary>
+    /// Whether any slot's strengthen badge is set (as the last UpdatePromptByWndID left them).
+    /// </summary>
+    public bool HasPartStrengthen()
+    {
+        PromptSubType[] types = { PromptSubType.E_Strengthen_ShoulderArmor, PromptSubType.E_Strengthen_Helmet,
+            PromptSubType.E_Strengthen_ChestArmor, PromptSubType.E_Strengthen_ArmArmor, PromptSubType.E_Strengthen_Belt,
+            PromptSubType.E_Strengthen_Boots };
+        foreach (PromptSubType type in types)
+        {
+            if (PromptMgr.Instance.GetSubFunctionPrompt(type))
+            {
+                return true;
+            }
+        }
+        return false;
     }
 
     #endregion
