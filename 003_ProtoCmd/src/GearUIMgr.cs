@@ -485,5 +485,33 @@ public class GearUIMgr : BaseLogic
         return false;
     }
 
+    /// <summary>
+    /// Whether a bag gem fits an open, empty socket of its kind on one of the player's slots.
+    /// </summary>
+    public bool CheckCanMosaic(BagItemInfo info)
+    {
+        if (info == null || info.itemData == null || info.itemData.m_Type != (int)ItemGeneType.ItemGeneType_Gemstone)
+        {
+            return false;
+        }
+        for (int pos = 0; pos < m_lstEquipPartData.Count; pos++)
+        {
+            EquipGemData kinds = GetEquipGemData((EquipPostion)pos);
+            if (kinds == null)
+            {
+                continue;
+            }
+            for (int i = 0; i < kinds.m_arrayGemSubType.Length; i++)
+            {
+                EquipGemstoneData gem = GetEquipGemstoneData(pos, i);
+                if (kinds.m_arrayGemSubType[i] == info.itemData.m_SubType && gem != null && gem.enable && gem.gemstone_baseid == 0)
+                {
+                    return true;
+                }
+            }
+        }
+        return false;
+    }
+
     #endregion
 }
