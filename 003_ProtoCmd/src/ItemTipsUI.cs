@@ -224,7 +224,7 @@ public class ItemTipsUI : WndBase
 			return;
 		}
 
-        if (info.csvData.m_Type != (int)GearNetwork.EnumItemType.EnumItemType_Equipment)
+        if (info.csvData.m_Type != (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip)
         {
             Debug.LogError("此物品不能装备！");
             return;
@@ -256,7 +256,7 @@ public class ItemTipsUI : WndBase
             return;
         }
 
-        if (info.csvData.m_Type != (int)GearNetwork.EnumItemType.EnumItemType_Consume)
+        if (info.csvData.m_Type != (int)ProtoCmd.ItemGeneType.ItemGeneType_Consumable)
         {
 			if(info.csvData.m_Type == (int)GearNetwork.EnumItemType.EnumItemType_Pet)
 			{
@@ -474,7 +474,7 @@ public class ItemTipsUI : WndBase
 
 
         //是否可以使用
-        if (info.csvData.m_Type != (int)GearNetwork.EnumItemType.EnumItemType_Equipment)
+        if (info.csvData.m_Type != (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip)
         {
             UseButton.gameObject.SetActive(true);
             PutButton.gameObject.SetActive(false);
@@ -512,7 +512,7 @@ public class ItemTipsUI : WndBase
 		
 		LabelDetail.gameObject.SetActive(true);
         // 如果是装备的话还要设置装备图鉴
-        if (info.csvData.m_Type == (int)GearNetwork.EnumItemType.EnumItemType_Equipment)
+        if (info.csvData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip)
         {
             LabelDetail.gameObject.SetActive(false);
             EquDes.SetActive(true);
@@ -571,22 +571,22 @@ public class ItemTipsUI : WndBase
         if (data.m_iPower != 0)
         {
             i++;
-            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Power), data.m_iPower);
-            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Power), data.m_iPower);
+            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Power), data.m_iPower);
+            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Power), data.m_iPower);
         }
 
         if (data.m_iAgile != 0)
         {
             i++;
-            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Agile), data.m_iAgile);
-            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Agile), data.m_iAgile);
+            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Agile), data.m_iAgile);
+            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Agile), data.m_iAgile);
         }
 
         if (data.m_iIntell != 0)
         {
             i++;
-            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Intell), data.m_iIntell);
-            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Intell), data.m_iIntell);
+            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Intell), data.m_iIntell);
+            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Intell), data.m_iIntell);
         }
 
         if (data.m_iBody != 0)
@@ -599,8 +599,8 @@ public class ItemTipsUI : WndBase
         if (data.m_iHP != 0)
         {
             i++;
-            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_HP), data.m_iHP);
-            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_HP), data.m_iHP);
+            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_HP), data.m_iHP);
+            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_HP), data.m_iHP);
         }
 
         if (data.m_iPhyAttr != 0)
@@ -634,15 +634,15 @@ public class ItemTipsUI : WndBase
         if (data.m_iCritLv != 0)
         {
             i++;
-            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Crilitical), data.m_iCritLv);
-            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Crilitical), data.m_iCritLv);
+            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_CritLv), data.m_iCritLv);
+            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_CritLv), data.m_iCritLv);
         }
 
         if (data.m_iDodgeLv != 0)
         {
             i++;
-            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Dodge), data.m_iDodgeLv);
-            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)AttrUtils.EEquipBaseAttrType.EquipBase_Dodge), data.m_iDodgeLv);
+            if (i <= 3) label_Attr.text = label_Attr.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_DodgeLv), data.m_iDodgeLv);
+            else label_Attr2.text = label_Attr2.text + string.Format(m_strAttrFormat, CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_DodgeLv), data.m_iDodgeLv);
         }
 
         return str;
@@ -656,11 +656,11 @@ public class ItemTipsUI : WndBase
     {
         iconSprite.enabled = false;
 
-		if(info.csvData.m_Type == (int)GearNetwork.EnumItemType.EnumItemType_Equipment)
+		if(info.csvData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip)
 		{
 			iconSprite.atlas = IconMgr.GetInstance().LoadAtlasByName("IconEqu");
 		}
-        else if (info.csvData.m_Type == (int)GearNetwork.EnumItemType.EnumItemType_Rune)
+        else if (info.csvData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Rune)
         {
             iconSprite.atlas = IconMgr.GetInstance().LoadAtlasByName("IconFw");
         }
