@@ -1,12 +1,16 @@
 using System;
+using ProtoCmd;
 
 /// <summary>
-/// The game's clock: this machine's clock (the server's time, SYNCTIME, is taken in by the code
-/// that handles it).
+/// The game's clock: this machine's clock, set to the server's by the time the server sends at login
+/// (SYNCTIME, GetRelattimeFromServer).
 /// </summary>
 public class TimeSynchMgr
 {
     private static TimeSynchMgr m_instance;
+
+    /// <summary>Seconds the server's clock is ahead of this machine's.</summary>
+    private long m_lOffsetSecond = 0;
 
     public static TimeSynchMgr GetInstance()
     {
@@ -17,16 +21,22 @@ public class TimeSynchMgr
         return m_instance;
     }
 
+    /// <summary>The server's time now: its seconds from 1970-01-01 UTC (SyncTime.time).</summary>
+    public void GetRelattimeFromServer(SyncTime syncTime)
+    {
+        m_lOffsetSecond = (long)syncTime.time - DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+    }
+
     /// <summary>Now, as local time.</summary>
     public DateTime GetCurTime()
     {
-        return DateTime.Now;
+        return DateTime.Now.AddSeconds(m_lOffsetSecond);
     }
 
     /// <summary>Now, in seconds from 1970-01-01 UTC.</summary>
     public int GetCurSecond()
     {
-        return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        return (int)(DateTimeOffset.UtcNow.ToUnixTimeSeconds() + m_lOffsetSecond);
     }
 
     /// <summary>Today's day of the week: 1 Sunday, 2 Monday, ... 7 Saturday.</summary>
