@@ -63,6 +63,14 @@ public abstract class BaseLogic
     }
 
     /// <summary>
+    /// The state of the window's main-city icon: 1 shows its second icon. The base shows the first.
+    /// </summary>
+    public virtual int GetMainIconState(EnWndID wid)
+    {
+        return 0;
+    }
+
+    /// <summary>
     /// Back to the empty state, as on a switch of account or role.
     /// </summary>
     public virtual void SetDefaultData()
