@@ -1330,7 +1330,7 @@ public class CommonTool
 
     public static bool IsSysChannel(uint type)
     {
-        if (type == (uint)ePrimaryChatType.CHAT_NETTIP_CHANNEL)
+        if (type == (uint)ProtoCmd.ChatType_Client.ChatType_C_Sys)
             return true;
 
         return false;
