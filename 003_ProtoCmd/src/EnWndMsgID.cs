@@ -9,6 +9,7 @@ public enum EnWndMsgID
     E_WMSG_GUILD_STORE_SHOW_LIMIT_ITEM,
     eHideNpcChat,
     EN_LevelMsgId_IsHide,
+    EN_LevelMsgId_LevelInfo,
     EN_MSG_FORCE_TO_LOAD_SCENE,
     EN_MSG_ID_AUTO_FIGHT_REMOVE_ACTIVITY,
     EN_MSG_ID_DONNOT_RESPONSE_CLEAR_LEVEL,

@@ -508,11 +508,11 @@ public class ItemTrial : MonoBehaviour
         }
         else if (getActivityStatus(data) == eActivityStatus.等级不够)
         {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(15006, (object)LanguageMgr.Instance.GetText("ROLE_CLASS_OPEN", data.m_iLevelLimit));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom(15006, LanguageMgr.Instance.GetText("ROLE_CLASS_OPEN", data.m_iLevelLimit));
         }
         else if (getActivityStatus(data) == eActivityStatus.VIP等级不够)
         {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(15006, (object)LanguageMgr.Instance.GetText("VIP_CLASS_OPEN_01", data.m_iVIPLimit));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom(15006, LanguageMgr.Instance.GetText("VIP_CLASS_OPEN_01", data.m_iVIPLimit));
         }
         else if (getActivityStatus(data) == eActivityStatus.隐藏关卡没有开启 || getActivityStatus(data) == eActivityStatus.没有通过指定关卡)
         {

@@ -1304,7 +1304,7 @@ public class LevelDetail : WndBase
 
     public override void OnCloseUI()
     {
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLevelDetail, (EnWndMsgID)EnLevelUIMsgId.EN_LevelMsgId_LevelInfo, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eLevelDetail, EnWndMsgID.EN_LevelMsgId_LevelInfo, null);
         GlobalRuntimeDataMgr.GetInstance().ResetAutoFightLevel();
         // Clearing bInit makes the next OnInitUIData run InitLevel again.
         bInit = false;

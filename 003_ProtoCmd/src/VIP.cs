@@ -1,0 +1,5 @@
+/// <summary>VIP levels; the value is the level number.</summary>
+public enum VIP
+{
+    Level2 = 2,
+}
