@@ -43,7 +43,7 @@ public class LevelVipInfoMgr
     }
 
     /// <summary>Purchases left: the cap minus the count bought.</summary>
-    public int GetFubenCanBuyLeftCount(int levelId)
+    public uint GetFubenCanBuyLeftCount(int levelId)
     {
         Activity act = GetActivity(levelId);
         if (act == null)
@@ -52,7 +52,7 @@ public class LevelVipInfoMgr
         }
         uint buyed = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)(LevelDetail.ATTR_OFFSET_HAS_BUY + act.nTimeId));
         uint upper = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)(LevelDetail.ATTR_OFFSET_BUY_MAX + act.nTimeId));
-        return (int)upper - (int)buyed;
+        return upper - buyed;
     }
 
     /// <summary>The diamonds one purchase costs at the main player's VIP level; 0 when not for sale.</summary>
