@@ -30,6 +30,36 @@ public class NeoTopModel
     }
 
     /// <summary>
+    /// Takes the guild ranking replies for the board that waits on m_legionTop, as LegionTopRespone: the rows
+    /// ranked in the order the server sends them.
+    /// </summary>
+    public void Init()
+    {
+        GameNetwork.m_service.RegParseFun(OnRspLevelRankGuild, ProtoCmd.CmdNumber.RspLevelRankGuildClientCmd_S);
+    }
+
+    private bool OnRspLevelRankGuild(Message message)
+    {
+        ProtoCmd.RspLevelRankGuildClientCmd rev = GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspLevelRankGuildClientCmd)) as ProtoCmd.RspLevelRankGuildClientCmd;
+        LegionTopRespone respone = new LegionTopRespone();
+        respone.type = rev.type;
+        for (int i = 0; i < rev.data.Count; i++)
+        {
+            LegionTopData row = new LegionTopData();
+            row.rank = i + 1;
+            row.name = rev.data[i].name;
+            row.level = rev.data[i].level;
+            row.war_score = rev.data[i].war_score;
+            respone.data.Add(row);
+        }
+        if (m_legionTop != null)
+        {
+            m_legionTop(respone);
+        }
+        return true;
+    }
+
+    /// <summary>
     /// Asks the server for a player's info (equipment, attributes, pets, cards).
     /// </summary>
     public void RequestShowPlayerInfo(uint playerId)
