@@ -19,4 +19,13 @@ public class BaseGamePlatform
         m_showLoading = show;
         m_hideLoading = hide;
     }
+
+    /// <summary>
+    /// Tells the platform which role plays now (name, id, level, zone and its name, platform); a platform
+    /// build reports it to its SDK.
+    /// </summary>
+    public virtual void SetRoleInfo(string roleName, string roleId, string roleLevel, int zoneId, string zoneName, string platformType)
+    {
+        UnityEngine.Debug.Log("platform role info: " + roleName + " " + roleId + " lv " + roleLevel + " zone " + zoneName + " platform " + platformType);
+    }
 }

@@ -78,4 +78,50 @@ public class CharacterElement : ScriptableObject
     {
         return secondRot;
     }
+
+    // The part's bundle as AssetMgr loads it: "fighter_body-00.assetbundle" is "Fighter/fighter_body-00",
+    // in the folder of its character like the character's element database.
+    private string GetBundlePath()
+    {
+        string character = bundleName.Split('_')[0];
+        return character.Substring(0, 1).ToUpper() + character.Substring(1) + "/" + bundleName.Replace(".assetbundle", string.Empty);
+    }
+
+    private bool m_bLoadStarted;
+
+    /// <summary>
+    /// The first ask starts the load of the part's bundle; true once it is loaded (a bundle that is
+    /// not there never is).
+    /// </summary>
+    public bool IsLoaded
+    {
+        get
+        {
+            if (!m_bLoadStarted)
+            {
+                m_bLoadStarted = true;
+                AssetMgr.Instance.GetAssetData(AssetType.ASSETBUNDLE, GetBundlePath(), null);
+            }
+            return AssetMgr.Instance.GetLoadOverAssetData(AssetType.ASSETBUNDLE, GetBundlePath()) != null;
+        }
+    }
+
+    // A new copy of the part's object, the bundle's main asset; each call makes another.
+    private GameObject InstantiatePart()
+    {
+        AssetData data = AssetMgr.Instance.GetLoadOverAssetData(AssetType.ASSETBUNDLE, GetBundlePath());
+        return (GameObject)Object.Instantiate(data.m_bundleLoadedAsset.mainAsset);
+    }
+
+    /// <summary>A new copy of a skinned part (needs IsLoaded).</summary>
+    public SkinnedMeshRenderer GetSkinnedMeshRenderer()
+    {
+        return InstantiatePart().GetComponent<SkinnedMeshRenderer>();
+    }
+
+    /// <summary>A new copy of a part that hangs on a bone (needs IsLoaded).</summary>
+    public MeshRenderer GetMeshRenderer()
+    {
+        return InstantiatePart().GetComponent<MeshRenderer>();
+    }
 }

@@ -514,4 +514,18 @@ public class GearUIMgr : BaseLogic
     }
 
     #endregion
+
+    /// <summary>
+    /// Folder of the werewolf model; the prefab's name is not known from the files.
+    /// </summary>
+    const string WEREWOLF_PREFAB_PATH = "Prefabs/CharacterPrefab/Wolfman";
+
+    /// <summary>
+    /// The prefab of the werewolf shape a player changes into. Every player's werewolf is the same
+    /// model.
+    /// </summary>
+    public string GetWerewolfPrefabsPathByPlayerId(uint playerId)
+    {
+        return WEREWOLF_PREFAB_PATH;
+    }
 }

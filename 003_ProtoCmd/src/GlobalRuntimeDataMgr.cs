@@ -872,7 +872,7 @@ public class GlobalRuntimeDataMgr : MonoBehaviour
     {
         if (null != PlayerManager.Instance.GetMainActorView())
         {
-            EntityController mController = PlayerManager.Instance.GetMainActorView().Controller;
+            BaseCharacterController mController = PlayerManager.Instance.GetMainActorView().Controller;
             mController.currentTarget = target;
         }
 

@@ -158,6 +158,35 @@ public class NpcMgr
         }
     }
 
+    /// <summary>
+    /// Folder of the war god statues, one prefab per model quality; the name is not known from the files.
+    /// </summary>
+    private const string FIGHT_MODEL_PATH = "Prefabs/FightModel/FightModel_";
+
+    private GameObject m_goFightModel;
+
+    /// <summary>
+    /// The war god statue of the main city: last week's top believer in the model of the quality
+    /// his level reached, under his name and his guild's. A new statue replaces the one before.
+    /// </summary>
+    public void CreateFightModel(int modelQua, string playerName, string guildName)
+    {
+        if (m_goFightModel != null)
+        {
+            Object.Destroy(m_goFightModel);
+        }
+        m_goFightModel = CommonTool.AddGameObject(FIGHT_MODEL_PATH + modelQua, null, "FightModel");
+        if (m_goFightModel == null)
+            return;
+
+        NGUITools.SetLayer(m_goFightModel, LayerMask.NameToLayer("FightModel"));
+        ModelInfo info = m_goFightModel.GetComponent<ModelInfo>();
+        if (info != null)
+        {
+            info.InitName(playerName + "\n" + guildName);
+        }
+    }
+
     private static T ReadJson<T>(string name)
     {
         string text = AssetMgr.Instance.GetCsvData(name);

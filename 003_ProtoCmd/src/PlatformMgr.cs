@@ -8,6 +8,11 @@ public class PlatformMgr
 
     public int m_platformType = 0;
 
+    /// <summary>
+    /// The platform's layer of the game that a platform build sets; none on this machine.
+    /// </summary>
+    public BaseGamePlatform m_Platform;
+
     public static PlatformMgr GetInstance()
     {
         if (m_instance == null)

@@ -378,7 +378,7 @@ public class PlayerModelCreater
     private void CheckMainUIPrompt()
     {
         LogicMgr.GetInstance().UpdateAllSysSimplePrompt();
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, (EnWndMsgID)FunctionUI.SysInMainCityUI.EnMsgId.MSG_UPDATE_SYS_STATE, null);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMainCity_Main, EnWndMsgID.WND_MSG_MAINUI_UPDATE_FUNCOPEN_PROMPT, null);
     }
 
     public void AddPlayerWeaponEffect(uint playerId, Transform playerModel, float size = 1.0f, bool isInUI = false)

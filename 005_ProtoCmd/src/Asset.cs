@@ -25,4 +25,7 @@ public enum AssetType
     Shader,
     SceneForUpdate,
     Role,
+    // The two kinds AssetMgr.GetAssetData loads from bundles; their numbers are not known from the files.
+    ASSETBUNDLE,
+    Res,
 }

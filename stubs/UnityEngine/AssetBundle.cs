@@ -13,6 +13,14 @@ namespace UnityEngine
 			m_Assets = assets ?? new Object[0];
 		}
 
+		// The bundle in the file at path. The stand-in reads no bundle format: a file that is not there gives null, as
+		// the engine answers, and so does a file that is there, with an error saying it cannot be read.
+		public static AssetBundle LoadFromFile(string path)
+		{
+			if (System.IO.File.Exists(path)) Debug.LogError("AssetBundle stand-in cannot read the bundle " + path);
+			return null;
+		}
+
 		public Object mainAsset => m_Assets.Length > 0 ? m_Assets[0] : null;
 
 		public Object[] LoadAll() => (Object[])m_Assets.Clone();
