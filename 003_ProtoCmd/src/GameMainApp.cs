@@ -210,6 +210,22 @@ public class GameMainApp : GameApp
         LegionResFightNetWork.GetInstance().Init();
         ArmyMallNetWork.GetInstance().Init();
         AuguryMgr.GetInstance().InitNetWork();
+        PlayerLoginSceneNetWork.GetInstance().Init();
+        FieldSceneNetwork.GetInstance().Init();
+        CombatSyncNetWork.GetInstance().Init();
+        GameItemNetWork.GetInstance().Init();
+        GearNetwork.GetInstance().Init();
+        PlayerAttributeNetWork.GetInstance().Init();
+        CommonAttrMgr.GetInstance().Init();
+        SkillLearnNetWork.GetInstance().Init();
+        HonourNameNetWork.GetInstance().Init();
+        TaskNetWork.GetInstance().Init();
+        StoryNetWork.GetInstance().Init();
+        WantedNetwork.GetInstance().Init();
+        FbResultNetWork.GetInstance().Init();
+        ArenaNetWork.GetInstance().Init();
+        TeamWorkNet.GetInstance().Init();
+        FightIdolNetWork.GetInstance().Init();
     }
 
     /// <summary>

@@ -18,11 +18,21 @@ public class ServiceClient
     List<Message> m_lstBattleDelayMsg = new List<Message>();
 
     /// <summary>
-    /// One handler per command; registering again replaces the earlier one.
+    /// Each part that registers for a command gets its messages (the bag and the login scene both take the bag size,
+    /// a legion and the friends window both take a player's details); registering the same handler again changes
+    /// nothing.
     /// </summary>
     public void RegParseFun(ParseCommand fun, CmdNumber cmd)
     {
-        m_dicParseFun[cmd] = fun;
+        ParseCommand registered;
+        if (!m_dicParseFun.TryGetValue(cmd, out registered))
+        {
+            m_dicParseFun[cmd] = fun;
+        }
+        else if (System.Array.IndexOf(registered.GetInvocationList(), fun) < 0)
+        {
+            m_dicParseFun[cmd] = registered + fun;
+        }
     }
 
     /// <summary>
