@@ -15,7 +15,7 @@ namespace ProtoCmd
 		/// <summary>
 		/// protobuf-net puts each member on the wire as its Value number, so client and server must
 		/// keep the same numbers. Renaming a member does no harm, but renumbering one makes the
-		/// other side decode a different kind. Value 5 is skipped in this list.
+		/// other side decode a different kind.
 		/// </summary>
 		[ProtoEnum(Name = "SceneEntry_Invalid", Value = 0)]
 		SceneEntry_Invalid = 0,		// "条目类型无效"
@@ -27,6 +27,12 @@ namespace ProtoCmd
 		SceneEntry_LostItem = 3,		// "条目类型掉落物"
 		[ProtoEnum(Name = "SceneEntry_Army", Value = 4)]
 		SceneEntry_Army = 4,		// "条目类型军队"
+		/// <summary>
+		/// An NPC, as the client names one to the server. Its number is not known from the files: 5, the one
+		/// number the list skips, stands in.
+		/// </summary>
+		[ProtoEnum(Name = "SceneEntry_NPC", Value = 5)]
+		SceneEntry_NPC = 5,
 		[ProtoEnum(Name = "SceneEntry_Subaltern", Value = 6)]
 		SceneEntry_Subaltern = 6,		// "随从"
 		[ProtoEnum(Name = "SceneEntry_Machine", Value = 7)]

@@ -226,8 +226,13 @@ namespace ProtoCmd
 		[ProtoEnum ]
 		AddItemAction_Gift_VIP_Double = 52,
 		/// <summary>
-		/// Numbers 53 to 60 are not assigned to any member.
+		/// Items collected as an award, and flowers given in a chat group. Their numbers are not known from the
+		/// files: 53 and 54, the first of the unassigned 53 to 60, stand in.
 		/// </summary>
+		[ProtoEnum ]
+		COLLECT_AWARD = 53,
+		[ProtoEnum ]
+		ADD_ITEM_ACTION_CHAT_GROUP_FLOWER = 54,
 		[ProtoEnum ]
 		AddItemAction_WerwolfEquipCompose = 61,
 		[ProtoEnum ]

@@ -167,8 +167,6 @@ private static void Write(ProtoCmd.SceneEntryType obj, ProtoWriter dest)
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
    switch(obj)
    {
-      // Contiguous from 0 to 4, then a gap at 5, then 6 to 12. Adding a member at 5 needs a case
-      // in both this writer and the reader.
       case global::ProtoCmd.SceneEntryType.SceneEntry_Invalid :
           ProtoWriter.WriteInt32(0, dest);
           break;
@@ -184,8 +182,9 @@ ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       case global::ProtoCmd.SceneEntryType.SceneEntry_Army :
           ProtoWriter.WriteInt32(4, dest);
           break;
-      // Wire number 5 is skipped. StrengthStone goes out as 6, so the numbers here are not the
-      // case positions.
+      case global::ProtoCmd.SceneEntryType.SceneEntry_NPC :
+          ProtoWriter.WriteInt32(5, dest);
+          break;
       case global::ProtoCmd.SceneEntryType.SceneEntry_Subaltern :
           ProtoWriter.WriteInt32(6, dest);
           break;
@@ -222,8 +221,7 @@ switch(num)
    case 2: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Monster; break;
    case 3: obj = global::ProtoCmd.SceneEntryType.SceneEntry_LostItem; break;
    case 4: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Army; break;
-   // Because 5 has no case, an incoming 5 falls to the default branch and is rejected, like any
-   // other gap.
+   case 5: obj = global::ProtoCmd.SceneEntryType.SceneEntry_NPC; break;
    case 6: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Subaltern; break;
    case 7: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Machine; break;
    case 8: obj = global::ProtoCmd.SceneEntryType.SceneEntry_Escort; break;

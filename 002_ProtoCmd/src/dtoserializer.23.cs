@@ -369,9 +369,8 @@ public sealed partial class DTOSerializer : TypeModel {
         // changes what peers decode.
         ProtoCmd.SceneEntryType type = message.type;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        // Only the listed values 0 to 4 and 6 to 12 can be written. Any other value, including 5,
-        // throws instead of being sent, so a new enum member needs a new case here and in the
-        // matching Read.
+        // Only the listed values 0 to 12 can be written. Any other value throws instead of being
+        // sent, so a new enum member needs a new case here and in the matching Read.
         switch (type)
         {
             case (ProtoCmd.SceneEntryType)(0):
@@ -397,6 +396,11 @@ public sealed partial class DTOSerializer : TypeModel {
             case (ProtoCmd.SceneEntryType)(4):
                 {
                     ProtoWriter.WriteInt32(4, writer);
+                    break;
+                }
+            case (ProtoCmd.SceneEntryType)(5):
+                {
+                    ProtoWriter.WriteInt32(5, writer);
                     break;
                 }
             case (ProtoCmd.SceneEntryType)(6):
@@ -473,8 +477,8 @@ public sealed partial class DTOSerializer : TypeModel {
                         message = created;
                     }
                     int typeValue = reader.ReadInt32();
-                    // This mirrors the writer's list of values: an unlisted number such as 5
-                    // throws while reading rather than being stored as an undefined enum value.
+                    // This mirrors the writer's list of values: an unlisted number throws while
+                    // reading rather than being stored as an undefined enum value.
                     switch (typeValue)
                     {
                     case 0: type = (ProtoCmd.SceneEntryType)0; break;
@@ -482,6 +486,7 @@ public sealed partial class DTOSerializer : TypeModel {
                     case 2: type = (ProtoCmd.SceneEntryType)2; break;
                     case 3: type = (ProtoCmd.SceneEntryType)3; break;
                     case 4: type = (ProtoCmd.SceneEntryType)4; break;
+                    case 5: type = (ProtoCmd.SceneEntryType)5; break;
                     case 6: type = (ProtoCmd.SceneEntryType)6; break;
                     case 7: type = (ProtoCmd.SceneEntryType)7; break;
                     case 8: type = (ProtoCmd.SceneEntryType)8; break;

@@ -251,7 +251,7 @@ public class FieldSceneNetwork
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTournament, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
                 }
                 break;
-            case ErrorCode.ERR_CrushExpeditionNum:
+            case ErrorCode.ERR_PSYCHIC_CHALLENG_MAX_COUNT:
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTournament, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);

@@ -241,7 +241,7 @@ public class UIFrameUI : UIFrameBase
             // An unchecked button sits 9.8 units higher than the checked one and gets a lock
             // state. The checked one gets none.
             go.transform.localPosition = new Vector3(472.1f - index * 171.0f, -283f, 0f);
-            setSubFuncBtnIsEnable(go, PromptMgr.Instance.GetSubFuncIsOpen(wndID));
+            setSubFuncBtnIsEnable(go, UIFrameMgr.GetInstance().CheckUICanOpen(wndID));
         }
         // The same wndID twice in one init makes Add throw.
         m_dicFuncButton.Add(wndID, go);

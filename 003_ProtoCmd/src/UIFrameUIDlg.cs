@@ -94,7 +94,7 @@ public class UIFrameUIDlg : UIFrameBase
 
         if (!bCheck)
         {
-            setSubFuncBtnIsEnable(go, PromptMgr.Instance.GetSubFuncIsOpen(wndID));
+            setSubFuncBtnIsEnable(go, UIFrameMgr.GetInstance().CheckUICanOpen(wndID));
             // An unchecked button moves to x 5.88, while the checked one stays at -4.57.
             go.transform.localPosition = new Vector3(5.88f, 172 - index * 58, 0);
         }

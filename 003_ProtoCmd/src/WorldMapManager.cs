@@ -195,6 +195,14 @@ public class WorldMapManager
             mapCach.currentMapArea = area;
     }
 
+    /// <summary>
+    /// Told of each gift's new status (GiftNetWork). No part of the world map in these files shows a gift, so
+    /// the status changes nothing here.
+    /// </summary>
+    public void UpdateGift(uint status)
+    {
+    }
+
     private FbData FindPassData(int levelId)
     {
         foreach (FbData data in playerLevelData)
