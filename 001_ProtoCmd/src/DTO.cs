@@ -107,7 +107,12 @@ namespace ProtoCmd
         [ProtoEnum(Name="EquipPosition_Wing", Value=7)]
         EquipPosition_Wing=7,
         [ProtoEnum(Name="EquipPosition_Fashion", Value=8)]
-        EquipPosition_Fashion=8
+        EquipPosition_Fashion=8,
+        /// <summary>
+        /// The necklace slot, which opens its own tips window. Its number is not known from the files.
+        /// </summary>
+        [ProtoEnum(Name="Necklace", Value=9)]
+        Necklace=9
     }
 
     /// <summary>

@@ -226,7 +226,12 @@ namespace ProtoCmd
 		[ProtoEnum ]
 		AddItemAction_Gift_VIP_Double = 52,
 		/// <summary>
-		/// Numbers 53 to 60 are not assigned to any member.
+		/// An award collected by the player; the tips skip its pickup tip. Its number is not known from the files.
+		/// </summary>
+		[ProtoEnum ]
+		COLLECT_AWARD = 53,
+		/// <summary>
+		/// Numbers 54 to 60 are not assigned to any member.
 		/// </summary>
 		[ProtoEnum ]
 		AddItemAction_WerwolfEquipCompose = 61,

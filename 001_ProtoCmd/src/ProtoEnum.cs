@@ -288,6 +288,25 @@ namespace ProtoCmd
 		EquipAttrType_Moon_Factor = 25,
 		[ProtoEnum(Name = "EquipAttrType_Transform_Time", Value = 26)]
 		EquipAttrType_Transform_Time = 26,
+		/// <summary>
+		/// Kinds the mercenary readout, the fight power bonus and the card formation name; their numbers
+		/// (27 to 32) are not known from the files.
+		/// </summary>
+		[ProtoEnum(Name = "SkillPenetration", Value = 27)]
+		SkillPenetration = 27,
+		[ProtoEnum(Name = "PlayerTypeHpRecover", Value = 28)]
+		PlayerTypeHpRecover = 28,
+		[ProtoEnum(Name = "PlayerTypeMpRecover", Value = 29)]
+		PlayerTypeMpRecover = 29,
+		[ProtoEnum(Name = "PlayerTypeCritDamageRate", Value = 30)]
+		PlayerTypeCritDamageRate = 30,
+		[ProtoEnum(Name = "HURT_FIGHT_PER", Value = 31)]
+		HURT_FIGHT_PER = 31,
+		/// <summary>
+		/// What each level of a card formation adds, sent among the formation's attributes.
+		/// </summary>
+		[ProtoEnum(Name = "ATTR_EVERY_UP_LEVEL", Value = 32)]
+		ATTR_EVERY_UP_LEVEL = 32,
 		[ProtoEnum(Name = "EquipAttrType_CritLv", Value = 38)]
 		EquipAttrType_CritLv = 38,
 		[ProtoEnum(Name = "EquipAttrType_DodgeLv", Value = 39)]
@@ -309,7 +328,7 @@ namespace ProtoCmd
 		[ProtoEnum(Name = "EquipAttrType_All_Second_Per", Value = 47)]
 		EquipAttrType_All_Second_Per = 47,
 		/// <summary>
-		/// One past the highest kind (47). Values have gaps (7, 11, 12, 16 and 27–37 are
+		/// One past the highest kind (47). Values have gaps (7, 11, 12, 16 and 33–37 are
 		/// unassigned), so this bounds tables indexed by value rather than counting the kinds.
 		/// </summary>
 		[ProtoEnum(Name = "EquipAttrType_Max", Value = 48)]

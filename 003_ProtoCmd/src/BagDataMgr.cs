@@ -14,6 +14,14 @@ public class BagDataMgr
     // capacity per package type (PackageSubType value), as set by the server
     private Dictionary<int, int> m_dicBagMaxNum = new Dictionary<int, int>();
 
+    // table ids of the low and the advanced sweep ticket; the ids are not known from the files
+    private const int LOW_TICKET_BASE_ID = 1300001;
+    private const int ADVANCE_TICKET_BASE_ID = 1300002;
+
+    // set when a new wing or weapon is equipped; the main city window raises its event and clears it
+    public bool m_bHasNewWings;
+    public bool m_bHasNewWeapon;
+
     public static BagDataMgr GetInstance()
     {
         if (m_instance == null)
@@ -41,6 +49,17 @@ public class BagDataMgr
     public static void AddBagInfo(BagItemInfo info)
     {
         GetInstance().BagItemDic[info.m_id] = info;
+        if (info.m_isNew && info.eBagType == ProtoCmd.PackageSubType.PackageSubType_Equip && info.itemData != null)
+        {
+            if (info.itemData.m_SubType == (int)ProtoCmd.ItemSubType_Equip.ItemSubType_Equip_Wing)
+            {
+                GetInstance().m_bHasNewWings = true;
+            }
+            else if (info.itemData.m_SubType == (int)ProtoCmd.ItemSubType_Equip.ItemSubType_Equip_Weapon)
+            {
+                GetInstance().m_bHasNewWeapon = true;
+            }
+        }
     }
 
     public static void RemoveBagInfo(int id)
@@ -96,6 +115,62 @@ public class BagDataMgr
     {
         BagItemInfo info = GetBagItemInfoByBaseID(baseId);
         return info == null ? 0 : info.num;
+    }
+
+    public int GetLowTicketCount()
+    {
+        return GetBagInfoTotalCountByBaseId(LOW_TICKET_BASE_ID);
+    }
+
+    public int GetAdvanceTicketCount()
+    {
+        return GetBagInfoTotalCountByBaseId(ADVANCE_TICKET_BASE_ID);
+    }
+
+    /// <summary>
+    /// All sweep tickets held, low and advanced together.
+    /// </summary>
+    public int GetTicketCount()
+    {
+        return GetLowTicketCount() + GetAdvanceTicketCount();
+    }
+
+    /// <summary>
+    /// Whether the bag's used slots have reached its volume (PlayerManager.m_bagVolume).
+    /// </summary>
+    public bool IsBagFull()
+    {
+        bagPack bag = PlayerManager.Instance.m_bagVolume;
+        return bag.usedNum >= bag.volume;
+    }
+
+    /// <summary>
+    /// A copy of the held gifts (consumables of sub-type 3, as the friend window lists them), by bag id.
+    /// </summary>
+    public Dictionary<int, BagItemInfo> GetAllGiftItemsCopy()
+    {
+        Dictionary<int, BagItemInfo> gifts = new Dictionary<int, BagItemInfo>();
+        foreach (KeyValuePair<int, BagItemInfo> pair in BagItemDic)
+        {
+            if (pair.Value.itemData != null && pair.Value.itemData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Consumable && pair.Value.itemData.m_SubType == 3)
+            {
+                gifts.Add(pair.Key, pair.Value);
+            }
+        }
+        return gifts;
+    }
+
+    /// <summary>
+    /// The attribute value of a table item (its AttributeValue column), 0 for an unknown id.
+    /// </summary>
+    public int GetAttrValueByItemBaseID(int baseId)
+    {
+        ItemData data;
+        if (GlobalDataMgr.instance.ItemDic.TryGetValue(baseId, out data))
+        {
+            return data.m_iAttributeValue;
+        }
+        return 0;
     }
 
     public void SetBagMaxNumByType(int packType, int num)

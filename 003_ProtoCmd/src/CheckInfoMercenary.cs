@@ -24,7 +24,7 @@ public class CheckInfoMercenary : WndBase
     /// This order fixes the index of every attribute value. m_goSpriteUpdown and m_labelUpdown are
     /// indexed the same way and need at least this many entries.
     /// </summary>
-    private ProtoCmd.EquipAttrType[] attrTypes = new ProtoCmd.EquipAttrType[]{ProtoCmd.EquipAttrType.MAX_HP,ProtoCmd.EquipAttrType.Defence,ProtoCmd.EquipAttrType.SkillAttack,ProtoCmd.EquipAttrType.ArmorPenetration,ProtoCmd.EquipAttrType.SkillPenetration,ProtoCmd.EquipAttrType.ActiveDodgeRate,ProtoCmd.EquipAttrType.PlayerTypeHpRecover,ProtoCmd.EquipAttrType.PlayerTypeMpRecover,ProtoCmd.EquipAttrType.PlayerTypeCritRate,ProtoCmd.EquipAttrType.PlayerTypeCritDamageRate};
+    private ProtoCmd.EquipAttrType[] attrTypes = new ProtoCmd.EquipAttrType[]{ProtoCmd.EquipAttrType.EquipAttrType_HP,ProtoCmd.EquipAttrType.EquipAttrType_Def,ProtoCmd.EquipAttrType.EquipAttrType_Att,ProtoCmd.EquipAttrType.EquipAttrType_Pierace,ProtoCmd.EquipAttrType.SkillPenetration,ProtoCmd.EquipAttrType.EquipAttrType_Dodge_Per,ProtoCmd.EquipAttrType.PlayerTypeHpRecover,ProtoCmd.EquipAttrType.PlayerTypeMpRecover,ProtoCmd.EquipAttrType.EquipAttrType_Crit_Per,ProtoCmd.EquipAttrType.PlayerTypeCritDamageRate};
 
     /// <summary>
     /// Converts own mercenaries to the shape received for other players, so the list and bond code

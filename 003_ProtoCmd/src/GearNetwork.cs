@@ -7,6 +7,40 @@ using ProtoCmd;
 /// </summary>
 public class GearNetwork
 {
+    /// <summary>
+    /// Gear sub-type (ItemData.m_SubType of an ItemGeneType_Equip item) beside ProtoCmd.ItemSubType_Equip (0 to
+    /// 9): the rune, worn straight from its tip. Its number is not known from the files.
+    /// </summary>
+    public enum EnumEquipmentType
+    {
+        EnumEquipmentType_Rune = 10,
+    }
+
+    /// <summary>
+    /// Item types (ItemData.m_Type) beside ProtoCmd.ItemGeneType (0 to 15) whose tip opens a window: the pet, the
+    /// fail-safe item and the legend suit material. Their numbers are not known from the files (18 is the drop
+    /// box's type, which the item details check).
+    /// </summary>
+    public enum EnumItemType
+    {
+        EnumItemType_Pet = 17,
+        EnumItemType_Failsafe = 19,
+        EnumItemType_SuitMaterial = 20,
+    }
+
+    /// <summary>
+    /// Sub-types (ItemData.m_SubType) of consumables (ItemGeneType_Consumable) whose use opens a window: boxes,
+    /// small packages, script items and skill books. Their numbers are not known from the files (3 is the gift
+    /// the friend window lists, 11 the top-up lottery item).
+    /// </summary>
+    public enum EnumConsumeType
+    {
+        EnumConsumeType_Box = 4,
+        EnumConsumeType_SmallPackage = 5,
+        EnumConsumeType_ScriptItem = 6,
+        EnumConsumeType_Skill = 7,
+    }
+
     private static GearNetwork Instance;
 
     /// <summary>
