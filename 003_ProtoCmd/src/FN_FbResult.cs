@@ -946,7 +946,7 @@ public class NewFbResultMain : WndBase
     private void onDownItemClick(GameObject go)
     {
         PropItem component = go.GetComponent<PropItem>();
-        component.ShowDropItemDetail();
+        component.ShowGoodDetail();
     }
 
     private void setFbMallItem(int iMId, int iNum)

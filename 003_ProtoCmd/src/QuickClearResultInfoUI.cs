@@ -58,63 +58,63 @@ public class QuickClearResultInfoUI : MonoBehaviour
         if (resultMsgRev.exp > 0)
         {
             ItemShown++;
-            AddMoneyTypeItemIcon((int)EnumMoneyItem.EXP, (int)resultMsgRev.exp);
+            AddMoneyTypeItemIcon((int)EnumMoneyType.EXP, (int)resultMsgRev.exp);
         }
 
         if (resultMsgRev.money > 0)
         {
             ItemShown++;
-            AddMoneyTypeItemIcon((int)EnumMoneyItem.TONG_QIAN, (int)resultMsgRev.money);
+            AddMoneyTypeItemIcon((int)EnumMoneyType.MONEY, (int)resultMsgRev.money);
         }
 
         if (resultMsgRev.monster_soul > 0)
         {
             ItemShown++;
-            AddMoneyTypeItemIcon((int)EnumMoneyItem.SOUL, (int)resultMsgRev.monster_soul);
+            AddMoneyTypeItemIcon((int)EnumMoneyType.MONSTER_SOUL, (int)resultMsgRev.monster_soul);
         }
 
         if (resultMsgRev.prestige_award > 0)
         {
             ItemShown++;
-            AddMoneyTypeItemIcon((int)EnumMoneyItem.SHENG_WANG, (int)resultMsgRev.prestige_award);
+            AddMoneyTypeItemIcon((int)EnumMoneyType.PRESTIGE, (int)resultMsgRev.prestige_award);
         }
 
         if(resultMsgRev.reward_guild_money > 0)
         {
             ItemShown++;
-            AddMoneyTypeItemIcon((int)EnumMoneyItem.GUILD_FUND, (int)resultMsgRev.reward_guild_money);
+            AddMoneyTypeItemIcon((int)EnumMoneyType.GUILD_FUND, (int)resultMsgRev.reward_guild_money);
         }
 
         if (resultMsgRev.guild_money > 0)
         {
             ItemShown++;
-            AddMoneyTypeItemIcon((int)EnumMoneyItem.GUILD_FUND, (int)resultMsgRev.guild_money);
+            AddMoneyTypeItemIcon((int)EnumMoneyType.GUILD_FUND, (int)resultMsgRev.guild_money);
         }
 
         if (resultMsgRev.guild_exp > 0)
         {
             ItemShown++;
-            AddMoneyTypeItemIcon((int)EnumMoneyItem.GUILD_EXP, (int)resultMsgRev.guild_exp);
+            AddMoneyTypeItemIcon((int)EnumMoneyType.GUILD_EXP, (int)resultMsgRev.guild_exp);
         }
 
         if (resultMsgRev.contrib > 0)
         {
             ItemShown++;
-            AddMoneyTypeItemIcon((int)EnumMoneyItem.GUILD_CONTRIBUTION, (int)resultMsgRev.contrib);
+            AddMoneyTypeItemIcon((int)EnumMoneyType.GUILD_CONTRIBUTION, (int)resultMsgRev.contrib);
         }
         if (resultMsgRev.score > 0)
         {
             ItemShown++;
-            AddMoneyTypeItemIcon((int)EnumMoneyItem.WOLONG_SCORE, (int)resultMsgRev.score);
+            AddMoneyTypeItemIcon((int)EnumMoneyType.WOLONG_SCORE, (int)resultMsgRev.score);
         }
         if (resultMsgRev.diamond > 0)
         {
             ItemShown++;
-            AddMoneyTypeItemIcon((int)EnumMoneyItem.DIAMOND, (int)resultMsgRev.diamond);
+            AddMoneyTypeItemIcon((int)EnumMoneyType.DIAMOND, (int)resultMsgRev.diamond);
         }
         if (resultMsgRev.otherworld_score > 0)
         {
-            AddMoneyTypeItemIcon((int)ProtoCmd.RecoverType.RECOVER_TYPE_HUAN_YUAN, (int)resultMsgRev.otherworld_score);
+            AddMoneyTypeItemIcon((int)EnumMoneyType.HUAN_YUAN, (int)resultMsgRev.otherworld_score);
         }
         // Dropped items come after all currency icons.
         AddItem(resultMsgRev.drop_res);
