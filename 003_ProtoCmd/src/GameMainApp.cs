@@ -226,6 +226,8 @@ public class GameMainApp : GameApp
         ArenaNetWork.GetInstance().Init();
         TeamWorkNet.GetInstance().Init();
         FightIdolNetWork.GetInstance().Init();
+        EndlessTowerManager.GetInstance().Init();
+        EndlessTowerRankManager.GetInstance().Init();
     }
 
     /// <summary>
