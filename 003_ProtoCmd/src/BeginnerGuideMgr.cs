@@ -739,7 +739,7 @@ public class BeginnerGuideMgr
         EnWndID key = (EnWndID) (-1);
         if (GlobalRuntimeDataMgr.GetInstance().m_bOpenBeginnerGuide)
         {
-            uint curFuncGuide = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint) (int) EnAttrKey.GUIDE_FUNCOPEN_LV);
+            uint curFuncGuide = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint) (int) CommonAttrKey.GUIDE_FUNCOPEN_LV);
             BeginnerGuideData guideData = null;
             foreach (BeginnerGuideData data in DictMgr.GetInstance().m_dicBeginnerGuideData.Values)
             {

@@ -526,15 +526,15 @@ public class ChatItem1 : MonoBehaviour
     {
         if (strType == LanguageMgr.Instance.GetText("AUTO_215"))
         {
-            TeamWorkNet.GetInstance().TargetTeamType = ProtoCmd.RoomType.SIMPLE_TASK;
+            TeamWorkNet.GetInstance().TargetTeamType = ProtoCmd.RoomType.RoomType_PPVE;
         }
         else if (strType == LanguageMgr.Instance.GetText("AUTO_217"))
         {
-            TeamWorkNet.GetInstance().TargetTeamType = ProtoCmd.RoomType.EXTEND_TASK;
+            TeamWorkNet.GetInstance().TargetTeamType = ProtoCmd.RoomType.RoomType_DragonLand;
         }
         else if(strType == LanguageMgr.Instance.GetText("AUTO_218"))
         {
-            TeamWorkNet.GetInstance().TargetTeamType = ProtoCmd.RoomType.BRILLIANT_TASK;
+            TeamWorkNet.GetInstance().TargetTeamType = ProtoCmd.RoomType.RoomType_OtherWorld;
         }
     }
 
@@ -576,12 +576,12 @@ public class ChatItem1 : MonoBehaviour
             judgeTeamType(strTeamType);
             int iRoomId = int.Parse(strRoomId);
             TeamWorkNet.GetInstance().iTargetTeamId = iRoomId;
-            if (TeamWorkNet.GetInstance().TargetTeamType == ProtoCmd.RoomType.SIMPLE_TASK)
+            if (TeamWorkNet.GetInstance().TargetTeamType == ProtoCmd.RoomType.RoomType_PPVE)
             {
                 UIManager.GetInstance().ShowWndUI(EnWndID.eTeamSimpleTask, true);
                 UIManager.GetInstance().WorldInviteAfterShowWndUI(EnWndID.eTeamSimpleTask);
             }
-            else if (TeamWorkNet.GetInstance().TargetTeamType == ProtoCmd.RoomType.EXTEND_TASK)
+            else if (TeamWorkNet.GetInstance().TargetTeamType == ProtoCmd.RoomType.RoomType_DragonLand)
             {
                 if (!BeginnerGuideMgr.GetInstance().ifFunctionCanOpenByGuideKey(EnWndID.eTeamWork))
                 {
@@ -591,7 +591,7 @@ public class ChatItem1 : MonoBehaviour
                 UIManager.GetInstance().ShowWndUI(EnWndID.eTeamExtendTask, true);
                 UIManager.GetInstance().WorldInviteAfterShowWndUI(EnWndID.eTeamExtendTask);
             }
-            else if (TeamWorkNet.GetInstance().TargetTeamType == ProtoCmd.RoomType.BRILLIANT_TASK)
+            else if (TeamWorkNet.GetInstance().TargetTeamType == ProtoCmd.RoomType.RoomType_OtherWorld)
             {
                 if ((int)prop.level < GlobalValueMgr.GetInt("BATTLE_OPEN_LEVEL", 0))
                 {
@@ -601,7 +601,9 @@ public class ChatItem1 : MonoBehaviour
                 UIManager.GetInstance().ShowWndUI(EnWndID.eTeamBrilliantTask, true);
                 UIManager.GetInstance().WorldInviteAfterShowWndUI(EnWndID.eTeamBrilliantTask);
             }
-            else if (TeamWorkNet.GetInstance().TargetTeamType == ProtoCmd.RoomType.DIFFICULT)
+            // No invitation names the difficult task and its room type is not known from the files; it is taken as
+            // BattleField (3), as it is the fourth of the four task kinds here (numbered from 0).
+            else if (TeamWorkNet.GetInstance().TargetTeamType == ProtoCmd.RoomType.RoomType_BattleField)
             {
 
                 UIManager.GetInstance().ShowWndUI(EnWndID.eTeamDifficult, true);

@@ -107,7 +107,7 @@ public class CheckInfoSacrifice : WndBase
         {
             CardFormation sinFm = item.Value;
             // Invalid formations are left out, so they show as having no data.
-            if (sinFm.State == FormationState.INVALID)
+            if (sinFm.State == ECardFMState.EN_CARD_FM_STATE_UNINIT)
             {
                 continue;
             }

@@ -9,4 +9,6 @@ public enum CommonAttrKey
     // in the code; these follow on from the stamina key.
     FIRST_RECHARGE = 8109,
     FOUNDATION_COST = 8110,
+    // The record value of the last function-open guide step done (0 none yet); not known from the files either.
+    GUIDE_FUNCOPEN_LV = 8111,
 }

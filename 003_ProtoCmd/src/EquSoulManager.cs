@@ -317,13 +317,13 @@ public class EquSoulManager : BaseLogic
         ProtoCmd.ResultPrayClientCmd rev = (ProtoCmd.ResultPrayClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.ResultPrayClientCmd));
         ProtoCmd.PrayRecord record = null;
         bool bPrayTen = false;
-        // m_CurWizard ends as the cur_index of the last record. bPrayTen is true if any record is
-        // PRAY_AUTO. An empty list leaves the wizard unchanged.
+        // m_CurWizard ends as the cur_index of the last record. bPrayTen is true when the reply is for
+        // an automatic prayer (is_auto) and holds a record. An empty list leaves the wizard unchanged.
         for (int i = 0; i < rev.record.Count; i++)
         {
             record = rev.record[i];
             m_CurWizard = (int)record.cur_index;
-            if (record.type == ProtoCmd.PrayType.PRAY_AUTO)
+            if (rev.is_auto)
             {
                 bPrayTen = true;
             }

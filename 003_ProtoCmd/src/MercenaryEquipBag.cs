@@ -228,7 +228,7 @@ public class MercenaryEquipBag : MonoBehaviour
         List<BagItemInfo> _BagInfo = getBagListInfo();
 
         int _allcount = _BagInfo.Count;
-        m_labelBagLimit.text = "(" + _allcount.ToString() + "/" + BagDataMgr.GetInstance().GetBagMaxNumByType(BagItemType.Friend).ToString() + ")";
+        m_labelBagLimit.text = "(" + _allcount.ToString() + "/" + BagDataMgr.GetInstance().GetBagMaxNumByType((int)ProtoCmd.PackageSubType.PackageSubType_Common).ToString() + ")";
 
 
         // Ceiling division with a minimum of one page, so an empty bag still shows one empty page

@@ -158,6 +158,33 @@ public class NpcMgr
         }
     }
 
+    /// <summary>
+    /// The statue of last week's most worshipped war god, standing in the main city.
+    /// </summary>
+    private GameObject m_goFightModel;
+
+    /// <summary>
+    /// Puts up the statue of last week's most worshipped war god in the quality of its level (the MarsInfo
+    /// table's quality), named with the player and the player's legion; an earlier statue is taken down.
+    /// </summary>
+    public void CreateFightModel(int quality, string playerName, string guildName)
+    {
+        if (m_goFightModel != null)
+        {
+            Object.Destroy(m_goFightModel);
+            m_goFightModel = null;
+        }
+        // The statue prefabs' path is not known from the files: one prefab per quality.
+        m_goFightModel = CommonTool.AddGameObject("Prefabs/Npc/FightIdol_" + quality, null, "FightIdol");
+        if (m_goFightModel == null)
+            return;
+        ModelInfo info = m_goFightModel.GetComponent<ModelInfo>();
+        if (info != null && info.goHUD != null)
+        {
+            info.InitName(string.IsNullOrEmpty(guildName) ? playerName : playerName + "\n" + guildName);
+        }
+    }
+
     private static T ReadJson<T>(string name)
     {
         string text = AssetMgr.Instance.GetCsvData(name);

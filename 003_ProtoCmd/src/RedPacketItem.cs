@@ -80,7 +80,7 @@ public class RedPacketItem : MonoBehaviour
             m_propitem.SetData(itemData);
 			c_IconId = itemData.m_baseId;
         }
-        else if(data.m_iRewardId == (int)GiftItemData.RewardType.pet)
+        else if(data.m_iRewardId == RedPacketDataCsv.REWARD_PET)
         {
             isRewardPet = true;
         }

@@ -243,7 +243,7 @@ public class SacrificeMgr : BaseLogic
 	   // The payload must be a BagItemInfo. Only compose-card chips reset the card's Num and
 	   // refresh the card prompt.
 	   BagItemInfo iteminfo = (BagItemInfo)data;
-       if (iteminfo.itemData.m_Type == (int)kBagType.EN_BACKPACK_TYPE_COMPOSE
+       if (iteminfo.itemData.m_Type == (int)ItemGeneType.ItemGeneType_Card
             && iteminfo.itemData.m_SubType == (int)kComposeType.EN_COMPOSE_CARD)
        {
           Card  card = SacrificeCSVMgr.GetInstance().FindCardByChipId(iteminfo.itemData.m_baseId);

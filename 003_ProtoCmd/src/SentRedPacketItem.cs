@@ -51,7 +51,7 @@ public class SentRedPacketItem : MonoBehaviour {
 			{
 				itemData = GlobalDataMgr.instance.ItemDic[data.m_iRewardId];
 			}
-			else if(data.m_iRewardId==(int)GiftItemData.RewardType.pet)
+			else if(data.m_iRewardId==RedPacketDataCsv.REWARD_PET)
 			{
 				int petId = data.m_iRewardCount;
 				int petIconId = CommonTool.GetPetIconId(petId);

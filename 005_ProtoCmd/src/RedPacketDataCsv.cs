@@ -5,6 +5,10 @@ using EngineX.Utility;
 /// One red packet row: the reward item, the amount, and the number of people it is sent to.
 /// </summary>
 public class RedPacketDataCsv {
+	// The reward id (ItemID) of a pet; its Count is then the pet's id. Not known from the files: 7 is the gift
+	// reward number (GiftItemData.RewardType) that the protocol leaves free.
+	public const int REWARD_PET = 7;
+
 	public uint		m_iId;
 	public string	m_strTitle;
 	public int		m_iRewardId;

@@ -14,6 +14,7 @@ public class WitchDailyWorkTable
     public string m_strName;
     public bool m_bOpen; // 0 means turned off
     public float m_fLastClickTime = -1.0f;
+    public int m_sortNum; // the place of the task in the daily list, smallest first (column "Sort": its name is not known from the files)
 
     public WitchDailyWorkTable(ReadCsvTools data, int col)
     {
@@ -24,6 +25,7 @@ public class WitchDailyWorkTable
         Icon        = data.GetDataByRowAndName(col, "Icon");
         m_iType     = int.Parse(data.GetDataByRowAndName(col, "Type"));
         m_strName   = data.GetDataByRowAndName(col, "TaskName");
+        m_sortNum   = int.Parse(data.GetDataByRowAndName(col, "Sort"));
 
 
         // Only the exact string "1" opens the task. "0", an empty cell or any other text counts as
