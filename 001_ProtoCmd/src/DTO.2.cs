@@ -195,13 +195,7 @@ public enum PrayType
     PrayType_Clip = 2,
 
     [global::ProtoBuf.ProtoEnum(Name=@"PrayType_Transform", Value=3)]
-    PrayType_Transform = 3,
-
-    /// <summary>
-    /// A record of a ten-times (auto) pray. Its number is not known from the files.
-    /// </summary>
-    [global::ProtoBuf.ProtoEnum(Name=@"PRAY_AUTO", Value=4)]
-    PRAY_AUTO = 4
+    PrayType_Transform = 3
 }
 		
 //===============================	ProblemType	=============================== 

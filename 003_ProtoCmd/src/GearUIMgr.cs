@@ -322,15 +322,6 @@ public class GearUIMgr : BaseLogic
     }
 
     /// <summary>
-    /// The prefab of a player's werewolf model, which the actor adds beside its human model. Every player's wolf
-    /// is the one prefab, kept beside the career prefabs; its path is not known from the files.
-    /// </summary>
-    public string GetWerewolfPrefabsPathByPlayerId(uint playerId)
-    {
-        return "Prefabs/CharacterPrefab/Wolfman";
-    }
-
-    /// <summary>
     /// Takes a worn piece off into the first free place of its bag (weapons to the weapon bag).
     /// </summary>
     public void UnEquip(int bagId)

@@ -174,17 +174,6 @@ public class PropItem : MonoBehaviour
     }
 
     /// <summary>
-    /// Opens the item detail window (eGoodDetail) at this icon for the table item shown, as a dungeon's drop
-    /// list shows it: the drop is not a bag item yet.
-    /// </summary>
-    public void ShowDropItemDetail()
-    {
-        UIManager.GetInstance().ShowWndUI(EnWndID.eGoodDetail, true, false, false);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGoodDetail, EnWndMsgID.WND_MSG_ITEM_OF_FROM_GO, m_spriteProp.gameObject);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGoodDetail, EnWndMsgID.WND_MSG_ITEM_OF_COMMON_ITEM_ATTRIBUTE, m_iBaseId);
-    }
-
-    /// <summary>
     /// Opens the gear tooltip (TipsFrame) for the bag item or spirit stone shown; showNextLevel shows a
     /// weapon's next strengthen level. Other items show their details.
     /// </summary>
