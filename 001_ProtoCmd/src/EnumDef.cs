@@ -226,13 +226,18 @@ namespace ProtoCmd
 		[ProtoEnum ]
 		AddItemAction_Gift_VIP_Double = 52,
 		/// <summary>
-		/// Items collected as an award, and flowers given in a chat group. Their numbers are not known from the
-		/// files: 53 and 54, the first of the unassigned 53 to 60, stand in.
+		/// An award collected by the player; the tips skip its pickup tip. Its number is not known from the files.
 		/// </summary>
 		[ProtoEnum ]
 		COLLECT_AWARD = 53,
+		/// <summary>
+		/// Flowers given in a chat group. Its number is not known from the files: 54 stands in.
+		/// </summary>
 		[ProtoEnum ]
 		ADD_ITEM_ACTION_CHAT_GROUP_FLOWER = 54,
+		/// <summary>
+		/// Numbers 55 to 60 are not assigned to any member.
+		/// </summary>
 		[ProtoEnum ]
 		AddItemAction_WerwolfEquipCompose = 61,
 		[ProtoEnum ]

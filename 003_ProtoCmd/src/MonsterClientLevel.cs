@@ -1,9 +1,9 @@
 /// <summary>
-/// Monster levels the client gives a meaning of its own (a level's LevelLv with no monster attribute
-/// row). The number is not known from the files.
+/// Monster levels (LevelInfo.LevelLv) that the client treats specially. The endless tower's monsters
+/// grow with the floor, so its level has no row in MonsterAttr and its recommended power shows "???".
 /// </summary>
 public enum MonsterClientLevel
 {
-    // The infinity tower's level, whose recommended power is unknown ("???").
+    // The number is not known from the files.
     InfinityTower = 999,
 }
