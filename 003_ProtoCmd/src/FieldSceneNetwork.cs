@@ -182,13 +182,13 @@ public class FieldSceneNetwork
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eVipCharge, EnWndMsgID.WND_MSG_VIPCHARGE_ONVIPCHARGE, null);
                 }
                 break;
-            case ErrorCode.ERR_FB_DATA_NOREADY:
+            case (ErrorCode)60001: // ERR_FB_DATA_NOREADY: no ErrorCode member or number for it in the files; the number is made up.
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMailBox, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.eMailBox);
                 }
                 break;
-            case ErrorCode.ERR_Already_Have_Box:
+            case (ErrorCode)60002: // ERR_Already_Have_Box: no ErrorCode member or number for it in the files; the number is made up.
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMailBox, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.eMailBox);
@@ -201,7 +201,7 @@ public class FieldSceneNetwork
 
                 }
                 break;
-            case ErrorCode.ERR_FriendshipEnough:
+            case (ErrorCode)60003: // ERR_FriendshipEnough: no ErrorCode member or number for it in the files; the number is made up.
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMailBox, EnWndMsgID.WND_MSG_MAILBOX_DISPLAY, EnWndID.eMailBox);
@@ -234,18 +234,18 @@ public class FieldSceneNetwork
                 }
                 break;
             // ERR_Msg shows nothing. Listing it keeps it out of the default tip.
-            case ErrorCode.ERR_Msg:
+            case (ErrorCode)60004: // ERR_Msg: no ErrorCode member or number for it in the files; the number is made up.
                 {
                 }
                 break;
-            case ErrorCode.ERR_CrushExpeditionFailed:
+            case (ErrorCode)60005: // ERR_CrushExpeditionFailed: no ErrorCode member or number for it in the files; the number is made up.
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTournament, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
 
                 }
                 break;
-            case ErrorCode.ERR_CrushExpeditionNOReady:
+            case (ErrorCode)60006: // ERR_CrushExpeditionNOReady: no ErrorCode member or number for it in the files; the number is made up.
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTournament, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
@@ -257,13 +257,13 @@ public class FieldSceneNetwork
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTournament, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
                 }
                 break;
-            case ErrorCode.ERR_CrushExpeditionNotOpen:
+            case (ErrorCode)60007: // ERR_CrushExpeditionNotOpen: no ErrorCode member or number for it in the files; the number is made up.
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTournament, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
                 }
                 break;
-            case ErrorCode.ERR_CrushBattleCloseing://斗法场关闭
+            case (ErrorCode)60008: // ERR_CrushBattleCloseing (no ErrorCode member or number in the files; made up)//斗法场关闭
                 {
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eChallengeTips, EnWndMsgID.WND_MSG_CHALLENGE_DISPLAY, null);
                 }

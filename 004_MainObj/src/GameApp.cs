@@ -8,6 +8,8 @@ namespace MainObj
 {
     public abstract class GameApp
     {
+        protected static GameMainApp m_Instance;
+        public static GameMainApp GetInstance() { return m_Instance; }
         public virtual void OnStart()
         {
          
