@@ -1,6 +1,5 @@
-// The start and the login. Most of what they run (GameMain, GameMainApp, LoginMgr, LoginUI) waits for the cycle of
-// UIManager and GlobalRuntimeDataMgr to build; what is in the build is tested here: the server list the login window
-// fetches from this machine through the platform settings.
+// The start and the login: GameMainApp's start, the server list the login window fetches from this machine through
+// the platform settings.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -58,6 +57,17 @@ namespace Game.Tests
 			// LoginUI.OnGetServiceListResponse offers a retry for a response that starts with "Error".
 			ConfigMgr.GetInstance().GetPlatformInfo().serverListURL = "NoSuchList.xml";
 			Assert.StartsWith("Error", FetchServerList());
+		}
+
+		[Fact]
+		public void OnStart_RunsThroughTheTables_AndAFrameFromTheServerReachesAHandlerItRegistered()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				Assert.Same(game.App, MainObj.GameApp.GetInstance());
+				// MailNetwork's handler of the mail list, registered by OnStart, fills MailManager.
+				game.Receive("RefreshMailListClientCmd_S {\"mail\":[{\"mailid\":7}]}", () => MailManager.GetInstance().MailList.ContainsKey(7));
+			}
 		}
 	}
 }
