@@ -94,6 +94,10 @@ namespace GameServer
             catch (ObjectDisposedException)
             {
             }
+            catch (InvalidOperationException)
+            {
+                // stopped between two accepts
+            }
         }
 
         void ReadLoop(TcpClient client)

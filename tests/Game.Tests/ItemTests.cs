@@ -1,7 +1,9 @@
-// Items, bag, equipment and forging: the item table rows (ItemData) the bag and the windows read, the item
-// guide's table of where an item is found (ItemGuideManager), and the framework timers the gear windows run their
-// effects and countdowns on (EngineX.TimeSystem, advanced by EngineX.Engine).
+// Items, bag, equipment and forging: the bag kept in step by GameItemNetWork's handlers, the item, gear and rune
+// requests reaching the server as their commands, the gear slots and runes GearNetwork and EquSoulManager fill;
+// the item table rows (ItemData) the bag and the windows read, the item guide's table of where an item is found
+// (ItemGuideManager), and the framework timers the gear windows run their effects and countdowns on.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using EngineX.Utility;
 using UnityEngine;
@@ -129,6 +131,194 @@ namespace Game.Tests
 			Assert.Equal(RoleClass.ROLE_NONE, new ItemData(table, 3).GetCareer());
 			Assert.True(new ItemData(table, 1).IsFashion());
 			Assert.False(new ItemData(table, 2).IsWeapon());
+		}
+		private static string Item(int thisid, int baseid, int num, int pack, int x = 0)
+		{
+			return "{\"base_data\":{\"thisid\":" + thisid + ",\"baseid\":" + baseid + ",\"num\":" + num
+				+ ",\"pos\":{\"x\":" + x + ",\"z\":" + pack + "}},\"comm_attr\":{},\"equip_attr\":{}}";
+		}
+
+		// The player and window managers sit in the scene, an engine asset: the test puts them on objects.
+		private static void SceneManagers()
+		{
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			new GameObject("UIManager").AddComponent<UIManager>();
+		}
+
+		[Fact]
+		public void BagFramesAddCountAndRemoveItems_AndAnItemOutsideTheTableIsNotAdded()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				int used = PlayerManager.Instance.m_bagVolume.usedNum;
+				game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9101, 1800001, 3, 3) + "}", () => BagDataMgr.Contains(9101));
+				Assert.Equal(used + 1, PlayerManager.Instance.m_bagVolume.usedNum);
+				Assert.Equal(3, BagDataMgr.Get(9101).m_iLastChangeNum);
+
+				game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9102, 42, 1, 3) + "}");
+				game.Receive("SetPackageGridPackageClientCmd_S {\"pack_type\":3,\"num\":77}", () => BagDataMgr.GetInstance().GetBagMaxNumByType(3) == 77);
+				Assert.False(BagDataMgr.Contains(9102));
+				Assert.Equal(used + 1, PlayerManager.Instance.m_bagVolume.usedNum);
+
+				game.Receive("RefreshCountItemClientCmd_S {\"thisid\":9101,\"num\":1}", () => BagDataMgr.Get(9101).num == 1);
+				Assert.Equal(-2, BagDataMgr.Get(9101).m_iLastChangeNum);
+				game.Receive("RemoveDataItemClientCmd_CS {\"thisid\":9101}", () => !BagDataMgr.Contains(9101));
+			}
+		}
+
+		[Fact]
+		public void EquippingAndUnequippingFillTheSlots_AndARenameRenamesTheMainPlayer()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				PlayerManager.Instance.m_uintMainActorId = 77;
+				FightProp prop = new FightProp(77);
+				PlayerManager.Instance.m_mapBasePropDic[77] = prop;
+				try
+				{
+					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9201, 2011001, 1, 3) + "}", () => BagDataMgr.Contains(9201));
+					game.Receive("SwapItemClientCmd_CS {\"dest_thisid\":9201,\"dest_swap_pos\":{\"x\":2,\"z\":1}}", () => prop.GetPlayerAllEquipmentID()[2] == 9201);
+					Assert.Equal(2, BagDataMgr.Get(9201).posOfBag);
+					game.Receive("RefreshLocationItemClientCmd_S {\"thisid\":9201,\"loc\":{\"x\":5,\"z\":3},\"oldloc\":{\"x\":2,\"z\":1}}", () => BagDataMgr.Get(9201).posOfBag == 5);
+					// only a move into the gear bags (weapon, equip-common) takes the item off its slot
+					Assert.Equal(9201, prop.GetPlayerAllEquipmentID()[2]);
+					game.Receive("RefreshLocationItemClientCmd_S {\"thisid\":9201,\"loc\":{\"x\":6,\"z\":" + (int)ProtoCmd.PackageSubType.PackageSubType_EquipCommon + "},\"oldloc\":{\"x\":2,\"z\":1}}", () => prop.GetPlayerAllEquipmentID()[2] == 0);
+
+					game.Receive("RspChangeCharNameClientCmd_S {\"newname\":\"Neo\"}", () => prop.name == "Neo");
+				}
+				finally
+				{
+					BagDataMgr.RemoveBagInfo(9201);
+				}
+			}
+		}
+
+		[Fact]
+		public void ItemRequestsReachTheServerAsTheirCommands()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				GameItemNetWork net = GameItemNetWork.GetInstance();
+				net.SendUseGameItem(9301, 2);
+				Assert.Contains("\"thisid\":9301,\"num\":2", game.WaitPrinted("UseItemClientCmd_C "));
+				net.SendSellGameItem(9302, 4);
+				Assert.Contains("9302", game.WaitPrinted("SellItemClientCmd_C "));
+				net.SendSellGameItemS(new System.Collections.Generic.List<uint> { 9303, 9304 });
+				Assert.Contains("9304", game.WaitPrinted("BatchSellItemClientCmd_C "));
+				net.CompoundItem(1800001);
+				Assert.Contains("\"baseid\":1800001", game.WaitPrinted("ReqItemSynthesisCmd_C "));
+				net.SendChangeName("Neo");
+				Assert.Contains("Neo", game.WaitPrinted("ReqChangeCharNameClientCmd_C "));
+				net.SendXiLianItem(9305, 2, 9306);
+				Assert.Contains("9306", game.WaitPrinted("EquipImproveReformClientCmd_CS "));
+				net.SendImproveConfirm(9305, true);
+				Assert.Contains("9305", game.WaitPrinted("EquipImproveReformConfirmClientCmd_C "));
+				// the command's name is not its DTO's (EquipImproveReformTransferClientCmd), so the stand-in prints bytes
+				net.SendTransferItem(9305, 9307);
+				game.WaitPrinted("EquipImproveTransferClientCmd_C ");
+				net.SendStrengthenWerewolfEquip(9308);
+				Assert.Contains("9308", game.WaitPrinted("ReqStrengthenWerwolfEquipClientCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void GearRequestsReachTheServer_AndSlotFramesFillGearUIMgr()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				GearNetwork gear = GearNetwork.GetInstance();
+				gear.StrengthenEquipPosition(ProtoCmd.EquipPostion.EquipPosition_Helmet, true);
+				Assert.Contains("\"pos\":2,\"is_auto\":true", game.WaitPrinted("EquipImproveStrengthenClientCmd_C "));
+				gear.GradeEquipPosition(ProtoCmd.EquipPostion.EquipPosition_Helmet);
+				game.WaitPrinted("EquipAdvanceClientCmd_C ");
+				gear.MosaicEquipPosition(ProtoCmd.EquipPostion.EquipPosition_Helmet, 1800001, 1);
+				Assert.Contains("1800001", game.WaitPrinted("EquipImproveInlayClientCmd_C "));
+				gear.DecomposeEquip(new System.Collections.Generic.List<uint> { 9401 });
+				Assert.Contains("9401", game.WaitPrinted("EquipImproveDecomposeClientCmd_C "));
+				gear.sendWeaponEnhanceCmd(9402, true, false);
+				Assert.Contains("9402", game.WaitPrinted("StrengthenWeaponClientCmd_C "));
+				gear.SpiritStoneEmbed(9402, 9403);
+				Assert.Contains("9403", game.WaitPrinted("EmbedSpiritStoneClientCmd_C "));
+				gear.sendEquipmentMagicWash(9404);
+				Assert.Contains("9404", game.WaitPrinted("ReformEquipClientCmd_C "));
+
+				game.Receive("RefreshEquipPartListClientCmd_S {\"part_data\":[{},{}]}", () => GearUIMgr.GetInstance().m_lstEquipPartData.Count == 2);
+				game.Receive("UpdateEquipPartClientCmd_S {\"pos\":3,\"part_data\":{}}", () => GearUIMgr.GetInstance().m_lstEquipPartData.Count == 4);
+				Assert.Null(GearUIMgr.GetInstance().GetEquipPartData(2));
+				Assert.NotNull(GearUIMgr.GetInstance().GetEquipPartData(3));
+			}
+		}
+
+		[Fact]
+		public void RuneRequestsReachTheServer_AndTheChipCountFollowsTheServer()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				EquSoulManager.GetSingleton().RequestPray(true);
+				game.WaitPrinted("PrayClientCmd_C ");
+				game.Receive("UpdateRuneChipNumClientCmd_S {\"chip_num\":15}", () => EquSoulManager.GetSingleton().Chips == 15);
+			}
+		}
+		[Fact]
+		public void TheItemListFillsTheBagAndTheSlotsUpToItsCount_AndOnlyAnAcceptedExtensionGrowsTheBag()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				PlayerManager.Instance.m_uintMainActorId = 78;
+				FightProp prop = new FightProp(78);
+				PlayerManager.Instance.m_mapBasePropDic[78] = prop;
+				try
+				{
+					game.Receive("AddItemListItemClientCmd_S {\"item_num\":2,\"data\":[" + Item(9501, 1800001, 1, 3) + "," + Item(9502, 2011001, 1, 1, 4)
+						+ "," + Item(9503, 1800001, 1, 3) + "]}", () => prop.GetPlayerAllEquipmentID()[4] == 9502);
+					Assert.True(BagDataMgr.Contains(9501));
+					Assert.True(BagDataMgr.Contains(9502));
+					Assert.False(BagDataMgr.Contains(9503));
+
+					int volume = PlayerManager.Instance.m_bagVolume.volume;
+					game.Server.SendLine("ExtendCapacityPackageClientCmd_CS {\"ret\":3}");
+					game.Receive("ExtendCapacityPackageClientCmd_CS {\"ret\":0}", () => PlayerManager.Instance.m_bagVolume.volume != volume);
+					EngineLoop.RunFrames(2);
+					Assert.Equal(volume + 1, PlayerManager.Instance.m_bagVolume.volume);
+				}
+				finally
+				{
+					BagDataMgr.RemoveBagInfo(9501);
+					BagDataMgr.RemoveBagInfo(9502);
+				}
+			}
+		}
+
+		[Fact]
+		public void ImproveRepliesRaiseTheirEvents_AndAFailedOneRaisesOnlyItsFailure()
+		{
+			List<object> strengthened = new List<object>();
+			List<object> wings = new List<object>();
+			EventsMgr.CommonEvent onStrength = data => strengthened.Add(data);
+			EventsMgr.CommonEvent onWings = data => wings.Add(data);
+			EventsMgr.GetInstance().AttachEvent("STRENGTH_OVER", onStrength);
+			EventsMgr.GetInstance().AttachEvent("UPGRADE_WINGS_OVER", onWings);
+			try
+			{
+				using (LoopbackGame game = new LoopbackGame())
+				{
+					SceneManagers();
+					game.Server.SendLine("EquipImproveResponseClientCmd_S {\"optype\":2,\"ret\":3}");
+					game.Receive("EquipImproveResponseClientCmd_S {\"optype\":25,\"ret\":3}", () => wings.Count == 1);
+					Assert.Empty(strengthened);
+					Assert.Equal(1, wings[0]);
+					game.Receive("EquipImproveResponseClientCmd_S {\"optype\":2,\"ret\":0}", () => strengthened.Count == 1);
+					Assert.Equal(0, strengthened[0]);
+				}
+			}
+			finally
+			{
+				EventsMgr.GetInstance().DetachEvent("STRENGTH_OVER", onStrength);
+				EventsMgr.GetInstance().DetachEvent("UPGRADE_WINGS_OVER", onWings);
+			}
 		}
 	}
 }
