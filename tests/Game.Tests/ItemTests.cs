@@ -320,5 +320,53 @@ namespace Game.Tests
 				EventsMgr.GetInstance().DetachEvent("UPGRADE_WINGS_OVER", onWings);
 			}
 		}
+		[Fact]
+		public void BulkSellSendsTheCheckedQualitiesOfTheUnwornGear_AndRemembersTheChoice()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				FightProp prop = new FightProp(79);
+				PlayerManager.Instance.m_uintMainActorId = 79;
+				PlayerManager.Instance.m_mapBasePropDic[79] = prop;
+				int gearBag = (int)ProtoCmd.PackageSubType.PackageSubType_EquipCommon;
+				try
+				{
+					// white swords in the gear bag, one of them worn, one in the common bag, and a material
+					game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9601, 2011001, 1, gearBag) + "}");
+					game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9602, 2011001, 1, gearBag) + "}");
+					game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9603, 2011001, 1, 3) + "}");
+					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9604, 1800001, 1, gearBag) + "}", () => BagDataMgr.Contains(9604));
+					prop.SetPlayerEquipByPart(0, 9602);
+
+					// the dialog as its prefab holds it: four quality boxes (white first), sure, cancel, background
+					EquipSellLayer layer = new GameObject("EquipSellLayer").AddComponent<EquipSellLayer>();
+					layer.m_checkList = new List<UICheckbox>();
+					for (int i = 0; i < 4; i++)
+					{
+						UICheckbox box = new GameObject("box" + i).AddComponent<UICheckbox>();
+						box.startsChecked = false;
+						layer.m_checkList.Add(box);
+					}
+					layer.btn_Sure = new GameObject("sure").AddComponent<UIImageButton>();
+					layer.btn_Sure.gameObject.AddComponent<BoxCollider>();
+					layer.btn_Cancle = new GameObject("cancel").AddComponent<UIImageButton>();
+					layer.btn_bg = new GameObject("bg");
+					EngineLoop.RunFrames(1);
+					Assert.False(layer.btn_Sure.isEnabled);
+
+					layer.m_checkList[0].gameObject.SendMessage("OnClick");
+					Assert.True(layer.btn_Sure.isEnabled);
+					layer.btn_Sure.gameObject.SendMessage("OnClick");
+					string sent = game.WaitPrinted("BatchSellItemClientCmd_C ");
+					Assert.Contains("[9601]", sent);
+					Assert.Equal(1, PlayerPrefsManager.GetIntValue(enum_Int_PlayerPrefs.enum_Int_QuickStall_White));
+				}
+				finally
+				{
+					for (int id = 9601; id <= 9604; id++) BagDataMgr.RemoveBagInfo(id);
+				}
+			}
+		}
 	}
 }
