@@ -138,11 +138,16 @@ namespace Game.Tests
 				+ ",\"pos\":{\"x\":" + x + ",\"z\":" + pack + "}},\"comm_attr\":{},\"equip_attr\":{}}";
 		}
 
-		// The player and window managers sit in the scene, an engine asset: the test puts them on objects.
-		private static void SceneManagers()
+		// The player and window managers sit in the scene, an engine asset: the test puts them on objects; and the
+		// main player the login gives.
+		private static FightProp SceneManagers()
 		{
 			new GameObject("PlayerManager").AddComponent<PlayerManager>();
 			new GameObject("UIManager").AddComponent<UIManager>();
+			FightProp prop = new FightProp(77);
+			PlayerManager.Instance.m_uintMainActorId = 77;
+			PlayerManager.Instance.m_mapBasePropDic[77] = prop;
+			return prop;
 		}
 
 		[Fact]
@@ -172,10 +177,7 @@ namespace Game.Tests
 		{
 			using (LoopbackGame game = new LoopbackGame())
 			{
-				SceneManagers();
-				PlayerManager.Instance.m_uintMainActorId = 77;
-				FightProp prop = new FightProp(77);
-				PlayerManager.Instance.m_mapBasePropDic[77] = prop;
+				FightProp prop = SceneManagers();
 				try
 				{
 					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9201, 2011001, 1, 3) + "}", () => BagDataMgr.Contains(9201));
@@ -235,8 +237,6 @@ namespace Game.Tests
 				game.WaitPrinted("EquipAdvanceClientCmd_C ");
 				gear.MosaicEquipPosition(ProtoCmd.EquipPostion.EquipPosition_Helmet, 1800001, 1);
 				Assert.Contains("1800001", game.WaitPrinted("EquipImproveInlayClientCmd_C "));
-				gear.DecomposeEquip(new System.Collections.Generic.List<uint> { 9401 });
-				Assert.Contains("9401", game.WaitPrinted("EquipImproveDecomposeClientCmd_C "));
 				gear.sendWeaponEnhanceCmd(9402, true, false);
 				Assert.Contains("9402", game.WaitPrinted("StrengthenWeaponClientCmd_C "));
 				gear.SpiritStoneEmbed(9402, 9403);
@@ -266,10 +266,7 @@ namespace Game.Tests
 		{
 			using (LoopbackGame game = new LoopbackGame())
 			{
-				SceneManagers();
-				PlayerManager.Instance.m_uintMainActorId = 78;
-				FightProp prop = new FightProp(78);
-				PlayerManager.Instance.m_mapBasePropDic[78] = prop;
+				FightProp prop = SceneManagers();
 				try
 				{
 					game.Receive("AddItemListItemClientCmd_S {\"item_num\":2,\"data\":[" + Item(9501, 1800001, 1, 3) + "," + Item(9502, 2011001, 1, 1, 4)
@@ -325,10 +322,7 @@ namespace Game.Tests
 		{
 			using (LoopbackGame game = new LoopbackGame())
 			{
-				SceneManagers();
-				FightProp prop = new FightProp(79);
-				PlayerManager.Instance.m_uintMainActorId = 79;
-				PlayerManager.Instance.m_mapBasePropDic[79] = prop;
+				FightProp prop = SceneManagers();
 				int gearBag = (int)ProtoCmd.PackageSubType.PackageSubType_EquipCommon;
 				try
 				{
@@ -365,6 +359,53 @@ namespace Game.Tests
 				finally
 				{
 					for (int id = 9601; id <= 9604; id++) BagDataMgr.RemoveBagInfo(id);
+				}
+			}
+		}
+		[Fact]
+		public void SpiritStoneFramesFillWeaponMgr_AndOnlyAHeldStoneIsWashed()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				WeaponMgr weapons = WeaponMgr.GetInstance();
+				try
+				{
+					game.Receive("RefreshSpiritStoneListClientCmd_S {\"spirit_stone\":[{\"thisid\":9701,\"level\":2},{\"thisid\":9702}]}", () => weapons.Contains(9702));
+					Assert.Equal(2u, weapons.GetSpiritStoneData(9701).level);
+
+					Assert.Equal(-2, weapons.WashSpiritStone(true, 9701, 9799));
+					Assert.Equal(0, weapons.WashSpiritStone(true, 9701, 9702));
+					// the refused wash sent nothing: the first wash the server sees is the second one
+					Assert.Contains("\"material_thisid\":9702", game.WaitPrinted("ReformSpiritStoneClientCmd_C "));
+
+					game.Receive("DelSpiritStoneClientCmd_S {\"thisid\":[9701,9799]}", () => !weapons.Contains(9701));
+					Assert.True(weapons.Contains(9702));
+				}
+				finally
+				{
+					weapons.DeleteSpiritStone(new List<uint> { 9701, 9702 });
+				}
+			}
+		}
+		[Fact]
+		public void TheWeaponWindowDecomposesAnUnstrengthenedItemAtOnce_AndIgnoresAnItemNotHeld()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				try
+				{
+					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9801, 2011001, 1, (int)ProtoCmd.PackageSubType.PackageSubType_Weapon) + "}", () => BagDataMgr.Contains(9801));
+					WeaponUI window = new GameObject("WeaponUI").AddComponent<WeaponUI>();
+
+					Assert.True(window.OnMsg(EnWndMsgID.WND_MSG_DECOMPOSE_EQUIP_SINGLE, 9899));
+					window.OnMsg(EnWndMsgID.WND_MSG_DECOMPOSE_EQUIP_SINGLE, 9801);
+					Assert.Contains("[9801]", game.WaitPrinted("EquipImproveDecomposeClientCmd_C "));
+				}
+				finally
+				{
+					BagDataMgr.RemoveBagInfo(9801);
 				}
 			}
 		}
