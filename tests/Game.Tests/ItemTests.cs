@@ -252,13 +252,24 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void RuneRequestsReachTheServer_AndTheChipCountFollowsTheServer()
+		public void RuneFramesKeepTheRunePackAndChips_AndAPrayReachesTheServer()
 		{
 			using (LoopbackGame game = new LoopbackGame())
 			{
-				EquSoulManager.GetSingleton().RequestPray(true);
-				game.WaitPrinted("PrayClientCmd_C ");
-				game.Receive("UpdateRuneChipNumClientCmd_S {\"chip_num\":15}", () => EquSoulManager.GetSingleton().Chips == 15);
+				SceneManagers();
+				EquSoulManager souls = EquSoulManager.GetSingleton();
+				souls.RequestPray(true);
+				Assert.Contains("\"is_auto\":true", game.WaitPrinted("PrayClientCmd_C "));
+
+				game.Receive("RefreshAllRuneDataClientCmd_S {\"rune_package\":{\"rune\":[{\"thisid\":1,\"level\":1}]},\"chip_num\":5}", () => souls.Chips == 5);
+				Assert.Single(souls.PlayerSoulPack);
+				// a held rune is updated in place, a new one is added
+				game.Receive("UpdateRuneDataClientCmd_S {\"rune\":[{\"thisid\":2},{\"thisid\":1,\"level\":2}]}", () => souls.PlayerSoulPack.Count == 2);
+				Assert.Equal(new uint[] { 1, 2 }, souls.PlayerSoulPack.ConvertAll(r => r.thisid));
+				Assert.Equal(2u, souls.PlayerSoulPack[0].level);
+				game.Receive("RemoveRuneClientCmd_S {\"thisid\":[1,9]}", () => souls.PlayerSoulPack.Count == 1);
+				Assert.Equal(2u, souls.PlayerSoulPack[0].thisid);
+				game.Receive("UpdateRuneChipNumClientCmd_S {\"chip_num\":15}", () => souls.Chips == 15);
 			}
 		}
 		[Fact]
