@@ -144,6 +144,7 @@ namespace Game.Tests
 		{
 			new GameObject("PlayerManager").AddComponent<PlayerManager>();
 			new GameObject("UIManager").AddComponent<UIManager>();
+			new GameObject("TipsMessageMgr").AddComponent<TipsMessageMgr>();
 			FightProp prop = new FightProp(77);
 			PlayerManager.Instance.m_uintMainActorId = 77;
 			PlayerManager.Instance.m_mapBasePropDic[77] = prop;
@@ -417,6 +418,39 @@ namespace Game.Tests
 				finally
 				{
 					BagDataMgr.RemoveBagInfo(9801);
+				}
+			}
+		}
+		[Fact]
+		public void ChangingGearWearsOnlyWhatThePlayerMayWear_AndTakingItOffPicksTheFirstFreePlace()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				FightProp prop = SceneManagers();
+				int weaponBag = (int)ProtoCmd.PackageSubType.PackageSubType_Weapon;
+				// the tip a refused wear shows (a row of the tips table)
+				DictMgr.GetInstance().mMessageTipsTable[11003] = new MessageTipsTable(new ReadCsvTools("d\nID,a,Text,Type,b,Color\nt\n11003,,x,4,,\n", 2, 4, 1), 0);
+				try
+				{
+					// a level 1 fighter sword at places 0 and 1 of the weapon bag, and one worn
+					game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9901, 2011001, 1, weaponBag, 0) + "}");
+					game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9902, 2011001, 1, weaponBag, 1) + "}");
+					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9903, 2011001, 1, 1) + "}", () => BagDataMgr.Contains(9903));
+					ChangeEquipUI window = new GameObject("ChangeEquipUI").AddComponent<ChangeEquipUI>();
+
+					window.ChangeEquipment(9901);
+					prop.level = 1;
+					prop.career = (int)RoleClass.ROLE_FIGHTER;
+					window.ChangeEquipment(9902);
+					Assert.Contains("\"thisid\":9902", game.WaitPrinted("UseItemClientCmd_C "));
+
+					GearUIMgr.GetInstance().UnEquip(9903);
+					Assert.Contains("\"dst\":{\"x\":2,\"z\":" + weaponBag + "}", game.WaitPrinted("MoveItemClientCmd_C "));
+				}
+				finally
+				{
+					for (int id = 9901; id <= 9903; id++) BagDataMgr.RemoveBagInfo(id);
+					DictMgr.GetInstance().mMessageTipsTable.Remove(11003);
 				}
 			}
 		}
