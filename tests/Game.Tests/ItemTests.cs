@@ -214,13 +214,6 @@ namespace Game.Tests
 				Assert.Contains("\"baseid\":1800001", game.WaitPrinted("ReqItemSynthesisCmd_C "));
 				net.SendChangeName("Neo");
 				Assert.Contains("Neo", game.WaitPrinted("ReqChangeCharNameClientCmd_C "));
-				net.SendXiLianItem(9305, 2, 9306);
-				Assert.Contains("9306", game.WaitPrinted("EquipImproveReformClientCmd_CS "));
-				net.SendImproveConfirm(9305, true);
-				Assert.Contains("9305", game.WaitPrinted("EquipImproveReformConfirmClientCmd_C "));
-				// the command's name is not its DTO's (EquipImproveReformTransferClientCmd), so the stand-in prints bytes
-				net.SendTransferItem(9305, 9307);
-				game.WaitPrinted("EquipImproveTransferClientCmd_C ");
 				net.SendStrengthenWerewolfEquip(9308);
 				Assert.Contains("9308", game.WaitPrinted("ReqStrengthenWerwolfEquipClientCmd_C "));
 			}
@@ -452,6 +445,49 @@ namespace Game.Tests
 					for (int id = 9901; id <= 9903; id++) BagDataMgr.RemoveBagInfo(id);
 					DictMgr.GetInstance().mMessageTipsTable.Remove(11003);
 				}
+			}
+		}
+		[Fact]
+		public void TheRerollWindowRerollsOnlyAChosenAttributeTransfersAndConfirms()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				// the window as its prefab holds it: the two items' attribute panels and the buttons
+				SuccinctUI window = new GameObject("SuccinctUI").AddComponent<SuccinctUI>();
+				AttrUI left = (window.LeftPart = new GameObject("left")).AddComponent<AttrUI>();
+				AttrUI right = (window.RightPart = new GameObject("right")).AddComponent<AttrUI>();
+				left.thisId = 9305;
+				right.thisId = 9306;
+				window.BtnSuccinct = new GameObject("reroll");
+				window.BtnSuccinct.AddComponent<UIImageButton>();
+				window.BtnSuccinct.AddComponent<BoxCollider>();
+				window.BtnRecover = new GameObject("recover");
+				window.BtnSure = new GameObject("sure");
+				window.BtnBack = new GameObject("back");
+				window.messageUI = new GameObject("result");
+				window.m_goAniCollision = new GameObject("collision");
+				window.m_goAniCollision.SetActive(false);
+				EngineLoop.RunFrames(1);
+
+				SuccinctMgr.GetInstance().type = TypeOfSuccinct.Succinct;
+				window.BtnSuccinct.SendMessage("OnClick");
+				left.CurSelItem = new GameObject("attr").AddComponent<ItemAttr>();
+				left.CurSelItem.id = 2;
+				window.BtnSuccinct.SendMessage("OnClick");
+				// nothing went out before an attribute was chosen
+				Assert.Contains("\"equip_id\":9305,\"attr_id\":2,\"cost_equip_id\":9306", game.WaitPrinted("EquipImproveReformClientCmd_CS "));
+				Assert.False(window.BtnSuccinct.GetComponent<UIImageButton>().isEnabled);
+
+				SuccinctMgr.GetInstance().type = TypeOfSuccinct.Transfer;
+				window.BtnSuccinct.SendMessage("OnClick");
+				// the command's name is not its DTO's (EquipImproveReformTransferClientCmd), so the stand-in prints bytes
+				game.WaitPrinted("EquipImproveTransferClientCmd_C ");
+				Assert.True(window.m_goAniCollision.activeSelf);
+
+				window.BtnSure.SendMessage("OnClick");
+				Assert.Contains("\"equip_id\":9305,\"is_confirm\":true", game.WaitPrinted("EquipImproveReformConfirmClientCmd_C "));
+				Assert.False(window.gameObject.activeSelf);
 			}
 		}
 	}
