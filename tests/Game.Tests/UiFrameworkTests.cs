@@ -1,7 +1,9 @@
 // The shared framework and UI widgets of 003 (UIManager, the frames, message boxes, tips): each widget is put on a
 // GameObject as its prefab would hold it, the frame loop runs, and the result is read off the objects.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -23,7 +25,68 @@ namespace Game.Tests
 		public void Dispose()
 		{
 			DictMgr.GetInstance().mTipsTable.Clear();
+			DictMgr.GetInstance().mMessageTipsTable.Clear();
+			DictMgr.GetInstance().m_dicUICommonData.Clear();
+			UILogicMgr.GetInstance().SetDefault();
+			((Queue<MessageBox>)typeof(Msgbox).GetField("m_MessageBoxPool", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+			EngineLoop.Reset();
 			Directory.Delete(m_folder, true);
+		}
+
+		// A window that keeps the messages it gets.
+		public class TestWnd : WndBase
+		{
+			public readonly List<KeyValuePair<EnWndMsgID, object>> Got = new List<KeyValuePair<EnWndMsgID, object>>();
+
+			public override bool OnMsg(EnWndMsgID eMsgID, object objParam = null)
+			{
+				Got.Add(new KeyValuePair<EnWndMsgID, object>(eMsgID, objParam));
+				return true;
+			}
+		}
+
+		// The UI root of the scene, with the anchor boxes go under, and the scene's runtime data (the guide switch).
+		private static UIManager NewUIManager()
+		{
+			new GameObject("GlobalRuntimeDataMgr").AddComponent<GlobalRuntimeDataMgr>();
+			UIManager ui = new GameObject("UIRoot").AddComponent<UIManager>();
+			ui.CenterZ200Anchor = new GameObject("CenterZ200");
+			return ui;
+		}
+
+		// Stands for the prefab InstantiateWndUI would load: the window goes into UIManager's table under the ID,
+		// as InstantiateWndUI puts it there.
+		private static T Register<T>(EnWndID id) where T : WndBase
+		{
+			T wnd = new GameObject(id.ToString()).AddComponent<T>();
+			var map = (Dictionary<EnWndID, WndBase>)typeof(UIManager).GetField("m_mapWndUI", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(UIManager.GetInstance());
+			map.Add(id, wnd);
+			return wnd;
+		}
+
+		// A row of the window table (UIManager.csv): the window, its share frame and its sub-windows.
+		private void WriteWindows(params string[] idShareChildren)
+		{
+			var rows = new List<string>();
+			foreach (string r in idShareChildren)
+			{
+				string[] f = r.Split(',');
+				rows.Add(f[0] + ",0,0," + f[1] + ",0,0,0,0,f,t,d,0," + f[2] + ",0,0,0,0,0,0,icon,,0,0");
+			}
+			WriteTable("UIManager", "ID,ActivityID,ActivityUIID,ShareFrameID,Parent_ID,NeedUIFrame,NeedShowInMainCityUI,NeedShowInFunctionOpen,UIFrameFuncName,UIFrameTitleName,FuncDescript,TipsID,ChildFunctions,InfoShow,UnlockGuideStep,OpenLevel,OpenType,IconPosType,IconPosOrder,IconName,ResourcesPath,MainUIIcon,HelpBoxPos", rows.ToArray());
+			DictMgr.GetInstance().m_dicUICommonData.Clear();
+			DictMgr.GetInstance().LoadUICommonData();
+		}
+
+		// The tips window as its prefab holds it, and the notice table (id, -, text, type, -, colour).
+		private TipsMessageMgr NewTips(params string[] rows)
+		{
+			WriteTable("information", "id,key,text,type,note,color", rows);
+			DictMgr.GetInstance().mMessageTipsTable.Clear();
+			DictMgr.GetInstance().LoadMessageTipsTalbe();
+			TipsMessageMgr tips = new GameObject("TipsMessageMgr").AddComponent<TipsMessageMgr>();
+			tips.buttonSendId = new GameObject("send");
+			return tips;
 		}
 
 		// A table as the game ships it: a description line, the column names, a type line, then the data rows.
@@ -92,6 +155,192 @@ namespace Game.Tests
 			Assert.Equal("Gems add power", tips.GetTipsByType(2));
 			Assert.Contains(tips.GetTipsByType(1), new[] { "Rest at the inn", "Forge at the smith" });
 			Assert.Equal(string.Empty, tips.GetTipsByType(7));
+		}
+
+		[Fact]
+		public void ShowWndUI_OpensTheWindowUnderItsShareFrame_MessagesReachIt_AndOneToNoWindowIsReported()
+		{
+			WriteWindows((int)EnWndID.eTeamWorkTeamInfo + "," + (int)EnWndID.eTeamWork + ",0");
+			UIManager ui = NewUIManager();
+			TestWnd wnd = Register<TestWnd>(EnWndID.eTeamWork);
+			wnd.gameObject.SetActive(false);
+
+			Assert.Same(wnd, ui.ShowWndUI(EnWndID.eTeamWorkTeamInfo));
+			Assert.True(wnd.gameObject.activeSelf);
+			Assert.Equal(EnWndID.eTeamWorkTeamInfo, wnd.GetMyID());
+			Assert.Equal(EnWndID.eTeamWork, wnd.myShareID);
+
+			ui.SendMsgToWndUI(EnWndID.eTeamWork, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, "team");
+			Assert.Equal(new KeyValuePair<EnWndMsgID, object>(EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, "team"), Assert.Single(wnd.Got));
+
+			var logged = new List<string>();
+			Action<LogType, string> log = (t, m) => logged.Add(m);
+			PlayerLoop.Logged += log;
+			try
+			{
+				ui.SendMsgToWndUI(EnWndID.eChat_Main, EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM);
+			}
+			finally
+			{
+				PlayerLoop.Logged -= log;
+			}
+			Assert.Contains(logged, m => m.Contains(EnWndID.eChat_Main.ToString()));
+			Assert.Single(wnd.Got);
+		}
+
+		[Fact]
+		public void ShowWndUIAndCacheCurUI_HidesTheCurrentWindow_AndTheCacheBringsItBackOnce()
+		{
+			int team = (int)EnWndID.eTeamWork, info = (int)EnWndID.eTeamWorkTeamInfo;
+			WriteWindows(team + "," + team + ",0", info + "," + info + ",0");
+			UIManager ui = NewUIManager();
+			TestWnd teamWnd = Register<TestWnd>(EnWndID.eTeamWork);
+			TestWnd infoWnd = Register<TestWnd>(EnWndID.eTeamWorkTeamInfo);
+			ui.ShowWndUI(EnWndID.eTeamWork);
+
+			ui.ShowWndUIAndCacheCurUI(EnWndID.eTeamWorkTeamInfo);
+			Assert.False(teamWnd.gameObject.activeSelf);
+			Assert.True(infoWnd.gameObject.activeSelf);
+			Assert.Equal(EnWndID.eTeamWorkTeamInfo, UILogicMgr.GetInstance().m_curShowWnId);
+
+			UILogicMgr.GetInstance().ShowCacheWndId();
+			Assert.True(teamWnd.gameObject.activeSelf);
+			Assert.Equal(EnWndID.eTeamWork, UILogicMgr.GetInstance().m_curShowWnId);
+			Assert.False(UILogicMgr.GetInstance().HasCacheWndId());
+		}
+
+		[Fact]
+		public void HiddenWindows_AreDestroyedInOneBatchOnlyOnceEnoughHaveWaitedTheDestroyTime()
+		{
+			UIManager ui = NewUIManager();
+			TestWnd a = Register<TestWnd>(EnWndID.eTeamWork);
+			TestWnd b = Register<TestWnd>(EnWndID.eChat_Main);
+			TestWnd c = Register<TestWnd>(EnWndID.eFriend_Message);
+			Assert.Equal(3, ui.m_iMaxDestroyCount);
+
+			ui.HideWndUI(EnWndID.eTeamWork);
+			ui.HideWndUI(EnWndID.eChat_Main);
+			Assert.False(a.gameObject.activeSelf);
+			EngineLoop.RunFrames(12, 1f);
+			Assert.True(ui.hasWndUI(EnWndID.eTeamWork) && ui.hasWndUI(EnWndID.eChat_Main));
+
+			ui.HideWndUI(EnWndID.eFriend_Message);
+			EngineLoop.RunFrames(5, 1f);
+			Assert.True(a != null && c != null);
+
+			EngineLoop.RunFrames(6, 1f);
+			Assert.False(ui.hasWndUI(EnWndID.eTeamWork) || ui.hasWndUI(EnWndID.eChat_Main) || ui.hasWndUI(EnWndID.eFriend_Message));
+			Assert.True(a == null && b == null && c == null);
+		}
+
+		[Fact]
+		public void UIFrameMgr_OpensTheFirstSubWindowThatMayOpen_AndReportsWhyAWindowMayNot()
+		{
+			int news = (int)EnWndID.eFriend_Message, chat = (int)EnWndID.eChat_Main, team = (int)EnWndID.eTeamWork;
+			// No new messages and no friends: the message and chat windows may not open.
+			FriendUIData.GetSingleton().m_listNewMessage.Clear();
+			FriendUIData.GetSingleton().m_listFriendData.Clear();
+			WriteWindows(news + ",0," + news + ";" + chat + ";" + team + ";0", chat + ",0," + chat + ";0;" + team, team + ",0,0");
+			UIFrameMgr frames = UIFrameMgr.GetInstance();
+			NewUIManager();
+
+			Assert.Equal(EnWndID.eFriend_Message, frames.GetPriorOpenWID(EnWndID.eFriend_Message));
+			Assert.Equal(EnWndID.eTeamWork, frames.GetCanOpenWID(EnWndID.eFriend_Message));
+			Assert.Equal(EnWndID.eChat_Main, frames.GetCanOpenWID(EnWndID.eChat_Main));
+			Assert.Equal(EnWndID.eTeamWork, frames.GetCanOpenWID(EnWndID.eTeamWork));
+
+			TestWnd addFriend = Register<TestWnd>(EnWndID.eFrend_AddFriend);
+			addFriend.gameObject.SetActive(false);
+			TipsMessageMgr tips = NewTips("19012,k,Make some friends first,4,n,[ff0000]", "19013,k,-,2,n,[00ff00]");
+			frames.ProcessOpenWndResult("ignored", 19012);
+			Assert.Equal("[ff0000]Make some friends first[-]", Assert.Single(tips.list_TipsGetItem));
+			Assert.True(addFriend.gameObject.activeSelf);
+
+			frames.ProcessOpenWndResult("Opens at level 20", 0);
+			Assert.Equal("Opens at level 20", Assert.Single(tips.list_GMTips));
+		}
+
+		[Fact]
+		public void Msgbox_ShowsAPooledBox_ItsButtonsCallBackAndHideIt_AndAMaskClickKeepsANoCloseBox()
+		{
+			NewUIManager();
+			var go = new GameObject("MessageBox2");
+			go.SetActive(false);
+			MessageBox box = go.AddComponent<MessageBox>();
+			box.BtnYes = Widget<UIButton>("yes", go);
+			box.BtnNo = Widget<UIButton>("no", go);
+			box.BtnOk = Widget<UIButton>("ok", go);
+			box.labelYes = Widget<UILabel>("yesLabel", go);
+			box.labelNo = Widget<UILabel>("noLabel", go);
+			box.labelOk = Widget<UILabel>("okLabel", go);
+			box.LableTitle = Widget<UILabel>("title", go);
+			box.m_goLabelAndSprite = Widget<UILabelAndSprite>("text", go).gameObject;
+			Widget<UILabel>("label", box.m_goLabelAndSprite);
+			box.m_spriteMessageMask = new GameObject("mask");
+			go.SetActive(true);
+			EngineLoop.RunFrames(1);
+			// A box shown and hidden before waits in the pool for the next Show.
+			Msgbox.Hide(box);
+
+			var clicks = new List<MessageBox.EnButtonClick>();
+			Assert.Same(box, Msgbox.Show(MessageBox.EnMsgBoxType.YesNo, true, "Sell", "Sell the sword?", clicks.Add, "Sell"));
+			Assert.True(go.activeSelf && box.BtnYes.gameObject.activeSelf && !box.BtnOk.gameObject.activeSelf);
+			Assert.Equal("Sell", box.labelYes.text);
+			box.BtnYes.gameObject.SendMessage("OnClick");
+			Assert.Equal(new[] { MessageBox.EnButtonClick.eYes }, clicks);
+			Assert.False(go.activeSelf);
+
+			Assert.Same(box, Msgbox.Show(MessageBox.EnMsgBoxType.eTouchMaskNoClose, true, "Quit", "Quit the dungeon?", clicks.Add));
+			box.m_spriteMessageMask.SendMessage("OnClick");
+			Assert.True(go.activeSelf);
+			box.BtnNo.gameObject.SendMessage("OnClick");
+			Assert.Equal(new[] { MessageBox.EnButtonClick.eYes, MessageBox.EnButtonClick.eNo }, clicks);
+			Assert.False(go.activeSelf);
+		}
+
+		[Fact]
+		public void DisplayTipsById_PutsAKnownNoticeColouredOnItsTypesQueue_AndAnUnknownOneOnlyOnWindowsOnScreen()
+		{
+			NewUIManager();
+			TipsMessageMgr tips = NewTips("5000,k,Got {0} x{1},4,n,[ffcc00]", "13005,k,-,2,n,[00ff00]");
+			tips.DisplayTipsById(5000, "Gem", 2);
+			Assert.Equal("[ffcc00]Got Gem x2[-]", Assert.Single(tips.list_TipsGetItem));
+
+			RuntimePlatform platform = PlayerLoop.Platform;
+			try
+			{
+				PlayerLoop.Platform = RuntimePlatform.LinuxPlayer;
+				tips.DisplayTipsById(777);
+				Assert.Empty(tips.list_GMTips);
+				PlayerLoop.Platform = RuntimePlatform.WindowsPlayer;
+				tips.DisplayTipsById(777);
+				Assert.Contains("777", Assert.Single(tips.list_GMTips) as string);
+			}
+			finally
+			{
+				PlayerLoop.Platform = platform;
+			}
+			Assert.Single(tips.list_TipsGetItem);
+		}
+
+		[Fact]
+		public void AMultiPlayerBattleResultFromTheServer_OpensTheResultWindowWithItAfterTheTipsDelay()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				NewUIManager();
+				new GameObject("TipsMessageMgr").AddComponent<TipsMessageMgr>().buttonSendId = new GameObject("send");
+				TestWnd result = Register<TestWnd>(EnWndID.eTeamActPvP_Result);
+				result.gameObject.SetActive(false);
+				float sent = Time.time;
+
+				// FbResultNetWork's handler hands the result to TipsMessageMgr, which opens the window 0.55 s later.
+				game.Receive("FbBattleFieldSettlementDataCmd_S {\"winner\":[{\"kill_num\":3}]}", () => result.Got.Count > 0);
+				Assert.True(Time.time - sent >= 0.55f);
+				Assert.True(result.gameObject.activeSelf);
+				Assert.Equal(EnWndMsgID.WND_MSG_RESULTMULTIPVP, result.Got[0].Key);
+				Assert.Equal(3L, (long)Assert.IsType<ProtoCmd.FbBattleFieldSettlementDataCmd>(result.Got[0].Value).winner[0].kill_num);
+			}
 		}
 	}
 }
