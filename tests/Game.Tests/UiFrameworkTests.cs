@@ -64,14 +64,14 @@ namespace Game.Tests
 			return wnd;
 		}
 
-		// A row of the window table (UIManager.csv): the window, its share frame and its sub-windows.
+		// A row of the window table (UIManager.csv): the window, its share frame, its sub-windows and its frame type.
 		private void WriteWindows(params string[] idShareChildren)
 		{
 			var rows = new List<string>();
 			foreach (string r in idShareChildren)
 			{
 				string[] f = r.Split(',');
-				rows.Add(f[0] + ",0,0," + f[1] + ",0,0,0,0,f,t,d,0," + f[2] + ",0,0,0,0,0,0,icon,,0,0");
+				rows.Add(f[0] + ",0,0," + f[1] + ",0," + (f.Length > 3 ? f[3] : "0") + ",0,0,f,t,d,0," + f[2] + ",0,0,0,0,0,0,icon,,0,0");
 			}
 			WriteTable("UIManager", "ID,ActivityID,ActivityUIID,ShareFrameID,Parent_ID,NeedUIFrame,NeedShowInMainCityUI,NeedShowInFunctionOpen,UIFrameFuncName,UIFrameTitleName,FuncDescript,TipsID,ChildFunctions,InfoShow,UnlockGuideStep,OpenLevel,OpenType,IconPosType,IconPosOrder,IconName,ResourcesPath,MainUIIcon,HelpBoxPos", rows.ToArray());
 			DictMgr.GetInstance().m_dicUICommonData.Clear();
@@ -210,6 +210,34 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void AWindowWithAFrameOpensInsideIt_AndClosingTheFrameHidesBothAndGivesTheWorldBack()
+		{
+			int team = (int)EnWndID.eTeamWork;
+			// Frame type 1: the full-screen frame, which covers the world camera.
+			WriteWindows(team + "," + team + ",0,1");
+			UIManager ui = NewUIManager();
+			NewTips();
+			new GameObject("HUDRoot").AddComponent<HUDRoot>();
+			var camGo = new GameObject("Main Camera");
+			camGo.tag = "MainCamera";
+			Camera cam = camGo.AddComponent<Camera>();
+			UIFrameBase frame = Register<UIFrameBase>(EnWndID.eFrameEx);
+			TestWnd teamWnd = Register<TestWnd>(EnWndID.eTeamWork);
+			frame.gameObject.SetActive(false);
+			teamWnd.gameObject.SetActive(false);
+
+			ui.ShowWndUI(EnWndID.eTeamWork);
+			Assert.True(frame.gameObject.activeSelf && teamWnd.gameObject.activeSelf);
+			Assert.False(cam.enabled);
+			Assert.False(HUDRoot.go.activeSelf);
+
+			UIFrameMgr.GetInstance().returnToMainCity();
+			Assert.False(frame.gameObject.activeSelf || teamWnd.gameObject.activeSelf);
+			Assert.True(cam.enabled);
+			Assert.True(HUDRoot.go.activeSelf);
+		}
+
+		[Fact]
 		public void HiddenWindows_AreDestroyedInOneBatchOnlyOnceEnoughHaveWaitedTheDestroyTime()
 		{
 			UIManager ui = NewUIManager();
@@ -340,6 +368,43 @@ namespace Game.Tests
 				Assert.True(result.gameObject.activeSelf);
 				Assert.Equal(EnWndMsgID.WND_MSG_RESULTMULTIPVP, result.Got[0].Key);
 				Assert.Equal(3L, (long)Assert.IsType<ProtoCmd.FbBattleFieldSettlementDataCmd>(result.Got[0].Value).winner[0].kill_num);
+			}
+		}
+
+		[Fact]
+		public void DiamondCounter_FollowsTheMoneyTheServerSends_AndItsPlusOpensTheTopUpWindow()
+		{
+			ulong diamond = GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond, coin = GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Money;
+			try
+			{
+				using (LoopbackGame game = new LoopbackGame())
+				{
+					NewUIManager();
+					GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond = 100;
+					var go = new GameObject("Diamond");
+					UIFramePlayerProperty counter = go.AddComponent<UIFramePlayerProperty>();
+					counter.m_labelValue = Widget<UILabel>("value", go);
+					counter.m_labelValueChange = Widget<UILabel>("change", go);
+					counter.m_goClickAdd = new GameObject("add");
+					counter.m_spriteBg = Widget<UIImageButton>("bg", go);
+					Widget<UISprite>("backgroundSprite", counter.m_spriteBg.gameObject);
+					counter.Init((int)PlayerProperty.EnPropType.EnPropType_Diamond);
+					Assert.Equal("100", counter.m_labelValue.text);
+
+					// PlayerAttributeNetWork's handler stores the money and raises UPDATE_DIAMOND, which the counter follows.
+					game.Receive("RefreshMoneyDataClientCmd_S {\"money\":[0,150]}", () => counter.m_labelValue.text == "150");
+					Assert.Equal("[00ff00]+50[-]", counter.m_labelValueChange.text);
+
+					TestWnd pay = Register<TestWnd>(EnWndID.ePay);
+					pay.gameObject.SetActive(false);
+					counter.m_goClickAdd.SendMessage("OnClick");
+					Assert.True(pay.gameObject.activeSelf);
+				}
+			}
+			finally
+			{
+				GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond = diamond;
+				GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Money = coin;
 			}
 		}
 	}
