@@ -27,6 +27,7 @@ namespace Game.Tests
 			DictMgr.GetInstance().mTipsTable.Clear();
 			DictMgr.GetInstance().mMessageTipsTable.Clear();
 			DictMgr.GetInstance().m_dicUICommonData.Clear();
+			DictMgr.GetInstance().m_AudioResourceDatas.Clear();
 			UILogicMgr.GetInstance().SetDefault();
 			((Queue<MessageBox>)typeof(Msgbox).GetField("m_MessageBoxPool", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
 			EngineLoop.Reset();
@@ -210,11 +211,14 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void AWindowWithAFrameOpensInsideIt_AndClosingTheFrameHidesBothAndGivesTheWorldBack()
+		public void AWindowOpensInsideItsFrame_ItsSubButtonsSwitchTheWindow_AndClosingTheFrameGivesTheWorldBack()
 		{
-			int team = (int)EnWndID.eTeamWork;
-			// Frame type 1: the full-screen frame, which covers the world camera.
-			WriteWindows(team + "," + team + ",0,1");
+			int team = (int)EnWndID.eTeamWork, info = (int)EnWndID.eTeamWorkTeamInfo, inTeam = (int)EnWndID.eTeamWorkInTeam;
+			// Frame type 1: the full-screen frame, which covers the world camera. The team and its info share one window.
+			WriteWindows(team + "," + team + ",0,1", info + "," + team + ",0,1", inTeam + "," + inTeam + ",0,1");
+			WriteTable("AudioResource", "UniqueID,ResourcePath,AudioType,AudioVolume,DelayPlay", "UICLIPS_COMMON_BUTTON,Audio/click,1,1,0");
+			DictMgr.GetInstance().m_AudioResourceDatas.Clear();
+			DictMgr.GetInstance().LoadAudioResourceData();
 			UIManager ui = NewUIManager();
 			NewTips();
 			new GameObject("HUDRoot").AddComponent<HUDRoot>();
@@ -223,16 +227,29 @@ namespace Game.Tests
 			Camera cam = camGo.AddComponent<Camera>();
 			UIFrameBase frame = Register<UIFrameBase>(EnWndID.eFrameEx);
 			TestWnd teamWnd = Register<TestWnd>(EnWndID.eTeamWork);
+			TestWnd inTeamWnd = Register<TestWnd>(EnWndID.eTeamWorkInTeam);
 			frame.gameObject.SetActive(false);
 			teamWnd.gameObject.SetActive(false);
+			inTeamWnd.gameObject.SetActive(false);
 
 			ui.ShowWndUI(EnWndID.eTeamWork);
 			Assert.True(frame.gameObject.activeSelf && teamWnd.gameObject.activeSelf);
 			Assert.False(cam.enabled);
 			Assert.False(HUDRoot.go.activeSelf);
 
+			var button = new GameObject("subButton").AddComponent<SubFuncButton>();
+			button.label_FunName = Widget<UILabel>("name", button.gameObject);
+			button.m_spritePrompt = Widget<UISprite>("prompt", button.gameObject);
+			button.Init("Info", EnWndID.eTeamWorkTeamInfo);
+			button.gameObject.SendMessage("OnClick");
+			Assert.Equal(new KeyValuePair<EnWndMsgID, object>(EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID, EnWndID.eTeamWorkTeamInfo), Assert.Single(teamWnd.Got));
+			button.Init("In team", EnWndID.eTeamWorkInTeam);
+			button.gameObject.SendMessage("OnClick");
+			Assert.False(teamWnd.gameObject.activeSelf);
+			Assert.True(inTeamWnd.gameObject.activeSelf && frame.gameObject.activeSelf);
+
 			UIFrameMgr.GetInstance().returnToMainCity();
-			Assert.False(frame.gameObject.activeSelf || teamWnd.gameObject.activeSelf);
+			Assert.False(frame.gameObject.activeSelf || inTeamWnd.gameObject.activeSelf);
 			Assert.True(cam.enabled);
 			Assert.True(HUDRoot.go.activeSelf);
 		}
