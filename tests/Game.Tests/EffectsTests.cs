@@ -1,5 +1,6 @@
 // The engine effects of 003 (area "engine effects and visuals") on the engine and plug-in stand-ins: each script
 // sits on a GameObject as a scene or prefab holds it, the frame loop runs, and the result is read off the objects.
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -113,6 +114,110 @@ namespace Game.Tests
 			// About seven ghosts were shown over 0.7 s; the dead ones were reused, so fewer objects were made.
 			Assert.InRange(blur.m_oDeadGhosts.Count, active, 5);
 			Assert.Equal(blur.m_oDeadGhosts.Count, GhostMotionBlur.ghostContainer.childCount);
+		}
+
+		[Fact]
+		public void UvAnimation_ScrollsTheTextureAndAOnceStripStopsOffTheSheet()
+		{
+			var go = new GameObject("scroll");
+			go.SetActive(false);
+			go.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+			UvAnimation uv = go.AddComponent<UvAnimation>();
+			uv.offsetSpeed = 0.25f;
+			go.SetActive(true);
+			Material material = go.GetComponent<Renderer>().material;
+
+			EngineLoop.RunFrames(2);
+			Assert.True(new Vector2(0.75f, 0f) == material.mainTextureOffset);
+			EngineLoop.RunFrames(3);
+			Assert.True(new Vector2(0f, 0f) == material.mainTextureOffset);
+			// Once: past the end it stays off the sheet.
+			EngineLoop.RunFrames(2);
+			Assert.True(new Vector2(-1f, 0f) == material.mainTextureOffset);
+		}
+
+		[Fact]
+		public void UvAnimation_StepsAGridSheetAtItsFrameRateAfterTheDelay()
+		{
+			var go = new GameObject("sheet");
+			go.SetActive(false);
+			go.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+			UvAnimation uv = go.AddComponent<UvAnimation>();
+			uv.uvAnimationTileX = 4;
+			uv.uvAnimationTileY = 2;
+			uv.framesPerSecond = 10f;
+			uv.delay = 0.5f;
+			uv.playMode = UvAnimation.PlayMode.Loop;
+			go.SetActive(true);
+			Material material = go.GetComponent<Renderer>().material;
+			Assert.True(new Vector2(0.25f, 0.5f) == material.mainTextureScale);
+
+			EngineLoop.RunFrames(4, 0.1f);
+			Assert.True(new Vector2(-1f, 0f) == material.mainTextureOffset);
+			// Frame 2 at 0.75 s, frame 6 (second row) at 1.15 s, and round to frame 0 at 1.35 s.
+			EngineLoop.RunFrames(1, 0.35f);
+			Assert.True(new Vector2(0.5f, 0.5f) == material.mainTextureOffset);
+			EngineLoop.RunFrames(1, 0.4f);
+			Assert.True(new Vector2(0.5f, 0f) == material.mainTextureOffset);
+			EngineLoop.RunFrames(1, 0.2f);
+			Assert.True(new Vector2(0f, 0.5f) == material.mainTextureOffset);
+		}
+
+		[Fact]
+		public void OrbitGameObject_KeepsTheCameraAtTheMapsOffsetFromItsTarget()
+		{
+			Dictionary<int, SceneMapData> maps = DictMgr.GetInstance().mSceneMapData;
+			CombatTests.SceneManagers();
+			new GameMainApp().LastMapID = 9001;
+			maps[9001] = new SceneMapData { m_iCameraMode = 0 };
+			try
+			{
+				var cam = new GameObject("Main Camera");
+				cam.tag = "MainCamera";
+				cam.SetActive(false);
+				cam.AddComponent<Camera>();
+				OrbitGameObject orbit = cam.AddComponent<OrbitGameObject>();
+				orbit.m_lsCameraModeListSet.Add(new BaseCameraMode { m_vecPositionOffset = new Vector3(0f, 6f, -8f), m_vecAngleOffset = new Vector3(30f, 0f, 0f) });
+				cam.SetActive(true);
+				var hero = new GameObject("hero");
+				hero.transform.position = new Vector3(2f, 0f, 3f);
+
+				orbit.SetTarget(hero);
+				Assert.Equal(new Vector3(2f, 6f, -5f), cam.transform.position);
+				hero.transform.position = new Vector3(10f, 1f, 10f);
+				EngineLoop.RunFrames(1);
+				Assert.Equal(new Vector3(10f, 7f, 2f), cam.transform.position);
+				Assert.Equal(30f, cam.transform.eulerAngles.x, 2);
+			}
+			finally
+			{
+				maps.Remove(9001);
+			}
+		}
+
+		[Fact]
+		public void HUDTextPoint_ShowsItsTextOverTheCharacterUnderHUDRootUntilItsTimeIsUp()
+		{
+			HUDRoot root = new GameObject("HUDRoot").AddComponent<HUDRoot>();
+			GameObject prefab = new GameObject("hudPrefab");
+			prefab.AddComponent<HUDText>();
+			var hero = new GameObject("hero");
+			hero.SetActive(false);
+			HUDTextPoint point = hero.AddComponent<HUDTextPoint>();
+			point.prefab = prefab;
+			hero.SetActive(true);
+
+			Assert.Single(root.m_listHudText);
+			GameObject hud = root.m_listHudText[0];
+			Assert.Same(root.transform, hud.transform.parent);
+			Assert.Same(hero.transform, hud.GetComponent<UIFollowTarget>().target);
+			point.ShowMessage("-80", Color.red, 1f);
+			UILabel label = hud.GetComponentInChildren<UILabel>();
+			Assert.Equal("-80", label.text);
+			EngineLoop.RunFrames(20);
+			Assert.True(label != null);
+			EngineLoop.RunFrames(15);
+			Assert.True(label == null);
 		}
 	}
 }

@@ -1,0 +1,211 @@
+// Combat (area "combat: actors, AI, buffs, skills"): the server's combat frames reaching CombatSyncNetWork's handlers
+// and the actors they change, its sends, and the rules the fights rest on (buff stacking and expiry, skill cooldown,
+// the threat that picks a monster's target). Actors are GameObjects with the components a character prefab holds.
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	[Collection("Engine")]
+	public class CombatTests
+	{
+		private const int StackBuff = 9;
+
+		public CombatTests()
+		{
+			EngineLoop.Reset();
+		}
+
+		// The managers the scenes hold: the game state and the windows.
+		internal static void SceneManagers()
+		{
+			new GameObject("GlobalRuntimeDataMgr").AddComponent<GlobalRuntimeDataMgr>();
+			new GameObject("UIManager").AddComponent<UIManager>();
+		}
+
+		// A player character as its prefab holds it: the view, the buff manager and the player's fight values.
+		private static EntityViewProp Actor(uint id, int hp)
+		{
+			GameObject go = new GameObject("actor" + id);
+			EntityViewProp view = go.AddComponent<EntityViewProp>();
+			go.AddComponent<BuffManager>();
+			view.ThisUID = id;
+			view.livingType = LivingType.Actor;
+			FightProp prop = new FightProp(id);
+			prop.MaxHp = hp;
+			prop.HP = hp;
+			prop.ViewProp = view;
+			view.attProp = prop;
+			return view;
+		}
+
+		// The scene's PlayerManager with the self player in it.
+		private static EntityViewProp SelfPlayer(uint id, int hp)
+		{
+			SceneManagers();
+			PlayerManager players = new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			EntityViewProp view = Actor(id, hp);
+			players.m_uintMainActorId = id;
+			players.MapSceneView[id] = view;
+			players.m_mapBasePropDic[id] = (FightProp)view.attProp;
+			return view;
+		}
+
+		// A Buff table row of type 302 (the counterattack, FightBackBuff): stacks twice, lasts lifeTime seconds.
+		private static void WithBuffRows(System.Action test)
+		{
+			Dictionary<int, BuffInfo> buffs = DictMgr.GetInstance().BuffInfoDic;
+			buffs[StackBuff] = new BuffInfo { buffId = StackBuff, buffType = 302, canOverlay = true, maxOverlayCount = 2, lifeTime = 3f, m_nIsBuff = 1,
+				breakOffType = 6, breakOffSkill = new List<int>(), buffEffect = new List<string>(), m_nDeadActiveBuff = new List<int>() };
+			try
+			{
+				test();
+			}
+			finally
+			{
+				buffs.Remove(StackBuff);
+			}
+		}
+
+		[Fact]
+		public void CombatSync_ServerFramesSetTheSelfPlayersHpAngerAndBuffs()
+		{
+			WithBuffRows(() =>
+			{
+				using (LoopbackGame game = new LoopbackGame())
+				{
+					EntityViewProp self = SelfPlayer(5, 500);
+					self.attProp.AngryMax = 100;
+
+					game.Receive("SyncHpCmd_S {\"target\":{\"id\":5,\"type\":\"SceneEntry_Player\"},\"hp\":420}", () => self.attProp.HP != 500);
+					Assert.Equal(420, self.attProp.HP);
+					// Anger from the server is capped at the player's maximum.
+					game.Receive("UpdateAngryClientCmd_S {\"angry\":150}", () => self.attProp.Angry != 0);
+					Assert.Equal(100, self.attProp.Angry);
+
+					string buff = "SyncBuffCmd_S {\"id\":9,\"target\":{\"id\":5,\"type\":\"SceneEntry_Player\"}}";
+					game.Receive(buff, () => self.buffManager.buffList.Count == 1);
+					game.Receive(buff, () => self.buffManager.buffList[0].overlayCount == 2);
+					Assert.IsType<FightBackBuff>(self.buffManager.buffList[0]);
+					Assert.Same(self.buffManager.buffList[0], self.GetComponent<FightBackBuff>());
+
+					game.Receive("SendDelBuffClientCmd_S {\"buff_id\":9}", () => self.buffManager.buffList.Count == 0);
+					EngineLoop.RunFrames(1);
+					Assert.True(self.GetComponent<FightBackBuff>() == null);
+				}
+			});
+		}
+
+		[Fact]
+		public void CombatSync_SendsReachTheServerAsTheirCommands()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				CombatSyncNetWork.GetInstance().SendWolfmanChangeShapeRequestMsg();
+				game.WaitPrinted("WerwolfTransferClientCmd_C ");
+				CombatSyncNetWork.GetInstance().SendReqSyncEntryNumCmd(1, 2, 3);
+				string count = game.WaitPrinted("ReqSyncEntryNumCmd_C ");
+				Assert.Contains("\"data1\":1", count);
+				Assert.Contains("\"data3\":3", count);
+				CombatSyncNetWork.GetInstance().SendRequestRespawnMsg(2);
+				Assert.Contains("\"type\":2", game.WaitPrinted("RequestRelivePlayerDeathReliveClientCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void BuffManager_StacksToItsMax_EndsAtTheServersLeftTimeOrItsLife_AndBreaksOnMoving()
+		{
+			WithBuffRows(() =>
+			{
+				SceneManagers();
+				new GameObject("PlayerManager").AddComponent<PlayerManager>();
+				EntityViewProp other = Actor(7, 100);
+				BuffManager buffs = other.buffManager;
+
+				for (int i = 0; i < 3; i++) buffs.AddBuff(StackBuff);
+				Assert.Single(buffs.buffList);
+				Assert.Equal(2, buffs.buffList[0].overlayCount);
+
+				// The server says one second is left of the three.
+				buffs.SetBuffLeftTime(StackBuff, 1f);
+				EngineLoop.RunFrames(25);
+				Assert.Single(buffs.buffList);
+				EngineLoop.RunFrames(10);
+				Assert.Empty(buffs.buffList);
+				Assert.True(other.GetComponent<FightBackBuff>() == null);
+
+				buffs.AddBuff(StackBuff);
+				EngineLoop.RunFrames(80);
+				Assert.Single(buffs.buffList);
+				EngineLoop.RunFrames(15);
+				Assert.Empty(buffs.buffList);
+
+				// Break-off type 6: moving ends it.
+				buffs.AddBuff(StackBuff);
+				buffs.OnMove();
+				Assert.Empty(buffs.buffList);
+
+				// A dead owner takes no buff.
+				other.attProp.HP = 0;
+				buffs.AddBuff(StackBuff);
+				Assert.Empty(buffs.buffList);
+			});
+		}
+
+		[Fact]
+		public void SkillPart_PicksTheFirstSkillOffCooldownInReachThatTheOwnerMayUse()
+		{
+			EntityViewProp view = Actor(3, 100);
+			SkillPart skills = view.gameObject.AddComponent<SkillPart>();
+			skills.Init(view);
+			foreach (int id in new[] { 11, 12 })
+			{
+				SkillCastInfo info = new SkillCastInfo(id, 1);
+				info.m_fSkillCD = 2f;
+				info.m_fSkillCastDistance = id == 11 ? 3f : 10f;
+				info.m_iAttackType = id == 11 ? 0 : 1;
+				skills.skillInfoDic.Add(id, info);
+				skills.skillIdList.Add(id);
+				skills.ResetSkillCD(id);
+			}
+			EngineLoop.RunFrames(1);
+
+			Assert.Equal(11, skills.GetFirstValidSkill(2f));
+			Assert.Equal(12, skills.GetFirstValidSkill(5f));
+			skills.SetSkillCastTime(11);
+			Assert.False(skills.IsSkillReady(11));
+			Assert.Equal(12, skills.GetFirstValidSkill(2f));
+
+			// A physics-skill ban leaves only the magic one.
+			EngineLoop.RunFrames(61);
+			Assert.True(skills.IsSkillReady(11));
+			view.CanUsePhysicsSkill = false;
+			Assert.Equal(12, skills.GetFirstValidSkill(2f));
+			Assert.False(skills.IsSkillReady(11));
+			skills.SetSkillCastTime(12);
+			Assert.Equal(-1, skills.GetFirstValidSkill(2f));
+		}
+
+		[Fact]
+		public void EnmityPart_TargetsTheLivingAttackerWithTheMostThreat()
+		{
+			EnmityPart enmity = new GameObject("monster").AddComponent<EnmityPart>();
+			Assert.Null(enmity.GetTargetView());
+			EntityViewProp a = Actor(1, 100), b = Actor(2, 100), dead = Actor(3, 0);
+
+			enmity.UpdateEntity(a, EnmityPart.ChangeEntityType.Update, 30);
+			enmity.UpdateEntity(b, EnmityPart.ChangeEntityType.Update, 20);
+			enmity.UpdateEntity(dead, EnmityPart.ChangeEntityType.Update, 90);
+			Assert.Same(a, enmity.GetTargetView());
+
+			// Halving a's threat hands the target to b; a destroyed attacker drops out of the table.
+			enmity.UpdateEntity(a, EnmityPart.ChangeEntityType.UpdatePercentage, 50);
+			Assert.Same(b, enmity.GetTargetView());
+			Object.Destroy(b.gameObject);
+			EngineLoop.RunFrames(1);
+			Assert.Same(a, enmity.GetTargetView());
+			Assert.Equal(-1, enmity.GetEnmityValue(b));
+		}
+	}
+}
