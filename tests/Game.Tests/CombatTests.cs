@@ -207,5 +207,96 @@ namespace Game.Tests
 			Assert.Same(a, enmity.GetTargetView());
 			Assert.Equal(-1, enmity.GetEnmityValue(b));
 		}
+
+		[Fact]
+		public void DamageCalculator_HitsForAttackLessWeightedDefenceTimesTheModulus_OrARateOfMaxHp_AndSparesTheInvincible()
+		{
+			const int skillId = 77;
+			SkillCastInfo skill = new SkillCastInfo(skillId, 1);
+			Dictionary<int, SkillInfo> skillRows = DictMgr.GetInstance().SkillInfoDic;
+			Dictionary<int, HurtPerformanceInfo> hurtRows = DictMgr.GetInstance().hurtPerformanceDic;
+			skillRows[skillId] = (SkillInfo)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(SkillInfo));
+			hurtRows[skillId] = new HurtPerformanceInfo { hurtInfoArr = new[] { new Dictionary<int, HurtInfo[]> { { 0, new HurtInfo[2] } } } };
+			try
+			{
+				SceneManagers();
+				new GameObject("PlayerManager").AddComponent<PlayerManager>();
+				EntityViewProp monster = Actor(20, 100);
+				monster.livingType = LivingType.Monster;
+				((FightProp)monster.attProp).Att_absolute_value = 1000;
+				monster.skillPart = monster.gameObject.AddComponent<SkillPart>();
+				monster.skillPart.Init(monster);
+				skill.m_lsHitModulus = new List<float> { 10000f };
+				skill.m_iAngryGenerateList = new List<int> { 0 };
+				skill.m_listHitBuff = new List<int>();
+				skill.m_listUseBuff = new List<int>();
+				monster.skillPart.skillInfoDic.Add(skillId, skill);
+				EntityViewProp box = Actor(21, 20000);
+				box.livingType = LivingType.Box;
+				box.gameObject.AddComponent<BaseCharacterController>();
+				((FightProp)box.attProp).Def_absolute_value = 500;
+				DamageCalculator damage = DamageCalculator.GetInstance();
+
+				// 1000 - 500 * (1.2 - 0.2 penetration) = 500, times 0.9 to 1.098.
+				Assert.True(damage.CalculateDamage(monster, box, skillId, 1, 1));
+				Assert.InRange(20000 - box.attProp.HP, 450, 549);
+
+				box.attProp.HP = 20000;
+				skill.skillType = SkillCastInfo.SKILL_TYPE.DoRateDamageSkill;
+				skill.m_lsHitModulus[0] = 500f;
+				Assert.True(damage.CalculateDamage(monster, box, skillId, 1, 1));
+				Assert.InRange(20000 - box.attProp.HP, 900, 1098);
+
+				box.attProp.HP = 20000;
+				box.IsInvicible = true;
+				Assert.False(damage.CalculateDamage(monster, box, skillId, 1, 1));
+				Assert.Equal(20000, box.attProp.HP);
+			}
+			finally
+			{
+				skillRows.Remove(skillId);
+				hurtRows.Remove(skillId);
+			}
+		}
+
+		[Fact]
+		public void Trap_TouchedByThePlayerIsReportedAndTheServersAnswerRemovesIt()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				GameObject trap = new GameObject("trap");
+				trap.SetActive(false);
+				GameObject effect = new GameObject("effect");
+				effect.transform.parent = trap.transform;
+				trap.AddComponent<Interactive_shengfu>().i_ID = 41;
+				trap.SetActive(true);
+				EntityViewProp hero = Actor(5, 100);
+				hero.tag = "Player";
+
+				trap.SendMessage("OnTriggerEnter", hero.gameObject.AddComponent<BoxCollider>());
+				string sent = game.WaitPrinted("TrapClientCmd_C ");
+				Assert.Contains("\"id\":41", sent);
+				Assert.Contains("\"target\":{\"id\":5,\"type\":\"SceneEntry_Player\"", sent);
+				Assert.False(effect.activeSelf);
+
+				game.Receive("TrapClientCmd_C {\"id\":41}", () => trap == null);
+			}
+		}
+
+		[Fact]
+		public void PlayerMove_IsSentOnlyInAnOnlineScene()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				FieldSceneNetwork.GetInstance().SendPlayerMoveAction(new Vector3(1f, 0f, 2f), new Vector3(9f, 0f, 9f));
+				GlobalRuntimeDataMgr.GetInstance().SetGameState(GlobalRuntimeDataMgr.GameState.BigWorld);
+				FieldSceneNetwork.GetInstance().SendPlayerMoveAction(new Vector3(3f, 0f, 4f), new Vector3(33f, 0f, 4f));
+				string move = game.WaitPrinted("PlayerMoveClientCmd_C ");
+				Assert.Contains("\"pos_sx\":3", move);
+				Assert.Contains("\"pos_dx\":33", move);
+			}
+		}
 	}
 }
