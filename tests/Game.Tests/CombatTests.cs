@@ -298,5 +298,60 @@ namespace Game.Tests
 				Assert.Contains("\"pos_dx\":33", move);
 			}
 		}
+
+		[Fact]
+		public void BossFightStateBarUI_SplitsTheBossHpIntoBarsOfTheTablesCount()
+		{
+			const int model = 880;
+			MonsterData row = (MonsterData)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(MonsterData));
+			row.m_iHpSliderCount = 4;
+			row.s_Name = "boss";
+			DictMgr.GetInstance().mMonsterDic[model] = row;
+			try
+			{
+				SceneManagers();
+				new GameMainApp();
+				MonsterProp prop = new MonsterProp();
+				prop.Init(new ProtoCmd.MapMonster { npcdata = new ProtoCmd.MapNpc { Base = new ProtoCmd.MapEntryBase { id = 30 }, npc_id = model, max_hp = 4000 } });
+				GameObject go = new GameObject("boss");
+				EntityViewProp view = go.AddComponent<EntityViewProp>();
+				view.livingType = LivingType.Monster;
+				view.attProp = prop;
+				prop.ViewProp = view;
+				GameObject barObject = new GameObject("bossBar");
+				BossFightStateBarUI bar = barObject.AddComponent<BossFightStateBarUI>();
+				bar.headIcon = new GameObject("head").AddComponent<UISprite>();
+				bar.nameLabel = new GameObject("name").AddComponent<UILabel>();
+				bar.crossBonesSprite = new GameObject("cross").transform;
+				bar.crossBonesSprite.parent = barObject.transform;
+				bar.labelHpBarNum = new GameObject("count").AddComponent<UILabel>();
+				bar.hpProgressSprite = new GameObject("hp").AddComponent<UISprite>();
+				bar.hpProgressSlider = bar.hpProgressSprite.gameObject.AddComponent<UISlider>();
+				bar.secondHpProgressSprite = new GameObject("hp2").AddComponent<UISprite>();
+				bar.secondHpProgressSlider = bar.secondHpProgressSprite.gameObject.AddComponent<UISlider>();
+				bar.sliderBack = new GameObject("back").AddComponent<UISlider>();
+				bar.Init(view);
+				Assert.Equal("boss", bar.nameLabel.text);
+
+				// Bars of 1000: 2500 is the third bar half full with a second bar behind it.
+				prop.HP = 2500;
+				bar.UpdateHp();
+				Assert.Equal("x3", bar.labelHpBarNum.text);
+				Assert.Equal(0.5f, bar.hpProgressSlider.sliderValue, 3);
+				Assert.True(bar.secondHpProgressSlider.gameObject.activeSelf);
+				Assert.Equal("xuetiao_lan", bar.hpProgressSprite.spriteName);
+
+				// The last bar is red and has none behind it.
+				prop.HP = 800;
+				bar.UpdateHp();
+				Assert.Equal("x1", bar.labelHpBarNum.text);
+				Assert.Equal("xuetiao_hong", bar.hpProgressSprite.spriteName);
+				Assert.False(bar.secondHpProgressSlider.gameObject.activeSelf);
+			}
+			finally
+			{
+				DictMgr.GetInstance().mMonsterDic.Remove(model);
+			}
+		}
 	}
 }
