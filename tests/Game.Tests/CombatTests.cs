@@ -83,6 +83,10 @@ namespace Game.Tests
 					// Anger from the server is capped at the player's maximum.
 					game.Receive("UpdateAngryClientCmd_S {\"angry\":150}", () => self.attProp.Angry != 0);
 					Assert.Equal(100, self.attProp.Angry);
+					game.Receive("SyncMoonClientCmd_S {\"moon\":30}", () => self.attProp.Moonlight == 30);
+					// The server turns auto-fight on (level 2) and off (level 1) for the battle HUD.
+					game.Receive("OpenAutoFightCmd_S {\"is_open\":true}", () => GlobalRuntimeDataMgr.GetInstance().MaxAutoFightLevel == 2);
+					game.Receive("OpenAutoFightCmd_S {\"is_open\":false}", () => GlobalRuntimeDataMgr.GetInstance().MaxAutoFightLevel == 1);
 
 					string buff = "SyncBuffCmd_S {\"id\":9,\"target\":{\"id\":5,\"type\":\"SceneEntry_Player\"}}";
 					game.Receive(buff, () => self.buffManager.buffList.Count == 1);
