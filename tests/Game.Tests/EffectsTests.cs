@@ -196,7 +196,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void HUDTextPoint_ShowsItsTextOverTheCharacterUnderHUDRootUntilItsTimeIsUp()
+		public void HUDTextPoint_ShowsItsTextOverTheCharacterUnderHUDRoot_RisingAndFadingUntilItsTimeIsUp()
 		{
 			HUDRoot root = new GameObject("HUDRoot").AddComponent<HUDRoot>();
 			GameObject prefab = new GameObject("hudPrefab");
@@ -216,6 +216,7 @@ namespace Game.Tests
 			Assert.Equal("-80", label.text);
 			EngineLoop.RunFrames(20);
 			Assert.True(label != null);
+			Assert.True(label.transform.localPosition.y > 0f && label.alpha < 1f);
 			EngineLoop.RunFrames(15);
 			Assert.True(label == null);
 		}

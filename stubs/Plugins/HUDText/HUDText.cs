@@ -1,6 +1,6 @@
 // Stand-in for the HUDText plug-in (this game's version): floating texts above a character. Each Add puts a label
-// (text, colour, size) under this object as an entry that goes away after its stay time; type picks the entry's
-// kind of motion, which is drawn by the engine and not played here.
+// (text, colour, size) under this object as an entry that rises and fades over its stay time and then goes away;
+// type picks the plug-in's curves, which are its art: every type rises and fades in a straight line here.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -15,6 +15,11 @@ public class HUDText : MonoBehaviour
 	}
 
 	public List<Entry> mList = new List<Entry>();
+
+	/// <summary>
+	/// How far an entry rises over its stay time.
+	/// </summary>
+	public float riseDistance = 40f;
 
 	public void Add(object obj, Color c, float stayDuration, int type = 0) => Add(obj, c, stayDuration, 0, type);
 
@@ -43,7 +48,17 @@ public class HUDText : MonoBehaviour
 		for (int i = mList.Count - 1; i >= 0; i--)
 		{
 			Entry e = mList[i];
-			if (Time.time - e.time < e.stay) continue;
+			float elapsed = Time.time - e.time;
+			if (elapsed < e.stay)
+			{
+				if (e.label != null)
+				{
+					float done = e.stay > 0f ? elapsed / e.stay : 1f;
+					e.label.transform.localPosition = new Vector3(0f, riseDistance * done, 0f);
+					e.label.alpha = 1f - done;
+				}
+				continue;
+			}
 			if (e.label != null) Object.Destroy(e.label.gameObject);
 			mList.RemoveAt(i);
 		}
