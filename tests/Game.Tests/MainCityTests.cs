@@ -1,4 +1,5 @@
-// Main city, world map and field scenes: the world-map area layouts (WMLoader) the map windows read from Resources.
+// Main city, world map and field scenes: the world-map area layouts (WMLoader) the map windows read from Resources;
+// entering a dungeon or PvP from the chapter map, the server's map message, and the field scene's sends, on loopback.
 using System;
 using System.IO;
 using UnityEngine;
@@ -68,6 +69,89 @@ namespace Game.Tests
 			Assert.Null(WMLoader.Load("soul1.json"));
 			Assert.Null(WMLoader.Load("broken.json"));
 			Assert.Null(WMLoader.Load(new FileInfo(Path.Combine(m_Resources, "JsonData", "WorldMap", "none.json"))));
+		}
+
+		// The player managers stand for the Static_Object prefab's; the main actor's view, at (12, 0, 34), for its model.
+		private static PlayerManager MainCityPlayer()
+		{
+			GameObject statics = new GameObject("Static_Object");
+			statics.AddComponent<GlobalRuntimeDataMgr>();
+			statics.AddComponent<MonsterManager>();
+			PlayerManager players = statics.AddComponent<PlayerManager>();
+			EntityViewProp view = new GameObject("MainActor").AddComponent<EntityViewProp>();
+			view.transform.position = new Vector3(12f, 0f, 34f);
+			players.m_uintMainActorId = 7;
+			players.AddSceneView(7, view);
+			GlobalRuntimeDataMgr.GetInstance().SetGameState(GlobalRuntimeDataMgr.GameState.MainCity);
+			return players;
+		}
+
+		[Fact]
+		public void ChapterMap_EnterButtonsSendTheDungeonRequestAfterThePlayersSpot_AndThePvPRequest()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				MainCityPlayer();
+				ChapterUI ui = new GameObject("ChapterUI").AddComponent<ChapterUI>();
+				foreach (var f in typeof(ChapterUI).GetFields()) if (f.FieldType == typeof(GameObject)) f.SetValue(ui, new GameObject(f.Name));
+				EngineLoop.RunFrames(1);
+
+				UIEventListener.Get(ui.button_EnterFuBen).onClick(ui.button_EnterFuBen);
+				Assert.Contains("\"pos_sy\":34", game.WaitPrinted("PlayerMoveClientCmd_C "));
+				Assert.Contains("\"level_id\":1", game.WaitPrinted("RequestEnterFbClientCmd_C "));
+				Assert.Equal(1u, game.App.NextLevelID);
+
+				UIEventListener.Get(ui.button_EnterPVP).onClick(ui.button_EnterPVP);
+				Assert.Contains("\"level_id\":1", game.WaitPrinted("RequestCreatePvpFbClientCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void ServersMapMessage_SetsTheLevelLoadsItsSceneAndPlacesTheMainPlayer()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				PlayerManager players = MainCityPlayer();
+				SceneMapData scene = new SceneMapData();
+				scene.m_strResourceName = "Forest";
+				DictMgr.GetInstance().mSceneMapData[21] = scene;
+				try
+				{
+					game.Receive("AddMapMapScreenClientCmd_S {\"scene_id\":21,\"player_id\":7,\"pos_x\":3.5,\"pos_y\":8,\"level_id\":10101}",
+						() => game.App.LastMapID == 21);
+					Assert.Equal("Forest", game.App.NextSceneName);
+					Assert.Equal(10101u, game.App.LastLevelID);
+					Assert.Equal(3.5f, players.GetPlayerProp(7).InitNodeX);
+					Assert.False(PlayerManager.playerDataSendFinish);
+				}
+				finally
+				{
+					DictMgr.GetInstance().mSceneMapData.Remove(21);
+				}
+			}
+		}
+
+		[Fact]
+		public void FieldSceneSends_ReachTheServerAsTheirCommands_AndATransferNeedsAPointAndForTheGatherPointALegion()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				MainCityPlayer();
+				FieldSceneNetwork field = FieldSceneNetwork.GetInstance();
+				// The GM console line of the main city, as MainCityUI.OnClickSendChatMessage splits it.
+				field.RequestSendChat("additem", "1001 5");
+				Assert.Contains("\"command\":\"additem\"", game.WaitPrinted("GMChatClientCmd_C "));
+				field.RequestChangeCamp(2);
+				Assert.Contains("\"factionType\":2", game.WaitPrinted("ReqCampaignChangeCampClientCmd_C "));
+				field.RequestLeaveFieldScene();
+				Assert.NotNull(game.WaitPrinted("RequestLeaveFbClientCmd_C "));
+
+				field.RequestTransMap(0);
+				field.RequestTransMap((uint)TransmitPoint.TRANS_GATHER);
+				field.RequestTransMap(5);
+				// Neither the point 0 nor the gather point (the player has no legion) is sent: the first transfer seen is 5.
+				Assert.Contains("\"transmit_id\":5", game.WaitPrinted("PlayerTransMapCmd_C "));
+			}
 		}
 	}
 }
