@@ -1,7 +1,9 @@
 // Main city, world map and field scenes: the world-map area layouts (WMLoader) the map windows read from Resources;
 // entering a dungeon or PvP from the chapter map, the server's map message, and the field scene's sends, on loopback.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Runtime.CompilerServices;
 using UnityEngine;
 using Xunit;
 
@@ -151,6 +153,62 @@ namespace Game.Tests
 				field.RequestTransMap(5);
 				// Neither the point 0 nor the gather point (the player has no legion) is sent: the first transfer seen is 5.
 				Assert.Contains("\"transmit_id\":5", game.WaitPrinted("PlayerTransMapCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void PlayersComingIntoViewAreKept_TheMainPlayerIsNotAddedAgain_AndThoseLeavingGo()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				PlayerManager players = MainCityPlayer();
+				// Between scenes the models wait for the next scene; the players' data is kept at once.
+				GlobalRuntimeDataMgr.GetInstance().SetGameState(GlobalRuntimeDataMgr.GameState.Prepare);
+				// Frames are handled in order: once the second is in, the first (the main player's own) was handled.
+				game.Server.SendLine("AddPlayerMapScreenClientCmd_S {\"data\":{\"Base\":{\"id\":7,\"pos_x\":1}}}");
+				game.Receive("AddPlayerMapScreenClientCmd_S {\"data\":{\"Base\":{\"id\":9,\"pos_x\":4,\"pos_y\":6},\"level\":30}}", () => players.GetPlayerProp(9) != null);
+				Assert.Equal(4f, players.GetPlayerProp(9).InitNodeX);
+				Assert.Equal(30, players.GetPlayerProp(9).level);
+				Assert.Null(players.GetPlayerProp(7));
+				Assert.Equal(1, players.GetOtherPlayerCount());
+
+				game.Receive("RemovePlayerMapScreenClientCmd_S {\"pid\":9}", () => players.GetPlayerProp(9) == null);
+			}
+		}
+
+		[Fact]
+		public void NpcDialog_OfAQuestWhoseGoalIsMet_AsksTheServerToFinishIt()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				MainCityPlayer();
+				// The window manager stands for UI_Root's, the dialog window for its prefab's.
+				NpcDialogUI ui = PrefabWindow.Create<NpcDialogUI>(new GameObject("UI_Root").AddComponent<UIManager>(), EnWndID.eNpc_Dialog);
+				// The NPC talked to and the quest's dialog rows (the tables ship header rows only): no lines before the finish.
+				NpcData npc = (NpcData)RuntimeHelpers.GetUninitializedObject(typeof(NpcData));
+				npc.m_name = "Smith";
+				TaskDialog dialog = (TaskDialog)RuntimeHelpers.GetUninitializedObject(typeof(TaskDialog));
+				dialog.index = 1;
+				dialog.dialog = new List<string>();
+				DictMgr.GetInstance().NpcDataDic[40] = npc;
+				DictMgr.GetInstance().TaskDialogDic[301] = dialog;
+				NpcMgr.Instance.CurrTriggerNpc = 40;
+				try
+				{
+					game.Receive("SendQuestQuestClientCmd_S {\"quest\":{\"base\":{\"quest_id\":301,\"state\":\"QUEST_STATE_ACCEPT_COMPLETED\"}}}",
+						() => TaskDataMgr.Instance.GetQuestDataById(301) != null);
+
+					UIManager.GetInstance().SendMsgToWndUI(EnWndID.eNpc_Dialog, EnWndMsgID.eOnShowTaskDialog, 301u);
+
+					Assert.Contains("\"quest_id\":301", game.WaitPrinted("RequestFinishQuestQuestClientCmd_C "));
+				}
+				finally
+				{
+					DictMgr.GetInstance().NpcDataDic.Remove(40);
+					DictMgr.GetInstance().TaskDialogDic.Remove(301);
+					TaskDataMgr.DestroyData();
+					NpcMgr.Instance.CurrTriggerNpc = 0;
+				}
 			}
 		}
 	}

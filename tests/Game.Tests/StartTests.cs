@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using UnityEngine;
@@ -57,25 +56,16 @@ namespace Game.Tests
 		}
 
 		// GameMain after its start shows the login part: the login manager and its handlers, and the login window. The
-		// runtime data and player managers stand for the Static_Object prefab's, the window manager for UI_Root's, the camera for
-		// the scene's; the login window holds each widget and page it names (and the label of the server button), as its prefab does, and sits where
-		// UIManager.InstantiateWndUI keeps the prefab's window.
+		// runtime data and player managers stand for the Static_Object prefab's, the window manager for UI_Root's, the
+		// camera for the scene's, the login window (with the label of its server button) for its prefab's.
 		private LoginUI ShowLogin()
 		{
 			GameObject statics = new GameObject("Static_Object");
 			statics.AddComponent<GlobalRuntimeDataMgr>();
 			statics.AddComponent<PlayerManager>();
 			new GameObject("MainCamera").AddComponent<Camera>();
-			UIManager uiManager = new GameObject("UI_Root").AddComponent<UIManager>();
-			LoginUI ui = new GameObject("LoginUI").AddComponent<LoginUI>();
-			foreach (FieldInfo f in typeof(LoginUI).GetFields())
-			{
-				if (f.FieldType == typeof(GameObject)) f.SetValue(ui, new GameObject(f.Name));
-				else if (typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(ui, new GameObject(f.Name).AddComponent(f.FieldType));
-			}
+			LoginUI ui = PrefabWindow.Create<LoginUI>(new GameObject("UI_Root").AddComponent<UIManager>(), EnWndID.eLogin_Prepare);
 			new GameObject("label").AddComponent<UILabel>().transform.parent = ui.m_btnSelService.transform;
-			var windows = (Dictionary<EnWndID, WndBase>)typeof(UIManager).GetField("m_mapWndUI", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(uiManager);
-			windows[EnWndID.eLogin_Prepare] = ui;
 			// The button click's sound row (the audio table ships header rows only); the clip itself is not there.
 			AudioResourceData click = (AudioResourceData)RuntimeHelpers.GetUninitializedObject(typeof(AudioResourceData));
 			click.m_strResourcePath = "Audio/click";

@@ -1,0 +1,25 @@
+// A window as its prefab would hold it, for the tests of windows whose prefabs (engine assets) are not here: the
+// window component with each widget and page it names as an object of its own, kept by UIManager where
+// InstantiateWndUI keeps the prefab's window, so that ShowWndUI and SendMsgToWndUI reach it.
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+
+namespace Game.Tests
+{
+	public static class PrefabWindow
+	{
+		public static T Create<T>(UIManager uiManager, EnWndID id) where T : WndBase
+		{
+			T ui = new GameObject(typeof(T).Name).AddComponent<T>();
+			foreach (FieldInfo f in typeof(T).GetFields())
+			{
+				if (f.FieldType == typeof(GameObject)) f.SetValue(ui, new GameObject(f.Name));
+				else if (typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(ui, new GameObject(f.Name).AddComponent(f.FieldType));
+			}
+			var windows = (Dictionary<EnWndID, WndBase>)typeof(UIManager).GetField("m_mapWndUI", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(uiManager);
+			windows[id] = ui;
+			return ui;
+		}
+	}
+}
