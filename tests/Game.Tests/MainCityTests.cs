@@ -1,5 +1,6 @@
 // Main city, world map and field scenes: the world-map area layouts (WMLoader) the map windows read from Resources;
-// entering a dungeon or PvP from the chapter map, the server's map message, and the field scene's sends, on loopback.
+// entering a dungeon or PvP from the chapter map, the server's map message, players in view, the NPC dialog, moves, function
+// unlock and the field scene's sends, on loopback.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -209,6 +210,42 @@ namespace Game.Tests
 					TaskDataMgr.DestroyData();
 					NpcMgr.Instance.CurrTriggerNpc = 0;
 				}
+			}
+		}
+
+		[Fact]
+		public void Moves_AreSentOnlyInOnlineScenes_AndStandingReportsAtMostEveryTwoSeconds()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				MainCityPlayer();
+				FieldSceneNetwork field = FieldSceneNetwork.GetInstance();
+				field.SendPlayerMoveAction(new Vector3(1f, 0f, 1f), new Vector3(2f, 0f, 2f));
+				GlobalRuntimeDataMgr.GetInstance().SetGameState(GlobalRuntimeDataMgr.GameState.BigWorld);
+				EngineLoop.RunFrames(75);
+
+				field.SyncPlayerPos(new Vector3(5f, 0f, 6f));
+				field.SyncPlayerPos(new Vector3(9f, 0f, 9f));
+				field.SendPlayerMoveAction(new Vector3(5f, 0f, 6f), new Vector3(8f, 0f, 1f));
+
+				// The main-city move and the second report within two seconds were not sent.
+				Assert.Contains("\"pos_dx\":5", game.WaitPrinted("PlayerMoveClientCmd_C "));
+				Assert.Contains("\"pos_dx\":8", game.WaitPrinted("PlayerMoveClientCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void FunctionUnlock_FromTheServerTurnsTheBeginnerGuideOff_AndTheSceneLoadedReportReachesTheServer()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				MainCityPlayer();
+				GlobalRuntimeDataMgr.GetInstance().m_bOpenBeginnerGuide = true;
+				// The handler reads no DTO from the command: it comes with an empty body (of a DTO with no fields set).
+				game.Receive("OpenFunctionClientCmd_S SendLoadedSceneClientCmd {}", () => !GlobalRuntimeDataMgr.GetInstance().m_bOpenBeginnerGuide);
+
+				FieldSceneNetwork.GetInstance().SendUndergroundLoaded();
+				Assert.NotNull(game.WaitPrinted("SendLoadedSceneClientCmd_C "));
 			}
 		}
 	}
