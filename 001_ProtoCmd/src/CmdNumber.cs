@@ -1832,12 +1832,13 @@ namespace ProtoCmd
         SendAresOpTypeClientCmd_S = 6067,
         [global::ProtoBuf.ProtoEnum(Name = @"ReqLastWeekTopBeliefClientCmd_C", Value = 6068)]
         ReqLastWeekTopBeliefClientCmd_C = 6068,
-        /// <summary>
-        /// This is the last member and the highest value, 6069. There is no trailing comma, so a
-        /// new member added after it needs a comma on this line.
-        /// </summary>
         [global::ProtoBuf.ProtoEnum(Name = @"RspLastWeekTopBeliefRankCmd_S", Value = 6069)]
-        RspLastWeekTopBeliefRankCmd_S = 6069
+        RspLastWeekTopBeliefRankCmd_S = 6069,
+        // The blacklist requests FriendNetWork sends: no file numbers them; the numbers are made up.
+        [global::ProtoBuf.ProtoEnum(Name = @"RequestAddBlacklistClientCmd_C", Value = 6070)]
+        RequestAddBlacklistClientCmd_C = 6070,
+        [global::ProtoBuf.ProtoEnum(Name = @"RequestDelBlacklistClientCmd_C", Value = 6071)]
+        RequestDelBlacklistClientCmd_C = 6071
     }
 	
 

@@ -76,6 +76,7 @@ public class FriendNetWork
     {
         ProtoCmd.RequestDelBlacklistClientCmd cmd = new ProtoCmd.RequestDelBlacklistClientCmd();
         cmd.playerid = (UInt32)playerid;
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestDelBlacklistClientCmd_C, cmd);
     }
 
     /// <summary>
@@ -85,6 +86,7 @@ public class FriendNetWork
     {
         ProtoCmd.RequestAddBlacklistClientCmd cmd = new ProtoCmd.RequestAddBlacklistClientCmd();
         cmd.playerid = (UInt32)playerId;
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.RequestAddBlacklistClientCmd_C, cmd);
     }
 
     /// <summary>
