@@ -401,7 +401,7 @@ public class FriendUIData
     {
         ProtoCmd.AddFriendInviteClientCmd cmd = (ProtoCmd.AddFriendInviteClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.AddFriendInviteClientCmd));
         // An entry already in the list is skipped, so a resent invite is not listed twice.
-        if (!m_listMyInvitingPlayerBaseData.Contains(cmd.invite_friend))
+        if (!m_listMyInvitingPlayerBaseData.Exists(p => p.playerid == cmd.invite_friend.playerid))
         {
             m_listMyInvitingPlayerBaseData.Add(cmd.invite_friend);
         }
@@ -414,7 +414,7 @@ public class FriendUIData
     {
         ProtoCmd.AddFriendApplyClientCmd cmd = (ProtoCmd.AddFriendApplyClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.AddFriendApplyClientCmd));
         // An entry already in the list is skipped, so a resent request is not listed twice.
-        if (!m_listMyApplyPlayerBaseData.Contains(cmd.apply_friend))
+        if (!m_listMyApplyPlayerBaseData.Exists(p => p.playerid == cmd.apply_friend.playerid))
         {
             m_listMyApplyPlayerBaseData.Add(cmd.apply_friend);
         }

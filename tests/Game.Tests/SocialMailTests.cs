@@ -3,6 +3,7 @@
 // managers the windows read.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using ProtoCmd;
 using UnityEngine;
 using Xunit;
@@ -26,6 +27,8 @@ namespace Game.Tests
 			data.m_uintMaxFriendsCount = 30;
 			data.m_listFriendData = new List<FriendData>();
 			data.m_listNewMessage = new List<NewsData>();
+			data.m_listMyApplyPlayerBaseData = new List<PlayerBaseData>();
+			data.m_listMyInvitingPlayerBaseData = new List<PlayerBaseData>();
 			NeoTopModel.GetSingleton().Inforev = null;
 			NeoTopModel.GetSingleton().ShowSelfInfo = true;
 			PlayerManager.Instance = null;
@@ -35,6 +38,8 @@ namespace Game.Tests
 			RedPacketMgr.Instance.m_lstRedPacket = null;
 			RedPacketMgr.Instance.m_lstSentRedPacket.Clear();
 			MailManager.GetInstance().MailList.Clear();
+			DictMgr.GetInstance().m_dicFlowerProps.Clear();
+			FlowerCharmRankManager.GetInstance().m_listGiveNumberList = new List<FlowerPropGive>();
 			m_Game.Dispose();
 		}
 
@@ -75,6 +80,99 @@ namespace Game.Tests
 				line = m_Game.WaitPrinted("");
 				Assert.DoesNotContain("FriendInviteClientCmd_C ", line);
 			} while (!line.StartsWith("AgreeFriendApplyClientCmd_C "));
+		}
+
+		[Fact]
+		public void Requests_AResentRequestOrInviteIsListedOnce_TheAnswerAndTheCancelGoOut_AndTheServersDeleteTakesThemOff()
+		{
+			// The scene's manager objects, as the main scene holds them.
+			new GameObject("GlobalRuntimeDataMgr").AddComponent<GlobalRuntimeDataMgr>();
+			new GameObject("TipsMessageMgr").AddComponent<TipsMessageMgr>();
+			FriendUIData data = FriendUIData.GetSingleton();
+			m_Game.Receive("AddFriendApplyClientCmd_S {\"apply_friend\":{\"playerid\":9}}", () => data.m_listMyApplyPlayerBaseData.Count == 1);
+			m_Game.Receive("AddFriendInviteClientCmd_S {\"invite_friend\":{\"playerid\":5}}", () => data.m_listMyInvitingPlayerBaseData.Count == 1);
+			m_Game.Receive("AddFriendApplyClientCmd_S {\"apply_friend\":{\"playerid\":9}}", () => true);
+			m_Game.Receive("AddFriendInviteClientCmd_S {\"invite_friend\":{\"playerid\":5}}", () => true);
+			m_Game.Receive("AddFriendApplyClientCmd_S {\"apply_friend\":{\"playerid\":10}}", () => data.m_listMyApplyPlayerBaseData.Count > 1);
+			Assert.Equal(2, data.m_listMyApplyPlayerBaseData.Count);
+			Assert.Single(data.m_listMyInvitingPlayerBaseData);
+
+			data.ReplyAddFriendClient(9, true);
+			Assert.Contains("\"is_agree\":true", m_Game.WaitPrinted("AgreeFriendApplyClientCmd_C "));
+			data.OnRequestCancelInvitingFriend(5);
+			Assert.Contains("\"playerid\":5", m_Game.WaitPrinted("CancelFriendInviteClientCmd_C "));
+
+			m_Game.Receive("DelFriendApplyClientCmd_S {\"playerid\":9}", () => data.m_listMyApplyPlayerBaseData.Count == 1);
+			m_Game.Receive("DelFriendInviteClientCmd_S {\"playerid\":5}", () => data.m_listMyInvitingPlayerBaseData.Count == 0);
+			Assert.Equal(10u, data.m_listMyApplyPlayerBaseData[0].playerid);
+		}
+
+		[Fact]
+		public void PraiseAndGift_TheyGoOut_AndTheServersDeletedNewsLeavesTheList()
+		{
+			FriendUIData data = FriendUIData.GetSingleton();
+			data.OnRequestPraiseFriend(3, new NewsData { id = 3, text = "a bob c" });
+			Assert.Contains("\"news_id\":3", m_Game.WaitPrinted("PraiseClientCmd_C "));
+			data.OnRequestSendGiftToFriend("bob", 501, 2);
+			string gift = m_Game.WaitPrinted("PresentGiftClientCmd_C ");
+			Assert.Contains("\"gift_baseid\":501", gift);
+			Assert.Contains("\"num\":2", gift);
+
+			data.m_listNewMessage = new List<NewsData> { new NewsData { id = 3 }, new NewsData { id = 4 } };
+			m_Game.Receive("DeleteNewsClientCmd_S {\"news_id\":[3]}", () => data.m_listNewMessage.Count == 1);
+			Assert.Equal(4u, data.m_listNewMessage[0].id);
+		}
+
+		[Fact]
+		public void Flowers_TheGiveGoesOut_AndTheGiveCountsTheServerKeepsDecideWhatMayBeGiven()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "game-tests-social-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "Csv"));
+			File.WriteAllText(Path.Combine(folder, "Csv", "FlowerProp.csv"),
+				"description\nID,Name,Type,NeedVipLevel,IsFree,NumLimit,Charm,Physical,Aroma,MoneyCost,DiamondCost\ntypes\n"
+				+ "1,rose,1,0,0,2,1,0,0,0,0\n2,egg,2,3,0,0,-1,0,0,0,0\n");
+			PlayerLoop.ResourcesFolder = folder;
+			DictMgr.GetInstance().LoadFlowerProp();
+			Directory.Delete(folder, true);
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			PlayerManager.Instance.m_mapBasePropDic[0] = new FightProp(0) { VIPlvl = 1 };
+
+			FlowerCharmRankManager flowers = FlowerCharmRankManager.GetInstance();
+			flowers.SendFlowerPropWithoutCheck(8, 1, 1);
+			Assert.Contains("\"prop_id\":1", m_Game.WaitPrinted("GiveFlowerPropClientCmd_C "));
+
+			m_Game.Receive("RefreshFlowerPropGiveListClientCmd_S {\"data\":[{\"prop_id\":1,\"num\":1}]}", () => flowers.GetFlowerPropSendedCount(1) == 1);
+			Assert.Equal(0, flowers.CheckCanSendFlowerProp(1));
+			m_Game.Receive("UpdateFlowerPropGiveClientCmd_S {\"data\":{\"prop_id\":1,\"num\":2}}", () => flowers.GetFlowerPropSendedCount(1) == 2);
+			Assert.Equal(FlowerCharmRankManager.RESULT_COUNT_USED_UP, flowers.CheckCanSendFlowerProp(1));
+			Assert.Equal((int)ErrorCode.ERR_VIP_LEVEL_LIMIT, flowers.CheckCanSendFlowerProp(2));
+			Assert.Equal(FlowerCharmRankManager.RESULT_UNKNOWN_PROP, flowers.CheckCanSendFlowerProp(3));
+		}
+
+		[Fact]
+		public void FriendTraining_TheTrainButtonsTrainTheFriendsPet_AndTheWardRowsDeleteSendsTheRemoval()
+		{
+			// The window and the row as their prefabs hold them: the buttons and the four closing colliders.
+			FriendTrainUI train = new GameObject("FriendTrainUI").AddComponent<FriendTrainUI>();
+			train.buttonBasicTrain = new GameObject("Basic");
+			train.buttonSoulTrain = new GameObject("Soul");
+			train.goExitCollider = new[] { new GameObject("1"), new GameObject("2"), new GameObject("3"), new GameObject("4") };
+			train.iMId = 12;
+			ItemWard ward = new GameObject("ItemWard").AddComponent<ItemWard>();
+			ward.buttonGift = new GameObject("Gift");
+			ward.buttonDelete = new GameObject("Delete");
+			ward.buttonChat = new GameObject("Chat");
+			EngineLoop.RunFrames(1);
+
+			UIEventListener.Get(train.buttonBasicTrain).onClick(train.buttonBasicTrain);
+			string basic = m_Game.WaitPrinted("DomesticateCleintCmd_C ");
+			Assert.Contains("\"playerid\":12", basic);
+			Assert.Contains("\"is_free\":true", basic);
+			UIEventListener.Get(train.buttonSoulTrain).onClick(train.buttonSoulTrain);
+			Assert.Contains("\"is_free\":false", m_Game.WaitPrinted("DomesticateCleintCmd_C "));
+
+			UIEventListener.Get(ward.buttonDelete).onClick(ward.buttonDelete);
+			m_Game.WaitPrinted("RemoveGuardianClientCmd_C ");
 		}
 
 		[Fact]
