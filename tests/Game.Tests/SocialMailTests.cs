@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using ProtoCmd;
 using UnityEngine;
 using Xunit;
@@ -29,6 +30,7 @@ namespace Game.Tests
 			data.m_listNewMessage = new List<NewsData>();
 			data.m_listMyApplyPlayerBaseData = new List<PlayerBaseData>();
 			data.m_listMyInvitingPlayerBaseData = new List<PlayerBaseData>();
+			data.m_dicBlackInfoFriend.Clear();
 			NeoTopModel.GetSingleton().Inforev = null;
 			NeoTopModel.GetSingleton().ShowSelfInfo = true;
 			PlayerManager.Instance = null;
@@ -43,6 +45,18 @@ namespace Game.Tests
 			m_Game.Dispose();
 		}
 
+		// The next line the server printed that starts with start; none before it may start with notSent.
+		private string NextSentWithout(string start, string notSent)
+		{
+			string line;
+			do
+			{
+				line = m_Game.WaitPrinted("");
+				Assert.False(line.StartsWith(notSent), line);
+			} while (!line.StartsWith(start));
+			return line;
+		}
+
 		[Fact]
 		public void Blacklist_TheBlacklistRowsDeleteButtonAndTheAddSendTheirRequests()
 		{
@@ -55,6 +69,20 @@ namespace Game.Tests
 
 			FriendNetWork.GetInstance().SendAddBlack(7);
 			Assert.Contains("\"playerid\":7", m_Game.WaitPrinted("RequestAddBlacklistClientCmd_C "));
+		}
+
+		[Fact]
+		public void ChatBlacklist_ChatLinesFromABlacklistedPlayerAreDropped_UntilTheNameLeavesTheList()
+		{
+			new GameObject("UIManager").AddComponent<UIManager>();
+			// As the player pop-up's blacklist buttons do.
+			FriendUIData.GetSingleton().AddBlackList("troll");
+			m_Game.Receive("CommonChatClientCmd_S {\"playername\":\"troll\",\"data\":\"x\"}", () => true);
+			m_Game.Receive("CommonChatClientCmd_S {\"playername\":\"ann\",\"data\":\"y\"}", () => ChatNetWork.GetInstance().ChatList.Count > 0);
+			Assert.Equal("ann", Assert.Single(ChatNetWork.GetInstance().ChatList).chatMessage.playername);
+
+			FriendUIData.GetSingleton().RemoveBlackList("troll");
+			m_Game.Receive("CommonChatClientCmd_S {\"playername\":\"troll\",\"data\":\"z\"}", () => ChatNetWork.GetInstance().ChatList.Count == 2);
 		}
 
 		[Fact]
@@ -74,12 +102,7 @@ namespace Game.Tests
 			// At the server's limit an invite goes nowhere; a refusal still goes.
 			data.OnRequestAddFriendByName("carl");
 			data.ReplyAddFriendClient(9, false);
-			string line;
-			do
-			{
-				line = m_Game.WaitPrinted("");
-				Assert.DoesNotContain("FriendInviteClientCmd_C ", line);
-			} while (!line.StartsWith("AgreeFriendApplyClientCmd_C "));
+			NextSentWithout("AgreeFriendApplyClientCmd_C ", "FriendInviteClientCmd_C ");
 		}
 
 		[Fact]
@@ -234,17 +257,63 @@ namespace Game.Tests
 			Assert.Equal(2u, Assert.Single(mgr.m_lstSentRedPacket).id);
 		}
 
+		// The mailbox as its prefab holds it: the row list with its grid and row prefab, the empty-box sign, the
+		// take-all button and the open mail's panel.
+		private static MailUI NewMailWindow()
+		{
+			MailUI ui = new GameObject("MailUI").AddComponent<MailUI>();
+			ui.m_goMailListPanel = new GameObject("List");
+			ui.m_goMailListPanel.AddComponent<UIGrid>();
+			ui.m_goMailItemPrefab = new GameObject("MailItem");
+			ui.m_goMailItemPrefab.AddComponent<MailUnit>();
+			ui.m_goNoMailObj = new GameObject("NoMail");
+			ui.m_btnGetAll = new GameObject("GetAll");
+			ui.m_goMailContent = new GameObject("Content");
+			ui.m_goMailCloseBtn = new GameObject("Close");
+			ui.m_goMailGet = new GameObject("Get");
+			ui.m_goMailAttachPanel = new GameObject("Attach");
+			ui.m_labelSender = new GameObject("Sender").AddComponent<UILabel>();
+			ui.m_labelContent = new GameObject("Text").AddComponent<UILabel>();
+			ui.m_labelAttach = new GameObject("AttachLabel").AddComponent<UILabel>();
+			return ui;
+		}
+
 		[Fact]
-		public void Mail_ReadTakeAndDeleteGoOut_AndTheUpdatesAndTheDeleteResultKeepTheListAndItsBadge()
+		public void MailWindow_ARowsClickReadsTheMail_TheButtonDeletesAPlainMail_AndTakeAllGoesOutWhileAttachmentsWait()
 		{
 			MailManager mail = MailManager.GetInstance();
-			mail.ReadMail(4);
-			Assert.Contains("\"mailid\":4", m_Game.WaitPrinted("ReadMailClientCmd_C "));
-			mail.PickUpMailAttachement(0, true);
-			Assert.Contains("\"pick_all\":true", m_Game.WaitPrinted("PickMailItemClientCmd_C "));
-			mail.DeleteMail(4);
-			Assert.Contains("\"mailid\":4", m_Game.WaitPrinted("DelMailClientCmd_C "));
+			mail.MailList[4] = new MailData { mailid = 4, sender_name = "ann", text = "hello", is_new = true };
+			MailData gift = new MailData { mailid = 5, sender_name = "bob" };
+			gift.attachment.Add(new AttachmentData());
+			mail.MailList[5] = gift;
+			MailUI ui = NewMailWindow();
+			EngineLoop.RunFrames(1);
+			ui.OnInitUIData();
+			EngineLoop.RunFrames(1);
 
+			MailUnit row = ui.m_goMailListPanel.GetComponentsInChildren<MailUnit>().Single(r => r.mailId == 4);
+			UIEventListener.Get(row.gameObject).onClick(row.gameObject);
+			Assert.Contains("\"mailid\":4", m_Game.WaitPrinted("ReadMailClientCmd_C "));
+			Assert.False(mail.MailList[4].is_new);
+			Assert.Equal("hello", ui.m_labelContent.text);
+
+			// No attachments: the open mail's button deletes it.
+			UIEventListener.Get(ui.m_goMailGet).onClick(ui.m_goMailGet);
+			Assert.Contains("\"mailid\":4", m_Game.WaitPrinted("DelMailClientCmd_C "));
+			UIEventListener.Get(ui.m_btnGetAll).onClick(ui.m_btnGetAll);
+			Assert.Contains("\"pick_all\":true", m_Game.WaitPrinted("PickMailItemClientCmd_C "));
+
+			// With the attachments taken nothing waits: take-all stays quiet.
+			gift.attachment.Clear();
+			UIEventListener.Get(ui.m_btnGetAll).onClick(ui.m_btnGetAll);
+			mail.ReadMail(6);
+			Assert.Contains("\"mailid\":6", NextSentWithout("ReadMailClientCmd_C ", "PickMailItemClientCmd_C "));
+		}
+
+		[Fact]
+		public void MailUpdates_KeepTheListAndItsBadge_AndTheDeleteResultTakesTheMailOff()
+		{
+			MailManager mail = MailManager.GetInstance();
 			m_Game.Receive("RefreshMailListClientCmd_S {\"mail\":[{\"mailid\":4}]}", () => mail.HasMail());
 			Assert.Equal(0, mail.CheckHasMailPrompt());
 			// An update replaces a known mail and adds an unknown one; a new mail lights the badge.
