@@ -34,6 +34,7 @@ namespace Game.Tests
 			NeoTopModel.GetSingleton().Inforev = null;
 			NeoTopModel.GetSingleton().ShowSelfInfo = true;
 			PlayerManager.Instance = null;
+			PlayersInteraction.Instance = null;
 			ChatNetWork.GetInstance().ChatList.Clear();
 			FriendDataMgr.GetInstance().mPrivateChatQueue.Clear();
 			FriendDataMgr.GetInstance().mPrivateMainQueue.Clear();
@@ -196,6 +197,37 @@ namespace Game.Tests
 
 			UIEventListener.Get(ward.buttonDelete).onClick(ward.buttonDelete);
 			m_Game.WaitPrinted("RemoveGuardianClientCmd_C ");
+		}
+
+		// The pop-up over a player tapped in the peaceful field, as its prefab holds it, for the player PlayersInteraction
+		// recorded.
+		private static UIInteraction NewInteractionPopup()
+		{
+			UIInteraction popup = new GameObject("UIInteraction").AddComponent<UIInteraction>();
+			popup.ChatButton = new GameObject("Chat");
+			popup.FindButton = new GameObject("Find");
+			popup.AddFriend = new GameObject("Add");
+			EngineLoop.RunFrames(1);
+			return popup;
+		}
+
+		[Fact]
+		public void Interaction_ThePopupOverATappedPlayerAddsHimAsAFriend_OrAsksForHisInfo_AndCloses()
+		{
+			new GameObject("UIManager").AddComponent<UIManager>();
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			PlayerManager.Instance.m_mapBasePropDic[55] = new FightProp(55) { name = "zed" };
+			new GameObject("PlayersInteraction").AddComponent<PlayersInteraction>().PlayerID = 55;
+
+			UIInteraction popup = NewInteractionPopup();
+			UIEventListener.Get(popup.AddFriend).onClick(popup.AddFriend);
+			Assert.Contains("\"playerid\":55", m_Game.WaitPrinted("FriendInviteClientCmd_C "));
+			EngineLoop.RunFrames(1);
+			Assert.True(popup == null);
+
+			popup = NewInteractionPopup();
+			UIEventListener.Get(popup.FindButton).onClick(popup.FindButton);
+			Assert.Contains("\"name\":\"zed\"", m_Game.WaitPrinted("RequestViewPlayerInfoClientCmd_C "));
 		}
 
 		[Fact]
