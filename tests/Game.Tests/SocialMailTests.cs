@@ -106,6 +106,18 @@ namespace Game.Tests
 			NextSentWithout("AgreeFriendApplyClientCmd_C ", "FriendInviteClientCmd_C ");
 		}
 
+		// A request or invite row as its prefab holds it.
+		private static T NewRow<T>() where T : ItemInvite
+		{
+			T row = new GameObject(typeof(T).Name).AddComponent<T>();
+			row.m_spriteHeadIcon = new GameObject("Head").AddComponent<UISprite>();
+			row.m_labelName = new GameObject("Name").AddComponent<UILabel>();
+			row.m_labelLevel = new GameObject("Level").AddComponent<UILabel>();
+			row.m_labelDescription = new GameObject("Description").AddComponent<UILabel>();
+			row.m_goButton1 = new GameObject("Button1");
+			return row;
+		}
+
 		[Fact]
 		public void Requests_AResentRequestOrInviteIsListedOnce_TheAnswerAndTheCancelGoOut_AndTheServersDeleteTakesThemOff()
 		{
@@ -121,9 +133,18 @@ namespace Game.Tests
 			Assert.Equal(2, data.m_listMyApplyPlayerBaseData.Count);
 			Assert.Single(data.m_listMyInvitingPlayerBaseData);
 
-			data.ReplyAddFriendClient(9, true);
-			Assert.Contains("\"is_agree\":true", m_Game.WaitPrinted("AgreeFriendApplyClientCmd_C "));
-			data.OnRequestCancelInvitingFriend(5);
+			// The rows the request and invite windows build from these lists answer and cancel them.
+			ItemAgree agree = NewRow<ItemAgree>();
+			agree.m_goButton2 = new GameObject("Agree");
+			agree.InitItem(data.m_listMyApplyPlayerBaseData[0]);
+			ItemInvite invite = NewRow<ItemInvite>();
+			invite.InitItem(data.m_listMyInvitingPlayerBaseData[0]);
+			EngineLoop.RunFrames(1);
+			UIEventListener.Get(agree.m_goButton2).onClick(agree.m_goButton2);
+			string answer = m_Game.WaitPrinted("AgreeFriendApplyClientCmd_C ");
+			Assert.Contains("\"playerid\":9", answer);
+			Assert.Contains("\"is_agree\":true", answer);
+			UIEventListener.Get(invite.m_goButton1).onClick(invite.m_goButton1);
 			Assert.Contains("\"playerid\":5", m_Game.WaitPrinted("CancelFriendInviteClientCmd_C "));
 
 			m_Game.Receive("DelFriendApplyClientCmd_S {\"playerid\":9}", () => data.m_listMyApplyPlayerBaseData.Count == 1);
@@ -135,7 +156,13 @@ namespace Game.Tests
 		public void PraiseAndGift_TheyGoOut_AndTheServersDeletedNewsLeavesTheList()
 		{
 			FriendUIData data = FriendUIData.GetSingleton();
-			data.OnRequestPraiseFriend(3, new NewsData { id = 3, text = "a bob c" });
+			// A row of the news window, as its prefab holds it.
+			ItemPraise news = new GameObject("ItemPraise").AddComponent<ItemPraise>();
+			news.m_labeDescription = new GameObject("Text").AddComponent<UILabel>();
+			news.m_goButtonPraise = new GameObject("Praise");
+			news.InitItem(new NewsData { id = 3, text = "a bob c" });
+			EngineLoop.RunFrames(1);
+			UIEventListener.Get(news.m_goButtonPraise).onClick(news.m_goButtonPraise);
 			Assert.Contains("\"news_id\":3", m_Game.WaitPrinted("PraiseClientCmd_C "));
 			data.OnRequestSendGiftToFriend("bob", 501, 2);
 			string gift = m_Game.WaitPrinted("PresentGiftClientCmd_C ");
