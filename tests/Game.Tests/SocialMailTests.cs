@@ -46,6 +46,12 @@ namespace Game.Tests
 			m_Game.Dispose();
 		}
 
+		// A tap on a button, as NGUI hands it to the listener the button's script set.
+		private static void Click(GameObject button)
+		{
+			UIEventListener.Get(button).onClick(button);
+		}
+
 		// The next line the server printed that starts with start; none before it may start with notSent.
 		private string NextSentWithout(string start, string notSent)
 		{
@@ -65,7 +71,7 @@ namespace Game.Tests
 			row.buttonDelete = new GameObject("Delete");
 			row.playerId = 42;
 			EngineLoop.RunFrames(1);
-			UIEventListener.Get(row.buttonDelete).onClick(row.buttonDelete);
+			Click(row.buttonDelete);
 			Assert.Contains("\"playerid\":42", m_Game.WaitPrinted("RequestDelBlacklistClientCmd_C "));
 
 			FriendNetWork.GetInstance().SendAddBlack(7);
@@ -140,11 +146,11 @@ namespace Game.Tests
 			ItemInvite invite = NewRow<ItemInvite>();
 			invite.InitItem(data.m_listMyInvitingPlayerBaseData[0]);
 			EngineLoop.RunFrames(1);
-			UIEventListener.Get(agree.m_goButton2).onClick(agree.m_goButton2);
+			Click(agree.m_goButton2);
 			string answer = m_Game.WaitPrinted("AgreeFriendApplyClientCmd_C ");
 			Assert.Contains("\"playerid\":9", answer);
 			Assert.Contains("\"is_agree\":true", answer);
-			UIEventListener.Get(invite.m_goButton1).onClick(invite.m_goButton1);
+			Click(invite.m_goButton1);
 			Assert.Contains("\"playerid\":5", m_Game.WaitPrinted("CancelFriendInviteClientCmd_C "));
 
 			m_Game.Receive("DelFriendApplyClientCmd_S {\"playerid\":9}", () => data.m_listMyApplyPlayerBaseData.Count == 1);
@@ -162,7 +168,7 @@ namespace Game.Tests
 			news.m_goButtonPraise = new GameObject("Praise");
 			news.InitItem(new NewsData { id = 3, text = "a bob c" });
 			EngineLoop.RunFrames(1);
-			UIEventListener.Get(news.m_goButtonPraise).onClick(news.m_goButtonPraise);
+			Click(news.m_goButtonPraise);
 			Assert.Contains("\"news_id\":3", m_Game.WaitPrinted("PraiseClientCmd_C "));
 			data.OnRequestSendGiftToFriend("bob", 501, 2);
 			string gift = m_Game.WaitPrinted("PresentGiftClientCmd_C ");
@@ -215,14 +221,14 @@ namespace Game.Tests
 			ward.buttonChat = new GameObject("Chat");
 			EngineLoop.RunFrames(1);
 
-			UIEventListener.Get(train.buttonBasicTrain).onClick(train.buttonBasicTrain);
+			Click(train.buttonBasicTrain);
 			string basic = m_Game.WaitPrinted("DomesticateCleintCmd_C ");
 			Assert.Contains("\"playerid\":12", basic);
 			Assert.Contains("\"is_free\":true", basic);
-			UIEventListener.Get(train.buttonSoulTrain).onClick(train.buttonSoulTrain);
+			Click(train.buttonSoulTrain);
 			Assert.Contains("\"is_free\":false", m_Game.WaitPrinted("DomesticateCleintCmd_C "));
 
-			UIEventListener.Get(ward.buttonDelete).onClick(ward.buttonDelete);
+			Click(ward.buttonDelete);
 			m_Game.WaitPrinted("RemoveGuardianClientCmd_C ");
 		}
 
@@ -247,13 +253,13 @@ namespace Game.Tests
 			new GameObject("PlayersInteraction").AddComponent<PlayersInteraction>().PlayerID = 55;
 
 			UIInteraction popup = NewInteractionPopup();
-			UIEventListener.Get(popup.AddFriend).onClick(popup.AddFriend);
+			Click(popup.AddFriend);
 			Assert.Contains("\"playerid\":55", m_Game.WaitPrinted("FriendInviteClientCmd_C "));
 			EngineLoop.RunFrames(1);
 			Assert.True(popup == null);
 
 			popup = NewInteractionPopup();
-			UIEventListener.Get(popup.FindButton).onClick(popup.FindButton);
+			Click(popup.FindButton);
 			Assert.Contains("\"name\":\"zed\"", m_Game.WaitPrinted("RequestViewPlayerInfoClientCmd_C "));
 		}
 
@@ -351,20 +357,20 @@ namespace Game.Tests
 			EngineLoop.RunFrames(1);
 
 			MailUnit row = ui.m_goMailListPanel.GetComponentsInChildren<MailUnit>().Single(r => r.mailId == 4);
-			UIEventListener.Get(row.gameObject).onClick(row.gameObject);
+			Click(row.gameObject);
 			Assert.Contains("\"mailid\":4", m_Game.WaitPrinted("ReadMailClientCmd_C "));
 			Assert.False(mail.MailList[4].is_new);
 			Assert.Equal("hello", ui.m_labelContent.text);
 
 			// No attachments: the open mail's button deletes it.
-			UIEventListener.Get(ui.m_goMailGet).onClick(ui.m_goMailGet);
+			Click(ui.m_goMailGet);
 			Assert.Contains("\"mailid\":4", m_Game.WaitPrinted("DelMailClientCmd_C "));
-			UIEventListener.Get(ui.m_btnGetAll).onClick(ui.m_btnGetAll);
+			Click(ui.m_btnGetAll);
 			Assert.Contains("\"pick_all\":true", m_Game.WaitPrinted("PickMailItemClientCmd_C "));
 
 			// With the attachments taken nothing waits: take-all stays quiet.
 			gift.attachment.Clear();
-			UIEventListener.Get(ui.m_btnGetAll).onClick(ui.m_btnGetAll);
+			Click(ui.m_btnGetAll);
 			mail.ReadMail(6);
 			Assert.Contains("\"mailid\":6", NextSentWithout("ReadMailClientCmd_C ", "PickMailItemClientCmd_C "));
 		}
