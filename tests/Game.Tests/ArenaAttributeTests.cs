@@ -1,11 +1,8 @@
-// Arena, PvP, teams and rankings; player attributes, skills, ranks and titles: the area's network classes on
-// loopback against the game server stand-in (in-process, free port), with the engine's frames running
-// GameNetwork.Update.
+// Arena, PvP, teams and rankings; player attributes, skills, ranks and titles: the area's network classes as the
+// program's start registers them, on loopback against the game server stand-in (LoopbackGame).
 using System;
-using System.Collections.Concurrent;
-using System.Diagnostics;
+using System.Collections.Generic;
 using System.IO;
-using System.Threading;
 using ProtoCmd;
 using UnityEngine;
 using Xunit;
@@ -15,53 +12,181 @@ namespace Game.Tests
 	[Collection("Engine")]
 	public class ArenaAttributeTests : IDisposable
 	{
-		private readonly ConcurrentQueue<string> m_Printed = new ConcurrentQueue<string>();
-		private readonly GameServer.Server m_Server;
+		private readonly LoopbackGame m_game;
 
 		public ArenaAttributeTests()
 		{
-			EngineLoop.Reset();
-			GameNetwork.m_service = new ServiceClient();
-			m_Server = new GameServer.Server(line => m_Printed.Enqueue(line));
-			m_Server.Start(0);
-			GameNetwork.Instance.m_strServerIP = ConfigMgr.GetInstance().GetPlatformInfo().serverIP;
-			GameNetwork.Instance.m_iServerPort = m_Server.Port;
-			bool connected = false;
-			GameNetwork.Instance.RegisterCallback(ok => connected = ok, null);
-			GameNetwork.Instance.StartConnectServer();
-			RunUntil(() => connected);
+			m_game = new LoopbackGame();
+			// The managers the scenes hold.
+			new GameObject("UI Root").AddComponent<UIManager>();
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			new GameObject("GlobalRuntimeDataMgr").AddComponent<GlobalRuntimeDataMgr>();
 		}
 
 		public void Dispose()
 		{
-			GameNetwork.Instance.DestoryThread();
-			EngineLoop.Reset();
-			m_Server.Stop();
+			m_game.Dispose();
 		}
 
-		private static void RunUntil(Func<bool> done)
+		private string WaitPrinted(string start) => m_game.WaitPrinted(start);
+
+		[Fact]
+		public void ArenaOneOnOneRequests_ReachTheServer_AndTheWinTotalsKeepOnlyTheLatest()
 		{
-			Stopwatch watch = Stopwatch.StartNew();
-			while (!done())
+			ArenaNetWork arena = ArenaNetWork.GetInstance();
+			arena.RequestGetRival();
+			arena.RequestChallengeById(7u, 3u);
+			arena.RequestBuyArenaCChances(12);
+			arena.RequestClearArenaCD();
+			arena.RequestArenaLog();
+			arena.RequestGetNowPvPReward(true);
+
+			WaitPrinted("ReqQueryRandomCmd_C ");
+			string challenge = WaitPrinted("ReqStartPvAiCmd_C ");
+			Assert.Contains("\"charid\":7", challenge);
+			Assert.Contains("\"level_id\":3", challenge);
+			Assert.Contains("\"id\":12", WaitPrinted("ReqVipRightsBuyCmd_C "));
+			WaitPrinted("ReqClearPVAICdCmd_C ");
+			WaitPrinted("ReqPvAiFightLog_C ");
+			Assert.Contains("\"is_overdue\":true", WaitPrinted("DrawPvpRewardCmd_CS "));
+
+			GlobalRuntimeDataMgr data = GlobalRuntimeDataMgr.GetInstance();
+			m_game.Receive("SendPVPDataCmd_S {\"total_num\":9,\"win_num\":4}", () => data.list_PvPWinSum.Contains(4));
+			m_game.Receive("SendPVPDataCmd_S {\"total_num\":10,\"win_num\":5}", () => data.list_PvPWinSum.Contains(5));
+			Assert.Equal(new[] { 10 }, data.list_PvPTotalSum);
+			Assert.Equal(new[] { 5 }, data.list_PvPWinSum);
+		}
+
+		[Fact]
+		public void LivePvPRoomRequests_ReachTheServer()
+		{
+			ArenaNetWork.GetInstance().RequestCreatePvPFb(5u);
+			ArenaNetWork.GetInstance().RequestJoinPvPFb();
+			ArenaNetWork.GetInstance().RequestCancelPvP(RoomType.RoomType_SinglePVP);
+
+			Assert.Contains("\"level_id\":5", WaitPrinted("RequestCreatePvpFbClientCmd_C "));
+			WaitPrinted("RequestJoinPvpFbClientCmd_C ");
+			Assert.Contains("\"type\":\"RoomType_SinglePVP\"", WaitPrinted("SendCancelPVPCmd_CS "));
+		}
+
+		[Fact]
+		public void TeamRoomRequests_ReachTheServer_AndOnlyAClosedRoomCarriesItsPassword()
+		{
+			TeamWorkNet team = TeamWorkNet.GetInstance();
+			team.bIfFighter = true;
+			try
 			{
-				Assert.True(watch.ElapsedMilliseconds < 5000, "timed out");
-				EngineLoop.RunFrames(1);
-				Thread.Sleep(5);
+				team.RequestCreateTeam("Wolves", 0u, 900u, 4321u, RoomType.RoomType_PPVE);
+				team.RequestCreateTeam("Open", 1u, 0u, 4321u, RoomType.RoomType_PPVE);
+			}
+			finally
+			{
+				team.bIfFighter = false;
+			}
+			team.RequestJoinTeamByCode(8u, 4321u);
+			team.RequestGetReady(true, RoomType.RoomType_PPVE);
+			team.RequestKickTeamateBySeat(2u, RoomType.RoomType_PPVE);
+			team.RequestSingleFb(RoomType.RoomType_PPVE);
+
+			string closed = WaitPrinted("ReqCreateRoomCmd_C ");
+			Assert.Contains("\"req_passwd\":4321", closed);
+			Assert.Contains("\"req_fight\":900", closed);
+			Assert.Contains("\"req_roles\":[\"Role_Fighter\"]", closed);
+			Assert.DoesNotContain("4321", WaitPrinted("ReqCreateRoomCmd_C "));
+			Assert.Contains("\"passwd\":4321", WaitPrinted("ReqJoinRoomCmd_C "));
+			Assert.Contains("\"ready\":true", WaitPrinted("ReqReadyCmd_C "));
+			Assert.Contains("\"seat\":2", WaitPrinted("ReqKickMemberCmd_C "));
+			WaitPrinted("ReqSingleQueueCmd_C ");
+		}
+
+		[Fact]
+		public void AttributeUpdates_KeepMoneyLevelStaminaAndCreditsCurrent()
+		{
+			GlobalPlayerMoney money = GlobalRuntimeDataMgr.g_GlobalPlayerMoney;
+			ulong savedCoin = money.Money, savedDiamond = money.Diamond;
+			try
+			{
+				// The main player's data makes the main player prop the others update.
+				m_game.Receive("UpdatePlayerMainDataClientCmd_S {\"main_player_data\":{\"player_id\":77}}",
+					() => PlayerManager.Instance.GetMainPlayerProp() != null);
+				FightProp prop = PlayerManager.Instance.GetMainPlayerProp();
+
+				m_game.Receive("RefreshMoneyDataClientCmd_S {\"money\":[500,30]}", () => money.Money == 500);
+				Assert.Equal(30ul, money.Diamond);
+
+				prop.IPhysical = 50;
+				int change = 0;
+				EventsMgr.CommonEvent changed = e => change = (int)e;
+				EventsMgr.GetInstance().AttachEvent("UPDATE_BODY_STRENGTH_CHANGE", changed);
+				m_game.Receive("UpdatePhysicalClientCmd_S {\"physical\":62,\"count_down\":90,\"num\":2}", () => prop.IPhysical == 62);
+				EventsMgr.GetInstance().DetachEvent("UPDATE_BODY_STRENGTH_CHANGE", changed);
+				Assert.Equal(12, change);
+				Assert.Equal(90, AddActivity.m_nRestAddValueCountDown);
+
+				m_game.Receive("UpdateLevelExpDataClientCmd_S {\"level\":31,\"exp\":400}", () => prop.level == 31);
+				m_game.Receive("UpdateCreditsClientCmd_S {\"arena_credits\":640}", () => prop.AthleticsPoint == 640);
+				m_game.Receive("UpdateCourageClientCmd_S {\"courage\":88}", () => prop.m_IBattleScore == 88);
+			}
+			finally
+			{
+				money.Money = savedCoin;
+				money.Diamond = savedDiamond;
 			}
 		}
 
-		private string WaitPrinted(string start)
+		[Fact]
+		public void MilitaryRank_TrainAndPromoteReachTheServer_AndTheRankInfoReachesTheManagerAndThePlayer()
 		{
-			string found = null;
-			RunUntil(() =>
+			MilitaryRankMgr.Instance.RequestTrainRank(true);
+			MilitaryRankMgr.Instance.RequestMRankUpgrade();
+			Assert.Contains("\"is_ten\":true", WaitPrinted("ReqTrainMRankClientCmd_C "));
+			WaitPrinted("ReqPromoteMRankClientCmd_C ");
+
+			m_game.Receive("UpdatePlayerMainDataClientCmd_S {\"main_player_data\":{\"player_id\":78}}",
+				() => PlayerManager.Instance.GetMainPlayerProp() != null);
+			MilitaryRankMgr.Instance.m_rankInfo = null;
+			m_game.Receive("SendInfoMRankClientCmd_S {\"stage\":2,\"prestige\":300}", () => MilitaryRankMgr.Instance.m_rankInfo != null);
+			Assert.Null(MilitaryRankMgr.Instance.lastRank);
+			Assert.Equal(2u, PlayerManager.Instance.GetMainPlayerProp().m_uMilitaryStage);
+			MilitaryRankMgr.Instance.m_rankInfo = null;
+		}
+
+		[Fact]
+		public void Titles_TheUseRequestReachesTheServer_AndTheListsFollowGainedAndLostTitles()
+		{
+			HonourNameNetWork.GetInstance().SendMessageToRequestUseHonourNameID(new ReqUseTitleClientCmd { title_id = 5 });
+			Assert.Contains("\"title_id\":5", WaitPrinted("ReqUseTitleClientCmd_C "));
+
+			HonourMgr honour = HonourMgr.GetInstance();
+			try
 			{
-				while (found == null && m_Printed.TryDequeue(out string line))
-				{
-					if (line.StartsWith(start)) found = line;
-				}
-				return found != null;
-			});
-			return found;
+				m_game.Receive("SendTitlesClientCmd_S {\"title_id\":[3,5],\"used_title_id\":5,\"cond_id\":[1,2]}", () => honour.useHonourNameId == 5);
+				Assert.Equal(new uint[] { 3, 5 }, honour.GainHonourArray);
+				// A title lost that is not worn leaves the worn one.
+				m_game.Receive("LostTitleClientCmd_S {\"title_id\":[3],\"cond_id\":[2]}", () => honour.GainHonourArray.Count == 1);
+				Assert.Equal(new uint[] { 5 }, honour.GainHonourArray);
+				Assert.Equal(new uint[] { 1 }, honour.GainHonourCondition);
+				Assert.Equal(5, honour.useHonourNameId);
+			}
+			finally
+			{
+				honour.GainHonourArray = new List<uint>();
+				honour.GainHonourCondition = new List<uint>();
+				honour.LostHonourNameId.Clear();
+				honour.LostHonourCondition.Clear();
+				honour.useHonourNameId = 0;
+			}
+		}
+
+		[Fact]
+		public void WarGodIdolRequests_GoOutOnTheirNumberedCommands()
+		{
+			FightIdolNetWork.GetInstance().ReqSendAresCreate();
+			FightIdolNetWork.GetInstance().ReqSendAreaWorship(2);
+			FightIdolNetWork.GetInstance().ReqPlayerRankData();
+			WaitPrinted("ReqAresCreateClientCmd_C ");
+			Assert.Contains("\"worshiptype\":2", WaitPrinted("ReqAresWorshipClientCmd_C "));
+			WaitPrinted("ReqPlayerRankDataClientCmd_C ");
 		}
 
 		[Fact]

@@ -1,5 +1,5 @@
-// Cards and sacrifice, pets, mercenaries: what of these areas is in the build so far, the card, formation and
-// combination tables (their network classes, managers and windows wait in the big dependency cycle).
+// Cards and sacrifice, pets, mercenaries: the card, formation and combination tables, and the areas' network
+// classes as the program's start registers them, on loopback against the game server stand-in (LoopbackGame).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -78,6 +78,133 @@ namespace Game.Tests
 			Assert.Equal(4, props.Count);
 			Assert.Equal(new[] { 8, 9, 0, 0 }, props.ConvertAll(p => p.type));
 			Assert.Equal(new[] { 500, 0, 0, 0 }, props.ConvertAll(p => p.value));
+		}
+	}
+
+	[Collection("Engine")]
+	public class MercenaryCardNetworkTests : IDisposable
+	{
+		private readonly LoopbackGame m_game;
+
+		public MercenaryCardNetworkTests()
+		{
+			m_game = new LoopbackGame();
+			new GameObject("UI Root").AddComponent<UIManager>();
+		}
+
+		public void Dispose()
+		{
+			m_game.Dispose();
+		}
+
+		[Fact]
+		public void MercenaryRequests_ReachTheServer_AndTheListSyncMergesByThisId()
+		{
+			MercenaryNetwork net = MercenaryNetwork.Instance;
+			net.RecuritMercenary(5u);
+			net.SetmercenaryState(31u, ProtoCmd.MercenaryState.MercenaryState_Battle);
+			net.GetMercenaryExpByItems(31u, new List<uint> { 2001, 2002 });
+			net.GetMercenaryExpByOffline(31u, default(ProtoCmd.MercenaryAddExpType));
+			net.MercenaryUpgardeStage(31u);
+			net.EquipItemInMercenary(31u, 1u, 3001u);
+			net.MercenaryChangeLife(31u);
+
+			m_game.WaitPrinted("ReqMercenaryCallClientCmd_C ");
+			Assert.Contains("MercenaryState_Battle", m_game.WaitPrinted("MercenarySetStateClientCmd_C "));
+			Assert.Contains("2002", m_game.WaitPrinted("MercenaryAddExpTrainClientCmd_C "));
+			m_game.WaitPrinted("MercenaryAddExpOfflineClientCmd_C ");
+			m_game.WaitPrinted("MercenaryStepUpClientCmd_C ");
+			Assert.Contains("3001", m_game.WaitPrinted("MercenaryUseBindItemClientCmd_C "));
+			m_game.WaitPrinted("MercenaryTranformClientCmd_C ");
+
+			MercenaryMgr mgr = MercenaryMgr.Instance;
+			try
+			{
+				m_game.Receive("SyncMercenaryDataToClientCmd_S {\"mercenary\":[{\"base_data\":{\"thisid\":31,\"id\":5}},{\"base_data\":{\"thisid\":32,\"id\":6}}]}",
+					() => mgr.m_dicMercenaryData != null && mgr.m_dicMercenaryData.Count == 2);
+				m_game.Receive("SyncMercenaryDataToClientCmd_S {\"mercenary\":[{\"base_data\":{\"thisid\":31,\"id\":7}}]}",
+					() => mgr.m_dicMercenaryData[31].base_data.id == 7);
+				Assert.Equal(6u, mgr.m_dicMercenaryData[32].base_data.id);
+			}
+			finally
+			{
+				mgr.m_dicMercenaryData = null;
+			}
+		}
+
+		[Fact]
+		public void PetRequests_ReachTheServer_AndTheNumberedRepliesFillSpriteDataMgr()
+		{
+			SpriteNetWork net = SpriteNetWork.GetInstance();
+			net.SendIsFight(3u, true);
+			net.RequestTrainPet(true, false);
+			net.SoulUpSpirit(3u);
+			net.RequestGetMythicalAnimalById(8u);
+			net.RequestLevUpMythicalAnimalById(8u, true, 10u);
+			net.RequestQuaUpMythicalAnimalById(8u, false, 1u);
+
+			Assert.Contains("\"is_fight\":true", m_game.WaitPrinted("PetPlayedClientCmd_C "));
+			Assert.Contains("\"is_free\":true", m_game.WaitPrinted("DomesticateCleintCmd_C "));
+			m_game.WaitPrinted("SoulActiveClientCmd_C ");
+			m_game.WaitPrinted("ActiveMythicalAnimalClientCmd_C ");
+			Assert.Contains("\"num\":10", m_game.WaitPrinted("MythicalAnimalInheritClientCmd_C "));
+			m_game.WaitPrinted("MythicalAnimalEvolveClientCmd_C ");
+
+			SpriteDataMgr pets = SpriteDataMgr.GetInstance();
+			try
+			{
+				m_game.Receive("681 RefreshPetListClientCmd {\"soul\":40,\"played_id\":3,\"pet\":[{\"id\":3},{\"id\":4}]}",
+					() => pets.iSoulSpiritValue == 40);
+				Assert.Equal(3, pets.iFightPetId);
+				Assert.Equal(new[] { 3, 4 }, pets.PetDic.Keys);
+				m_game.Receive("687 ChangePetPlayedClientCmd {\"played_id\":4}", () => pets.iFightPetId == 4);
+				m_game.Receive("688 ChangeSoulClientCmd {\"soul\":55}", () => pets.iSoulSpiritValue == 55);
+				m_game.Receive("683 RefreshDomesticationClientCmd {\"domestication\":12,\"is_self\":true}", () => pets.iTrainValue == 12);
+			}
+			finally
+			{
+				pets.PetDic.Clear();
+				pets.iFightPetId = 0;
+				pets.iSoulSpiritValue = 0;
+				pets.iTrainValue = 0;
+			}
+		}
+
+		[Fact]
+		public void CardRequests_ReachTheServer_AndTheFreeWashCountReachesSacrificeMgr()
+		{
+			SacrificeNetwork net = SacrificeNetwork.GetInstance();
+			net.OnReqCallCardMsg(1101u);
+			net.OnReqLoadCardMsg(7u, 1101u, 2u);
+			net.OnReqUpgradeCardMsg(1101u);
+			net.OnReqWashCardEdgeMsg(1101u, 5u);
+			net.OnReqLoadSkillMsg(3001u, 1u);
+			net.OnReqCardFPMsg();
+			net.OnReqTurnCardMsg(2);
+			net.OnReqPsyChallengeMsg(1);
+
+			Assert.Contains("\"comp_id\":1101", m_game.WaitPrinted("ReqCallCardClientCmd_C "));
+			Assert.Contains("1101", m_game.WaitPrinted("ReqLoadCardClientCmd_C "));
+			m_game.WaitPrinted("ReqUpgradeCardClientCmd_C ");
+			Assert.Contains("\"wash_edges\":5", m_game.WaitPrinted("ReqWashCardEdgeClientCmd_C "));
+			Assert.Contains("\"skill_id\":3001", m_game.WaitPrinted("ReqLoadSkillClientCmd_C "));
+			m_game.WaitPrinted("ReqPsychicDrawCardClientCmd_C ");
+			// The command's name is not its DTO's, so the stand-in prints this one as bytes.
+			m_game.WaitPrinted("ReqPsychicTurnCard_C ");
+			Assert.Contains("\"index\":1", m_game.WaitPrinted("ReqPsychicChallengeClientCmd_C "));
+
+			SacrificeMgr mgr = SacrificeMgr.GetInstance();
+			int savedTimes = mgr.FeeWashTimes, savedCost = mgr.WashCost;
+			try
+			{
+				m_game.Receive("SendLeftFreeWashEdgeNumClientCmd_S {\"num\":2,\"cost\":50}", () => mgr.FeeWashTimes == 2);
+				Assert.Equal(50, mgr.WashCost);
+			}
+			finally
+			{
+				mgr.FeeWashTimes = savedTimes;
+				mgr.WashCost = savedCost;
+			}
 		}
 	}
 }
