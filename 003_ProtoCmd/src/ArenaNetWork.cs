@@ -44,6 +44,7 @@ class ArenaNetWork
 		GameNetwork.m_service.RegParseFun(OnPvPEnterCountDown, ProtoCmd.CmdNumber.SendEnterPVPCountDownCmd_S);//通知客户端进入对战倒计时开始
 		GameNetwork.m_service.RegParseFun(OnGetResultArena, ProtoCmd.CmdNumber.RspQueryRandomCmd_S);	//复用查询随机对手接口
 		GameNetwork.m_service.RegParseFun(OnGetSelfRankInfo, ProtoCmd.CmdNumber.RspQuerySelfCmd_S);	//返回个人竞技场数据
+		GameNetwork.m_service.RegParseFun(OnGetWorldRankInfo, ProtoCmd.CmdNumber.RspQueryTopCmd_S);
 
         GameNetwork.m_service.RegParseFun(OnGetArenaCDTime, CmdNumber.RspGetPVAIFightCDCmd_S);	//返回竞技场CD剩余时间
 
@@ -328,6 +329,7 @@ class ArenaNetWork
 	{
 		ProtoCmd.RspQueryTopCmd response = (ProtoCmd.RspQueryTopCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspQueryTopCmd));
 		UIManager.GetInstance().SendMsgToWndUI(EnWndID.eArena_Main, EnWndMsgID.WND_MSG_ARENA_GET_WORLD_RANK_INFO, response);
+		UIManager.GetInstance().SendMsgToWndUI(EnWndID.e1v1BattleRank, EnWndMsgID.WND_MSG_MESSAGE_TOP_PVP, response);
 		return true;
 	}
 

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using ProtoCmd;
 using UnityEngine;
 using Xunit;
@@ -29,6 +30,32 @@ namespace Game.Tests
 		}
 
 		private string WaitPrinted(string start) => m_game.WaitPrinted(start);
+
+		[Fact]
+		public void WorldRankCountDownAndRoomReplies_ReachTheirWindows()
+		{
+			RecordingWnd arena = RecordingWnd.Open(EnWndID.eArena_Main);
+			RecordingWnd board = RecordingWnd.Open(EnWndID.e1v1BattleRank);
+			RecordingWnd single = RecordingWnd.Open(EnWndID.ePvPEnterPlay);
+			RecordingWnd teams = RecordingWnd.Open(EnWndID.eTeamPvPMain);
+
+			// The world rank reply, asked by the arena window and by the 1v1 board.
+			m_game.Receive("RspQueryTopCmd_S {\"players\":[{}]}", () => board.Msgs.Count == 1);
+			Assert.Equal(new[] { EnWndMsgID.WND_MSG_MESSAGE_TOP_PVP }, board.Msgs);
+			Assert.Equal(new[] { EnWndMsgID.WND_MSG_ARENA_GET_WORLD_RANK_INFO }, arena.Msgs);
+
+			m_game.Receive("SendEnterPVPCountDownCmd_S {\"type\":\"RoomType_SinglePVP\"}", () => single.Msgs.Count == 2);
+			Assert.Equal(new[] { EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE }, single.Msgs);
+
+			m_game.Receive("RspGetRoomListCmd_S {\"type\":\"RoomType_MultiPVP\"}", () => teams.Msgs.Count == 1);
+			Assert.Equal(EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, teams.Msgs[0]);
+
+			// Only a compete room's cancel closes the arena's PvP room.
+			arena.Msgs.Clear();
+			m_game.Server.SendLine("SendCancelPVPCmd_CS {\"type\":\"RoomType_SinglePVP\"}");
+			m_game.Receive("SendCancelPVPCmd_CS {\"type\":\"RoomType_MultiPVP\"}", () => arena.Msgs.Count > 0);
+			Assert.Equal(new[] { EnWndMsgID.WND_MSG_ARENA_SHUT_PVP }, arena.Msgs);
+		}
 
 		[Fact]
 		public void ArenaOneOnOneRequests_ReachTheServer_AndTheWinTotalsKeepOnlyTheLatest()
@@ -144,11 +171,23 @@ namespace Game.Tests
 
 			m_game.Receive("UpdatePlayerMainDataClientCmd_S {\"main_player_data\":{\"player_id\":78}}",
 				() => PlayerManager.Instance.GetMainPlayerProp() != null);
+			RecordingWnd window = RecordingWnd.Open(EnWndID.eMilitaryRank);
 			MilitaryRankMgr.Instance.m_rankInfo = null;
-			m_game.Receive("SendInfoMRankClientCmd_S {\"stage\":2,\"prestige\":300}", () => MilitaryRankMgr.Instance.m_rankInfo != null);
-			Assert.Null(MilitaryRankMgr.Instance.lastRank);
-			Assert.Equal(2u, PlayerManager.Instance.GetMainPlayerProp().m_uMilitaryStage);
-			MilitaryRankMgr.Instance.m_rankInfo = null;
+			try
+			{
+				// The first info opens the panel; a prestige change in the same stage refreshes it.
+				m_game.Receive("SendInfoMRankClientCmd_S {\"stage\":2,\"prestige\":300}", () => window.Msgs.Count == 1);
+				Assert.Null(MilitaryRankMgr.Instance.lastRank);
+				Assert.Equal(2u, PlayerManager.Instance.GetMainPlayerProp().m_uMilitaryStage);
+				m_game.Receive("SendInfoMRankClientCmd_S {\"stage\":2,\"prestige\":250}", () => window.Msgs.Count == 2);
+				Assert.Equal(new[] { EnWndMsgID.WND_MSG_MILITARY_RANK_UPGRADE, EnWndMsgID.WND_MSG_MILITARY_INIT_PANEL }, window.Msgs);
+				Assert.Equal(300u, MilitaryRankMgr.Instance.lastRank.prestige);
+			}
+			finally
+			{
+				MilitaryRankMgr.Instance.m_rankInfo = null;
+				MilitaryRankMgr.Instance.lastRank = null;
+			}
 		}
 
 		[Fact]
@@ -234,6 +273,28 @@ namespace Game.Tests
 			Assert.Contains("\"end\":20", WaitPrinted("ReqSacrificeRankClientCmd_C "));
 			Assert.Contains("\"end\":20", WaitPrinted("ReqGetGuildWarRankClientCmd_C "));
 			Assert.Contains("\"type\":\"RankType_Battle\"", WaitPrinted("SendRankClientCmd_CS "));
+		}
+	}
+
+	// A window as its prefab would hold it, kept by UIManager under its ID; it records the messages it gets.
+	internal sealed class RecordingWnd : WndBase
+	{
+		public readonly List<EnWndMsgID> Msgs = new List<EnWndMsgID>();
+
+		public override bool OnMsg(EnWndMsgID eMsgID, object objParam = null)
+		{
+			Msgs.Add(eMsgID);
+			return true;
+		}
+
+		public static RecordingWnd Open(EnWndID id)
+		{
+			RecordingWnd wnd = new GameObject(id.ToString()).AddComponent<RecordingWnd>();
+			wnd.SetMyEnWndID(id, id);
+			var windows = (Dictionary<EnWndID, WndBase>)typeof(UIManager)
+				.GetField("m_mapWndUI", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(UIManager.GetInstance());
+			windows.Add(id, wnd);
+			return wnd;
 		}
 	}
 

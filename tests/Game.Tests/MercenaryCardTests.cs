@@ -160,6 +160,9 @@ namespace Game.Tests
 				m_game.Receive("687 ChangePetPlayedClientCmd {\"played_id\":4}", () => pets.iFightPetId == 4);
 				m_game.Receive("688 ChangeSoulClientCmd {\"soul\":55}", () => pets.iSoulSpiritValue == 55);
 				m_game.Receive("683 RefreshDomesticationClientCmd {\"domestication\":12,\"is_self\":true}", () => pets.iTrainValue == 12);
+				RecordingWnd beasts = RecordingWnd.Open(EnWndID.eSpriter_MythicalAnimal);
+				m_game.Receive("1743 RspMythicalAnimalInheritClientCmd {}", () => beasts.Msgs.Count == 1);
+				Assert.Equal(EnWndMsgID.MSG_MYTHICAL_SUCCESS_EFFECT, beasts.Msgs[0]);
 			}
 			finally
 			{
