@@ -2,6 +2,7 @@
 // program's start registers them, on loopback against the game server stand-in (LoopbackGame).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Reflection;
 using ProtoCmd;
@@ -158,6 +159,92 @@ namespace Game.Tests
 			{
 				money.Money = savedCoin;
 				money.Diamond = savedDiamond;
+			}
+		}
+
+		[Fact]
+		public void BuyingStamina_CountsTheServersPurchasesAgainstTheVipCap_AndSendsTheCount()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "game-tests-attr-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "Csv"));
+			File.WriteAllText(Path.Combine(folder, "Csv", "VIP.csv"), "description\nID,Name,"
+				+ string.Join(",", Enumerable.Range(0, 16).Select(i => "V" + i)) + "\ntypes\n20003,stamina,3,5,"
+				+ string.Join(",", Enumerable.Repeat("9", 14)) + "\n");
+			PlayerLoop.ResourcesFolder = folder;
+			try
+			{
+				DictMgr.GetInstance().LoadVIPLimitData();
+				m_game.Receive("UpdatePlayerMainDataClientCmd_S {\"main_player_data\":{\"player_id\":79}}",
+					() => PlayerManager.Instance.GetMainPlayerProp() != null);
+				PlayerManager.Instance.GetMainPlayerProp().VIPlvl = 1;
+				// The server's stamina update tells how many purchases were made today.
+				m_game.Receive("UpdatePhysicalClientCmd_S {\"physical\":50,\"num\":2}",
+					() => PlayerManager.Instance.GetMainPlayerProp().IPhysical == 50);
+
+				// The dialog as its prefab holds it; Show runs init on the new instance.
+				GameObject go = new GameObject("AddActivity");
+				AddActivity dialog = go.AddComponent<AddActivity>();
+				foreach (string label in new[] { "m_LabelTitle", "m_LabelContext", "m_LabelNum", "m_LabelGem", "m_labelCurBuyTotal", "m_labelToPaybuyCount" })
+				{
+					typeof(AddActivity).GetField(label).SetValue(dialog, new GameObject(label).AddComponent<UILabel>());
+				}
+				foreach (string button in new[] { "m_BtnAdd", "m_BtnMinus", "m_BtnOk", "m_BtnCencel", "m_Block", "m_btnToPay", "m_goBuyLayer", "m_goToPayLayer" })
+				{
+					typeof(AddActivity).GetField(button).SetValue(dialog, new GameObject(button));
+				}
+				typeof(AddActivity).GetMethod("init", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, null);
+				EngineLoop.RunFrames(1);
+				Assert.True(dialog.m_goBuyLayer.activeSelf);
+
+				// Five allowed at VIP 1, two bought: at most three more, each dearer than the last.
+				for (int i = 0; i < 4; i++) UIEventListener.Get(dialog.m_BtnAdd).onClick(dialog.m_BtnAdd);
+				Assert.Equal("3", dialog.m_LabelNum.text);
+				Assert.Equal("300", dialog.m_LabelGem.text);
+				UIEventListener.Get(dialog.m_BtnOk).onClick(dialog.m_BtnOk);
+				Assert.Contains("\"physical\":3", WaitPrinted("BuyPhysicalClientCmd_C "));
+				Assert.Equal(90, AddActivity.Value);
+			}
+			finally
+			{
+				AddActivity.Value = 0;
+				DictMgr.GetInstance().m_dicVIPLimitData.Remove(20003);
+				Directory.Delete(folder, true);
+			}
+		}
+
+		[Fact]
+		public void Skills_RequestsReachTheServer_AndTheServersSkillListFillsTheHotbar()
+		{
+			SkillLearnNetWork.GetInstance().SendSkillLvUp(3001u);
+			SkillLearnNetWork.GetInstance().SendSkillChange(3002u, 2);
+			Assert.Contains("\"skill_id\":3001", WaitPrinted("RequestSkillLevelUpClientCmd_C "));
+			Assert.Contains("\"grid_index\":2", WaitPrinted("RequestSwapSkillClientCmd_C "));
+
+			SkillDataMgr skills = SkillDataMgr.GetInstance();
+			RecordingWnd window = RecordingWnd.Open(EnWndID.eSkill_Main);
+			RecordingWnd altar = RecordingWnd.Open(EnWndID.eSkill_Blood);
+			try
+			{
+				// The login's skill list; a grid index of 100 is off the hotbar.
+				m_game.Receive("RefreshSkillSkillClientCmd_S {\"skills\":[{\"base\":{\"id\":3001},\"grid_index\":0},{\"base\":{\"id\":3002},\"grid_index\":100}]}",
+					() => skills.m_SkillInfoDic.Count == 2);
+				Assert.Equal(new[] { 3001, 0, 0 }, skills.slotArray.Take(3));
+				// The swap's reply moves the skill onto the hotbar.
+				m_game.Receive("UpdateSkillClientCmd_S {\"skill\":{\"base\":{\"id\":3002},\"grid_index\":2}}", () => skills.slotArray[2] == 3002);
+				m_game.Receive("RemoveSkillClientCmd_S {\"skill_id\":3001}", () => skills.slotArray[0] == 0);
+				m_game.Receive("RspSkillLevelUpClientCmd_S {\"skill_id\":3002}", () => window.Msgs.Contains(EnWndMsgID.WND_MSG_SKILL_LevelUp));
+
+				// The blood altar's own research: its award flag lights the skill window's badge.
+				m_game.Receive("SendMyGeneResearchClientCmd_S {\"can_take_award\":true}", () => altar.Msgs.Count == 1);
+				Assert.True(skills.is_CanGet);
+				Assert.Equal(EnWndMsgID.WND_MSG_SKILL_SEND_MY_GENE_RESEARCH, altar.Msgs[0]);
+			}
+			finally
+			{
+				skills.m_SkillInfoDic.Clear();
+				Array.Clear(skills.slotArray, 0, skills.slotArray.Length);
+				skills.is_CanGet = false;
+				skills.UpdatePromptByWndID(EnWndID.eSkill_Blood);
 			}
 		}
 
