@@ -118,6 +118,9 @@ namespace Game.Tests
 			m_game.WaitPrinted("MercenaryTranformClientCmd_C ");
 
 			MercenaryMgr mgr = MercenaryMgr.Instance;
+			RecordingWnd heroes = RecordingWnd.Open(EnWndID.eMercenary);
+			RecordingWnd bag = RecordingWnd.Open(EnWndID.eMercenaryBag);
+			bag.gameObject.SetActive(false);
 			try
 			{
 				m_game.Receive("SyncMercenaryDataToClientCmd_S {\"mercenary\":[{\"base_data\":{\"thisid\":31,\"id\":5}},{\"base_data\":{\"thisid\":32,\"id\":6}}]}",
@@ -125,6 +128,11 @@ namespace Game.Tests
 				m_game.Receive("SyncMercenaryDataToClientCmd_S {\"mercenary\":[{\"base_data\":{\"thisid\":31,\"id\":7}}]}",
 					() => mgr.m_dicMercenaryData[31].base_data.id == 7);
 				Assert.Equal(6u, mgr.m_dicMercenaryData[32].base_data.id);
+				// Only a shown window is told of a sync.
+				Assert.Equal(new[] { EnWndMsgID.WND_MSG_MERCENARY_UPDATE_MERCENARY, EnWndMsgID.WND_MSG_MERCENARY_UPDATE_MERCENARY }, heroes.Msgs);
+				Assert.Empty(bag.Msgs);
+				m_game.Receive("RspMercenaryUseBindItemClientCmd_S {\"index\":1}", () => heroes.Msgs.Count == 3);
+				Assert.Equal(EnWndMsgID.WND_MSG_MERCENARY_UPDATE_PROP, heroes.Msgs[2]);
 			}
 			finally
 			{
@@ -170,6 +178,37 @@ namespace Game.Tests
 				pets.iFightPetId = 0;
 				pets.iSoulSpiritValue = 0;
 				pets.iTrainValue = 0;
+			}
+		}
+
+		[Fact]
+		public void TheServersCardList_CallsTheCardsOfTheAlbum_AtTheQualityReached()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "game-tests-cards-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "Csv"));
+			File.WriteAllText(Path.Combine(folder, "Csv", "Card.csv"),
+				"description\nID,Name,Type,Quality,Element,ChipID,Icon,Fight,UpgradeNum,Power,Agile,Intell,Hp,Attack,Defense,Crit,Dodge,Luck,Pierce,Combination,Skill\ntypes\n"
+				+ "1101,Wolf king,1,2,3,50110,900,1200,20,1,2,3,4,5,6,7,8,9,10,,\n1102,Wolf king,1,3,3,50110,900,1500,40,2,2,3,4,5,6,7,8,9,10,,\n");
+			PlayerLoop.ResourcesFolder = folder;
+			try
+			{
+				DictMgr.GetInstance().LoadCardCsv();
+				SacrificeCSVMgr.GetInstance().Clear();
+				Card card = SacrificeCSVMgr.GetInstance().FindCardOnlyCardId(1101);
+				Assert.Equal(ECardState.EN_CARD_STATE_NOT_ACT, card.State);
+
+				// The card reached its second quality; its edges come packed one byte each.
+				m_game.Receive("SendAllCardsClientCmd_S {\"card\":[{\"comp_id\":1102,\"edge_types\":259},{\"comp_id\":9999}]}",
+					() => card.State != ECardState.EN_CARD_STATE_NOT_ACT);
+				Assert.Equal(1102, card.data.id);
+				Assert.Equal(40, card.UpgradeNum);
+				Assert.Equal(new byte[] { 3, 1, 0, 0 }, card.EdgeElem);
+			}
+			finally
+			{
+				DictMgr.GetInstance().m_cardDict.Clear();
+				SacrificeCSVMgr.GetInstance().Clear();
+				Directory.Delete(folder, true);
 			}
 		}
 
