@@ -85,6 +85,7 @@ class TeamWorkNet
         GameNetwork.m_service.RegParseFun(GetAllTeamLoading, ProtoCmd.CmdNumber.RspStartRoomCmd_S);
         GameNetwork.m_service.RegParseFun(GetTeamLoadingUIShutMsg, ProtoCmd.CmdNumber.RspCancelRoomCmd_S);
         GameNetwork.m_service.RegParseFun(OnReceiveOtherWorldRankList, ProtoCmd.CmdNumber.SendOtherWorldScoreRankListCmd_S);
+        GameNetwork.m_service.RegParseFun(OnReceiveBattleScoreRankList, ProtoCmd.CmdNumber.SendBattleScoreRankListCmd_S);
         // The reply id is the world boss hurt rank reply of CmdNumber.
         GameNetwork.m_service.RegParseFun(OnReceiveWorldBossRankList, (ProtoCmd.CmdNumber)ProtoCmd.CmdNumber.RspWorldBossHurtRankCmd_S);
     }

@@ -48,6 +48,13 @@ namespace Game.Tests
 			m_game.Receive("SendEnterPVPCountDownCmd_S {\"type\":\"RoomType_SinglePVP\"}", () => single.Msgs.Count == 2);
 			Assert.Equal(new[] { EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE }, single.Msgs);
 
+			// The battlefield ranking window's request and its reply.
+			RecordingWnd battlefield = RecordingWnd.Open(EnWndID.eBattlefieldRank);
+			TeamWorkNet.GetInstance().RequestBattlefieldRankList();
+			WaitPrinted("GetBattleScoreRankListClientCmd_C ");
+			m_game.Receive("SendBattleScoreRankListCmd_S {\"data\":[]}", () => battlefield.Msgs.Count == 1);
+			Assert.Equal(EnWndMsgID.WM_INIT_BATTLE_RANK, battlefield.Msgs[0]);
+
 			m_game.Receive("RspGetRoomListCmd_S {\"type\":\"RoomType_MultiPVP\"}", () => teams.Msgs.Count == 1);
 			Assert.Equal(EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, teams.Msgs[0]);
 
