@@ -58,6 +58,22 @@ namespace Game.Tests
 			m_game.Receive("RspGetRoomListCmd_S {\"type\":\"RoomType_MultiPVP\"}", () => teams.Msgs.Count == 1);
 			Assert.Equal(EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, teams.Msgs[0]);
 
+			// A room's sync makes it the player's room, and its window shows it.
+			RecordingWnd mirage = RecordingWnd.Open(EnWndID.eTeamMirage);
+			TeamWorkNet team = TeamWorkNet.GetInstance();
+			try
+			{
+				m_game.Receive("RspSyncRoomCmd_S {\"type\":\"RoomType_OtherWorld\",\"room\":{\"players\":[{},{}]}}", () => team.IsInTeam());
+				Assert.Equal(RoomType.RoomType_OtherWorld, team.TeamType);
+				Assert.Equal(EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, mirage.Msgs[0]);
+			}
+			finally
+			{
+				team.RevTeam = null;
+				team.bIfInTeam = false;
+				team.TeamType = RoomType.RoomType_PPVE;
+			}
+
 			// Only a compete room's cancel closes the arena's PvP room.
 			arena.Msgs.Clear();
 			m_game.Server.SendLine("SendCancelPVPCmd_CS {\"type\":\"RoomType_SinglePVP\"}");

@@ -241,11 +241,21 @@ namespace Game.Tests
 			{
 				m_game.Receive("SendLeftFreeWashEdgeNumClientCmd_S {\"num\":2,\"cost\":50}", () => mgr.FeeWashTimes == 2);
 				Assert.Equal(50, mgr.WashCost);
+				// The Tongling game's counts left, and the sacrifice ranking for its board.
+				m_game.Receive("SendPsychicChallengeRemainCountClientCmd_S {\"remain\":3,\"extra\":1}", () => mgr.TongLingRemainTimes == 3);
+				Assert.Equal(1, mgr.TongLingBuyTimes);
+				RecordingWnd board = RecordingWnd.Open(EnWndID.eSacrifice_Top);
+				m_game.Receive("RspSacrificeRankClientCmd_S {\"data\":[{},{}]}", () => board.Msgs.Count == 1);
+				Assert.Equal(EnWndMsgID.WM_CARD_TOP_LIST, board.Msgs[0]);
+				Assert.Equal(2, NeoTopModel.GetSingleton().TopSacList.Count);
 			}
 			finally
 			{
 				mgr.FeeWashTimes = savedTimes;
 				mgr.WashCost = savedCost;
+				mgr.TongLingRemainTimes = 0;
+				mgr.TongLingBuyTimes = 0;
+				NeoTopModel.GetSingleton().TopSacList.Clear();
 			}
 		}
 	}
