@@ -336,6 +336,21 @@ namespace Game.Tests
 			WaitPrinted("ReqAresCreateClientCmd_C ");
 			Assert.Contains("\"worshiptype\":2", WaitPrinted("ReqAresWorshipClientCmd_C "));
 			WaitPrinted("ReqPlayerRankDataClientCmd_C ");
+
+			// The replies: the idol's state for its window, and the player's own worship rank.
+			RecordingWnd idol = RecordingWnd.Open(EnWndID.eIdol);
+			m_game.Receive("SendAresOpTypeClientCmd_S {\"optype\":1,\"ret\":0}", () => idol.Msgs.Count == 1);
+			Assert.Equal(EnWndMsgID.WND_MSG_FIGHT_IDOL_FRESH, idol.Msgs[0]);
+			try
+			{
+				m_game.Receive("RspPlayerBeleifRankCmd_S {\"data\":[{\"rank\":4}]}", () => FightIdolNetWork.GetInstance().iMyRank == 4);
+				Assert.NotNull(NeoTopModel.GetSingleton().m_myGodOfWarFaithTop);
+			}
+			finally
+			{
+				FightIdolNetWork.GetInstance().iMyRank = 0;
+				NeoTopModel.GetSingleton().m_myGodOfWarFaithTop = null;
+			}
 		}
 
 		[Fact]
