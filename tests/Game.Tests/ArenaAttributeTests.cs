@@ -401,7 +401,7 @@ namespace Game.Tests
 		}
 	}
 
-	// A window as its prefab would hold it, kept by UIManager under its ID; it records the messages it gets.
+	// A window kept by UIManager under its ID (PrefabWindow); it records the messages it gets.
 	internal sealed class RecordingWnd : WndBase
 	{
 		public readonly List<EnWndMsgID> Msgs = new List<EnWndMsgID>();
@@ -412,15 +412,7 @@ namespace Game.Tests
 			return true;
 		}
 
-		public static RecordingWnd Open(EnWndID id)
-		{
-			RecordingWnd wnd = new GameObject(id.ToString()).AddComponent<RecordingWnd>();
-			wnd.SetMyEnWndID(id, id);
-			var windows = (Dictionary<EnWndID, WndBase>)typeof(UIManager)
-				.GetField("m_mapWndUI", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(UIManager.GetInstance());
-			windows.Add(id, wnd);
-			return wnd;
-		}
+		public static RecordingWnd Open(EnWndID id) => PrefabWindow.Create<RecordingWnd>(UIManager.GetInstance(), id);
 	}
 
 	// The area's tables: CSV text from the Resources folder into DictMgr.
