@@ -1,11 +1,10 @@
-// Arena, PvP, teams and rankings; player attributes, skills, ranks and titles: the area's network classes on
-// loopback against the game server stand-in (in-process, free port), with the engine's frames running
-// GameNetwork.Update.
+// Arena, PvP, teams and rankings; player attributes, skills, ranks and titles: the area's network classes as the
+// program's start registers them, on loopback against the game server stand-in (LoopbackGame).
 using System;
-using System.Collections.Concurrent;
-using System.Diagnostics;
+using System.Collections.Generic;
+using System.Linq;
 using System.IO;
-using System.Threading;
+using System.Reflection;
 using ProtoCmd;
 using UnityEngine;
 using Xunit;
@@ -15,53 +14,343 @@ namespace Game.Tests
 	[Collection("Engine")]
 	public class ArenaAttributeTests : IDisposable
 	{
-		private readonly ConcurrentQueue<string> m_Printed = new ConcurrentQueue<string>();
-		private readonly GameServer.Server m_Server;
+		private readonly LoopbackGame m_game;
 
 		public ArenaAttributeTests()
 		{
-			EngineLoop.Reset();
-			GameNetwork.m_service = new ServiceClient();
-			m_Server = new GameServer.Server(line => m_Printed.Enqueue(line));
-			m_Server.Start(0);
-			GameNetwork.Instance.m_strServerIP = ConfigMgr.GetInstance().GetPlatformInfo().serverIP;
-			GameNetwork.Instance.m_iServerPort = m_Server.Port;
-			bool connected = false;
-			GameNetwork.Instance.RegisterCallback(ok => connected = ok, null);
-			GameNetwork.Instance.StartConnectServer();
-			RunUntil(() => connected);
+			m_game = new LoopbackGame();
+			// The managers the scenes hold.
+			new GameObject("UI Root").AddComponent<UIManager>();
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			new GameObject("GlobalRuntimeDataMgr").AddComponent<GlobalRuntimeDataMgr>();
 		}
 
 		public void Dispose()
 		{
-			GameNetwork.Instance.DestoryThread();
-			EngineLoop.Reset();
-			m_Server.Stop();
+			m_game.Dispose();
 		}
 
-		private static void RunUntil(Func<bool> done)
+		private string WaitPrinted(string start) => m_game.WaitPrinted(start);
+
+		[Fact]
+		public void WorldRankCountDownAndRoomReplies_ReachTheirWindows()
 		{
-			Stopwatch watch = Stopwatch.StartNew();
-			while (!done())
+			RecordingWnd arena = RecordingWnd.Open(EnWndID.eArena_Main);
+			RecordingWnd board = RecordingWnd.Open(EnWndID.e1v1BattleRank);
+			RecordingWnd single = RecordingWnd.Open(EnWndID.ePvPEnterPlay);
+			RecordingWnd teams = RecordingWnd.Open(EnWndID.eTeamPvPMain);
+
+			// The world rank reply, asked by the arena window and by the 1v1 board.
+			m_game.Receive("RspQueryTopCmd_S {\"players\":[{}]}", () => board.Msgs.Count == 1);
+			Assert.Equal(new[] { EnWndMsgID.WND_MSG_MESSAGE_TOP_PVP }, board.Msgs);
+			Assert.Equal(new[] { EnWndMsgID.WND_MSG_ARENA_GET_WORLD_RANK_INFO }, arena.Msgs);
+
+			m_game.Receive("SendEnterPVPCountDownCmd_S {\"type\":\"RoomType_SinglePVP\"}", () => single.Msgs.Count == 2);
+			Assert.Equal(new[] { EnWndMsgID.WND_MSG_ARENA_ENTER_ARENA_TIME, EnWndMsgID.WND_MSG_ENTERITEM_BACK_CLOSE }, single.Msgs);
+
+			// The battlefield ranking window's request and its reply.
+			RecordingWnd battlefield = RecordingWnd.Open(EnWndID.eBattlefieldRank);
+			TeamWorkNet.GetInstance().RequestBattlefieldRankList();
+			WaitPrinted("GetBattleScoreRankListClientCmd_C ");
+			m_game.Receive("SendBattleScoreRankListCmd_S {\"data\":[]}", () => battlefield.Msgs.Count == 1);
+			Assert.Equal(EnWndMsgID.WM_INIT_BATTLE_RANK, battlefield.Msgs[0]);
+
+			m_game.Receive("RspGetRoomListCmd_S {\"type\":\"RoomType_MultiPVP\"}", () => teams.Msgs.Count == 1);
+			Assert.Equal(EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM_LIST, teams.Msgs[0]);
+
+			// A room's sync makes it the player's room, and its window shows it.
+			RecordingWnd mirage = RecordingWnd.Open(EnWndID.eTeamMirage);
+			TeamWorkNet team = TeamWorkNet.GetInstance();
+			try
 			{
-				Assert.True(watch.ElapsedMilliseconds < 5000, "timed out");
-				EngineLoop.RunFrames(1);
-				Thread.Sleep(5);
+				m_game.Receive("RspSyncRoomCmd_S {\"type\":\"RoomType_OtherWorld\",\"room\":{\"players\":[{},{}]}}", () => team.IsInTeam());
+				Assert.Equal(RoomType.RoomType_OtherWorld, team.TeamType);
+				Assert.Equal(EnWndMsgID.MSG_TEAMP_SHOW_SELF_TEAM, mirage.Msgs[0]);
+			}
+			finally
+			{
+				team.RevTeam = null;
+				team.bIfInTeam = false;
+				team.TeamType = RoomType.RoomType_PPVE;
+			}
+
+			// Only a compete room's cancel closes the arena's PvP room.
+			arena.Msgs.Clear();
+			m_game.Server.SendLine("SendCancelPVPCmd_CS {\"type\":\"RoomType_SinglePVP\"}");
+			m_game.Receive("SendCancelPVPCmd_CS {\"type\":\"RoomType_MultiPVP\"}", () => arena.Msgs.Count > 0);
+			Assert.Equal(new[] { EnWndMsgID.WND_MSG_ARENA_SHUT_PVP }, arena.Msgs);
+		}
+
+		[Fact]
+		public void ArenaOneOnOneRequests_ReachTheServer_AndTheWinTotalsKeepOnlyTheLatest()
+		{
+			ArenaNetWork arena = ArenaNetWork.GetInstance();
+			arena.RequestGetRival();
+			arena.RequestChallengeById(7u, 3u);
+			arena.RequestBuyArenaCChances(12);
+			arena.RequestClearArenaCD();
+			arena.RequestArenaLog();
+			arena.RequestGetNowPvPReward(true);
+
+			WaitPrinted("ReqQueryRandomCmd_C ");
+			string challenge = WaitPrinted("ReqStartPvAiCmd_C ");
+			Assert.Contains("\"charid\":7", challenge);
+			Assert.Contains("\"level_id\":3", challenge);
+			Assert.Contains("\"id\":12", WaitPrinted("ReqVipRightsBuyCmd_C "));
+			WaitPrinted("ReqClearPVAICdCmd_C ");
+			WaitPrinted("ReqPvAiFightLog_C ");
+			Assert.Contains("\"is_overdue\":true", WaitPrinted("DrawPvpRewardCmd_CS "));
+
+			GlobalRuntimeDataMgr data = GlobalRuntimeDataMgr.GetInstance();
+			m_game.Receive("SendPVPDataCmd_S {\"total_num\":9,\"win_num\":4}", () => data.list_PvPWinSum.Contains(4));
+			m_game.Receive("SendPVPDataCmd_S {\"total_num\":10,\"win_num\":5}", () => data.list_PvPWinSum.Contains(5));
+			Assert.Equal(new[] { 10 }, data.list_PvPTotalSum);
+			Assert.Equal(new[] { 5 }, data.list_PvPWinSum);
+		}
+
+		[Fact]
+		public void LivePvPRoomRequests_ReachTheServer()
+		{
+			ArenaNetWork.GetInstance().RequestCreatePvPFb(5u);
+			ArenaNetWork.GetInstance().RequestJoinPvPFb();
+			ArenaNetWork.GetInstance().RequestCancelPvP(RoomType.RoomType_SinglePVP);
+
+			Assert.Contains("\"level_id\":5", WaitPrinted("RequestCreatePvpFbClientCmd_C "));
+			WaitPrinted("RequestJoinPvpFbClientCmd_C ");
+			Assert.Contains("\"type\":\"RoomType_SinglePVP\"", WaitPrinted("SendCancelPVPCmd_CS "));
+		}
+
+		[Fact]
+		public void TeamRoomRequests_ReachTheServer_AndOnlyAClosedRoomCarriesItsPassword()
+		{
+			TeamWorkNet team = TeamWorkNet.GetInstance();
+			team.bIfFighter = true;
+			try
+			{
+				team.RequestCreateTeam("Wolves", 0u, 900u, 4321u, RoomType.RoomType_PPVE);
+				team.RequestCreateTeam("Open", 1u, 0u, 4321u, RoomType.RoomType_PPVE);
+			}
+			finally
+			{
+				team.bIfFighter = false;
+			}
+			team.RequestJoinTeamByCode(8u, 4321u);
+			team.RequestGetReady(true, RoomType.RoomType_PPVE);
+			team.RequestKickTeamateBySeat(2u, RoomType.RoomType_PPVE);
+			team.RequestSingleFb(RoomType.RoomType_PPVE);
+
+			string closed = WaitPrinted("ReqCreateRoomCmd_C ");
+			Assert.Contains("\"req_passwd\":4321", closed);
+			Assert.Contains("\"req_fight\":900", closed);
+			Assert.Contains("\"req_roles\":[\"Role_Fighter\"]", closed);
+			Assert.DoesNotContain("4321", WaitPrinted("ReqCreateRoomCmd_C "));
+			Assert.Contains("\"passwd\":4321", WaitPrinted("ReqJoinRoomCmd_C "));
+			Assert.Contains("\"ready\":true", WaitPrinted("ReqReadyCmd_C "));
+			Assert.Contains("\"seat\":2", WaitPrinted("ReqKickMemberCmd_C "));
+			WaitPrinted("ReqSingleQueueCmd_C ");
+		}
+
+		[Fact]
+		public void AttributeUpdates_KeepMoneyLevelStaminaAndCreditsCurrent()
+		{
+			GlobalPlayerMoney money = GlobalRuntimeDataMgr.g_GlobalPlayerMoney;
+			ulong savedCoin = money.Money, savedDiamond = money.Diamond;
+			try
+			{
+				// The main player's data makes the main player prop the others update.
+				m_game.Receive("UpdatePlayerMainDataClientCmd_S {\"main_player_data\":{\"player_id\":77}}",
+					() => PlayerManager.Instance.GetMainPlayerProp() != null);
+				FightProp prop = PlayerManager.Instance.GetMainPlayerProp();
+
+				m_game.Receive("RefreshMoneyDataClientCmd_S {\"money\":[500,30]}", () => money.Money == 500);
+				Assert.Equal(30ul, money.Diamond);
+
+				prop.IPhysical = 50;
+				int change = 0;
+				EventsMgr.CommonEvent changed = e => change = (int)e;
+				EventsMgr.GetInstance().AttachEvent("UPDATE_BODY_STRENGTH_CHANGE", changed);
+				m_game.Receive("UpdatePhysicalClientCmd_S {\"physical\":62,\"count_down\":90,\"num\":2}", () => prop.IPhysical == 62);
+				EventsMgr.GetInstance().DetachEvent("UPDATE_BODY_STRENGTH_CHANGE", changed);
+				Assert.Equal(12, change);
+				Assert.Equal(90, AddActivity.m_nRestAddValueCountDown);
+
+				m_game.Receive("UpdateLevelExpDataClientCmd_S {\"level\":31,\"exp\":400}", () => prop.level == 31);
+				m_game.Receive("UpdateCreditsClientCmd_S {\"arena_credits\":640}", () => prop.AthleticsPoint == 640);
+				m_game.Receive("UpdateCourageClientCmd_S {\"courage\":88}", () => prop.m_IBattleScore == 88);
+			}
+			finally
+			{
+				money.Money = savedCoin;
+				money.Diamond = savedDiamond;
 			}
 		}
 
-		private string WaitPrinted(string start)
+		[Fact]
+		public void BuyingStamina_CountsTheServersPurchasesAgainstTheVipCap_AndSendsTheCount()
 		{
-			string found = null;
-			RunUntil(() =>
+			string folder = Path.Combine(Path.GetTempPath(), "game-tests-attr-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "Csv"));
+			File.WriteAllText(Path.Combine(folder, "Csv", "VIP.csv"), "description\nID,Name,"
+				+ string.Join(",", Enumerable.Range(0, 16).Select(i => "V" + i)) + "\ntypes\n20003,stamina,3,5,"
+				+ string.Join(",", Enumerable.Repeat("9", 14)) + "\n");
+			PlayerLoop.ResourcesFolder = folder;
+			try
 			{
-				while (found == null && m_Printed.TryDequeue(out string line))
+				DictMgr.GetInstance().LoadVIPLimitData();
+				m_game.Receive("UpdatePlayerMainDataClientCmd_S {\"main_player_data\":{\"player_id\":79}}",
+					() => PlayerManager.Instance.GetMainPlayerProp() != null);
+				PlayerManager.Instance.GetMainPlayerProp().VIPlvl = 1;
+				// The server's stamina update tells how many purchases were made today.
+				m_game.Receive("UpdatePhysicalClientCmd_S {\"physical\":50,\"num\":2}",
+					() => PlayerManager.Instance.GetMainPlayerProp().IPhysical == 50);
+
+				// The dialog as its prefab holds it; Show runs init on the new instance.
+				GameObject go = new GameObject("AddActivity");
+				AddActivity dialog = go.AddComponent<AddActivity>();
+				foreach (string label in new[] { "m_LabelTitle", "m_LabelContext", "m_LabelNum", "m_LabelGem", "m_labelCurBuyTotal", "m_labelToPaybuyCount" })
 				{
-					if (line.StartsWith(start)) found = line;
+					typeof(AddActivity).GetField(label).SetValue(dialog, new GameObject(label).AddComponent<UILabel>());
 				}
-				return found != null;
-			});
-			return found;
+				foreach (string button in new[] { "m_BtnAdd", "m_BtnMinus", "m_BtnOk", "m_BtnCencel", "m_Block", "m_btnToPay", "m_goBuyLayer", "m_goToPayLayer" })
+				{
+					typeof(AddActivity).GetField(button).SetValue(dialog, new GameObject(button));
+				}
+				typeof(AddActivity).GetMethod("init", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, null);
+				EngineLoop.RunFrames(1);
+				Assert.True(dialog.m_goBuyLayer.activeSelf);
+
+				// Five allowed at VIP 1, two bought: at most three more, each dearer than the last.
+				for (int i = 0; i < 4; i++) UIEventListener.Get(dialog.m_BtnAdd).onClick(dialog.m_BtnAdd);
+				Assert.Equal("3", dialog.m_LabelNum.text);
+				Assert.Equal("300", dialog.m_LabelGem.text);
+				UIEventListener.Get(dialog.m_BtnOk).onClick(dialog.m_BtnOk);
+				Assert.Contains("\"physical\":3", WaitPrinted("BuyPhysicalClientCmd_C "));
+				Assert.Equal(90, AddActivity.Value);
+			}
+			finally
+			{
+				AddActivity.Value = 0;
+				DictMgr.GetInstance().m_dicVIPLimitData.Remove(20003);
+				Directory.Delete(folder, true);
+			}
+		}
+
+		[Fact]
+		public void Skills_RequestsReachTheServer_AndTheServersSkillListFillsTheHotbar()
+		{
+			SkillLearnNetWork.GetInstance().SendSkillLvUp(3001u);
+			SkillLearnNetWork.GetInstance().SendSkillChange(3002u, 2);
+			Assert.Contains("\"skill_id\":3001", WaitPrinted("RequestSkillLevelUpClientCmd_C "));
+			Assert.Contains("\"grid_index\":2", WaitPrinted("RequestSwapSkillClientCmd_C "));
+
+			SkillDataMgr skills = SkillDataMgr.GetInstance();
+			RecordingWnd window = RecordingWnd.Open(EnWndID.eSkill_Main);
+			RecordingWnd altar = RecordingWnd.Open(EnWndID.eSkill_Blood);
+			try
+			{
+				// The login's skill list; a grid index of 100 is off the hotbar.
+				m_game.Receive("RefreshSkillSkillClientCmd_S {\"skills\":[{\"base\":{\"id\":3001},\"grid_index\":0},{\"base\":{\"id\":3002},\"grid_index\":100}]}",
+					() => skills.m_SkillInfoDic.Count == 2);
+				Assert.Equal(new[] { 3001, 0, 0 }, skills.slotArray.Take(3));
+				// The swap's reply moves the skill onto the hotbar.
+				m_game.Receive("UpdateSkillClientCmd_S {\"skill\":{\"base\":{\"id\":3002},\"grid_index\":2}}", () => skills.slotArray[2] == 3002);
+				m_game.Receive("RemoveSkillClientCmd_S {\"skill_id\":3001}", () => skills.slotArray[0] == 0);
+				m_game.Receive("RspSkillLevelUpClientCmd_S {\"skill_id\":3002}", () => window.Msgs.Contains(EnWndMsgID.WND_MSG_SKILL_LevelUp));
+
+				// The blood altar's own research: its award flag lights the skill window's badge.
+				m_game.Receive("SendMyGeneResearchClientCmd_S {\"can_take_award\":true}", () => altar.Msgs.Count == 1);
+				Assert.True(skills.is_CanGet);
+				Assert.Equal(EnWndMsgID.WND_MSG_SKILL_SEND_MY_GENE_RESEARCH, altar.Msgs[0]);
+			}
+			finally
+			{
+				skills.m_SkillInfoDic.Clear();
+				Array.Clear(skills.slotArray, 0, skills.slotArray.Length);
+				skills.is_CanGet = false;
+				skills.UpdatePromptByWndID(EnWndID.eSkill_Blood);
+			}
+		}
+
+		[Fact]
+		public void MilitaryRank_TrainAndPromoteReachTheServer_AndTheRankInfoReachesTheManagerAndThePlayer()
+		{
+			MilitaryRankMgr.Instance.RequestTrainRank(true);
+			MilitaryRankMgr.Instance.RequestMRankUpgrade();
+			Assert.Contains("\"is_ten\":true", WaitPrinted("ReqTrainMRankClientCmd_C "));
+			WaitPrinted("ReqPromoteMRankClientCmd_C ");
+
+			m_game.Receive("UpdatePlayerMainDataClientCmd_S {\"main_player_data\":{\"player_id\":78}}",
+				() => PlayerManager.Instance.GetMainPlayerProp() != null);
+			RecordingWnd window = RecordingWnd.Open(EnWndID.eMilitaryRank);
+			MilitaryRankMgr.Instance.m_rankInfo = null;
+			try
+			{
+				// The first info opens the panel; a prestige change in the same stage refreshes it.
+				m_game.Receive("SendInfoMRankClientCmd_S {\"stage\":2,\"prestige\":300}", () => window.Msgs.Count == 1);
+				Assert.Null(MilitaryRankMgr.Instance.lastRank);
+				Assert.Equal(2u, PlayerManager.Instance.GetMainPlayerProp().m_uMilitaryStage);
+				m_game.Receive("SendInfoMRankClientCmd_S {\"stage\":2,\"prestige\":250}", () => window.Msgs.Count == 2);
+				Assert.Equal(new[] { EnWndMsgID.WND_MSG_MILITARY_RANK_UPGRADE, EnWndMsgID.WND_MSG_MILITARY_INIT_PANEL }, window.Msgs);
+				Assert.Equal(300u, MilitaryRankMgr.Instance.lastRank.prestige);
+			}
+			finally
+			{
+				MilitaryRankMgr.Instance.m_rankInfo = null;
+				MilitaryRankMgr.Instance.lastRank = null;
+			}
+		}
+
+		[Fact]
+		public void Titles_TheUseRequestReachesTheServer_AndTheListsFollowGainedAndLostTitles()
+		{
+			HonourNameNetWork.GetInstance().SendMessageToRequestUseHonourNameID(new ReqUseTitleClientCmd { title_id = 5 });
+			Assert.Contains("\"title_id\":5", WaitPrinted("ReqUseTitleClientCmd_C "));
+
+			HonourMgr honour = HonourMgr.GetInstance();
+			try
+			{
+				m_game.Receive("SendTitlesClientCmd_S {\"title_id\":[3,5],\"used_title_id\":5,\"cond_id\":[1,2]}", () => honour.useHonourNameId == 5);
+				Assert.Equal(new uint[] { 3, 5 }, honour.GainHonourArray);
+				// A title lost that is not worn leaves the worn one.
+				m_game.Receive("LostTitleClientCmd_S {\"title_id\":[3],\"cond_id\":[2]}", () => honour.GainHonourArray.Count == 1);
+				Assert.Equal(new uint[] { 5 }, honour.GainHonourArray);
+				Assert.Equal(new uint[] { 1 }, honour.GainHonourCondition);
+				Assert.Equal(5, honour.useHonourNameId);
+			}
+			finally
+			{
+				honour.GainHonourArray = new List<uint>();
+				honour.GainHonourCondition = new List<uint>();
+				honour.LostHonourNameId.Clear();
+				honour.LostHonourCondition.Clear();
+				honour.useHonourNameId = 0;
+			}
+		}
+
+		[Fact]
+		public void WarGodIdolRequests_GoOutOnTheirNumberedCommands()
+		{
+			FightIdolNetWork.GetInstance().ReqSendAresCreate();
+			FightIdolNetWork.GetInstance().ReqSendAreaWorship(2);
+			FightIdolNetWork.GetInstance().ReqPlayerRankData();
+			WaitPrinted("ReqAresCreateClientCmd_C ");
+			Assert.Contains("\"worshiptype\":2", WaitPrinted("ReqAresWorshipClientCmd_C "));
+			WaitPrinted("ReqPlayerRankDataClientCmd_C ");
+
+			// The replies: the idol's state for its window, and the player's own worship rank.
+			RecordingWnd idol = RecordingWnd.Open(EnWndID.eIdol);
+			m_game.Receive("SendAresOpTypeClientCmd_S {\"optype\":1,\"ret\":0}", () => idol.Msgs.Count == 1);
+			Assert.Equal(EnWndMsgID.WND_MSG_FIGHT_IDOL_FRESH, idol.Msgs[0]);
+			try
+			{
+				m_game.Receive("RspPlayerBeleifRankCmd_S {\"data\":[{\"rank\":4}]}", () => FightIdolNetWork.GetInstance().iMyRank == 4);
+				Assert.NotNull(NeoTopModel.GetSingleton().m_myGodOfWarFaithTop);
+			}
+			finally
+			{
+				FightIdolNetWork.GetInstance().iMyRank = 0;
+				NeoTopModel.GetSingleton().m_myGodOfWarFaithTop = null;
+			}
 		}
 
 		[Fact]
@@ -110,6 +399,20 @@ namespace Game.Tests
 			Assert.Contains("\"end\":20", WaitPrinted("ReqGetGuildWarRankClientCmd_C "));
 			Assert.Contains("\"type\":\"RankType_Battle\"", WaitPrinted("SendRankClientCmd_CS "));
 		}
+	}
+
+	// A window kept by UIManager under its ID (PrefabWindow); it records the messages it gets.
+	internal sealed class RecordingWnd : WndBase
+	{
+		public readonly List<EnWndMsgID> Msgs = new List<EnWndMsgID>();
+
+		public override bool OnMsg(EnWndMsgID eMsgID, object objParam = null)
+		{
+			Msgs.Add(eMsgID);
+			return true;
+		}
+
+		public static RecordingWnd Open(EnWndID id) => PrefabWindow.Create<RecordingWnd>(UIManager.GetInstance(), id);
 	}
 
 	// The area's tables: CSV text from the Resources folder into DictMgr.
