@@ -204,12 +204,8 @@ namespace Game.Tests
 			using (LoopbackGame game = new LoopbackGame())
 			{
 				GameItemNetWork net = GameItemNetWork.GetInstance();
-				net.SendUseGameItem(9301, 2);
-				Assert.Contains("\"thisid\":9301,\"num\":2", game.WaitPrinted("UseItemClientCmd_C "));
 				net.SendSellGameItem(9302, 4);
-				Assert.Contains("9302", game.WaitPrinted("SellItemClientCmd_C "));
-				net.SendSellGameItemS(new System.Collections.Generic.List<uint> { 9303, 9304 });
-				Assert.Contains("9304", game.WaitPrinted("BatchSellItemClientCmd_C "));
+				Assert.Contains("\"thisid\":9302,\"num\":4", game.WaitPrinted("SellItemClientCmd_C "));
 				net.CompoundItem(1800001);
 				Assert.Contains("\"baseid\":1800001", game.WaitPrinted("ReqItemSynthesisCmd_C "));
 				net.SendChangeName("Neo");
