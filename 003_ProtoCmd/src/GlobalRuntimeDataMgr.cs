@@ -452,6 +452,7 @@ public class GlobalRuntimeDataMgr : MonoBehaviour
                     if(PlayerManager.Instance.IfSelfPlayerIsReady())
                     {
                         FbEventObjMgr.GetInstance().ClearObjDic();
+                        if (IsInPVE()) FBEventTriggerManager.instance.InitTrigger(GameApp.GetInstance().LastLevelID);
                         FieldSceneNetwork.GetInstance().SendUndergroundLoaded();
                         hasSendMsg = true;
                     }

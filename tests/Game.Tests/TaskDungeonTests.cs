@@ -1,6 +1,7 @@
 // Tasks, story, achievements, guide, dungeons, tower and world boss: their jobs through the game's own code, the
 // tables from a temp Resources folder and the network against the game server stand-in on loopback.
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
@@ -168,6 +169,101 @@ namespace Game.Tests
 			Assert.False(item.m_goLock.activeSelf);
 			Assert.Equal("已开启", item.m_labelPrompt.text);
 			Assert.Equal("icon_mail", item.m_spriteIcon.spriteName);
+		}
+
+		[Fact]
+		public void QuestFrames_FillTaskDataMgr_AndSortItsLists()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				// The main city's UIManager, which a side quest notifies.
+				new GameObject("UIRoot").AddComponent<UIManager>();
+				TaskDataMgr tasks = TaskDataMgr.Instance;
+				tasks.ClearQuestData();
+				game.Receive("SendQuestQuestClientCmd_S {\"quest\":{\"base\":{\"quest_id\":101,\"type\":\"QUEST_TYPE_SIDE\",\"state\":\"QUEST_STATE_UNACCEPTED\"},\"elem\":[{\"quest_id\":101}]}}",
+					() => tasks.mCanAccQuestList.Count == 1);
+				game.Receive("SendQuestElementQuestClientCmd_S {\"elem\":{\"quest_id\":101,\"type\":\"QuestElementType_TriggerOper\"}}",
+					() => tasks.mDataList[0].elem[0].type == ProtoCmd.QuestElementType.QuestElementType_TriggerOper);
+				// A state change alone leaves the lists as they were, until the next sort.
+				game.Receive("RefreshQuestStateQuestClientCmd_S {\"quest_id\":101,\"state\":\"QUEST_STATE_ACCEPT_COMPLETED\"}",
+					() => tasks.mDataList[0].@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_COMPLETED);
+				Assert.Single(tasks.mCanAccQuestList);
+				tasks.TraceNewMission();
+				Assert.Equal(101u, tasks.mCanSubmitQuestList[0].@base.quest_id);
+
+				game.Receive("DelQuestQuestClientCmd_CS {\"quest_id\":101}", () => tasks.mDataList.Count == 0);
+				Assert.Empty(tasks.mCanSubmitQuestList);
+				Assert.Equal(101u, tasks.delQuestCmd[tasks.delQuestCmd.Count - 1].quest_id);
+			}
+		}
+
+		[Fact]
+		public void QuestAndStoryRequests_ReachTheServerAsTheirCommands()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				TaskNetWork.GetInstance().RequestCompleteTask(7);
+				Assert.Contains("\"quest_id\":7", game.WaitPrinted("RequestFinishQuestQuestClientCmd_C "));
+				TaskNetWork.GetInstance().FindNpcComplete(7, 30);
+				Assert.Contains("\"npc_id\":30", game.WaitPrinted("FindNPCQuestClientCmd_C "));
+				StoryNetWork.GetInstance().SendRequestFinishStory(12);
+				Assert.Contains("\"id\":12", game.WaitPrinted("RequestFinishStoryClientCmd_C "));
+				WantedNetwork.GetInstance().SendMessageToReqRefreshOfferRewardListClient(true);
+				game.WaitPrinted("ReqRefreshOfferRewardListClientCmd_C ");
+			}
+		}
+
+		[Fact]
+		public void StoryFrames_KeepTheStoriesStillToTrigger()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				List<int> stories = StoryTriggerMgr.Instance.storyList;
+				game.Receive("RefreshStoryListClientCmd_S {\"doing_list\":[{\"id\":3},{\"id\":4}]}", () => stories.Count == 2);
+				game.Receive("AddDoingStoryClientCmd_S {\"data\":{\"id\":5}}", () => stories.Count == 3);
+				game.Receive("AddFinishStoryClientCmd_S {\"id\":3}", () => !stories.Contains(3));
+				Assert.Equal(new[] { 4, 5 }, stories);
+			}
+		}
+
+		[Fact]
+		public void BountyFrames_ReplaceTheListOrMergeOneBounty()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				WantedMgr wanted = WantedMgr.GetInstance();
+				game.Receive("RspRefreshOfferRewardListClientCmd_S {\"extra_data\":{\"num\":2,\"max_num\":5},\"data\":[{\"id\":1,\"star\":3},{\"id\":2}]}",
+					() => wanted.m_dicOfferRewardData.Count == 2);
+				Assert.Equal(3u, wanted.m_dicOfferRewardData[1].star);
+				game.Receive("UpdateOfferRewardDataClientCmd_S {\"data\":{\"id\":9}}", () => wanted.m_dicOfferRewardData.ContainsKey(9));
+				Assert.Equal(3, wanted.m_dicOfferRewardData.Count);
+				game.Receive("RspRefreshOfferRewardListClientCmd_S {\"extra_data\":{},\"data\":[{\"id\":4}]}", () => wanted.m_dicOfferRewardData.Count == 1);
+				Assert.True(wanted.m_dicOfferRewardData.ContainsKey(4));
+			}
+		}
+
+		[Fact]
+		public void DungeonEvents_TheLevelTableMakesTriggers_ThatRunTheirActionsTheirNumberOfTimes()
+		{
+			WriteTable("FBEvent_77", "EventID,TriggerEvent,JudgeID,CommondID,Times,ObjId", "1,MONSTER_BORH,0,5,1,0");
+			DictMgr.GetInstance().m_mapEventAction[5] = new FBEventAction { m_iEventID = 5, enum_actionType = ACTIONTYPE.隐藏触发者 };
+			try
+			{
+				// The fight scene, once ready, makes the triggers of its level (GlobalRuntimeDataMgr).
+				FBEventTriggerManager.instance.InitTrigger(77);
+				GameObject first = new GameObject("monster1");
+				GameObject second = new GameObject("monster2");
+				EventsMgr.GetInstance().TriigerEvent("MONSTER_BORH", new EventTriggerParam(first, first));
+				EventsMgr.GetInstance().TriigerEvent("MONSTER_BORH", new EventTriggerParam(second, second));
+				Assert.False(first.activeSelf);
+				// Times 1: the trigger let go of its event after the first run.
+				Assert.True(second.activeSelf);
+			}
+			finally
+			{
+				FBEventTriggerManager.instance.ClearTrigger();
+				DictMgr.GetInstance().m_mapEventAction.Remove(5);
+			}
 		}
 	}
 }
