@@ -265,5 +265,96 @@ namespace Game.Tests
 				DictMgr.GetInstance().m_mapEventAction.Remove(5);
 			}
 		}
+
+		[Fact]
+		public void AchievementFrames_GiveEachDoingOneASlot_AndAFinishFreesItForTheNext()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				new GameObject("UIRoot").AddComponent<UIManager>();
+				AchievementManager achievements = AchievementManager.GetSingleton();
+				game.Receive("RefreshAchievementListClientCmd_S {\"doing_list\":[]}", () => achievements.dic_AchievementDataId.Count == 0);
+				achievements.list_GetAchievementId.Clear();
+				game.Receive("UpdateDoingAchievementDataClientCmd_S {\"data\":{\"id\":40,\"value\":2,\"condition\":5,\"status\":\"AchievementStatus_Active\"}}",
+					() => achievements.dic_AchievementDataId.ContainsKey(40));
+				Assert.Equal(40, achievements.dic_AchievementDataId[40]);
+				Assert.True(achievements.dic_AchievementIdGetIf[40]);
+				Assert.Equal(5, achievements.dic_AchievementIDscheduleSum[40]);
+
+				game.Receive("AddFinishAchievementClientCmd_S {\"data\":{\"id\":40}}", () => achievements.dic_AchievementData.ContainsKey(40));
+				Assert.False(achievements.dic_AchievementIDschedule.ContainsKey(40));
+				// The next new achievement takes the freed slot.
+				game.Receive("UpdateDoingAchievementDataClientCmd_S {\"data\":{\"id\":41,\"value\":1,\"condition\":3}}",
+					() => achievements.dic_AchievementDataId.ContainsKey(41));
+				Assert.Equal(40, achievements.dic_AchievementDataId[41]);
+				Assert.False(achievements.dic_AchievementIdGetIf[41]);
+
+				FieldSceneNetwork.GetInstance().RequestGetAchievementById(41);
+				Assert.Contains("\"id\":41", game.WaitPrinted("TakenAchievementRewardClientCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void DailyTasks_RequestAndClaimReachTheServer_AndTheListReachesWitchMgr()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				new GameObject("UIRoot").AddComponent<UIManager>();
+				FieldSceneNetwork.GetInstance().RequestGetDailyFromWitch();
+				game.WaitPrinted("GetDailyListClientCmd_C ");
+				game.Receive("UpdateDailyList_S UpdateDaily {\"active\":35,\"remain\":2}", () => WitchMgr.GetInstance().m_updateDaily?.active == 35);
+				FieldSceneNetwork.GetInstance().RequestGetDailyAward(6);
+				// The stand-in has no DTO named after this command: field 1 (the id) = 6.
+				Assert.Contains("bytes: 0806>", game.WaitPrinted("GetDailyAwardClientCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void TowerAndWorldBoss_RequestsReachTheServer_AndRepliesReachTheirManagers()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				new GameObject("UIRoot").AddComponent<UIManager>();
+				FieldSceneNetwork.GetInstance().SendTowerRandking();
+				game.WaitPrinted("ReqDeathTowerRankingClientCmd_C ");
+				game.Receive("RspDeathTowerRankingClientCmd_S {\"left_refresh_cnt\":3}", () => ActivityMgr.Instance.countOfTower == 3);
+
+				TeamWorkNet.GetInstance().RequestWorldBossRankList(0, 9);
+				Assert.Contains("\"end\":9", game.WaitPrinted("ReqWorldBossHurtRankCmd_C "));
+				WorldBossInfoUI.rankMask = ProtoCmd.WorldBossMask.WorldBossMask_Close;
+				game.Receive("RspWorldBossRewardMaskCmd_S {\"rank_mask\":\"WorldBossMask_Open\",\"luck_mask\":\"WorldBossMask_Close\"}",
+					() => WorldBossInfoUI.rankMask == ProtoCmd.WorldBossMask.WorldBossMask_Open);
+			}
+		}
+
+		[Fact]
+		public void LevelWithFriends_AndTeamRun_SendTheirLevel()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				FieldSceneNetwork.GetInstance().RequestInFbWithFriends(8, 1203);
+				Assert.Contains("\"level_id\":1203", game.WaitPrinted("ReqStartPVECmd_C "));
+				Assert.Equal(1203u, game.App.NextLevelID);
+				FieldSceneNetwork.GetInstance().RequestInitTeamInFb(1204);
+				Assert.Contains("\"level_id\":1204", game.WaitPrinted("ReqInitPVECmd_C "));
+			}
+		}
+
+		[Fact]
+		public void BattleResult_AWinMarksTheLevelsStars_OutsideAFightTheResultGoesNoFurther()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				new GameObject("UIRoot").AddComponent<UIManager>();
+				new GameObject("GlobalRuntimeData").AddComponent<GlobalRuntimeDataMgr>();
+				WorldMapManager map = WorldMapManager.GetSingleton();
+				map.playerLevelData.Clear();
+				GlobalRuntimeDataMgr.GetInstance().LastPassLevelId = 0;
+				game.Receive("FbSettlementDataCmd_S {\"win\":1,\"type\":1,\"fb_id\":1101,\"new_target\":[1,2,2]}", () => map.playerLevelData.Count == 1);
+				Assert.Equal(new[] { 1, 2 }, map.playerLevelData[0].pos);
+				Assert.False(FbResultNetWork.GetInstance().ShowPowerUpEffect);
+				Assert.Equal(0, GlobalRuntimeDataMgr.GetInstance().LastPassLevelId);
+			}
+		}
 	}
 }
