@@ -264,14 +264,14 @@ public class WantedUI : WndBase {
 	{
         switch (eMsgID)
         {
-		case EnWndMsgID.eWndMsg_OfferRewardRsp:
+		case EnWndMsgID.WndMsg_UpdateWantedList:
 			
 			reinitUI ();
 			
 			break;
 		// The counts are redrawn first, then the chest animates, then the reward carried in the
 		// reply is shown.
-		case EnWndMsgID.eWndMsg_LuckDrawRsp:
+		case EnWndMsgID.WndMsg_LuckDrawComplete:
 			
 			reinitUI ();
 			

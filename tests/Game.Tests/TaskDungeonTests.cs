@@ -194,6 +194,15 @@ namespace Game.Tests
 				game.Receive("DelQuestQuestClientCmd_CS {\"quest_id\":101}", () => tasks.mDataList.Count == 0);
 				Assert.Empty(tasks.mCanSubmitQuestList);
 				Assert.Equal(101u, tasks.delQuestCmd[tasks.delQuestCmd.Count - 1].quest_id);
+
+				// Only a finished result tells the quest is complete.
+				List<object> completed = new List<object>();
+				EventsMgr.CommonEvent onComplete = completed.Add;
+				EventsMgr.GetInstance().AttachEvent("TASK_COMPELETE", onComplete);
+				game.Receive("QuestNotifyQuestClientCmd_S {\"quest_id\":102,\"ret\":\"ERR_TASK_PLAYERSTATEERR\"}", () => true);
+				game.Receive("QuestNotifyQuestClientCmd_S {\"quest_id\":103,\"ret\":\"ERR_TASK_FINISH\"}", () => completed.Count > 0);
+				EventsMgr.GetInstance().DetachEvent("TASK_COMPELETE", onComplete);
+				Assert.Equal(new object[] { 103 }, completed);
 			}
 		}
 
@@ -354,6 +363,37 @@ namespace Game.Tests
 				Assert.Equal(new[] { 1, 2 }, map.playerLevelData[0].pos);
 				Assert.False(FbResultNetWork.GetInstance().ShowPowerUpEffect);
 				Assert.Equal(0, GlobalRuntimeDataMgr.GetInstance().LastPassLevelId);
+			}
+		}
+
+		[Fact]
+		public void DungeonEventConditions_AnyGroupWhoseJudgesAllHold_AndTimesZeroKeepsTheTrigger()
+		{
+			// Story judges (type 13): 1 the story is 5; 2 it is above 8; 3 it is below 10.
+			WriteTable("EventJudgeCodition", "ID,JudgeTarget,JudgeType,JudgeOperate,JudgeParam", "1,1,13,2,5", "2,1,13,3,8", "3,1,13,4,10");
+			WriteTable("FBEvent_78", "EventID,TriggerEvent,JudgeID,CommondID,Times,ObjId", "1,STORY_COMPELETE2,1|2&3,5,0,0");
+			DictMgr.GetInstance().LoadFBJudegeCsv();
+			DictMgr.GetInstance().m_mapEventAction[5] = new FBEventAction { m_iEventID = 5, enum_actionType = ACTIONTYPE.隐藏触发者 };
+			try
+			{
+				FBEventTriggerManager.instance.InitTrigger(78);
+				Func<int, bool> hides = story =>
+				{
+					GameObject trigger = new GameObject("trigger");
+					EventsMgr.GetInstance().TriigerEvent("STORY_COMPELETE2", new EventTriggerParam(null, trigger, story));
+					return !trigger.activeSelf;
+				};
+				Assert.True(hides(5));
+				Assert.True(hides(9));
+				Assert.False(hides(6));
+				Assert.False(hides(10));
+				Assert.True(hides(5));
+			}
+			finally
+			{
+				FBEventTriggerManager.instance.ClearTrigger();
+				DictMgr.GetInstance().m_mapEventAction.Remove(5);
+				DictMgr.GetInstance().m_DicFbJudege.Clear();
 			}
 		}
 	}
