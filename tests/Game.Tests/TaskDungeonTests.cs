@@ -396,5 +396,29 @@ namespace Game.Tests
 				DictMgr.GetInstance().m_DicFbJudege.Clear();
 			}
 		}
+
+		[Fact]
+		public void BountyWindow_RedrawsOnTheUpdateItsNetworkClassSends()
+		{
+			if (PlayerManager.Instance == null)
+			{
+				new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			}
+			// The window as its prefab holds it.
+			WantedUI ui = new GameObject("WantedUI").AddComponent<WantedUI>();
+			ui.m_labelLuckBoxCost = new GameObject("cost").AddComponent<UILabel>();
+			ui.m_buttonLuckBoxEffect = new GameObject("effect");
+			ui.m_labelRreshLeftTime = new GameObject("left").AddComponent<UILabel>();
+			ui.m_labelRefreshWanted = new GameObject("refresh").AddComponent<UILabelAndSprite>();
+			ui.m_labelFreeRefresh = new GameObject("free").AddComponent<UILabel>();
+			ui.m_goWantedListRoot = new GameObject("list");
+			// The free refresh is due (refresh time 0 has passed).
+			WantedMgr.GetInstance().UpdateOfferRewardExtraData(new ProtoCmd.OfferRewardExtraData());
+			ui.m_labelFreeRefresh.gameObject.SetActive(false);
+
+			ui.OnMsg(EnWndMsgID.WndMsg_UpdateWantedList);
+			Assert.True(ui.m_labelFreeRefresh.gameObject.activeSelf);
+			Assert.False(ui.m_labelRefreshWanted.gameObject.activeSelf);
+		}
 	}
 }
