@@ -2,9 +2,7 @@
 // tables from a temp Resources folder and the network against the game server stand-in on loopback.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
-using System.Threading;
 using UnityEngine;
 using Xunit;
 
@@ -14,7 +12,6 @@ namespace Game.Tests
 	public class TaskDungeonTests : IDisposable
 	{
 		private readonly string m_folder;
-		private GameServer.Server m_Server;
 
 		public TaskDungeonTests()
 		{
@@ -26,7 +23,6 @@ namespace Game.Tests
 		public void Dispose()
 		{
 			EngineLoop.Reset();
-			m_Server?.Stop();
 			DictMgr.GetInstance().m_dicChapter.Clear();
 			DictMgr.GetInstance().m_dicUICommonData.Clear();
 			DictMgr.GetInstance().m_mapLanguageData.Clear();
@@ -39,31 +35,6 @@ namespace Game.Tests
 			File.WriteAllText(Path.Combine(m_folder, "Csv", name + ".csv"),
 				"description\n" + columns + "\ntypes\n" + string.Join("\n", rows) + "\n");
 			PlayerLoop.ResourcesFolder = m_folder;
-		}
-
-		private static void RunUntil(Func<bool> done)
-		{
-			Stopwatch watch = Stopwatch.StartNew();
-			while (!done())
-			{
-				Assert.True(watch.ElapsedMilliseconds < 5000, "timed out");
-				EngineLoop.RunFrames(1);
-				Thread.Sleep(5);
-			}
-		}
-
-		// The stand-in on a free loopback port, and the client connected to it at the platform settings' address.
-		private void Connect()
-		{
-			GameNetwork.m_service = new ServiceClient();
-			m_Server = new GameServer.Server(line => { });
-			m_Server.Start(0);
-			GameNetwork.Instance.m_strServerIP = ConfigMgr.GetInstance().GetPlatformInfo().serverIP;
-			GameNetwork.Instance.m_iServerPort = m_Server.Port;
-			bool connected = false;
-			GameNetwork.Instance.RegisterCallback(ok => connected = ok, null);
-			GameNetwork.Instance.StartConnectServer();
-			RunUntil(() => connected);
 		}
 
 		[Fact]
@@ -85,14 +56,12 @@ namespace Game.Tests
 		[Fact]
 		public void SignInState_FromTheServer_DecidesTheDailyRewardWindow()
 		{
-			Connect();
-			DailyCheck.GetSingleton().bCheckedToday = false;
-			DailyCheck.GetSingleton().InitNetwork();
-
-			m_Server.SendLine("RefreshSignInDataClientCmd_S {\"is_sign_today\":true,\"total_sign_days\":5}");
-
-			RunUntil(() => DailyCheck.GetSingleton().bCheckedToday);
-			Assert.Equal(5u, DailyCheck.GetSingleton().m_iTotalSignDays);
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				DailyCheck.GetSingleton().bCheckedToday = false;
+				game.Receive("RefreshSignInDataClientCmd_S {\"is_sign_today\":true,\"total_sign_days\":5}", () => DailyCheck.GetSingleton().bCheckedToday);
+				Assert.Equal(5u, DailyCheck.GetSingleton().m_iTotalSignDays);
+			}
 		}
 
 		private class App : MainObj.GameApp
