@@ -389,5 +389,43 @@ namespace Game.Tests
 			Assert.True(ui.m_labelFreeRefresh.gameObject.activeSelf);
 			Assert.False(ui.m_labelRefreshWanted.gameObject.activeSelf);
 		}
+
+		[Fact]
+		public void EndlessTowerRanks_FindThePlayersOwnRank_AndTheTrialElementsArriveForTheAbyss()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				if (PlayerManager.Instance == null)
+				{
+					new GameObject("PlayerManager").AddComponent<PlayerManager>();
+				}
+				PlayerManager.Instance.m_uintMainActorId = 77;
+				EndlessTowerRankManager ranks = EndlessTowerRankManager.GetInstance();
+				ranks.SendReqEndlessTowerRankClientCmd();
+				game.WaitPrinted("ReqEndLessTowerRankClientCmd_C ");
+				game.Receive("RspEndLessTowerRankClientCmd_S {\"data\":[{\"rank\":1,\"charid\":5},{\"rank\":2,\"charid\":77}]}", () => ranks.curRawRank == 2);
+				// A list without the player gives rank 0.
+				game.Receive("RspEndLessTowerRankClientCmd_S {\"data\":[{\"rank\":1,\"charid\":5}]}", () => ranks.curRawRank == 0);
+				Assert.Single(ranks.GetFirst3RankItemDatas());
+
+				game.Receive("FbYuanSuDongXueElementClientCmd_S {\"element\":[3,1]}", () => MagicDicsMgr.GetInstance().ElementList.Count == 2);
+				Assert.Equal(new uint[] { 3, 1 }, MagicDicsMgr.GetInstance().ElementList);
+			}
+		}
+
+		[Fact]
+		public void WorldBossBuff_TheBuyButtonSendsTheBuffsPurchase()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				new GameObject("UIRoot").AddComponent<UIManager>();
+				BuffInfoChildItem item = new GameObject("buff").AddComponent<BuffInfoChildItem>();
+				item.buyButton = new GameObject("buy");
+				item.InitData(3);
+				EngineLoop.RunFrames(1);
+				UIEventListener.Get(item.buyButton).onClick(item.buyButton);
+				Assert.Contains("\"buff_id\":3", game.WaitPrinted("ReqBuyBuffCmd_C "));
+			}
+		}
 	}
 }
