@@ -292,7 +292,7 @@ namespace Game.Tests
 		{
 			using (LoopbackGame game = new LoopbackGame())
 			{
-				new GameObject("UIRoot").AddComponent<UIManager>();
+				WorldBossInfoUI info = PrefabWindow.Create<WorldBossInfoUI>(new GameObject("UIRoot").AddComponent<UIManager>(), EnWndID.eWorldBossInfo);
 				FieldSceneNetwork.GetInstance().SendTowerRandking();
 				game.WaitPrinted("ReqDeathTowerRankingClientCmd_C ");
 				game.Receive("RspDeathTowerRankingClientCmd_S {\"left_refresh_cnt\":3}", () => ActivityMgr.Instance.countOfTower == 3);
@@ -302,6 +302,9 @@ namespace Game.Tests
 				WorldBossInfoUI.rankMask = ProtoCmd.WorldBossMask.WorldBossMask_Close;
 				game.Receive("RspWorldBossRewardMaskCmd_S {\"rank_mask\":\"WorldBossMask_Open\",\"luck_mask\":\"WorldBossMask_Close\"}",
 					() => WorldBossInfoUI.rankMask == ProtoCmd.WorldBossMask.WorldBossMask_Open);
+				// The last-hit reward button shows while its mask is open.
+				Assert.False(info.gbLastAttackButton.activeSelf);
+				game.Receive("RspWorldBossRewardMaskCmd_S {\"luck_mask\":\"WorldBossMask_Open\"}", () => info.gbLastAttackButton.activeSelf);
 			}
 		}
 
@@ -367,27 +370,20 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void BountyWindow_RedrawsOnTheUpdateItsNetworkClassSends()
+		public void BountyWindow_RedrawsOnTheUpdateFromTheServer()
 		{
-			if (PlayerManager.Instance == null)
+			using (LoopbackGame game = new LoopbackGame())
 			{
-				new GameObject("PlayerManager").AddComponent<PlayerManager>();
+				if (PlayerManager.Instance == null)
+				{
+					new GameObject("PlayerManager").AddComponent<PlayerManager>();
+				}
+				WantedUI ui = PrefabWindow.Create<WantedUI>(new GameObject("UIRoot").AddComponent<UIManager>(), EnWndID.eTask_Wanted);
+				ui.m_labelFreeRefresh.gameObject.SetActive(false);
+				// The free refresh is due (refresh time 0 has passed).
+				game.Receive("UpdateOfferRewardExtraDataClientCmd_S {\"extra_data\":{}}", () => ui.m_labelFreeRefresh.gameObject.activeSelf);
+				Assert.False(ui.m_labelRefreshWanted.gameObject.activeSelf);
 			}
-			// The window as its prefab holds it.
-			WantedUI ui = new GameObject("WantedUI").AddComponent<WantedUI>();
-			ui.m_labelLuckBoxCost = new GameObject("cost").AddComponent<UILabel>();
-			ui.m_buttonLuckBoxEffect = new GameObject("effect");
-			ui.m_labelRreshLeftTime = new GameObject("left").AddComponent<UILabel>();
-			ui.m_labelRefreshWanted = new GameObject("refresh").AddComponent<UILabelAndSprite>();
-			ui.m_labelFreeRefresh = new GameObject("free").AddComponent<UILabel>();
-			ui.m_goWantedListRoot = new GameObject("list");
-			// The free refresh is due (refresh time 0 has passed).
-			WantedMgr.GetInstance().UpdateOfferRewardExtraData(new ProtoCmd.OfferRewardExtraData());
-			ui.m_labelFreeRefresh.gameObject.SetActive(false);
-
-			ui.OnMsg(EnWndMsgID.WndMsg_UpdateWantedList);
-			Assert.True(ui.m_labelFreeRefresh.gameObject.activeSelf);
-			Assert.False(ui.m_labelRefreshWanted.gameObject.activeSelf);
 		}
 
 		[Fact]
