@@ -309,7 +309,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void LevelWithFriends_AndTeamRun_SendTheirLevel()
+		public void LevelWithFriends_TeamRun_AndTutorialFight_SendTheirLevel()
 		{
 			using (LoopbackGame game = new LoopbackGame())
 			{
@@ -318,6 +318,9 @@ namespace Game.Tests
 				Assert.Equal(1203u, game.App.NextLevelID);
 				FieldSceneNetwork.GetInstance().RequestInitTeamInFb(1204);
 				Assert.Contains("\"level_id\":1204", game.WaitPrinted("ReqInitPVECmd_C "));
+				// The tutorial fight is its own level.
+				FieldSceneNetwork.GetInstance().RequestEnterFightTeachScene();
+				Assert.Contains("\"level_id\":32010", game.WaitPrinted("RequestEnterFbClientCmd_C "));
 			}
 		}
 
