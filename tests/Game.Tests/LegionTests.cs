@@ -1,9 +1,11 @@
-// The legion (guild) area's code in the build: the player's guild (LegionDetail) with the caps and costs of its
-// level from the Legion table, its applications, and the guild store's table. The guild's network classes,
-// managers and windows are in the big dependency cycle and not in the build yet.
+// The legion (guild) area: each job as the program joins it on loopback against the game server stand-in
+// (LoopbackGame): finding, applying to and creating a legion, its membership, notice and log, the legion war, the
+// stronghold fight, treasures, divination, the legion store and the other-world doors; and the player's guild
+// (LegionDetail) with the caps and costs of its level from the Legion table, its applications, the guild store table.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using ProtoCmd;
 using UnityEngine;
 using Xunit;
@@ -25,6 +27,8 @@ namespace Game.Tests
 
 		public void Dispose()
 		{
+			LegionNetwork.GetInstance().Detail = new LegionDetail();
+			LegionNetwork.GetInstance().PlayerLegionStatus = LegionStatus.Available;
 			DictMgr.GetInstance().m_dicLegionExp.Clear();
 			DictMgr.GetInstance().DicGuildStoreInfo.Clear();
 			Directory.Delete(m_folder, true);
@@ -36,11 +40,220 @@ namespace Game.Tests
 			File.WriteAllText(Path.Combine(m_folder, "Csv", name + ".csv"), text);
 		}
 
+		// The client on loopback, with the managers the game's scene holds (the UI root's UIManager, the runtime data,
+		// PlayerManager), the tips window for its prefab, and Resources pointed back at this test's tables.
+		private LoopbackGame StartGame()
+		{
+			LoopbackGame game = new LoopbackGame();
+			PlayerLoop.ResourcesFolder = m_folder;
+			new GameObject("UI Root").AddComponent<UIManager>();
+			new GameObject("GlobalRuntimeData").AddComponent<GlobalRuntimeDataMgr>();
+			new GameObject("TipsMessage").AddComponent<TipsMessageMgr>();
+			if (PlayerManager.Instance == null) new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			return game;
+		}
+
+		private static string Base64(string text)
+		{
+			return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(text));
+		}
+
 		private static MemberData Member(uint id)
 		{
 			MemberData m = new MemberData();
 			m.id = id;
 			return m;
+		}
+
+		[Fact]
+		public void FindApplyCreate_TheListAndSearchRepliesFillTheirLists_AndTheRequestsReachTheServer()
+		{
+			using (LoopbackGame game = StartGame())
+			{
+				LegionNetwork net = LegionNetwork.GetInstance();
+				net.sendRequestLegionList();
+				game.WaitPrinted("ReqGuildListGuildClientCmd_C ");
+				net.ReqSearchLegionByName("Lions", 0);
+				Assert.Contains(Base64("Lions"), game.WaitPrinted("ReqGuildFindGuildClientCmd_C "));
+				game.Receive("RspGuildFindGuildClientCmd_S {\"data\":{\"id\":31,\"level\":3}}", () => net.m_dicSearchLegion.ContainsKey(31));
+
+				// A later list refreshes the guild found as well.
+				game.Receive("ReplyGuildListGuildClientCmd_S {\"data\":[{\"id\":31,\"level\":4},{\"id\":32}]}", () => net.m_dicQueryLegion.ContainsKey(32));
+				Assert.Equal(4u, net.m_dicSearchLegion[31].level);
+
+				net.SendApplication(new List<string> { "Lions" });
+				Assert.Contains(Base64("Lions"), game.WaitPrinted("ApplyGuildGuildClientCmd_C "));
+				net.SendNotApply(31);
+				Assert.Contains("\"guild_id\":31", game.WaitPrinted("CancelApplyGuildGuildClientCmd_C "));
+				net.SendCreation("Wolves", true);
+				string create = game.WaitPrinted("RequestCreateGuildClientCmd_C ");
+				Assert.Contains(Base64("Wolves"), create);
+				Assert.Contains("\"use_money\":1", create);
+			}
+		}
+
+		[Fact]
+		public void Membership_GuildDataMakesThePlayerAMember_MembersLeaveTheApplicants_AndTheOrdersReachTheServer()
+		{
+			WriteTable("Legion", "ID,MemberNum,ViceChairmanNum,OfficerNum,UpgradeExp,MaxHold,UpgradeMoney", "2,30,2,4,3000,2,9000");
+			using (LoopbackGame game = StartGame())
+			{
+				DictMgr.GetInstance().LoadLegionExp();
+				LegionNetwork net = LegionNetwork.GetInstance();
+				game.Receive("BaseDataGuildClientCmd_S {\"data\":{\"id\":31,\"level\":2,\"name\":\"" + Base64("Lions") + "\",\"leader_name\":\"" + Base64("Leo") + "\",\"money\":500}}",
+					() => net.PlayerLegionStatus == LegionStatus.AlreadyIn);
+				Assert.Equal("Lions", net.Detail.LegionName);
+				Assert.Equal(30, net.Detail.m_iLimitCount);
+				Assert.True(LegionMgr.Instance.HasLegion);
+
+				game.Receive("PlayerApply2OfficerGuildClientCmd_S {\"data\":[{\"id\":7},{\"id\":8}]}", () => net.Detail.ApplicationCount() == 2);
+				game.Receive("UpdateMemberListGuildClientCmd_S {\"data\":[{\"id\":7,\"position\":1}]}", () => net.Detail.m_dicMember.ContainsKey(7));
+				Assert.Equal(1, net.Detail.ApplicationCount());
+				game.Receive("DelMemberListGuildClientCmd_S {\"data\":[{\"id\":7}]}", () => !net.Detail.m_dicMember.ContainsKey(7));
+
+				net.SendAcceptApplication(new List<uint> { 8 }, true);
+				Assert.Contains("\"agree\":true", game.WaitPrinted("AcceptPlayerGuildClientCmd_C "));
+				net.sendSetRank(8, 2);
+				Assert.Contains("\"post\":2", game.WaitPrinted("ChangePositionGuildClientCmd_C "));
+				net.SendKickRequest(8);
+				Assert.Contains("\"player_id\":8", game.WaitPrinted("KickMemberGuildClientCmd_C "));
+				net.SendMakeLeader(8);
+				Assert.Contains("\"player_id\":8", game.WaitPrinted("ChangeLeaderGuildClientCmd_C "));
+				net.SendQuitLegion();
+				game.WaitPrinted("QuitGuildGuildClientCmd_C ");
+			}
+		}
+
+		[Fact]
+		public void Invitation_IsKeptOnlyWhileThePlayerHasNoLegion_AndAcceptingSendsItsLegion()
+		{
+			using (LoopbackGame game = StartGame())
+			{
+				LegionNetwork net = LegionNetwork.GetInstance();
+				LegionMgr.Instance.InvovleLegionId = 0;
+				net.PlayerLegionStatus = LegionStatus.AlreadyIn;
+				game.Receive("RspGuildInvitePlayerCmd_S {\"guild_id\":40,\"guild_name\":\"" + Base64("Bears") + "\",\"player_name\":\"" + Base64("Bo") + "\"}", () => true);
+				game.Receive("RspGetGuildWarScoreCmd_S {\"score\":1}", () => LegionMgr.Instance.untMyGuildScore == 1);
+				Assert.Equal(0u, LegionMgr.Instance.InvovleLegionId);
+
+				net.PlayerLegionStatus = LegionStatus.Available;
+				game.Receive("RspGuildInvitePlayerCmd_S {\"guild_id\":41,\"guild_name\":\"" + Base64("Bears") + "\",\"player_name\":\"" + Base64("Bo") + "\"}", () => LegionMgr.Instance.InvovleLegionId == 41);
+				Assert.Equal("Bears", LegionMgr.Instance.InvolveLegionName);
+				net.sendLegionAcceptInvolve();
+				Assert.Contains("\"guild_id\":41", game.WaitPrinted("AcceptInviteGuildClientCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void NoticeAndLog_ChangesReachTheServer_AndTheFirstLogBatchReplacesTheLogWhileLaterOnesGoFirst()
+		{
+			using (LoopbackGame game = StartGame())
+			{
+				LegionNetwork net = LegionNetwork.GetInstance();
+				net.ChangeLegionBaseInfo(ChangeGuildStrInfoGuildClientCmd.Type.Announce, "Meet at nine");
+				Assert.Contains(Base64("Meet at nine"), game.WaitPrinted("ChangeGuildStrInfoGuildClientCmd_C "));
+				net.SendLegionLvlUp();
+				game.WaitPrinted("ReqUpgradeGuildClientCmd_C ");
+				net.SendChangeLegionName("Tigers");
+				Assert.Contains(Base64("Tigers"), game.WaitPrinted("ReqChangeNameCmd_C "));
+				net.sendRequestLegionNews();
+				game.WaitPrinted("ReqEventGuildClientCmd_C ");
+
+				game.Receive("RspEventGuildClientCmd_S {\"id\":0,\"data\":[{\"data1\":1},{\"data1\":2}]}", () => net.m_lstLegionLog.Count == 2);
+				game.Receive("RspEventGuildClientCmd_S {\"id\":5,\"data\":[{\"data1\":3}]}", () => net.m_lstLegionLog.Count == 3);
+				Assert.Equal(new[] { 3, 1, 2 }, net.m_lstLegionLog.ConvertAll(e => e.data1));
+				game.Receive("RspEventGuildClientCmd_S {\"id\":0,\"data\":[{\"data1\":4}]}", () => net.m_lstLegionLog.Count == 1);
+			}
+		}
+
+		[Fact]
+		public void LegionWar_ReadyGoesAsANumber_AndTheRepliesSetTheReadyStatePhaseAndScore()
+		{
+			using (LoopbackGame game = StartGame())
+			{
+				LegionNetwork.GetInstance().LegionWarReady(true);
+				Assert.Contains("\"ready\":1", game.WaitPrinted("ReqGuildWarSetReadyCmd_C "));
+				LegionNetwork.GetInstance().ReqLegionWarRankList();
+				game.WaitPrinted("ReqGetGuildGroupDataCmd_C ");
+
+				game.Receive("RspGuildWarSetReadyCmd_S {\"ready\":1}", () => LegionMgr.Instance.GetLegionFightState());
+				game.Receive("RspGuildWarSetReadyCmd_S {\"ready\":0}", () => !LegionMgr.Instance.GetLegionFightState());
+				game.Receive("RspGetGuildWarScoreCmd_S {\"score\":870}", () => LegionMgr.Instance.untMyGuildScore == 870);
+			}
+		}
+
+		[Fact]
+		public void Strongholds_AFullListReplacesThem_AndAnUpdateReplacesTheHoldOfItsId()
+		{
+			using (LoopbackGame game = StartGame())
+			{
+				LegionResFightNetWork.GetInstance().OnReqHoldInfo();
+				game.WaitPrinted("ReqGetAllStrongHoldInfoCmd_C ");
+				LegionResFightMgr mgr = LegionResFightMgr.GetSingleton();
+				game.Receive("RspGetAllStrongHoldInfoCmd_S {\"ids\":0,\"holds\":[{\"id\":4},{\"id\":5}]}", () => mgr.ResHoldsList != null && mgr.ResHoldsList.Count == 2 && mgr.ResHoldsList[1].guild_id == 0);
+				game.Receive("RspGetAllStrongHoldInfoCmd_S {\"ids\":5,\"holds\":[{\"id\":5,\"guild_id\":31}]}", () => mgr.ResHoldsList[1].guild_id == 31);
+				Assert.Equal(2, mgr.ResHoldsList.Count);
+			}
+		}
+
+		[Fact]
+		public void Treasures_ListAddAndDeleteComeFromTheServer_AndAppraiseAndDonateReachIt()
+		{
+			using (LoopbackGame game = StartGame())
+			{
+				LegionMgr mgr = LegionMgr.Instance;
+				game.Receive("RefreshTreasureListClientCmd_S {\"treasure\":[{\"thisid\":1}]}", () => mgr.m_lstTreasure != null && mgr.m_lstTreasure.Count == 1);
+				game.Receive("AddTreasureClientCmd_S {\"treasure\":{\"thisid\":2}}", () => mgr.m_lstTreasure.Count == 2);
+				Assert.Equal(2u, mgr.m_lstTreasure[0].thisid);
+				Assert.True(mgr.IsNewAddTreasure(2));
+				game.Receive("DelTreasureClientCmd_S {\"thisid\":2}", () => mgr.m_lstTreasure.Count == 1);
+				Assert.False(mgr.IsNewAddTreasure(2));
+
+				LegionNetwork.GetInstance().AppraisalTreasure(true, 1);
+				game.WaitPrinted("IdentifyTreasureClientCmd_C ");
+				LegionNetwork.GetInstance().ContributeTresure(1);
+				game.WaitPrinted("DonateTreasureClientCmd_C ");
+			}
+		}
+
+		[Fact]
+		public void Divination_TheServerFillsTheFortuneData_AndDrawingAndChangingFateReachIt()
+		{
+			using (LoopbackGame game = StartGame())
+			{
+				PlayerManager.Instance.m_uintMainActorId = 9001;
+				AuguryMgr.GetInstance().SendAugury();
+				Assert.Contains("\"playerid\":9001", game.WaitPrinted("AuguryClientCmd_C "));
+				AuguryMgr.GetInstance().SendChangeFate(true);
+				Assert.Contains("\"is_free\":true", game.WaitPrinted("ChangeFateClientCmd_C "));
+
+				game.Receive("RefreshAuguryListClientCmd_S {\"data\":{\"augury_count\":2,\"free_change_count\":1}}", () => AuguryMgr.GetInstance().m_auguryData != null && AuguryMgr.GetInstance().m_auguryData.augury_count == 2);
+				game.Receive("UpdateAuguryDataClientCmd_S {\"data\":{\"augury_count\":3}}", () => AuguryMgr.GetInstance().m_auguryData.augury_count == 3);
+			}
+		}
+
+		[Fact]
+		public void LegionStore_InsideAndOutsideRequestsAndBuysReachTheServer()
+		{
+			using (LoopbackGame game = StartGame())
+			{
+				ArmyMallNetWork.GetInstance().ReqGetInsideArmyShopItem();
+				game.WaitPrinted("ReqGuildInnerStoreClientCmd_C ");
+				ArmyMallNetWork.GetInstance().ReqGetOutsideArmyShopItem();
+				game.WaitPrinted("ReqGuildOuterStoreClientCmd_C ");
+				ArmyMallNetWork.GetInstance().ReqBuyInsideArmyShopItem(3);
+				Assert.Contains("3", game.WaitPrinted("BuyGuildInnerStoreClientCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void OtherWorldDoors_ComeAndGoWithTheServersMessages()
+		{
+			using (LoopbackGame game = StartGame())
+			{
+				game.Receive("SendOtherWorldTransmitCmd_S {\"transmits\":[{\"id\":71}]}", () => LegionMgr.Instance.m_DoorDic.ContainsKey(71));
+				game.Receive("SendOtherWorldTransmitDestoryCmd_S {\"id\":[71]}", () => !LegionMgr.Instance.m_DoorDic.ContainsKey(71));
+			}
 		}
 
 		[Fact]
