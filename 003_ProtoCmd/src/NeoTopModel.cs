@@ -31,11 +31,34 @@ public class NeoTopModel
 
     /// <summary>
     /// Takes the guild ranking replies for the board that waits on m_legionTop, as LegionTopRespone: the rows
-    /// ranked in the order the server sends them.
+    /// ranked in the order the server sends them; and the top-up and spend rankings for the windows showing them.
     /// </summary>
     public void Init()
     {
         GameNetwork.m_service.RegParseFun(OnRspLevelRankGuild, ProtoCmd.CmdNumber.RspLevelRankGuildClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnRspRechargeOrConsumeRank, ProtoCmd.CmdNumber.RspRechargeOrConsumeRankClientCmd_S);
+    }
+
+    /// <summary>
+    /// A ranking RequestRank asked for goes to the open window of its type: the weekly prize window, or the
+    /// activity page of the spend or the top-up ranking.
+    /// </summary>
+    private bool OnRspRechargeOrConsumeRank(Message message)
+    {
+        ProtoCmd.RspRechargeOrConsumeClientCmd rev = GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspRechargeOrConsumeClientCmd)) as ProtoCmd.RspRechargeOrConsumeClientCmd;
+        switch ((ProtoCmd.RankType)rev.type)
+        {
+            case ProtoCmd.RankType.RankType_WeekRecharge:
+                if (NeoTopWeeklyPrizeUI.instance != null) NeoTopWeeklyPrizeUI.instance.OnFresh(rev);
+                break;
+            case ProtoCmd.RankType.RankType_DailyConsume:
+                if (ExpenseTopUI.expenseTop != null) ExpenseTopUI.expenseTop.OnRefresh(rev);
+                break;
+            case ProtoCmd.RankType.RankType_DailyRecharge:
+                if (ExpenseTopUI.rechargeTop != null) ExpenseTopUI.rechargeTop.OnRefresh(rev);
+                break;
+        }
+        return true;
     }
 
     private bool OnRspLevelRankGuild(Message message)
