@@ -121,6 +121,11 @@ namespace Game.Tests
 				Assert.Contains("\"player_id\":8", game.WaitPrinted("ChangeLeaderGuildClientCmd_C "));
 				net.SendQuitLegion();
 				game.WaitPrinted("QuitGuildGuildClientCmd_C ");
+
+				// The quit reply leaves the legion and its scene: the client asks to travel back to the main city (13).
+				game.Receive("RspQuitGuildGuildClientCmd_S {}", () => net.PlayerLegionStatus == LegionStatus.Available);
+				Assert.False(LegionMgr.Instance.HasLegion);
+				Assert.Contains("\"transmit_id\":13", game.WaitPrinted("PlayerTransMapCmd_C "));
 			}
 		}
 
