@@ -132,6 +132,8 @@ public class CommonAttrMgr
     {
         RspGetGuildAttrCmd cmd = GameNetwork.Instance.AnalysisMessage(message, typeof(RspGetGuildAttrCmd)) as RspGetGuildAttrCmd;
         Store(m_dicGuildAttr, cmd.attrs);
+        // The guild dailies window refreshes its rows and activeness on this.
+        EventsMgr.GetInstance().TriigerEvent("UpdateGuildCommonAttr", cmd);
         return true;
     }
 }

@@ -31,6 +31,7 @@ namespace Game.Tests
 			LegionNetwork.GetInstance().PlayerLegionStatus = LegionStatus.Available;
 			DictMgr.GetInstance().m_dicLegionExp.Clear();
 			DictMgr.GetInstance().DicGuildStoreInfo.Clear();
+			DictMgr.GetInstance().mWitchDailyWorkTable.Clear();
 			Directory.Delete(m_folder, true);
 		}
 
@@ -258,6 +259,29 @@ namespace Game.Tests
 			{
 				game.Receive("SendOtherWorldTransmitCmd_S {\"transmits\":[{\"id\":71}]}", () => LegionMgr.Instance.m_DoorDic.ContainsKey(71));
 				game.Receive("SendOtherWorldTransmitDestoryCmd_S {\"id\":[71]}", () => !LegionMgr.Instance.m_DoorDic.ContainsKey(71));
+			}
+		}
+
+		[Fact]
+		public void Dailies_TheGuildsProgressFromTheServerRefreshesTheActivenessOfTheOpenGuildDailies()
+		{
+			WriteTable("witch", "id,Desc,TargetValue,Activity,Icon,Type,TaskName,Sort,Switch,RewardType1,RewardType2,Num1,Num2",
+				"601,Pray,3,10,i,2,Pray,1,1,0,0,0,0", "602,Dig,5,20,i,2,Dig,2,1,0,0,0,0", "603,Old,1,40,i,2,Old,3,0,0,0,0,0", "101,Daily,1,5,i,1,D,1,1,0,0,0,0");
+			using (LoopbackGame game = StartGame())
+			{
+				DictMgr.GetInstance().mWitchDailyWorkTable.Clear();
+				DictMgr.GetInstance().LoadWitchDailyWorkTable();
+				// The dailies window as its prefab holds it, with no rows yet.
+				UILegionDaily daily = new GameObject("UILegionDaily").AddComponent<UILegionDaily>();
+				daily.m_goDailyList = new GameObject("List");
+				daily.m_LegionActiveUI = new GameObject("Active").AddComponent<LegionActiveUI>();
+				daily.m_LegionActiveUI.m_labelActive = new GameObject("Label").AddComponent<UILabel>();
+				daily.m_LegionActiveUI.m_sliderActive = new GameObject("Slider").AddComponent<UISlider>();
+				EngineLoop.RunFrames(1);
+
+				game.Receive("RspGetGuildAttrCmd_S {\"attrs\":[{\"key\":601,\"value\":3},{\"key\":602,\"value\":4},{\"key\":603,\"value\":1}]}",
+					() => daily.m_LegionActiveUI.m_labelActive.text == "10/30");
+				game.Receive("RspGetGuildAttrCmd_S {\"attrs\":[{\"key\":602,\"value\":5}]}", () => daily.m_LegionActiveUI.m_labelActive.text == "30/30");
 			}
 		}
 
