@@ -32,6 +32,8 @@ namespace Game.Tests
 			GameNetwork.Instance.RegisterCallback(ok => connected = ok, null);
 			GameNetwork.Instance.StartConnectServer();
 			RunUntil(() => connected);
+			// The server takes frames to send only once its accept loop holds the client.
+			WaitPrinted("# client connected");
 		}
 
 		public void Dispose()
