@@ -32,6 +32,7 @@ namespace Game.Tests
 			DictMgr.GetInstance().m_dicLegionExp.Clear();
 			DictMgr.GetInstance().DicGuildStoreInfo.Clear();
 			DictMgr.GetInstance().mWitchDailyWorkTable.Clear();
+			DictMgr.GetInstance().m_mapLanguageData.Clear();
 			Directory.Delete(m_folder, true);
 		}
 
@@ -64,6 +65,31 @@ namespace Game.Tests
 			MemberData m = new MemberData();
 			m.id = id;
 			return m;
+		}
+
+		// A widget of a prefab with each widget it names as a child object, so a copy of it gets its own.
+		private static T Widget<T>(GameObject go) where T : Component
+		{
+			T c = go.AddComponent<T>();
+			foreach (System.Reflection.FieldInfo f in typeof(T).GetFields())
+			{
+				GameObject child = new GameObject(f.Name);
+				child.transform.parent = go.transform;
+				if (f.FieldType == typeof(GameObject)) f.SetValue(c, child);
+				else if (typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(c, child.AddComponent(f.FieldType));
+			}
+			return c;
+		}
+
+		// The message box prefab, waiting in Msgbox's pool.
+		private static MessageBox PooledBox()
+		{
+			UIManager.GetInstance().CenterZ200Anchor = new GameObject("CenterZ200");
+			MessageBox box = Widget<MessageBox>(new GameObject("MessageBox"));
+			box.m_goLabelAndSprite.AddComponent<UILabelAndSprite>();
+			new GameObject("label").AddComponent<UILabel>().transform.parent = box.m_goLabelAndSprite.transform;
+			Msgbox.Hide(box);
+			return box;
 		}
 
 		[Fact]
@@ -282,6 +308,107 @@ namespace Game.Tests
 				game.Receive("RspGetGuildAttrCmd_S {\"attrs\":[{\"key\":601,\"value\":3},{\"key\":602,\"value\":4},{\"key\":603,\"value\":1}]}",
 					() => daily.m_LegionActiveUI.m_labelActive.text == "10/30");
 				game.Receive("RspGetGuildAttrCmd_S {\"attrs\":[{\"key\":602,\"value\":5}]}", () => daily.m_LegionActiveUI.m_labelActive.text == "30/30");
+			}
+		}
+
+		[Fact]
+		public void DigOre_MinesComeFromTheServer_AMinesButtonOpensThePets_AndAPetIsSentToThatMine()
+		{
+			using (LoopbackGame game = StartGame())
+			{
+				LegionMineUI ui = PrefabWindow.Create<LegionMineUI>(UIManager.GetInstance(), EnWndID.eLegionDigOre);
+				LegionMineMgr mines = LegionMineMgr.GetInstance();
+				mines.m_MineDic.Clear();
+				game.Receive("SendMineInfoGuildClientCmd_S {\"work_time\":3,\"data\":[{\"mine_idx\":0,\"working_pet\":4},{\"mine_idx\":1}]}", () => mines.m_MineDic.Count == 2);
+				Assert.Equal(3, mines.m_workTime);
+				// One mine alone only updates a mine already known.
+				game.Receive("SendMineInfoGuildClientCmd_S {\"work_time\":2,\"data\":[{\"mine_idx\":9}]}", () => mines.m_workTime == 2);
+				Assert.False(mines.m_MineDic.ContainsKey(9));
+
+				ItemMine mine = Widget<ItemMine>(new GameObject("mine"));
+				mine.InitItem(mines.m_MineDic[0]);
+				Assert.False(mine.m_btnWork.activeSelf);
+				mine.InitItem(mines.m_MineDic[1]);
+				ui.m_spritePanel.SetActive(false);
+				EngineLoop.RunFrames(1);
+				mine.m_btnWork.SendMessage("OnClick");
+				Assert.True(ui.m_spritePanel.activeSelf);
+				mines.SendLegionMining(4);
+				Assert.Contains("\"mine_idx\":1,\"pet_id\":4", game.WaitPrinted("ReqGuildMinePetWorkClientCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void HeadCard_OnlyTheRoomOwnerMayKick_AndAConfirmedKickSendsTheSeat()
+		{
+			using (LoopbackGame game = StartGame())
+			{
+				PlayerManager.Instance.m_uintMainActorId = 9001;
+				PlayerManager.Instance.m_mapBasePropDic[9001] = new FightProp(9001) { name = "Leo" };
+				MessageBox box = PooledBox();
+				game.Receive("RspSyncRoomCmd_S {\"room\":{\"owner\":9002,\"players\":[{\"seat\":1,\"name\":\"" + Base64("Leo") + "\"},{\"seat\":2,\"name\":\"" + Base64("Bo") + "\"}]}}",
+					() => TeamWorkNet.GetInstance().RevTeam != null && TeamWorkNet.GetInstance().RevTeam.room.owner == 9002);
+				LegionSceneHeadIconPopInfo card = Widget<LegionSceneHeadIconPopInfo>(new GameObject("popInfo"));
+				card.Init(TeamWorkNet.GetInstance().RevTeam.room.players[1]);
+				Assert.False(card.kickOutButton.activeSelf);
+				Assert.True(card.addFriendButton.activeSelf);
+
+				TeamWorkNet.GetInstance().RevTeam.room.owner = 9001;
+				card.Init(TeamWorkNet.GetInstance().RevTeam.room.players[1]);
+				Assert.True(card.kickOutButton.activeSelf);
+				EngineLoop.RunFrames(1);
+				card.kickOutButton.SendMessage("OnClick");
+				box.MsgBoxCallback(MessageBox.EnButtonClick.eYes);
+				Assert.Contains("\"seat\":2", game.WaitPrinted("ReqKickMemberCmd_C "));
+				Msgbox.Hide(box);
+
+				// The player's own card offers leaving, or dissolving to the owner.
+				card.Init(TeamWorkNet.GetInstance().RevTeam.room.players[0]);
+				Assert.True(card.dissolveTeamButton.activeSelf);
+				Assert.False(card.kickOutButton.activeSelf || card.leaveTeamButton.activeSelf);
+				TeamWorkNet.GetInstance().RevTeam = null;
+			}
+		}
+
+		[Fact]
+		public void OtherWorldRanking_TheWindowAsksForIt_AndTheListGivesTheRankOfThePlayersLegion()
+		{
+			WriteTable("Hint", "UniqueID,CH_Desc,EN_Desc", "TEXT_MY_RANK,Rank {0},Rank {0}");
+			using (LoopbackGame game = StartGame())
+			{
+				DictMgr.GetInstance().LoadHidDic();
+				UIOtherWorldRank ui = PrefabWindow.Create<UIOtherWorldRank>(UIManager.GetInstance(), EnWndID.eLegionOtherWorldRank);
+				ui.m_goList.AddComponent<UIGrid>();
+				Widget<OtherWorldRankItem>(ui.m_goRankItemPrefab);
+				UIManager.GetInstance().ShowWndUI(EnWndID.eLegionOtherWorldRank);
+				game.WaitPrinted("GetOtherWorldRankListClientCmd_C ");
+
+				game.Receive("BaseDataGuildClientCmd_S {\"data\":{\"id\":31,\"name\":\"" + Base64("Lions") + "\"}}", () => LegionMgr.Instance.HasLegion);
+				string rows = "[{\"name\":\"" + Base64("Bears") + "\",\"score\":90},{\"name\":\"" + Base64("Lions") + "\",\"score\":80}]";
+				game.Receive("SendOtherWorldScoreRankListCmd_S {\"data\":" + rows + "}", () => ui.m_labelUserRank.text == "Rank 2");
+				Assert.Equal(2, ui.m_goList.transform.childCount);
+				game.Receive("SendOtherWorldScoreRankListCmd_S {\"data\":[{\"name\":\"" + Base64("Bears") + "\"}]}", () => ui.m_labelUserRank.text == "TEXT_NO_IN_RANKLIST");
+			}
+		}
+
+		[Fact]
+		public void FinalBattle_TheMembersReplyPutsThePlayersLegionOnTheLeft()
+		{
+			using (LoopbackGame game = StartGame())
+			{
+				LegionNetwork.GetInstance().Detail.LegionId = 31;
+				UILegionFinalBattle ui = PrefabWindow.Create<UILegionFinalBattle>(UIManager.GetInstance(), EnWndID.eLegionFinalBattle);
+				ui.m_golegion1MemberGrid.AddComponent<UIGrid>();
+				ui.m_golegion2MemberGrid.AddComponent<UIGrid>();
+				Widget<UILegionFinalBattleMemberItem>(ui.m_goLegionMemberPrefab);
+				string foe = "{\"guildid\":40,\"name\":\"" + Base64("Bears") + "\",\"score\":7,\"members\":[{\"name\":\"" + Base64("Bo") + "\",\"ready\":1},{\"name\":\"" + Base64("Bea") + "\"}]}";
+				string own = "{\"guildid\":31,\"name\":\"" + Base64("Lions") + "\",\"score\":5,\"members\":[{\"name\":\"" + Base64("Leo") + "\"}]}";
+				game.Receive("RspSyncMemberToClientCmd_S {\"inviter\":" + foe + ",\"invitee\":" + own + "}", () => ui.m_labelFightLegion1.text == "Lions");
+				Assert.Equal("Bears", ui.m_labelFightLegion2.text);
+				Assert.Equal("7", ui.m_labelLegion2Integral.text);
+				Assert.Equal(2, ui.m_golegion2MemberGrid.transform.childCount);
+				Assert.Equal("LEGION_FINALBATTLE_READY", ui.m_golegion2MemberGrid.GetComponentInChildren<UILegionFinalBattleMemberItem>().m_labelState.text);
+				Assert.Equal("Leo", ui.m_golegion1MemberGrid.GetComponentInChildren<UILegionFinalBattleMemberItem>().m_labelPName.text);
 			}
 		}
 
