@@ -67,25 +67,11 @@ namespace Game.Tests
 			return m;
 		}
 
-		// A widget of a prefab with each widget it names as a child object, so a copy of it gets its own.
-		private static T Widget<T>(GameObject go) where T : Component
-		{
-			T c = go.AddComponent<T>();
-			foreach (System.Reflection.FieldInfo f in typeof(T).GetFields())
-			{
-				GameObject child = new GameObject(f.Name);
-				child.transform.parent = go.transform;
-				if (f.FieldType == typeof(GameObject)) f.SetValue(c, child);
-				else if (typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(c, child.AddComponent(f.FieldType));
-			}
-			return c;
-		}
-
 		// The message box prefab, waiting in Msgbox's pool.
 		private static MessageBox PooledBox()
 		{
 			UIManager.GetInstance().CenterZ200Anchor = new GameObject("CenterZ200");
-			MessageBox box = Widget<MessageBox>(new GameObject("MessageBox"));
+			MessageBox box = PrefabWindow.Widget<MessageBox>(new GameObject("MessageBox"));
 			box.m_goLabelAndSprite.AddComponent<UILabelAndSprite>();
 			new GameObject("label").AddComponent<UILabel>().transform.parent = box.m_goLabelAndSprite.transform;
 			Msgbox.Hide(box);
@@ -325,7 +311,7 @@ namespace Game.Tests
 				game.Receive("SendMineInfoGuildClientCmd_S {\"work_time\":2,\"data\":[{\"mine_idx\":9}]}", () => mines.m_workTime == 2);
 				Assert.False(mines.m_MineDic.ContainsKey(9));
 
-				ItemMine mine = Widget<ItemMine>(new GameObject("mine"));
+				ItemMine mine = PrefabWindow.Widget<ItemMine>(new GameObject("mine"));
 				mine.InitItem(mines.m_MineDic[0]);
 				Assert.False(mine.m_btnWork.activeSelf);
 				mine.InitItem(mines.m_MineDic[1]);
@@ -348,7 +334,7 @@ namespace Game.Tests
 				MessageBox box = PooledBox();
 				game.Receive("RspSyncRoomCmd_S {\"room\":{\"owner\":9002,\"players\":[{\"seat\":1,\"name\":\"" + Base64("Leo") + "\"},{\"seat\":2,\"name\":\"" + Base64("Bo") + "\"}]}}",
 					() => TeamWorkNet.GetInstance().RevTeam != null && TeamWorkNet.GetInstance().RevTeam.room.owner == 9002);
-				LegionSceneHeadIconPopInfo card = Widget<LegionSceneHeadIconPopInfo>(new GameObject("popInfo"));
+				LegionSceneHeadIconPopInfo card = PrefabWindow.Widget<LegionSceneHeadIconPopInfo>(new GameObject("popInfo"));
 				card.Init(TeamWorkNet.GetInstance().RevTeam.room.players[1]);
 				Assert.False(card.kickOutButton.activeSelf);
 				Assert.True(card.addFriendButton.activeSelf);
@@ -379,7 +365,7 @@ namespace Game.Tests
 				DictMgr.GetInstance().LoadHidDic();
 				UIOtherWorldRank ui = PrefabWindow.Create<UIOtherWorldRank>(UIManager.GetInstance(), EnWndID.eLegionOtherWorldRank);
 				ui.m_goList.AddComponent<UIGrid>();
-				Widget<OtherWorldRankItem>(ui.m_goRankItemPrefab);
+				PrefabWindow.Widget<OtherWorldRankItem>(ui.m_goRankItemPrefab);
 				UIManager.GetInstance().ShowWndUI(EnWndID.eLegionOtherWorldRank);
 				game.WaitPrinted("GetOtherWorldRankListClientCmd_C ");
 
@@ -400,7 +386,7 @@ namespace Game.Tests
 				UILegionFinalBattle ui = PrefabWindow.Create<UILegionFinalBattle>(UIManager.GetInstance(), EnWndID.eLegionFinalBattle);
 				ui.m_golegion1MemberGrid.AddComponent<UIGrid>();
 				ui.m_golegion2MemberGrid.AddComponent<UIGrid>();
-				Widget<UILegionFinalBattleMemberItem>(ui.m_goLegionMemberPrefab);
+				PrefabWindow.Widget<UILegionFinalBattleMemberItem>(ui.m_goLegionMemberPrefab);
 				string foe = "{\"guildid\":40,\"name\":\"" + Base64("Bears") + "\",\"score\":7,\"members\":[{\"name\":\"" + Base64("Bo") + "\",\"ready\":1},{\"name\":\"" + Base64("Bea") + "\"}]}";
 				string own = "{\"guildid\":31,\"name\":\"" + Base64("Lions") + "\",\"score\":5,\"members\":[{\"name\":\"" + Base64("Leo") + "\"}]}";
 				game.Receive("RspSyncMemberToClientCmd_S {\"inviter\":" + foe + ",\"invitee\":" + own + "}", () => ui.m_labelFightLegion1.text == "Lions");

@@ -21,5 +21,20 @@ namespace Game.Tests
 			windows[id] = ui;
 			return ui;
 		}
+
+		// A component of a prefab (a row, a box) put on the object given, with each widget it names as a child
+		// object, so that a copy of the prefab gets widgets of its own.
+		public static T Widget<T>(GameObject go) where T : Component
+		{
+			T c = go.AddComponent<T>();
+			foreach (FieldInfo f in typeof(T).GetFields())
+			{
+				GameObject child = new GameObject(f.Name);
+				child.transform.parent = go.transform;
+				if (f.FieldType == typeof(GameObject)) f.SetValue(c, child);
+				else if (typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(c, child.AddComponent(f.FieldType));
+			}
+			return c;
+		}
 	}
 }

@@ -26,6 +26,10 @@ namespace Game.Tests
 			DictMgr.GetInstance().m_dicChapter.Clear();
 			DictMgr.GetInstance().m_dicUICommonData.Clear();
 			DictMgr.GetInstance().m_mapLanguageData.Clear();
+			DictMgr.GetInstance().TaskDic.Clear();
+			DictMgr.GetInstance().m_dicTowerDrop.Clear();
+			DictMgr.GetInstance().m_ActivityDic.Remove(58010);
+			DictMgr.GetInstance().m_AudioResourceDatas.Clear();
 			Directory.Delete(m_folder, true);
 		}
 
@@ -409,6 +413,93 @@ namespace Game.Tests
 
 				game.Receive("FbYuanSuDongXueElementClientCmd_S {\"element\":[3,1]}", () => MagicDicsMgr.GetInstance().ElementList.Count == 2);
 				Assert.Equal(new uint[] { 3, 1 }, MagicDicsMgr.GetInstance().ElementList);
+			}
+		}
+
+		// The client on loopback with the UI root's UIManager and the runtime data the scene holds.
+		private static LoopbackGame StartGame(out UIManager ui)
+		{
+			LoopbackGame game = new LoopbackGame();
+			ui = new GameObject("UIRoot").AddComponent<UIManager>();
+			new GameObject("GlobalRuntimeData").AddComponent<GlobalRuntimeDataMgr>();
+			// The self player standing in the scene.
+			PlayerManager players = new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			players.m_uintMainActorId = 5;
+			players.MapSceneView[5] = new GameObject("self").AddComponent<EntityViewProp>();
+			return game;
+		}
+
+		private static string Quest(int id, string type, string state)
+		{
+			return "SendQuestQuestClientCmd_S {\"quest\":{\"base\":{\"quest_id\":" + id + ",\"type\":\"" + type + "\",\"state\":\"" + state +
+				"\"},\"elem\":[{\"quest_id\":" + id + ",\"needs\":[{\"cur_num\":1,\"num\":3}]}]}}";
+		}
+
+		[Fact]
+		public void QuestLog_ListsTheMainQuests_FindGoesToTheQuestsLevel_AndADeletedQuestLeavesTheLog()
+		{
+			WriteTable("Task", "id,name,rev_id,sub_id,descrip,target,elementType,elementSubType,elementID", "10011,Trial,0,0,d,Beat,1,1,3101", "10012,Side,0,0,d,Go,1,1,0");
+			WriteTable("AudioResource", "UniqueID,ResourcePath,AudioType,AudioVolume,DelayPlay", "UICLIPS_COMMON_BUTTON,Audio/click,1,1,0");
+			DictMgr.GetInstance().TaskDic.Clear();
+			DictMgr.GetInstance().LoadTask();
+			DictMgr.GetInstance().m_AudioResourceDatas.Clear();
+			DictMgr.GetInstance().LoadAudioResourceData();
+			using (LoopbackGame game = StartGame(out UIManager uiManager))
+			{
+				TaskDataMgr.Instance.ClearQuestData();
+				game.Receive(Quest(10011, "QUEST_TYPE_MAIN", "QUEST_STATE_ACCEPT_NOT_FINISH"), () => TaskDataMgr.Instance.mDataList.Count == 1);
+				game.Receive(Quest(10012, "QUEST_TYPE_SIDE", "QUEST_STATE_UNACCEPTED"), () => TaskDataMgr.Instance.mDataList.Count == 2);
+				TaskUI ui = PrefabWindow.Create<TaskUI>(uiManager, EnWndID.eTask_Main);
+				ui.GridTask.gameObject.AddComponent<UIGrid>();
+				PrefabWindow.Widget<ItemStory>(ui.ItemTask).m_goRewardList.AddComponent<UIGrid>();
+				ui.ItemTask.AddComponent<BoxCollider>();
+				uiManager.ShowWndUI(EnWndID.eTask_Main);
+				ItemStory row = Assert.Single(ui.GridTask.GetComponentsInChildren<ItemStory>());
+				Assert.Equal(10011u, row.taskId);
+				Assert.Equal("1/3", row.label_progress.text);
+
+				// The trial quest goes straight to its level (the task table's element).
+				uiManager.SendMsgToWndUI(EnWndID.eTask_Main, EnWndMsgID.WndMsg_OnClickFindTask, 10011u);
+				Assert.Contains("\"level_id\":3101", game.WaitPrinted("RequestEnterFbClientCmd_C "));
+				game.Receive("DelQuestQuestClientCmd_CS {\"quest_id\":10011}", () => ui.GridTask.childCount == 0);
+			}
+		}
+
+		[Fact]
+		public void Tower_TheRankingGivesTheNextFloor_TheRankListIsPaddedToTen_AndWipingRestartsAtTheFirst()
+		{
+			WriteTable("LayerLevel", "ID,DropItem,FixFactor,LevelID,Layer,CostDiamond", "1,0,0,58010,1,0", "6,0,0,58010,6,0");
+			DictMgr.GetInstance().m_dicTowerDrop.Clear();
+			DictMgr.GetInstance().LoadTowerDropData();
+			Activity tower = (Activity)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(Activity));
+			tower.nTimeId = 7;
+			DictMgr.GetInstance().m_ActivityDic[58010] = tower;
+			using (LoopbackGame game = StartGame(out UIManager uiManager))
+			{
+				TowerUI ui = PrefabWindow.Create<TowerUI>(uiManager, EnWndID.eMagic_Tower);
+				ui.m_Grid.AddComponent<UIGrid>();
+				foreach (GameObject button in new[] { ui.button_Wipe, ui.button_Challenge })
+				{
+					button.AddComponent<BoxCollider>();
+					button.AddComponent<UIImageButton>();
+				}
+				PrefabWindow.Widget<ItemName>(ui.ItemRank);
+				PrefabWindow.Widget<ItemTower>(ui.ItemTower);
+				uiManager.ShowWndUI(EnWndID.eMagic_Tower);
+				game.WaitPrinted("ReqDeathTowerRankingClientCmd_C ");
+				game.Receive("RspDeathTowerRankingClientCmd_S {\"fin_layer_cnt\":5,\"left_refresh_cnt\":1,\"info\":[{\"name\":\"Leo\",\"fin_layer_cnt\":5}]}",
+					() => TowerLogic.Instance.m_curLevel == 6);
+				Assert.Equal(10, ui.grid_Rank.transform.childCount);
+				Assert.True(ui.button_Challenge.GetComponent<UIImageButton>().isEnabled);
+				EngineLoop.RunFrames(1);
+				ui.button_Challenge.SendMessage("OnClick");
+				Assert.Contains("\"level_id\":58010", game.WaitPrinted("RequestEnterFbClientCmd_C "));
+
+				ui.button_Wipe.SendMessage("OnClick");
+				game.WaitPrinted("ReqRefreshDeathTowerClientCmd_C ");
+				Assert.False(ui.button_Wipe.GetComponent<UIImageButton>().isEnabled);
+				game.Receive("RspRefreshDeathTowerClientCmd_S {\"left_refresh_cnt\":0}", () => TowerLogic.Instance.m_curLevel == 1);
+				Assert.False(ui.button_Wipe.GetComponent<UIImageButton>().isEnabled);
 			}
 		}
 
