@@ -27,6 +27,7 @@ namespace Game.Tests
 			DictMgr.GetInstance().m_dicUICommonData.Clear();
 			DictMgr.GetInstance().m_mapLanguageData.Clear();
 			DictMgr.GetInstance().TaskDic.Clear();
+			DictMgr.GetInstance().StoryList.Clear();
 			DictMgr.GetInstance().m_dicTowerDrop.Clear();
 			DictMgr.GetInstance().m_ActivityDic.Remove(58010);
 			DictMgr.GetInstance().m_AudioResourceDatas.Clear();
@@ -426,6 +427,8 @@ namespace Game.Tests
 			PlayerManager players = new GameObject("PlayerManager").AddComponent<PlayerManager>();
 			players.m_uintMainActorId = 5;
 			players.MapSceneView[5] = new GameObject("self").AddComponent<EntityViewProp>();
+			players.m_mapBasePropDic[5] = new FightProp(5) { name = "Leo" };
+			players.MapSceneView[5].attProp = players.m_mapBasePropDic[5];
 			return game;
 		}
 
@@ -500,6 +503,37 @@ namespace Game.Tests
 				Assert.False(ui.button_Wipe.GetComponent<UIImageButton>().isEnabled);
 				game.Receive("RspRefreshDeathTowerClientCmd_S {\"left_refresh_cnt\":0}", () => TowerLogic.Instance.m_curLevel == 1);
 				Assert.False(ui.button_Wipe.GetComponent<UIImageButton>().isEnabled);
+			}
+		}
+
+		[Fact]
+		public void StoryWindow_ShowsEachLineInTurn_AndTheLastClickEndsTheStoryAndCallsBack()
+		{
+			WriteTable("StoryDialog", "ID,Type,Condition,SubCondition,PreID,TaskID,Delay,C1,C2,C3,C4,C5,C6", "3,1,0,0,0,0,0,0;1;Hi|there,8;2;Bye,0,0,0,0");
+			DictMgr.GetInstance().StoryList.Clear();
+			DictMgr.GetInstance().LoadStory();
+			using (LoopbackGame game = StartGame(out UIManager uiManager))
+			{
+				StoryUI ui = PrefabWindow.Create<StoryUI>(uiManager, EnWndID.eStory_Dialog);
+				List<object> finished = new List<object>();
+				EventsMgr.CommonEvent onFinish = finished.Add;
+				EventsMgr.GetInstance().AttachEvent("STORY_COMPELETE", onFinish);
+				bool calledBack = false;
+				StoryTriggerMgr.Instance.ShowStory(3, () => calledBack = true);
+				Assert.Equal("Hi\nthere", ui.labelDesc.text);
+				Assert.Equal("[f18719]Leo：[-]", ui.labelName.text);
+				Assert.True(ui.TextureLeft.gameObject.activeSelf);
+
+				EngineLoop.RunFrames(1);
+				ui.gameObject.SendMessage("OnClick");
+				Assert.Equal("Bye", ui.labelDesc.text);
+				Assert.True(ui.TextureRight.gameObject.activeSelf && !ui.TextureLeft.gameObject.activeSelf);
+				Assert.Empty(finished);
+				ui.gameObject.SendMessage("OnClick");
+				EventsMgr.GetInstance().DetachEvent("STORY_COMPELETE", onFinish);
+				Assert.Equal(new object[] { 3 }, finished);
+				Assert.True(calledBack);
+				Assert.False(ui.gameObject.activeSelf);
 			}
 		}
 
