@@ -538,6 +538,39 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void SweepResults_EachRunAddsItsRowInTurn_AndTheseLevelsCannotBeSweptAgainFromIt()
+		{
+			LevelInfo level = (LevelInfo)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(LevelInfo));
+			level.levelName = "Cave";
+			DictMgr.GetInstance().LevelInfoDic[35010] = level;
+			try
+			{
+				using (LoopbackGame game = StartGame(out UIManager uiManager))
+				{
+					QuickClearUI ui = PrefabWindow.Create<QuickClearUI>(uiManager, EnWndID.eQuickClearLevelResult);
+					ui.Button_Return.AddComponent<BoxCollider>();
+					ui.button_QuickClear.AddComponent<BoxCollider>();
+					ui.button_QuickClear.AddComponent<UIImageButton>();
+					PrefabWindow.Widget<QuickClearResultInfoUI>(ui.quickClearResultInfoPrefab).gameObject.AddComponent<BoxCollider>();
+					ui.gameObject.SetActive(false);
+					game.Receive("FbSettlementDataCmd_S {\"type\":11,\"fb_id\":35010}", () => ui.gameObject.activeSelf);
+					Assert.False(ui.Button_Return.collider.enabled);
+					LoopbackGame.RunUntil(() => ui.quickClearResultInfoGrid.transform.childCount == 1);
+					Assert.Equal("Cave", ui.label_levelName.text);
+					Assert.True(ui.Button_Return.collider.enabled);
+					Assert.False(ui.button_QuickClear.GetComponent<UIImageButton>().isEnabled);
+
+					game.Receive("FbSettlementDataCmd_S {\"type\":11,\"fb_id\":35010}", () => ui.quickClearResultInfoGrid.transform.childCount == 2);
+					Assert.NotNull(ui.quickClearResultInfoGrid.transform.Find("2"));
+				}
+			}
+			finally
+			{
+				DictMgr.GetInstance().LevelInfoDic.Remove(35010);
+			}
+		}
+
+		[Fact]
 		public void WorldBossBuff_TheBuyButtonSendsTheBuffsPurchase()
 		{
 			using (LoopbackGame game = new LoopbackGame())
