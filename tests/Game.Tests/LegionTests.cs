@@ -33,6 +33,9 @@ namespace Game.Tests
 			DictMgr.GetInstance().DicGuildStoreInfo.Clear();
 			DictMgr.GetInstance().mWitchDailyWorkTable.Clear();
 			DictMgr.GetInstance().m_mapLanguageData.Clear();
+			Msgbox.DestroyAll();
+			TeamWorkNet.GetInstance().RevTeam = null;
+			TeamWorkNet.GetInstance().bIfInTeam = false;
 			Directory.Delete(m_folder, true);
 		}
 
@@ -65,17 +68,6 @@ namespace Game.Tests
 			MemberData m = new MemberData();
 			m.id = id;
 			return m;
-		}
-
-		// The message box prefab, waiting in Msgbox's pool.
-		private static MessageBox PooledBox()
-		{
-			UIManager.GetInstance().CenterZ200Anchor = new GameObject("CenterZ200");
-			MessageBox box = PrefabWindow.Widget<MessageBox>(new GameObject("MessageBox"));
-			box.m_goLabelAndSprite.AddComponent<UILabelAndSprite>();
-			new GameObject("label").AddComponent<UILabel>().transform.parent = box.m_goLabelAndSprite.transform;
-			Msgbox.Hide(box);
-			return box;
 		}
 
 		[Fact]
@@ -331,7 +323,7 @@ namespace Game.Tests
 			{
 				PlayerManager.Instance.m_uintMainActorId = 9001;
 				PlayerManager.Instance.m_mapBasePropDic[9001] = new FightProp(9001) { name = "Leo" };
-				MessageBox box = PooledBox();
+				MessageBox box = PrefabWindow.PooledMessageBox();
 				game.Receive("RspSyncRoomCmd_S {\"room\":{\"owner\":9002,\"players\":[{\"seat\":1,\"name\":\"" + Base64("Leo") + "\"},{\"seat\":2,\"name\":\"" + Base64("Bo") + "\"}]}}",
 					() => TeamWorkNet.GetInstance().RevTeam != null && TeamWorkNet.GetInstance().RevTeam.room.owner == 9002);
 				LegionSceneHeadIconPopInfo card = PrefabWindow.Widget<LegionSceneHeadIconPopInfo>(new GameObject("popInfo"));
@@ -346,13 +338,11 @@ namespace Game.Tests
 				card.kickOutButton.SendMessage("OnClick");
 				box.MsgBoxCallback(MessageBox.EnButtonClick.eYes);
 				Assert.Contains("\"seat\":2", game.WaitPrinted("ReqKickMemberCmd_C "));
-				Msgbox.Hide(box);
 
 				// The player's own card offers leaving, or dissolving to the owner.
 				card.Init(TeamWorkNet.GetInstance().RevTeam.room.players[0]);
 				Assert.True(card.dissolveTeamButton.activeSelf);
 				Assert.False(card.kickOutButton.activeSelf || card.leaveTeamButton.activeSelf);
-				TeamWorkNet.GetInstance().RevTeam = null;
 			}
 		}
 

@@ -36,5 +36,16 @@ namespace Game.Tests
 			}
 			return c;
 		}
+
+		// The message box prefab, waiting in Msgbox's pool.
+		public static MessageBox PooledMessageBox()
+		{
+			UIManager.GetInstance().CenterZ200Anchor = new GameObject("CenterZ200");
+			MessageBox box = Widget<MessageBox>(new GameObject("MessageBox"));
+			box.m_goLabelAndSprite.AddComponent<UILabelAndSprite>();
+			new GameObject("label").AddComponent<UILabel>().transform.parent = box.m_goLabelAndSprite.transform;
+			Msgbox.Hide(box);
+			return box;
+		}
 	}
 }

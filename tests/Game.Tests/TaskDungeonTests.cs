@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -31,6 +32,7 @@ namespace Game.Tests
 			DictMgr.GetInstance().m_dicTowerDrop.Clear();
 			DictMgr.GetInstance().m_ActivityDic.Remove(58010);
 			DictMgr.GetInstance().m_AudioResourceDatas.Clear();
+			Msgbox.DestroyAll();
 			Directory.Delete(m_folder, true);
 		}
 
@@ -417,12 +419,14 @@ namespace Game.Tests
 			}
 		}
 
-		// The client on loopback with the UI root's UIManager and the runtime data the scene holds.
+		// The client on loopback with the UI root's UIManager, the runtime data, the camera and the tips the scene holds.
 		private static LoopbackGame StartGame(out UIManager ui)
 		{
 			LoopbackGame game = new LoopbackGame();
 			ui = new GameObject("UIRoot").AddComponent<UIManager>();
 			new GameObject("GlobalRuntimeData").AddComponent<GlobalRuntimeDataMgr>();
+			new GameObject("MainCamera").AddComponent<Camera>();
+			new GameObject("TipsMessage").AddComponent<TipsMessageMgr>();
 			// The self player standing in the scene.
 			PlayerManager players = new GameObject("PlayerManager").AddComponent<PlayerManager>();
 			players.m_uintMainActorId = 5;
@@ -567,6 +571,45 @@ namespace Game.Tests
 			finally
 			{
 				DictMgr.GetInstance().LevelInfoDic.Remove(35010);
+			}
+		}
+
+		[Fact]
+		public void LevelDetail_StartWithAFullBagAsksFirst_AndGoingOnEntersTheLevelShown()
+		{
+			LevelInfo level = (LevelInfo)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(LevelInfo));
+			level.id = 1101;
+			level.levelName = "Cave";
+			DictMgr.GetInstance().LevelInfoDic[1101] = level;
+			WriteTable("AudioResource", "UniqueID,ResourcePath,AudioType,AudioVolume,DelayPlay", "UICLIPS_COMMON_BUTTON,Audio/click,1,1,0");
+			DictMgr.GetInstance().m_AudioResourceDatas.Clear();
+			DictMgr.GetInstance().LoadAudioResourceData();
+			try
+			{
+				using (LoopbackGame game = StartGame(out UIManager uiManager))
+				{
+					LevelDetail ui = PrefabWindow.Create<LevelDetail>(uiManager, EnWndID.eLevelDetail);
+					foreach (GameObject button in new[] { ui.button_QuickClear, ui.multiQuickClearCheckBox.gameObject, ui.button_StartLevel })
+					{
+						button.AddComponent<BoxCollider>();
+					}
+					ui.gameObject.SetActive(false);
+					WorldMapManager.GetSingleton().mapCach.currentMapLevel = new MapLevel(level);
+					MessageBox box = PrefabWindow.PooledMessageBox();
+					uiManager.ShowWndUI(EnWndID.eLevelDetail, true);
+					EngineLoop.RunFrames(1);
+					// The bag is full (no free slot): the player is asked first.
+					PlayerManager.Instance.m_bagVolume.volume = 0;
+					ui.button_StartLevel.SendMessage("OnClick");
+					Assert.True(box.gameObject.activeSelf);
+					Assert.Empty(game.Printed.ToArray().Where(line => line.StartsWith("RequestEnterFbClientCmd_C ")));
+					box.MsgBoxCallback(MessageBox.EnButtonClick.eYes);
+					Assert.Contains("\"level_id\":1101", game.WaitPrinted("RequestEnterFbClientCmd_C "));
+				}
+			}
+			finally
+			{
+				DictMgr.GetInstance().LevelInfoDic.Remove(1101);
 			}
 		}
 
