@@ -614,6 +614,35 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void BeginnerGuide_TheServersRecordStartsEachGuideAtItsFirstStep_EvenWhenLeftPartway()
+		{
+			string row = ",99,0,PLAYER_LEVEL_UP,0,50,0,0,NONE,0,0,0,0,0,0,0,tip,0,0,0,0,0";
+			WriteTable("BeginnerGuide", "ID,GuidePart,GuideKey,GuideStep,GuideLevel,NextOpenFunctionID,TriggerCondition,TriggerType,TriggerValue,TriggerSpecial,TriggerSpecialValue,FinishCondition,FinishType,FinishValue,FinishSpecial,ArrowType,PositionPart,RelativePos,GuideTipsPos,GuideTips,IfLockUI,PreconditionType,Precondition,IsPlayMoveAni,Sounds",
+				"10100,1300,10001,1" + row, "10101,1300,10001,2" + row, "10200,1300,10002,1" + row, "10201,1300,10002,2" + row);
+			BeginnerGuideMgr guide = BeginnerGuideMgr.GetInstance();
+			guide.DestroyData();
+			DictMgr.GetInstance().LoadBeginnerGuideData();
+			try
+			{
+				using (LoopbackGame game = StartGame(out UIManager uiManager))
+				{
+					GlobalRuntimeDataMgr.GetInstance().m_bOpenBeginnerGuide = true;
+					guide.Init();
+					Assert.Contains("10002", game.WaitPrinted("ReqGetAttrCmd_C "));
+					// Guide 10001 not begun; guide 10002 left after its first step.
+					game.Receive("RspGetAttrCmd_S {\"attrs\":[{\"key\":10001,\"value\":0},{\"key\":10002,\"value\":1}]}", () => guide.IsContainKey(10100));
+					Assert.True(guide.IsContainKey(10200));
+					Assert.False(guide.IsContainKey(10101) || guide.IsContainKey(10201));
+				}
+			}
+			finally
+			{
+				guide.DestroyData();
+				DictMgr.GetInstance().m_dicBeginnerGuideData.Clear();
+			}
+		}
+
+		[Fact]
 		public void WorldBossBuff_TheBuyButtonSendsTheBuffsPurchase()
 		{
 			using (LoopbackGame game = new LoopbackGame())
