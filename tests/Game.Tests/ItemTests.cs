@@ -486,5 +486,61 @@ namespace Game.Tests
 				Assert.False(window.gameObject.activeSelf);
 			}
 		}
+
+		private static void Click(GameObject button)
+		{
+			UIEventListener.Get(button).onClick(button);
+		}
+
+		[Fact]
+		public void TheItemTipShownForABagItemUsesMergesAndSellsIt_AndPutsOnARune()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				FightProp prop = SceneManagers();
+				DictMgr dict = DictMgr.GetInstance();
+				dict.m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"] = new AudioResourceData(new ReadCsvTools("d\nUniqueID,ResourcePath,AudioType,AudioVolume,DelayPlay\nt\nUICLIPS_COMMON_BUTTON,Audio/click,1,1,0\n", 2, 4, 1), 0);
+				dict.GemMergeList[1800001] = new GemMerge(new ReadCsvTools("d\nID,NextID,Num\nt\n1800001,2011001,3\n", 2, 4, 1), 0);
+				GlobalDataMgr.instance.ItemDic[9959] = new ItemData(ItemTable("9959,Rune,1,1,0,1,0,0,d,4,10,1,0,0,,1,0,0"), 0);
+				try
+				{
+					game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9951, 1800001, 3, 3) + "}");
+					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9952, 9959, 1, 3) + "}", () => BagDataMgr.Contains(9952));
+					ItemTipsUI tips = PrefabWindow.Create<ItemTipsUI>(UIManager.GetInstance(), EnWndID.eItemTips);
+					tips.equ_Attr.AddComponent<UILabelAndSprite>();
+					EngineLoop.RunFrames(1);
+					UIManager.GetInstance().SendMsgToWndUI(EnWndID.eItemTips, EnWndMsgID.WM_SHOW_ITEM_TIP, BagDataMgr.Get(9951));
+					Assert.Equal("Talisman", tips.LabelName.text);
+					Assert.Equal("3", tips.LabelItemNum1.text);
+					Assert.True(tips.UseButton.activeSelf && tips.SellButton.activeSelf && !tips.PutButton.activeSelf);
+
+					Click(tips.UseButton);
+					Assert.Contains("\"thisid\":9951,\"num\":1", game.WaitPrinted("UseItemClientCmd_C "));
+					Click(tips.MixButton);
+					Assert.Contains("\"baseid\":1800001", game.WaitPrinted("EquipImproveMergeClientCmd_C "));
+					// a stack sells from a count that starts at 1 and stops at the stack's size
+					Click(tips.SellButton);
+					for (int i = 0; i < 3; i++) Click(tips.AddButton);
+					Assert.Equal("30", tips.LabelTotlePrice.text);
+					Click(tips.OkButton);
+					Assert.Contains("\"thisid\":9951,\"num\":3", game.WaitPrinted("SellItemClientCmd_C "));
+					Assert.False(tips.SellItem.activeSelf);
+
+					UIManager.GetInstance().SendMsgToWndUI(EnWndID.eItemTips, EnWndMsgID.WM_SHOW_ITEM_TIP, BagDataMgr.Get(9952));
+					Assert.True(tips.PutButton.activeSelf && !tips.UseButton.activeSelf && !tips.SellButton.activeSelf);
+					prop.level = 1;
+					Click(tips.PutButton);
+					Assert.Contains("\"thisid\":9952,\"num\":1", game.WaitPrinted("UseItemClientCmd_C "));
+				}
+				finally
+				{
+					BagDataMgr.RemoveBagInfo(9951);
+					BagDataMgr.RemoveBagInfo(9952);
+					GlobalDataMgr.instance.ItemDic.Remove(9959);
+					dict.GemMergeList.Remove(1800001);
+					dict.m_AudioResourceDatas.Remove("UICLIPS_COMMON_BUTTON");
+				}
+			}
+		}
 	}
 }
