@@ -542,5 +542,26 @@ namespace Game.Tests
 				}
 			}
 		}
+
+		[Fact]
+		public void AGemCutReachesTheServer_AndItsReplyShowsTheSumOfTheAddedValuesOnItsHole()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				UIGemIncision window = PrefabWindow.Create<UIGemIncision>(UIManager.GetInstance(), EnWndID.eGear_GemIncision);
+				window.m_gemIncision = new GemIncisionItem[3];
+				for (int i = 0; i < 3; i++)
+				{
+					window.m_gemIncision[i] = new GameObject("hole" + i).AddComponent<GemIncisionItem>();
+					window.m_gemIncision[i].m_labelPrompt = new GameObject("prompt").AddComponent<UILabel>();
+				}
+
+				GearNetwork.GetInstance().GemIncision(ProtoCmd.EquipPostion.EquipPosition_Helmet, 1, 2);
+				Assert.Contains("\"pos\":2,\"hole_id\":1,\"num\":2", game.WaitPrinted("EquipImproveCutStoneClientCmd_CS "));
+				game.Receive("EquipImproveCutStoneClientCmd_CS {\"hole_id\":1,\"value\":[3,5,2]}", () => window.m_gemIncision[1].m_labelPrompt.text == "+10");
+				Assert.True(window.m_gemIncision[1].m_labelPrompt.gameObject.activeSelf);
+			}
+		}
 	}
 }
