@@ -563,5 +563,41 @@ namespace Game.Tests
 				Assert.True(window.m_gemIncision[1].m_labelPrompt.gameObject.activeSelf);
 			}
 		}
+
+		[Fact]
+		public void TheGemCompoundPanelCompoundsOneOrAllTheThreesHeld_AndShowsTheGuideBelowThree()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				DictMgr.GetInstance().GemMergeList[1800001] = new GemMerge(new ReadCsvTools("d\nID,NextID,Num\nt\n1800001,2011001,3\n", 2, 4, 1), 0);
+				try
+				{
+					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9961, 1800001, 8, 3) + "}", () => BagDataMgr.Contains(9961));
+					// the panel as its prefab holds it
+					UIGemCompound panel = new GameObject("UIGemCompound").AddComponent<UIGemCompound>();
+					foreach (System.Reflection.FieldInfo f in typeof(UIGemCompound).GetFields())
+					{
+						if (f.FieldType == typeof(GameObject)) f.SetValue(panel, new GameObject(f.Name));
+						else if (f.FieldType != typeof(int)) f.SetValue(panel, new GameObject(f.Name).AddComponent(f.FieldType));
+					}
+					EngineLoop.RunFrames(1);
+					panel.InitUI(9961);
+					Assert.Equal("Fighter sword", panel.m_labelAfter.text);
+					Assert.False(panel.m_ItemGuidePos.activeSelf);
+
+					UIEventListener.Get(panel.m_btnCompound).onClick(panel.m_btnCompound);
+					Assert.Contains("\"baseid\":2011001,\"num\":1", game.WaitPrinted("EquipImproveMergeClientCmd_C "));
+					UIEventListener.Get(panel.m_btnCompoundMax).onClick(panel.m_btnCompoundMax);
+					Assert.Contains("\"baseid\":2011001,\"num\":2", game.WaitPrinted("EquipImproveMergeClientCmd_C "));
+					Assert.True(panel == null);
+				}
+				finally
+				{
+					BagDataMgr.RemoveBagInfo(9961);
+					DictMgr.GetInstance().GemMergeList.Remove(1800001);
+				}
+			}
+		}
 	}
 }
