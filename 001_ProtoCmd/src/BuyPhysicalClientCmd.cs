@@ -7,9 +7,9 @@ namespace ProtoCmd
 [Serializable, ProtoContract(Name=@"BuyPhysicalClientCmd")]
 public class BuyPhysicalClientCmd : IExtensible
 {
-  private uint _physical;
+  private uint _physical = 1;
   [ProtoMember(1, IsRequired = false, Name=@"physical", DataFormat = DataFormat.TwosComplement)]
-  [DefaultValue(default(uint))]
+  [DefaultValue((uint)1)]
   public uint physical
   {
     get { return _physical; }

@@ -11,7 +11,7 @@ public class LegionDetail
 
     public int LegionLvl;
 
-    public string LegionName = string.Empty;
+    public string LegionName;
 
     public string strModelName = string.Empty;
 

@@ -1,9 +1,10 @@
 // Main city, world map and field scenes: the world-map area layouts (WMLoader) the map windows read from Resources;
 // entering a dungeon or PvP from the chapter map, the server's map message, players in view, the NPC dialog, moves, function
-// unlock and the field scene's sends, on loopback.
+// unlock and the field scene's sends, on loopback; the HUD buttons, the stamina and team prompts, the big-world camp selector.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using Xunit;
@@ -26,6 +27,7 @@ namespace Game.Tests
 
 		public void Dispose()
 		{
+			((Queue<MessageBox>)typeof(Msgbox).GetField("m_MessageBoxPool", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
 			EngineLoop.Reset();
 			Directory.Delete(m_Resources, true);
 		}
@@ -246,6 +248,153 @@ namespace Game.Tests
 
 				FieldSceneNetwork.GetInstance().SendUndergroundLoaded();
 				Assert.NotNull(game.WaitPrinted("SendLoadedSceneClientCmd_C "));
+			}
+		}
+
+		// A row of the window table (UIManager.csv) as LoadUICommonData makes it: the window is its own share frame.
+		private static UICommonData Row(EnWndID id, params EnWndID[] actWindows)
+		{
+			UICommonData row = (UICommonData)RuntimeHelpers.GetUninitializedObject(typeof(UICommonData));
+			row.m_iID = row.m_iCommonShareFrameID = (int)id;
+			row.m_lstSubFunctions = new[] { (int)EnWndID.eMainCity_Mail, (int)EnWndID.eTeamWork, 0 };
+			row.m_lstActWndId = actWindows;
+			DictMgr.GetInstance().m_dicUICommonData[(int)id] = row;
+			return row;
+		}
+
+		[Fact]
+		public void HudButton_OpensTheRunningActivitysWindowFirst_ElseTheFirstSubWindowThatMayOpen()
+		{
+			new GameObject("GlobalRuntimeDataMgr").AddComponent<GlobalRuntimeDataMgr>();
+			UIManager uiManager = new GameObject("UI_Root").AddComponent<UIManager>();
+			MainCityUI hud = PrefabWindow.Create<MainCityUI>(uiManager, EnWndID.eMainCity_Main);
+			UiFrameworkTests.TestWnd team = PrefabWindow.Create<UiFrameworkTests.TestWnd>(uiManager, EnWndID.eTeamWork);
+			UiFrameworkTests.TestWnd activity = PrefabWindow.Create<UiFrameworkTests.TestWnd>(uiManager, EnWndID.eVipCharge);
+			Row(EnWndID.eMainCity_Mail, EnWndID.eVipCharge);
+			Row(EnWndID.eTeamWork);
+			try
+			{
+				// The buttons GenerateMainUIBtns makes from the button prefab, one per row shown in the main city.
+				hud.m_dicBtns = new Dictionary<EnWndID, MainUIBtn>();
+				foreach (EnWndID id in new[] { EnWndID.ePay, EnWndID.eMainCity_Mail })
+				{
+					hud.m_dicBtns[id] = new GameObject(id.ToString()).AddComponent<MainUIBtn>();
+					hud.m_dicBtns[id].mWid = id;
+				}
+				MainUIBtn mail = hud.m_dicBtns[EnWndID.eMainCity_Mail];
+				mail.IsActivitTime = true;
+				mail.m_iOpenActIndex = 0;
+				team.gameObject.SetActive(false);
+				activity.gameObject.SetActive(false);
+				MethodInfo click = typeof(MainCityUI).GetMethod("OnMainUIBtnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+				click.Invoke(hud, new object[] { mail.gameObject });
+				Assert.True(activity.gameObject.activeSelf);
+				Assert.False(team.gameObject.activeSelf);
+
+				// Without the activity the mail window is asked for, but with no mail it may not open: its next sub-window opens.
+				mail.IsActivitTime = false;
+				click.Invoke(hud, new object[] { mail.gameObject });
+				Assert.True(team.gameObject.activeSelf);
+				Assert.Equal(EnWndID.eTeamWork, team.GetMyID());
+			}
+			finally
+			{
+				DictMgr.GetInstance().m_dicUICommonData.Clear();
+			}
+		}
+
+		// The message box prefab Msgbox.Show loads, waiting in its pool as a box shown and hidden before.
+		private static MessageBox PooledMessageBox()
+		{
+			UIManager.GetInstance().CenterZ200Anchor = new GameObject("CenterZ200");
+			GameObject go = new GameObject("MessageBox2");
+			MessageBox box = go.AddComponent<MessageBox>();
+			foreach (FieldInfo f in typeof(MessageBox).GetFields())
+			{
+				if (f.FieldType == typeof(GameObject)) f.SetValue(box, new GameObject(f.Name));
+				else if (typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(box, new GameObject(f.Name).AddComponent(f.FieldType));
+			}
+			box.m_goLabelAndSprite.AddComponent<UILabelAndSprite>();
+			new GameObject("label").AddComponent<UILabel>().transform.parent = box.m_goLabelAndSprite.transform;
+			EngineLoop.RunFrames(1);
+			Msgbox.Hide(box);
+			return box;
+		}
+
+		[Fact]
+		public void TooLittleStaminaFromTheServer_AsksToBuy_AndYesBuysOneStaminaPurchase()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				MainCityPlayer();
+				new GameObject("UI_Root").AddComponent<UIManager>();
+				MessageBox box = PooledMessageBox();
+				// Purchases are left for today (common attribute 20003), so the box asks, not the purchase dialog.
+				game.Receive("RspGetAttrCmd_S {\"attrs\":[{\"key\":20003,\"value\":2}]}", () => CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(20003) == 2);
+				try
+				{
+					game.Receive("RspErrorCmd_S {\"error\":801}", () => box.gameObject.activeSelf);
+					box.BtnYes.gameObject.SendMessage("OnClick");
+					Assert.Contains("\"physical\":1", game.WaitPrinted("BuyPhysicalClientCmd_C "));
+				}
+				finally
+				{
+					CommonAttrMgr.GetInstance().ForceSetKey(20003, 0);
+				}
+			}
+		}
+
+		[Fact]
+		public void EnteringADungeonWhileInATeam_AsksFirst_AndYesLeavesTheTeamThenEntersTheDungeonAskedFor()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				MainCityPlayer();
+				new GameObject("UI_Root").AddComponent<UIManager>();
+				MessageBox box = PooledMessageBox();
+				TeamWorkNet.GetInstance().bIfInTeam = true;
+				try
+				{
+					FieldSceneNetwork.GetInstance().RequestEnterSingleFS(10203);
+					Assert.True(box.gameObject.activeSelf);
+					Assert.NotEqual(10203u, game.App.NextLevelID);
+
+					box.BtnYes.gameObject.SendMessage("OnClick");
+					Assert.Contains("\"id\":7", game.WaitPrinted("ReqForceLeaveCmd_C "));
+					Assert.Contains("\"level_id\":10203", game.WaitPrinted("RequestEnterFbClientCmd_C "));
+					Assert.False(TeamWorkNet.GetInstance().bIfInTeam);
+				}
+				finally
+				{
+					TeamWorkNet.GetInstance().bIfInTeam = false;
+				}
+			}
+		}
+
+		[Fact]
+		public void BigWorldCampButtons_OpenTheList_AndAskForTheirCamp_TheLegionCampOnlyWithALegion()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				MainCityPlayer();
+				GlobalRuntimeDataMgr.GetInstance().SetGameState(GlobalRuntimeDataMgr.GameState.BigWorld);
+				new GameObject("TipsMessageMgr").AddComponent<TipsMessageMgr>();
+				// The camp selector as the big-world HUD's prefab holds it: the list button, three camp buttons and labels.
+				BigWorldCampUI camp = new GameObject("BigWorldCampUI").AddComponent<BigWorldCampUI>();
+				camp.m_block = new GameObject("block");
+				for (int i = 0; i < 4; i++) camp.m_buttonList.Add(new GameObject("camp" + i));
+				for (int i = 0; i < 3; i++) camp.m_labelList.Add(new GameObject("label" + i).AddComponent<UILabel>());
+				camp.Init();
+				Assert.False(camp.m_buttonList[1].activeSelf);
+
+				UIEventListener.Get(camp.m_buttonList[0]).onClick(camp.m_buttonList[0]);
+				Assert.True(camp.m_buttonList[3].activeSelf);
+				UIEventListener.Get(camp.m_buttonList[2]).onClick(camp.m_buttonList[2]);
+				Assert.False(camp.m_buttonList[3].activeSelf);
+				UIEventListener.Get(camp.m_buttonList[3]).onClick(camp.m_buttonList[3]);
+				// The legion camp (7) was not asked for: the player has no legion.
+				Assert.Contains("\"factionType\":5", game.WaitPrinted("ReqCampaignChangeCampClientCmd_C "));
 			}
 		}
 	}
