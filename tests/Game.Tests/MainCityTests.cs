@@ -397,5 +397,24 @@ namespace Game.Tests
 				Assert.Contains("\"factionType\":5", game.WaitPrinted("ReqCampaignChangeCampClientCmd_C "));
 			}
 		}
+
+		[Fact]
+		public void RespawnFromTheServer_ReachesTheMainPlayersController_WhichTellsTheFieldHud()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				PlayerManager players = MainCityPlayer();
+				UiFrameworkTests.TestWnd hud = PrefabWindow.Create<UiFrameworkTests.TestWnd>(new GameObject("UI_Root").AddComponent<UIManager>(), EnWndID.eUnderground_Main);
+				// The main player's model as the player manager makes it: its id, data, animator and controller.
+				EntityViewProp view = players.GetMainActorView();
+				view.ThisUID = 7;
+				view.attProp = new FightProp(7);
+				view.livingType = LivingType.Actor;
+				view.gameObject.AddComponent<Animator>();
+				view.gameObject.AddComponent<ActorController>().Init(view);
+
+				game.Receive("RelivePlayerDeathClienCmd_S RelivePlayerDeathReliveClientCmd {\"id\":7}", () => hud.Got.Exists(m => m.Key == EnWndMsgID.WM_PLAYERREBORN));
+			}
+		}
 	}
 }
