@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using ProtoCmd;
 using UnityEngine;
 using Xunit;
@@ -35,10 +36,12 @@ namespace Game.Tests
 			NeoTopModel.GetSingleton().ShowSelfInfo = true;
 			PlayerManager.Instance = null;
 			PlayersInteraction.Instance = null;
+			PopMenuFriendInfo.Instance = null;
 			ChatNetWork.GetInstance().ChatList.Clear();
 			FriendDataMgr.GetInstance().mPrivateChatQueue.Clear();
 			FriendDataMgr.GetInstance().mPrivateMainQueue.Clear();
 			RedPacketMgr.Instance.m_lstRedPacket = null;
+			data.m_listPlayerBaseData = new List<PlayerBaseData>();
 			RedPacketMgr.Instance.m_lstSentRedPacket.Clear();
 			MailManager.GetInstance().MailList.Clear();
 			DictMgr.GetInstance().m_dicFlowerProps.Clear();
@@ -263,15 +266,108 @@ namespace Game.Tests
 			Assert.Contains("\"name\":\"zed\"", m_Game.WaitPrinted("RequestViewPlayerInfoClientCmd_C "));
 		}
 
-		[Fact]
-		public void ViewPlayer_TheRequestGoesOut_AndTheReplyFillsTheModelTheInfoWindowsRead()
+		// A prefab's script with each widget it names as a child, so that a copy of it brings its own widgets.
+		private static T Prefab<T>() where T : Component
 		{
+			T script = new GameObject(typeof(T).Name).AddComponent<T>();
+			foreach (FieldInfo f in typeof(T).GetFields())
+			{
+				if (f.FieldType != typeof(GameObject) && !typeof(Component).IsAssignableFrom(f.FieldType)) continue;
+				GameObject child = new GameObject(f.Name);
+				child.transform.parent = script.transform;
+				if (f.FieldType == typeof(GameObject)) f.SetValue(script, child);
+				else f.SetValue(script, f.FieldType == typeof(Transform) ? child.transform : child.AddComponent(f.FieldType));
+			}
+			return script;
+		}
+
+		[Fact]
+		public void ViewPlayer_TheRequestGoesOut_AndTheReplyFillsTheModelTheInfoTabsShow()
+		{
+			UIManager ui = new GameObject("UI_Root").AddComponent<UIManager>();
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
 			FriendUIData.GetSingleton().OnRequestViewPlayerInfoByID(77);
 			Assert.Contains("\"playerid\":77", m_Game.WaitPrinted("RequestViewPlayerInfoClientCmd_C "));
 
-			m_Game.Receive("ReturnViewPlayerInfoClientCmd_S {\"basedata\":{\"playerid\":77,\"name\":\"ann\"}}", () => NeoTopModel.GetSingleton().Inforev != null);
-			Assert.Equal("ann", NeoTopModel.GetSingleton().Inforev.basedata.name);
+			m_Game.Receive("ReturnViewPlayerInfoClientCmd_S {\"basedata\":{\"playerid\":77,\"name\":\"ann\"},"
+				+ "\"extradata\":{\"mercenary\":[{\"id\":3,\"state\":1,\"attrs\":[{\"key\":8,\"value\":100}]}]}}", () => NeoTopModel.GetSingleton().Inforev != null);
 			Assert.False(NeoTopModel.GetSingleton().ShowSelfInfo);
+
+			// The mercenary tab, opened as the info frame's tab opens it, shows the viewed player against oneself.
+			CheckInfoMercenary tab = PrefabWindow.Create<CheckInfoMercenary>(ui, EnWndID.eCheckInfo_Mercenary);
+			tab.m_goMercenaryListRoot.AddComponent<UIGrid>();
+			tab.m_goFetterRoot.AddComponent<UITable>();
+			tab.m_goMercenaryItemPrefab = Prefab<MercenaryViewItem>().gameObject;
+			tab.m_goSpriteUpdown = Enumerable.Range(0, 10).Select(i => new GameObject("Arrow").AddComponent<UISprite>()).ToArray();
+			tab.m_labelUpdown = Enumerable.Range(0, 10).Select(i => new GameObject("Diff").AddComponent<UILabel>()).ToArray();
+			ui.ShowWndUI(EnWndID.eCheckInfo_Mercenary);
+			Assert.Contains("ann", tab.m_labelUserBaseInfo.text);
+			Assert.Single(tab.m_goMercenaryListRoot.GetComponentsInChildren<MercenaryViewItem>());
+			// His fighting mercenary's 100 HP (the first attribute) is 100 more than one's own none.
+			Assert.Equal("icon_sanjiao_red", tab.m_goSpriteUpdown[0].spriteName);
+			Assert.Equal("100", tab.m_labelUpdown[0].text);
+		}
+
+		[Fact]
+		public void ChatWindow_AChatLineFromTheServerBecomesARowNamingItsSpeaker()
+		{
+			ChatUI1 chat = PrefabWindow.Create<ChatUI1>(new GameObject("UI_Root").AddComponent<UIManager>(), EnWndID.eChat_Main);
+			chat.m_goChatItemPrefab = Prefab<ChatItem1>().gameObject;
+			m_Game.Receive("CommonChatClientCmd_S {\"type\":256,\"playername\":\"ann\",\"data\":\"hello\"}",
+				() => chat.m_gridChatList.GetComponentsInChildren<ChatItem1>().Length == 1);
+			ChatItem1 row = chat.m_gridChatList.GetComponentInChildren<ChatItem1>();
+			Assert.Equal("ann", row.labelName.text);
+			Assert.EndsWith("[-]hello", row.labelContent.text);
+		}
+
+		[Fact]
+		public void RedPacketWindow_ListsOnlyEnvelopesWithATemplate_AndClosesWhenTheLastIsGone()
+		{
+			new GameObject("GlobalRuntimeDataMgr").AddComponent<GlobalRuntimeDataMgr>();
+			UIRedPacket packets = PrefabWindow.Create<UIRedPacket>(new GameObject("UI_Root").AddComponent<UIManager>(), EnWndID.eRedPacket);
+			packets.m_goPacketRoot.AddComponent<UIGrid>();
+			packets.m_goPacketRoot.transform.parent = new GameObject("Panel").AddComponent<UIDraggablePanel>().transform;
+			m_Game.Receive("RspRedPacketListCmd_S {\"rp_lst\":[{\"data_id\":3,\"num\":2}]}", () => RedPacketMgr.Instance.m_lstRedPacket != null);
+			Assert.Equal(0, packets.m_goPacketRoot.transform.childCount);
+			Assert.True(packets.gameObject.activeSelf);
+
+			m_Game.Receive("RspRemoveRedPacketCmd_S {\"data_id\":3}", () => !packets.gameObject.activeSelf);
+		}
+
+		[Fact]
+		public void FriendPopup_AddInvitesTheFriendAndCloses_AndShowInfoAsksForHisInfoByName()
+		{
+			PopMenuFriendInfo menu = Prefab<PopMenuFriendInfo>();
+			menu.InitPopMenu(new FriendData { playerid = 5, playername = "bob" });
+			EngineLoop.RunFrames(1);
+			Click(menu.m_goButtonAdd);
+			Assert.Contains("\"playerid\":5", m_Game.WaitPrinted("FriendInviteClientCmd_C "));
+			EngineLoop.RunFrames(1);
+			Assert.True(menu == null);
+
+			menu = Prefab<PopMenuFriendInfo>();
+			menu.InitPopMenu(new FriendData { playerid = 5, playername = "bob" });
+			Click(menu.m_goButtonShowInfo);
+			Assert.Contains("\"name\":\"bob\"", m_Game.WaitPrinted("RequestViewPlayerInfoClientCmd_C "));
+		}
+
+		[Fact]
+		public void FriendWindows_TheInviteCountReachesTheFriendWindow_AndTheRecommendListResetsTheAddWindowsList()
+		{
+			UIManager ui = new GameObject("UI_Root").AddComponent<UIManager>();
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			PlayerManager.Instance.m_mapBasePropDic[0] = new FightProp(0);
+			FriendInfoUI friends = PrefabWindow.Create<FriendInfoUI>(ui, EnWndID.eFriendInfo);
+			m_Game.Receive("AddFriendInviteClientCmd_S {\"invite_friend\":{\"playerid\":5}}", () => friends.m_labelInviteCount.text.StartsWith("1/"));
+
+			AddFriendUI add = PrefabWindow.Create<AddFriendUI>(ui, EnWndID.eFrend_AddFriend);
+			add.m_goListRoot.AddComponent<UIGrid>();
+			add.m_goListRoot.transform.parent = new GameObject("Panel").AddComponent<UIPanel>().transform;
+			add.m_goButtonAddALl.AddComponent<UIImageButton>();
+			EngineLoop.RunFrames(1);
+			// Scrolled away; the server's new list brings the list back to its start.
+			add.m_goListRoot.transform.parent.localPosition = new Vector3(0f, 50f, 0f);
+			m_Game.Receive("RefreshRecommendFriendClientCmd_S {}", () => add.m_goListRoot.transform.parent.localPosition == Vector3.zero);
 		}
 
 		[Fact]
