@@ -487,7 +487,7 @@ public class ActivityMallUI : ActivityUIBase
     {
         switch (eMsgID)
         {
-            case EnWndMsgID.WND_MSG_SHOP_TABSHOP:
+            case EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID:
                 {
                     EnWndID wndId = (EnWndID)(int)objParam;
                     ActivityGrid.gameObject.SetActive(false);
@@ -552,7 +552,7 @@ public class ActivityMallUI : ActivityUIBase
         BackGroundActivity.gameObject.SetActive(false);
         ActivityGrid.gameObject.SetActive(false);
         InitDataByStoreType();
-        // Set after the build, as in WND_MSG_SHOP_TABSHOP, so the next rebuild resets the scroll.
+        // Set after the build, as in ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID, so the next rebuild resets the scroll.
         m_bRefreshList = true;
     }
 

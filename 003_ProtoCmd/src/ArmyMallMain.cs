@@ -313,7 +313,7 @@ public class ArmyMallMain : WndBase
                 }
                 break;
             //商城按钮切换属性指定
-            case EnWndMsgID.WND_MSG_SHOP_TABSHOP:
+            case EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID:
                 {
 
                     // objParam is unboxed as int. Ids other than the two shop windows are ignored.

@@ -68,7 +68,7 @@ public class BuyInfoDlg : MonoBehaviour
         itemData = GlobalDataMgr.instance.ItemDic[buyItemData.iItemBaseId];
 
         // Tells the guild store window which item was opened, before the dialog fills in.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMallLegion, EnWndMsgID.E_WMSG_GUILD_STORE_SHOW_LIMIT_ITEM, buyItemData.iMId);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMallLegion, EnWndMsgID.WND_MSG_ARMY_INDENTIFYMESSAGE, buyItemData.iMId);
 
         // The dialog is reused, so the cap is reset here. Otherwise a limit set for an earlier
         // item would stay in force.

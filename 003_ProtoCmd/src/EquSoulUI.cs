@@ -1846,7 +1846,7 @@ public class EquSoulUI : WndBase
     {
         switch (eMsgID)
         {
-            case EnWndMsgID.WND_MSG_EQUSOUL_SWITCH:
+            case EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID:
                 SwitchPanel((EnWndID) (int) objParam);
 
                 bSwitch = true;

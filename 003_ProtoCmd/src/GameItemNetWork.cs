@@ -300,7 +300,7 @@ public class GameItemNetWork
     bool ParseXiLIanResult(Message message)
     {
         EquipImproveReformResultClientCmd rsp = (EquipImproveReformResultClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(EquipImproveReformResultClientCmd));
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_IMPROVE_RSP_IMPROVE_RESULT, rsp);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear, EnWndMsgID.WND_MSG_RESP_ROLL_RESULT, rsp);
         return true;
     }
 

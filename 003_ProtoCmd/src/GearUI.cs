@@ -337,7 +337,7 @@ public class GearUI : WndBase
     {
         switch (eMsgID)
         {
-            case EnWndMsgID.WND_MSG_INIT:
+            case EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID:
                 {
                     Debug.Log("-------------------------------------------------------");
                     // objParam must carry the window id as an int.

@@ -46,13 +46,13 @@ public class GiftUI : WndBase
 		switch(eMsgID)
 		{
 		case EnWndMsgID.WND_MSG_GIFT_RET:
-			// objParam must be a boxed int here and in WND_MSG_INIT_FRAME; null throws.
+			// objParam must be a boxed int here and in ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID; null throws.
 			onGiftOperationReturn((int)objParam);
 			break;
 		case EnWndMsgID.WND_MSG_GIFT_UPDATE:
 			onUpdateGift((ProtoCmd.UpdateGiftStatusClientCmd)objParam);
 			break;
-        case EnWndMsgID.WND_MSG_INIT_FRAME:
+        case EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID:
             EnWndID wnId = (EnWndID)(int)objParam;
             OnInitFrame(wnId);
 			break;

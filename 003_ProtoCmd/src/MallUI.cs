@@ -842,7 +842,7 @@ public class MallUI : WndBase
 	{
 		switch (eMsgID)
 		{
-		case EnWndMsgID.WND_MSG_SHOP_TABSHOP:
+		case EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID:
 		{
 			// objParam must be a boxed int, otherwise unboxing throws InvalidCastException.
 			EnWndID obj = (EnWndID)(int)objParam;

@@ -43,7 +43,7 @@ public class SacrificeUI : WndBase {
 
 	public override bool OnMsg (EnWndMsgID eMsgID, object objParam)
 	{
-		if ((int)eMsgID == (int)EnWndMsgID.WM_CHANGE_TOP_TAG) {
+		if ((int)eMsgID == (int)EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID) {
 			if ((int)objParam == (int)EnWndID.eSacrifice)
 			{
 				SetMyEnWndID( EnWndID.eSacrifice, EnWndID.eGameUI_None );

@@ -968,7 +968,7 @@ class SpriteLayer : WndBase
                 }
                 break;
 
-            case (EnWndMsgID)EnWndMsgID.WND_UPDATE_VISUAL:
+            case (EnWndMsgID)EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID:
                 // objParam carries the id of the window that updated. For the friend window,
                 // Sel_SpiritID is sent only when there is at least one friend.
                 if ((int)objParam == (int)EnWndID.eSpriter_MagicFriend)

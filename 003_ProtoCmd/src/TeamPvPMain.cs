@@ -1044,7 +1044,7 @@ public class TeamPvPMain : WndBase
 			ProtoCmd.RspSyncRoomCmd revTemp = TeamWorkNet.GetInstance().RevTeam;
 			initFriendLoadingWindow(revTemp);
 		}
-		else if (eMsgID == EnWndMsgID.MSG_TEAMP_REENTER_INST)
+		else if (eMsgID == EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID)
 		{
 			// objParam must be a non-null boxed window id here. A main id returns to the team
 			// list. A SELF id shows the team, or the build button when no room is cached.

@@ -220,7 +220,7 @@ public class WeaponBase : BaseTips
         }
         else if (btnText == LanguageMgr.Instance.GetText("EQUIP_WEAPON_STRENGTH"))//"强化")
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, EnWndMsgID.WND_MSG_WEAOPONSTRENGTH_OPENWEAPONFORGLASSES, m_bagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, EnWndMsgID.WND_MSG_WEAPON_STRENGTH_SHOW, m_bagInfo.m_id);
         }
         else if (btnText == LanguageMgr.Instance.GetText("EQUIP_WEAPON_RESOLVE"))//"分解")
         {
@@ -229,12 +229,12 @@ public class WeaponBase : BaseTips
                 // Any open strengthen UI is destroyed before the decompose message is sent.
                 Destroy(WeaponStrengthMgr.Instance.weaponStrengthUI);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, EnWndMsgID.WND_MSG_WEAPONSTRENGTH_DECOMPOSE, m_bagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, EnWndMsgID.WND_MSG_DECOMPOSE_EQUIP_SINGLE, m_bagInfo.m_id);
         }
         else if (btnText == LanguageMgr.Instance.GetText("WEAPON_REFORM"))
         {
             Debug.Log(LanguageMgr.Instance.GetText("WEAPON_REFORM"));
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, EnWndMsgID.WND_MSG_WEAPONSTRENGTH_REFORM, m_bagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, EnWndMsgID.WND_MSG_WEAPON_WASH, m_bagInfo.m_id);
         }
     }
 }

@@ -172,7 +172,7 @@ public class WeaponNextLevelBase : BaseTips
         }
         else if (btnText == LanguageMgr.Instance.GetText("EQUIP_WEAPON_STRENGTH"))//"强化")
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, EnWndMsgID.WND_MSG_WEAOPONSTRENGTH_OPENWEAPONFORGLASSES, m_bagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, EnWndMsgID.WND_MSG_WEAPON_STRENGTH_SHOW, m_bagInfo.m_id);
         }
         else if (btnText == LanguageMgr.Instance.GetText("EQUIP_WEAPON_RESOLVE"))//"分解")
         {
@@ -180,7 +180,7 @@ public class WeaponNextLevelBase : BaseTips
             {
                 Destroy(WeaponStrengthMgr.Instance.weaponStrengthUI);
             }
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, EnWndMsgID.WND_MSG_WEAPONSTRENGTH_DECOMPOSE, m_bagInfo.m_id);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eWeapon, EnWndMsgID.WND_MSG_DECOMPOSE_EQUIP_SINGLE, m_bagInfo.m_id);
         }
     }
 }

@@ -1014,7 +1014,7 @@ public class WeaponUI : WndBase
     {
         switch (eMsgID)
         {
-            case EnWndMsgID.WND_MSG_WNDMGR_CHANNELCHANGE:
+            case EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID:
                 {
                     // objParam holds the new window id; switching re-inits the whole window for
                     // that id.

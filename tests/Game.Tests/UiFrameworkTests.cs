@@ -389,6 +389,26 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void TheGuildStoreShowsTheTabTheFrameSwitchesTo_AndItsConfirmBuysTheEntryTheBuyDialogNamed()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				UIManager ui = NewUIManager();
+				ArmyMallMain store = PrefabWindow.Create<ArmyMallMain>(ui, EnWndID.eMallLegion);
+				store.uiWindows = new[] { new GameObject("outside"), new GameObject("inside") };
+				EngineLoop.RunFrames(1);
+
+				// As UIFrameMgr tells the shared window the tab a sub-button opened, and BuyInfoDlg the entry it shows.
+				ui.SendMsgToWndUI(EnWndID.eMallLegion, EnWndMsgID.ID_WND_MSG_UIFRAME_UPDATE_NEW_WND_ID, EnWndID.eMallLegionOutside);
+				Assert.True(store.uiWindows[0].activeSelf && !store.uiWindows[1].activeSelf);
+				game.WaitPrinted("ReqGuildOuterStoreClientCmd_C ");
+				ui.SendMsgToWndUI(EnWndID.eMallLegion, EnWndMsgID.WND_MSG_ARMY_INDENTIFYMESSAGE, 42);
+				store.m_goPromptBtnYes.SendMessage("OnClick");
+				Assert.Contains("\"id\":42", game.WaitPrinted("BuyGuildOuterStoreClientCmd_CS "));
+			}
+		}
+
+		[Fact]
 		public void DiamondCounter_FollowsTheMoneyTheServerSends_AndItsPlusOpensTheTopUpWindow()
 		{
 			ulong diamond = GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond, coin = GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Money;
