@@ -1,7 +1,9 @@
-// Items, bag, equipment and forging: the item table rows (ItemData) the bag and the windows read, the item
-// guide's table of where an item is found (ItemGuideManager), and the framework timers the gear windows run their
-// effects and countdowns on (EngineX.TimeSystem, advanced by EngineX.Engine).
+// Items, bag, equipment and forging: the bag kept in step by GameItemNetWork's handlers, the item, gear and rune
+// requests reaching the server as their commands, the gear slots and runes GearNetwork and EquSoulManager fill;
+// the item table rows (ItemData) the bag and the windows read, the item guide's table of where an item is found
+// (ItemGuideManager), and the framework timers the gear windows run their effects and countdowns on.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using EngineX.Utility;
 using UnityEngine;
@@ -129,6 +131,360 @@ namespace Game.Tests
 			Assert.Equal(RoleClass.ROLE_NONE, new ItemData(table, 3).GetCareer());
 			Assert.True(new ItemData(table, 1).IsFashion());
 			Assert.False(new ItemData(table, 2).IsWeapon());
+		}
+		private static string Item(int thisid, int baseid, int num, int pack, int x = 0)
+		{
+			return "{\"base_data\":{\"thisid\":" + thisid + ",\"baseid\":" + baseid + ",\"num\":" + num
+				+ ",\"pos\":{\"x\":" + x + ",\"z\":" + pack + "}},\"comm_attr\":{},\"equip_attr\":{}}";
+		}
+
+		// The player and window managers sit in the scene, an engine asset: the test puts them on objects; and the
+		// main player the login gives.
+		private static FightProp SceneManagers()
+		{
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			new GameObject("UIManager").AddComponent<UIManager>();
+			new GameObject("TipsMessageMgr").AddComponent<TipsMessageMgr>();
+			FightProp prop = new FightProp(77);
+			PlayerManager.Instance.m_uintMainActorId = 77;
+			PlayerManager.Instance.m_mapBasePropDic[77] = prop;
+			return prop;
+		}
+
+		[Fact]
+		public void BagFramesAddCountAndRemoveItems_AndAnItemOutsideTheTableIsNotAdded()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				int used = PlayerManager.Instance.m_bagVolume.usedNum;
+				game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9101, 1800001, 3, 3) + "}", () => BagDataMgr.Contains(9101));
+				Assert.Equal(used + 1, PlayerManager.Instance.m_bagVolume.usedNum);
+				Assert.Equal(3, BagDataMgr.Get(9101).m_iLastChangeNum);
+
+				game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9102, 42, 1, 3) + "}");
+				game.Receive("SetPackageGridPackageClientCmd_S {\"pack_type\":3,\"num\":77}", () => BagDataMgr.GetInstance().GetBagMaxNumByType(3) == 77);
+				Assert.False(BagDataMgr.Contains(9102));
+				Assert.Equal(used + 1, PlayerManager.Instance.m_bagVolume.usedNum);
+
+				game.Receive("RefreshCountItemClientCmd_S {\"thisid\":9101,\"num\":1}", () => BagDataMgr.Get(9101).num == 1);
+				Assert.Equal(-2, BagDataMgr.Get(9101).m_iLastChangeNum);
+				game.Receive("RemoveDataItemClientCmd_CS {\"thisid\":9101}", () => !BagDataMgr.Contains(9101));
+			}
+		}
+
+		[Fact]
+		public void EquippingAndUnequippingFillTheSlots_AndARenameRenamesTheMainPlayer()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				FightProp prop = SceneManagers();
+				try
+				{
+					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9201, 2011001, 1, 3) + "}", () => BagDataMgr.Contains(9201));
+					game.Receive("SwapItemClientCmd_CS {\"dest_thisid\":9201,\"dest_swap_pos\":{\"x\":2,\"z\":1}}", () => prop.GetPlayerAllEquipmentID()[2] == 9201);
+					Assert.Equal(2, BagDataMgr.Get(9201).posOfBag);
+					game.Receive("RefreshLocationItemClientCmd_S {\"thisid\":9201,\"loc\":{\"x\":5,\"z\":3},\"oldloc\":{\"x\":2,\"z\":1}}", () => BagDataMgr.Get(9201).posOfBag == 5);
+					// only a move into the gear bags (weapon, equip-common) takes the item off its slot
+					Assert.Equal(9201, prop.GetPlayerAllEquipmentID()[2]);
+					game.Receive("RefreshLocationItemClientCmd_S {\"thisid\":9201,\"loc\":{\"x\":6,\"z\":" + (int)ProtoCmd.PackageSubType.PackageSubType_EquipCommon + "},\"oldloc\":{\"x\":2,\"z\":1}}", () => prop.GetPlayerAllEquipmentID()[2] == 0);
+
+					game.Receive("RspChangeCharNameClientCmd_S {\"newname\":\"Neo\"}", () => prop.name == "Neo");
+				}
+				finally
+				{
+					BagDataMgr.RemoveBagInfo(9201);
+				}
+			}
+		}
+
+		[Fact]
+		public void ItemRequestsReachTheServerAsTheirCommands()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				GameItemNetWork net = GameItemNetWork.GetInstance();
+				net.SendSellGameItem(9302, 4);
+				Assert.Contains("\"thisid\":9302,\"num\":4", game.WaitPrinted("SellItemClientCmd_C "));
+				net.CompoundItem(1800001);
+				Assert.Contains("\"baseid\":1800001", game.WaitPrinted("ReqItemSynthesisCmd_C "));
+				net.SendChangeName("Neo");
+				Assert.Contains("Neo", game.WaitPrinted("ReqChangeCharNameClientCmd_C "));
+				net.SendStrengthenWerewolfEquip(9308);
+				Assert.Contains("9308", game.WaitPrinted("ReqStrengthenWerwolfEquipClientCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void GearRequestsReachTheServer_AndSlotFramesFillGearUIMgr()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				GearNetwork gear = GearNetwork.GetInstance();
+				gear.StrengthenEquipPosition(ProtoCmd.EquipPostion.EquipPosition_Helmet, true);
+				Assert.Contains("\"pos\":2,\"is_auto\":true", game.WaitPrinted("EquipImproveStrengthenClientCmd_C "));
+				gear.GradeEquipPosition(ProtoCmd.EquipPostion.EquipPosition_Helmet);
+				game.WaitPrinted("EquipAdvanceClientCmd_C ");
+				gear.MosaicEquipPosition(ProtoCmd.EquipPostion.EquipPosition_Helmet, 1800001, 1);
+				Assert.Contains("1800001", game.WaitPrinted("EquipImproveInlayClientCmd_C "));
+				gear.sendWeaponEnhanceCmd(9402, true, false);
+				Assert.Contains("9402", game.WaitPrinted("StrengthenWeaponClientCmd_C "));
+				gear.SpiritStoneEmbed(9402, 9403);
+				Assert.Contains("9403", game.WaitPrinted("EmbedSpiritStoneClientCmd_C "));
+				gear.sendEquipmentMagicWash(9404);
+				Assert.Contains("9404", game.WaitPrinted("ReformEquipClientCmd_C "));
+
+				game.Receive("RefreshEquipPartListClientCmd_S {\"part_data\":[{},{}]}", () => GearUIMgr.GetInstance().m_lstEquipPartData.Count == 2);
+				game.Receive("UpdateEquipPartClientCmd_S {\"pos\":3,\"part_data\":{}}", () => GearUIMgr.GetInstance().m_lstEquipPartData.Count == 4);
+				Assert.Null(GearUIMgr.GetInstance().GetEquipPartData(2));
+				Assert.NotNull(GearUIMgr.GetInstance().GetEquipPartData(3));
+			}
+		}
+
+		[Fact]
+		public void RuneFramesKeepTheRunePackAndChips_AndAPrayReachesTheServer()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				EquSoulManager souls = EquSoulManager.GetSingleton();
+				souls.RequestPray(true);
+				Assert.Contains("\"is_auto\":true", game.WaitPrinted("PrayClientCmd_C "));
+
+				game.Receive("RefreshAllRuneDataClientCmd_S {\"rune_package\":{\"rune\":[{\"thisid\":1,\"level\":1}]},\"chip_num\":5}", () => souls.Chips == 5);
+				Assert.Single(souls.PlayerSoulPack);
+				// a held rune is updated in place, a new one is added
+				game.Receive("UpdateRuneDataClientCmd_S {\"rune\":[{\"thisid\":2},{\"thisid\":1,\"level\":2}]}", () => souls.PlayerSoulPack.Count == 2);
+				Assert.Equal(new uint[] { 1, 2 }, souls.PlayerSoulPack.ConvertAll(r => r.thisid));
+				Assert.Equal(2u, souls.PlayerSoulPack[0].level);
+				game.Receive("RemoveRuneClientCmd_S {\"thisid\":[1,9]}", () => souls.PlayerSoulPack.Count == 1);
+				Assert.Equal(2u, souls.PlayerSoulPack[0].thisid);
+				game.Receive("UpdateRuneChipNumClientCmd_S {\"chip_num\":15}", () => souls.Chips == 15);
+			}
+		}
+		[Fact]
+		public void TheItemListFillsTheBagAndTheSlotsUpToItsCount_AndOnlyAnAcceptedExtensionGrowsTheBag()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				FightProp prop = SceneManagers();
+				try
+				{
+					game.Receive("AddItemListItemClientCmd_S {\"item_num\":2,\"data\":[" + Item(9501, 1800001, 1, 3) + "," + Item(9502, 2011001, 1, 1, 4)
+						+ "," + Item(9503, 1800001, 1, 3) + "]}", () => prop.GetPlayerAllEquipmentID()[4] == 9502);
+					Assert.True(BagDataMgr.Contains(9501));
+					Assert.True(BagDataMgr.Contains(9502));
+					Assert.False(BagDataMgr.Contains(9503));
+
+					int volume = PlayerManager.Instance.m_bagVolume.volume;
+					game.Server.SendLine("ExtendCapacityPackageClientCmd_CS {\"ret\":3}");
+					game.Receive("ExtendCapacityPackageClientCmd_CS {\"ret\":0}", () => PlayerManager.Instance.m_bagVolume.volume != volume);
+					EngineLoop.RunFrames(2);
+					Assert.Equal(volume + 1, PlayerManager.Instance.m_bagVolume.volume);
+				}
+				finally
+				{
+					BagDataMgr.RemoveBagInfo(9501);
+					BagDataMgr.RemoveBagInfo(9502);
+				}
+			}
+		}
+
+		[Fact]
+		public void ImproveRepliesRaiseTheirEvents_AndAFailedOneRaisesOnlyItsFailure()
+		{
+			List<object> strengthened = new List<object>();
+			List<object> wings = new List<object>();
+			EventsMgr.CommonEvent onStrength = data => strengthened.Add(data);
+			EventsMgr.CommonEvent onWings = data => wings.Add(data);
+			EventsMgr.GetInstance().AttachEvent("STRENGTH_OVER", onStrength);
+			EventsMgr.GetInstance().AttachEvent("UPGRADE_WINGS_OVER", onWings);
+			try
+			{
+				using (LoopbackGame game = new LoopbackGame())
+				{
+					SceneManagers();
+					game.Server.SendLine("EquipImproveResponseClientCmd_S {\"optype\":2,\"ret\":3}");
+					game.Receive("EquipImproveResponseClientCmd_S {\"optype\":25,\"ret\":3}", () => wings.Count == 1);
+					Assert.Empty(strengthened);
+					Assert.Equal(1, wings[0]);
+					game.Receive("EquipImproveResponseClientCmd_S {\"optype\":2,\"ret\":0}", () => strengthened.Count == 1);
+					Assert.Equal(0, strengthened[0]);
+				}
+			}
+			finally
+			{
+				EventsMgr.GetInstance().DetachEvent("STRENGTH_OVER", onStrength);
+				EventsMgr.GetInstance().DetachEvent("UPGRADE_WINGS_OVER", onWings);
+			}
+		}
+		[Fact]
+		public void BulkSellSendsTheCheckedQualitiesOfTheUnwornGear_AndRemembersTheChoice()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				FightProp prop = SceneManagers();
+				int gearBag = (int)ProtoCmd.PackageSubType.PackageSubType_EquipCommon;
+				try
+				{
+					// white swords in the gear bag, one of them worn, one in the common bag, and a material
+					game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9601, 2011001, 1, gearBag) + "}");
+					game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9602, 2011001, 1, gearBag) + "}");
+					game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9603, 2011001, 1, 3) + "}");
+					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9604, 1800001, 1, gearBag) + "}", () => BagDataMgr.Contains(9604));
+					prop.SetPlayerEquipByPart(0, 9602);
+
+					// the dialog as its prefab holds it: four quality boxes (white first), sure, cancel, background
+					EquipSellLayer layer = new GameObject("EquipSellLayer").AddComponent<EquipSellLayer>();
+					layer.m_checkList = new List<UICheckbox>();
+					for (int i = 0; i < 4; i++)
+					{
+						UICheckbox box = new GameObject("box" + i).AddComponent<UICheckbox>();
+						box.startsChecked = false;
+						layer.m_checkList.Add(box);
+					}
+					layer.btn_Sure = new GameObject("sure").AddComponent<UIImageButton>();
+					layer.btn_Sure.gameObject.AddComponent<BoxCollider>();
+					layer.btn_Cancle = new GameObject("cancel").AddComponent<UIImageButton>();
+					layer.btn_bg = new GameObject("bg");
+					EngineLoop.RunFrames(1);
+					Assert.False(layer.btn_Sure.isEnabled);
+
+					layer.m_checkList[0].gameObject.SendMessage("OnClick");
+					Assert.True(layer.btn_Sure.isEnabled);
+					layer.btn_Sure.gameObject.SendMessage("OnClick");
+					string sent = game.WaitPrinted("BatchSellItemClientCmd_C ");
+					Assert.Contains("[9601]", sent);
+					Assert.Equal(1, PlayerPrefsManager.GetIntValue(enum_Int_PlayerPrefs.enum_Int_QuickStall_White));
+				}
+				finally
+				{
+					for (int id = 9601; id <= 9604; id++) BagDataMgr.RemoveBagInfo(id);
+				}
+			}
+		}
+		[Fact]
+		public void SpiritStoneFramesFillWeaponMgr_AndOnlyAHeldStoneIsWashed()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				WeaponMgr weapons = WeaponMgr.GetInstance();
+				try
+				{
+					game.Receive("RefreshSpiritStoneListClientCmd_S {\"spirit_stone\":[{\"thisid\":9701,\"level\":2},{\"thisid\":9702}]}", () => weapons.Contains(9702));
+					Assert.Equal(2u, weapons.GetSpiritStoneData(9701).level);
+
+					Assert.Equal(-2, weapons.WashSpiritStone(true, 9701, 9799));
+					Assert.Equal(0, weapons.WashSpiritStone(true, 9701, 9702));
+					// the refused wash sent nothing: the first wash the server sees is the second one
+					Assert.Contains("\"material_thisid\":9702", game.WaitPrinted("ReformSpiritStoneClientCmd_C "));
+
+					game.Receive("DelSpiritStoneClientCmd_S {\"thisid\":[9701,9799]}", () => !weapons.Contains(9701));
+					Assert.True(weapons.Contains(9702));
+				}
+				finally
+				{
+					weapons.DeleteSpiritStone(new List<uint> { 9701, 9702 });
+				}
+			}
+		}
+		[Fact]
+		public void TheWeaponWindowDecomposesAnUnstrengthenedItemAtOnce_AndIgnoresAnItemNotHeld()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				try
+				{
+					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9801, 2011001, 1, (int)ProtoCmd.PackageSubType.PackageSubType_Weapon) + "}", () => BagDataMgr.Contains(9801));
+					WeaponUI window = new GameObject("WeaponUI").AddComponent<WeaponUI>();
+
+					Assert.True(window.OnMsg(EnWndMsgID.WND_MSG_DECOMPOSE_EQUIP_SINGLE, 9899));
+					window.OnMsg(EnWndMsgID.WND_MSG_DECOMPOSE_EQUIP_SINGLE, 9801);
+					Assert.Contains("[9801]", game.WaitPrinted("EquipImproveDecomposeClientCmd_C "));
+				}
+				finally
+				{
+					BagDataMgr.RemoveBagInfo(9801);
+				}
+			}
+		}
+		[Fact]
+		public void ChangingGearWearsOnlyWhatThePlayerMayWear_AndTakingItOffPicksTheFirstFreePlace()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				FightProp prop = SceneManagers();
+				int weaponBag = (int)ProtoCmd.PackageSubType.PackageSubType_Weapon;
+				// the tip a refused wear shows (a row of the tips table)
+				DictMgr.GetInstance().mMessageTipsTable[11003] = new MessageTipsTable(new ReadCsvTools("d\nID,a,Text,Type,b,Color\nt\n11003,,x,4,,\n", 2, 4, 1), 0);
+				try
+				{
+					// a level 1 fighter sword at places 0 and 1 of the weapon bag, and one worn
+					game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9901, 2011001, 1, weaponBag, 0) + "}");
+					game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9902, 2011001, 1, weaponBag, 1) + "}");
+					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9903, 2011001, 1, 1) + "}", () => BagDataMgr.Contains(9903));
+					ChangeEquipUI window = new GameObject("ChangeEquipUI").AddComponent<ChangeEquipUI>();
+
+					window.ChangeEquipment(9901);
+					prop.level = 1;
+					prop.career = (int)RoleClass.ROLE_FIGHTER;
+					window.ChangeEquipment(9902);
+					Assert.Contains("\"thisid\":9902", game.WaitPrinted("UseItemClientCmd_C "));
+
+					GearUIMgr.GetInstance().UnEquip(9903);
+					Assert.Contains("\"dst\":{\"x\":2,\"z\":" + weaponBag + "}", game.WaitPrinted("MoveItemClientCmd_C "));
+				}
+				finally
+				{
+					for (int id = 9901; id <= 9903; id++) BagDataMgr.RemoveBagInfo(id);
+					DictMgr.GetInstance().mMessageTipsTable.Remove(11003);
+				}
+			}
+		}
+		[Fact]
+		public void TheRerollWindowRerollsOnlyAChosenAttributeTransfersAndConfirms()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				// the window as its prefab holds it: the two items' attribute panels and the buttons
+				SuccinctUI window = new GameObject("SuccinctUI").AddComponent<SuccinctUI>();
+				AttrUI left = (window.LeftPart = new GameObject("left")).AddComponent<AttrUI>();
+				AttrUI right = (window.RightPart = new GameObject("right")).AddComponent<AttrUI>();
+				left.thisId = 9305;
+				right.thisId = 9306;
+				window.BtnSuccinct = new GameObject("reroll");
+				window.BtnSuccinct.AddComponent<UIImageButton>();
+				window.BtnSuccinct.AddComponent<BoxCollider>();
+				window.BtnRecover = new GameObject("recover");
+				window.BtnSure = new GameObject("sure");
+				window.BtnBack = new GameObject("back");
+				window.messageUI = new GameObject("result");
+				window.m_goAniCollision = new GameObject("collision");
+				window.m_goAniCollision.SetActive(false);
+				EngineLoop.RunFrames(1);
+
+				SuccinctMgr.GetInstance().type = TypeOfSuccinct.Succinct;
+				window.BtnSuccinct.SendMessage("OnClick");
+				left.CurSelItem = new GameObject("attr").AddComponent<ItemAttr>();
+				left.CurSelItem.id = 2;
+				window.BtnSuccinct.SendMessage("OnClick");
+				// nothing went out before an attribute was chosen
+				Assert.Contains("\"equip_id\":9305,\"attr_id\":2,\"cost_equip_id\":9306", game.WaitPrinted("EquipImproveReformClientCmd_CS "));
+				Assert.False(window.BtnSuccinct.GetComponent<UIImageButton>().isEnabled);
+
+				SuccinctMgr.GetInstance().type = TypeOfSuccinct.Transfer;
+				window.BtnSuccinct.SendMessage("OnClick");
+				// the command's name is not its DTO's (EquipImproveReformTransferClientCmd), so the stand-in prints bytes
+				game.WaitPrinted("EquipImproveTransferClientCmd_C ");
+				Assert.True(window.m_goAniCollision.activeSelf);
+
+				window.BtnSure.SendMessage("OnClick");
+				Assert.Contains("\"equip_id\":9305,\"is_confirm\":true", game.WaitPrinted("EquipImproveReformConfirmClientCmd_C "));
+				Assert.False(window.gameObject.activeSelf);
+			}
 		}
 	}
 }

@@ -1,9 +1,8 @@
 // Tasks, story, achievements, guide, dungeons, tower and world boss: their jobs through the game's own code, the
 // tables from a temp Resources folder and the network against the game server stand-in on loopback.
 using System;
-using System.Diagnostics;
+using System.Collections.Generic;
 using System.IO;
-using System.Threading;
 using UnityEngine;
 using Xunit;
 
@@ -13,7 +12,6 @@ namespace Game.Tests
 	public class TaskDungeonTests : IDisposable
 	{
 		private readonly string m_folder;
-		private GameServer.Server m_Server;
 
 		public TaskDungeonTests()
 		{
@@ -25,7 +23,6 @@ namespace Game.Tests
 		public void Dispose()
 		{
 			EngineLoop.Reset();
-			m_Server?.Stop();
 			DictMgr.GetInstance().m_dicChapter.Clear();
 			DictMgr.GetInstance().m_dicUICommonData.Clear();
 			DictMgr.GetInstance().m_mapLanguageData.Clear();
@@ -38,31 +35,6 @@ namespace Game.Tests
 			File.WriteAllText(Path.Combine(m_folder, "Csv", name + ".csv"),
 				"description\n" + columns + "\ntypes\n" + string.Join("\n", rows) + "\n");
 			PlayerLoop.ResourcesFolder = m_folder;
-		}
-
-		private static void RunUntil(Func<bool> done)
-		{
-			Stopwatch watch = Stopwatch.StartNew();
-			while (!done())
-			{
-				Assert.True(watch.ElapsedMilliseconds < 5000, "timed out");
-				EngineLoop.RunFrames(1);
-				Thread.Sleep(5);
-			}
-		}
-
-		// The stand-in on a free loopback port, and the client connected to it at the platform settings' address.
-		private void Connect()
-		{
-			GameNetwork.m_service = new ServiceClient();
-			m_Server = new GameServer.Server(line => { });
-			m_Server.Start(0);
-			GameNetwork.Instance.m_strServerIP = ConfigMgr.GetInstance().GetPlatformInfo().serverIP;
-			GameNetwork.Instance.m_iServerPort = m_Server.Port;
-			bool connected = false;
-			GameNetwork.Instance.RegisterCallback(ok => connected = ok, null);
-			GameNetwork.Instance.StartConnectServer();
-			RunUntil(() => connected);
 		}
 
 		[Fact]
@@ -84,14 +56,12 @@ namespace Game.Tests
 		[Fact]
 		public void SignInState_FromTheServer_DecidesTheDailyRewardWindow()
 		{
-			Connect();
-			DailyCheck.GetSingleton().bCheckedToday = false;
-			DailyCheck.GetSingleton().InitNetwork();
-
-			m_Server.SendLine("RefreshSignInDataClientCmd_S {\"is_sign_today\":true,\"total_sign_days\":5}");
-
-			RunUntil(() => DailyCheck.GetSingleton().bCheckedToday);
-			Assert.Equal(5u, DailyCheck.GetSingleton().m_iTotalSignDays);
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				DailyCheck.GetSingleton().bCheckedToday = false;
+				game.Receive("RefreshSignInDataClientCmd_S {\"is_sign_today\":true,\"total_sign_days\":5}", () => DailyCheck.GetSingleton().bCheckedToday);
+				Assert.Equal(5u, DailyCheck.GetSingleton().m_iTotalSignDays);
+			}
 		}
 
 		private class App : MainObj.GameApp
@@ -168,6 +138,293 @@ namespace Game.Tests
 			Assert.False(item.m_goLock.activeSelf);
 			Assert.Equal("已开启", item.m_labelPrompt.text);
 			Assert.Equal("icon_mail", item.m_spriteIcon.spriteName);
+		}
+
+		[Fact]
+		public void QuestFrames_FillTaskDataMgr_AndSortItsLists()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				// The main city's UIManager, which a side quest notifies.
+				new GameObject("UIRoot").AddComponent<UIManager>();
+				TaskDataMgr tasks = TaskDataMgr.Instance;
+				tasks.ClearQuestData();
+				game.Receive("SendQuestQuestClientCmd_S {\"quest\":{\"base\":{\"quest_id\":101,\"type\":\"QUEST_TYPE_SIDE\",\"state\":\"QUEST_STATE_UNACCEPTED\"},\"elem\":[{\"quest_id\":101}]}}",
+					() => tasks.mCanAccQuestList.Count == 1);
+				game.Receive("SendQuestElementQuestClientCmd_S {\"elem\":{\"quest_id\":101,\"type\":\"QuestElementType_TriggerOper\"}}",
+					() => tasks.mDataList[0].elem[0].type == ProtoCmd.QuestElementType.QuestElementType_TriggerOper);
+				// A state change alone leaves the lists as they were, until the next sort.
+				game.Receive("RefreshQuestStateQuestClientCmd_S {\"quest_id\":101,\"state\":\"QUEST_STATE_ACCEPT_COMPLETED\"}",
+					() => tasks.mDataList[0].@base.state == ProtoCmd.QuestState.QUEST_STATE_ACCEPT_COMPLETED);
+				Assert.Single(tasks.mCanAccQuestList);
+				tasks.TraceNewMission();
+				Assert.Equal(101u, tasks.mCanSubmitQuestList[0].@base.quest_id);
+
+				game.Receive("DelQuestQuestClientCmd_CS {\"quest_id\":101}", () => tasks.mDataList.Count == 0);
+				Assert.Empty(tasks.mCanSubmitQuestList);
+				Assert.Equal(101u, tasks.delQuestCmd[tasks.delQuestCmd.Count - 1].quest_id);
+
+				// Only a finished result tells the quest is complete.
+				List<object> completed = new List<object>();
+				EventsMgr.CommonEvent onComplete = completed.Add;
+				EventsMgr.GetInstance().AttachEvent("TASK_COMPELETE", onComplete);
+				game.Receive("QuestNotifyQuestClientCmd_S {\"quest_id\":102,\"ret\":\"ERR_TASK_PLAYERSTATEERR\"}", () => true);
+				game.Receive("QuestNotifyQuestClientCmd_S {\"quest_id\":103,\"ret\":\"ERR_TASK_FINISH\"}", () => completed.Count > 0);
+				EventsMgr.GetInstance().DetachEvent("TASK_COMPELETE", onComplete);
+				Assert.Equal(new object[] { 103 }, completed);
+			}
+		}
+
+		[Fact]
+		public void QuestAndStoryRequests_ReachTheServerAsTheirCommands()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				TaskNetWork.GetInstance().RequestCompleteTask(7);
+				Assert.Contains("\"quest_id\":7", game.WaitPrinted("RequestFinishQuestQuestClientCmd_C "));
+				TaskNetWork.GetInstance().FindNpcComplete(7, 30);
+				Assert.Contains("\"npc_id\":30", game.WaitPrinted("FindNPCQuestClientCmd_C "));
+				StoryNetWork.GetInstance().SendRequestFinishStory(12);
+				Assert.Contains("\"id\":12", game.WaitPrinted("RequestFinishStoryClientCmd_C "));
+				WantedNetwork.GetInstance().SendMessageToReqRefreshOfferRewardListClient(true);
+				game.WaitPrinted("ReqRefreshOfferRewardListClientCmd_C ");
+			}
+		}
+
+		[Fact]
+		public void StoryFrames_KeepTheStoriesStillToTrigger()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				List<int> stories = StoryTriggerMgr.Instance.storyList;
+				game.Receive("RefreshStoryListClientCmd_S {\"doing_list\":[{\"id\":3},{\"id\":4}]}", () => stories.Count == 2);
+				game.Receive("AddDoingStoryClientCmd_S {\"data\":{\"id\":5}}", () => stories.Count == 3);
+				game.Receive("AddFinishStoryClientCmd_S {\"id\":3}", () => !stories.Contains(3));
+				Assert.Equal(new[] { 4, 5 }, stories);
+			}
+		}
+
+		[Fact]
+		public void BountyFrames_ReplaceTheListOrMergeOneBounty()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				WantedMgr wanted = WantedMgr.GetInstance();
+				game.Receive("RspRefreshOfferRewardListClientCmd_S {\"extra_data\":{\"num\":2,\"max_num\":5},\"data\":[{\"id\":1,\"star\":3},{\"id\":2}]}",
+					() => wanted.m_dicOfferRewardData.Count == 2);
+				Assert.Equal(3u, wanted.m_dicOfferRewardData[1].star);
+				game.Receive("UpdateOfferRewardDataClientCmd_S {\"data\":{\"id\":9}}", () => wanted.m_dicOfferRewardData.ContainsKey(9));
+				Assert.Equal(3, wanted.m_dicOfferRewardData.Count);
+				game.Receive("RspRefreshOfferRewardListClientCmd_S {\"extra_data\":{},\"data\":[{\"id\":4}]}", () => wanted.m_dicOfferRewardData.Count == 1);
+				Assert.True(wanted.m_dicOfferRewardData.ContainsKey(4));
+			}
+		}
+
+		[Fact]
+		public void DungeonEvents_TheLevelTableMakesTriggers_ThatRunTheirActionsTheirNumberOfTimes()
+		{
+			WriteTable("FBEvent_77", "EventID,TriggerEvent,JudgeID,CommondID,Times,ObjId", "1,MONSTER_BORH,0,5,1,0");
+			DictMgr.GetInstance().m_mapEventAction[5] = new FBEventAction { m_iEventID = 5, enum_actionType = ACTIONTYPE.隐藏触发者 };
+			try
+			{
+				// The fight scene, once ready, makes the triggers of its level (GlobalRuntimeDataMgr).
+				FBEventTriggerManager.instance.InitTrigger(77);
+				GameObject first = new GameObject("monster1");
+				GameObject second = new GameObject("monster2");
+				EventsMgr.GetInstance().TriigerEvent("MONSTER_BORH", new EventTriggerParam(first, first));
+				EventsMgr.GetInstance().TriigerEvent("MONSTER_BORH", new EventTriggerParam(second, second));
+				Assert.False(first.activeSelf);
+				// Times 1: the trigger let go of its event after the first run.
+				Assert.True(second.activeSelf);
+			}
+			finally
+			{
+				FBEventTriggerManager.instance.ClearTrigger();
+				DictMgr.GetInstance().m_mapEventAction.Remove(5);
+			}
+		}
+
+		[Fact]
+		public void AchievementFrames_GiveEachDoingOneASlot_AndAFinishFreesItForTheNext()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				new GameObject("UIRoot").AddComponent<UIManager>();
+				AchievementManager achievements = AchievementManager.GetSingleton();
+				game.Receive("RefreshAchievementListClientCmd_S {\"doing_list\":[]}", () => achievements.dic_AchievementDataId.Count == 0);
+				achievements.list_GetAchievementId.Clear();
+				game.Receive("UpdateDoingAchievementDataClientCmd_S {\"data\":{\"id\":40,\"value\":2,\"condition\":5,\"status\":\"AchievementStatus_Active\"}}",
+					() => achievements.dic_AchievementDataId.ContainsKey(40));
+				Assert.Equal(40, achievements.dic_AchievementDataId[40]);
+				Assert.True(achievements.dic_AchievementIdGetIf[40]);
+				Assert.Equal(5, achievements.dic_AchievementIDscheduleSum[40]);
+
+				game.Receive("AddFinishAchievementClientCmd_S {\"data\":{\"id\":40}}", () => achievements.dic_AchievementData.ContainsKey(40));
+				Assert.False(achievements.dic_AchievementIDschedule.ContainsKey(40));
+				// The next new achievement takes the freed slot.
+				game.Receive("UpdateDoingAchievementDataClientCmd_S {\"data\":{\"id\":41,\"value\":1,\"condition\":3}}",
+					() => achievements.dic_AchievementDataId.ContainsKey(41));
+				Assert.Equal(40, achievements.dic_AchievementDataId[41]);
+				Assert.False(achievements.dic_AchievementIdGetIf[41]);
+
+				FieldSceneNetwork.GetInstance().RequestGetAchievementById(41);
+				Assert.Contains("\"id\":41", game.WaitPrinted("TakenAchievementRewardClientCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void DailyTasks_RequestAndClaimReachTheServer_AndTheListReachesWitchMgr()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				new GameObject("UIRoot").AddComponent<UIManager>();
+				FieldSceneNetwork.GetInstance().RequestGetDailyFromWitch();
+				game.WaitPrinted("GetDailyListClientCmd_C ");
+				game.Receive("UpdateDailyList_S UpdateDaily {\"active\":35,\"remain\":2}", () => WitchMgr.GetInstance().m_updateDaily?.active == 35);
+				FieldSceneNetwork.GetInstance().RequestGetDailyAward(6);
+				// The stand-in has no DTO named after this command: field 1 (the id) = 6.
+				Assert.Contains("bytes: 0806>", game.WaitPrinted("GetDailyAwardClientCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void TowerAndWorldBoss_RequestsReachTheServer_AndRepliesReachTheirManagers()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				WorldBossInfoUI info = PrefabWindow.Create<WorldBossInfoUI>(new GameObject("UIRoot").AddComponent<UIManager>(), EnWndID.eWorldBossInfo);
+				FieldSceneNetwork.GetInstance().SendTowerRandking();
+				game.WaitPrinted("ReqDeathTowerRankingClientCmd_C ");
+				game.Receive("RspDeathTowerRankingClientCmd_S {\"left_refresh_cnt\":3}", () => ActivityMgr.Instance.countOfTower == 3);
+
+				TeamWorkNet.GetInstance().RequestWorldBossRankList(0, 9);
+				Assert.Contains("\"end\":9", game.WaitPrinted("ReqWorldBossHurtRankCmd_C "));
+				WorldBossInfoUI.rankMask = ProtoCmd.WorldBossMask.WorldBossMask_Close;
+				game.Receive("RspWorldBossRewardMaskCmd_S {\"rank_mask\":\"WorldBossMask_Open\",\"luck_mask\":\"WorldBossMask_Close\"}",
+					() => WorldBossInfoUI.rankMask == ProtoCmd.WorldBossMask.WorldBossMask_Open);
+				// The last-hit reward button shows while its mask is open.
+				Assert.False(info.gbLastAttackButton.activeSelf);
+				game.Receive("RspWorldBossRewardMaskCmd_S {\"luck_mask\":\"WorldBossMask_Open\"}", () => info.gbLastAttackButton.activeSelf);
+			}
+		}
+
+		[Fact]
+		public void LevelWithFriends_TeamRun_AndTutorialFight_SendTheirLevel()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				FieldSceneNetwork.GetInstance().RequestInFbWithFriends(8, 1203);
+				Assert.Contains("\"level_id\":1203", game.WaitPrinted("ReqStartPVECmd_C "));
+				Assert.Equal(1203u, game.App.NextLevelID);
+				FieldSceneNetwork.GetInstance().RequestInitTeamInFb(1204);
+				Assert.Contains("\"level_id\":1204", game.WaitPrinted("ReqInitPVECmd_C "));
+				// The tutorial fight is its own level.
+				FieldSceneNetwork.GetInstance().RequestEnterFightTeachScene();
+				Assert.Contains("\"level_id\":32010", game.WaitPrinted("RequestEnterFbClientCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void BattleResult_AWinMarksTheLevelsStars_OutsideAFightTheResultGoesNoFurther()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				new GameObject("UIRoot").AddComponent<UIManager>();
+				new GameObject("GlobalRuntimeData").AddComponent<GlobalRuntimeDataMgr>();
+				WorldMapManager map = WorldMapManager.GetSingleton();
+				map.playerLevelData.Clear();
+				GlobalRuntimeDataMgr.GetInstance().LastPassLevelId = 0;
+				game.Receive("FbSettlementDataCmd_S {\"win\":1,\"type\":1,\"fb_id\":1101,\"new_target\":[1,2,2]}", () => map.playerLevelData.Count == 1);
+				Assert.Equal(new[] { 1, 2 }, map.playerLevelData[0].pos);
+				Assert.False(FbResultNetWork.GetInstance().ShowPowerUpEffect);
+				Assert.Equal(0, GlobalRuntimeDataMgr.GetInstance().LastPassLevelId);
+			}
+		}
+
+		[Fact]
+		public void DungeonEventConditions_AnyGroupWhoseJudgesAllHold_AndTimesZeroKeepsTheTrigger()
+		{
+			// Story judges (type 13): 1 the story is 5; 2 it is above 8; 3 it is below 10.
+			WriteTable("EventJudgeCodition", "ID,JudgeTarget,JudgeType,JudgeOperate,JudgeParam", "1,1,13,2,5", "2,1,13,3,8", "3,1,13,4,10");
+			WriteTable("FBEvent_78", "EventID,TriggerEvent,JudgeID,CommondID,Times,ObjId", "1,STORY_COMPELETE2,1|2&3,5,0,0");
+			DictMgr.GetInstance().LoadFBJudegeCsv();
+			DictMgr.GetInstance().m_mapEventAction[5] = new FBEventAction { m_iEventID = 5, enum_actionType = ACTIONTYPE.隐藏触发者 };
+			try
+			{
+				FBEventTriggerManager.instance.InitTrigger(78);
+				Func<int, bool> hides = story =>
+				{
+					GameObject trigger = new GameObject("trigger");
+					EventsMgr.GetInstance().TriigerEvent("STORY_COMPELETE2", new EventTriggerParam(null, trigger, story));
+					return !trigger.activeSelf;
+				};
+				Assert.True(hides(5));
+				Assert.True(hides(9));
+				Assert.False(hides(6));
+				Assert.False(hides(10));
+				Assert.True(hides(5));
+			}
+			finally
+			{
+				FBEventTriggerManager.instance.ClearTrigger();
+				DictMgr.GetInstance().m_mapEventAction.Remove(5);
+				DictMgr.GetInstance().m_DicFbJudege.Clear();
+			}
+		}
+
+		[Fact]
+		public void BountyWindow_RedrawsOnTheUpdateFromTheServer()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				if (PlayerManager.Instance == null)
+				{
+					new GameObject("PlayerManager").AddComponent<PlayerManager>();
+				}
+				WantedUI ui = PrefabWindow.Create<WantedUI>(new GameObject("UIRoot").AddComponent<UIManager>(), EnWndID.eTask_Wanted);
+				ui.m_labelFreeRefresh.gameObject.SetActive(false);
+				// The free refresh is due (refresh time 0 has passed).
+				game.Receive("UpdateOfferRewardExtraDataClientCmd_S {\"extra_data\":{}}", () => ui.m_labelFreeRefresh.gameObject.activeSelf);
+				Assert.False(ui.m_labelRefreshWanted.gameObject.activeSelf);
+			}
+		}
+
+		[Fact]
+		public void EndlessTowerRanks_FindThePlayersOwnRank_AndTheTrialElementsArriveForTheAbyss()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				if (PlayerManager.Instance == null)
+				{
+					new GameObject("PlayerManager").AddComponent<PlayerManager>();
+				}
+				PlayerManager.Instance.m_uintMainActorId = 77;
+				EndlessTowerRankManager ranks = EndlessTowerRankManager.GetInstance();
+				ranks.SendReqEndlessTowerRankClientCmd();
+				game.WaitPrinted("ReqEndLessTowerRankClientCmd_C ");
+				game.Receive("RspEndLessTowerRankClientCmd_S {\"data\":[{\"rank\":1,\"charid\":5},{\"rank\":2,\"charid\":77}]}", () => ranks.curRawRank == 2);
+				// A list without the player gives rank 0.
+				game.Receive("RspEndLessTowerRankClientCmd_S {\"data\":[{\"rank\":1,\"charid\":5}]}", () => ranks.curRawRank == 0);
+				Assert.Single(ranks.GetFirst3RankItemDatas());
+
+				game.Receive("FbYuanSuDongXueElementClientCmd_S {\"element\":[3,1]}", () => MagicDicsMgr.GetInstance().ElementList.Count == 2);
+				Assert.Equal(new uint[] { 3, 1 }, MagicDicsMgr.GetInstance().ElementList);
+			}
+		}
+
+		[Fact]
+		public void WorldBossBuff_TheBuyButtonSendsTheBuffsPurchase()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				new GameObject("UIRoot").AddComponent<UIManager>();
+				BuffInfoChildItem item = new GameObject("buff").AddComponent<BuffInfoChildItem>();
+				item.buyButton = new GameObject("buy");
+				item.InitData(3);
+				EngineLoop.RunFrames(1);
+				UIEventListener.Get(item.buyButton).onClick(item.buyButton);
+				Assert.Contains("\"buff_id\":3", game.WaitPrinted("ReqBuyBuffCmd_C "));
+			}
 		}
 	}
 }
