@@ -47,8 +47,6 @@ public enum EnWndMsgID
     eWndMsg_Combat_Head_OperatingTips,
     eWndMsg_Combat_Head_Run,
     eWndMsg_Combat_Head_Title,
-    eWndMsg_LuckDrawRsp,
-    eWndMsg_OfferRewardRsp,
     eWndMsg_PreChangeEquip,
     eWndMsg_S2C_PayUIClose,
     eWndMsg_SendBuyProductMsg,
@@ -519,6 +517,7 @@ public enum EnWndMsgID
     WND_MSG_YSTORE_DISPLAY,
     WND_MSG_YSTORE_ONLIANJIN,
     WndMsg_HeroSkillInfo,
+    WndMsg_LuckDrawComplete,
     WndMsg_OnClickFindTask,
     WndMsg_RefreshTask,
     WndMsg_ResetGiftState,
@@ -528,4 +527,5 @@ public enum EnWndMsgID
     WNDMSG_UI_RefreshbusinessQuality,
     WNDMSG_UI_SetRobLogTip,
     WNDMSG_UI_ShowRobTips,
+    WndMsg_UpdateWantedList,
 }

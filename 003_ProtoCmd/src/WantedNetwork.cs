@@ -103,7 +103,7 @@ public class WantedNetwork  {
         // stored either way.
         if (UIManager.GetInstance().hasWndUI(EnWndID.eTask_Wanted))
         {
-            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_Wanted,EnWndMsgID.eWndMsg_OfferRewardRsp);
+            UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_Wanted,EnWndMsgID.WndMsg_UpdateWantedList);
             EventsMgr.GetInstance().TriigerEvent("UPDATE_TASK_WANTED_DATA", null);
         }
 
@@ -122,7 +122,7 @@ public class WantedNetwork  {
             cmd.item_id = (uint)GiftMgr.GetInstance().getGiftCurrencyItemId((ProtoCmd.GiftItemData.RewardType)cmd.type);
         }
         // The whole response goes to the window as the message parameter.
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_Wanted, EnWndMsgID.eWndMsg_LuckDrawRsp,cmd);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTask_Wanted, EnWndMsgID.WndMsg_LuckDrawComplete,cmd);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_TASK_WANTED_DATA", null);
         return true;
     }
@@ -132,7 +132,7 @@ public class WantedNetwork  {
         ProtoCmd.UpdateOfferRewardDataClientCmd cmd = (ProtoCmd.UpdateOfferRewardDataClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.UpdateOfferRewardDataClientCmd));
         // Single updates merge into the stored set by id without clearing it.
         WantedMgr.GetInstance().UpdateOfferRewardData(cmd.data);
-        UIManager.GetInstance().SendMsgToWndUI((EnWndID)EnWndID.eTask_Wanted, EnWndMsgID.eWndMsg_OfferRewardRsp);
+        UIManager.GetInstance().SendMsgToWndUI((EnWndID)EnWndID.eTask_Wanted, EnWndMsgID.WndMsg_UpdateWantedList);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_TASK_WANTED_DATA", null);
         return true;
     }
@@ -141,7 +141,7 @@ public class WantedNetwork  {
     {
         ProtoCmd.UpdateOfferRewardExtraDataClientCmd cmd = (ProtoCmd.UpdateOfferRewardExtraDataClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.UpdateOfferRewardExtraDataClientCmd));
         WantedMgr.GetInstance().UpdateOfferRewardExtraData(cmd.extra_data);
-        UIManager.GetInstance().SendMsgToWndUI((EnWndID)EnWndID.eTask_Wanted, EnWndMsgID.eWndMsg_OfferRewardRsp);
+        UIManager.GetInstance().SendMsgToWndUI((EnWndID)EnWndID.eTask_Wanted, EnWndMsgID.WndMsg_UpdateWantedList);
         EventsMgr.GetInstance().TriigerEvent("UPDATE_TASK_WANTED_DATA", null);
         return true;
     }
