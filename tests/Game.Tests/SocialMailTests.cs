@@ -290,7 +290,9 @@ namespace Game.Tests
 			Assert.Contains("\"playerid\":77", m_Game.WaitPrinted("RequestViewPlayerInfoClientCmd_C "));
 
 			m_Game.Receive("ReturnViewPlayerInfoClientCmd_S {\"basedata\":{\"playerid\":77,\"name\":\"ann\"},"
-				+ "\"extradata\":{\"mercenary\":[{\"id\":3,\"state\":1,\"attrs\":[{\"key\":8,\"value\":100}]}]}}", () => NeoTopModel.GetSingleton().Inforev != null);
+				+ "\"extradata\":{\"mercenary\":[{\"id\":3,\"state\":1,\"attrs\":[{\"key\":8,\"value\":100}]}],"
+				+ "\"spread\":{\"spread\":[{\"id\":1,\"attr\":[{\"key\":8,\"value\":10}]},{\"id\":2,\"attr\":[{\"key\":8,\"value\":5}]}]}}}",
+				() => NeoTopModel.GetSingleton().Inforev != null);
 			Assert.False(NeoTopModel.GetSingleton().ShowSelfInfo);
 
 			// The mercenary tab, opened as the info frame's tab opens it, shows the viewed player against oneself.
@@ -306,6 +308,15 @@ namespace Game.Tests
 			// His fighting mercenary's 100 HP (the first attribute) is 100 more than one's own none.
 			Assert.Equal("icon_sanjiao_red", tab.m_goSpriteUpdown[0].spriteName);
 			Assert.Equal("100", tab.m_labelUpdown[0].text);
+
+			// The formation tab adds up his formations' bonuses by attribute: 10 and 5 HP show as 15.
+			CheckInfoSacrifice formations = PrefabWindow.Create<CheckInfoSacrifice>(ui, EnWndID.eCheckInfo_sacrifice);
+			formations.fmInfo = Prefab<CardFMInfo>();
+			formations.PaiZhenGrid.AddComponent<UIGrid>();
+			formations.skillNameList = new List<UILabel> { new GameObject("Skill1").AddComponent<UILabel>(), new GameObject("Skill2").AddComponent<UILabel>() };
+			formations.skillPngList = new List<UISprite> { new GameObject("Icon1").AddComponent<UISprite>(), new GameObject("Icon2").AddComponent<UISprite>() };
+			ui.ShowWndUI(EnWndID.eCheckInfo_sacrifice);
+			Assert.Contains("[cbcfd6]15[-]", formations.fmInfo.lb_line.text);
 		}
 
 		[Fact]
