@@ -529,6 +529,8 @@ namespace Game.Tests
 					UIManager.GetInstance().SendMsgToWndUI(EnWndID.eItemTips, EnWndMsgID.WM_SHOW_ITEM_TIP, BagDataMgr.Get(9952));
 					Assert.True(tips.PutButton.activeSelf && !tips.UseButton.activeSelf && !tips.SellButton.activeSelf);
 					prop.level = 1;
+					// a rune is put on from the window's frame, which goes back to the scene's camera
+					new GameObject("Main Camera").AddComponent<Camera>().gameObject.tag = "MainCamera";
 					Click(tips.PutButton);
 					Assert.Contains("\"thisid\":9952,\"num\":1", game.WaitPrinted("UseItemClientCmd_C "));
 				}
