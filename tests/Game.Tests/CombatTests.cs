@@ -56,7 +56,7 @@ namespace Game.Tests
 		private static void WithBuffRows(System.Action test)
 		{
 			Dictionary<int, BuffInfo> buffs = DictMgr.GetInstance().BuffInfoDic;
-			buffs[StackBuff] = new BuffInfo { buffId = StackBuff, buffType = 302, canOverlay = true, maxOverlayCount = 2, lifeTime = 3f, m_nIsBuff = 1,
+			buffs[StackBuff] = new BuffInfo { buffId = StackBuff, buffType = 302, buffName = "counter", canOverlay = true, maxOverlayCount = 2, lifeTime = 3f, m_nIsBuff = 1,
 				breakOffType = 6, breakOffSkill = new List<int>(), buffEffect = new List<string>(), m_nDeadActiveBuff = new List<int>() };
 			try
 			{
@@ -66,6 +66,100 @@ namespace Game.Tests
 			{
 				buffs.Remove(StackBuff);
 			}
+		}
+
+		// The battle HUD as its prefab holds it, for the self player: its bars, buff timer and state timer row.
+		private static UndergroundMainUI Hud()
+		{
+			UndergroundMainUI hud = PrefabWindow.Create<UndergroundMainUI>(UIManager.GetInstance(), EnWndID.eUnderground_Main);
+			hud.selfFightStateBarUI.hpProgressSlider = hud.selfFightStateBarUI.gameObject.AddComponent<UISlider>();
+			hud.m_buffTimer.m_sliderBuffTimer = hud.m_buffTimer.gameObject.AddComponent<UISlider>();
+			hud.m_buffTimer.m_labelBuffInfo = hud.m_buffTimer.gameObject.AddComponent<UILabel>();
+			hud.m_buffTimer.gameObject.SetActive(false);
+			hud.change_texiao.SetActive(false);
+			hud.changeShapeButton.AddComponent<BoxCollider>();
+			hud.m_gbPauseButton.AddComponent<UISprite>();
+			GameObject element = new GameObject("stateTimerElement");
+			element.AddComponent<StateTimerElement>().timeLabel = element.AddComponent<UILabel>();
+			hud.stateTimerContainer.stateTimerElementPrefab = element;
+			return hud;
+		}
+
+		[Fact]
+		public void UndergroundMainUI_ShowsTheServersHpAndAutoFight_PausesAndLeaves()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				EntityViewProp self = SelfPlayer(5, 500);
+				self.gameObject.AddComponent<Animator>();
+				self.gameObject.AddComponent<BaseCharacterController>().Init(self);
+				UndergroundMainUI hud = Hud();
+				EngineLoop.RunFrames(1);
+				game.Receive("SyncHpCmd_S {\"target\":{\"id\":5,\"type\":\"SceneEntry_Player\"},\"hp\":250}", () => self.attProp.HP != 500);
+				Assert.Equal(0.5f, hud.selfFightStateBarUI.hpProgressSlider.sliderValue, 3);
+
+				// The server opens full auto-fight; each tap then steps manual, semi, full.
+				game.Receive("OpenAutoFightCmd_S {\"is_open\":true}", () => hud.autoFightBack.spriteName == "fullAutofight_open");
+				Assert.True(self.AutoFight);
+				UIEventListener.Get(hud.m_gbAutoFightButton).onClick(hud.m_gbAutoFightButton);
+				Assert.Equal("autofight_close", hud.autoFightBack.spriteName);
+				Assert.False(self.AutoFight);
+				UIEventListener.Get(hud.m_gbAutoFightButton).onClick(hud.m_gbAutoFightButton);
+				Assert.Equal("autofight_open", hud.autoFightBack.spriteName);
+
+				// Pause stops the game time; leaving from the pause dialog lifts it and asks the server out of the dungeon.
+				UIEventListener.Get(hud.m_gbPauseButton).onClick(hud.m_gbPauseButton);
+				Assert.True(hud.m_gbPauseDialog.activeSelf);
+				Assert.Equal(0f, Time.timeScale);
+				UIEventListener.Get(hud.m_gbLeaveFB_pause).onClick(hud.m_gbLeaveFB_pause);
+				Assert.False(hud.m_gbPauseDialog.activeSelf);
+				Assert.Equal(1f, Time.timeScale);
+				game.WaitPrinted("RequestLeaveFbClientCmd_C ");
+
+				// The world boss buff dialog lists the four buffs; buying one asks the server for it.
+				GameObject row = new GameObject("buffItem");
+				row.AddComponent<BuffInfoChildItem>().buyButton = new GameObject("buy");
+				row.GetComponent<BuffInfoChildItem>().buyButton.transform.parent = row.transform;
+				hud.worldBossBuffDialog.buffItemPrefab = row;
+				hud.worldBossBuffDialog.buffItemGrid = new GameObject("grid");
+				hud.gbWorldBossBuffDialog.SetActive(false);
+				UIEventListener.Get(hud.gbWorldBossBuyBuffButton).onClick(hud.gbWorldBossBuyBuffButton);
+				Assert.True(hud.gbWorldBossBuffDialog.activeSelf);
+				EngineLoop.RunFrames(1);
+				BuffInfoChildItem third = hud.worldBossBuffDialog.buffItemGrid.transform.GetChild(2).GetComponent<BuffInfoChildItem>();
+				UIEventListener.Get(third.buyButton).onClick(third.buyButton);
+				Assert.Contains("\"buff_id\":3", game.WaitPrinted("ReqBuyBuffCmd_C "));
+			}
+		}
+
+		[Fact]
+		public void UndergroundMainUI_ShowsTheSelfPlayersBuffTimerAndTheServersGameTimers()
+		{
+			WithBuffRows(() =>
+			{
+				using (LoopbackGame game = new LoopbackGame())
+				{
+					EntityViewProp self = SelfPlayer(5, 500);
+					UndergroundMainUI hud = Hud();
+					EngineLoop.RunFrames(1);
+					game.Receive("SyncBuffCmd_S {\"id\":9,\"target\":{\"id\":5,\"type\":\"SceneEntry_Player\"}}", () => hud.m_buffTimer.gameObject.activeSelf);
+					Assert.Equal("counter:3s", hud.m_buffTimer.m_labelBuffInfo.text);
+					EngineLoop.RunFrames(40);
+					Assert.Equal("counter:2s", hud.m_buffTimer.m_labelBuffInfo.text);
+					game.Receive("SendDelBuffClientCmd_S {\"buff_id\":9}", () => !hud.m_buffTimer.gameObject.activeSelf);
+
+					// A game timer shows as a countdown in the row until the server deletes it; a second one sits beside it.
+					game.Receive("SyncGameTimerCmd_S {\"timer_id\":3,\"left_time\":90}", () => hud.stateTimerContainer.stateTimerElementList.Count == 1);
+					game.Receive("SyncGameTimerCmd_S {\"timer_id\":4,\"left_time\":20}", () => hud.stateTimerContainer.stateTimerElementList.Count == 2);
+					GameObject first = hud.stateTimerContainer.stateTimerPool[3], second = hud.stateTimerContainer.stateTimerPool[4];
+					EngineLoop.RunFrames(1);
+					Assert.Equal("[ffffff]01:30", first.GetComponent<UILabel>().text);
+					Assert.Equal("[ff0000]00:20", second.GetComponent<UILabel>().text);
+					Assert.Equal(100f, second.transform.localPosition.x);
+					game.Receive("DelGameTimerCmd_S {\"timer_id\":3}", () => !first.activeSelf);
+					Assert.Equal(0f, second.transform.localPosition.x);
+				}
+			});
 		}
 
 		[Fact]
