@@ -602,8 +602,8 @@ public class VirtualJoyStickUI : WndBase
     private int ChangeMoveDirToSyncMode(ref float x, ref float y)
     {
         // Snaps (x, y) to one of m_iMaxDirNum directions and returns the index. With 12 directions
-        // the step is 30°, so an input at 90° gives index 90/30+1 = 4 and becomes the unit vector
-        // at 120°. Indices run from 1 to m_iMaxDirNum because the rounded angle lies in [0, 359].
+        // the step is 30°, so an input at 90° gives index 90/30+1 = 4 and stays the unit vector
+        // at 90°. Indices run from 1 to m_iMaxDirNum because the rounded angle lies in [0, 359].
         int iDirIndex = 1;//单位向量角度对应的方向类型值 [0,m_iMaxDirNum]
         int iDir = Mathf.RoundToInt(Mathf.Atan2(y, x) * Mathf.Rad2Deg);//单位向量角度值[0 , 360]
 
@@ -617,7 +617,7 @@ public class VirtualJoyStickUI : WndBase
 
         iDirIndex = iDir / iUnitDir + 1;//得方向类型值=向下取整(iDir/iUnitDir)
 
-        iDir = iDirIndex * iUnitDir;//需要修正的角度值=方向类型值*单位方向角度值
+        iDir = (iDirIndex - 1) * iUnitDir;//需要修正的角度值=方向类型值*单位方向角度值
         float rad_atan2 = iDir * Mathf.Deg2Rad;
 
         x = Mathf.Cos(rad_atan2);

@@ -383,17 +383,45 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void PlayerMove_IsSentOnlyInAnOnlineScene()
+		public void VirtualJoyStick_DraggingSendsAMoveOnEachNewSnappedDirection_AndReleasingAStop()
 		{
 			using (LoopbackGame game = new LoopbackGame())
 			{
-				SceneManagers();
-				FieldSceneNetwork.GetInstance().SendPlayerMoveAction(new Vector3(1f, 0f, 2f), new Vector3(9f, 0f, 9f));
-				GlobalRuntimeDataMgr.GetInstance().SetGameState(GlobalRuntimeDataMgr.GameState.BigWorld);
-				FieldSceneNetwork.GetInstance().SendPlayerMoveAction(new Vector3(3f, 0f, 4f), new Vector3(33f, 0f, 4f));
-				string move = game.WaitPrinted("PlayerMoveClientCmd_C ");
-				Assert.Contains("\"pos_sx\":3", move);
-				Assert.Contains("\"pos_dx\":33", move);
+				EntityViewProp self = SelfPlayer(5, 500);
+				self.gameObject.AddComponent<Animator>();
+				self.gameObject.AddComponent<ActorController>().Init(self);
+				GlobalRuntimeDataMgr.GetInstance().SetGameState(GlobalRuntimeDataMgr.GameState.LegionScene);
+				FingerGesturesReceiver receiver = new GameObject("FingerGestures").AddComponent<FingerGesturesReceiver>();
+				GameObject uiCamera = new GameObject("Camera");
+				uiCamera.transform.parent = new GameObject("UI_Root").transform;
+				uiCamera.AddComponent<Camera>().orthographic = true;
+				uiCamera.GetComponent<Camera>().orthographicSize = 1f;
+				uiCamera.AddComponent<UICamera>();
+				new GameObject("MainCamera").AddComponent<Camera>().tag = "MainCamera";
+				VirtualJoyStickUI stick = PrefabWindow.Create<VirtualJoyStickUI>(UIManager.GetInstance(), EnWndID.eVirtualJoyStick_Main);
+				// Shown again now that its widgets are in place, as the prefab would be when first shown.
+				stick.gameObject.SetActive(false);
+				stick.gameObject.SetActive(true);
+				EngineLoop.RunFrames(1);
+				// The actor's own walk (its move and path parts, the ground check) is engine work: the receiver takes no command.
+				receiver.HandleCmd = false;
+
+				// Pressed left of and below the screen's middle, on the stick's base, then dragged straight down.
+				Vector3 press = new Vector3(Screen.width * 0.25f, Screen.height * 0.25f, 0f);
+				stick.tr_LeftBaseControl.position = uiCamera.GetComponent<Camera>().ScreenToWorldPoint(press);
+				PlayerLoop.SetMouse(press, true);
+				EngineLoop.RunFrames(1);
+				PlayerLoop.SetMouse(press - new Vector3(0f, Screen.height * 0.1f, 0f), true);
+				EngineLoop.RunFrames(3);
+				// Down (270 degrees) is one of the 12 directions; the server is told the point 30 away that way.
+				Assert.Contains("\"pos_dy\":-30}", game.WaitPrinted("PlayerMoveClientCmd_C "));
+
+				// Further down is the same direction: nothing new is sent until the release sends the stop.
+				PlayerLoop.SetMouse(press - new Vector3(0f, Screen.height * 0.2f, 0f), true);
+				EngineLoop.RunFrames(6);
+				PlayerLoop.SetMouse(press, false);
+				EngineLoop.RunFrames(1);
+				Assert.Contains("\"pos_dx\":0,\"pos_dy\":0", game.WaitPrinted("PlayerMoveClientCmd_C "));
 			}
 		}
 
