@@ -81,6 +81,83 @@ namespace Game.Tests
 			Assert.Equal(new[] { EnWndMsgID.WND_MSG_ARENA_SHUT_PVP }, arena.Msgs);
 		}
 
+		// Each public array of a window's prefab filled with as many widgets of its element type.
+		private static void FillArrays(object ui, int count)
+		{
+			foreach (FieldInfo f in ui.GetType().GetFields())
+			{
+				Type type = f.FieldType.GetElementType();
+				if (!f.FieldType.IsArray || (type != typeof(GameObject) && !typeof(Component).IsAssignableFrom(type))) continue;
+				Array items = Array.CreateInstance(type, count);
+				for (int i = 0; i < count; i++)
+				{
+					GameObject go = new GameObject(f.Name + i);
+					items.SetValue(type == typeof(GameObject) ? (object)go : go.AddComponent(type), i);
+				}
+				f.SetValue(ui, items);
+			}
+		}
+
+		private static int Kind<T>(string enumName, string name) => (int)Enum.Parse(typeof(T).GetNestedType(enumName, BindingFlags.NonPublic), name);
+
+		[Fact]
+		public void ArenaOwnRankAndCooldownReplies_ReachTheArenaWindow_WhichShowsTheRankAndCountsTheCooldownDown()
+		{
+			m_game.Receive("UpdatePlayerMainDataClientCmd_S {\"main_player_data\":{\"player_id\":80}}",
+				() => PlayerManager.Instance.GetMainPlayerProp() != null);
+			ArenaPanel arena = PrefabWindow.Create<ArenaPanel>(UIManager.GetInstance(), EnWndID.eArena_Main);
+			FillArrays(arena, 32);
+			foreach (GameObject rival in arena.goItemRivalInfo) rival.AddComponent<ItemFighterInfo>().m_btnChallenge = rival.AddComponent<UIImageButton>();
+			// A reward table row (RewardTable is built from its CSV row).
+			RewardTable reward = (RewardTable)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(RewardTable));
+			reward.iRewardMoney = "700";
+			reward.iRewardDiamond = "5";
+			reward.iRewardCompetitive = "60";
+			DictMgr.GetInstance().mRewardTable[9001] = reward;
+			try
+			{
+				m_game.Receive("RspQuerySelfCmd_S {\"player\":{\"rank\":12},\"index\":9001}",
+					() => arena.labels[Kind<ArenaPanel>("LabelKind", "RewardMoney")].text == "700");
+				Assert.Contains("12", arena.labels[Kind<ArenaPanel>("LabelKind", "SelfRank")].text);
+
+				// 125 s left: the clock shows 02:04 a second later.
+				UILabel clock = arena.labels[Kind<ArenaPanel>("LabelKind", "ChanceTime")];
+				m_game.Receive("RspGetPVAIFightCDCmd_S {\"remain\":125}", () => clock.text == "02:04");
+				Assert.True(arena.uiWindows[Kind<ArenaPanel>("UIWindowKind", "ArenaMainWindow")].activeSelf);
+			}
+			finally
+			{
+				DictMgr.GetInstance().mRewardTable.Remove(9001);
+			}
+		}
+
+		[Fact]
+		public void MultiPlayerResult_ReachesTheResultWindow_WhichFillsBothSidesAndShowsTheOwnSidesOutcome()
+		{
+			new GameObject("TipsMessageMgr").AddComponent<TipsMessageMgr>();
+			m_game.Receive("UpdatePlayerMainDataClientCmd_S {\"main_player_data\":{\"player_id\":81}}",
+				() => PlayerManager.Instance.GetMainPlayerProp() != null);
+			PlayerManager.Instance.GetMainPlayerProp().name = "Ann";
+			MultiPvPResultMain result = PrefabWindow.Create<MultiPvPResultMain>(UIManager.GetInstance(), EnWndID.eTeamActPvP_Result);
+			FillArrays(result, 3);
+			result.goResultSprite.gameObject.SetActive(false);
+			foreach (GameObject row in result.goFriendItem.Concat(result.goRivalItem))
+			{
+				ItemMultiPvP item = row.AddComponent<ItemMultiPvP>();
+				FillArrays(item, 6);
+				item.goSelSelf = new GameObject("goSelSelf");
+				item.goSelSelf.SetActive(false);
+			}
+
+			// Names travel as UTF-8 bytes ("Ann", "Bob").
+			m_game.Receive("FbBattleFieldSettlementDataCmd_S {\"winner\":[{\"name\":\"Qm9i\",\"kill_num\":4,\"score\":30}],\"loser\":[{\"name\":\"QW5u\",\"score\":0}]}",
+				() => result.goResultSprite.gameObject.activeSelf);
+			ItemMultiPvP winner = result.goFriendItem[0].GetComponent<ItemMultiPvP>();
+			Assert.Equal(new[] { "Bob", "4", "+30" }, new[] { winner.labels[0].text, winner.labels[1].text, winner.labels[5].text });
+			Assert.True(result.goRivalItem[0].GetComponent<ItemMultiPvP>().goSelSelf.activeSelf);
+			Assert.Equal("guankajiesuan_zhandoushibai", result.goResultSprite.spriteName);
+		}
+
 		[Fact]
 		public void ArenaOneOnOneRequests_ReachTheServer_AndTheWinTotalsKeepOnlyTheLatest()
 		{
