@@ -159,6 +159,46 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void DragonRewardChoice_PricesTheCountAndDifficultyChosen_AndCreatesTheDragonRoomWithThem()
+		{
+			// Drop table rows by count * 10 + difficulty.
+			Dictionary<int, DragonDropInfo> drops = DictMgr.GetInstance().DragonDropDic;
+			foreach (int key in new[] { 11, 21, 22 })
+			{
+				drops[key] = (DragonDropInfo)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(DragonDropInfo));
+				drops[key].iCostMoney = key * 100;
+			}
+			try
+			{
+				GameObject go = new GameObject("DragonSelReward");
+				DragonSelRewardUI ui = go.AddComponent<DragonSelRewardUI>();
+				go.AddComponent<ScaleTweenOn>();
+				FillArrays(ui, 11);
+				ui.goSelIcon = new GameObject("goSelIcon").AddComponent<UISprite>();
+				ui.labels[0].text = "1";
+				ui.bIfDragonSingleSel = true;
+				EngineLoop.RunFrames(1);
+				Assert.Equal("1100", ui.labels[1].text);
+
+				UIEventListener.Get(ui.buttons[0]).onClick(ui.buttons[0]);
+				Assert.Equal(new[] { "2", "2100" }, new[] { ui.labels[0].text, ui.labels[1].text });
+				UIEventListener.Get(ui.buttons[4]).onClick(ui.buttons[4]);
+				Assert.Equal("2200", ui.labels[1].text);
+				Assert.Equal("dragonblue", ui.goSelIcon.spriteName);
+
+				UIEventListener.Get(ui.buttons[7]).onClick(ui.buttons[7]);
+				string create = WaitPrinted("ReqCreateRoomCmd_C ");
+				Assert.Contains("\"type\":\"RoomType_DragonLand\"", create);
+				Assert.Contains("\"extra\":2", create);
+				Assert.Contains("\"extra2\":2", create);
+			}
+			finally
+			{
+				drops.Clear();
+			}
+		}
+
+		[Fact]
 		public void ArenaOneOnOneRequests_ReachTheServer_AndTheWinTotalsKeepOnlyTheLatest()
 		{
 			ArenaNetWork arena = ArenaNetWork.GetInstance();
