@@ -423,19 +423,45 @@ namespace Game.Tests
 			HonourNameNetWork.GetInstance().SendMessageToRequestUseHonourNameID(new ReqUseTitleClientCmd { title_id = 5 });
 			Assert.Contains("\"title_id\":5", WaitPrinted("ReqUseTitleClientCmd_C "));
 
+			// The main actor's view with its name plate under HUDRoot (the name plate prefab: a label, the title and rank icons).
+			m_game.Receive("UpdatePlayerMainDataClientCmd_S {\"main_player_data\":{\"player_id\":82}}",
+				() => PlayerManager.Instance.GetMainPlayerProp() != null);
+			HUDRoot hud = new GameObject("HUDRoot").AddComponent<HUDRoot>();
+			hud.m_goPlayerName = new GameObject("PlayerName");
+			new GameObject("Label").AddComponent<UILabel>().transform.parent = hud.m_goPlayerName.transform;
+			foreach (string sprite in new[] { "HonourSprite", "spriteMilitary" }) new GameObject(sprite).AddComponent<UISprite>().transform.parent = hud.m_goPlayerName.transform;
+			GameObject actor = new GameObject("MainActor");
+			actor.SetActive(false);
+			actor.AddComponent<HUDTextPoint>().prefab = new GameObject("hud");
+			actor.GetComponent<HUDTextPoint>().prefab.AddComponent<HUDText>();
+			actor.SetActive(true);
+			EntityViewProp view = actor.AddComponent<EntityViewProp>();
+			view.attProp = PlayerManager.Instance.GetMainPlayerProp();
+			PlayerManager.Instance.AddSceneView(82, view);
+			HonourNameChart chart = (HonourNameChart)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(HonourNameChart));
+			chart.m_strIcon = "title5";
+			DictMgr.GetInstance().m_dicHonourNameChart[5] = chart;
+
 			HonourMgr honour = HonourMgr.GetInstance();
 			try
 			{
 				m_game.Receive("SendTitlesClientCmd_S {\"title_id\":[3,5],\"used_title_id\":5,\"cond_id\":[1,2]}", () => honour.useHonourNameId == 5);
 				Assert.Equal(new uint[] { 3, 5 }, honour.GainHonourArray);
+				UISprite icon = hud.GetComponentsInChildren<UISprite>().Single(s => s.spriteName == "title5");
+				Assert.True(icon.gameObject.activeSelf);
 				// A title lost that is not worn leaves the worn one.
 				m_game.Receive("LostTitleClientCmd_S {\"title_id\":[3],\"cond_id\":[2]}", () => honour.GainHonourArray.Count == 1);
 				Assert.Equal(new uint[] { 5 }, honour.GainHonourArray);
 				Assert.Equal(new uint[] { 1 }, honour.GainHonourCondition);
 				Assert.Equal(5, honour.useHonourNameId);
+				// Losing the worn one takes it off and off the name plate.
+				m_game.Receive("LostTitleClientCmd_S {\"title_id\":[5]}", () => honour.GainHonourArray.Count == 0);
+				Assert.Equal(0, honour.useHonourNameId);
+				Assert.False(icon.gameObject.activeSelf);
 			}
 			finally
 			{
+				DictMgr.GetInstance().m_dicHonourNameChart.Remove(5);
 				honour.GainHonourArray = new List<uint>();
 				honour.GainHonourCondition = new List<uint>();
 				honour.LostHonourNameId.Clear();
