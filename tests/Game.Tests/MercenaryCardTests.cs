@@ -141,6 +141,85 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void MercenaryStateReply_BringsAFightingHeroIntoTheMainCityOnly()
+		{
+			new GameObject("GlobalRuntimeDataMgr").AddComponent<GlobalRuntimeDataMgr>();
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			LansquenetManager scene = new GameObject("LansquenetManager").AddComponent<LansquenetManager>();
+			MercenaryMgr mgr = MercenaryMgr.Instance;
+			try
+			{
+				m_game.Receive("SyncMercenaryDataToClientCmd_S {\"mercenary\":[{\"base_data\":{\"thisid\":31,\"id\":5,\"level\":9}}]}",
+					() => mgr.m_dicMercenaryData != null && mgr.m_dicMercenaryData.ContainsKey(31));
+				// Outside the main city the hero is not brought in (the sync after it shows it was handled).
+				GlobalRuntimeDataMgr.GetInstance().SetGameState(GlobalRuntimeDataMgr.GameState.Underground);
+				m_game.Server.SendLine("RspMercenaryCallClientCmd_S {\"id\":31,\"state\":1}");
+				m_game.Receive("SyncMercenaryDataToClientCmd_S {\"mercenary\":[{\"base_data\":{\"thisid\":31,\"id\":5,\"level\":10}}]}",
+					() => mgr.m_dicMercenaryData[31].base_data.level == 10);
+				Assert.Empty(scene.m_mapBasePropDic);
+
+				GlobalRuntimeDataMgr.GetInstance().SetGameState(GlobalRuntimeDataMgr.GameState.MainCity);
+				m_game.Receive("RspMercenaryCallClientCmd_S {\"id\":31,\"state\":1}", () => scene.m_mapBasePropDic.ContainsKey(31));
+				Assert.Equal(new[] { 5, 10 }, new[] { scene.m_mapBasePropDic[31].modelID, scene.m_mapBasePropDic[31].level });
+			}
+			finally
+			{
+				mgr.m_dicMercenaryData = null;
+			}
+		}
+
+		[Fact]
+		public void FormationAndSkillReplies_FieldTheCards_SwitchTheClickedSlotsCard_AndEquipTheWolfSkills()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "game-tests-cards-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "Csv"));
+			File.WriteAllText(Path.Combine(folder, "Csv", "Card.csv"),
+				"description\nID,Name,Type,Quality,Element,ChipID,Icon,Fight,UpgradeNum,Power,Agile,Intell,Hp,Attack,Defense,Crit,Dodge,Luck,Pierce,Combination,Skill\ntypes\n"
+				+ "1101,Wolf,2,2,3,50110,900,1200,20,1,2,3,4,5,6,7,8,9,10,,\n1201,Bear,2,2,3,50120,900,1500,40,2,2,3,4,5,6,7,8,9,10,,\n");
+			File.WriteAllText(Path.Combine(folder, "Csv", "Formation.csv"), "description\nID,Name,OpenLv,Combination,Slots\ntypes\n7,Cross,30,,0:1:2;1:0:2\n");
+			PlayerLoop.ResourcesFolder = folder;
+			SacrificeMgr sacrifice = SacrificeMgr.GetInstance();
+			try
+			{
+				DictMgr.GetInstance().LoadCardCsv();
+				DictMgr.GetInstance().LoadFormationCsv();
+				SacrificeCSVMgr cards = SacrificeCSVMgr.GetInstance();
+				cards.Clear();
+				Card wolf = cards.FindCardById(1101), bear = cards.FindCardById(1201);
+				m_game.Receive("SendAllCardsClientCmd_S {\"card\":[{\"comp_id\":1101},{\"comp_id\":1201}]}", () => bear.State != ECardState.EN_CARD_STATE_NOT_ACT);
+
+				// The login's formations: the open one with its cards, and the wolf skills loaded.
+				CardFormation fm = cards.FindFMById(7);
+				m_game.Receive("SendAllSpreadsClientCmd_S {\"spread\":[{\"id\":7,\"card\":[{\"slot\":0,\"comp_id\":1101}]},{\"id\":99}],\"skill_id\":[3001]}",
+					() => fm.State == ECardFMState.EN_CARD_FM_STATE_UNLOCK);
+				Assert.Same(wolf, fm.slotList[0].Card);
+				Assert.Equal(new[] { 3001 }, sacrifice.WolfSkillId);
+
+				// A load into slot 1 empties the slot last clicked.
+				sacrifice.cachSlot = fm.slotList[0];
+				m_game.Receive("RspLoadCardClientCmd_S {\"spread_id\":7,\"comp_id\":1201,\"slot\":1,\"skill_id\":[3001,3002]}", () => fm.slotList[1].Card == bear);
+				Assert.Null(fm.slotList[0].Card);
+				Assert.Equal(new[] { 3001, 3002 }, sacrifice.WolfSkillId);
+
+				int updates = 0;
+				EventHandler counted = (o, e) => updates++;
+				sacrifice.updateHandler += counted;
+				m_game.Receive("RspLoadSkillClientCmd_S {\"skill_id\":[3003]}", () => updates == 1);
+				sacrifice.updateHandler -= counted;
+				Assert.Equal(new[] { 3003 }, sacrifice.WolfSkillId);
+			}
+			finally
+			{
+				sacrifice.cachSlot = null;
+				sacrifice.EquipSkill(new List<int>());
+				DictMgr.GetInstance().m_cardDict.Clear();
+				DictMgr.GetInstance().m_formationDict.Clear();
+				SacrificeCSVMgr.GetInstance().Clear();
+				Directory.Delete(folder, true);
+			}
+		}
+
+		[Fact]
 		public void PetRequests_ReachTheServer_AndTheNumberedRepliesFillSpriteDataMgr()
 		{
 			SpriteNetWork net = SpriteNetWork.GetInstance();
