@@ -219,6 +219,44 @@ namespace Game.Tests
 			}
 		}
 
+		// A part of a window's prefab: the component with each widget it names as an object of its own.
+		private static T Part<T>(bool active = true) where T : Component
+		{
+			GameObject go = new GameObject(typeof(T).Name);
+			go.SetActive(active);
+			T part = go.AddComponent<T>();
+			foreach (System.Reflection.FieldInfo f in typeof(T).GetFields())
+			{
+				if (f.FieldType == typeof(GameObject)) f.SetValue(part, new GameObject(f.Name));
+				else if (typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(part, new GameObject(f.Name).AddComponent(f.FieldType));
+			}
+			return part;
+		}
+
+		[Fact]
+		public void SacrificeWindow_OpensOnTheFormationOverview_ShowingTheWolfSkillsLoaded()
+		{
+			SacrificeUI ui = PrefabWindow.Create<SacrificeUI>(UIManager.GetInstance(), EnWndID.eSacrifice);
+			ui.cardFMUI.detailUI = Part<CardFMDetailUI>(false);
+			ui.cardFMUI.overviewUI = Part<CardFMOverViewUI>(false);
+			ui.cardFMUI.detailUI.transform.parent = ui.cardFMUI.overviewUI.transform.parent = ui.cardFMUI.transform;
+			SacrificeMgr.GetInstance().EquipSkill(new List<int> { 3001, 0 });
+			try
+			{
+				UIManager.GetInstance().ShowWndUI(EnWndID.eSacrifice, true);
+				EngineLoop.RunFrames(1);
+				Assert.Equal(new[] { false, true, false }, new[] { ui.cardUI.gameObject.activeSelf, ui.cardFMUI.gameObject.activeSelf, ui.psyUI.gameObject.activeSelf });
+				Assert.Equal(Vector3.zero, ui.cardFMUI.overviewUI.transform.localPosition);
+				Assert.Equal(-2000f, ui.cardFMUI.detailUI.transform.localPosition.y);
+				Assert.True(ui.cardFMUI.overviewUI.sp_skill_1.gameObject.activeSelf);
+				Assert.False(ui.cardFMUI.overviewUI.sp_skill_2.gameObject.activeSelf);
+			}
+			finally
+			{
+				SacrificeMgr.GetInstance().EquipSkill(new List<int>());
+			}
+		}
+
 		[Fact]
 		public void PetRequests_ReachTheServer_AndTheNumberedRepliesFillSpriteDataMgr()
 		{
