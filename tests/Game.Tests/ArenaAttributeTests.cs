@@ -82,7 +82,7 @@ namespace Game.Tests
 		}
 
 		// Each public array of a window's prefab filled with as many widgets of its element type.
-		private static void FillArrays(object ui, int count)
+		internal static void FillArrays(object ui, int count)
 		{
 			foreach (FieldInfo f in ui.GetType().GetFields())
 			{

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -255,6 +256,27 @@ namespace Game.Tests
 			{
 				SacrificeMgr.GetInstance().EquipSkill(new List<int>());
 			}
+		}
+
+		[Fact]
+		public void PetWindow_ChoosingAnOwnedMythicalBeast_PutsTheFiveSpiritsBackInTheirRowOnceTheTweenEnds()
+		{
+			SpriteLayer layer = PrefabWindow.Create<SpriteLayer>(UIManager.GetInstance(), EnWndID.eSpriter_Main);
+			ArenaAttributeTests.FillArrays(layer, 24);
+			GameObject go = new GameObject("ItemMythicalPet");
+			go.SetActive(false);
+			ItemSprite beast = go.AddComponent<ItemSprite>();
+			ArenaAttributeTests.FillArrays(beast, 8);
+			beast.bIfMythicalAnimal = true;
+			beast.bIfGet = true;
+			go.SetActive(true);
+			EngineLoop.RunFrames(1);
+
+			UIEventListener.Get(go).onClick(go);
+			Assert.All(layer.goItemSpiritInfo.Take(5), item => Assert.False(item.activeSelf));
+			EngineLoop.RunFrames(20);
+			Assert.All(layer.goItemSpiritInfo.Take(5), item => Assert.True(item.activeSelf));
+			Assert.All(layer.goItemSpiritLeftInfo.Take(5), item => Assert.False(item.activeSelf));
 		}
 
 		[Fact]
