@@ -280,6 +280,47 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void BondsWindow_ShowsTheBondStepTheHeroesReached_AndTheNextStepsCondition()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "game-tests-cards-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "Csv"));
+			// Two steps of one bond between heroes 5 and 6: both at level 10, then both at level 20.
+			File.WriteAllText(Path.Combine(folder, "Csv", "MercenaryRelation.csv"),
+				"description\nID,Name,Introduction,ConditionText,Relation,Condition,Target,Attribute\ntypes\n"
+				+ "1,Brothers,Sworn,Both at 10,5;6,1,10,0\n2,Brothers,Sworn,Both at 20,5;6,1,20,0\n");
+			PlayerLoop.ResourcesFolder = folder;
+			MercenaryMgr mgr = MercenaryMgr.Instance;
+			try
+			{
+				DictMgr.GetInstance().LoadMercenaryFetterData();
+				// The hero table's rows 5 and 6, each its own series.
+				foreach (uint id in new uint[] { 5, 6 })
+				{
+					MercenaryCsvData hero = (MercenaryCsvData)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(MercenaryCsvData));
+					hero.m_iBaseid = id;
+					DictMgr.GetInstance().m_dicMercenaryData[id] = hero;
+				}
+				m_game.Receive("SyncMercenaryDataToClientCmd_S {\"mercenary\":[{\"base_data\":{\"thisid\":31,\"id\":5,\"level\":15}},{\"base_data\":{\"thisid\":32,\"id\":6,\"level\":12}}]}",
+					() => mgr.m_dicMercenaryData != null && mgr.m_dicMercenaryData.Count == 2);
+				UIFetter ui = PrefabWindow.Create<UIFetter>(UIManager.GetInstance(), EnWndID.eMercenaryFetter);
+				ui.m_goFetterPrefab = Part<MercenaryFetterItem>().gameObject;
+				UIManager.GetInstance().ShowWndUI(EnWndID.eMercenaryFetter, true);
+
+				MercenaryFetterItem item = ui.m_goListRoot.GetComponentInChildren<MercenaryFetterItem>();
+				Assert.Equal(1, item.mData.m_iId);
+				Assert.True(item.m_goSel.activeSelf);
+				Assert.Equal(new[] { "Brothers", "Sworn", "Both at 20" }, new[] { ui.m_labelTitle.text, ui.m_labelIntro.text, ui.m_labelCondition.text });
+			}
+			finally
+			{
+				mgr.m_dicMercenaryData = null;
+				DictMgr.GetInstance().m_dicMercenaryData.Clear();
+				DictMgr.GetInstance().m_dicMercenaryFetter.Clear();
+				Directory.Delete(folder, true);
+			}
+		}
+
+		[Fact]
 		public void PetRequests_ReachTheServer_AndTheNumberedRepliesFillSpriteDataMgr()
 		{
 			SpriteNetWork net = SpriteNetWork.GetInstance();
