@@ -321,6 +321,44 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void PsychicWindow_ShowsTheServersCountLeft_AndItsDealButtonAsksForADealOnceTheWaitIsOver()
+		{
+			DictMgr dict = DictMgr.GetInstance();
+			GlobalVariablesData buyTimes = (GlobalVariablesData)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(GlobalVariablesData));
+			buyTimes.m_iIntValue = 2;
+			dict.m_GlobalVariablesDatas["BUY_PSYCHIC_TIMES"] = buyTimes;
+			LauguageData text = (LauguageData)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(LauguageData));
+			text.strCH_Desc = "{0} left";
+			dict.m_mapLanguageData["PSYCHIC_TIMES"] = text;
+			// The tips table's Tongling tip (type 18), one of which the window shows.
+			TipsTable tip = (TipsTable)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(TipsTable));
+			tip.type = 18;
+			tip.content = "Turn a card";
+			dict.mTipsTable[-18] = tip;
+			try
+			{
+				PsychicUI ui = Part<PsychicUI>(false);
+				ui.cardPreViewList = new List<GameObject> { new GameObject("card") };
+				ui.cardPreViewList[0].transform.parent = new GameObject("0").transform;
+				ui.gameObject.SetActive(true);
+				EngineLoop.RunFrames(1);
+
+				Assert.Equal("Turn a card", ui.lb_tips.text);
+				m_game.Receive("SendPsychicChallengeRemainCountClientCmd_S {\"remain\":3}", () => ui.lb_times.text == "3 left");
+				UIEventListener.Get(ui.btn_DisperseCard).onClick(ui.btn_DisperseCard);
+				m_game.WaitPrinted("ReqPsychicDrawCardClientCmd_C ");
+				Assert.False(ui.btn_Img.isEnabled);
+			}
+			finally
+			{
+				dict.m_GlobalVariablesDatas.Remove("BUY_PSYCHIC_TIMES");
+				dict.m_mapLanguageData.Remove("PSYCHIC_TIMES");
+				dict.mTipsTable.Remove(-18);
+				SacrificeMgr.GetInstance().TongLingRemainTimes = 0;
+			}
+		}
+
+		[Fact]
 		public void PetRequests_ReachTheServer_AndTheNumberedRepliesFillSpriteDataMgr()
 		{
 			SpriteNetWork net = SpriteNetWork.GetInstance();
