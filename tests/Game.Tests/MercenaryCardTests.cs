@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -137,6 +138,223 @@ namespace Game.Tests
 			finally
 			{
 				mgr.m_dicMercenaryData = null;
+			}
+		}
+
+		[Fact]
+		public void MercenaryStateReply_BringsAFightingHeroIntoTheMainCityOnly()
+		{
+			new GameObject("GlobalRuntimeDataMgr").AddComponent<GlobalRuntimeDataMgr>();
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			LansquenetManager scene = new GameObject("LansquenetManager").AddComponent<LansquenetManager>();
+			MercenaryMgr mgr = MercenaryMgr.Instance;
+			try
+			{
+				m_game.Receive("SyncMercenaryDataToClientCmd_S {\"mercenary\":[{\"base_data\":{\"thisid\":31,\"id\":5,\"level\":9}}]}",
+					() => mgr.m_dicMercenaryData != null && mgr.m_dicMercenaryData.ContainsKey(31));
+				// Outside the main city the hero is not brought in (the sync after it shows it was handled).
+				GlobalRuntimeDataMgr.GetInstance().SetGameState(GlobalRuntimeDataMgr.GameState.Underground);
+				m_game.Server.SendLine("RspMercenaryCallClientCmd_S {\"id\":31,\"state\":1}");
+				m_game.Receive("SyncMercenaryDataToClientCmd_S {\"mercenary\":[{\"base_data\":{\"thisid\":31,\"id\":5,\"level\":10}}]}",
+					() => mgr.m_dicMercenaryData[31].base_data.level == 10);
+				Assert.Empty(scene.m_mapBasePropDic);
+
+				GlobalRuntimeDataMgr.GetInstance().SetGameState(GlobalRuntimeDataMgr.GameState.MainCity);
+				m_game.Receive("RspMercenaryCallClientCmd_S {\"id\":31,\"state\":1}", () => scene.m_mapBasePropDic.ContainsKey(31));
+				Assert.Equal(new[] { 5, 10 }, new[] { scene.m_mapBasePropDic[31].modelID, scene.m_mapBasePropDic[31].level });
+			}
+			finally
+			{
+				mgr.m_dicMercenaryData = null;
+			}
+		}
+
+		[Fact]
+		public void FormationAndSkillReplies_FieldTheCards_SwitchTheClickedSlotsCard_AndEquipTheWolfSkills()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "game-tests-cards-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "Csv"));
+			File.WriteAllText(Path.Combine(folder, "Csv", "Card.csv"),
+				"description\nID,Name,Type,Quality,Element,ChipID,Icon,Fight,UpgradeNum,Power,Agile,Intell,Hp,Attack,Defense,Crit,Dodge,Luck,Pierce,Combination,Skill\ntypes\n"
+				+ "1101,Wolf,2,2,3,50110,900,1200,20,1,2,3,4,5,6,7,8,9,10,,\n1201,Bear,2,2,3,50120,900,1500,40,2,2,3,4,5,6,7,8,9,10,,\n");
+			File.WriteAllText(Path.Combine(folder, "Csv", "Formation.csv"), "description\nID,Name,OpenLv,Combination,Slots\ntypes\n7,Cross,30,,0:1:2;1:0:2\n");
+			PlayerLoop.ResourcesFolder = folder;
+			SacrificeMgr sacrifice = SacrificeMgr.GetInstance();
+			try
+			{
+				DictMgr.GetInstance().LoadCardCsv();
+				DictMgr.GetInstance().LoadFormationCsv();
+				SacrificeCSVMgr cards = SacrificeCSVMgr.GetInstance();
+				cards.Clear();
+				Card wolf = cards.FindCardById(1101), bear = cards.FindCardById(1201);
+				m_game.Receive("SendAllCardsClientCmd_S {\"card\":[{\"comp_id\":1101},{\"comp_id\":1201}]}", () => bear.State != ECardState.EN_CARD_STATE_NOT_ACT);
+
+				// The login's formations: the open one with its cards, and the wolf skills loaded.
+				CardFormation fm = cards.FindFMById(7);
+				m_game.Receive("SendAllSpreadsClientCmd_S {\"spread\":[{\"id\":7,\"card\":[{\"slot\":0,\"comp_id\":1101}]},{\"id\":99}],\"skill_id\":[3001]}",
+					() => fm.State == ECardFMState.EN_CARD_FM_STATE_UNLOCK);
+				Assert.Same(wolf, fm.slotList[0].Card);
+				Assert.Equal(new[] { 3001 }, sacrifice.WolfSkillId);
+
+				// A load into slot 1 empties the slot last clicked.
+				sacrifice.cachSlot = fm.slotList[0];
+				m_game.Receive("RspLoadCardClientCmd_S {\"spread_id\":7,\"comp_id\":1201,\"slot\":1,\"skill_id\":[3001,3002]}", () => fm.slotList[1].Card == bear);
+				Assert.Null(fm.slotList[0].Card);
+				Assert.Equal(new[] { 3001, 3002 }, sacrifice.WolfSkillId);
+
+				int updates = 0;
+				EventHandler counted = (o, e) => updates++;
+				sacrifice.updateHandler += counted;
+				m_game.Receive("RspLoadSkillClientCmd_S {\"skill_id\":[3003]}", () => updates == 1);
+				sacrifice.updateHandler -= counted;
+				Assert.Equal(new[] { 3003 }, sacrifice.WolfSkillId);
+			}
+			finally
+			{
+				sacrifice.cachSlot = null;
+				sacrifice.EquipSkill(new List<int>());
+				DictMgr.GetInstance().m_cardDict.Clear();
+				DictMgr.GetInstance().m_formationDict.Clear();
+				SacrificeCSVMgr.GetInstance().Clear();
+				Directory.Delete(folder, true);
+			}
+		}
+
+		// A part of a window's prefab: the component with each widget it names as an object of its own.
+		private static T Part<T>(bool active = true) where T : Component
+		{
+			GameObject go = new GameObject(typeof(T).Name);
+			go.SetActive(active);
+			T part = go.AddComponent<T>();
+			foreach (System.Reflection.FieldInfo f in typeof(T).GetFields())
+			{
+				if (f.FieldType == typeof(GameObject)) f.SetValue(part, new GameObject(f.Name));
+				else if (typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(part, new GameObject(f.Name).AddComponent(f.FieldType));
+			}
+			return part;
+		}
+
+		[Fact]
+		public void SacrificeWindow_OpensOnTheFormationOverview_ShowingTheWolfSkillsLoaded()
+		{
+			SacrificeUI ui = PrefabWindow.Create<SacrificeUI>(UIManager.GetInstance(), EnWndID.eSacrifice);
+			ui.cardFMUI.detailUI = Part<CardFMDetailUI>(false);
+			ui.cardFMUI.overviewUI = Part<CardFMOverViewUI>(false);
+			ui.cardFMUI.detailUI.transform.parent = ui.cardFMUI.overviewUI.transform.parent = ui.cardFMUI.transform;
+			SacrificeMgr.GetInstance().EquipSkill(new List<int> { 3001, 0 });
+			try
+			{
+				UIManager.GetInstance().ShowWndUI(EnWndID.eSacrifice, true);
+				EngineLoop.RunFrames(1);
+				Assert.Equal(new[] { false, true, false }, new[] { ui.cardUI.gameObject.activeSelf, ui.cardFMUI.gameObject.activeSelf, ui.psyUI.gameObject.activeSelf });
+				Assert.Equal(Vector3.zero, ui.cardFMUI.overviewUI.transform.localPosition);
+				Assert.Equal(-2000f, ui.cardFMUI.detailUI.transform.localPosition.y);
+				Assert.True(ui.cardFMUI.overviewUI.sp_skill_1.gameObject.activeSelf);
+				Assert.False(ui.cardFMUI.overviewUI.sp_skill_2.gameObject.activeSelf);
+			}
+			finally
+			{
+				SacrificeMgr.GetInstance().EquipSkill(new List<int>());
+			}
+		}
+
+		[Fact]
+		public void PetWindow_ChoosingAnOwnedMythicalBeast_PutsTheFiveSpiritsBackInTheirRowOnceTheTweenEnds()
+		{
+			SpriteLayer layer = PrefabWindow.Create<SpriteLayer>(UIManager.GetInstance(), EnWndID.eSpriter_Main);
+			ArenaAttributeTests.FillArrays(layer, 24);
+			GameObject go = new GameObject("ItemMythicalPet");
+			go.SetActive(false);
+			ItemSprite beast = go.AddComponent<ItemSprite>();
+			ArenaAttributeTests.FillArrays(beast, 8);
+			beast.bIfMythicalAnimal = true;
+			beast.bIfGet = true;
+			go.SetActive(true);
+			EngineLoop.RunFrames(1);
+
+			UIEventListener.Get(go).onClick(go);
+			Assert.All(layer.goItemSpiritInfo.Take(5), item => Assert.False(item.activeSelf));
+			EngineLoop.RunFrames(20);
+			Assert.All(layer.goItemSpiritInfo.Take(5), item => Assert.True(item.activeSelf));
+			Assert.All(layer.goItemSpiritLeftInfo.Take(5), item => Assert.False(item.activeSelf));
+		}
+
+		[Fact]
+		public void BondsWindow_ShowsTheBondStepTheHeroesReached_AndTheNextStepsCondition()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "game-tests-cards-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "Csv"));
+			// Two steps of one bond between heroes 5 and 6: both at level 10, then both at level 20.
+			File.WriteAllText(Path.Combine(folder, "Csv", "MercenaryRelation.csv"),
+				"description\nID,Name,Introduction,ConditionText,Relation,Condition,Target,Attribute\ntypes\n"
+				+ "1,Brothers,Sworn,Both at 10,5;6,1,10,0\n2,Brothers,Sworn,Both at 20,5;6,1,20,0\n");
+			PlayerLoop.ResourcesFolder = folder;
+			MercenaryMgr mgr = MercenaryMgr.Instance;
+			try
+			{
+				DictMgr.GetInstance().LoadMercenaryFetterData();
+				// The hero table's rows 5 and 6, each its own series.
+				foreach (uint id in new uint[] { 5, 6 })
+				{
+					MercenaryCsvData hero = (MercenaryCsvData)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(MercenaryCsvData));
+					hero.m_iBaseid = id;
+					DictMgr.GetInstance().m_dicMercenaryData[id] = hero;
+				}
+				m_game.Receive("SyncMercenaryDataToClientCmd_S {\"mercenary\":[{\"base_data\":{\"thisid\":31,\"id\":5,\"level\":15}},{\"base_data\":{\"thisid\":32,\"id\":6,\"level\":12}}]}",
+					() => mgr.m_dicMercenaryData != null && mgr.m_dicMercenaryData.Count == 2);
+				UIFetter ui = PrefabWindow.Create<UIFetter>(UIManager.GetInstance(), EnWndID.eMercenaryFetter);
+				ui.m_goFetterPrefab = Part<MercenaryFetterItem>().gameObject;
+				UIManager.GetInstance().ShowWndUI(EnWndID.eMercenaryFetter, true);
+
+				MercenaryFetterItem item = ui.m_goListRoot.GetComponentInChildren<MercenaryFetterItem>();
+				Assert.Equal(1, item.mData.m_iId);
+				Assert.True(item.m_goSel.activeSelf);
+				Assert.Equal(new[] { "Brothers", "Sworn", "Both at 20" }, new[] { ui.m_labelTitle.text, ui.m_labelIntro.text, ui.m_labelCondition.text });
+			}
+			finally
+			{
+				mgr.m_dicMercenaryData = null;
+				DictMgr.GetInstance().m_dicMercenaryData.Clear();
+				DictMgr.GetInstance().m_dicMercenaryFetter.Clear();
+				Directory.Delete(folder, true);
+			}
+		}
+
+		[Fact]
+		public void PsychicWindow_ShowsTheServersCountLeft_AndItsDealButtonAsksForADealOnceTheWaitIsOver()
+		{
+			DictMgr dict = DictMgr.GetInstance();
+			GlobalVariablesData buyTimes = (GlobalVariablesData)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(GlobalVariablesData));
+			buyTimes.m_iIntValue = 2;
+			dict.m_GlobalVariablesDatas["BUY_PSYCHIC_TIMES"] = buyTimes;
+			LauguageData text = (LauguageData)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(LauguageData));
+			text.strCH_Desc = "{0} left";
+			dict.m_mapLanguageData["PSYCHIC_TIMES"] = text;
+			// The tips table's Tongling tip (type 18), one of which the window shows.
+			TipsTable tip = (TipsTable)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(TipsTable));
+			tip.type = 18;
+			tip.content = "Turn a card";
+			dict.mTipsTable[-18] = tip;
+			try
+			{
+				PsychicUI ui = Part<PsychicUI>(false);
+				ui.cardPreViewList = new List<GameObject> { new GameObject("card") };
+				ui.cardPreViewList[0].transform.parent = new GameObject("0").transform;
+				ui.gameObject.SetActive(true);
+				EngineLoop.RunFrames(1);
+
+				Assert.Equal("Turn a card", ui.lb_tips.text);
+				m_game.Receive("SendPsychicChallengeRemainCountClientCmd_S {\"remain\":3}", () => ui.lb_times.text == "3 left");
+				UIEventListener.Get(ui.btn_DisperseCard).onClick(ui.btn_DisperseCard);
+				m_game.WaitPrinted("ReqPsychicDrawCardClientCmd_C ");
+				Assert.False(ui.btn_Img.isEnabled);
+			}
+			finally
+			{
+				dict.m_GlobalVariablesDatas.Remove("BUY_PSYCHIC_TIMES");
+				dict.m_mapLanguageData.Remove("PSYCHIC_TIMES");
+				dict.mTipsTable.Remove(-18);
+				SacrificeMgr.GetInstance().TongLingRemainTimes = 0;
 			}
 		}
 
