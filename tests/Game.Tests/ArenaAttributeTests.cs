@@ -81,6 +81,123 @@ namespace Game.Tests
 			Assert.Equal(new[] { EnWndMsgID.WND_MSG_ARENA_SHUT_PVP }, arena.Msgs);
 		}
 
+		// Each public array of a window's prefab filled with as many widgets of its element type.
+		internal static void FillArrays(object ui, int count)
+		{
+			foreach (FieldInfo f in ui.GetType().GetFields())
+			{
+				Type type = f.FieldType.GetElementType();
+				if (!f.FieldType.IsArray || (type != typeof(GameObject) && !typeof(Component).IsAssignableFrom(type))) continue;
+				Array items = Array.CreateInstance(type, count);
+				for (int i = 0; i < count; i++)
+				{
+					GameObject go = new GameObject(f.Name + i);
+					items.SetValue(type == typeof(GameObject) ? (object)go : go.AddComponent(type), i);
+				}
+				f.SetValue(ui, items);
+			}
+		}
+
+		private static int Kind<T>(string enumName, string name) => (int)Enum.Parse(typeof(T).GetNestedType(enumName, BindingFlags.NonPublic), name);
+
+		[Fact]
+		public void ArenaOwnRankAndCooldownReplies_ReachTheArenaWindow_WhichShowsTheRankAndCountsTheCooldownDown()
+		{
+			m_game.Receive("UpdatePlayerMainDataClientCmd_S {\"main_player_data\":{\"player_id\":80}}",
+				() => PlayerManager.Instance.GetMainPlayerProp() != null);
+			ArenaPanel arena = PrefabWindow.Create<ArenaPanel>(UIManager.GetInstance(), EnWndID.eArena_Main);
+			FillArrays(arena, 32);
+			foreach (GameObject rival in arena.goItemRivalInfo) rival.AddComponent<ItemFighterInfo>().m_btnChallenge = rival.AddComponent<UIImageButton>();
+			// A reward table row (RewardTable is built from its CSV row).
+			RewardTable reward = (RewardTable)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(RewardTable));
+			reward.iRewardMoney = "700";
+			reward.iRewardDiamond = "5";
+			reward.iRewardCompetitive = "60";
+			DictMgr.GetInstance().mRewardTable[9001] = reward;
+			try
+			{
+				m_game.Receive("RspQuerySelfCmd_S {\"player\":{\"rank\":12},\"index\":9001}",
+					() => arena.labels[Kind<ArenaPanel>("LabelKind", "RewardMoney")].text == "700");
+				Assert.Contains("12", arena.labels[Kind<ArenaPanel>("LabelKind", "SelfRank")].text);
+
+				// 125 s left: the clock shows 02:04 a second later.
+				UILabel clock = arena.labels[Kind<ArenaPanel>("LabelKind", "ChanceTime")];
+				m_game.Receive("RspGetPVAIFightCDCmd_S {\"remain\":125}", () => clock.text == "02:04");
+				Assert.True(arena.uiWindows[Kind<ArenaPanel>("UIWindowKind", "ArenaMainWindow")].activeSelf);
+			}
+			finally
+			{
+				DictMgr.GetInstance().mRewardTable.Remove(9001);
+			}
+		}
+
+		[Fact]
+		public void MultiPlayerResult_ReachesTheResultWindow_WhichFillsBothSidesAndShowsTheOwnSidesOutcome()
+		{
+			new GameObject("TipsMessageMgr").AddComponent<TipsMessageMgr>();
+			m_game.Receive("UpdatePlayerMainDataClientCmd_S {\"main_player_data\":{\"player_id\":81}}",
+				() => PlayerManager.Instance.GetMainPlayerProp() != null);
+			PlayerManager.Instance.GetMainPlayerProp().name = "Ann";
+			MultiPvPResultMain result = PrefabWindow.Create<MultiPvPResultMain>(UIManager.GetInstance(), EnWndID.eTeamActPvP_Result);
+			FillArrays(result, 3);
+			result.goResultSprite.gameObject.SetActive(false);
+			foreach (GameObject row in result.goFriendItem.Concat(result.goRivalItem))
+			{
+				ItemMultiPvP item = row.AddComponent<ItemMultiPvP>();
+				FillArrays(item, 6);
+				item.goSelSelf = new GameObject("goSelSelf");
+				item.goSelSelf.SetActive(false);
+			}
+
+			// Names travel as UTF-8 bytes ("Ann", "Bob").
+			m_game.Receive("FbBattleFieldSettlementDataCmd_S {\"winner\":[{\"name\":\"Qm9i\",\"kill_num\":4,\"score\":30}],\"loser\":[{\"name\":\"QW5u\",\"score\":0}]}",
+				() => result.goResultSprite.gameObject.activeSelf);
+			ItemMultiPvP winner = result.goFriendItem[0].GetComponent<ItemMultiPvP>();
+			Assert.Equal(new[] { "Bob", "4", "+30" }, new[] { winner.labels[0].text, winner.labels[1].text, winner.labels[5].text });
+			Assert.True(result.goRivalItem[0].GetComponent<ItemMultiPvP>().goSelSelf.activeSelf);
+			Assert.Equal("guankajiesuan_zhandoushibai", result.goResultSprite.spriteName);
+		}
+
+		[Fact]
+		public void DragonRewardChoice_PricesTheCountAndDifficultyChosen_AndCreatesTheDragonRoomWithThem()
+		{
+			// Drop table rows by count * 10 + difficulty.
+			Dictionary<int, DragonDropInfo> drops = DictMgr.GetInstance().DragonDropDic;
+			foreach (int key in new[] { 11, 21, 22 })
+			{
+				drops[key] = (DragonDropInfo)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(DragonDropInfo));
+				drops[key].iCostMoney = key * 100;
+			}
+			try
+			{
+				GameObject go = new GameObject("DragonSelReward");
+				DragonSelRewardUI ui = go.AddComponent<DragonSelRewardUI>();
+				go.AddComponent<ScaleTweenOn>();
+				FillArrays(ui, 11);
+				ui.goSelIcon = new GameObject("goSelIcon").AddComponent<UISprite>();
+				ui.labels[0].text = "1";
+				ui.bIfDragonSingleSel = true;
+				EngineLoop.RunFrames(1);
+				Assert.Equal("1100", ui.labels[1].text);
+
+				UIEventListener.Get(ui.buttons[0]).onClick(ui.buttons[0]);
+				Assert.Equal(new[] { "2", "2100" }, new[] { ui.labels[0].text, ui.labels[1].text });
+				UIEventListener.Get(ui.buttons[4]).onClick(ui.buttons[4]);
+				Assert.Equal("2200", ui.labels[1].text);
+				Assert.Equal("dragonblue", ui.goSelIcon.spriteName);
+
+				UIEventListener.Get(ui.buttons[7]).onClick(ui.buttons[7]);
+				string create = WaitPrinted("ReqCreateRoomCmd_C ");
+				Assert.Contains("\"type\":\"RoomType_DragonLand\"", create);
+				Assert.Contains("\"extra\":2", create);
+				Assert.Contains("\"extra2\":2", create);
+			}
+			finally
+			{
+				drops.Clear();
+			}
+		}
+
 		[Fact]
 		public void ArenaOneOnOneRequests_ReachTheServer_AndTheWinTotalsKeepOnlyTheLatest()
 		{
@@ -306,19 +423,45 @@ namespace Game.Tests
 			HonourNameNetWork.GetInstance().SendMessageToRequestUseHonourNameID(new ReqUseTitleClientCmd { title_id = 5 });
 			Assert.Contains("\"title_id\":5", WaitPrinted("ReqUseTitleClientCmd_C "));
 
+			// The main actor's view with its name plate under HUDRoot (the name plate prefab: a label, the title and rank icons).
+			m_game.Receive("UpdatePlayerMainDataClientCmd_S {\"main_player_data\":{\"player_id\":82}}",
+				() => PlayerManager.Instance.GetMainPlayerProp() != null);
+			HUDRoot hud = new GameObject("HUDRoot").AddComponent<HUDRoot>();
+			hud.m_goPlayerName = new GameObject("PlayerName");
+			new GameObject("Label").AddComponent<UILabel>().transform.parent = hud.m_goPlayerName.transform;
+			foreach (string sprite in new[] { "HonourSprite", "spriteMilitary" }) new GameObject(sprite).AddComponent<UISprite>().transform.parent = hud.m_goPlayerName.transform;
+			GameObject actor = new GameObject("MainActor");
+			actor.SetActive(false);
+			actor.AddComponent<HUDTextPoint>().prefab = new GameObject("hud");
+			actor.GetComponent<HUDTextPoint>().prefab.AddComponent<HUDText>();
+			actor.SetActive(true);
+			EntityViewProp view = actor.AddComponent<EntityViewProp>();
+			view.attProp = PlayerManager.Instance.GetMainPlayerProp();
+			PlayerManager.Instance.AddSceneView(82, view);
+			HonourNameChart chart = (HonourNameChart)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(HonourNameChart));
+			chart.m_strIcon = "title5";
+			DictMgr.GetInstance().m_dicHonourNameChart[5] = chart;
+
 			HonourMgr honour = HonourMgr.GetInstance();
 			try
 			{
 				m_game.Receive("SendTitlesClientCmd_S {\"title_id\":[3,5],\"used_title_id\":5,\"cond_id\":[1,2]}", () => honour.useHonourNameId == 5);
 				Assert.Equal(new uint[] { 3, 5 }, honour.GainHonourArray);
+				UISprite icon = hud.GetComponentsInChildren<UISprite>().Single(s => s.spriteName == "title5");
+				Assert.True(icon.gameObject.activeSelf);
 				// A title lost that is not worn leaves the worn one.
 				m_game.Receive("LostTitleClientCmd_S {\"title_id\":[3],\"cond_id\":[2]}", () => honour.GainHonourArray.Count == 1);
 				Assert.Equal(new uint[] { 5 }, honour.GainHonourArray);
 				Assert.Equal(new uint[] { 1 }, honour.GainHonourCondition);
 				Assert.Equal(5, honour.useHonourNameId);
+				// Losing the worn one takes it off and off the name plate.
+				m_game.Receive("LostTitleClientCmd_S {\"title_id\":[5]}", () => honour.GainHonourArray.Count == 0);
+				Assert.Equal(0, honour.useHonourNameId);
+				Assert.False(icon.gameObject.activeSelf);
 			}
 			finally
 			{
+				DictMgr.GetInstance().m_dicHonourNameChart.Remove(5);
 				honour.GainHonourArray = new List<uint>();
 				honour.GainHonourCondition = new List<uint>();
 				honour.LostHonourNameId.Clear();

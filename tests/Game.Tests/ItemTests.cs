@@ -486,5 +486,120 @@ namespace Game.Tests
 				Assert.False(window.gameObject.activeSelf);
 			}
 		}
+
+		private static void Click(GameObject button)
+		{
+			UIEventListener.Get(button).onClick(button);
+		}
+
+		[Fact]
+		public void TheItemTipShownForABagItemUsesMergesAndSellsIt_AndPutsOnARune()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				FightProp prop = SceneManagers();
+				DictMgr dict = DictMgr.GetInstance();
+				dict.m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"] = new AudioResourceData(new ReadCsvTools("d\nUniqueID,ResourcePath,AudioType,AudioVolume,DelayPlay\nt\nUICLIPS_COMMON_BUTTON,Audio/click,1,1,0\n", 2, 4, 1), 0);
+				dict.GemMergeList[1800001] = new GemMerge(new ReadCsvTools("d\nID,NextID,Num\nt\n1800001,2011001,3\n", 2, 4, 1), 0);
+				GlobalDataMgr.instance.ItemDic[9959] = new ItemData(ItemTable("9959,Rune,1,1,0,1,0,0,d,4,10,1,0,0,,1,0,0"), 0);
+				try
+				{
+					game.Server.SendLine("AddDataItemClientCmd_S {\"data\":" + Item(9951, 1800001, 3, 3) + "}");
+					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9952, 9959, 1, 3) + "}", () => BagDataMgr.Contains(9952));
+					ItemTipsUI tips = PrefabWindow.Create<ItemTipsUI>(UIManager.GetInstance(), EnWndID.eItemTips);
+					tips.equ_Attr.AddComponent<UILabelAndSprite>();
+					EngineLoop.RunFrames(1);
+					UIManager.GetInstance().SendMsgToWndUI(EnWndID.eItemTips, EnWndMsgID.WM_SHOW_ITEM_TIP, BagDataMgr.Get(9951));
+					Assert.Equal("Talisman", tips.LabelName.text);
+					Assert.Equal("3", tips.LabelItemNum1.text);
+					Assert.True(tips.UseButton.activeSelf && tips.SellButton.activeSelf && !tips.PutButton.activeSelf);
+
+					Click(tips.UseButton);
+					Assert.Contains("\"thisid\":9951,\"num\":1", game.WaitPrinted("UseItemClientCmd_C "));
+					Click(tips.MixButton);
+					Assert.Contains("\"baseid\":1800001", game.WaitPrinted("EquipImproveMergeClientCmd_C "));
+					// a stack sells from a count that starts at 1 and stops at the stack's size
+					Click(tips.SellButton);
+					for (int i = 0; i < 3; i++) Click(tips.AddButton);
+					Assert.Equal("30", tips.LabelTotlePrice.text);
+					Click(tips.OkButton);
+					Assert.Contains("\"thisid\":9951,\"num\":3", game.WaitPrinted("SellItemClientCmd_C "));
+					Assert.False(tips.SellItem.activeSelf);
+
+					UIManager.GetInstance().SendMsgToWndUI(EnWndID.eItemTips, EnWndMsgID.WM_SHOW_ITEM_TIP, BagDataMgr.Get(9952));
+					Assert.True(tips.PutButton.activeSelf && !tips.UseButton.activeSelf && !tips.SellButton.activeSelf);
+					prop.level = 1;
+					// a rune is put on from the window's frame, which goes back to the scene's camera
+					new GameObject("Main Camera").AddComponent<Camera>().gameObject.tag = "MainCamera";
+					Click(tips.PutButton);
+					Assert.Contains("\"thisid\":9952,\"num\":1", game.WaitPrinted("UseItemClientCmd_C "));
+				}
+				finally
+				{
+					BagDataMgr.RemoveBagInfo(9951);
+					BagDataMgr.RemoveBagInfo(9952);
+					GlobalDataMgr.instance.ItemDic.Remove(9959);
+					dict.GemMergeList.Remove(1800001);
+					dict.m_AudioResourceDatas.Remove("UICLIPS_COMMON_BUTTON");
+				}
+			}
+		}
+
+		[Fact]
+		public void AGemCutReachesTheServer_AndItsReplyShowsTheSumOfTheAddedValuesOnItsHole()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				UIGemIncision window = PrefabWindow.Create<UIGemIncision>(UIManager.GetInstance(), EnWndID.eGear_GemIncision);
+				window.m_gemIncision = new GemIncisionItem[3];
+				for (int i = 0; i < 3; i++)
+				{
+					window.m_gemIncision[i] = new GameObject("hole" + i).AddComponent<GemIncisionItem>();
+					window.m_gemIncision[i].m_labelPrompt = new GameObject("prompt").AddComponent<UILabel>();
+				}
+
+				GearNetwork.GetInstance().GemIncision(ProtoCmd.EquipPostion.EquipPosition_Helmet, 1, 2);
+				Assert.Contains("\"pos\":2,\"hole_id\":1,\"num\":2", game.WaitPrinted("EquipImproveCutStoneClientCmd_CS "));
+				game.Receive("EquipImproveCutStoneClientCmd_CS {\"hole_id\":1,\"value\":[3,5,2]}", () => window.m_gemIncision[1].m_labelPrompt.text == "+10");
+				Assert.True(window.m_gemIncision[1].m_labelPrompt.gameObject.activeSelf);
+			}
+		}
+
+		[Fact]
+		public void TheGemCompoundPanelCompoundsOneOrAllTheThreesHeld_AndShowsTheGuideBelowThree()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				SceneManagers();
+				DictMgr.GetInstance().GemMergeList[1800001] = new GemMerge(new ReadCsvTools("d\nID,NextID,Num\nt\n1800001,2011001,3\n", 2, 4, 1), 0);
+				try
+				{
+					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9961, 1800001, 8, 3) + "}", () => BagDataMgr.Contains(9961));
+					// the panel as its prefab holds it
+					UIGemCompound panel = new GameObject("UIGemCompound").AddComponent<UIGemCompound>();
+					foreach (System.Reflection.FieldInfo f in typeof(UIGemCompound).GetFields())
+					{
+						if (f.FieldType == typeof(GameObject)) f.SetValue(panel, new GameObject(f.Name));
+						else if (f.FieldType != typeof(int)) f.SetValue(panel, new GameObject(f.Name).AddComponent(f.FieldType));
+					}
+					EngineLoop.RunFrames(1);
+					panel.InitUI(9961);
+					Assert.Equal("Fighter sword", panel.m_labelAfter.text);
+					Assert.False(panel.m_ItemGuidePos.activeSelf);
+
+					UIEventListener.Get(panel.m_btnCompound).onClick(panel.m_btnCompound);
+					Assert.Contains("\"baseid\":2011001,\"num\":1", game.WaitPrinted("EquipImproveMergeClientCmd_C "));
+					UIEventListener.Get(panel.m_btnCompoundMax).onClick(panel.m_btnCompoundMax);
+					Assert.Contains("\"baseid\":2011001,\"num\":2", game.WaitPrinted("EquipImproveMergeClientCmd_C "));
+					Assert.True(panel == null);
+				}
+				finally
+				{
+					BagDataMgr.RemoveBagInfo(9961);
+					DictMgr.GetInstance().GemMergeList.Remove(1800001);
+				}
+			}
+		}
 	}
 }
