@@ -575,7 +575,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void LevelDetail_StartWithAFullBagAsksFirst_AndGoingOnEntersTheLevelShown()
+		public void LevelDetail_StartWithAFullBagAsksFirst_GoingOnEntersTheLevelShown_AndExtraEntriesAreBoughtAtTheVipPrice()
 		{
 			LevelInfo level = (LevelInfo)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(LevelInfo));
 			level.id = 1101;
@@ -605,11 +605,28 @@ namespace Game.Tests
 					Assert.Empty(game.Printed.ToArray().Where(line => line.StartsWith("RequestEnterFbClientCmd_C ")));
 					box.MsgBoxCallback(MessageBox.EnButtonClick.eYes);
 					Assert.Contains("\"level_id\":1101", game.WaitPrinted("RequestEnterFbClientCmd_C "));
+
+					// VIP 1 buys an entry for 20 diamonds (the level entries' VIP row, 22003).
+					DictMgr.GetInstance().m_ActivityDic[1101] = (Activity)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(Activity));
+					VIPLimitData vip = (VIPLimitData)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(VIPLimitData));
+					vip.m_arrayVipData = new[] { "0", "1#20" };
+					DictMgr.GetInstance().m_dicVIPLimitData[22003] = vip;
+					PlayerManager.Instance.GetMainPlayerProp().VIPlvl = 1;
+					AddActivityMore buy = PrefabWindow.Widget<AddActivityMore>(new GameObject("MessageBox2"));
+					buy.m_goLabelAndSprite.AddComponent<UILabelAndSprite>();
+					new GameObject("label").AddComponent<UILabel>().transform.parent = buy.m_goLabelAndSprite.transform;
+					Msgbox.Hide(buy);
+					UIEventListener.Get(ui.buyTimesButton).onClick(ui.buyTimesButton);
+					Assert.Equal("20", buy.m_LabelGem.text);
+					buy.MsgBoxCallback(AddActivityMore.EnButtonClick.eYes);
+					Assert.Contains("\"id\":1101,\"num\":1", game.WaitPrinted("ReqVipRightsBuyCmd_C "));
 				}
 			}
 			finally
 			{
 				DictMgr.GetInstance().LevelInfoDic.Remove(1101);
+				DictMgr.GetInstance().m_ActivityDic.Remove(1101);
+				DictMgr.GetInstance().m_dicVIPLimitData.Remove(22003);
 			}
 		}
 
