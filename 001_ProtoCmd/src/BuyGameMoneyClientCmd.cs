@@ -16,9 +16,10 @@ public class BuyGameMoneyClientCmd : IExtensible
     get { return _percent; }
     set { _percent = value; }
   }
-  private uint _num;
+  // The serializer leaves num out when it is 1: one is the default.
+  private uint _num = 1;
   [ProtoMember(2, IsRequired = false, Name=@"num", DataFormat = DataFormat.TwosComplement)]
-  [DefaultValue(default(uint))]
+  [DefaultValue(1u)]
   public uint num
   {
     get { return _num; }

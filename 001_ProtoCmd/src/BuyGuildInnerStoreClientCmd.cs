@@ -15,9 +15,10 @@ public class BuyGuildInnerStoreClientCmd : IExtensible
     get { return _id; }
     set { _id = value; }
   }
-  private uint _num;
+  // The serializer leaves num out when it is 1: one is the default.
+  private uint _num = 1;
   [ProtoMember(2, IsRequired = false, Name=@"num", DataFormat = DataFormat.TwosComplement)]
-  [DefaultValue(default(uint))]
+  [DefaultValue(1u)]
   public uint num
   {
     get { return _num; }

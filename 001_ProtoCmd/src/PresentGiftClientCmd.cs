@@ -23,9 +23,10 @@ public class PresentGiftClientCmd : IExtensible
     get { return _gift_baseid; }
     set { _gift_baseid = value; }
   }
-  private uint _num;
+  // The serializer leaves num out when it is 1: one is the default.
+  private uint _num = 1;
   [ProtoMember(3, IsRequired = false, Name=@"num", DataFormat = DataFormat.TwosComplement)]
-  [DefaultValue(default(uint))]
+  [DefaultValue(1u)]
   public uint num
   {
     get { return _num; }

@@ -7,9 +7,10 @@ namespace ProtoCmd
 [Serializable, ProtoContract(Name=@"ScratchClientCmd")]
 public class ScratchClientCmd : IExtensible
 {
-  private uint _count;
+  // The serializer leaves count out when it is 1: one is the default.
+  private uint _count = 1;
   [ProtoMember(1, IsRequired = false, Name=@"count", DataFormat = DataFormat.TwosComplement)]
-  [DefaultValue(default(uint))]
+  [DefaultValue(1u)]
   public uint count
   {
     get { return _count; }

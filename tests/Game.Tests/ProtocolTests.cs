@@ -151,6 +151,30 @@ public class ProtocolTests
         Assert.Throws<ProtoException>(() => Parse(new byte[] { 0x08, 39 }, typeof(RecoverSkillLearnTimeClientCmd)));
     }
 
+    // A number the serializer leaves out is the DTO's own default: else a send of it arrives as the other number.
+    // (A DTO whose fresh instance cannot be written, an enum field with no member for 0, is skipped.)
+    [Fact]
+    public void EachNumberTheSerializerLeavesOutIsTheDtosDefault()
+    {
+        var bad = new List<string>();
+        foreach (var type in Known().Keys.Where(t => !t.IsEnum && t.GetConstructor(Type.EmptyTypes) != null))
+            foreach (var p in Members(type).Where(p => p.CanWrite && (p.PropertyType == typeof(uint) || p.PropertyType == typeof(int) || p.PropertyType == typeof(ulong) || p.PropertyType == typeof(long) || p.PropertyType == typeof(float))))
+            {
+                int n = p.GetCustomAttribute<ProtoMemberAttribute>().Tag;
+                var dto = Activator.CreateInstance(type);
+                var fresh = Convert.ToDouble(p.GetValue(dto));
+                foreach (var v in new double[] { 0, 1 })
+                {
+                    if (v == fresh) continue;
+                    p.SetValue(dto, Convert.ChangeType(v, p.PropertyType));
+                    byte[] data;
+                    try { data = Bytes(dto); } catch (ProtoException) { continue; }
+                    if (WireNumber(data, n) == null) bad.Add(type.Name + "." + p.Name + " holds " + fresh + " and " + v + " is left out");
+                }
+            }
+        Assert.True(bad.Count == 0, string.Join("\n", bad));
+    }
+
     [Fact]
     public void DefaultsAreNotWrittenAndRepeatedSubMessagesAreEach()
     {
