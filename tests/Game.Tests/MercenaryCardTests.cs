@@ -258,6 +258,69 @@ namespace Game.Tests
 			}
 		}
 
+		private static void Click(GameObject button) => UIEventListener.Get(button).onClick(button);
+
+		// From the card's tips the wash window opens on the card of the slot last clicked in the current formation.
+		[Fact]
+		public void WashWindow_LocksAtMostTwoEdges_AsksToWashTheOthers_AndShowsTheWashOnceTheNewEdgesArrive()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "game-tests-cards-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "Csv"));
+			File.WriteAllText(Path.Combine(folder, "Csv", "Card.csv"),
+				"description\nID,Name,Type,Quality,Element,ChipID,Icon,Fight,UpgradeNum,Power,Agile,Intell,Hp,Attack,Defense,Crit,Dodge,Luck,Pierce,Combination,Skill\ntypes\n"
+				+ "1101,Wolf,2,2,3,50110,900,1200,20,1,2,3,4,5,6,7,8,9,10,,\n");
+			File.WriteAllText(Path.Combine(folder, "Csv", "Formation.csv"), "description\nID,Name,OpenLv,Combination,Slots\ntypes\n7,Cross,30,,0:1:2;1:0:2\n");
+			PlayerLoop.ResourcesFolder = folder;
+			SacrificeMgr sacrifice = SacrificeMgr.GetInstance();
+			try
+			{
+				DictMgr.GetInstance().LoadCardCsv();
+				DictMgr.GetInstance().LoadFormationCsv();
+				// The window reads the shipped item table (loaded once, when first asked for).
+				PlayerLoop.ResourcesFolder = EngineLoop.ResourcesFolder;
+				SacrificeCSVMgr cards = SacrificeCSVMgr.GetInstance();
+				cards.Clear();
+				Card wolf = cards.FindCardById(1101);
+				CardFormation fm = cards.FindFMById(7);
+				m_game.Receive("SendAllCardsClientCmd_S {\"card\":[{\"comp_id\":1101,\"edge_types\":259}]}", () => wolf.State != ECardState.EN_CARD_STATE_NOT_ACT);
+				m_game.Receive("SendAllSpreadsClientCmd_S {\"spread\":[{\"id\":7,\"card\":[{\"slot\":0,\"comp_id\":1101}]}]}", () => fm.slotList[0].Card == wolf);
+				sacrifice.currentFM = fm;
+				sacrifice.cachSlot = fm.slotList[0];
+				Icon icon = (Icon)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(Icon));
+				icon.m_atlasPath = "Atlas/Cards";
+				icon.m_IconName = "wolf";
+				DictMgr.GetInstance().m_IconDic[900] = icon;
+				Selector selector = Part<Selector>();
+				XiBianUI ui = Part<XiBianUI>(false);
+				ui.cardTempInFM = Part<CardTemplateInFM>();
+				// The template already framed at the card's quality: a new frame would play a burst, an effect prefab.
+				ui.cardTempInFM.sp_card_quality.spriteName = CommonTool.GetCardQualitySprite(wolf.data.quality);
+				UIImageButton washButton = ui.btn_xibian.AddComponent<UIImageButton>();
+				selector.xibianTemplate = ui.gameObject;
+				Selector.GetSingleton().CreateXiBianSelector(wolf);
+
+				// Two locks hide the other edges' locks; the wash asks for the bottom and left edges (a byte each).
+				Click(ui.btn_lock_up);
+				Click(ui.btn_lock_right);
+				Assert.Equal(new[] { true, true, false, false }, new[] { ui.btn_lock_up, ui.btn_lock_right, ui.btn_lock_down, ui.btn_lock_left }.Select(b => b.activeSelf));
+				Click(ui.btn_xibian);
+				Assert.False(washButton.isEnabled);
+				Assert.Contains("\"wash_edges\":16842752", m_game.WaitPrinted("ReqWashCardEdgeClientCmd_C "));
+				m_game.Receive("RspWashCardEdgeClientCmd_S {\"card\":{\"comp_id\":1101,\"edge_types\":66305}}", () => ui.effect_xibian_suc.activeSelf);
+				Assert.Equal(new byte[] { 1, 3, 1, 0 }, wolf.EdgeElem);
+			}
+			finally
+			{
+				sacrifice.currentFM = null;
+				sacrifice.cachSlot = null;
+				DictMgr.GetInstance().m_IconDic.Remove(900);
+				DictMgr.GetInstance().m_cardDict.Clear();
+				DictMgr.GetInstance().m_formationDict.Clear();
+				SacrificeCSVMgr.GetInstance().Clear();
+				Directory.Delete(folder, true);
+			}
+		}
+
 		[Fact]
 		public void PetWindow_ChoosingAnOwnedMythicalBeast_PutsTheFiveSpiritsBackInTheirRowOnceTheTweenEnds()
 		{
