@@ -342,6 +342,61 @@ namespace Game.Tests
 			Assert.All(layer.goItemSpiritLeftInfo.Take(5), item => Assert.False(item.activeSelf));
 		}
 
+		private static T Row<T>() => (T)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(T));
+
+		// The beast tables' rows of beast 7: levels 1 to 3 (100 exp each) and its first quality (50 luck, a next one).
+		[Fact]
+		public void MythicalBeastWindow_AsksToLevelUpAndRaiseTheQualityOfItsBeast_AndTheServersNewDataRedrawsIt()
+		{
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			new GameObject("TipsMessageMgr").AddComponent<TipsMessageMgr>();
+			EntityViewProp actor = new GameObject("MainActor").AddComponent<EntityViewProp>();
+			actor.isFollow = new SpriteIsFollow();
+			PlayerManager.Instance.m_uintMainActorId = 90;
+			PlayerManager.Instance.AddSceneView(90, actor);
+			DictMgr dict = DictMgr.GetInstance();
+			for (int level = 1; level <= 3; level++)
+			{
+				MythicalPetInfo row = Row<MythicalPetInfo>();
+				row.strName = "Qilin";
+				row.iMaxExp = 100;
+				row.strLimitText = "";
+				dict.MythicalPetDic[7000 + level] = row;
+			}
+			MythicalPetQuaData qua = Row<MythicalPetQuaData>();
+			qua.strName = "Qilin";
+			qua.iNextQua = 2;
+			qua.iMaxLuck = 50;
+			dict.MythicalQuaDataDic[71] = qua;
+			SpriteDataMgr pets = SpriteDataMgr.GetInstance();
+			pets.PetDic[7] = new ProtoCmd.PetData { id = 7, level = 2, quality = 1, exp = 30 };
+			MythicalAnimalMain ui = PrefabWindow.Create<MythicalAnimalMain>(UIManager.GetInstance(), EnWndID.eSpriter_MythicalAnimal);
+			ArenaAttributeTests.FillArrays(ui, 12);
+			foreach (GameObject button in ui.buttons) button.AddComponent<UIImageButton>();
+			foreach (GameObject beast in ui.goItemMythicalPet) ArenaAttributeTests.FillArrays(beast.AddComponent<ItemSprite>(), 8);
+			foreach (GameObject soul in ui.goItemSoulPet) soul.AddComponent<Item2DSpirit>();
+			try
+			{
+				UIManager.GetInstance().ShowWndUI(EnWndID.eSpriter_MythicalAnimal, true);
+				EngineLoop.RunFrames(1);
+				Assert.Equal("[ffffff]30/ 100[-]", ui.labels[3].text);
+				Click(ui.buttons[2]);
+				Click(ui.buttons[4]);
+				Assert.Contains("\"id\":7", m_game.WaitPrinted("MythicalAnimalInheritClientCmd_C "));
+				Assert.Contains("\"id\":7", m_game.WaitPrinted("MythicalAnimalEvolveClientCmd_C "));
+				m_game.Receive("682 UpdatePetDataClientCmd {\"pet\":{\"id\":7,\"level\":3,\"quality\":1,\"exp\":20,\"luck\":10}}",
+					() => ui.labels[5].text == "[ffffff]10/ 50[-]");
+				Assert.Equal("[ffffff]20/ 100[-]", ui.labels[3].text);
+			}
+			finally
+			{
+				pets.PetDic.Clear();
+				pets.CurPetData = null;
+				dict.MythicalPetDic.Clear();
+				dict.MythicalQuaDataDic.Clear();
+			}
+		}
+
 		[Fact]
 		public void BondsWindow_ShowsTheBondStepTheHeroesReached_AndTheNextStepsCondition()
 		{
