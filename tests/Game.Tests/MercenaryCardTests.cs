@@ -258,6 +258,69 @@ namespace Game.Tests
 			}
 		}
 
+		private static void Click(GameObject button) => UIEventListener.Get(button).onClick(button);
+
+		// From the card's tips the wash window opens on the card of the slot last clicked in the current formation.
+		[Fact]
+		public void WashWindow_LocksAtMostTwoEdges_AsksToWashTheOthers_AndShowsTheWashOnceTheNewEdgesArrive()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "game-tests-cards-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "Csv"));
+			File.WriteAllText(Path.Combine(folder, "Csv", "Card.csv"),
+				"description\nID,Name,Type,Quality,Element,ChipID,Icon,Fight,UpgradeNum,Power,Agile,Intell,Hp,Attack,Defense,Crit,Dodge,Luck,Pierce,Combination,Skill\ntypes\n"
+				+ "1101,Wolf,2,2,3,50110,900,1200,20,1,2,3,4,5,6,7,8,9,10,,\n");
+			File.WriteAllText(Path.Combine(folder, "Csv", "Formation.csv"), "description\nID,Name,OpenLv,Combination,Slots\ntypes\n7,Cross,30,,0:1:2;1:0:2\n");
+			PlayerLoop.ResourcesFolder = folder;
+			SacrificeMgr sacrifice = SacrificeMgr.GetInstance();
+			try
+			{
+				DictMgr.GetInstance().LoadCardCsv();
+				DictMgr.GetInstance().LoadFormationCsv();
+				// The window reads the shipped item table (loaded once, when first asked for).
+				PlayerLoop.ResourcesFolder = EngineLoop.ResourcesFolder;
+				SacrificeCSVMgr cards = SacrificeCSVMgr.GetInstance();
+				cards.Clear();
+				Card wolf = cards.FindCardById(1101);
+				CardFormation fm = cards.FindFMById(7);
+				m_game.Receive("SendAllCardsClientCmd_S {\"card\":[{\"comp_id\":1101,\"edge_types\":259}]}", () => wolf.State != ECardState.EN_CARD_STATE_NOT_ACT);
+				m_game.Receive("SendAllSpreadsClientCmd_S {\"spread\":[{\"id\":7,\"card\":[{\"slot\":0,\"comp_id\":1101}]}]}", () => fm.slotList[0].Card == wolf);
+				sacrifice.currentFM = fm;
+				sacrifice.cachSlot = fm.slotList[0];
+				Icon icon = (Icon)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(Icon));
+				icon.m_atlasPath = "Atlas/Cards";
+				icon.m_IconName = "wolf";
+				DictMgr.GetInstance().m_IconDic[900] = icon;
+				Selector selector = Part<Selector>();
+				XiBianUI ui = Part<XiBianUI>(false);
+				ui.cardTempInFM = Part<CardTemplateInFM>();
+				// The template already framed at the card's quality: a new frame would play a burst, an effect prefab.
+				ui.cardTempInFM.sp_card_quality.spriteName = CommonTool.GetCardQualitySprite(wolf.data.quality);
+				UIImageButton washButton = ui.btn_xibian.AddComponent<UIImageButton>();
+				selector.xibianTemplate = ui.gameObject;
+				Selector.GetSingleton().CreateXiBianSelector(wolf);
+
+				// Two locks hide the other edges' locks; the wash asks for the bottom and left edges (a byte each).
+				Click(ui.btn_lock_up);
+				Click(ui.btn_lock_right);
+				Assert.Equal(new[] { true, true, false, false }, new[] { ui.btn_lock_up, ui.btn_lock_right, ui.btn_lock_down, ui.btn_lock_left }.Select(b => b.activeSelf));
+				Click(ui.btn_xibian);
+				Assert.False(washButton.isEnabled);
+				Assert.Contains("\"wash_edges\":16842752", m_game.WaitPrinted("ReqWashCardEdgeClientCmd_C "));
+				m_game.Receive("RspWashCardEdgeClientCmd_S {\"card\":{\"comp_id\":1101,\"edge_types\":66305}}", () => ui.effect_xibian_suc.activeSelf);
+				Assert.Equal(new byte[] { 1, 3, 1, 0 }, wolf.EdgeElem);
+			}
+			finally
+			{
+				sacrifice.currentFM = null;
+				sacrifice.cachSlot = null;
+				DictMgr.GetInstance().m_IconDic.Remove(900);
+				DictMgr.GetInstance().m_cardDict.Clear();
+				DictMgr.GetInstance().m_formationDict.Clear();
+				SacrificeCSVMgr.GetInstance().Clear();
+				Directory.Delete(folder, true);
+			}
+		}
+
 		[Fact]
 		public void PetWindow_ChoosingAnOwnedMythicalBeast_PutsTheFiveSpiritsBackInTheirRowOnceTheTweenEnds()
 		{
@@ -277,6 +340,61 @@ namespace Game.Tests
 			EngineLoop.RunFrames(20);
 			Assert.All(layer.goItemSpiritInfo.Take(5), item => Assert.True(item.activeSelf));
 			Assert.All(layer.goItemSpiritLeftInfo.Take(5), item => Assert.False(item.activeSelf));
+		}
+
+		private static T Row<T>() => (T)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(T));
+
+		// The beast tables' rows of beast 7: levels 1 to 3 (100 exp each) and its first quality (50 luck, a next one).
+		[Fact]
+		public void MythicalBeastWindow_AsksToLevelUpAndRaiseTheQualityOfItsBeast_AndTheServersNewDataRedrawsIt()
+		{
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			new GameObject("TipsMessageMgr").AddComponent<TipsMessageMgr>();
+			EntityViewProp actor = new GameObject("MainActor").AddComponent<EntityViewProp>();
+			actor.isFollow = new SpriteIsFollow();
+			PlayerManager.Instance.m_uintMainActorId = 90;
+			PlayerManager.Instance.AddSceneView(90, actor);
+			DictMgr dict = DictMgr.GetInstance();
+			for (int level = 1; level <= 3; level++)
+			{
+				MythicalPetInfo row = Row<MythicalPetInfo>();
+				row.strName = "Qilin";
+				row.iMaxExp = 100;
+				row.strLimitText = "";
+				dict.MythicalPetDic[7000 + level] = row;
+			}
+			MythicalPetQuaData qua = Row<MythicalPetQuaData>();
+			qua.strName = "Qilin";
+			qua.iNextQua = 2;
+			qua.iMaxLuck = 50;
+			dict.MythicalQuaDataDic[71] = qua;
+			SpriteDataMgr pets = SpriteDataMgr.GetInstance();
+			pets.PetDic[7] = new ProtoCmd.PetData { id = 7, level = 2, quality = 1, exp = 30 };
+			MythicalAnimalMain ui = PrefabWindow.Create<MythicalAnimalMain>(UIManager.GetInstance(), EnWndID.eSpriter_MythicalAnimal);
+			ArenaAttributeTests.FillArrays(ui, 12);
+			foreach (GameObject button in ui.buttons) button.AddComponent<UIImageButton>();
+			foreach (GameObject beast in ui.goItemMythicalPet) ArenaAttributeTests.FillArrays(beast.AddComponent<ItemSprite>(), 8);
+			foreach (GameObject soul in ui.goItemSoulPet) soul.AddComponent<Item2DSpirit>();
+			try
+			{
+				UIManager.GetInstance().ShowWndUI(EnWndID.eSpriter_MythicalAnimal, true);
+				EngineLoop.RunFrames(1);
+				Assert.Equal("[ffffff]30/ 100[-]", ui.labels[3].text);
+				Click(ui.buttons[2]);
+				Click(ui.buttons[4]);
+				Assert.Contains("\"id\":7", m_game.WaitPrinted("MythicalAnimalInheritClientCmd_C "));
+				Assert.Contains("\"id\":7", m_game.WaitPrinted("MythicalAnimalEvolveClientCmd_C "));
+				m_game.Receive("682 UpdatePetDataClientCmd {\"pet\":{\"id\":7,\"level\":3,\"quality\":1,\"exp\":20,\"luck\":10}}",
+					() => ui.labels[5].text == "[ffffff]10/ 50[-]");
+				Assert.Equal("[ffffff]20/ 100[-]", ui.labels[3].text);
+			}
+			finally
+			{
+				pets.PetDic.Clear();
+				pets.CurPetData = null;
+				dict.MythicalPetDic.Clear();
+				dict.MythicalQuaDataDic.Clear();
+			}
 		}
 
 		[Fact]
