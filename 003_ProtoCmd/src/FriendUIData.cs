@@ -621,7 +621,7 @@ public class FriendUIData
             {
                 m_listFriendData.Remove(a);
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_INIT_LIST, m_listFriendData);
-                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_INIT_LIST, m_listMyApplyPlayerBaseData);
+                UIManager.GetInstance().SendMsgToWndUI(EnWndID.eFriendInfo, EnWndMsgID.FRIEND_INFO_INIT_LIST, m_listFriendData);
                 EventsMgr.GetInstance().TriigerEvent("UPDATE_FRIEND_DATA");
                 return true;
             }

@@ -363,13 +363,21 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void FriendWindows_TheInviteCountReachesTheFriendWindow_AndTheRecommendListResetsTheAddWindowsList()
+		public void FriendWindows_TheInviteCountAndADeletionReachTheFriendWindow_AndTheRecommendListResetsTheAddWindowsList()
 		{
 			UIManager ui = new GameObject("UI_Root").AddComponent<UIManager>();
 			new GameObject("PlayerManager").AddComponent<PlayerManager>();
 			PlayerManager.Instance.m_mapBasePropDic[0] = new FightProp(0);
 			FriendInfoUI friends = PrefabWindow.Create<FriendInfoUI>(ui, EnWndID.eFriendInfo);
 			m_Game.Receive("AddFriendInviteClientCmd_S {\"invite_friend\":{\"playerid\":5}}", () => friends.m_labelInviteCount.text.StartsWith("1/"));
+			// A deletion from the server hands the window the friend list without him (the window reads no other list).
+			var errors = new List<string>();
+			Action<LogType, string> log = (type, text) => { if (text.Contains("InvalidCast")) errors.Add(text); };
+			PlayerLoop.Logged += log;
+			FriendUIData.GetSingleton().m_listFriendData.Add(new ProtoCmd.FriendData { playerid = 7 });
+			m_Game.Receive("ResultDelFriendClientCmd_S {\"playerid\":7}", () => FriendUIData.GetSingleton().m_listFriendData.Count == 0);
+			PlayerLoop.Logged -= log;
+			Assert.Empty(errors);
 
 			AddFriendUI add = PrefabWindow.Create<AddFriendUI>(ui, EnWndID.eFrend_AddFriend);
 			add.m_goListRoot.AddComponent<UIGrid>();
