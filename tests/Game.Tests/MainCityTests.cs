@@ -304,24 +304,6 @@ namespace Game.Tests
 			}
 		}
 
-		// The message box prefab Msgbox.Show loads, waiting in its pool as a box shown and hidden before.
-		private static MessageBox PooledMessageBox()
-		{
-			UIManager.GetInstance().CenterZ200Anchor = new GameObject("CenterZ200");
-			GameObject go = new GameObject("MessageBox2");
-			MessageBox box = go.AddComponent<MessageBox>();
-			foreach (FieldInfo f in typeof(MessageBox).GetFields())
-			{
-				if (f.FieldType == typeof(GameObject)) f.SetValue(box, new GameObject(f.Name));
-				else if (typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(box, new GameObject(f.Name).AddComponent(f.FieldType));
-			}
-			box.m_goLabelAndSprite.AddComponent<UILabelAndSprite>();
-			new GameObject("label").AddComponent<UILabel>().transform.parent = box.m_goLabelAndSprite.transform;
-			EngineLoop.RunFrames(1);
-			Msgbox.Hide(box);
-			return box;
-		}
-
 		[Fact]
 		public void TooLittleStaminaFromTheServer_AsksToBuy_AndYesBuysOneStaminaPurchase()
 		{
@@ -329,7 +311,7 @@ namespace Game.Tests
 			{
 				MainCityPlayer();
 				new GameObject("UI_Root").AddComponent<UIManager>();
-				MessageBox box = PooledMessageBox();
+				MessageBox box = PrefabWindow.PooledMessageBox();
 				// Purchases are left for today (common attribute 20003), so the box asks, not the purchase dialog.
 				game.Receive("RspGetAttrCmd_S {\"attrs\":[{\"key\":20003,\"value\":2}]}", () => CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(20003) == 2);
 				try
@@ -352,7 +334,7 @@ namespace Game.Tests
 			{
 				MainCityPlayer();
 				new GameObject("UI_Root").AddComponent<UIManager>();
-				MessageBox box = PooledMessageBox();
+				MessageBox box = PrefabWindow.PooledMessageBox();
 				TeamWorkNet.GetInstance().bIfInTeam = true;
 				try
 				{

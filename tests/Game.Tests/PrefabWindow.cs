@@ -44,6 +44,7 @@ namespace Game.Tests
 			MessageBox box = Widget<MessageBox>(new GameObject("MessageBox"));
 			box.m_goLabelAndSprite.AddComponent<UILabelAndSprite>();
 			new GameObject("label").AddComponent<UILabel>().transform.parent = box.m_goLabelAndSprite.transform;
+			EngineLoop.RunFrames(1);
 			Msgbox.Hide(box);
 			return box;
 		}

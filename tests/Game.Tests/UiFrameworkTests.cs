@@ -55,16 +55,6 @@ namespace Game.Tests
 			return ui;
 		}
 
-		// Stands for the prefab InstantiateWndUI would load: the window goes into UIManager's table under the ID,
-		// as InstantiateWndUI puts it there.
-		private static T Register<T>(EnWndID id) where T : WndBase
-		{
-			T wnd = new GameObject(id.ToString()).AddComponent<T>();
-			var map = (Dictionary<EnWndID, WndBase>)typeof(UIManager).GetField("m_mapWndUI", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(UIManager.GetInstance());
-			map.Add(id, wnd);
-			return wnd;
-		}
-
 		// A row of the window table (UIManager.csv): the window, its share frame, its sub-windows and its frame type.
 		private void WriteWindows(params string[] idShareChildren)
 		{
@@ -163,7 +153,7 @@ namespace Game.Tests
 		{
 			WriteWindows((int)EnWndID.eTeamWorkTeamInfo + "," + (int)EnWndID.eTeamWork + ",0");
 			UIManager ui = NewUIManager();
-			TestWnd wnd = Register<TestWnd>(EnWndID.eTeamWork);
+			TestWnd wnd = PrefabWindow.Create<TestWnd>(UIManager.GetInstance(), EnWndID.eTeamWork);
 			wnd.gameObject.SetActive(false);
 
 			Assert.Same(wnd, ui.ShowWndUI(EnWndID.eTeamWorkTeamInfo));
@@ -195,8 +185,8 @@ namespace Game.Tests
 			int team = (int)EnWndID.eTeamWork, info = (int)EnWndID.eTeamWorkTeamInfo;
 			WriteWindows(team + "," + team + ",0", info + "," + info + ",0");
 			UIManager ui = NewUIManager();
-			TestWnd teamWnd = Register<TestWnd>(EnWndID.eTeamWork);
-			TestWnd infoWnd = Register<TestWnd>(EnWndID.eTeamWorkTeamInfo);
+			TestWnd teamWnd = PrefabWindow.Create<TestWnd>(UIManager.GetInstance(), EnWndID.eTeamWork);
+			TestWnd infoWnd = PrefabWindow.Create<TestWnd>(UIManager.GetInstance(), EnWndID.eTeamWorkTeamInfo);
 			ui.ShowWndUI(EnWndID.eTeamWork);
 
 			ui.ShowWndUIAndCacheCurUI(EnWndID.eTeamWorkTeamInfo);
@@ -225,9 +215,9 @@ namespace Game.Tests
 			var camGo = new GameObject("Main Camera");
 			camGo.tag = "MainCamera";
 			Camera cam = camGo.AddComponent<Camera>();
-			UIFrameBase frame = Register<UIFrameBase>(EnWndID.eFrameEx);
-			TestWnd teamWnd = Register<TestWnd>(EnWndID.eTeamWork);
-			TestWnd inTeamWnd = Register<TestWnd>(EnWndID.eTeamWorkInTeam);
+			UIFrameBase frame = PrefabWindow.Create<UIFrameBase>(UIManager.GetInstance(), EnWndID.eFrameEx);
+			TestWnd teamWnd = PrefabWindow.Create<TestWnd>(UIManager.GetInstance(), EnWndID.eTeamWork);
+			TestWnd inTeamWnd = PrefabWindow.Create<TestWnd>(UIManager.GetInstance(), EnWndID.eTeamWorkInTeam);
 			frame.gameObject.SetActive(false);
 			teamWnd.gameObject.SetActive(false);
 			inTeamWnd.gameObject.SetActive(false);
@@ -258,9 +248,9 @@ namespace Game.Tests
 		public void HiddenWindows_AreDestroyedInOneBatchOnlyOnceEnoughHaveWaitedTheDestroyTime()
 		{
 			UIManager ui = NewUIManager();
-			TestWnd a = Register<TestWnd>(EnWndID.eTeamWork);
-			TestWnd b = Register<TestWnd>(EnWndID.eChat_Main);
-			TestWnd c = Register<TestWnd>(EnWndID.eFriend_Message);
+			TestWnd a = PrefabWindow.Create<TestWnd>(UIManager.GetInstance(), EnWndID.eTeamWork);
+			TestWnd b = PrefabWindow.Create<TestWnd>(UIManager.GetInstance(), EnWndID.eChat_Main);
+			TestWnd c = PrefabWindow.Create<TestWnd>(UIManager.GetInstance(), EnWndID.eFriend_Message);
 			Assert.Equal(3, ui.m_iMaxDestroyCount);
 
 			ui.HideWndUI(EnWndID.eTeamWork);
@@ -294,7 +284,7 @@ namespace Game.Tests
 			Assert.Equal(EnWndID.eChat_Main, frames.GetCanOpenWID(EnWndID.eChat_Main));
 			Assert.Equal(EnWndID.eTeamWork, frames.GetCanOpenWID(EnWndID.eTeamWork));
 
-			TestWnd addFriend = Register<TestWnd>(EnWndID.eFrend_AddFriend);
+			TestWnd addFriend = PrefabWindow.Create<TestWnd>(UIManager.GetInstance(), EnWndID.eFrend_AddFriend);
 			addFriend.gameObject.SetActive(false);
 			TipsMessageMgr tips = NewTips("19012,k,Make some friends first,4,n,[ff0000]", "19013,k,-,2,n,[00ff00]");
 			frames.ProcessOpenWndResult("ignored", 19012);
@@ -375,7 +365,7 @@ namespace Game.Tests
 			{
 				NewUIManager();
 				new GameObject("TipsMessageMgr").AddComponent<TipsMessageMgr>().buttonSendId = new GameObject("send");
-				TestWnd result = Register<TestWnd>(EnWndID.eTeamActPvP_Result);
+				TestWnd result = PrefabWindow.Create<TestWnd>(UIManager.GetInstance(), EnWndID.eTeamActPvP_Result);
 				result.gameObject.SetActive(false);
 				float sent = Time.time;
 
@@ -432,7 +422,7 @@ namespace Game.Tests
 					game.Receive("RefreshMoneyDataClientCmd_S {\"money\":[0,150]}", () => counter.m_labelValue.text == "150");
 					Assert.Equal("[00ff00]+50[-]", counter.m_labelValueChange.text);
 
-					TestWnd pay = Register<TestWnd>(EnWndID.ePay);
+					TestWnd pay = PrefabWindow.Create<TestWnd>(UIManager.GetInstance(), EnWndID.ePay);
 					pay.gameObject.SetActive(false);
 					counter.m_goClickAdd.SendMessage("OnClick");
 					Assert.True(pay.gameObject.activeSelf);
