@@ -36,21 +36,10 @@ namespace Game.Tests
 			m_Server.Stop();
 		}
 
-		private static void RunUntil(Func<bool> done)
-		{
-			Stopwatch watch = Stopwatch.StartNew();
-			while (!done())
-			{
-				Assert.True(watch.ElapsedMilliseconds < 5000, "timed out");
-				EngineLoop.RunFrames(1);
-				Thread.Sleep(5);
-			}
-		}
-
 		private string WaitPrinted(string start)
 		{
 			string found = null;
-			RunUntil(() =>
+			LoopbackGame.RunUntil(() =>
 			{
 				while (found == null && m_Printed.TryDequeue(out string line))
 				{
@@ -66,7 +55,7 @@ namespace Game.Tests
 			bool connected = false;
 			GameNetwork.Instance.RegisterCallback(ok => connected = ok, null);
 			GameNetwork.Instance.StartConnectServer();
-			RunUntil(() => connected);
+			LoopbackGame.RunUntil(() => connected);
 		}
 
 		[Fact]
@@ -100,7 +89,7 @@ namespace Game.Tests
 				Connect();
 				m_Server.SendLine("UpdateQueueNumClientCmd_S {}");
 				m_Server.SendLine("ServerReturnLoginSuccessLoginClientCmd_S {\"account_id\":7,\"login_id\":3,\"ip\":\"h\",\"port\":1,\"state\":0,\"account\":\"player1\"}");
-				RunUntil(() => got != null);
+				LoopbackGame.RunUntil(() => got != null);
 			}
 			finally
 			{
@@ -147,7 +136,7 @@ namespace Game.Tests
 				}
 				Assert.Null(got);
 				peer.GetStream().Write(bytes, 6, bytes.Length - 6);
-				RunUntil(() => got != null);
+				LoopbackGame.RunUntil(() => got != null);
 			}
 			finally
 			{
@@ -166,7 +155,7 @@ namespace Game.Tests
 
 			m_Server.Stop();
 
-			RunUntil(() => closed);
+			LoopbackGame.RunUntil(() => closed);
 		}
 
 		[Fact]
@@ -202,7 +191,7 @@ namespace Game.Tests
 			}, CmdNumber.UpdateQueueNumClientCmd_S);
 			Connect();
 			m_Server.SendLine("UpdateQueueNumClientCmd_S {}");
-			RunUntil(() => delayed == 1);
+			LoopbackGame.RunUntil(() => delayed == 1);
 
 			GameNetwork.m_service.HandDelayMsg();
 			Assert.Equal(2, delayed);
