@@ -70,6 +70,7 @@ public class GameMainApp : GameApp
         dict.LoadSkillInfoDic();
         dict.LoadBuffInfoDic();
         dict.LoadWorldLevelArea();
+        dict.LoadLevelInfo();
         dict.LoadSprite();
         dict.LoadSpiritNew();
         dict.LoadMythicalLevUpAttrData();
@@ -149,6 +150,7 @@ public class GameMainApp : GameApp
         dict.LoadLegionMainUIConfig();
         dict.LoadLegionLogDataFormat();
         dict.LoadTimeLimitedGift();
+        dict.LoadTimeLimitedTask();
         dict.LoadRedPacketData();
         dict.LoadHonourNameChart();
         dict.LoadHonourNameConditionChart();

@@ -682,6 +682,18 @@ public class DictMgr
         }
     }
 
+    // No file names the level table: it is named after its row class, LevelInfo.
+    public void LoadLevelInfo()
+    {
+        string strBuf = AssetMgr.Instance.GetCsvData("LevelInfo");
+        ReadCsvTools Reader = new ReadCsvTools(strBuf, 2, 4, 1);
+        for (int i = 0; i < Reader.GetRowsCount(); i++)
+        {
+            LevelInfo info = new LevelInfo(Reader, i);
+            LevelInfoDic.Add(info.id, info);
+        }
+    }
+
 
     public void LoadSprite()
     {

@@ -34,6 +34,8 @@ namespace Game.Tests
 			ConfigMgr.GetInstance().GetPlatformInfo().serverListURL = m_SavedListURL;
 			ConfigMgr.GetInstance().GetPlatformInfo().serverPort = m_SavedPort;
 			DictMgr.GetInstance().m_AudioResourceDatas.Remove("UICLIPS_COMMON_BUTTON");
+			DictMgr.GetInstance().m_dicLimiteTimeTask.Remove(9101);
+			DictMgr.GetInstance().LevelInfoDic.Remove(9102);
 			GameMain.m_bSelRolePage = false;
 			Directory.Delete(m_Folder, true);
 		}
@@ -185,6 +187,24 @@ namespace Game.Tests
 				// MailNetwork's handler of the mail list, registered by OnStart, fills MailManager.
 				game.Receive("RefreshMailListClientCmd_S {\"mail\":[{\"mailid\":7}]}", () => MailManager.GetInstance().MailList.ContainsKey(7));
 			}
+		}
+
+		[Fact]
+		public void OnStart_LoadsTheTimeLimitedTaskAndLevelTables()
+		{
+			// A copy of the shipped tables, with a row added to each of the two.
+			string csv = Path.Combine(m_Folder, "Resources", "Csv");
+			Directory.CreateDirectory(csv);
+			foreach (string file in Directory.GetFiles(Path.Combine(EngineLoop.ResourcesFolder, "Csv")))
+				File.Copy(file, Path.Combine(csv, Path.GetFileName(file)));
+			File.AppendAllText(Path.Combine(csv, "TimeLimitedTask.csv"), "9101,20,1,3,1,0,3600,1800001,2,0,0,0,0,0,0\n");
+			File.AppendAllText(Path.Combine(csv, "LevelInfo.csv"), "9102,Old mine,1,0,10,,,0,0,0,,,,,,,1,0,0,0,0,0,0,0,0,,,1;2,,3;4,,1,0,6,0,,,,300,5,10,0,3,0,0,\n");
+			PlayerLoop.ResourcesFolder = Path.Combine(m_Folder, "Resources");
+
+			new GameMainApp().OnStart();
+
+			Assert.Equal(3600, TimeLimitedTaskCSV.GetTimeLimitTask(9101).iTimeLimited);
+			Assert.Equal(5, DictMgr.GetInstance().LevelInfoDic[9102].MapID);
 		}
 
 		[Fact]
