@@ -54,4 +54,9 @@ public class NoticeUIMgr
     {
         return PlayerPrefs.GetInt("notice_read_" + strTag, 0);
     }
+
+    public void SetTagIsRead(string strTag)
+    {
+        PlayerPrefs.SetInt("notice_read_" + strTag, 1);
+    }
 }

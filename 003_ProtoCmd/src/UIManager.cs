@@ -83,6 +83,7 @@ public class UIManager : MonoBehaviour
         m_mapWndUIResoucePath.Add(EnWndID.eNpc_Dialog, "Prefabs/UI/NpcDialog");
         m_mapWndUIResoucePath.Add(EnWndID.e3DWorldMap_Main, "Prefabs/UI_New/Task/ChapterUI");
         m_mapWndUIResoucePath.Add(EnWndID.eLogin_Prepare, "Prefabs/UI_New/Login/LoginUI");
+        m_mapWndUIResoucePath.Add(EnWndID.eNotice, "Prefabs/UI_New/Login/NoticeUI");
 
         m_mapWndUIResoucePath.Add(EnWndID.eFrameEx, "Prefabs/UI_New/UIFrame/UIFrameEx");
         m_mapWndUIResoucePath.Add(EnWndID.eFrameExDlgLeft, "Prefabs/UI_New/UIFrame/UIFrameDlgLeft");

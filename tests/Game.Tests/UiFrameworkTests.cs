@@ -28,6 +28,7 @@ namespace Game.Tests
 			DictMgr.GetInstance().mMessageTipsTable.Clear();
 			DictMgr.GetInstance().m_dicUICommonData.Clear();
 			DictMgr.GetInstance().m_AudioResourceDatas.Clear();
+			NoticeUIMgr.GetInstance().m_lstNotice.Clear();
 			UILogicMgr.GetInstance().SetDefault();
 			((Queue<MessageBox>)typeof(Msgbox).GetField("m_MessageBoxPool", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
 			EngineLoop.Reset();
@@ -433,6 +434,29 @@ namespace Game.Tests
 				GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond = diamond;
 				GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Money = coin;
 			}
+		}
+
+		[Fact]
+		public void TheNoticeWindowListsTheNotices_AndTheOneChosenShowsItsTextAndIsKeptAsRead()
+		{
+			File.WriteAllText(Path.Combine(m_folder, "Notice.xml"), "<Notices><Notice tag=\"Update\" new=\"1\">New maps</Notice><Notice tag=\"Event\" new=\"1\">Double drops</Notice></Notices>");
+			NoticeUIMgr.GetInstance().LoadNoticeData();
+			NoticeUI notice = PrefabWindow.Create<NoticeUI>(NewUIManager(), EnWndID.eNotice);
+			PrefabWindow.Widget<NoticeTagItem>(notice.m_goTagItemPrefab);
+			notice.gameObject.SetActive(false);
+
+			// As the login window's notice button opens it.
+			NoticeUIMgr.GetInstance().ShowNoticeUI();
+			NoticeTagItem[] tags = notice.m_gridTag.GetComponentsInChildren<NoticeTagItem>();
+			Assert.Equal(new[] { "Update", "Event" }, Array.ConvertAll(tags, t => t.m_labelTag.text));
+			Assert.True(notice.gameObject.activeSelf && tags[1].m_goNew.activeSelf);
+
+			tags[1].gameObject.SendMessage("OnClick");
+			Assert.Equal("Double drops", notice.m_labelContent.text);
+			Assert.Equal(1, NoticeUIMgr.GetInstance().GetTagIsRead("Event"));
+			Assert.False(tags[1].m_goNew.activeSelf);
+			Assert.Equal("yeqian-dangqianchakan", tags[1].m_spriteBg.spriteName);
+			Assert.Equal("yeqian-weichakan", tags[0].m_spriteBg.spriteName);
 		}
 	}
 }
