@@ -81,7 +81,7 @@ public class MagicDicsMgr
         // The tower window gets two attribute keys: nTimeId and nTimeId + 4000.
         list.Add((uint)(DictMgr.GetInstance().m_ActivityDic[58010].nTimeId + 4000));
         List<ProtoCmd.AttrInfo> commonAttrListFromMemory = CommonAttrMgr.GetInstance().GetCommonAttrListFromMemory(list);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMagicDisc_Main_2, EnWndMsgID.WND_MSG_AUTHORITY_SETATTR, commonAttrListFromMemory);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMagic_Tower, EnWndMsgID.WND_MSG_ACTIVITY_TOWER_TIMES, commonAttrListFromMemory);
     }
 
     public void GetBossAttr()
@@ -91,7 +91,7 @@ public class MagicDicsMgr
         List<uint> list = new List<uint>();
         list.Add((uint)DictMgr.GetInstance().m_ActivityDic[57010].nTimeId);
         List<ProtoCmd.AttrInfo> commonAttrListFromMemory = CommonAttrMgr.GetInstance().GetCommonAttrListFromMemory(list);
-        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMagicDisc_Main_3, EnWndMsgID.WND_MSG_AUTHORITY_SETATTR, commonAttrListFromMemory);
+        UIManager.GetInstance().SendMsgToWndUI(EnWndID.eMagic_WorldBoss, EnWndMsgID.WND_MSG_BOSS_INFO, commonAttrListFromMemory);
     }
 
     public void testResetActivityLimitData()

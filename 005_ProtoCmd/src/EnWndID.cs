@@ -275,8 +275,6 @@ public enum EnWndID
     eChallengeTips                  = 13040,
     eMailBox                        = 13041,
     eWorldBossInfo                  = 13042,
-    eMagicDisc_Main_2               = 13043,
-    eMagicDisc_Main_3               = 13044,
     eActivityDodge                  = 13045,
     eActivityNormal                 = 13046,
     eActivityTreasure               = 13047,

@@ -31,6 +31,8 @@ namespace Game.Tests
 			DictMgr.GetInstance().StoryList.Clear();
 			DictMgr.GetInstance().m_dicTowerDrop.Clear();
 			DictMgr.GetInstance().m_ActivityDic.Remove(58010);
+			DictMgr.GetInstance().m_ActivityDic.Remove(57010);
+			DictMgr.GetInstance().LevelInfoDic.Remove(57010);
 			DictMgr.GetInstance().m_AudioResourceDatas.Clear();
 			Msgbox.DestroyAll();
 			Directory.Delete(m_folder, true);
@@ -507,6 +509,50 @@ namespace Game.Tests
 				Assert.False(ui.button_Wipe.GetComponent<UIImageButton>().isEnabled);
 				game.Receive("RspRefreshDeathTowerClientCmd_S {\"left_refresh_cnt\":0}", () => TowerLogic.Instance.m_curLevel == 1);
 				Assert.False(ui.button_Wipe.GetComponent<UIImageButton>().isEnabled);
+			}
+		}
+
+		[Fact]
+		public void TowerWindow_ShowsTheTimesLeftFromTheAttributesTheServerSent()
+		{
+			Activity tower = (Activity)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(Activity));
+			tower.nTimeId = 7;
+			DictMgr.GetInstance().m_ActivityDic[58010] = tower;
+			LauguageData text = (LauguageData)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(LauguageData));
+			text.strCH_Desc = "{0}/{1}";
+			DictMgr.GetInstance().m_mapLanguageData["AUTO_352"] = text;
+			using (LoopbackGame game = StartGame(out UIManager uiManager))
+			{
+				TowerUI ui = PrefabWindow.Create<TowerUI>(uiManager, EnWndID.eMagic_Tower);
+				game.Receive("RspGetAttrCmd_S {\"attrs\":[{\"key\":7,\"value\":1},{\"key\":4007,\"value\":3}]}",
+					() => CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(4007) == 3);
+				uiManager.ShowWndUI(EnWndID.eMagic_Tower);
+				Assert.Equal("AUTO_3512/3", ui.label_times.text);
+			}
+		}
+
+		[Fact]
+		public void WorldBossWindow_ShowsTheBossAndTheTimesTheServerSent()
+		{
+			LevelInfo boss = (LevelInfo)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(LevelInfo));
+			boss.levelName = "Dragon";
+			boss.Desc = "";
+			boss.PrizeList = new int[0];
+			DictMgr.GetInstance().LevelInfoDic[57010] = boss;
+			Activity activity = (Activity)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(Activity));
+			activity.nTimeId = 9;
+			activity.times = 3;
+			activity.strOpenTime = Enumerable.Repeat("0", 7).ToList();
+			DictMgr.GetInstance().m_ActivityDic[57010] = activity;
+			using (LoopbackGame game = StartGame(out UIManager uiManager))
+			{
+				WorldBossUI ui = PrefabWindow.Create<WorldBossUI>(uiManager, EnWndID.eMagic_WorldBoss);
+				ui.ItemBoss = PrefabWindow.Widget<ItemBoss>(new GameObject("ItemBoss"));
+				ui.ItemBoss.buttonEnter1.AddComponent<UIImageButton>();
+				game.Receive("RspGetAttrCmd_S {\"attrs\":[{\"key\":9,\"value\":1}]}", () => CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(9) == 1);
+				uiManager.ShowWndUI(EnWndID.eMagic_WorldBoss);
+				Assert.Equal("Dragon", ui.ItemBoss.label_name.text);
+				Assert.Equal("AUTO_3431/3", ui.ItemBoss.label_times.text);
 			}
 		}
 
