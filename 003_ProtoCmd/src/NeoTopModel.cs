@@ -31,7 +31,8 @@ public class NeoTopModel
 
     /// <summary>
     /// Takes the guild ranking replies for the board that waits on m_legionTop, as LegionTopRespone: the rows
-    /// ranked in the order the server sends them; and the top-up and spend rankings for the windows showing them.
+    /// ranked in the order the server sends them, and for the legion war window (LegionNetwork); and the top-up and
+    /// spend rankings for the windows showing them.
     /// </summary>
     public void Init()
     {
@@ -79,6 +80,7 @@ public class NeoTopModel
         {
             m_legionTop(respone);
         }
+        LegionNetwork.GetInstance().UpdateLegionFightRankingData(rev);
         return true;
     }
 

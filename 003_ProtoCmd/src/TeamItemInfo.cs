@@ -181,23 +181,23 @@ public class TeamItemInfo : MonoBehaviour {
                 // window, and types not listed here do nothing.
                 if (typeTeam == RoomType.RoomType_MultiPVP)
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamFamFight, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamPvPMain, EnWndMsgID.MSG_TEAMP_SEARCH_BY_ID, iTeamNumber);
                 }
                 else if (typeTeam == RoomType.RoomType_PPVE)   // 除奸
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamHeroInvade, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamArmyMain, EnWndMsgID.MSG_TEAMP_SEARCH_BY_ID, iTeamNumber);
                 }
                 else if (typeTeam == RoomType.RoomType_DragonLand)   //龙脉秘境
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamLongMai, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamDragonMain, EnWndMsgID.MSG_TEAMP_SEARCH_BY_ID, iTeamNumber);
                 }
                 else if (typeTeam == RoomType.RoomType_BattleField)   
                 {
-                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamFortress, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
+                    UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamMain, EnWndMsgID.MSG_TEAMP_SEARCH_BY_ID, iTeamNumber);
                 }
                 else if (typeTeam == RoomType.RoomType_OtherWorld)    //攻防矿战
                 {
-					UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamRaid, EnWndMsgID.WND_MSG_TEAM_SCREEN_JOIN, iTeamNumber);
+					UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamActMain, EnWndMsgID.MSG_TEAMP_SEARCH_BY_ID, iTeamNumber);
                 }
             }
         }

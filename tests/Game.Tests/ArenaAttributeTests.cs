@@ -199,6 +199,33 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void LockedRoom_ItsRowOpensThePasscodeBoxOfItsTypesTeamWindow_WhichJoinsWithTheRoomsId()
+		{
+			TeamPvPMain teams = PrefabWindow.Create<TeamPvPMain>(UIManager.GetInstance(), EnWndID.eTeamArmyMain);
+			FillArrays(teams, 11);
+			teams.labels[Kind<TeamPvPMain>("LabelKind", "TeamName")].text = "Wolves";
+			GameObject codeBox = teams.uiWindows[Kind<TeamPvPMain>("UIWindowKind", "JoinBySCode")];
+			codeBox.AddComponent<ScaleTweenOn>();
+			codeBox.SetActive(false);
+			UIManager.GetInstance().ShowWndUI(EnWndID.eTeamArmyMain);
+			TeamItemInfo row = PrefabWindow.Widget<TeamItemInfo>(new GameObject("row"));
+			FillArrays(row, 6);
+			row.buttonJoin.AddComponent<UIImageButton>();
+			EngineLoop.RunFrames(1);
+
+			row.InitInfo(27, "Foxes", "Bo", 0, 1, RoomType.RoomType_PPVE, 0, 0, 10);
+			row.InitSuo();
+			UIEventListener.Get(row.buttonJoin).onClick(row.buttonJoin);
+			Assert.True(codeBox.activeSelf);
+			teams.labels[Kind<TeamPvPMain>("LabelKind", "JoinSCode")].text = "4321";
+			GameObject ensure = teams.buttons[Kind<TeamPvPMain>("ButtonKind", "EnsureSCodeUI")];
+			UIEventListener.Get(ensure).onClick(ensure);
+			string join = WaitPrinted("ReqJoinRoomCmd_C ");
+			Assert.Contains("\"id\":27", join);
+			Assert.Contains("\"type\":\"RoomType_PPVE\"", join);
+		}
+
+		[Fact]
 		public void ArenaOneOnOneRequests_ReachTheServer_AndTheWinTotalsKeepOnlyTheLatest()
 		{
 			ArenaNetWork arena = ArenaNetWork.GetInstance();

@@ -389,6 +389,28 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void WarRanking_TheWarWindowAsksForIt_AndTheGuildRankingReplyFillsItsList()
+		{
+			using (LoopbackGame game = StartGame())
+			{
+				LegionNetwork.GetInstance().Detail.LegionName = "Lions";
+				UILegionFight ui = PrefabWindow.Create<UILegionFight>(UIManager.GetInstance(), EnWndID.eLegionFight);
+				ui.m_goLegionList.AddComponent<UIGrid>();
+				ui.m_goLegionList.transform.parent = new GameObject("panel").transform;
+				PrefabWindow.Widget<LegionFightLegionItem>(ui.m_goLegionPrefab);
+				UIManager.GetInstance().ShowWndUI(EnWndID.eLegionFight);
+				game.WaitPrinted("ReqGetGuildWarRankClientCmd_C ");
+
+				string rows = "[{\"name\":\"" + Base64("Bears") + "\",\"war_score\":90},{\"name\":\"" + Base64("Lions") + "\",\"war_score\":80}]";
+				game.Receive("RspLevelRankGuildClientCmd_S {\"type\":\"RankGuild_War\",\"data\":" + rows + "}", () => ui.m_goLegionList.transform.childCount == 2);
+				Assert.Equal(2, LegionMgr.Instance.m_lstLegionRank.Count);
+				LegionFightLegionItem[] items = ui.m_goLegionList.GetComponentsInChildren<LegionFightLegionItem>();
+				Assert.Equal(new[] { "Bears", "Lions" }, items.Select(i => i.m_labelName.text));
+				Assert.Equal("80", items[1].m_labelScore.text);
+			}
+		}
+
+		[Fact]
 		public void GuildLevelGivesCapsAndUpgradeCostFromLegionTable()
 		{
 			WriteTable("Legion", "ID,MemberNum,ViceChairmanNum,OfficerNum,UpgradeExp,MaxHold,UpgradeMoney",
