@@ -331,6 +331,45 @@ namespace Game.Tests
 			Assert.EndsWith("[-]hello", row.labelContent.text);
 		}
 
+		// The chat window, as its prefab holds it, with its row prefab; the main player "me" (uid 100).
+		private static ChatUI1 NewChatWindowForMe()
+		{
+			new GameObject("TipsMessageMgr").AddComponent<TipsMessageMgr>();
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			PlayerManager.Instance.m_uintMainActorId = 100;
+			PlayerManager.Instance.m_mapBasePropDic[100] = new FightProp(100) { name = "me" };
+			ChatUI1 chat = PrefabWindow.Create<ChatUI1>(new GameObject("UI_Root").AddComponent<UIManager>(), EnWndID.eChat_Main);
+			chat.m_goChatItemPrefab = Prefab<ChatItem1>().gameObject;
+			EngineLoop.RunFrames(1);
+			return chat;
+		}
+
+		[Fact]
+		public void ChatWindow_APrivateLineFromTheServerBecomesARowNamingItsSpeaker()
+		{
+			ChatUI1 chat = NewChatWindowForMe();
+			m_Game.Receive("ChatPrivateClientCmd_CS {\"srcPlayername\":\"bob\",\"destPlayerName\":\"me\",\"data\":\"hi\",\"src_playerid\":200,\"dest_playerid\":100}",
+				() => chat.m_gridChatList.GetComponentsInChildren<ChatItem1>().Length == 1);
+			ChatItem1 row = chat.m_gridChatList.GetComponentInChildren<ChatItem1>();
+			Assert.Equal("bob", row.labelName.text);
+			Assert.EndsWith("hi", row.labelContent.text);
+		}
+
+		[Fact]
+		public void ChatWindow_AfterAPopupsChatButtonNamesAPlayer_SendSaysTheTypedTextToHimPrivately()
+		{
+			ChatUI1 chat = NewChatWindowForMe();
+			ChatTips tips = Prefab<ChatTips>();
+			tips.Name = "bob";
+			EngineLoop.RunFrames(1);
+			Click(tips.button_Chat);
+			chat.m_inputChat.text = "hello";
+			Click(chat.m_goButtonSend);
+			string sent = m_Game.WaitPrinted("ChatPrivateClientCmd_CS ");
+			Assert.Contains("\"destPlayerName\":\"bob\"", sent);
+			Assert.Contains("\"data\":\"hello\"", sent);
+		}
+
 		[Fact]
 		public void RedPacketWindow_ListsOnlyEnvelopesWithATemplate_AndClosesWhenTheLastIsGone()
 		{
