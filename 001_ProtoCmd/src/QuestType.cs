@@ -26,6 +26,6 @@ public enum QuestType
   [ProtoEnum(Name=@"QUEST_TYPE_DELETE", Value=9)]
   QUEST_TYPE_DELETE = 9,
   [ProtoEnum(Name=@"QUEST_TYPE_SIDE", Value=10)]
-  QUEST_TYPE_SIDE = 10
+  QUEST_TYPE_SIDE = 10 // 10 is made up: no file numbers the side quest (the first-commit serializer knows 0 to 9)
 }
 }

@@ -47,7 +47,7 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 				ProtoWriter.WriteInt32 (8, writer);
 			} else if (questType == QuestType.QUEST_TYPE_DELETE) {
 				ProtoWriter.WriteInt32 (9, writer);
-			} else if (questType == QuestType.QUEST_TYPE_SIDE) {
+			} else if (questType == QuestType.QUEST_TYPE_SIDE) { // 10 is made up: no file numbers the side quest (the first-commit serializer knows 0 to 9)
 				ProtoWriter.WriteInt32 (10, writer);
 			} else {
 				ProtoWriter.ThrowEnumException (writer, questType);
@@ -224,7 +224,7 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 						type = QuestType.QUEST_TYPE_LIMIT;
 					} else if (num3 == 8) {
 						type = QuestType.QUEST_TYPE_GIFT;
-					} else if (num3 == 10) {
+					} else if (num3 == 10) { // 10 is made up: no file numbers the side quest (the first-commit serializer knows 0 to 9)
 						type = QuestType.QUEST_TYPE_SIDE;
 					} else {
 						if (num3 != 9) {

@@ -143,7 +143,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoWriter.WriteInt32 (8, b);
 			} else if (a == QuestType.QUEST_TYPE_DELETE) {
 				ProtoWriter.WriteInt32 (9, b);
-			} else if (a == QuestType.QUEST_TYPE_SIDE) {
+			} else if (a == QuestType.QUEST_TYPE_SIDE) { // 10 is made up: no file numbers the side quest (the first-commit serializer knows 0 to 9)
 				ProtoWriter.WriteInt32 (10, b);
 			} else {
 				ProtoWriter.ThrowEnumException (b, a);
@@ -176,7 +176,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 				c = QuestType.QUEST_TYPE_GIFT;
 			} else if (d == 9) {
 				c = QuestType.QUEST_TYPE_DELETE;
-			} else if (d == 10) {
+			} else if (d == 10) { // 10 is made up: no file numbers the side quest (the first-commit serializer knows 0 to 9)
 				c = QuestType.QUEST_TYPE_SIDE;
 			} else {
 				b.ThrowEnumException (typeof(QuestType), d);

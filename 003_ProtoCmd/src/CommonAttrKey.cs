@@ -5,10 +5,10 @@
 public enum CommonAttrKey
 {
     BUY_PHYSICAL_COUNT = 8108,
-    // The first top-up (0 not yet made) and the growth fund (0 not yet bought): the server's key numbers are not
-    // in the code; these follow on from the stamina key.
-    FIRST_RECHARGE = 8109,
-    FOUNDATION_COST = 8110,
-    // The record value of the last function-open guide step done (0 none yet); not known from the files either.
+    // The first top-up (0 not yet made) and the growth fund (0 not yet bought): GameAttr's
+    // ATTR_PLAYER_HISTORY_RECHARGE_COUNT and ATTR_PLAYER_FUND.
+    FIRST_RECHARGE = 451,
+    FOUNDATION_COST = 1140,
+    // The record value of the last function-open guide step done (0 none yet); not known from the files.
     GUIDE_FUNCOPEN_LV = 8111,
 }

@@ -251,7 +251,7 @@ public class FieldSceneNetwork
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTournament, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);
                 }
                 break;
-            case ErrorCode.ERR_PSYCHIC_CHALLENG_MAX_COUNT:
+            case ErrorCode.ERR_PSYCHIC_CHALLENG_MAX_COUNT: // ERR_CrushExpeditionNum: no ErrorCode member or number for it in the files; the psychic challenge's count limit stands in (made up).
                 {
                     TipsMessageMgr.GetInstance().DisplayTipsById((int)rev.error);
                     UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTournament, EnWndMsgID.WND_MSG_TOURNAMENT_BEGIN, false);

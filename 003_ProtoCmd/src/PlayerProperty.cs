@@ -150,6 +150,7 @@ public abstract class PlayerProperty {
         EnPropType_tongque = 33,
         EnPropType_shenqi = 34,
         EnPropType_longjun = 35,
+        // From here on no file numbers the types: 41 and the numbers after it are made up.
         EnPropType_Tili = 41,
         EnPropType_TiliTimer,
         EnPropType_GuangHuang,

@@ -125,6 +125,13 @@ public class UndergroundMainUI : WndBase
 
         UIEventListener.Get(button_Hp).onClick += OnClickHp;
         UIEventListener.Get(button_Angry).onClick += OnClickAngry;
+        // The potions the buttons use: the bag's first stack of each, its count and its unique id.
+        CountOfHp = BagDataMgr.GetInstance().GetBagInfoNumByBaseId(2100003);
+        CountOfAngry = BagDataMgr.GetInstance().GetBagInfoNumByBaseId(2100004);
+        if (CountOfHp > 0) GlobalRuntimeDataMgr.GetInstance().thisIdOfHp = (uint)BagDataMgr.GetInstance().GetBagItemInfoByBaseID(2100003).m_id;
+        if (CountOfAngry > 0) GlobalRuntimeDataMgr.GetInstance().thisIdOfAngry = (uint)BagDataMgr.GetInstance().GetBagItemInfoByBaseID(2100004).m_id;
+        label_countOfhp.text = CountOfHp.ToString();
+        label_countOfAngry.text = CountOfAngry.ToString();
         if (GlobalRuntimeDataMgr.GetInstance().IsInPVP())
         {
             // In PVP the pause button opens the dialog without freezing time (PauseGame(false)).

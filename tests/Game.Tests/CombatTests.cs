@@ -133,6 +133,37 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void UndergroundMainUI_TheHpPotionButtonUsesTheBagsPotion()
+		{
+			Medicine potion = (Medicine)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(Medicine));
+			potion.Hp = 100;
+			DictMgr.GetInstance().MedicineDic[2100003] = potion;
+			try
+			{
+				using (LoopbackGame game = new LoopbackGame())
+				{
+					EntityViewProp self = SelfPlayer(5, 500);
+					self.attProp.HP = 300;
+					game.Receive("AddDataItemClientCmd_S {\"data\":{\"base_data\":{\"thisid\":9301,\"baseid\":2100003,\"num\":3,\"pos\":{\"z\":3}},\"comm_attr\":{},\"equip_attr\":{}}}", () => BagDataMgr.Contains(9301));
+					UndergroundMainUI hud = Hud();
+					hud.button_Hp.AddComponent<UIButton>();
+					EngineLoop.RunFrames(1);
+					Assert.Equal("3", hud.label_countOfhp.text);
+
+					UIEventListener.Get(hud.button_Hp).onClick(hud.button_Hp);
+					Assert.Contains("\"thisid\":9301", game.WaitPrinted("UseItemClientCmd_C "));
+					Assert.Equal("2", hud.label_countOfhp.text);
+					Assert.Equal(0.8f, hud.selfFightStateBarUI.hpProgressSlider.sliderValue, 3);
+				}
+			}
+			finally
+			{
+				DictMgr.GetInstance().MedicineDic.Remove(2100003);
+				BagDataMgr.RemoveBagInfo(9301);
+			}
+		}
+
+		[Fact]
 		public void UndergroundMainUI_ShowsTheSelfPlayersBuffTimerAndTheServersGameTimers()
 		{
 			WithBuffRows(() =>
