@@ -135,9 +135,6 @@ namespace Game.Tests
 		[Fact]
 		public void UndergroundMainUI_TheHpPotionButtonUsesTheBagsPotion()
 		{
-			Medicine potion = (Medicine)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(Medicine));
-			potion.Hp = 100;
-			DictMgr.GetInstance().MedicineDic[2100003] = potion;
 			try
 			{
 				using (LoopbackGame game = new LoopbackGame())
@@ -153,12 +150,12 @@ namespace Game.Tests
 					UIEventListener.Get(hud.button_Hp).onClick(hud.button_Hp);
 					Assert.Contains("\"thisid\":9301", game.WaitPrinted("UseItemClientCmd_C "));
 					Assert.Equal("2", hud.label_countOfhp.text);
+					// The shipped medicine table's HP potion heals 100.
 					Assert.Equal(0.8f, hud.selfFightStateBarUI.hpProgressSlider.sliderValue, 3);
 				}
 			}
 			finally
 			{
-				DictMgr.GetInstance().MedicineDic.Remove(2100003);
 				BagDataMgr.RemoveBagInfo(9301);
 			}
 		}

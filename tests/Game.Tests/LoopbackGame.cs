@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
+using System.Reflection;
 using System.Threading;
 using Xunit;
 
@@ -41,6 +42,13 @@ namespace Game.Tests
 			GameNetwork.Instance.DestoryThread();
 			EngineLoop.Reset();
 			Server.Stop();
+			FreshTables();
+		}
+
+		// The next start holds none of the tables this one loaded: DictMgr's loaders throw on a row they hold.
+		public static void FreshTables()
+		{
+			typeof(DictMgr).GetField("Instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 		}
 
 		public static void RunUntil(Func<bool> done)

@@ -34,8 +34,7 @@ namespace Game.Tests
 			ConfigMgr.GetInstance().GetPlatformInfo().serverListURL = m_SavedListURL;
 			ConfigMgr.GetInstance().GetPlatformInfo().serverPort = m_SavedPort;
 			DictMgr.GetInstance().m_AudioResourceDatas.Remove("UICLIPS_COMMON_BUTTON");
-			DictMgr.GetInstance().m_dicLimiteTimeTask.Remove(9101);
-			DictMgr.GetInstance().LevelInfoDic.Remove(9102);
+			LoopbackGame.FreshTables();
 			GameMain.m_bSelRolePage = false;
 			Directory.Delete(m_Folder, true);
 		}
@@ -201,6 +200,7 @@ namespace Game.Tests
 			File.AppendAllText(Path.Combine(csv, "LevelInfo.csv"), "9102,Old mine,1,0,10,,,0,0,0,,,,,,,1,0,0,0,0,0,0,0,0,,,1;2,,3;4,,1,0,6,0,,,,300,5,10,0,3,0,0,\n");
 			PlayerLoop.ResourcesFolder = Path.Combine(m_Folder, "Resources");
 
+			LoopbackGame.FreshTables();
 			new GameMainApp().OnStart();
 
 			Assert.Equal(3600, TimeLimitedTaskCSV.GetTimeLimitTask(9101).iTimeLimited);

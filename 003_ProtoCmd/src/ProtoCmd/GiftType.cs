@@ -23,7 +23,7 @@ namespace ProtoCmd
         EGT_CARD = 114,
         GIFT_TYPE_TIME = 115,
         GIFT_TYPE_LOTTERY = 116,
-        LEGION_DAILY = 117,
+        LEGION_DAILY = 117, // made up: no file gives the group of the legion daily gifts (GiftMgr.CheckHasLegionDailyGift)
         LoginDay = 122,
     }
 }
