@@ -20,6 +20,14 @@ public class ChatChanelsMenu : MonoBehaviour
     }
 
     /// <summary>
+    /// The channel tab shown.
+    /// </summary>
+    public int CurChanel
+    {
+        get { return m_iCurChanel; }
+    }
+
+    /// <summary>
     /// Whether the legion channel is the one shown.
     /// </summary>
     public bool HasLegionChanel()

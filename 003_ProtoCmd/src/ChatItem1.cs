@@ -44,6 +44,7 @@ public class ChatItem1 : MonoBehaviour
 
     public YYVoiceData voiceData = null;
     private ChatMessageData messageData;
+    public ChatMessageData MessageData { get { return messageData; } }
     private int iDailyId;
     public VoiceState voiceState = VoiceState.NotPlay;
     private float LastUpdatTime;

@@ -4,15 +4,22 @@ using UnityEngine;
 /// <summary>
 /// The notice window (eNotice), opened from the login window through NoticeUIMgr.ShowNoticeUI: a tab
 /// (NoticeTagItem) under the grid for each notice NoticeUIMgr loaded. The chosen tab is selected, its text
-/// shown and its notice kept as read, so its new badge goes. The first tab is chosen on opening.
+/// shown and its notice kept as read, so its new badge goes. The first tab is chosen on opening; the
+/// close button hides the window.
 /// </summary>
 public class NoticeUI : WndBase
 {
     public UIGrid m_gridTag;
     public GameObject m_goTagItemPrefab;
     public UILabel m_labelContent;
+    public GameObject m_buttonClose;
 
     private List<NoticeTagItem> m_lstTagItem = new List<NoticeTagItem>();
+
+    void Start()
+    {
+        UIEventListener.Get(m_buttonClose).onClick += CloseUI;
+    }
 
     public override void OnInitUIData()
     {
@@ -45,5 +52,10 @@ public class NoticeUI : WndBase
         m_labelContent.text = chosen.m_ItemData.m_strContent;
         NoticeUIMgr.GetInstance().SetTagIsRead(chosen.m_ItemData.m_strTag);
         chosen.RefreshIsNew();
+    }
+
+    private void CloseUI(GameObject go)
+    {
+        UIManager.GetInstance().HideWndUI(EnWndID.eNotice);
     }
 }

@@ -126,6 +126,7 @@ namespace Game.Tests
 				Assert.Contains("\"player_id\":8", game.WaitPrinted("ChangeLeaderGuildClientCmd_C "));
 				net.SendQuitLegion();
 				game.WaitPrinted("QuitGuildGuildClientCmd_C ");
+				game.Receive("RefreshTreasureListClientCmd_S {\"treasure\":[]}", () => LegionMgr.Instance.m_lstTreasure != null);
 
 				// The quit reply leaves the legion and its scene: the client asks to travel back to the main city (13).
 				game.Receive("RspQuitGuildGuildClientCmd_S {}", () => net.PlayerLegionStatus == LegionStatus.Available);

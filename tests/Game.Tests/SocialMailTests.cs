@@ -368,6 +368,47 @@ namespace Game.Tests
 			string sent = m_Game.WaitPrinted("ChatPrivateClientCmd_CS ");
 			Assert.Contains("\"destPlayerName\":\"bob\"", sent);
 			Assert.Contains("\"data\":\"hello\"", sent);
+
+			// A world line's channel link selects the world tab again.
+			m_Game.Receive("CommonChatClientCmd_S {\"type\":256,\"playername\":\"ann\",\"data\":\"hey\"}",
+				() => chat.m_gridChatList.GetComponentsInChildren<ChatItem1>().Length == 1);
+			chat.m_gridChatList.GetComponentInChildren<ChatItem1>().labelContent.gameObject.SendMessage("OnClick");
+			chat.m_inputChat.text = "all";
+			Click(chat.m_goButtonSend);
+			Assert.Contains("\"type\":256", NextSentWithout("ChatTextClientCmd_C ", "ChatPrivateClientCmd_CS "));
+		}
+
+		[Fact]
+		public void ChatWindow_TheLegionWindowsChatButtonSpeaksOnTheLegionChannel_AndLeavingTheLegionDropsItsLines()
+		{
+			ChatUI1 chat = NewChatWindowForMe();
+			UILegionMain legion = PrefabWindow.Widget<UILegionMain>(new GameObject("LegionMain"));
+			EngineLoop.RunFrames(1);
+			Click(legion.m_btnChat);
+			chat.m_inputChat.text = "legion hi";
+			Click(chat.m_goButtonSend);
+			Assert.Contains("\"type\":8192", m_Game.WaitPrinted("ChatTextClientCmd_C "));
+
+			m_Game.Receive("CommonChatClientCmd_S {\"type\":8192,\"playername\":\"ann\",\"data\":\"ours\"}",
+				() => chat.m_gridChatList.GetComponentsInChildren<ChatItem1>().Length == 1);
+			m_Game.Receive("CommonChatClientCmd_S {\"type\":256,\"playername\":\"ann\",\"data\":\"all\"}",
+				() => chat.m_gridChatList.GetComponentsInChildren<ChatItem1>().Length == 2);
+			// The server keeps a member's treasure list, which quitting clears.
+			m_Game.Receive("RefreshTreasureListClientCmd_S {\"treasure\":[]}", () => LegionMgr.Instance.m_lstTreasure != null);
+			m_Game.Receive("RspQuitGuildGuildClientCmd_S {}", () => chat.m_gridChatList.GetComponentsInChildren<ChatItem1>().Length == 1);
+			Assert.EndsWith("all", chat.m_gridChatList.GetComponentInChildren<ChatItem1>().labelContent.text);
+		}
+
+		[Fact]
+		public void ChatWindow_APlayersNameInALineAsksToViewHim()
+		{
+			ChatUI1 chat = NewChatWindowForMe();
+			UiSuperLineButton name = PrefabWindow.Widget<UiSuperLineButton>(new GameObject("Name"));
+			name.buttonName = "ann";
+			name.id = 77;
+			EngineLoop.RunFrames(1);
+			Click(name.gameObject);
+			Assert.Contains("\"playerid\":77", m_Game.WaitPrinted("RequestViewPlayerInfoClientCmd_C "));
 		}
 
 		[Fact]

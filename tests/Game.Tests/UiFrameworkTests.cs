@@ -437,7 +437,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void TheNoticeWindowListsTheNotices_AndTheOneChosenShowsItsTextAndIsKeptAsRead()
+		public void TheNoticeWindowListsTheNotices_TheOneChosenShowsItsTextAndIsKeptAsRead_AndCloseHidesIt()
 		{
 			File.WriteAllText(Path.Combine(m_folder, "Notice.xml"), "<Notices><Notice tag=\"Update\" new=\"1\">New maps</Notice><Notice tag=\"Event\" new=\"1\">Double drops</Notice></Notices>");
 			NoticeUIMgr.GetInstance().LoadNoticeData();
@@ -457,6 +457,10 @@ namespace Game.Tests
 			Assert.False(tags[1].m_goNew.activeSelf);
 			Assert.Equal("yeqian-dangqianchakan", tags[1].m_spriteBg.spriteName);
 			Assert.Equal("yeqian-weichakan", tags[0].m_spriteBg.spriteName);
+
+			EngineLoop.RunFrames(1);
+			notice.m_buttonClose.SendMessage("OnClick");
+			Assert.False(notice.gameObject.activeSelf);
 		}
 	}
 }
