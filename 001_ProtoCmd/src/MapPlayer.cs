@@ -419,7 +419,7 @@ namespace ProtoCmd
         [global::System.ComponentModel.DefaultValue(0f)]
         public float speed
         {
-            get { return 4f; }
+            get { return _speed; }
             set { _speed = value; }
         }
         private uint _level;

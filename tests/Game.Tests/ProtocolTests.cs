@@ -208,4 +208,11 @@ public class ProtocolTests
         el.reward.Add(new SubReward { type = 1 });
         Assert.Throws<InvalidOperationException>(() => Bytes(el));
     }
+
+    [Fact]
+    public void AMapPlayersSpeedGoesOnTheWireAndComesBackAsSent()
+    {
+        var back = (MapPlayer)Parse(Bytes(new MapPlayer { speed = 6.5f }), typeof(MapPlayer));
+        Assert.Equal(6.5f, back.speed);
+    }
 }
