@@ -84,7 +84,8 @@ public class AchievementManager
             dic_AchievementItem[(int)retobj.data.id].isNew = true;
         }
 
-        // A new id takes the oldest freed slot; with none free, its own id doubles as its slot.
+        // A new id takes the oldest freed slot; with none free, its own id doubles as its slot,
+        // or the next unused slot above it when that one is taken.
         if (!dic_AchievementDataId.ContainsKey((int)retobj.data.id))
         {
             if (list_GetAchievementId.Count > 0)
@@ -96,8 +97,13 @@ public class AchievementManager
             }
             else
             {
-                dic_AchievementIdData.Add((int)retobj.data.id, (int)retobj.data.id);
-                dic_AchievementDataId.Add((int)retobj.data.id, (int)retobj.data.id);
+                int slot = (int)retobj.data.id;
+                while (dic_AchievementIdData.ContainsKey(slot))
+                {
+                    slot++;
+                }
+                dic_AchievementIdData.Add(slot, (int)retobj.data.id);
+                dic_AchievementDataId.Add((int)retobj.data.id, slot);
             }
         }
         if (!dic_AchievementIDschedule.ContainsKey((int)retobj.data.id))
@@ -184,8 +190,7 @@ public class AchievementManager
         return true;
     }
     /// <summary>
-    /// Replaces all progress state from a full list; dic_AchievementItem and the freed-slot list
-    /// are not cleared here.
+    /// Replaces all progress state from a full list; dic_AchievementItem is not cleared here.
     /// </summary>
     private bool ReceiveRefreshAchievementList(Message message)
     {
@@ -211,6 +216,7 @@ public class AchievementManager
         {
             dic_AchievementDataId.Clear();
         }
+        list_GetAchievementId.Clear();
 
         if (dic_AchievementData.Count > 0)
         {

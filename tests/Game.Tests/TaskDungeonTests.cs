@@ -719,5 +719,24 @@ namespace Game.Tests
 				Assert.Contains("\"buff_id\":3", game.WaitPrinted("ReqBuyBuffCmd_C "));
 			}
 		}
+
+		[Fact]
+		public void AchievementFrames_ANewDoingOneAfterAFullListTakesAFreeSlot_EvenWhenItsIdIsATakenSlot()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				new GameObject("UIRoot").AddComponent<UIManager>();
+				AchievementManager achievements = AchievementManager.GetSingleton();
+				// The full list puts its two doing ones in slots 0 and 1.
+				game.Receive("RefreshAchievementListClientCmd_S {\"doing_list\":[{\"id\":50,\"value\":1,\"condition\":3},{\"id\":51,\"value\":1,\"condition\":3}]}",
+					() => achievements.dic_AchievementDataId.ContainsKey(51));
+				achievements.list_GetAchievementId.Clear();
+				game.Receive("UpdateDoingAchievementDataClientCmd_S {\"data\":{\"id\":1,\"value\":2,\"condition\":5}}",
+					() => achievements.dic_AchievementIDschedule.ContainsKey(1));
+				Assert.Equal(1, achievements.dic_AchievementIdData[achievements.dic_AchievementDataId[1]]);
+				Assert.Equal(51, achievements.dic_AchievementIdData[1]);
+				Assert.Equal(5, achievements.dic_AchievementIDscheduleSum[1]);
+			}
+		}
 	}
 }
