@@ -588,8 +588,11 @@ public class ActorController : BaseCharacterController
                 GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ShowHitTerrainEffect((Vector3)viewProp.LastCmdEvent.GetContext());
             }
         }
-        // Unlike StartMove, mercenaries are regrouped here in any scene.
-        MoveMercenaryToSamePoint((Vector3)viewProp.LastCmdEvent.GetContext());
+        // Unlike StartMove, mercenaries are regrouped here in any scene when the context is a point.
+        if (viewProp.LastCmdEvent.GetContext() is Vector3)
+        {
+            MoveMercenaryToSamePoint((Vector3)viewProp.LastCmdEvent.GetContext());
+        }
         viewProp.SelfAnimator.ResetTrigger(GlobalDataMgr.hashTriggerReachTarget);
         viewProp.SelfAnimator.ResetTrigger(GlobalDataMgr.hashTriggerMeetEnemy);
     }
@@ -1143,10 +1146,9 @@ public class ActorController : BaseCharacterController
         viewProp.SelfAnimator.SetBool(GlobalDataMgr.hashBoolQTESuccess, true);
         viewProp.SelfAnimator.SetTrigger(GlobalDataMgr.hashTriggerQTEEnd);
         //额外处理
-        viewProp.SelfAnimator.SetInteger(GlobalDataMgr.hashIntQTELevel, (currentTarget.attProp as MonsterProp).m_nGhostLevel);
-        // Ghost level and ghost creation read currentTarget, while the rest of the duel uses
-        // qteTarget.
-        qteGhost = EvilghostManager.Instance.CreateGhost(currentTarget, viewProp);
+        viewProp.SelfAnimator.SetInteger(GlobalDataMgr.hashIntQTELevel, (qteTarget.attProp as MonsterProp).m_nGhostLevel);
+        // Ghost level and ghost creation read qteTarget, like the rest of the duel.
+        qteGhost = EvilghostManager.Instance.CreateGhost(qteTarget, viewProp);
         (qteTarget.aiPart as BaseMonsterAI).BeQTESuccess(viewProp);
         OrbitGameObject.Instance.m_currCameraMode.ResetZoomRate();
     }
