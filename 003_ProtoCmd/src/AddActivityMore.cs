@@ -153,7 +153,7 @@ public class AddActivityMore : MonoBehaviour
         }
         // The No button always closes the box and fires both callbacks. A mask tap does the same
         // except in eTouchMaskNoClose, where nothing happens.
-        if (button == BtnNo.gameObject || currentBoxType != EnMsgBoxType.eTouchMaskNoClose)
+        if ((BtnNo != null && button == BtnNo.gameObject) || currentBoxType != EnMsgBoxType.eTouchMaskNoClose)
         {
             if (MsgBoxCallback != null)
             {
@@ -173,7 +173,10 @@ public class AddActivityMore : MonoBehaviour
 
     void OnOkBtnClick(GameObject button)
     {
-        AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
+        if (DictMgr.GetInstance().m_AudioResourceDatas != null && DictMgr.GetInstance().m_AudioResourceDatas.ContainsKey("UICLIPS_COMMON_BUTTON"))
+        {
+            AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
+        }
         if (MsgBoxCallback != null)
         {
             MsgBoxCallback(EnButtonClick.eOk);
@@ -183,7 +186,10 @@ public class AddActivityMore : MonoBehaviour
 
     void OnBlockClick(GameObject button)
     {
-        AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
+        if (DictMgr.GetInstance().m_AudioResourceDatas != null && DictMgr.GetInstance().m_AudioResourceDatas.ContainsKey("UICLIPS_COMMON_BUTTON"))
+        {
+            AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
+        }
         if (MsgBoxCallback != null)
         {
             MsgBoxCallback(EnButtonClick.eCancel);
