@@ -320,7 +320,7 @@ public class AnimationController : MonoBehaviour
 
         if (!effectSet.useSpawnPointDirection)
         {
-            effectObject.transform.eulerAngles = selfTransform.localToWorldMatrix * effectSet.EffectPrefab.transform.eulerAngles;
+            effectObject.transform.rotation = selfTransform.rotation * effectSet.EffectPrefab.transform.rotation;
         }
 
         //父子关系

@@ -1681,7 +1681,7 @@ public class BaseCharacterController : MonoBehaviour
 
         if (!effectSet.useSpawnPointDirection)
         {
-            effect.transform.eulerAngles = (Vector3)(selfTransform.localToWorldMatrix * effectSet.EffectPrefab.transform.eulerAngles);
+            effect.transform.rotation = selfTransform.rotation * effectSet.EffectPrefab.transform.rotation;
         }
 
         if (effectSet.IsHaveParent)
