@@ -971,12 +971,12 @@ public class ArenaPanel : WndBase
 			yield return 0;
 		}		
 		
-		characterConfig = CharacterGenerator.CreateWithHeiYeConfig(PlayerManager.Instance.m_uintMainActorId, false, false);
-		while(!characterConfig.ConfigReady)
+		CharacterGenerator selfConfig = CharacterGenerator.CreateWithHeiYeConfig(PlayerManager.Instance.m_uintMainActorId, false, false);
+		while(!selfConfig.ConfigReady)
 		{
 			yield return 0;
 		}
-		goPlayerModel = characterConfig.Generate();
+		goPlayerModel = selfConfig.Generate();
 	
 		//创建翅膀特效
 		PlayerModelCreater.Instance.AddPlayerWing(PlayerManager.Instance.m_uintMainActorId, goPlayerModel.transform);
