@@ -66,7 +66,7 @@ public class AttrUI : MonoBehaviour
         if (attr != null)
         {
             label_attr.text = CommonTool.GetEquipBaseAttrName(attr.type) + " + " + attr.val + "\n";
-            attr = itemInfo.baseAttr.attr_pair[1];
+            attr = itemInfo.baseAttr.attr_pair.Count > 1 ? itemInfo.baseAttr.attr_pair[1] : null;
             if (attr != null)
                 label_attr.text += CommonTool.GetEquipBaseAttrName(attr.type) + " + " + attr.val;
             if (itemInfo.baseAttr.attr_pair.Count > 2)

@@ -207,7 +207,7 @@ public class EquBase : BaseTips
             //基础属性
             m_LabelFixProp_1.text = CommonTool.GetEquipBaseAttrName(m_bagInfo.baseAttr.attr_pair[0].type)
                                     + " +" + m_bagInfo.baseAttr.attr_pair[0].val;
-            m_LabelFixProp_2.text = CommonTool.GetEquipBaseAttrName(m_bagInfo.baseAttr.attr_pair[1].type)
+            m_LabelFixProp_2.text = m_bagInfo.baseAttr.attr_pair.Count < 2 ? string.Empty : CommonTool.GetEquipBaseAttrName(m_bagInfo.baseAttr.attr_pair[1].type)
                                     + " +" + m_bagInfo.baseAttr.attr_pair[1].val;
             if (m_bagInfo.baseAttr.attr_pair.Count > 2)
             {
