@@ -235,6 +235,10 @@ public class AuguryUI : WndBase
             {
                 btn_Augury.isEnabled = false;
             }
+            else
+            {
+                btn_Augury.isEnabled = true;
+            }
         }
 
     }
