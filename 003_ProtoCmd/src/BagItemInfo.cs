@@ -212,6 +212,7 @@ public class BagItemInfo
     {
         // attr_data is indexed up to num, so it must hold at least num entries or the loop throws.
         classCount = (int)itemEqui.num;
+        attrDataList.Clear();
 
 		// -1 means the item has no equip skill.
 		m_nSkillId = -1;
