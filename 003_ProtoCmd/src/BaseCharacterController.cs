@@ -2654,7 +2654,7 @@ public class BaseCharacterController : MonoBehaviour
 
             if (data.Length < 3)
             {
-                HurtInfo info = DictMgr.GetInstance().hurtPerformanceDic[currSkillId].GetHurtInfo(attackIndex, currentTarget.livingType);
+                HurtInfo info = DictMgr.GetInstance().hurtPerformanceDic[currSkillId].GetHurtInfo(attackIndex, m_viewLastHitTarget.livingType);
                 dis = info.hurtDistance;
             }
             else
@@ -3273,8 +3273,8 @@ public class BaseCharacterController : MonoBehaviour
                 if (pool.GetPrefab(effectSet.EffectPrefab))
                 {
                     effect = pool.Spawn(effectSet.EffectPrefab);
+                    pool.Despawn(effect.transform);
                 }
-                pool.Despawn(effect.transform);
             }
         }
     }
@@ -3447,6 +3447,7 @@ public class BaseCharacterController : MonoBehaviour
 
     public virtual void ResetAnimatorSpeed()
     {
+        AnimatorStateChangeDelegateNoParam -= ResetAnimatorSpeed;
         if (null != viewProp.SelfAnimator)
         {
             viewProp.SelfAnimator.speed = baseAnimationSpeed;
