@@ -381,9 +381,9 @@ public class BeginnerGuideMgr
                         var begin1 = new BeginnerGuideCallBack(shareData);
                         m_dicBeginnerGuideCallBack.Add(shareData.m_ID, begin1);
 
+                        begin1.m_bOnlyOneStep = true;
                         if (begin1.NeedToBeTrigger())
                         {
-                            begin1.m_bOnlyOneStep = true;
                             begin1.TriggerEvent();
                         }
                     }
@@ -632,6 +632,8 @@ public class BeginnerGuideMgr
         else if (guideData.m_strTriggerCondition == EnBeginnerGuideType.HAS_NEW_WINGS.ToString())
         {
             FightProp prop = PlayerManager.Instance.GetMainPlayerProp();
+            if (prop == null)
+                return false;
             int equId = prop.GetEquThisIdByPart(7);
             if (BagDataMgr.Contains(equId))
             {
@@ -1124,6 +1126,8 @@ public class BeginnerGuideMgr
                 if (m_Data.m_strTriggerCondition == EnBeginnerGuideType.HAS_NEW_WINGS.ToString())
                 {
                     FightProp prop = PlayerManager.Instance.GetMainPlayerProp();
+                    if (prop == null)
+                        return false;
                     int equId = prop.GetEquThisIdByPart(7);
                     if (BagDataMgr.Contains(equId))
                     {
