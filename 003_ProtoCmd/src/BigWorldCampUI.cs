@@ -80,7 +80,7 @@ public class BigWorldCampUI : MonoBehaviour
 		if (index == 0)
 		{
 			ShowButtons(!m_bShowButtons);
-			m_block.SetActive(!m_bShowButtons);
+			m_block.SetActive(m_bShowButtons);
 		}
 		else
 		{
@@ -127,6 +127,7 @@ public class BigWorldCampUI : MonoBehaviour
 		}
 
 		m_bShowButtons = bShow;
+		m_block.SetActive(bShow);
 	}
 
 	void OnClickReturn(GameObject go)
