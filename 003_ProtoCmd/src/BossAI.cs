@@ -51,7 +51,7 @@ public class BossAI : BaseMonsterAI
                 break;
             default:
                 Debug.LogError("Boss 子AI类型错误=" + subAiInfo.m_nAiId);
-                break;
+                return;
         }
 
         // The base sub-AI starts active.
@@ -77,7 +77,7 @@ public class BossAI : BaseMonsterAI
                         break;
                     default:
                         Debug.LogError("Boss 子AI类型错误=" + id);
-                        break;
+                        continue;
                 }
                 m_lsSubAiList.Add(bossAi);
                 bossAi.Init(this, subAiInfo);
