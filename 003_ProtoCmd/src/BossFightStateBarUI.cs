@@ -139,6 +139,10 @@ public class BossFightStateBarUI : BaseFightStateBarUI
         }
 
         long remainCount = selfProp.HP % selfProp.m_iSingleSlideCount;
+        if (remainCount == 0 && selfProp.HP > 0)
+        {
+            remainCount = selfProp.m_iSingleSlideCount;
+        }
 
         labelHpBarNum.text = "x" + slideNumAdop;
 

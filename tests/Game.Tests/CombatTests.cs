@@ -507,5 +507,50 @@ namespace Game.Tests
 				DictMgr.GetInstance().mMonsterDic.Remove(model);
 			}
 		}
+
+		[Fact]
+		public void BossFightStateBarUI_ShowsTheFrontBarFull_WhenTheHpFillsWholeBars()
+		{
+			const int model = 881;
+			MonsterData row = (MonsterData)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(MonsterData));
+			row.m_iHpSliderCount = 4;
+			row.s_Name = "boss";
+			DictMgr.GetInstance().mMonsterDic[model] = row;
+			try
+			{
+				SceneManagers();
+				new GameMainApp();
+				MonsterProp prop = new MonsterProp();
+				prop.Init(new ProtoCmd.MapMonster { npcdata = new ProtoCmd.MapNpc { Base = new ProtoCmd.MapEntryBase { id = 31 }, npc_id = model, max_hp = 4000 } });
+				GameObject go = new GameObject("boss");
+				EntityViewProp view = go.AddComponent<EntityViewProp>();
+				view.livingType = LivingType.Monster;
+				view.attProp = prop;
+				prop.ViewProp = view;
+				GameObject barObject = new GameObject("bossBar");
+				BossFightStateBarUI bar = barObject.AddComponent<BossFightStateBarUI>();
+				bar.headIcon = new GameObject("head").AddComponent<UISprite>();
+				bar.nameLabel = new GameObject("name").AddComponent<UILabel>();
+				bar.crossBonesSprite = new GameObject("cross").transform;
+				bar.crossBonesSprite.parent = barObject.transform;
+				bar.labelHpBarNum = new GameObject("count").AddComponent<UILabel>();
+				bar.hpProgressSprite = new GameObject("hp").AddComponent<UISprite>();
+				bar.hpProgressSlider = bar.hpProgressSprite.gameObject.AddComponent<UISlider>();
+				bar.secondHpProgressSprite = new GameObject("hp2").AddComponent<UISprite>();
+				bar.secondHpProgressSlider = bar.secondHpProgressSprite.gameObject.AddComponent<UISlider>();
+				bar.sliderBack = new GameObject("back").AddComponent<UISlider>();
+				bar.Init(view);
+
+				// Bars of 1000: full HP 4000 is four full bars, the front one full.
+				prop.HP = 4000;
+				bar.UpdateHp();
+				Assert.Equal("x4", bar.labelHpBarNum.text);
+				Assert.Equal(1f, bar.hpProgressSlider.sliderValue, 3);
+			}
+			finally
+			{
+				DictMgr.GetInstance().mMonsterDic.Remove(model);
+			}
+		}
 	}
 }
