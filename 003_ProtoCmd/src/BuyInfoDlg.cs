@@ -191,6 +191,7 @@ public class BuyInfoDlg : MonoBehaviour
             {
                 MAX_BUY_COUNT = 0;
                 m_iBuyCount = 0;
+                updateCostText();
             }
         }
         else
@@ -303,6 +304,10 @@ public class BuyInfoDlg : MonoBehaviour
         if (m_iBuyCount <= 1)
         {
             m_iBuyCount = 1;
+        }
+        if (m_iBuyCount > MAX_BUY_COUNT)
+        {
+            m_iBuyCount = MAX_BUY_COUNT;
         }
         updateCostText();
     }
