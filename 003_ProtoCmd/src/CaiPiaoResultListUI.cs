@@ -56,9 +56,13 @@ public class CaiPiaoResultListUI : MonoBehaviour
 
         //销毁光刻数字
         int num = grid.gameObject.transform.childCount;
-        // Destroy is deferred to the end of the frame, so childCount and the indices stay valid
-        // through this loop.
-        for (int i = 0; i < num; i++)
-            GameObject.Destroy(grid.gameObject.transform.GetChild(i).gameObject);
+        // Destroy is deferred to the end of the frame, so each row is detached from the grid first
+        // (walking backwards) and a reposition in the same frame no longer counts it.
+        for (int i = num - 1; i >= 0; i--)
+        {
+            Transform child = grid.gameObject.transform.GetChild(i);
+            child.parent = null;
+            GameObject.Destroy(child.gameObject);
+        }
     }
 }
