@@ -41,6 +41,7 @@ public class CardFMDetailUI : MonoBehaviour
         Clear();
         this.fm = fm;
         this.fm.updateHandler += EventUpdateCallBack;
+         UIEventListener.Get(btn_back).onClick -= OnBtnCallBack;
          UIEventListener.Get(btn_back).onClick += OnBtnCallBack;
         TestSacrifice.info("（牌阵UI）----------------------初始化.详细UI----------------------");   
         // Clones copy the template's active state, so the template must be active before cloning.
@@ -126,6 +127,7 @@ public class CardFMDetailUI : MonoBehaviour
                     {
                         if (info.value > combine.attrValue1)
                         {
+                            info = new SpreadAttrInfo { key = info.key, value = info.value };
                             info.value -= combine.attrValue1;
                         }
                         else
@@ -137,6 +139,7 @@ public class CardFMDetailUI : MonoBehaviour
                     {
                         if (info.value > combine.attrValue2)
                         {
+                            info = new SpreadAttrInfo { key = info.key, value = info.value };
                             info.value -= combine.attrValue2;
                         }
                         else
