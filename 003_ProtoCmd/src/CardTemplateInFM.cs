@@ -211,6 +211,8 @@ public class CardTemplateInFM : CardTemplate {
 	void OnDestroy() {
 		if (slot != null)
 			slot.updateHandler -= this.OnUpdateEventCallback;
+		if (card != null)
+			card.updateHandler -= this.OnUpdateEventCallback;
 		if (updateSlot != null)
 			updateSlot = null;
 	}
