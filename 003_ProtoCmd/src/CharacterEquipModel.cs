@@ -300,6 +300,11 @@ public class CharacterEquipModel
     {
         this.m_iLoadIndex = 0;
         // A new Root and Model are made on every load; earlier ones are not reused.
+        if (this.m_modelCamera != null && this.m_goRoot != null)
+        {
+            this.m_goRoot.transform.parent = null;
+            GameObject.Destroy(this.m_goRoot);
+        }
         this.m_goRoot = new GameObject("Root");
         this.m_goModelRoot = new GameObject("Model");
         AssetMgr.Instance.GetAssetData(AssetType.Res, this.m_lstLoadName[m_iLoadIndex], getAssetDataOver);
