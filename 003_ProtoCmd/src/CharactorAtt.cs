@@ -93,7 +93,7 @@ class CharactorAtt : WndBase
     {
 		UIEventListener.Get(this.button_suit).onClick += OnClickSuit;
 
-        suit = new SuitData[MAX_SUIT_PART_NUM - 1];
+        suit = new SuitData[MAX_SUIT_PART_NUM];
 
         InitPlayerEquipmentIconUI();
 
