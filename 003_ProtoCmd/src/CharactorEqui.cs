@@ -84,7 +84,7 @@ internal class CharactorEqui : WndBase
     private void Start()
     {
         UIEventListener.Get(button_suit).onClick += OnClickSuit;
-        suit = new SuitData[6];
+        suit = new SuitData[MAX_SUIT_PART_NUM];
         InitPlayerEquipmentIconUI();
         this.StartCoroutine(CreatePlayerView());        
         
