@@ -292,7 +292,7 @@ public class ChatItem1 : MonoBehaviour
         {
             m_isLeft = false;
             labelName.text = rev.playername;
-            if (rev.type == 0x2000)
+            if (rev.type == 0x2000 && LegionNetwork.GetInstance().Detail.m_dicMember.ContainsKey(rev.playerid))
             {
                 ProtoCmd.MemberData MemberData = LegionNetwork.GetInstance().Detail.m_dicMember[rev.playerid];
                 if (MemberData != null)
