@@ -153,8 +153,8 @@ public class CheckInfoSacrifice : WndBase
         fmInfo.Init(CalcAllSpreadInfo(rev.extradata.spread));
         List<uint> wolfSkill = rev.extradata.spread.skill_id;
 
-        // With no skills at all, both slots show placeholder names. Otherwise only indices present
-        // in wolfSkill are updated, and an id of 0 marks an empty slot.
+        // With no skills at all, both slots show placeholder names. Otherwise the second slot starts
+        // as a placeholder, indices present in wolfSkill are updated, and an id of 0 marks an empty slot.
         if (wolfSkill.Count == 0)
         {
             skillPngList[0].gameObject.SetActive(false);
@@ -164,6 +164,8 @@ public class CheckInfoSacrifice : WndBase
         }
         else
         {
+            skillPngList[1].gameObject.SetActive(false);
+            skillNameList[1].text = LanguageMgr.Instance.GetText("ROLE_FETE_SKILL_2");
             for (int i = 0; i < wolfSkill.Count; i++)
             {
                 if (wolfSkill[i] == 0)
