@@ -137,6 +137,7 @@ public class CommonTool
         fileStream.Position = 0;
         // GetBuffer can be larger than the data, so only Length bytes are written.
         fileStream.Write(memStream.GetBuffer(), 0, (int)memStream.Length);
+        fileStream.SetLength(memStream.Length);
         fileStream.Flush();
 
         memStream.Dispose();
