@@ -11,13 +11,14 @@ public class DizzinessBuff : BuffBase
         ownerView.CanUseSkill = false;//不能使用技能
 
         // The stun animation is skipped while in the hurt state, but the Dizziness animator flag
-        // is always set.
+        // is set whenever an animator exists.
         if (null != ownerView.SelfAnimator && ownerView.Controller.currentState.tagHash != GlobalDataMgr.hashTagHurt)
         {
             ownerView.SelfAnimator.Play(GlobalDataMgr.hashDizziness);
             ownerView.Controller.EndFloating();
         }
-        ownerView.SelfAnimator.SetBool("Dizziness", true);
+        if (null != ownerView.SelfAnimator)
+            ownerView.SelfAnimator.SetBool("Dizziness", true);
     }
     public override void OnRemove()
     {
@@ -25,6 +26,7 @@ public class DizzinessBuff : BuffBase
         // Only CanMove is restored here before Wakeup.
         ownerView.Controller.Wakeup();
         base.OnRemove();
-        ownerView.SelfAnimator.SetBool("Dizziness",false);
+        if (null != ownerView.SelfAnimator)
+            ownerView.SelfAnimator.SetBool("Dizziness",false);
     }
 }
