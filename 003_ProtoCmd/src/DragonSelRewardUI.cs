@@ -133,6 +133,7 @@ public class DragonSelRewardUI : MonoBehaviour
             goSelIcon.spriteName = "dragonyellow";
             labels[(int)LabelKind.RequireLevel].text = LanguageMgr.Instance.GetText("LONGQI_ENTRANCE_DEGREE4TEXT");
         }
+        labels[(int)LabelKind.LabelDifficulty].text = LanguageMgr.Instance.GetText("LONGQI_ENTRANCE_DEGREE" + iDifficulty);
         initDropInfo();
         initCostInfo();
     }

@@ -569,6 +569,40 @@ namespace Game.Tests
 			Assert.Contains("\"end\":20", WaitPrinted("ReqGetGuildWarRankClientCmd_C "));
 			Assert.Contains("\"type\":\"RankType_Battle\"", WaitPrinted("SendRankClientCmd_CS "));
 		}
+
+		[Fact]
+		public void DragonRewardChoice_StepsTheDifficultyFromTheOnePickedInTheList()
+		{
+			Dictionary<int, DragonDropInfo> drops = DictMgr.GetInstance().DragonDropDic;
+			foreach (int key in new[] { 11, 12, 13, 14 })
+			{
+				drops[key] = (DragonDropInfo)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(DragonDropInfo));
+			}
+			try
+			{
+				GameObject go = new GameObject("DragonSelReward");
+				DragonSelRewardUI ui = go.AddComponent<DragonSelRewardUI>();
+				go.AddComponent<ScaleTweenOn>();
+				FillArrays(ui, 11);
+				ui.goSelIcon = new GameObject("goSelIcon").AddComponent<UISprite>();
+				ui.labels[0].text = "1";
+				ui.bIfDragonSingleSel = true;
+				EngineLoop.RunFrames(1);
+
+				// Up one step from A, then D picked from the list, then down one step: C.
+				UIEventListener.Get(ui.buttons[9]).onClick(ui.buttons[9]);
+				UIEventListener.Get(ui.buttons[6]).onClick(ui.buttons[6]);
+				UIEventListener.Get(ui.buttons[10]).onClick(ui.buttons[10]);
+				Assert.Equal(3, ui.iDifficulty);
+
+				UIEventListener.Get(ui.buttons[7]).onClick(ui.buttons[7]);
+				Assert.Contains("\"extra2\":3", WaitPrinted("ReqCreateRoomCmd_C "));
+			}
+			finally
+			{
+				drops.Clear();
+			}
+		}
 	}
 
 	// A window kept by UIManager under its ID (PrefabWindow); it records the messages it gets.
