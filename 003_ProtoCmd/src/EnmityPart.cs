@@ -117,7 +117,7 @@ public class EnmityPart : MonoBehaviour
 	public void ChangeCurTargetEnimty(int value)
 	{
 		EntityViewProp targetview = null;
-		if (this.GetTarget(out targetview))
+		if (this.GetTarget(out targetview) && null != targetview)
 		{
 			this.EnmityDic[targetview] += value;
 			this.OrderDic();

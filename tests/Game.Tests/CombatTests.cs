@@ -552,5 +552,21 @@ namespace Game.Tests
 				DictMgr.GetInstance().mMonsterDic.Remove(model);
 			}
 		}
+
+		[Fact]
+		public void EnmityPart_WhenEveryAttackerIsDead_HasNoTargetAndChangingItsThreatDoesNothing()
+		{
+			SceneManagers();
+			new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			EnmityPart enmity = new GameObject("monster").AddComponent<EnmityPart>();
+			EntityViewProp a = Actor(1, 100);
+			enmity.UpdateEntity(a, EnmityPart.ChangeEntityType.Update, 30);
+			Assert.Same(a, enmity.GetTargetView());
+
+			a.attProp.HP = 0;
+			enmity.ChangeCurTargetEnimty(10);
+			Assert.Null(enmity.GetTargetView());
+			Assert.Equal(30, enmity.GetEnmityValue(a));
+		}
 	}
 }
