@@ -1351,10 +1351,13 @@ public class EntityViewProp : MonoBehaviour
                 // 1500, so the mark appears at HP 1500 or lower. The multiplication happens before
                 // the integer division. The monster's ghost level must also be no higher than the
                 // main actor's QTE level.
-                if (monsterProp.m_blHasGhost && qteMark == null && attProp.HP <= (attProp.MaxHp * monsterProp.m_nQteHealthRate / 100)
+                if (monsterProp.m_blHasGhost && attProp.HP <= (attProp.MaxHp * monsterProp.m_nQteHealthRate / 100)
                     && (attProp as MonsterProp).m_nGhostLevel <= PlayerManager.Instance.GetMainActorView().GetQTESkillLevel())
                 {
-                    qteMark = Controller.FireEffectAddReturn("QTEMark");
+                    if (qteMark == null)
+                    {
+                        qteMark = Controller.FireEffectAddReturn("QTEMark");
+                    }
                 }
                 else if (qteMark != null)
                 {
