@@ -322,7 +322,7 @@ public class EquBase : BaseTips
                     //附魔加成
                     if (m_bagInfo.m_goldTransLv > 0)
                     {
-                        float fMage = mcsv.m_iAddPercent / 100.0f;
+                        float fMage = mcsv != null ? mcsv.m_iAddPercent / 100.0f : 0f;
                         uint transAddValue = m_bagInfo.GetGoldTransAttr(m_bagInfo.additionAttr.attr_pair[i].id);
                         // A refine bonus of zero means no bonus text is appended for that
                         // attribute.

@@ -341,7 +341,7 @@ public class EquTipContext : MonoBehaviour
             int addPropValue = 0;
             if (m_myBagInfo.m_goldTransLv > 0)
             {
-                float percentF = (float)data.m_iAddPercent / (float)100;
+                float percentF = data != null ? (float)data.m_iAddPercent / (float)100 : 0f;
                 uint addAttr = m_myBagInfo.GetGoldTransAttr(m_myBagInfo.additionAttr.attr_pair[i].id);
                 if (addAttr != 0)
                 {
