@@ -77,6 +77,7 @@ public class EquipmentOperationUI : MonoBehaviour
             m_propitemEquipTarget.SetDefaultValue();
             m_propitemEquipSrc.m_spriteProp.gameObject.SetActive(true);
             m_propitemEquipTarget.m_spriteProp.gameObject.SetActive(true);
+            m_propitemCost.m_spriteProp.gameObject.SetActive(true);
             m_propitemEquipSrc.m_Click = null;
             m_propitemEquipTarget.m_Click = null;
             if (!m_propitemEquipTarget.gameObject.activeSelf)
