@@ -40,8 +40,8 @@ public class EvilghostManager : MonoBehaviour {
 	
 	public void HideGhost(EvilghostController ghost)
 	{
-		// The ghost is filed under its own ghostLevel value as the pool index.
-		deadGhost[ghost.ghostLevel].Add(ghost);
+		// The ghost is filed under its ghostLevel minus one, matching CreateGhost.
+		deadGhost[ghost.ghostLevel-1].Add(ghost);
 		ghost.gameObject.SetActive(false);
 	}
 	

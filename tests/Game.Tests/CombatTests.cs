@@ -568,5 +568,26 @@ namespace Game.Tests
 			Assert.Null(enmity.GetTargetView());
 			Assert.Equal(30, enmity.GetEnmityValue(a));
 		}
+
+		[Fact]
+		public void Evilghost_ADeadGhostGoesBackToThePoolOfItsLevel_AndTheNextMonsterOfThatLevelGetsIt()
+		{
+			EvilghostManager ghosts = new GameObject("EvilghostManager").AddComponent<EvilghostManager>();
+			EngineLoop.RunFrames(1);
+			GameObject ghostObject = new GameObject("ghost5");
+			ghostObject.AddComponent<Animation>();
+			EvilghostController ghost = ghostObject.AddComponent<EvilghostController>();
+			ghost.ghostLevel = 5;
+
+			ghosts.HideGhost(ghost);
+			Assert.False(ghostObject.activeSelf);
+
+			EntityViewProp monster = new GameObject("monster").AddComponent<EntityViewProp>();
+			monster.attProp = new MonsterProp { m_nGhostLevel = 5 };
+			EntityViewProp player = Actor(1, 100);
+			((FightProp)player.attProp).career = 1;
+			Assert.Same(ghostObject, ghosts.CreateGhost(monster, player));
+			Assert.True(ghostObject.activeSelf);
+		}
 	}
 }
