@@ -74,9 +74,9 @@ public class ExpenseTopUI : ActivityUIBase
             strTime = GlobalValueMgr.GetInt("RECHARGE_DAY_RANK_REWARD").ToString();
         }
 
-        // Expects four digits, HHMM. For example, 2130 becomes "21,30", giving hour 21 and minute
+        // Expects HHMM, padded to four digits. For example, 2130 becomes "21,30", giving hour 21 and minute
         // 30.
-        strTime = strTime.Insert(2, ","); 
+        strTime = strTime.PadLeft(4, '0').Insert(2, ","); 
         int hour, minute;
         string[] split = strTime.Split(',');
         // A failed parse leaves 0.
