@@ -638,7 +638,7 @@ public class NewFbResultMain : WndBase
             {
                 iGetExpNum = (int)resultData.score;
             }
-            // Starts the count-up. After 2 s the exit button appears and the count-up stops.
+            // Starts the count-up. After 2 s the exit button appears and the count jumps to the full gain.
             bClickBackTrigger = false;
             base.Invoke("delayActiveExitCollider", 2f);
         }
@@ -646,6 +646,13 @@ public class NewFbResultMain : WndBase
 
     private void delayActiveExitCollider()
     {
+        if (iGetExpNum > iExpNum)
+        {
+            iSelfNowExp += iGetExpNum - iExpNum;
+            sliderExp.sliderValue = (float)iSelfNowExp / (float)iSelfMaxExp;
+            iExpNum = iGetExpNum;
+            labels[1].text = iExpNum.ToString();
+        }
         bClickBackTrigger = true;
         buttons[0].SetActive(true);
         AutoClickInLayer();
@@ -844,7 +851,7 @@ public class NewFbResultMain : WndBase
         {
             Debug.LogError("No this item id : " + id + "   dev   ");
         }
-        component2.SetLabelCount(resultData.drop_res[iIndex].num.ToString());
+        component2.SetLabelCount(iNum.ToString());
         // Relies on list_GetSItem and listAniSGetItem being filled in the same order in
         // showResultDataContent.
         GameObject obj = (GameObject)list_GetSItem[iIndex];
