@@ -117,6 +117,10 @@ class FightIdolNetWork
     private bool OnGetLastWeekTopBeliefRank(Message message)
     {
         ProtoCmd.RspLastWeekTopBeliefRankCmd cmd = (ProtoCmd.RspLastWeekTopBeliefRankCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RspLastWeekTopBeliefRankCmd));
+        if (cmd.data == null || !System.Linq.Enumerable.Any(cmd.data))
+        {
+            return true;
+        }
         // The top player's level keys DicMarsInfo to pick the model quality, so every level the
         // server can send needs a row there.
         int modelQua = DictMgr.GetInstance().DicMarsInfo[(int)cmd.data[0].level].iQua;

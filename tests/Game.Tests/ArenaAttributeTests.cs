@@ -603,6 +603,26 @@ namespace Game.Tests
 				drops.Clear();
 			}
 		}
+
+		[Fact]
+		public void WarGodIdol_AnEmptyLastWeekRanking_IsTakenWithoutAnError()
+		{
+			List<string> errors = new List<string>();
+			Action<LogType, string> log = (type, text) => { if (text.Contains("handling command")) errors.Add(text); };
+			PlayerLoop.Logged += log;
+			try
+			{
+				m_game.Server.SendLine("RspLastWeekTopBeliefRankCmd_S {\"data\":[]}");
+				m_game.Receive("RspPlayerBeleifRankCmd_S {\"data\":[{\"rank\":4}]}", () => FightIdolNetWork.GetInstance().iMyRank == 4);
+				Assert.Empty(errors);
+			}
+			finally
+			{
+				PlayerLoop.Logged -= log;
+				FightIdolNetWork.GetInstance().iMyRank = 0;
+				NeoTopModel.GetSingleton().m_myGodOfWarFaithTop = null;
+			}
+		}
 	}
 
 	// A window kept by UIManager under its ID (PrefabWindow); it records the messages it gets.
