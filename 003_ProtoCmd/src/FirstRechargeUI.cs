@@ -33,6 +33,8 @@ public class FirstRechargeUI : WndBase
     private GameObject weapon;
     private uint FashionId;
     private float LastTime;
+    private FightProp[] m_modelProps = new FightProp[2];
+    private int m_iModelTurn;
 
     private uint giftId;
     private CharacterEquipModel		m_equipModel = null;
@@ -88,6 +90,7 @@ public class FirstRechargeUI : WndBase
     /// </summary>
     private void CreatePlayerModel()
     {
+        m_iModelTurn = 0;
         for (int i = 0; i < 2; i++)
         {
             // Built as text and then parsed. For example, career 2 with i = 0 gives "49" + "2" +
@@ -108,16 +111,9 @@ public class FirstRechargeUI : WndBase
 
             //加入伤害计算模块持有的数据缓存
             FightProp curPlayerProp = new FightProp(mapplayer);
-            // Both iterations write key 0, the same id passed to the coroutine, so the second
-            // iteration overwrites the first's entry.
-            if (!PlayerManager.Instance.m_mapBasePropDic.ContainsKey(0))
-            {
-                PlayerManager.Instance.m_mapBasePropDic.Add(0, curPlayerProp);
-            }
-            else
-            {
-                PlayerManager.Instance.m_mapBasePropDic[0] = curPlayerProp;
-            }
+            // Each coroutine writes its own prop to key 0, the id it uses, only after the previous
+            // model has been generated.
+            m_modelProps[i] = curPlayerProp;
             #endregion
 
             // The coroutine runs synchronously up to its first yield, and then continues on later
@@ -134,6 +130,18 @@ public class FirstRechargeUI : WndBase
 
     private IEnumerator CreatePlayerModel(uint playerId, int index)
     {
+        while (m_iModelTurn != index)
+        {
+            yield return 0;
+        }
+        if (!PlayerManager.Instance.m_mapBasePropDic.ContainsKey(playerId))
+        {
+            PlayerManager.Instance.m_mapBasePropDic.Add(playerId, m_modelProps[index]);
+        }
+        else
+        {
+            PlayerManager.Instance.m_mapBasePropDic[playerId] = m_modelProps[index];
+        }
         while (!CharacterGenerator.ReadyToUse)
         {
             yield return 0;
@@ -150,6 +158,7 @@ public class FirstRechargeUI : WndBase
         #region PlayerModelCreater.Instance.AddPlayerWing
 
         PlayerModelCreater.Instance.AddPlayerWing(playerId, playerModel.transform);
+        m_iModelTurn++;
 
         #endregion
 
