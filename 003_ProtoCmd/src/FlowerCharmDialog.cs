@@ -349,7 +349,8 @@ public class FlowerCharmDialog : WndBase
             cmd.record.Sort(delegate(ProtoCmd.FlowerRecord a, ProtoCmd.FlowerRecord b)
             {
                 if (a.time > b.time) return -1;
-                return 1;
+                if (a.time < b.time) return 1;
+                return 0;
             });
             foreach (ProtoCmd.FlowerRecord fr in cmd.record)
             {
