@@ -171,6 +171,10 @@ internal class FriendUI : WndBase
 
     void DelFriend(int playerId)
     {
+        if (CurrentSelId == playerId)
+        {
+            CurrentSelId = -1;
+        }
         DestroyImmediate(ItemDic[playerId]);
         ItemDic.Remove(playerId);
         RefreshList(GridFriend);
@@ -384,7 +388,7 @@ internal class FriendUI : WndBase
         {
             ResultDelFriendClientCmd apply = FriendDataMgr.GetInstance().mDelFriendQueue.Dequeue();
 
-            // Removes only the row. CurrentSelId was already reset when the delete was sent.
+            // Removes the row, and clears CurrentSelId if it still points to that row.
             DelFriend((int)apply.playerid);
             SetFriendNum();
         }
