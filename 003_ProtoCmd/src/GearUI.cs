@@ -514,7 +514,10 @@ public class GearUI : WndBase
                         // if the upgrade panel exists.
                         ProtoCmd.EquipGoldTransferClientCmd dataVO = (ProtoCmd.EquipGoldTransferClientCmd)objParam;
                         onEquipmentOperateOver(dataVO);
-                        m_changeEquipUI.UpdateEquipList(false);
+                        if (m_changeEquipUI != null)
+                        {
+                            m_changeEquipUI.UpdateEquipList(false);
+                        }
                     }
                 }
                 break;
