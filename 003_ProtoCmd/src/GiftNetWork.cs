@@ -236,16 +236,15 @@ public class GiftNetWork {
         if(type==ProtoCmd.GiftType.LoginDay)
         {
             // Status 2 for an id in the able list moves it to the taken list and drops it from
-            // SeriesLoginGiftData. Any other case appends the id and marks it pickable. An id
-            // already in the able list with a status other than 2 would reach
-            // SeriesLoginGiftData.Add a second time, and Dictionary.Add throws on a duplicate key.
+            // SeriesLoginGiftData. Any other case appends the id and marks it pickable, unless the
+            // id is already in the able list, in which case nothing changes.
             if(AbleReceivedGiftUint.Contains(data.gift_id) && data.status==2)
             {
                 SeriesLoginGiftData.Remove(data.gift_id);
                 AbleReceivedGiftUint.Remove(data.gift_id);
                 UableReceivedGiftUint.Add(data.gift_id);
             }
-            else
+            else if(!AbleReceivedGiftUint.Contains(data.gift_id))
             {
                 AbleReceivedGiftUint.Add(data.gift_id);
                 var gifts = DictMgr.GetInstance().m_dicGiftData;
