@@ -177,11 +177,12 @@ public class GlobalRuntimeDataMgr : MonoBehaviour
     }
 
     /// <summary>
-    /// Stores the caller's list reference. The read index is left where it is.
+    /// Stores the caller's list reference. The read index restarts at 0.
     /// </summary>
     public void SetLucklyDamageRandomValue(List<float> values)
     {
         f_LucklyDamageRandomValues = values;
+        i_CurIndexOfLucklyDamageRandomValues = 0;
     }
 
     /// <summary>
