@@ -44,6 +44,7 @@ public class GoblinMagicPanel : MonoBehaviour
         // 2·45 = 3690 degrees. The ten turns keep the total positive even when the target is below
         // currentIndex.
         rotateAngle += 360f * 10f + (targetIndex - currentIndex) * 360f / areaNum;
+        currentIndex = targetIndex;
         // From v² = 2·a·s, this start speed reaches zero just as rotateAngle runs out when slowing
         // by speedDecrease per second.
         rotateSpeed = Mathf.Pow(2 * rotateAngle * speedDecrease, 0.5f);

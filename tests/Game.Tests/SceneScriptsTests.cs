@@ -263,5 +263,23 @@ namespace Game.Tests
 			EngineLoop.RunFrames(1);
 			Assert.True(text == null);
 		}
+
+		[Fact]
+		public void GoblinMagicPanel_ASecondSpinStopsOnItsOwnTargetSlot()
+		{
+			GoblinMagicPanel wheel = new GameObject("goblin").AddComponent<GoblinMagicPanel>();
+			wheel.magicPanel = new GameObject("panel").transform;
+			wheel.magicPanel.parent = wheel.transform;
+			EngineLoop.RunFrames(1);
+
+			wheel.RotateToIndex(3);
+			EngineLoop.RunFrames(330);
+			Near(0f, Mathf.DeltaAngle(90f, wheel.magicPanel.localEulerAngles.y), 0.5f);
+
+			// Slot 5 is four slots of 45 degrees past slot 1.
+			wheel.RotateToIndex(5);
+			EngineLoop.RunFrames(330);
+			Near(0f, Mathf.DeltaAngle(180f, wheel.magicPanel.localEulerAngles.y), 0.5f);
+		}
 	}
 }
