@@ -129,7 +129,17 @@ public class HUDTextPoint : MonoBehaviour
                     m_spriteHonourItem.gameObject.SetActive(false);
             }
             else
+            {
                 m_labelPlayerName.text = txt;
+                if (prop.HonourID != 0)
+                {
+                    m_spriteHonourItem.gameObject.SetActive(true);
+                    m_spriteHonourItem.spriteName = DictMgr.GetInstance().m_dicHonourNameChart[(uint)prop.HonourID].m_strIcon;
+                    m_spriteHonourItem.MakePixelPerfect();
+                }
+                else
+                    m_spriteHonourItem.gameObject.SetActive(false);
+            }
         }
 
         //军衔大于某级才显示
