@@ -34,13 +34,15 @@ public class Interactive_AutoAttack : Interactive_Base
 								animate_Interactive [animate_Interactive.clip.name].speed = 1;
 								animate_Interactive.Play ();
 								// On opening, every Unit-layer collider within the sphere radius
-								// takes one hit, and each must carry an EntityViewProp. While
+								// takes one hit, and each must carry an EntityViewProp; Player-tagged
+								// ones are hit by the trigger enter raised on enabling. While
 								// open, only Player-tagged colliders that enter are hurt.
 								int Layer = 1 << LayerMask.NameToLayer ("Unit");
 								Collider[] BodyCol = Physics.OverlapSphere (transform.position, (collider as SphereCollider).radius, Layer);
 								if (BodyCol.Length > 0) {
 										for (int i = 0; i<BodyCol.Length; i++) {
-												BodyCol [i].GetComponent<EntityViewProp> ().attProp.ForceApplyDamage (i_DamagePerAtt);
+												if (BodyCol [i].tag != "Player")
+														BodyCol [i].GetComponent<EntityViewProp> ().attProp.ForceApplyDamage (i_DamagePerAtt);
 										}
 								}
 						}
