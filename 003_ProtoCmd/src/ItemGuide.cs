@@ -381,8 +381,8 @@ public class ItemGuide : MonoBehaviour {
     /// <param name="text"></param>
     private void SetupSpCopy(GameObject go, string text)
     {
-        // The activity id is always read from entry 1, even for the button in slot 2.
-        int activity_id = ItemGuideManager.GetData()[Item_BaseID].list[1].data;
+        // The activity id is read from the data entry matching the button's FuncList slot.
+        int activity_id = ItemGuideManager.GetData()[Item_BaseID].list[FuncList.IndexOf(go)].data;
 
         int card_level = DictMgr.GetInstance().LevelInfoDic[activity_id].ConditonLv;
         int user_level = PlayerManager.Instance.GetMainPlayerProp().level;
