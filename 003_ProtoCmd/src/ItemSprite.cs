@@ -264,14 +264,14 @@ class ItemSprite : MonoBehaviour
                 if (_petdata.is_mine)
                 {//挖矿中
                     buttons[(int)ButtonKind.Fight].SetActive(false);
-                    buttons[(int)ButtonKind.Work].SetActive(false);
+                    if (buttons.Length >= 2) buttons[(int)ButtonKind.Work].SetActive(false);
                     labels[(int)LabelKind.SpiritState].gameObject.SetActive(true);
                     labels[(int)LabelKind.SpiritState].text = LanguageMgr.Instance.GetText("AUTO_47");
                 }
                 else
                 {
                     buttons[(int)ButtonKind.Fight].SetActive(false);
-                    buttons[(int)ButtonKind.Work].SetActive(true);
+                    if (buttons.Length >= 2) buttons[(int)ButtonKind.Work].SetActive(true);
                     labels[(int)LabelKind.SpiritState].gameObject.SetActive(false);
                 }
             }
@@ -280,7 +280,7 @@ class ItemSprite : MonoBehaviour
                 if (SpriteDataMgr.GetInstance().iFightPetId == iSpriteId)
                 {
                     buttons[(int)ButtonKind.Fight].SetActive(false);
-                    buttons[(int)ButtonKind.Work].SetActive(false);
+                    if (buttons.Length >= 2) buttons[(int)ButtonKind.Work].SetActive(false);
                     labels[(int)LabelKind.SpiritState].gameObject.SetActive(true);
                     labels[(int)LabelKind.SpiritState].text = LanguageMgr.Instance.GetText("PET_PLAY");
                     bIfFight = true;
