@@ -101,7 +101,10 @@ class ItemTower : MonoBehaviour
         // at or above that level's m_noobPower shows the normal icon, otherwise the hard icon.
         int MoshouLevel =  PlayerManager.Instance.GetMainPlayerProp().level + data.m_FixFactor;
         MosterAttr attr;
-        DictMgr.GetInstance().m_MonsterAttrDic.TryGetValue(MoshouLevel,out attr);
+        if (!DictMgr.GetInstance().m_MonsterAttrDic.TryGetValue(MoshouLevel,out attr) || null == attr)
+        {
+            return;
+        }
         int power = PlayerManager.Instance.GetMainPlayerProp().IFight;
         if (power >= attr.m_noobPower)
         {
