@@ -197,8 +197,8 @@ public class ItemTrial : MonoBehaviour
             int level = PlayerManager.Instance.GetMainPlayerProp().level;
             int vIPlvl = (int)PlayerManager.Instance.GetMainPlayerProp().VIPlvl;
             // Sweep is offered when m_bCanSwap is set and either the level condition or the VIP
-            // condition is met. One of the two is enough.
-            bool flag = data.m_bCanSwap && (data.m_OpenSweepCondition <= level || (int)data.vipLevel <= vIPlvl);
+            // condition is met. A zero condition is unset; with both unset, sweep is offered.
+            bool flag = data.m_bCanSwap && ((data.m_OpenSweepCondition > 0 && data.m_OpenSweepCondition <= level) || ((int)data.vipLevel > 0 && (int)data.vipLevel <= vIPlvl) || (data.m_OpenSweepCondition <= 0 && (int)data.vipLevel <= 0));
             string text = string.Empty;
             // When both conditions are above zero, one combined text is used. Otherwise at most
             // one of the two ifs below matches. When both are zero, labelOpenTime keeps its
