@@ -826,7 +826,7 @@ public class LegionMgr : BaseLogic
 
     public void SendMessageSendGift(string playerName, uint itemID, uint count = 1)
     {
-        FriendUIData.GetSingleton().OnRequestSendGiftToFriend(playerName, itemID, count = 1);
+        FriendUIData.GetSingleton().OnRequestSendGiftToFriend(playerName, itemID, count);
     }
     public void SendApplyFriend(uint id)
     {
