@@ -83,6 +83,8 @@ public class LegionRankingItem : MonoBehaviour
             m_labelLv.text = string.Empty;
             m_labelScore.text = string.Empty;
         }
+        for (int i = 0; i < m_spriteRanks.Length; i++)
+            m_spriteRanks[i].SetActive(false);
         // On other players' rows, ranks 0 to 2 show sprite 0 plus sprite 1, 2 or 3 instead of a
         // number.
         if (isUser == false)
