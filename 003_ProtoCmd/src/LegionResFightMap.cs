@@ -122,7 +122,10 @@ public class LegionResFightMap : MapUI
         }
         else
         {
-            labelTarget.text = LanguageMgr.Instance.GetText("TEXT_NONE");
+            if (labelTarget != null)
+            {
+                labelTarget.text = LanguageMgr.Instance.GetText("TEXT_NONE");
+            }
             targetEff.gameObject.SetActive(false);
         }
     }
@@ -234,6 +237,7 @@ public class LegionResFightMap : MapUI
         }
         else if (btn == btn_goTarget)
         {
+            curAreaId = cachTargetArea;
             SwitchAreaCallBack(cachTargetArea);
         }
         else if (btn == btn_log)
@@ -269,10 +273,12 @@ public class LegionResFightMap : MapUI
         if (page == 1)
         {
             btn_left.SetActive(false);
+            btn_right.SetActive(true);
         }
         else if (page == 5)
         {
             btn_right.SetActive(false);
+            btn_left.SetActive(true);
         }
         else
         {
@@ -339,6 +345,7 @@ public class LegionResFightMap : MapUI
         // the first page.
         curAreaId = 1;
         resFightLevelDict.Clear();
+        LegionResFightMgr.GetSingleton().updateHandler -= OnDataUpdateCallback;
         UIDraggablePanel drag = dragPanel;
         drag.onDragFinishedDir -= WorldMapManager.GetSingleton().SwitchArea;
     }
