@@ -118,7 +118,7 @@ public class LegionResFightMgr
                 updateHandler(this, new DataUpdateEventHandler(0));
             }
         }
-        else
+        else if (resHoldsList != null)
         {
             for (int i = 0, iCount = resHoldsList.Count; i < iCount; i++)
             {
