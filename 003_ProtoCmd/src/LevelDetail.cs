@@ -647,7 +647,7 @@ public class LevelDetail : WndBase
                 // price.
                 buyCfgStr = DictMgr.GetInstance().m_dicVIPLimitData[22008].m_arrayVipData[player.VIPlvl];
                 costs = buyCfgStr.Split('#');
-                cost = int.Parse(costs[1]);
+                cost = costs.Length > 1 ? int.Parse(costs[1]) : 0;
 
                 if (DictMgr.GetInstance().m_dicVIPLimitData.ContainsKey(22008))
                 {
@@ -669,7 +669,7 @@ public class LevelDetail : WndBase
             {
                 buyCfgStr = DictMgr.GetInstance().m_dicVIPLimitData[22003].m_arrayVipData[(int)player.VIPlvl];
                 costs = buyCfgStr.Split('#');
-                cost = int.Parse(costs[1]);
+                cost = costs.Length > 1 ? int.Parse(costs[1]) : 0;
 
                 if (DictMgr.GetInstance().m_dicVIPLimitData.ContainsKey(22003))
                 {
