@@ -288,6 +288,7 @@ public class LoginUI : WndBase
                     break;
             }
             string text = "Lv" + iRoleLevel.ToString() + roleInfo + " : " + strRoleName;
+            label_OldAccountName.text = text;
         }
         else
         {

@@ -217,5 +217,18 @@ namespace Game.Tests
 				game.Receive("SetPackageGridPackageClientCmd_S {\"num\":48}", () => players.m_bagVolume.volume == 48);
 			}
 		}
+
+		[Fact]
+		public void TheLoginWindow_NamesTheCharacterLastLoggedInOnTheOldAccountButton()
+		{
+			using (LoopbackGame game = new LoopbackGame(false))
+			{
+				PlayerPrefsManager.SetStringValue(enum_Str_PlayerPrefs.str_玩家上次登陆的角色名, "Aro", true);
+				PlayerPrefsManager.SetIntValue(enum_Int_PlayerPrefs.int_玩家上次登陆的角色ID, (int)RoleClass.ROLE_FIGHTER);
+				PlayerPrefsManager.SetIntValue(enum_Int_PlayerPrefs.int_玩家上次登陆的角色等级, 12);
+				LoginUI ui = ShowLogin();
+				Assert.Equal("Lv12" + LanguageMgr.Instance.GetText("PROFESSION_FIGHTER") + " : Aro", ui.label_OldAccountName.text);
+			}
+		}
 	}
 }
