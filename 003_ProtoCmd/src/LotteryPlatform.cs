@@ -99,7 +99,7 @@ public class LotteryPlatform : WndBase
             foreach (LotteryTeasureData lottery in LotteryMgr.Instance.LotteryTeasureDic.Values)
             {
                 Level = (int)lottery.m_Playerlevel;
-                LastId = (int)lottery.m_idLotteryBoxID;
+                LastId = (int)lottery.m_idLotteryCircleID;
                 // Takes the first entry, in dictionary order, whose required level is above the
                 // player's.
                 if (Level > Pt.level)
