@@ -2317,6 +2317,10 @@ public class MainCityUI : WndBase
                 vItemTemp.StartMoveAnimation(vTargetObj, null);
             }
         }
+        if (!first)
+        {
+            onMoveOver(null);
+        }
         m_goNewFunctionLayer.SetActive(false);
 		AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["FN_GUIWEI"]);
 	}
