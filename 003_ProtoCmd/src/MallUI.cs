@@ -96,9 +96,9 @@ public class MallUI : WndBase
 				}
 			}
 		}
-		// The area blocks are rebuilt whenever any shown static item's id matches a PetDic key,
-		// because such items are left out of the grouping.
-		if (flag)
+		// In the brothermail shop, the area blocks are rebuilt whenever any shown static item's id
+		// matches a PetDic key, because such items are left out of the grouping.
+		if (flag && m_iCurStoreType == ProtoCmd.MallType.MallType_Brother)
 		{
 			// Children are copied out first, because destroying them while indexing by childCount
 			// would shift the indices.
@@ -226,9 +226,9 @@ public class MallUI : WndBase
 		// This keeps the label of the area returned last, and the caller sets its text right after
 		// the call.
 		MallTypeAreaLabel = gameObject.transform.FindChild("Label").GetComponent<UILabel>();
-		// A string is not IFormattable, so the 000000 format is ignored and the name is the plain
-		// score text. Reposition sorts the blocks by this name.
-		gameObject.name = $"{name:000000}";
+		// The score text is padded to six digits, so the name sort in Reposition follows the
+		// numeric order.
+		gameObject.name = name.PadLeft(6, '0');
 		gameObject.SetActive(true);
 		return gameObject;
 	}
@@ -551,7 +551,7 @@ public class MallUI : WndBase
 			for (int i = 0; i < myTrans.childCount; i++)
 			{
 				Transform item = myTrans.GetChild(i);
-				if ((bool)item)
+				if ((bool)item && item.gameObject.activeSelf)
 				{
 					list2.Add(item);
 				}
