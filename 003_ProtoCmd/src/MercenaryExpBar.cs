@@ -162,6 +162,16 @@ public class MercenaryExpBar : MonoBehaviour
             if (m_iUpgradeExp < 0)
                 break;
         }
+
+        while (m_iCurLv < m_iSrcLv)
+        {
+            m_iCurLv += 1;
+            if (m_onUpgrade != null)
+            {
+                m_onUpgrade(m_iCurLv.ToString());
+            }
+        }
+        updateExpbar(m_iCurExp);
     }
 
     /// <summary>
