@@ -120,7 +120,11 @@ public class MessageBox : MonoBehaviour
 
 	void OnOkBtnClick(GameObject button)
 	{
-		AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
+		if( DictMgr.GetInstance().m_AudioResourceDatas != null ) {
+			if( DictMgr.GetInstance().m_AudioResourceDatas.ContainsKey("UICLIPS_COMMON_BUTTON") ) {
+				AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
+			}
+		}
 		if (MsgBoxCallback != null )
 		{
 			MsgBoxCallback(EnButtonClick.eOk);	
@@ -134,7 +138,11 @@ public class MessageBox : MonoBehaviour
 	/// </summary>
 	void OnBlockClick( GameObject button )
 	{
-		AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
+		if( DictMgr.GetInstance().m_AudioResourceDatas != null ) {
+			if( DictMgr.GetInstance().m_AudioResourceDatas.ContainsKey("UICLIPS_COMMON_BUTTON") ) {
+				AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
+			}
+		}
 		if (MsgBoxCallback != null )
 		{
 			MsgBoxCallback(EnButtonClick.eCancel);	

@@ -462,5 +462,40 @@ namespace Game.Tests
 			notice.m_buttonClose.SendMessage("OnClick");
 			Assert.False(notice.gameObject.activeSelf);
 		}
+
+		[Fact]
+		public void Msgbox_ItsOkButtonAndItsCancellingMaskCallBackAndHideIt_WithNoButtonSoundInTheAudioTable()
+		{
+			NewUIManager();
+			var go = new GameObject("MessageBox2");
+			go.SetActive(false);
+			MessageBox box = go.AddComponent<MessageBox>();
+			box.BtnYes = Widget<UIButton>("yes", go);
+			box.BtnNo = Widget<UIButton>("no", go);
+			box.BtnOk = Widget<UIButton>("ok", go);
+			box.labelYes = Widget<UILabel>("yesLabel", go);
+			box.labelNo = Widget<UILabel>("noLabel", go);
+			box.labelOk = Widget<UILabel>("okLabel", go);
+			box.LableTitle = Widget<UILabel>("title", go);
+			box.m_goLabelAndSprite = Widget<UILabelAndSprite>("text", go).gameObject;
+			Widget<UILabel>("label", box.m_goLabelAndSprite);
+			box.m_spriteMessageMask = new GameObject("mask");
+			box.currentBoxType = MessageBox.EnMsgBoxType.eYesNoMaskCancel;
+			go.SetActive(true);
+			EngineLoop.RunFrames(1);
+			Msgbox.Hide(box);
+
+			var clicks = new List<MessageBox.EnButtonClick>();
+			Assert.Same(box, Msgbox.Show(MessageBox.EnMsgBoxType.eMsgOnly, true, "Note", "The mail was sent.", clicks.Add));
+			box.BtnOk.gameObject.SendMessage("OnClick");
+			Assert.Equal(new[] { MessageBox.EnButtonClick.eOk }, clicks);
+			Assert.False(go.activeSelf);
+
+			Assert.Same(box, Msgbox.Show(MessageBox.EnMsgBoxType.eYesNoMaskCancel, true, "Leave", "Leave the team?", clicks.Add));
+			box.m_spriteMessageMask.SendMessage("OnClick");
+			Assert.Equal(new[] { MessageBox.EnButtonClick.eOk, MessageBox.EnButtonClick.eCancel }, clicks);
+			Assert.False(go.activeSelf);
+		}
+
 	}
 }
