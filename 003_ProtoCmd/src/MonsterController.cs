@@ -185,7 +185,7 @@ public class MonsterController : BaseCharacterController
                 {
                     m_gbAttackAreaEffect1 = FireEffectAddReturn("NPC_fanwei_f");
                     float parentRatio = m_gbAttackAreaEffect1.transform.parent.lossyScale.x;
-                    float wide = Mathf.Sin(hurtInfo.hurtAngle / 2) * hurtInfo.hurtDistance;
+                    float wide = Mathf.Sin(hurtInfo.hurtAngle / 2 * Mathf.Deg2Rad) * hurtInfo.hurtDistance;
                     wide /= 3;
                     yield return new WaitForSeconds(0.1f);
                     if (null != m_gbAttackAreaEffect1)
