@@ -389,16 +389,24 @@ public class MonsterManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Only the GameObjects are destroyed. The three maps keep their entries.
+    /// The GameObjects are destroyed and their entries are removed from the three maps.
     /// </summary>
     public void DeleteCurWaveMonster(int index)
     {
+        List<uint> removeList = new List<uint>();
         foreach (KeyValuePair<uint, EntityViewProp> pair in m_mapSceneView)
         {
             if (pair.Value.selfGameObject.activeSelf && pair.Value.indexOfWave == index && pair.Value.m_TriggerType == (int)TriggerType.TYPE_NORMAL)
             {
                 DestroyImmediate(pair.Value.selfGameObject);
+                removeList.Add(pair.Key);
             }
+        }
+        foreach (uint id in removeList)
+        {
+            m_mapSceneViewActive.Remove(id);
+            m_mapSceneView.Remove(id);
+            m_mapBasePropDic.Remove(id);
         }
     }
 
