@@ -120,7 +120,7 @@ public class MonsterOrgnization
 			//移除 目标不在组织里的
 			for (int k = monsterInner.Count - 1; k >= 0; k--) {
 				EntityViewProp monster = monsterInner [k];
-				if (null != monster && null != monster.Controller.currentTarget && monster.Controller.currentTarget != this.OrganizeTarget) {
+				if (null != monster && monster != leaderView && null != monster.Controller.currentTarget && monster.Controller.currentTarget != this.OrganizeTarget) {
 					RemoveMonster (monster);
 				}
 			}
@@ -228,7 +228,7 @@ public class MonsterOrgnization
 						}
 
 						for (int n = 0; n<maxAttackAtSameTime_Inner; n++) {
-							if (n >= canAttackMonster.Count)
+							if (canAttackMonster.Count == 0)
 								break;
 							int pick = Mathf.FloorToInt (1f*GlobalRuntimeDataMgr.GetInstance().GetRandomValue() * canAttackMonster.Count / 100f);
 							(canAttackMonster [pick].aiPart as BaseMonsterAI).attackRight = true;
@@ -249,7 +249,7 @@ public class MonsterOrgnization
 							}
 						}
 						for (int n = 0; n<maxAttackAtSameTime_Outer; n++) {
-							if (n >= canAttackMonster.Count)
+							if (canAttackMonster.Count == 0)
 								break;
 							int pick = Mathf.FloorToInt (1f*GlobalRuntimeDataMgr.GetInstance().GetRandomValue() * canAttackMonster.Count / 100f);
 							(canAttackMonster [pick].aiPart as BaseMonsterAI).attackRight = true;
