@@ -91,7 +91,7 @@ public class MultiPvPResultMain : WndBase
                 int iSelfPos = judgeIfSelfLoseIndex();
 
                 // 3 means the player's side is losers 3 onward, placed from row 0, e.g. loser 4
-                // goes to row 1. 0 means losers 0 to 2, so at least three losers are needed.
+                // goes to row 1. 0 means losers 0 to 2, as many of them as exist.
                 if (iSelfPos == 3)//若本方在右边（滚动条['q']往下滑动）
                 {
                     for (int j = iSelfPos; j < resultData.loser.Count; ++j)
@@ -109,7 +109,7 @@ public class MultiPvPResultMain : WndBase
                 }
                 else if(iSelfPos == 0)
                 {
-                    for (int j = iSelfPos; j < 3; ++j)
+                    for (int j = iSelfPos; j < 3 && j < resultData.loser.Count; ++j)
                     {
 
                         goRivalItem[j - iSelfPos].GetComponent<ItemMultiPvP>().Init(

@@ -497,5 +497,48 @@ namespace Game.Tests
 			Assert.False(go.activeSelf);
 		}
 
+		[Fact]
+		public void TheMultiPlayerResultWithNoWinnerAndTwoLosers_FillsTheirRowsAndShowsTheDefeat()
+		{
+			UIManager ui = NewUIManager();
+			if (PlayerManager.Instance == null) new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			PlayerManager.Instance.m_uintMainActorId = 9001;
+			PlayerManager.Instance.m_mapBasePropDic[9001] = new FightProp(9001) { name = "Leo" };
+			try
+			{
+				MultiPvPResultMain result = PrefabWindow.Create<MultiPvPResultMain>(ui, EnWndID.eTeamActPvP_Result);
+				GameObject[] Rows()
+				{
+					GameObject[] rows = new GameObject[3];
+					for (int i = 0; i < rows.Length; i++)
+					{
+						ItemMultiPvP row = PrefabWindow.Widget<ItemMultiPvP>(new GameObject("row" + i));
+						row.labels = new UILabel[6];
+						for (int k = 0; k < row.labels.Length; k++) row.labels[k] = Widget<UILabel>("label" + k, row.gameObject);
+						rows[i] = row.gameObject;
+					}
+					return rows;
+				}
+				result.goFriendItem = Rows();
+				result.goRivalItem = Rows();
+				EngineLoop.RunFrames(1);
+
+				ProtoCmd.FbBattleFieldSettlementDataCmd data = new ProtoCmd.FbBattleFieldSettlementDataCmd();
+				data.loser.Add(new ProtoCmd.BattleFieldRecord { name = System.Text.Encoding.UTF8.GetBytes("Leo"), kill_num = 2 });
+				data.loser.Add(new ProtoCmd.BattleFieldRecord { name = System.Text.Encoding.UTF8.GetBytes("Kai"), kill_num = 1 });
+				result.OnMsg(EnWndMsgID.WND_MSG_RESULTMULTIPVP, data);
+				EngineLoop.RunFrames(10, 0.1f);
+
+				Assert.Equal("Leo", result.goRivalItem[0].GetComponent<ItemMultiPvP>().labels[0].text);
+				Assert.Equal("Kai", result.goRivalItem[1].GetComponent<ItemMultiPvP>().labels[0].text);
+				Assert.Equal("guankajiesuan_zhandoushibai", result.goResultSprite.spriteName);
+				Assert.True(result.goResultSprite.gameObject.activeSelf);
+			}
+			finally
+			{
+				PlayerManager.Instance.m_mapBasePropDic.Remove(9001);
+				PlayerManager.Instance.m_uintMainActorId = 0;
+			}
+		}
 	}
 }
