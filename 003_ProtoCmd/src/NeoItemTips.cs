@@ -177,6 +177,8 @@ public class NeoItemTips : MonoBehaviour, ITips
         {
             // Outside the main city, this polls every 0.1 s, effectively without limit, and closes
             // the tip on return there. OnDestroy stops the timer.
+            if (m_Timer != null)
+                m_Timer.Stop();
             m_Timer = TimeSystem.TimerManager.GetInstance().StartTimer(0.1f, int.MaxValue, TestGoToMainCity);
         }
     }
