@@ -144,7 +144,7 @@ public class NeoTopElement:MonoBehaviour
 			labelgo.name = GetItemName(i);
 			m_itemList.Add(labelgo);
 			//first
-			if(i == 1){				
+			if(i == 1 && label != null){
 				label.pivot = UIWidget.Pivot.Left;
 				label.transform.localPosition = new Vector3(0,0,label.transform.localPosition.z);
 				labelgo.transform.localPosition += new Vector3(-65,0,0);
