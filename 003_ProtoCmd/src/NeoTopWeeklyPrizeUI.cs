@@ -87,8 +87,8 @@ public class NeoTopWeeklyPrizeUI : WndBase
             m_prizeItemList.Add(element.gameObject);
         }
 
-        // Re-layout happens only when the panel is visible. ShowWnd resets the position when a
-        // panel is shown.
+        // Re-layout happens only when the panel is visible. ShowWnd re-lays out the grid and
+        // resets the position when a panel is shown.
         if (m_panelGoList[0].activeSelf)
         {
             m_gridList[0].Reposition();
@@ -270,6 +270,7 @@ public class NeoTopWeeklyPrizeUI : WndBase
         // 显示
         m_panelGoList[index].SetActive(true);
         m_topBarList[index].SetActive(true);
+        m_gridList[index].Reposition();
         m_panelList[index].ResetPosition();
     }
 
