@@ -17,6 +17,7 @@ public class NumberChangeEffect : MonoBehaviour
     public void SetValue(int _value)
     {
         m_iCurValue = _value;
+        m_iFromValue = m_iToValue = _value;
         m_labelCurValue.text = m_iCurValue.ToString();
     }
 

@@ -220,5 +220,21 @@ namespace Game.Tests
 			EngineLoop.RunFrames(15);
 			Assert.True(label == null);
 		}
+
+		[Fact]
+		public void NumberChangeEffect_KeepsShowingASetValueWhileNoChangeRuns()
+		{
+			NumberChangeEffect effect = new GameObject("fight point").AddComponent<NumberChangeEffect>();
+			effect.m_labelCurValue = new GameObject("cur").AddComponent<UILabel>();
+			effect.m_labelTotalValue = new GameObject("diff").AddComponent<UILabel>();
+			effect.SetValue(100);
+			EngineLoop.RunFrames(3);
+			Assert.Equal("100", effect.m_labelCurValue.text);
+
+			effect.SetDiffValue(150);
+			EngineLoop.RunFrames(40);
+			Assert.Equal("150", effect.m_labelCurValue.text);
+			Assert.Equal("+50", effect.m_labelTotalValue.text);
+		}
 	}
 }
