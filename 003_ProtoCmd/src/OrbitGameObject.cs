@@ -37,9 +37,10 @@ public class OrbitGameObject : MonoBehaviour
 
     bool m_bFarCamera = true;
     /// <summary>
-    /// -1 means BlackBack has not yet saved a mask, so RemoveBlackBack leaves the mask alone.
+    /// Mask saved by BlackBack. Until BlackBack has saved one, RemoveBlackBack leaves the mask alone.
     /// </summary>
     int LastCullingMask = -1;
+    bool m_bCullingMaskSaved = false;
     Color lastBackgroundColor = Color.white;
 
     void Awake()
@@ -482,6 +483,7 @@ public class OrbitGameObject : MonoBehaviour
     public void BlackBack()
     {
         LastCullingMask = camera.cullingMask;
+        m_bCullingMaskSaved = true;
         lastBackgroundColor = camera.backgroundColor;
         float jianbian = 15.0f / 255;
         // Flat dark grey of 15/255 ≈ 0.059 per channel. Only the Unit and Ghost layers are drawn
@@ -492,7 +494,7 @@ public class OrbitGameObject : MonoBehaviour
 
     public void RemoveBlackBack()
     {
-        if (LastCullingMask != -1)
+        if (m_bCullingMaskSaved)
         {
             camera.cullingMask = LastCullingMask;
         }
