@@ -593,7 +593,7 @@ public class PayUI : WndBase
             }
         }
         SpringPanel.Begin(m_goDescriptRoot.transform.parent.gameObject,
-            new Vector3((-(pageIndex - 1) * 840), 0, -1), 13);
+            new Vector3((-(pageIndex - 1) * 530), 0, -1), 13);
     }
 
     void OnPayResult(uint resultCode)
