@@ -100,6 +100,12 @@ public class PlayerModelCreater
         }
 
         GameObject goActor = getPlayerPrefab((RoleClass)prop.career, initPoint);
+        if (null == goActor)
+        {
+            Debug.Log("failed to in");
+            IsCreatingPlayerModel = false;
+            yield break;
+        }
 
         EntityViewProp entityViewProp = goActor.GetComponent<EntityViewProp>();
         entityViewProp.Init("Player_" + playerId, playerId, LivingType.Actor, prop);

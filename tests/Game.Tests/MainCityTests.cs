@@ -398,5 +398,28 @@ namespace Game.Tests
 				game.Receive("RelivePlayerDeathClienCmd_S RelivePlayerDeathReliveClientCmd {\"id\":7}", () => hud.Got.Exists(m => m.Key == EnWndMsgID.WM_PLAYERREBORN));
 			}
 		}
+
+		[Fact]
+		public void APlayerOfAClassWithNoModel_DoesNotStopTheModelsOfThePlayersWhoComeAfter()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				PlayerManager players = MainCityPlayer();
+				int tried = 0;
+				Action<LogType, string> log = (type, text) => { if (text.Contains("没有这个角色预制件")) tried++; };
+				PlayerLoop.Logged += log;
+				try
+				{
+					// Neither player's data names a class, so neither has a model prefab.
+					game.Server.SendLine("AddPlayerMapScreenClientCmd_S {\"data\":{\"Base\":{\"id\":9}}}");
+					game.Receive("AddPlayerMapScreenClientCmd_S {\"data\":{\"Base\":{\"id\":10}}}", () => players.GetPlayerProp(10) != null);
+					Assert.Equal(2, tried);
+				}
+				finally
+				{
+					PlayerLoop.Logged -= log;
+				}
+			}
+		}
 	}
 }
