@@ -189,6 +189,8 @@ public class PopMenuFriendInfo : MonoBehaviour
     //礼物选择更换 ，设置新的选中Icon位置，以及记录新的选中id
     void OnUpdateGiftChoice(int id)
     {
+        if (id >= this.m_listGift.Count)
+            return;
         m_iCurrentChoiceGift = id;
         this.m_tsFocusCurrentChoiceGift.localPosition = this.m_listGift[id].transform.localPosition;
     }
@@ -254,7 +256,7 @@ public class PopMenuFriendInfo : MonoBehaviour
     void OnClickSendGift(GameObject go)
     {
         // Swaps the button panel for the gift list and re-applies the last choice (0 on first
-        // open) to place the focus marker. This needs at least one entry in m_listGift.
+        // open) to place the focus marker. With no entry in m_listGift no marker is placed.
         m_goButtonRoot.SetActive(false);
         m_goGiftRoot.SetActive(true);
         m_goGiftRoot.transform.position = new Vector3(0, 0.5f, m_goGiftRoot.transform.position.z);
@@ -265,6 +267,8 @@ public class PopMenuFriendInfo : MonoBehaviour
     {
         // Sends one of the chosen item only while the bag still holds it. closeValue grows locally
         // by the item's attribute value as soon as the request is sent.
+        if (this.m_listGift.Count == 0)
+            return;
         ItemLottery itemLottery = this.m_listGift[this.m_iCurrentChoiceGift].GetComponent<ItemLottery>();
         int itemBaseId = itemLottery.ItemId;
         if (BagDataMgr.GetInstance().GetBagInfoTotalCountByBaseId(itemBaseId) > 0)

@@ -583,5 +583,20 @@ namespace Game.Tests
 			m_Game.Receive("ResultDelMailClientCmd_S {\"mailid\":4}", () => mail.MailList.Count == 1);
 			Assert.Equal(0, mail.CheckHasMailPrompt());
 		}
+
+		[Fact]
+		public void FriendPopup_WithNoGiftInTheBag_TheSendGiftButtonOpensAnEmptyGiftList()
+		{
+			PopMenuFriendInfo menu = Prefab<PopMenuFriendInfo>();
+			menu.InitPopMenu(new FriendData { playerid = 5, playername = "bob" });
+			EngineLoop.RunFrames(1);
+			Assert.Empty(menu.m_listGift);
+
+			Click(menu.m_goButtonSendGift);
+			Assert.True(menu.m_goGiftRoot.activeSelf);
+			Assert.False(menu.m_goButtonRoot.activeSelf);
+			Click(menu.m_goButtonSendGiftMessage);
+			Assert.True(menu.m_goGiftRoot.activeSelf);
+		}
 	}
 }
