@@ -34,7 +34,7 @@ public class PushLimiteMgr : BaseLogic
         }
         isNew = msg.is_new;
         //当为新强推的任务自动弹出UI界面
-        if (isNew == true)
+        if (isNew == true && msg.count > 0)
         {
             // Outside the main city, the popup waits for the ENTER_MAIN_CITY event.
             if (GlobalRuntimeDataMgr.GetInstance().IsInMainCity())
