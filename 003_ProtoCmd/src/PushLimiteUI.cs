@@ -50,7 +50,7 @@ public class PushLimiteUI : WndBase
         {
             UIManager.GetInstance().ShowWndUI(EnWndID.ePushLimite, true);
         }
-        MultiTuple tuple = TimeSynchMgr.GetInstance().GetTimeCountDown(PushLimiteMgr.data.finish_time);
+        MultiTuple tuple = TimeSynchMgr.GetInstance().GetTimeCountDown((uint)m_endTime);
         bool isTimeUp = false;
         // Tail holds the time-up flag. A null Tail counts as not yet up.
         if (tuple.Tail != null)
