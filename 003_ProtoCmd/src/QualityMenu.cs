@@ -101,10 +101,10 @@ public class QualityMenu : MonoBehaviour
     void OnClickElem(GameObject go)
     {
         // The button's first child must be one of the m_quality_golist objects. Its current
-        // position becomes the new pick mode.
+        // position is used for the swap, and its name becomes the new pick mode.
         int index = m_quality_golist.IndexOf(go.transform.GetChild(0).gameObject);
         SetupQuality(index);
-        EquSoulManager.GetSingleton().PickMode = index;
+        EquSoulManager.GetSingleton().PickMode = int.Parse(m_quality_golist[0].name);
         Hide();
         EquSoulManager.GetSingleton().RequestChangePickMode();
     }
