@@ -310,6 +310,10 @@ public class SacrificeMgr : BaseLogic
             foreach (ProtoCmd.CardSlot slotInfo in fmInfo.card)
             {
                 Card card = SacrificeCSVMgr.GetInstance().FindCardById((int)slotInfo.comp_id);
+                if (card == null)
+                {
+                    continue;
+                }
                 fm.EquipCard((int)slotInfo.slot, card);
                 card.Num = 0;
 
