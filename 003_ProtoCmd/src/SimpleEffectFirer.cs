@@ -107,7 +107,7 @@ public class SimpleEffectFirer : MonoBehaviour
         //是否使用刷出点的方向，否则使用配置方向
         if (!effectSet.useSpawnPointDirection)
         {
-            spawnGameObj.transform.eulerAngles = selfTransform.localToWorldMatrix * effectSet.EffectPrefab.transform.eulerAngles;
+            spawnGameObj.transform.rotation = selfTransform.rotation * effectSet.EffectPrefab.transform.rotation;
         }
 
         //因为特效会随着怪物的死亡而死亡，如果特效有一段延迟时间，会导致看起来怪物死亡后特效依然存在的问题
