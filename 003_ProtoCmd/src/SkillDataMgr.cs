@@ -59,9 +59,9 @@ public class SkillDataMgr : BaseLogic
         }
         foreach (KeyValuePair<int, ProtoCmd.SkillInfo> item in m_SkillInfoDic)
         {
-            // A grid_index of 100 or more means not on the hotbar. Values from 9 to 99 would index
-            // past the 9 slots.
-            if (item.Value.grid_index < 100)
+            // A grid_index of 100 or more means not on the hotbar. Values from 9 to 99 are skipped,
+            // since they would index past the 9 slots.
+            if (item.Value.grid_index < slotArray.Length)
             {
                 slotArray[item.Value.grid_index] = item.Key;
             }
