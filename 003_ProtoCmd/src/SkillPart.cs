@@ -69,8 +69,8 @@ public class SkillPart : MonoBehaviour
     /// <returns></returns>
     public int GetSkillIndex(int skillId)
     {
-        // skillIndex is the count of skills at the moment AddSkill ran, so it follows insertion
-        // order. Returns -1 for a skill that is not owned.
+        // skillIndex is the count of skills ever added at the moment AddSkill ran, so it follows
+        // insertion order. Returns -1 for a skill that is not owned.
         if (skillInfoDic.ContainsKey(skillId))
         {
             return skillInfoDic[skillId].skillIndex;
@@ -362,7 +362,7 @@ public class SkillPart : MonoBehaviour
         }
 
         SkillCastInfo newSkill = new SkillCastInfo(skillId, level, skillAnimationSpeed);
-        newSkill.skillIndex = skillInfoDic.Count;
+        newSkill.skillIndex = skillIdList.Count;
         skillInfoDic.Add(skillId, newSkill);
         skillIdList.Add(skillId);
 
