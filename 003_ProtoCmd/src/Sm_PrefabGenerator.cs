@@ -66,6 +66,7 @@ public class Sm_PrefabGenerator_1 : MonoBehaviour
         // timeCounter is not primed here, so the first copy waits a full trigger interval after
         // the delay.
         effectCounter = 0;
+        canExecute = false;
     }
 
     // Update is called once per frame
