@@ -1252,7 +1252,8 @@ public class EquSoulUI : WndBase
             SoulUnit su = SoulUnit.CreateSoulUnit(pr.rune, SoulObject, GetFlyTarget());
             su.ShowWithoutCheck();
             su.StarEffect.SetActive(false);
-            su.EffectObj.SetActive(true);
+            if (su.EffectObj != null)
+                su.EffectObj.SetActive(true);
             canDrag = false;
             m_bHasRuneInPrayTemp = true;
         }

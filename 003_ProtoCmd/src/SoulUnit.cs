@@ -225,10 +225,11 @@ public class SoulUnit : SoulBase
             soulUnit.LabelPrep.gameObject.SetActive(false);
             soulUnit.LabelLv.gameObject.SetActive(false);
         }
-        // SetEffect assigns EffectObj, which is used on the next line.
+        // SetEffect assigns EffectObj only when an effect is loaded, so it may still be null here.
         soulUnit.SetEffect(soulUnit.EffectPos.gameObject, sd, soulUnit);
 
-        soulUnit.EffectObj.SetActive(false);
+        if (soulUnit.EffectObj != null)
+            soulUnit.EffectObj.SetActive(false);
         soulUnit.CheckObject.SetActive(true);
         soulUnit.CheckBox.enabled = true;
 
@@ -323,14 +324,14 @@ public class SoulUnit : SoulBase
     }
     void Restore()
     {
-        // Leaves the item as a child of the target with identity local transform. EffectObj must
-        // already be set.
+        // Leaves the item as a child of the target with identity local transform.
         transform.parent = FlyTarget;
         transform.localPosition = Vector3.zero;
         transform.localScale = Vector3.one;
 
         ShowWithoutCheck();
-        this.EffectObj.SetActive(true);
+        if (this.EffectObj != null)
+            this.EffectObj.SetActive(true);
 
         StarEffect.SetActive(false);
     }
