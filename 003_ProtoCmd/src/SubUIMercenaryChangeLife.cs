@@ -152,6 +152,8 @@ public class SubUIMercenaryChangeLife : MonoBehaviour
                 // mercenary shows it again.
                 m_propChangeLifeCost.gameObject.SetActive(true);
             }
+            m_goChangeLifeArrow.SetActive(true);
+            m_goNextStarRoot.SetActive(true);
         	
             UILabel m_labelText = m_btnChangeLife.GetComponentInChildren<UILabel>();
 	        if (m_labelText != null)			
