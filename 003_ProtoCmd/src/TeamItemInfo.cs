@@ -94,6 +94,7 @@ public class TeamItemInfo : MonoBehaviour {
             {
                 buttonJoin.SetActive(false);
                 buttonLeave.SetActive(true);
+                buttonLeave.GetComponent<UIImageButton>().isEnabled = true;
             }
             else
             {
