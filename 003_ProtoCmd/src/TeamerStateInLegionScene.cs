@@ -44,7 +44,8 @@ public class TeamerStateInLegionScene : MonoBehaviour
     {
         this.teamerInfo = teamer;
         m_labelVipLv.text = string.Format("{0}", teamer.vip_level);
-        m_labelName.text = CommonTool.Utf8BytesToString(teamer.name);
+        teamerName = CommonTool.Utf8BytesToString(teamer.name);
+        m_labelName.text = teamerName;
         // The position label shows the teammate's level, and the contribution label shows fight
         // through AUTO_168.
         m_labelPosition.text = string.Format(LanguageMgr.Instance.GetText("TEXT_LEGION_DETAIL_LV"), teamer.level);
