@@ -78,9 +78,9 @@ public class DelgateTest
 
     public static DelgateTest GetInstance()
     {
-        // Each call builds a new object, so handlers added to one instance's notice are never seen
-        // by a later call. The static Instance field is not used here.
-        return new DelgateTest();
+        // The first call builds the object and stores it in the static Instance field; later calls
+        // return that same object, so handlers added to its notice stay attached.
+        return Instance ?? (Instance = new DelgateTest());
     }
     /// <summary>
     /// 增加一个触发函数方法
