@@ -17,7 +17,7 @@ class TipsGetMsg : WndBase
         self = gameObject;
         label_GetMsg.gameObject.SetActive(true);
         label_GetMsg.text = string.Empty;
-        vec3_GoFadeMissingPosition = transform.position;
+        vec3_GoFadeMissingPosition = transform.localPosition;
     }
 
     public void ShowFadeMissingMessage(string s)
