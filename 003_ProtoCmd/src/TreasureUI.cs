@@ -330,7 +330,7 @@ public class TreasureUI : WndBase {
 
         // Maps the request type to the chest list index (2 -> 0 gold, 3 -> 1 diamond).
         // DelayShowTreasureGetUI reads m_bIsLastTimeTen to label the redraw button.
-        TreasureData.m_iLastTimeType = (int)tresureType - 1;
+        TreasureData.m_iLastTimeType = (int)tresureType - 2;
         TreasureData.m_bIsLastTimeTen = isTen;
 
         ReqTreasureChestLotteryClientCmd req = new ReqTreasureChestLotteryClientCmd();
