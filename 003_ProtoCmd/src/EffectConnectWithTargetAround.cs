@@ -62,7 +62,7 @@ public class EffectConnectWithTargetAround : TriggerAreaBase {
 	
 	public override void OnTriggerEnter(Collider other)
 	{
-		if(other.isTrigger)
+		if(other.isTrigger || m_lsColliderInArea.Contains(other))
 			return;
 		
 		base.OnTriggerEnter(other);

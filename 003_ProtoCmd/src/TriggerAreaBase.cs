@@ -32,7 +32,7 @@ public class TriggerAreaBase : MonoBehaviour
     {
         if (null != collider as SphereCollider)
         {
-            Collider[] tmpColliders = Physics.OverlapSphere(collider.bounds.center, collider.bounds.extents.magnitude);
+            Collider[] tmpColliders = Physics.OverlapSphere(collider.bounds.center, collider.bounds.extents.x);
             foreach (Collider var in tmpColliders)
             {
                 OnTriggerEnter(var);
@@ -82,7 +82,7 @@ public class TriggerAreaBase : MonoBehaviour
 	public virtual void OnTriggerEnter(Collider other)
 	{
 		// Only solid bodies are tracked; trigger colliders never enter the list.
-		if(other.isTrigger)
+		if(other.isTrigger || m_lsColliderInArea.Contains(other))
 			return;
 		m_lsColliderInArea.Add(other);
 	}
