@@ -382,7 +382,7 @@ public class UILegionDetail : WndBase
     void onChangeLegionName(GameObject go)
     {
         ProtoCmd.MemberData selfdata = LegionMgr.Instance.GetLegionMemberById(PlayerManager.Instance.m_uintMainActorId);
-        if (LegionMgr.Instance.CheckPower((GuildPostionType)selfdata.position, LegionPower.POWER_CHANGENAME))
+        if (selfdata != null && LegionMgr.Instance.CheckPower((GuildPostionType)selfdata.position, LegionPower.POWER_CHANGENAME))
         {
             showChangeLegionNameUI();
         }
