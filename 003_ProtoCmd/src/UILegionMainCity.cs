@@ -120,7 +120,7 @@ public class UILegionMainCity : WndBase {
     {
         foreach (var one in this.teamerStates)
         {
-            if (one.IsShowPlayerState(teamer.name.ToString()))
+            if (one.IsShowPlayerState(CommonTool.Utf8BytesToString(teamer.name)))
             {
                 return;
             }
@@ -141,8 +141,10 @@ public class UILegionMainCity : WndBase {
          List<ProtoCmd.RoomPlayer> players = new List<ProtoCmd.RoomPlayer>();
          foreach (var e in teamerStates)
          {
+             bool wasActive = e.IsActive();
+             bool isRemoved = wasActive && e.IsShowPlayerState(CommonTool.Utf8BytesToString(teamer.name));
              e.HideUI();
-             if (e.IsShowPlayerState(teamer.name.ToString()))
+             if (!wasActive || isRemoved)
              {
                  continue;
              }
