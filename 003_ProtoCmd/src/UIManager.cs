@@ -529,7 +529,10 @@ public class UIManager : MonoBehaviour
             }
         }
         m_mapWndUI.Clear();
-        m_mapWndUI.Add(eWndID, keepWndBase);
+        if (keepWndBase != null)
+        {
+            m_mapWndUI.Add(eWndID, keepWndBase);
+        }
         ClearReadyDestroyCache();
 
         StartCoroutine(EndOfFrameUnloadAssets());
