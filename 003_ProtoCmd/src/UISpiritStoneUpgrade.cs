@@ -562,6 +562,10 @@ public class UISpiritStoneUpgrade : MonoBehaviour
             else
             {
                 m_spriteExpBar.gameObject.SetActive(true);
+                if (setSpiritStoneUpgradeData(m_spiritstoneNextLvData, (uint)lvSpiritStone))
+                {
+                    setPropItemData(m_propitemAfter, m_spiritstoneNextLvData);
+                }
                 setSpiritstoneAttr(m_spiritstoneNextLvData);
             }
         }
