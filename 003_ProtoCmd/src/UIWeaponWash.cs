@@ -556,6 +556,7 @@ public class UIWeaponWash : MonoBehaviour
         // each other.
         if (m_goStrengthStone != null)
         {
+            LocalGo.Remove(m_goStrengthStone);
             Destroy(m_goStrengthStone);
         }
 
