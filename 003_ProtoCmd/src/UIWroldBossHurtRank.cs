@@ -8,6 +8,7 @@ public class UIWroldBossHurtRank : WndBase
 {
     private int m_iPageCount = 50;
     private int m_iCurPage = 1;
+    private bool m_bRequesting = false;
 
     public GameObject m_goList;
     public GameObject m_goRankItemPrefab;
@@ -33,7 +34,7 @@ public class UIWroldBossHurtRank : WndBase
     {
         // Drag loading stops once m_iCurPage reaches 3, so only pages 1 and 2 (ranks 1 to 100) are
         // loaded this way.
-        if (m_iCurPage < 3)
+        if (m_iCurPage < 3 && !m_bRequesting)
         {
             if (m_goList.transform.parent.localPosition.y >= 2500f)
             {
@@ -67,6 +68,7 @@ public class UIWroldBossHurtRank : WndBase
         // Page 2 gives ranks 51 to 100.
         int start = (m_iCurPage - 1) * m_iPageCount + 1;
         int end = m_iCurPage * m_iPageCount;
+        m_bRequesting = true;
         TeamWorkNet.GetInstance().RequestWorldBossRankList(start, end);
     }
 
@@ -80,6 +82,7 @@ public class UIWroldBossHurtRank : WndBase
     /// </summary>
     void initData(ProtoCmd.RspWorldBossHurtRankCmd data)
     {
+        m_bRequesting = false;
         m_userItem.InitData(data.me, true);
         if (!m_userItem.gameObject.activeSelf)
         {
