@@ -123,13 +123,13 @@ public class WeaponBase : BaseTips
                 if (i == (int)EnWeaponType.PhysicAttack)
                 {
                     // The physical attack row reads the first base attribute. Every other row i
-                    // reads additionAttr entry i - 1, so that list needs at least
-                    // m_FixPropList.Count - 1 entries.
+                    // reads additionAttr entry i - 1, and rows past the end of that list are
+                    // skipped.
                     basePair = m_bagInfo.baseAttr.attr_pair[0];
                 }
                 else
                 {
-                    if (m_bagInfo.additionAttr.attr_pair.Count <= 0)
+                    if (m_bagInfo.additionAttr.attr_pair.Count <= 0 || i - 1 >= m_bagInfo.additionAttr.attr_pair.Count)
                         continue;
                     basePair = m_bagInfo.additionAttr.attr_pair[i - 1];
                 }
