@@ -98,11 +98,10 @@ public class WeaponNextLevelBase : BaseTips
                 }
                 else
                 {
-                    if (m_bagInfo.additionAttr.attr_pair.Count <= 0)
+                    if (m_bagInfo.additionAttr.attr_pair.Count < i)
                         continue;
                     // The physical attack row reads the first base attribute. Every other row i
-                    // reads additionAttr entry i - 1, so that list needs at least
-                    // m_FixPropList.Count - 1 entries.
+                    // reads additionAttr entry i - 1; rows without such an entry are skipped.
                     basePair = m_bagInfo.additionAttr.attr_pair[i - 1];
                 }
                 propLabel.text = "[ffa800]" + CommonTool.GetEquipBaseAttrName(basePair.type) + "：" + basePair.val + "[-]";
