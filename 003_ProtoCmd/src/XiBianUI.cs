@@ -365,6 +365,7 @@ public class XiBianUI : MonoBehaviour
         lb_cost_diamond.text = string.Empty;
         // One item per locked edge, so two locks give costItem 2.
         costItem = lockCount;
+        costDiamond = (SacrificeMgr.GetInstance().FeeWashTimes > 0 && lockCount == 0) ? 0 : SacrificeMgr.GetInstance().WashCost;
         if (XibianCostEnable())
         {
             xibianImgBtn.isEnabled = true;
@@ -374,7 +375,7 @@ public class XiBianUI : MonoBehaviour
             xibianImgBtn.isEnabled = false;
         }
         // Free-wash path: item and diamond icons are hidden and the remaining free count is shown.
-        // costDiamond is assigned only in the paid branch.
+        // costDiamond is zero on this path.
         if (SacrificeMgr.GetInstance().FeeWashTimes > 0 && lockCount == 0)
         {
             sp_diamond.SetActive(false);

@@ -594,5 +594,69 @@ namespace Game.Tests
 				NeoTopModel.GetSingleton().TopSacList.Clear();
 			}
 		}
+
+		// A free wash costs no diamonds: locking an edge asks for the paid wash, and unlocking it again brings the free one back.
+		[Fact]
+		public void WashWindow_WithAFreeWashLeft_UnlockingTheLockedEdgeEnablesTheFreeWashAgain()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "game-tests-cards-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "Csv"));
+			File.WriteAllText(Path.Combine(folder, "Csv", "Card.csv"),
+				"description\nID,Name,Type,Quality,Element,ChipID,Icon,Fight,UpgradeNum,Power,Agile,Intell,Hp,Attack,Defense,Crit,Dodge,Luck,Pierce,Combination,Skill\ntypes\n"
+				+ "1101,Wolf,2,2,3,50110,900,1200,20,1,2,3,4,5,6,7,8,9,10,,\n");
+			File.WriteAllText(Path.Combine(folder, "Csv", "Formation.csv"), "description\nID,Name,OpenLv,Combination,Slots\ntypes\n7,Cross,30,,0:1:2;1:0:2\n");
+			PlayerLoop.ResourcesFolder = folder;
+			SacrificeMgr sacrifice = SacrificeMgr.GetInstance();
+			int savedTimes = sacrifice.FeeWashTimes, savedCost = sacrifice.WashCost;
+			ulong savedDiamond = GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond;
+			try
+			{
+				DictMgr.GetInstance().LoadCardCsv();
+				DictMgr.GetInstance().LoadFormationCsv();
+				PlayerLoop.ResourcesFolder = EngineLoop.ResourcesFolder;
+				SacrificeCSVMgr cards = SacrificeCSVMgr.GetInstance();
+				cards.Clear();
+				Card wolf = cards.FindCardById(1101);
+				CardFormation fm = cards.FindFMById(7);
+				m_game.Receive("SendAllCardsClientCmd_S {\"card\":[{\"comp_id\":1101,\"edge_types\":259}]}", () => wolf.State != ECardState.EN_CARD_STATE_NOT_ACT);
+				m_game.Receive("SendAllSpreadsClientCmd_S {\"spread\":[{\"id\":7,\"card\":[{\"slot\":0,\"comp_id\":1101}]}]}", () => fm.slotList[0].Card == wolf);
+				m_game.Receive("SendLeftFreeWashEdgeNumClientCmd_S {\"num\":1,\"cost\":50}", () => sacrifice.FeeWashTimes == 1);
+				GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond = 10;
+				sacrifice.currentFM = fm;
+				sacrifice.cachSlot = fm.slotList[0];
+				Icon icon = (Icon)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(Icon));
+				icon.m_atlasPath = "Atlas/Cards";
+				icon.m_IconName = "wolf";
+				DictMgr.GetInstance().m_IconDic[900] = icon;
+				Selector selector = Part<Selector>();
+				XiBianUI ui = Part<XiBianUI>(false);
+				ui.cardTempInFM = Part<CardTemplateInFM>();
+				ui.cardTempInFM.sp_card_quality.spriteName = CommonTool.GetCardQualitySprite(wolf.data.quality);
+				ui.btn_xibian.AddComponent<BoxCollider>();
+				UIImageButton washButton = ui.btn_xibian.AddComponent<UIImageButton>();
+				selector.xibianTemplate = ui.gameObject;
+				Selector.GetSingleton().CreateXiBianSelector(wolf);
+				Assert.True(washButton.isEnabled);
+
+				// The locked edge needs a rune the bag lacks; once unlocked, the free wash is there again for 10 diamonds.
+				Click(ui.btn_lock_up);
+				Assert.False(washButton.isEnabled);
+				Click(ui.btn_lock_up);
+				Assert.True(washButton.isEnabled);
+			}
+			finally
+			{
+				sacrifice.FeeWashTimes = savedTimes;
+				sacrifice.WashCost = savedCost;
+				GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond = savedDiamond;
+				sacrifice.currentFM = null;
+				sacrifice.cachSlot = null;
+				DictMgr.GetInstance().m_IconDic.Remove(900);
+				DictMgr.GetInstance().m_cardDict.Clear();
+				DictMgr.GetInstance().m_formationDict.Clear();
+				SacrificeCSVMgr.GetInstance().Clear();
+				Directory.Delete(folder, true);
+			}
+		}
 	}
 }
