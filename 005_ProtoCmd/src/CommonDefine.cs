@@ -209,13 +209,12 @@ public class Activity
         {
             strOpenTime.Add(dada.GetDataByRowAndCol(col, i));
         }
-		// The last column is stored as day 0 and columns 1 to 5 as days 1 to 5; the entry at index
-		// 0 gets no ActivityTime.
+		// The last column is stored as day 0 and columns 0 to 5 as days 1 to 6.
 		ActivityTime temp = new ActivityTime(strOpenTime[strOpenTime.Count - 1] , 0);
 		m_activityTimeList.Add (temp);
-		for (int i = 1; i < strOpenTime.Count - 1 ; i++)
+		for (int i = 0; i < strOpenTime.Count - 1 ; i++)
 		{
-			ActivityTime activityTime = new ActivityTime(strOpenTime[i] , i);
+			ActivityTime activityTime = new ActivityTime(strOpenTime[i] , i + 1);
 			m_activityTimeList.Add (activityTime);
 		}
     }
@@ -786,7 +785,7 @@ public struct HurtPerformanceInfo
         byte areaType = byte.Parse(data.GetDataByRowAndName(col, "hurtrangeType"));
 
 		HurtInfo tmpInfo = new HurtInfo(hurtId, crickType, speed, effect, distance, angle, strClip, fFreezeTime, iHurtSoundProbability, areaType);
-		// A double-crick row fills both keys 0 and 1, so it applies to whichever target key
+		// A double-crick row fills both keys 0 and 1, so it applies to whichever crick key
 		// GetHurtInfo looks up.
 		if (crick == (int)CrickCountType.DOUBLE_CRICK)
 		{
@@ -844,7 +843,7 @@ public struct HurtPerformanceInfo
 		}
 		int iCrick = crick ? 1 : 0;
 		int realIndex = index;
-        // The action-slot fallback uses slot 0, so slot 0 must hold complete data for both target
+        // The action-slot fallback uses slot 0, so slot 0 must hold complete data for both crick
         // keys.
         if (index >= hurtInfoArr.Length || hurtInfoArr[index].Count == 0) 
         {
@@ -852,15 +851,15 @@ public struct HurtPerformanceInfo
             // 有完整的受击效果，如果不能确保，需要完善这里的兼容逻辑
             index = 0;
         }
-		if (!hurtInfoArr[index].ContainsKey(iTarget))
+		if (!hurtInfoArr[index].ContainsKey(iCrick))
 		{
 			Debug.LogError("找不到受击信息" + "skillid=" + skillId + "   realIndex=" + realIndex + "   index=" + index 
 			               + "   iTarget=" + iTarget + "   iCrick=" + iCrick);
 			return new HurtInfo();
 		}
 
-		// The lookup treats the dictionary key as the target and the array slot as crick; a slot
+		// The lookup treats the dictionary key as crick and the array slot as the target; a slot
 		// never written returns a default HurtInfo.
-		return hurtInfoArr[index][iTarget][iCrick];
+		return hurtInfoArr[index][iCrick][iTarget];
 	}
 }

@@ -115,5 +115,54 @@ namespace Game.Tests
 			Assert.Equal("剩余次数, 3", LanguageMgr.Instance.GetText(LocalTextType.BUY_LEFTTIME, 3));
 			Assert.Equal("NO_SUCH_KEY", LanguageMgr.Instance.GetText("NO_SUCH_KEY"));
 		}
+
+		// The seven day cells run Monday to Sunday; the activity's time list is indexed by DayOfWeek, Sunday first.
+		[Fact]
+		public void ActivityRowGivesATimeForEachOfTheSevenDays()
+		{
+			WriteTable("activity",
+				"ID,TimesID,Times,Tips,VipBuy,VipReward,Cooling,DayRange,ActivityBuyType,Col9,Col10,Col11,Col12,Col13,Col14,Col15",
+				"91001,9,3,Tip,0,0,0,,0,10:00/11:00,0,0,0,0,13:00/14:00,20:00/21:00");
+			try
+			{
+				DictMgr.GetInstance().LoadActivityDic();
+
+				List<Activity.ActivityTime> days = DictMgr.GetInstance().m_ActivityDic[91001].m_activityTimeList;
+				Assert.Equal(new[] { 0, 1, 2, 3, 4, 5, 6 }, days.ConvertAll(d => d.dayOfWeek));
+				Assert.Equal("20:00", days[(int)DayOfWeek.Sunday].startTime[0]);
+				Assert.Equal("10:00", days[(int)DayOfWeek.Monday].startTime[0]);
+				Assert.True(days[(int)DayOfWeek.Tuesday].isClose);
+				Assert.Equal("13:00", days[(int)DayOfWeek.Saturday].startTime[0]);
+			}
+			finally
+			{
+				DictMgr.GetInstance().m_ActivityDic.Remove(91001);
+			}
+		}
+
+		// A row's crick column says whether the hit is critical and its log column the target kind (1 a monster).
+		[Fact]
+		public void HurtPerformanceRowIsFoundByItsTargetKindAndCriticalHit()
+		{
+			WriteTable("HurtPerformance",
+				"hurtId,skillId,index,crick,log,distance,angle,crickType,strSpeed,effect,hurtClip,freezeTime,hurtClipprobability,hurtrangeType",
+				"5001,91002,1,0,1,3,90,0,,,,0,0,0",
+				"5002,91002,1,0,0,2,90,0,,,,0,0,0",
+				"5003,91002,1,1,2,4,90,0,,,,0,0,0");
+			try
+			{
+				DictMgr.GetInstance().LoadHurtPerformanceInfo();
+
+				HurtPerformanceInfo info = DictMgr.GetInstance().hurtPerformanceDic[91002];
+				Assert.Equal(5001, info.GetHurtInfo(1, LivingType.Monster).hurtId);
+				Assert.Equal(5002, info.GetHurtInfo(1, LivingType.Actor).hurtId);
+				Assert.Equal(5003, info.GetHurtInfo(1, LivingType.Monster, true).hurtId);
+				Assert.Equal(3f, info.GetHurtInfo(1, LivingType.Monster).hurtDistance);
+			}
+			finally
+			{
+				DictMgr.GetInstance().hurtPerformanceDic.Remove(91002);
+			}
+		}
 	}
 }
