@@ -202,19 +202,19 @@ public class AddActivityMore : MonoBehaviour
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_MAIN_BUTTON");
 		// The upper limit is m_totalBuyCount + FreeTime. With FreeTime 2 and 3 buyable, the count
 		// stops at 5. Below FreeTime no cap is checked because free uses are always allowed.
-		int num1 = int.Parse(m_LabelNum.text) + m_addUnit;
+		int newCount = int.Parse(m_LabelNum.text) + m_addUnit;
 
-		if (num1 < FreeTime) {
-			m_LabelNum.text = num1.ToString();
-		} else if (num1 >= FreeTime) 
+		if (newCount < FreeTime) {
+			m_LabelNum.text = newCount.ToString();
+		} else if (newCount >= FreeTime) 
         {
             if (m_totalBuyCount > 0)
             {
-                if (num1 < m_totalBuyCount + FreeTime)
+                if (newCount < m_totalBuyCount + FreeTime)
                 {
-                    m_LabelNum.text = num1.ToString();
+                    m_LabelNum.text = newCount.ToString();
                 }
-                else if (num1 >= m_totalBuyCount + FreeTime)
+                else if (newCount >= m_totalBuyCount + FreeTime)
                 {
                     m_LabelNum.text = (m_totalBuyCount + FreeTime).ToString();
                 }

@@ -215,10 +215,10 @@ public abstract class BaseDetailUI : MonoBehaviour
             }
             else
             {
-                UILabelAndSprite item1 = go.GetComponent<UILabelAndSprite>();//计算基础属性
-                if (item1 != null)
+                UILabelAndSprite labelAndSprite = go.GetComponent<UILabelAndSprite>();//计算基础属性
+                if (labelAndSprite != null)
                 {
-                    height = getItemHeight(item1.label);
+                    height = getItemHeight(labelAndSprite.label);
 
                     pos = go.transform.localPosition;
                     pos.y = curPos;
@@ -226,8 +226,8 @@ public abstract class BaseDetailUI : MonoBehaviour
                 }
                 else
                 {
-                    UIImageButton item2 = go.GetComponentInChildren<UIImageButton>();//计算操作菜单
-                    if (item2 != null)
+                    UIImageButton imageButton = go.GetComponentInChildren<UIImageButton>();//计算操作菜单
+                    if (imageButton != null)
                     {
                         height = 50f;
                         pos = go.transform.localPosition;

@@ -353,8 +353,8 @@ public class BeginnerGuideMgr
             {
                 if (!m_dicBeginnerGuideCallBack.ContainsKey(index))
                 {
-                    var data1 = DictMgr.GetInstance().m_dicBeginnerGuideData[index];
-                    if (data1.m_uRecordKey == 10037)
+                    var guideData = DictMgr.GetInstance().m_dicBeginnerGuideData[index];
+                    if (guideData.m_uRecordKey == 10037)
                     {
                         isDebug = true;
                     }
@@ -363,28 +363,28 @@ public class BeginnerGuideMgr
                         isDebug = false;
                     }
                     //如果byID没有找到该引导,表要么没有这段引导要么已经引导过了
-                    if (ifFirstStep(info, data1))
+                    if (ifFirstStep(info, guideData))
                     {
-                        var begin = new BeginnerGuideCallBack(data1);
+                        var begin = new BeginnerGuideCallBack(guideData);
                         m_dicBeginnerGuideCallBack.Add(index, begin);
                         if (begin.NeedToBeTrigger())
                         {
                             begin.TriggerEvent();
                         }
                     }
-                    else if (ifCurBeginnerGuideStep(info, data1))
+                    else if (ifCurBeginnerGuideStep(info, guideData))
                     {
                         // A player who was partway through a block restarts at the block's shared
                         // first step. m_bOnlyOneStep stops GuideEnd from chaining into later steps
                         // and makes it reopen the key instead.
-                        BeginnerGuideData shareData = getRecordShareStep(data1);
-                        var begin1 = new BeginnerGuideCallBack(shareData);
-                        m_dicBeginnerGuideCallBack.Add(shareData.m_ID, begin1);
+                        BeginnerGuideData shareData = getRecordShareStep(guideData);
+                        var shareBegin = new BeginnerGuideCallBack(shareData);
+                        m_dicBeginnerGuideCallBack.Add(shareData.m_ID, shareBegin);
 
-                        begin1.m_bOnlyOneStep = true;
-                        if (begin1.NeedToBeTrigger())
+                        shareBegin.m_bOnlyOneStep = true;
+                        if (shareBegin.NeedToBeTrigger())
                         {
-                            begin1.TriggerEvent();
+                            shareBegin.TriggerEvent();
                         }
                     }
                 }

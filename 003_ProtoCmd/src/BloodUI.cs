@@ -91,8 +91,7 @@ public class BloodUI : WndBase
         string str = LanguageMgr.Instance.GetText("SKILL_DESCENT_DEKARONNUM");
         // Mixing int and uint here promotes to long, so the result can go negative instead of
         // wrapping. For example, total 5, today_mail 1 and today 2 gives 4.
-        string s2 = string.Format(str, total + today_mail - today);
-        label_times.text = s2;
+        label_times.text = string.Format(str, total + today_mail - today);
     }
     #endregion
     #region button
