@@ -16,8 +16,8 @@ public class CardFMInfo : MonoBehaviour
     {
         lb_line.text = string.Empty;
         lb_line2.text = string.Empty;
-        string str1 = string.Empty;
-        string str2 = string.Empty;        
+        string leftText = string.Empty;
+        string rightText = string.Empty;        
         int count = 0;
         // Even-indexed attributes fill the left column and odd-indexed ones the right. Five
         // attributes give three on the left and two on the right.
@@ -27,11 +27,11 @@ public class CardFMInfo : MonoBehaviour
             // This attribute is shown in hundredths of a percent, so 1250 displays as 12.5%.
             if (name.Equals(LanguageMgr.Instance.GetText("ATTR_FIGHT_ADD")))
             {
-                str1 += "[40b5db]" + name + ":[-] [cbcfd6]" + attrList[i].value / 100.0f + "%[-]" + "\n";
+                leftText += "[40b5db]" + name + ":[-] [cbcfd6]" + attrList[i].value / 100.0f + "%[-]" + "\n";
             }
             else
             {
-                str1 += "[40b5db]" + name + ":[-] [cbcfd6]" + attrList[i].value + "[-]" + "\n";
+                leftText += "[40b5db]" + name + ":[-] [cbcfd6]" + attrList[i].value + "[-]" + "\n";
             }
             // Guards the right column when the count is odd.
             if (attrList.Count > i + 1)
@@ -39,15 +39,15 @@ public class CardFMInfo : MonoBehaviour
                 name = CommonTool.GetEquipBaseAttrName((uint)attrList[i + 1].key);
                 if (name.Equals(LanguageMgr.Instance.GetText("ATTR_FIGHT_ADD")))
                 {
-                    str2 += "[40b5db]" + name + ":[-] [cbcfd6]" + attrList[i + 1].value / 100.0f + "%[-]" + "\n";
+                    rightText += "[40b5db]" + name + ":[-] [cbcfd6]" + attrList[i + 1].value / 100.0f + "%[-]" + "\n";
                 }
                 else
                 {
-                    str2 += "[40b5db]" + name + ":[-] [cbcfd6]" + attrList[i + 1].value + "[-]" + "\n";
+                    rightText += "[40b5db]" + name + ":[-] [cbcfd6]" + attrList[i + 1].value + "[-]" + "\n";
                 }
             }              
         }
-        lb_line.text = str1;
-        lb_line2.text = str2;
+        lb_line.text = leftText;
+        lb_line2.text = rightText;
     }
 }

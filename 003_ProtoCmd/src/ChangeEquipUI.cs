@@ -65,10 +65,10 @@ public class ChangeEquipUI : MonoBehaviour
 		GameObject gameObject = null;
 		for (int i = 0; i < childCount; i++)
 		{
-			GameObject gameObject2 = parentObj.transform.GetChild(i).gameObject;
-			if (!gameObject2.activeSelf)
+			GameObject child = parentObj.transform.GetChild(i).gameObject;
+			if (!child.activeSelf)
 			{
-				gameObject = gameObject2;
+				gameObject = child;
 				break;
 			}
 		}
@@ -321,70 +321,70 @@ public class ChangeEquipUI : MonoBehaviour
 		List<BagItemInfo> bagListInfo = getBagListInfo();
 		int count = bagListInfo.Count;
 		m_labelBagLimit.text = "(" + count + "/" + BagDataMgr.GetInstance().GetBagMaxNumByType(5) + ")";
-		int num = 0;
+		int pageCount = 0;
 		// There is always at least one page, even with an empty bag, so m_lstSmallPoint[0] below
 		// exists. Otherwise it is ceil(count / 15), for example 31 items give 3 pages.
 		if (count == 0)
 		{
-			num = 1;
+			pageCount = 1;
 		}
 		else
 		{
-			num = count / m_iPageCount;
+			pageCount = count / m_iPageCount;
 			if (count % m_iPageCount != 0)
 			{
-				num++;
+				pageCount++;
 			}
 		}
-		// num2 and num3 are inclusive start and end indices. For 31 items the pages are 0-14,
-		// 15-29 and 30-30. With an empty bag, num3 is -1.
-		int num2 = 0;
-		int num3 = m_iPageCount - 1;
-		if (num == 1)
+		// first and last are inclusive start and end indices. For 31 items the pages are 0-14,
+		// 15-29 and 30-30. With an empty bag, last is -1.
+		int first = 0;
+		int last = m_iPageCount - 1;
+		if (pageCount == 1)
 		{
-			num3 = count - 1;
+			last = count - 1;
 		}
-		for (int i = 0; i < num; i++)
+		for (int i = 0; i < pageCount; i++)
 		{
 			GameObject listItemObj = getListItemObj(m_goEquipPanel, m_goEquipGridPrefab);
 			listItemObj.name = m_goEquipGridPrefab.name + "_" + i;
 			PropItemGrid component = listItemObj.GetComponent<PropItemGrid>();
-			List<PropItem> list = component.GeneratePropItems(bagListInfo, null, num2, num3, true, OnEquipClick, onSetEquipItemData);
-			num2 = num3 + 1;
-			num3 += m_iPageCount;
+			List<PropItem> list = component.GeneratePropItems(bagListInfo, null, first, last, true, OnEquipClick, onSetEquipItemData);
+			first = last + 1;
+			last += m_iPageCount;
 			// Stops when the next page would start past the last item. The last page's end is then
 			// clamped to count - 1.
-			if (num2 >= count)
+			if (first >= count)
 			{
 				break;
 			}
-			if (num3 >= count)
+			if (last >= count)
 			{
-				num3 = count - 1;
+				last = count - 1;
 			}
 		}
 		m_goEquipPanel.GetComponent<UIGrid>().repositionNow = true;
 		m_goEquipPanel.GetComponent<UICenterOnChild>().onFinished = onDragMoveFinish;
 		SpringPanel.Begin(m_goEquipPanel.transform.parent.gameObject, new Vector3(280.276f, 43.37752f, -5f), 13f);
-		float num4 = 20f;
-		float num5 = 15f;
+		float dotWidth = 20f;
+		float dotGap = 15f;
 		// Total dot row width, with 20-wide dots and 15 gaps. For 3 pages: 3*20 + 2*15 = 90. The
 		// first centre is then -90/2 + 10 = -35, and each following dot is 35 further right.
-		float num6 = (float)num * num4 + (float)(num - 1) * num5;
-		Vector3 zero = Vector3.zero;
-		zero.x = 0f - num6 / 2f + num4 / 2f;
-		zero.y = 5f;
-		for (int j = 0; j < num; j++)
+		float rowWidth = (float)pageCount * dotWidth + (float)(pageCount - 1) * dotGap;
+		Vector3 dotPos = Vector3.zero;
+		dotPos.x = 0f - rowWidth / 2f + dotWidth / 2f;
+		dotPos.y = 5f;
+		for (int j = 0; j < pageCount; j++)
 		{
-			GameObject listItemObj2 = getListItemObj(m_goSmallRoot, m_goSmallPointPrefab);
-			listItemObj2.name = m_goSmallPointPrefab.name + "_" + j;
-			UISprite component2 = listItemObj2.GetComponent<UISprite>();
-			component2.spriteName = "icon_fanye_small";
-			m_lstSmallPoint.Add(component2);
-			component2.depth = 3;
-			listItemObj2.transform.localScale = Vector3.one * 20f;
-			listItemObj2.transform.localPosition = zero;
-			zero.x += num5 + num4;
+			GameObject dotObj = getListItemObj(m_goSmallRoot, m_goSmallPointPrefab);
+			dotObj.name = m_goSmallPointPrefab.name + "_" + j;
+			UISprite dot = dotObj.GetComponent<UISprite>();
+			dot.spriteName = "icon_fanye_small";
+			m_lstSmallPoint.Add(dot);
+			dot.depth = 3;
+			dotObj.transform.localScale = Vector3.one * 20f;
+			dotObj.transform.localPosition = dotPos;
+			dotPos.x += dotGap + dotWidth;
 		}
 		// Highlights the first page to match the reset scroll position.
 		m_lstSmallPoint[0].spriteName = "icon_fanye_big";

@@ -206,10 +206,10 @@ public class CheckInfoSacrifice : WndBase
         foreach (var item in DictMgr.GetInstance().m_formationDict.Keys)
         {
 
-            GameObject item1 = CommonTool.AddGameObject(ItemPrefabpath, PaiZhenGrid, string.Empty);
-            item1.transform.localPosition = Vector3.zero;
-            item1.transform.localRotation = Quaternion.identity;
-            item1.transform.localScale = Vector3.one;
+            GameObject zhenItem = CommonTool.AddGameObject(ItemPrefabpath, PaiZhenGrid, string.Empty);
+            zhenItem.transform.localPosition = Vector3.zero;
+            zhenItem.transform.localRotation = Quaternion.identity;
+            zhenItem.transform.localScale = Vector3.one;
             // Formations above the player's level take the locked path (-1). Unlocked ones get
             // their data, or null plus the formation id when the player has none.
             if (DictMgr.GetInstance().m_formationDict[item].openLv <= lv)
@@ -217,21 +217,21 @@ public class CheckInfoSacrifice : WndBase
                 ProtoCmd.SpreadDetailInfo info = IsPaiZhenFill(item, rev);
                 if (info != null)
                 {
-                    item1.GetComponent<PaiItem>().InitItemOtherBySpreadDetailInfo(info, lv, this, 0);
+                    zhenItem.GetComponent<PaiItem>().InitItemOtherBySpreadDetailInfo(info, lv, this, 0);
                 }
                 else
                 {
-                    item1.GetComponent<PaiItem>().InitItemOtherBySpreadDetailInfo(null, lv, this, item);
+                    zhenItem.GetComponent<PaiItem>().InitItemOtherBySpreadDetailInfo(null, lv, this, item);
                 }
             }
             else
             {
-                item1.GetComponent<PaiItem>().InitItemOther(DictMgr.GetInstance().m_formationDict[item], lv, -1);
+                zhenItem.GetComponent<PaiItem>().InitItemOther(DictMgr.GetInstance().m_formationDict[item], lv, -1);
             }
-            zhenItems.Add(item1);
+            zhenItems.Add(zhenItem);
             // Total power is the sum of every item's Power, locked ones included. A total of zero
             // clears the label.
-            power += item1.GetComponent<PaiItem>().Power;
+            power += zhenItem.GetComponent<PaiItem>().Power;
         }
 
         PaiZhenGrid.GetComponent<UIGrid>().repositionNow = true;
