@@ -416,13 +416,13 @@ public class NewFbResultMain : WndBase
         }
         for (int j = 0; j < 5; j++)
         {
-            int item2 = itemRandomHashValue.First<int>();
+            int cardIndex = itemRandomHashValue.First<int>();
             // Flips unflipped cards until the allowed count is reached.
-            if (!goResultDropItems[item2].gameObject.GetComponent<ItemResultRandom>().HaveState() && iChooseResItem < iTargetCount)
+            if (!goResultDropItems[cardIndex].gameObject.GetComponent<ItemResultRandom>().HaveState() && iChooseResItem < iTargetCount)
             {
-                onClickGetRandomResItem(goResultDropItems[item2]);
+                onClickGetRandomResItem(goResultDropItems[cardIndex]);
             }
-            itemRandomHashValue.Remove(item2);
+            itemRandomHashValue.Remove(cardIndex);
         }
     }
 
@@ -462,12 +462,10 @@ public class NewFbResultMain : WndBase
         {
             goResultDropItems[k].GetComponent<ItemResultRandom>().RotateSomeObjs();
         }
-        float time = 1.9f;
         // Hides the layers at 1.9 s and replays layer A at 2.75 s. Since the counter is already 5,
         // that completion does not rebuild content.
-        base.Invoke("setHideLayerBg", time);
-        float time2 = 2.75f;
-        base.Invoke("showResultLayerA", time2);
+        base.Invoke("setHideLayerBg", 1.9f);
+        base.Invoke("showResultLayerA", 2.75f);
     }
 
     private void showUIAnimationByData(GameObject obj, float fValueTime, float fMoveTime, Vector3 vec3Pos)
@@ -579,12 +577,12 @@ public class NewFbResultMain : WndBase
             if (resultData.type == 7u)
             {
                 iGetExpNum = (int)resultData.score;
-                int value = (int)resultData.fight_rank.rank_new;
+                int newRank = (int)resultData.fight_rank.rank_new;
                 // Shows how many places the rank improved, e.g. 120 to 100 shows 20.
-                int value2 = (int)(resultData.fight_rank.rank_old - resultData.fight_rank.rank_new);
+                int rankRise = (int)(resultData.fight_rank.rank_old - resultData.fight_rank.rank_new);
                 uiGameObjs[3].SetActive(true);
-                labels[7].text = value.ToString();
-                labels[8].text = value2.ToString();
+                labels[7].text = newRank.ToString();
+                labels[8].text = rankRise.ToString();
             }
             if (resultData.type == 4u)
             {
@@ -662,14 +660,12 @@ public class NewFbResultMain : WndBase
     {
         if (bIfWin)
         {
-            string spriteName = "guankajiesuan_zhandoushengli";
-            sprites[0].spriteName = spriteName;
+            sprites[0].spriteName = "guankajiesuan_zhandoushengli";
             sprites[0].gameObject.SetActive(true);
         }
         else
         {
-            string spriteName2 = "guankajiesuan_zhandoushibai";
-            sprites[0].spriteName = spriteName2;
+            sprites[0].spriteName = "guankajiesuan_zhandoushibai";
             sprites[0].gameObject.SetActive(true);
         }
     }
@@ -836,22 +832,22 @@ public class NewFbResultMain : WndBase
         // Spaced 115 apart from x -77, e.g. index 2 sits at 153.
         GameObject gameObject = CommonTool.AddGameObject("Prefabs/UI_New/FbResult/FbGetSItem", new Vector3(-77f + (float)iIndex * 115f, 296.6f, -30f), Vector3.one, Quaternion.identity, true, uiGameObjs[4], string.Empty);
         FbGetSItem component = gameObject.GetComponent<FbGetSItem>();
-        PropItem component2 = gameObject.GetComponent<PropItem>();
+        PropItem propItem = gameObject.GetComponent<PropItem>();
         BagItemInfo bagItemInfo = BagDataMgr.Get(iThisId);
         if (bagItemInfo != null)
         {
-            component2.SetData(bagItemInfo);
+            propItem.SetData(bagItemInfo);
         }
         else if (GlobalDataMgr.instance.ItemDic.ContainsKey(id))
         {
             ItemData data = GlobalDataMgr.instance.ItemDic[id];
-            component2.SetData(data);
+            propItem.SetData(data);
         }
         else
         {
             Debug.LogError("No this item id : " + id + "   dev   ");
         }
-        component2.SetLabelCount(iNum.ToString());
+        propItem.SetLabelCount(iNum.ToString());
         // Relies on list_GetSItem and listAniSGetItem being filled in the same order in
         // showResultDataContent.
         GameObject obj = (GameObject)list_GetSItem[iIndex];
@@ -915,8 +911,8 @@ public class NewFbResultMain : WndBase
         {
             PropItem propItem = PropItemMgr.Instance.AddPropItem<PropItem>(PropItemType.Base, uiGameObjs[1], true);
             int id = (int)resultData.drop_res[i].id;
-            int id2 = (int)resultData.drop_res[i].thisid;
-            BagItemInfo bagItemInfo = BagDataMgr.Get(id2);
+            int thisId = (int)resultData.drop_res[i].thisid;
+            BagItemInfo bagItemInfo = BagDataMgr.Get(thisId);
             // The bag instance takes priority over the static item table.
             if (bagItemInfo != null)
             {

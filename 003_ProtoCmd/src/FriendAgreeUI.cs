@@ -56,7 +56,7 @@ internal class FriendAgreeUI : WndBase
     {
         Debug.Log("刷新界面 : " + listFriend.Count);
 
-        UnityEngine.Object obj1 = Resources.Load(m_strFriendItemPrefabPath);
+        UnityEngine.Object itemPrefab = Resources.Load(m_strFriendItemPrefabPath);
 
         // DestroyImmediate removes old rows from the grid at once, so grid children match the new
         // list before the agree-all and refuse-all loops walk them.
@@ -71,7 +71,7 @@ internal class FriendAgreeUI : WndBase
 
         for (int i = 0; i < listFriend.Count; i++)
         {
-            GameObject insObj = Instantiate(obj1) as GameObject;
+            GameObject insObj = Instantiate(itemPrefab) as GameObject;
             insObj.name = i + "item";
             insObj.transform.parent = m_gridList.transform;
             insObj.transform.localScale = Vector3.one;

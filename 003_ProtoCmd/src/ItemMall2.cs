@@ -188,19 +188,19 @@ public class ItemMall2 : MonoBehaviour
         {
             m_porpItem.SetVipTips(m_mall_type);
 
-            StaticMallItemData data2 = (StaticMallItemData)data;
+            StaticMallItemData staticData = (StaticMallItemData)data;
                         
             // m_iDiscouts is a percentage of the original price. At 100 or more no discounted
             // price is shown.
-            if(data2.m_iDiscouts < 100)
+            if(staticData.m_iDiscouts < 100)
             {
                 // The long cast keeps price * percent from overflowing int. Price 1000 at 80 gives
                 // 800. The undiscounted price stays in m_labelPrice.
-                int iDiscountCost = (int)((long)data.price * data2.m_iDiscouts / 100);
+                int iDiscountCost = (int)((long)data.price * staticData.m_iDiscouts / 100);
                 m_labelRealPrice.text = iDiscountCost.ToString();
                 m_spriteLine.SetActive(true);   
                 
-                iDiscountCost = (int)((long)data.price2 * data2.m_iDiscouts / 100);
+                iDiscountCost = (int)((long)data.price2 * staticData.m_iDiscouts / 100);
                 m_labelRealPrice2.text = iDiscountCost.ToString();
                 m_spriteLine2.SetActive(true);
             }

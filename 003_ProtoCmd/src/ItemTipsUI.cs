@@ -522,28 +522,27 @@ public class ItemTipsUI : WndBase
 				label_lv.text = string.Format(str, info.itemData.m_ItemLevel);
 
 			
-				string str1 = string.Empty;
+				string profession = string.Empty;
 				// Only role masks 2, 16 and 4 map to a profession name. Any other value leaves the
 				// profession part empty after the prefix.
 				if (info.itemData.m_RoleMask == 2)
 				{
 					string roleName = LanguageMgr.Instance.GetText("PROFESSION_FIGHTER");
-				    str1 = roleName;
+				    profession = roleName;
 				}
 			    else if (info.itemData.m_RoleMask == 16)
 				{
 					string roleName = LanguageMgr.Instance.GetText("PROFESSION_MAGE");
-					str1 = roleName;
+					profession = roleName;
 				}
 				else if(info.itemData.m_RoleMask == 4)
 				{
 					string roleName = LanguageMgr.Instance.GetText("PROFESSION_ASSASSIN");
-					str1 = roleName;
+					profession = roleName;
 				}
 
 
-			    string str2 = LanguageMgr.Instance.GetText("GENERAL_0118");
-				label_Zhiye.text = str2 + str1;
+				label_Zhiye.text = LanguageMgr.Instance.GetText("GENERAL_0118") + profession;
 			equ_Attr.GetComponent<UILabelAndSprite>().AddString(attr, true, 0);
         }
     }
