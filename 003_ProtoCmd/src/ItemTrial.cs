@@ -68,7 +68,7 @@ public class ItemTrial : MonoBehaviour
 
     /// <summary>
     /// Only minutes and seconds are shown; the hour count is worked out and then dropped. For 3725
-    /// s left: num = 1, num2 = 2, num3 = 5, giving "02:05". Zero or negative seconds give "00:00".
+    /// s left: hours = 1, minutes = 2, seconds = 5, giving "02:05". Zero or negative seconds give "00:00".
     /// </summary>
     public string CurActivityCDTime
     {
@@ -77,10 +77,10 @@ public class ItemTrial : MonoBehaviour
             int activityLeftCDSecond = LevelVipInfoMgr.Instance.GetActivityLeftCDSecond(data.levelList[0]);
             if (activityLeftCDSecond > 0)
             {
-                int num = activityLeftCDSecond / 3600;
-                int num2 = (activityLeftCDSecond - num * 3600) / 60;
-                int num3 = activityLeftCDSecond - num * 3600 - num2 * 60;
-                return num2.ToString().PadLeft(2, '0') + ":" + num3.ToString().PadLeft(2, '0');
+                int hours = activityLeftCDSecond / 3600;
+                int minutes = (activityLeftCDSecond - hours * 3600) / 60;
+                int seconds = activityLeftCDSecond - hours * 3600 - minutes * 60;
+                return minutes.ToString().PadLeft(2, '0') + ":" + seconds.ToString().PadLeft(2, '0');
             }
             return "00:00";
         }
@@ -95,10 +95,10 @@ public class ItemTrial : MonoBehaviour
         int activityLeftCDSecond = LevelVipInfoMgr.Instance.GetActivityLeftCDSecond(level);
         if (activityLeftCDSecond > 0)
         {
-            int num = activityLeftCDSecond / 3600;
-            int num2 = (activityLeftCDSecond - num * 3600) / 60;
-            int num3 = activityLeftCDSecond - num * 3600 - num2 * 60;
-            return num2.ToString().PadLeft(2, '0') + ":" + num3.ToString().PadLeft(2, '0');
+            int hours = activityLeftCDSecond / 3600;
+            int minutes = (activityLeftCDSecond - hours * 3600) / 60;
+            int seconds = activityLeftCDSecond - hours * 3600 - minutes * 60;
+            return minutes.ToString().PadLeft(2, '0') + ":" + seconds.ToString().PadLeft(2, '0');
         }
         return "00:00";
     }
@@ -109,17 +109,17 @@ public class ItemTrial : MonoBehaviour
     /// </summary>
     private void Start()
     {
-        UIEventListener uIEventListener = UIEventListener.Get(base.gameObject);
-        uIEventListener.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(uIEventListener.onClick, new UIEventListener.VoidDelegate(OnClickThis));
+        UIEventListener itemListener = UIEventListener.Get(base.gameObject);
+        itemListener.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(itemListener.onClick, new UIEventListener.VoidDelegate(OnClickThis));
         if (null != lockObj)
         {
-            UIEventListener uIEventListener2 = UIEventListener.Get(lockObj);
-            uIEventListener2.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(uIEventListener2.onClick, new UIEventListener.VoidDelegate(OnClickThis));
+            UIEventListener lockListener = UIEventListener.Get(lockObj);
+            lockListener.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(lockListener.onClick, new UIEventListener.VoidDelegate(OnClickThis));
         }
         if (null != m_buttonSweep)
         {
-            UIEventListener uIEventListener3 = UIEventListener.Get(m_buttonSweep);
-            uIEventListener3.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(uIEventListener3.onClick, new UIEventListener.VoidDelegate(OnClickSweepButton));
+            UIEventListener sweepListener = UIEventListener.Get(m_buttonSweep);
+            sweepListener.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(sweepListener.onClick, new UIEventListener.VoidDelegate(OnClickSweepButton));
         }
     }
 

@@ -217,7 +217,7 @@ public class LegionMineUI : WndBase
             lv = data.level.ToString() + LanguageMgr.Instance.GetText("GENERAL_0015");
 
         }
-		string text1 = qua + " " + lv;
+		string quaLvText = qua + " " + lv;
 		// Pet ids 1 to 5 use SpiritNewDic keyed id * 10 + quality, with quality 5 and above mapped
 		// to 4: id 3 at quality 2 gives 32, and at quality 6 gives 34.
 		if(data.id <= 5)
@@ -232,14 +232,14 @@ public class LegionMineUI : WndBase
 				index = (int)data.id * 10 + 4;
 			}
 			
-			item.InitSpiritInfo(DictMgr.GetInstance().SpiritNewDic[index].strName, text1, (int)data.skill_id, (int)data.skill_level,true);
+			item.InitSpiritInfo(DictMgr.GetInstance().SpiritNewDic[index].strName, quaLvText, (int)data.skill_id, (int)data.skill_level,true);
 		}
 		else
 		{
 			// Other ids use MythicalPetDic keyed id * 1000 + quality: id 7 at quality 3 gives
 			// 7003.
 			int index = (int)data.id * 1000 + (int)data.quality;
-			item.InitSpiritInfo(DictMgr.GetInstance().MythicalPetDic[index].strName, text1, (int)data.skill_id, (int)data.skill_level, true);
+			item.InitSpiritInfo(DictMgr.GetInstance().MythicalPetDic[index].strName, quaLvText, (int)data.skill_id, (int)data.skill_level, true);
 		}
 		
 		item.DisplayModelSpirit((int)data.level, (int)data.id, (int)data.quality);

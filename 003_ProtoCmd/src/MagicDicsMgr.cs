@@ -123,11 +123,9 @@ public class MagicDicsMgr
         string text = null;
         text = DictMgr.GetInstance().LevelInfoDic[levelId].levelName;
         text += "\n";
-        int num = 59 - time.Minute;
-        text += num.ToString("00");
+        text += (59 - time.Minute).ToString("00");
         text += ":";
-        int num2 = 59 - time.Second;
-        text += num2.ToString("00");
+        text += (59 - time.Second).ToString("00");
         return text;
     }
 
