@@ -1648,18 +1648,18 @@ public class MainCityUI : WndBase
     private void ClearMsg()
     {
         // Assumes exactly three chat slots.
-        var item1 = ItemChats[0].GetComponent<ItemChat>();
-        item1.labelMsg.text = string.Empty;
-        item1.labeldian.gameObject.SetActive(false);
-        item1.SpuerBtnList.Clear();
-        var item2 = ItemChats[1].GetComponent<ItemChat>();
-        item2.labelMsg.text = string.Empty;
-        item2.labeldian.gameObject.SetActive(false);
-        item2.SpuerBtnList.Clear();
-        var item3 = ItemChats[2].GetComponent<ItemChat>();
-        item3.labelMsg.text = string.Empty;
-        item3.labeldian.gameObject.SetActive(false);
-        item3.SpuerBtnList.Clear();
+        var firstChat = ItemChats[0].GetComponent<ItemChat>();
+        firstChat.labelMsg.text = string.Empty;
+        firstChat.labeldian.gameObject.SetActive(false);
+        firstChat.SpuerBtnList.Clear();
+        var secondChat = ItemChats[1].GetComponent<ItemChat>();
+        secondChat.labelMsg.text = string.Empty;
+        secondChat.labeldian.gameObject.SetActive(false);
+        secondChat.SpuerBtnList.Clear();
+        var thirdChat = ItemChats[2].GetComponent<ItemChat>();
+        thirdChat.labelMsg.text = string.Empty;
+        thirdChat.labeldian.gameObject.SetActive(false);
+        thirdChat.SpuerBtnList.Clear();
     }
     private void HideChatMsg()
     {
@@ -1907,35 +1907,35 @@ public class MainCityUI : WndBase
     /// <returns></returns>
     private string GetMsgWithoutColor(string str)
     {
-        string str2 = str;
-        string str3 = string.Empty;
-        for (int i = 0; i < str2.Length; i++)
+        string text = str;
+        string result = string.Empty;
+        for (int i = 0; i < text.Length; i++)
         {
-            if (str2[i] == '[')
+            if (text[i] == '[')
             {
                 // Strips NGUI color tags so only visible text is measured. "[rrggbb]" is 8
                 // characters with ']' at offset 7, and "[-]" is 3; for example "[24c833]+5[-]"
                 // becomes "+5". After each removal the scan restarts because the indices have
                 // shifted.
-                if (str2.Length > i + 7 && str2[i + 7] == ']')
+                if (text.Length > i + 7 && text[i + 7] == ']')
                 {
-                    str3 = str2.Substring(0, i) + str2.Substring(i + 8);
-                    str2 = str3;
+                    result = text.Substring(0, i) + text.Substring(i + 8);
+                    text = result;
                     i = 0;
                 }
-                else if (str2.Length > i + 2 && str2[i + 1] == '-' && str2[i + 2] == ']')
+                else if (text.Length > i + 2 && text[i + 1] == '-' && text[i + 2] == ']')
                 {
-                    str3 = str2.Substring(0, i) + str2.Substring(i + 3);
-                    str2 = str3;
+                    result = text.Substring(0, i) + text.Substring(i + 3);
+                    text = result;
                     i = 0;
                 }
                 else
                 {
-                    str3 = str2;
+                    result = text;
                 }
             }
         }
-        return str3;
+        return result;
     }
     /// <summary>
     /// 获取特定长度的字符

@@ -169,19 +169,19 @@ public class MallUI : WndBase
 		int childCount = parentObj.transform.childCount;
 		for (int i = 0; i < childCount; i++)
 		{
-			GameObject gameObject2 = parentObj.transform.GetChild(i).gameObject;
-			if (prefabIndex == 1 && gameObject2.name.EndsWith(equipItemEndName))
+			GameObject child = parentObj.transform.GetChild(i).gameObject;
+			if (prefabIndex == 1 && child.name.EndsWith(equipItemEndName))
 			{
-				if (!gameObject2.activeSelf)
+				if (!child.activeSelf)
 				{
-					gameObject = gameObject2;
+					gameObject = child;
 					break;
 				}
 				continue;
 			}
-			if (prefabIndex == 2 && gameObject2.name.EndsWith(equipItemEndName) && !gameObject2.activeSelf)
+			if (prefabIndex == 2 && child.name.EndsWith(equipItemEndName) && !child.activeSelf)
 			{
-				gameObject = gameObject2;
+				gameObject = child;
 				break;
 			}
 		}
@@ -208,10 +208,10 @@ public class MallUI : WndBase
 		int childCount = parentObj.transform.childCount;
 		for (int i = 0; i < childCount; i++)
 		{
-			GameObject gameObject2 = parentObj.transform.GetChild(i).gameObject;
-			if (!gameObject2.activeSelf)
+			GameObject child = parentObj.transform.GetChild(i).gameObject;
+			if (!child.activeSelf)
 			{
-				gameObject = gameObject2;
+				gameObject = child;
 				break;
 			}
 		}
@@ -258,17 +258,17 @@ public class MallUI : WndBase
 	private void InitItem(ProtoCmd.MallType storeType)
 	{
 		m_lstCurItems.Clear();
-		Transform transform = null;
-		Transform transform2 = null;
-		Transform transform3 = null;
+		Transform itemRoot = null;
+		Transform areaGrid = null;
+		Transform activityGrid = null;
 		MallIntegralAreaLabel.text = string.Empty;
 		if (CommonTool.IsStaticShop(storeType))
 		{
 			OtherShop.SetActive(false);
 			AdvanceShop.SetActive(true);
-			transform = m_transItemRoot2;
-			transform2 = MallTypeAreaGrid;
-			transform3 = ActivityGrid;
+			itemRoot = m_transItemRoot2;
+			areaGrid = MallTypeAreaGrid;
+			activityGrid = ActivityGrid;
 		}
 		else
 		{
@@ -284,36 +284,36 @@ public class MallUI : WndBase
 				m_labelTlyDialog.gameObject.SetActive(true);
 			}
 			AdvanceShop.SetActive(false);
-			transform = m_transItemRoot;
-			transform2 = MallTypeAreaGrid;
-			transform3 = ActivityGrid;
+			itemRoot = m_transItemRoot;
+			areaGrid = MallTypeAreaGrid;
+			activityGrid = ActivityGrid;
 		}
 		if (storeType == ProtoCmd.MallType.MallType_Brother)
 		{
 			BackGround.gameObject.SetActive(true);
 			BackGroundActivity.gameObject.SetActive(false);
-			transform2.gameObject.SetActive(true);
-			transform.gameObject.SetActive(false);
-			transform3.gameObject.SetActive(false);
-			RecoverItemsObj(transform2.gameObject);
+			areaGrid.gameObject.SetActive(true);
+			itemRoot.gameObject.SetActive(false);
+			activityGrid.gameObject.SetActive(false);
+			RecoverItemsObj(areaGrid.gameObject);
 		}
 		else if (storeType == ProtoCmd.MallType.MallType_Stable_Activity)
 		{
 			BackGround.gameObject.SetActive(false);
 			BackGroundActivity.gameObject.SetActive(true);
-			transform2.gameObject.SetActive(false);
-			transform.gameObject.SetActive(false);
-			transform3.gameObject.SetActive(true);
-			RecoverItemsObj(transform3.gameObject);
+			areaGrid.gameObject.SetActive(false);
+			itemRoot.gameObject.SetActive(false);
+			activityGrid.gameObject.SetActive(true);
+			RecoverItemsObj(activityGrid.gameObject);
 		}
 		else
 		{
 			BackGroundActivity.gameObject.SetActive(false);
 			BackGround.gameObject.SetActive(true);
-			transform.gameObject.SetActive(true);
-			transform2.gameObject.SetActive(false);
-			transform3.gameObject.SetActive(false);
-			RecoverItemsObj(transform.gameObject);
+			itemRoot.gameObject.SetActive(true);
+			areaGrid.gameObject.SetActive(false);
+			activityGrid.gameObject.SetActive(false);
+			RecoverItemsObj(itemRoot.gameObject);
 		}
 		if (mallMgr == null)
 		{
@@ -363,13 +363,13 @@ public class MallUI : WndBase
 			if (storeType == ProtoCmd.MallType.MallType_Brother)
 			{
 				FightProp fightProp = PlayerManager.Instance.GetMainPlayerProp();
-				bool flag = false;
+				bool canView = false;
 				// This cast throws unless every item in this shop's list is a StaticMallItemData.
 				StaticMallItemData staticMallItemData = (StaticMallItemData)item4;
-				flag = staticMallItemData.CheckCanViewArea(staticMallItemData);
+				canView = staticMallItemData.CheckCanViewArea(staticMallItemData);
 				// Items are grouped by m_PvpScore into blocks. An item is dropped if it fails
 				// CheckCanViewArea or if its id matches a PetDic key.
-				if (!DicMallTypeAreaItem.ContainsKey(staticMallItemData.m_PvpScore) && flag)
+				if (!DicMallTypeAreaItem.ContainsKey(staticMallItemData.m_PvpScore) && canView)
 				{
 					if (!SpriteDataMgr.GetInstance().PetDic.ContainsKey((int)(item4.item_baseid - 100u)))
 					{
@@ -378,7 +378,7 @@ public class MallUI : WndBase
 						DicMallTypeAreaItem.Add(staticMallItemData.m_PvpScore, list);
 					}
 				}
-				else if (DicMallTypeAreaItem.ContainsKey(staticMallItemData.m_PvpScore) && flag && !SpriteDataMgr.GetInstance().PetDic.ContainsKey((int)(item4.item_baseid - 100u)))
+				else if (DicMallTypeAreaItem.ContainsKey(staticMallItemData.m_PvpScore) && canView && !SpriteDataMgr.GetInstance().PetDic.ContainsKey((int)(item4.item_baseid - 100u)))
 				{
 					DicMallTypeAreaItem[staticMallItemData.m_PvpScore].Add(staticMallItemData);
 				}
@@ -406,27 +406,27 @@ public class MallUI : WndBase
 			{
 				GameObject itemObj = null;
 				LoadPropItemPrefab();
-				itemObj = GetItemObj(transform3.gameObject, m_goPropItemPrefab, 2);
+				itemObj = GetItemObj(activityGrid.gameObject, m_goPropItemPrefab, 2);
 				itemObj.SetActive(value: false);
 				// The name keeps the "_P" suffix so GetItemObj can find this object again once
 				// RecoverItemsObj deactivates it.
 				itemObj.name = itemData.m_RoleMask + "_" + itemData.m_ItemLevel + "_" + itemData.m_baseId + GetEquipItemEndName(2);
-				ItemMall2 component = itemObj.GetComponent<ItemMall2>();
-				component.InitData(m_iCurStoreType, item4, itemData, flag2);
-				m_lstCurItems.Add(component);
+				ItemMall2 itemMall = itemObj.GetComponent<ItemMall2>();
+				itemMall.InitData(m_iCurStoreType, item4, itemData, flag2);
+				m_lstCurItems.Add(itemMall);
 				itemObj.SetActive(value: true);
 			}
 			else
 			{
-				GameObject itemObj2 = null;
+				GameObject itemObj = null;
 				LoadPropItemPrefab();
-				itemObj2 = GetItemObj(transform.gameObject, m_goPropItemPrefab, 2);
-				itemObj2.SetActive(value: false);
-				itemObj2.name = itemData.m_RoleMask + "_" + itemData.m_ItemLevel + "_" + itemData.m_baseId + GetEquipItemEndName(2);
-				ItemMall2 component2 = itemObj2.GetComponent<ItemMall2>();
-				component2.InitData(m_iCurStoreType, item4, itemData, flag2);
-				m_lstCurItems.Add(component2);
-				itemObj2.SetActive(value: true);
+				itemObj = GetItemObj(itemRoot.gameObject, m_goPropItemPrefab, 2);
+				itemObj.SetActive(value: false);
+				itemObj.name = itemData.m_RoleMask + "_" + itemData.m_ItemLevel + "_" + itemData.m_baseId + GetEquipItemEndName(2);
+				ItemMall2 itemMall = itemObj.GetComponent<ItemMall2>();
+				itemMall.InitData(m_iCurStoreType, item4, itemData, flag2);
+				m_lstCurItems.Add(itemMall);
+				itemObj.SetActive(value: true);
 			}
 		}
 		// The area grid is hidden by default and shown again only for BROTHERMAIL.
@@ -442,7 +442,7 @@ public class MallUI : WndBase
 			foreach (List<StaticMallItemData> value in DicMallTypeAreaItem.Values)
 			{
 				GameObject gameObject = null;
-				gameObject = GetMallTypeArea(transform2.gameObject, m_goMallTypeAreaItem, value[0]
+				gameObject = GetMallTypeArea(areaGrid.gameObject, m_goMallTypeAreaItem, value[0]
 					.m_PvpScore.ToString());
 				if (value[0].m_PvpScore == 0)
 				{
@@ -457,17 +457,17 @@ public class MallUI : WndBase
 			}
 			Reposition(MallTypeAreaGrid, DicMallTypeAreaItem.Values);
 		}
-		UIDraggablePanel component3 = m_transItemRoot.parent.gameObject.GetComponent<UIDraggablePanel>();
+		UIDraggablePanel dragPanel = m_transItemRoot.parent.gameObject.GetComponent<UIDraggablePanel>();
 		// Dragging depends on the raw list count, which includes entries skipped above.
-		component3.enabled = (item_list.Count > 6);
+		dragPanel.enabled = (item_list.Count > 6);
 		if (storeType == ProtoCmd.MallType.MallType_Stable_Activity)
 		{
-			transform3.GetComponent<UIGrid>().repositionNow = true;
+			activityGrid.GetComponent<UIGrid>().repositionNow = true;
 			// The scroll position is reset once after the window opens, and the flag is then
 			// cleared.
 			if (m_bRefreshList)
 			{
-				transform3.parent.gameObject.GetComponent<UIDraggablePanel>().ResetPosition();
+				activityGrid.parent.gameObject.GetComponent<UIDraggablePanel>().ResetPosition();
 				m_bRefreshList = false;
 			}
 		}
@@ -475,16 +475,16 @@ public class MallUI : WndBase
 		{
 			if (m_bRefreshList)
 			{
-				transform2.parent.gameObject.GetComponent<UIDraggablePanel>().ResetPosition();
+				areaGrid.parent.gameObject.GetComponent<UIDraggablePanel>().ResetPosition();
 				m_bRefreshList = false;
 			}
 		}
 		else
 		{
-			transform.GetComponent<UIGrid>().repositionNow = true;
+			itemRoot.GetComponent<UIGrid>().repositionNow = true;
 			if (m_bRefreshList)
 			{
-				transform.parent.gameObject.GetComponent<UIDraggablePanel>().ResetPosition();
+				itemRoot.parent.gameObject.GetComponent<UIDraggablePanel>().ResetPosition();
 				m_bRefreshList = false;
 			}
 		}
@@ -535,47 +535,47 @@ public class MallUI : WndBase
 	public void Reposition(Transform myTrans, Dictionary<int, List<StaticMallItemData>>.ValueCollection values)
 	{
 		bool flag = true;
-		List<int> list = new List<int>();
-		int num = 0;
+		List<int> rowTotals = new List<int>();
+		int rows = 0;
 		foreach (List<StaticMallItemData> value in values)
 		{
 			int count = value.Count;
 			// Each block's rows are its item count divided by 3, rounded up, added to the rows of
-			// the blocks before it. For counts 4 then 3, the list is [2, 3].
-			num = ((count % 3 != 0) ? (count / 3 + 1 + num) : (count / 3 + num));
-			list.Add(num);
+			// the blocks before it. For counts 4 then 3, rowTotals is [2, 3].
+			rows = ((count % 3 != 0) ? (count / 3 + 1 + rows) : (count / 3 + rows));
+			rowTotals.Add(rows);
 		}
 		if (flag)
 		{
-			List<Transform> list2 = new List<Transform>();
+			List<Transform> children = new List<Transform>();
 			for (int i = 0; i < myTrans.childCount; i++)
 			{
 				Transform item = myTrans.GetChild(i);
 				if ((bool)item && item.gameObject.activeSelf)
 				{
-					list2.Add(item);
+					children.Add(item);
 				}
 			}
 			// Children are matched to the row totals by index after this name sort, so the name
 			// order must agree with the dictionary's order.
-			list2.Sort(SortByName);
+			children.Sort(SortByName);
 			int j = 0;
-			for (int count2 = list2.Count; j < count2; j++)
+			for (int childCount = children.Count; j < childCount; j++)
 			{
-				Transform transform = list2[j];
-				float z = transform.localPosition.z;
+				Transform child = children[j];
+				float z = child.localPosition.z;
 				if (j == 0)
 				{
-					transform.localPosition = new Vector3(0f, 0f, z);
-					SizeBoxCollider(list[0], TitleLabelHeght, transform);
+					child.localPosition = new Vector3(0f, 0f, z);
+					SizeBoxCollider(rowTotals[0], TitleLabelHeght, child);
 				}
 				else
 				{
 					// A block's top is at minus (rows of all earlier blocks × cell height) minus
-					// one title height per earlier block. With the defaults, j = 1 and list[0] = 2
+					// one title height per earlier block. With the defaults, j = 1 and rowTotals[0] = 2
 					// gives -(115 × 2) - 55 = -285.
-					transform.localPosition = new Vector3(0f, (0f - MallTypeAreaCellHeight) * (float)list[j - 1] - TitleLabelHeght * (float)j, z);
-					SizeBoxCollider(list[j] - list[j - 1], TitleLabelHeght, transform);
+					child.localPosition = new Vector3(0f, (0f - MallTypeAreaCellHeight) * (float)rowTotals[j - 1] - TitleLabelHeght * (float)j, z);
+					SizeBoxCollider(rowTotals[j] - rowTotals[j - 1], TitleLabelHeght, child);
 				}
 			}
 		}
@@ -617,11 +617,11 @@ public class MallUI : WndBase
 		int remainTime = mallMgr.GetRemainTime(m_iCurStoreType);
 		// The seconds are split into hours, minutes and seconds, each padded to two digits. For
 		// example, 3725 gives 01:02:05.
-		int num = remainTime / 3600;
-		int num2 = (remainTime - num * 3600) / 60;
-		int num3 = remainTime - num * 3600 - num2 * 60;
+		int hours = remainTime / 3600;
+		int minutes = (remainTime - hours * 3600) / 60;
+		int seconds = remainTime - hours * 3600 - minutes * 60;
 		string text = LanguageMgr.Instance.GetText("JJC_EXCHANGE_TIME");
-		return text + num.ToString().PadLeft(2, '0') + ":" + num2.ToString().PadLeft(2, '0') + ":" + num3.ToString().PadLeft(2, '0');
+		return text + hours.ToString().PadLeft(2, '0') + ":" + minutes.ToString().PadLeft(2, '0') + ":" + seconds.ToString().PadLeft(2, '0');
 	}
 
 	private void OnBuyClick(GameObject go)
