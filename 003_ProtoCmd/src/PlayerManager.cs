@@ -385,17 +385,17 @@ public class PlayerManager : MonoBehaviour
 	{
 		// Keys are snapshotted because OtherPlayerExit removes from m_mapSceneView; players with
 		// stats but no view are left untouched.
-		List<uint> list = new List<uint>();
-		foreach (uint current in this.m_mapSceneView.Keys)
+		List<uint> otherIds = new List<uint>();
+		foreach (uint playerId in this.m_mapSceneView.Keys)
 		{
-			if (this.m_uintMainActorId != current)
+			if (this.m_uintMainActorId != playerId)
 			{
-				list.Add(current);
+				otherIds.Add(playerId);
 			}
 		}
-		foreach (uint current2 in list)
+		foreach (uint playerId in otherIds)
 		{
-			this.OtherPlayerExit(current2);
+			this.OtherPlayerExit(playerId);
 		}
 	}
 
@@ -420,38 +420,38 @@ public class PlayerManager : MonoBehaviour
 		{
 			return;
 		}
-		int num = this.GetOtherPlayerCount();
+		int otherCount = this.GetOtherPlayerCount();
 		// A negative value is the excess, e.g. limit 10 with 13 others gives -3, so three players
 		// are removed.
-		int num2 = GameSettingMgr.Instance.ViewPlayerCount - num;
-		if (num2 < 0)
+		int spareCount = GameSettingMgr.Instance.ViewPlayerCount - otherCount;
+		if (spareCount < 0)
 		{
-			List<uint> list = new List<uint>();
-			List<uint> list2 = this.SortOtherPlayerRemoveList(this.m_mapSceneView, num2);
-			foreach (uint current in list2)
+			List<uint> removeIds = new List<uint>();
+			List<uint> sortedIds = this.SortOtherPlayerRemoveList(this.m_mapSceneView, spareCount);
+			foreach (uint playerId in sortedIds)
 			{
-				if (num2 == 0)
+				if (spareCount == 0)
 				{
 					break;
 				}
 				// The main actor appears in the sorted list with score 0 and is skipped.
-				if (this.m_uintMainActorId != current)
+				if (this.m_uintMainActorId != playerId)
 				{
-					list.Add(current);
-					num2++;
+					removeIds.Add(playerId);
+					spareCount++;
 				}
 			}
-			foreach (uint current2 in list)
+			foreach (uint playerId in removeIds)
 			{
-				UnityEngine.Debug.Log("remove id: " + current2);
-				this.OtherPlayerExit(current2);
+				UnityEngine.Debug.Log("remove id: " + playerId);
+				this.OtherPlayerExit(playerId);
 			}
 		}
 	}
 
 	public List<uint> SortOtherPlayerRemoveList(Dictionary<uint, EntityViewProp> entityViewPropDict, int offsetCount)
 	{
-		List<PlayerManager.ScoreSortEntity> list = new List<PlayerManager.ScoreSortEntity>();
+		List<PlayerManager.ScoreSortEntity> entities = new List<PlayerManager.ScoreSortEntity>();
 		int vIPlvl = PlayerManager.Instance.GetMainPlayerProp().VIPlvl;
 		foreach (uint current in entityViewPropDict.Keys)
 		{
@@ -463,28 +463,28 @@ public class PlayerManager : MonoBehaviour
 			// non-zero HonourID gives -1, so those players sort last and are removed last.
 			if (this.m_mapBasePropDic[current].HonourID != 0u)
 			{
-				list.Add(new PlayerManager.ScoreSortEntity(current, -1));
+				entities.Add(new PlayerManager.ScoreSortEntity(current, -1));
 			}
 			else
 			{
-				list.Add(new PlayerManager.ScoreSortEntity(current, Mathf.Abs(vIPlvl - (int)this.m_mapBasePropDic[current].VIPlvl)));
+				entities.Add(new PlayerManager.ScoreSortEntity(current, Mathf.Abs(vIPlvl - (int)this.m_mapBasePropDic[current].VIPlvl)));
 			}
 		}
 		// List.Sort is unstable, so players with equal scores come out in no fixed order.
-		list.Sort(new Comparison<PlayerManager.ScoreSortEntity>(this.ScoreSort));
-		List<uint> list2 = new List<uint>();
-		foreach (PlayerManager.ScoreSortEntity current2 in list)
+		entities.Sort(new Comparison<PlayerManager.ScoreSortEntity>(this.ScoreSort));
+		List<uint> uids = new List<uint>();
+		foreach (PlayerManager.ScoreSortEntity entity in entities)
 		{
 			UnityEngine.Debug.Log(string.Concat(new object[]
 			{
 				"玩家列表结果 uid =",
-				current2.uid,
+				entity.uid,
 				", score =",
-				current2.score
+				entity.score
 			}));
-			list2.Add(current2.uid);
+			uids.Add(entity.uid);
 		}
-		return list2;
+		return uids;
 	}
 
 	private int ScoreSort(PlayerManager.ScoreSortEntity scoreA, PlayerManager.ScoreSortEntity scoreB)
@@ -537,9 +537,9 @@ public class PlayerManager : MonoBehaviour
 		}
 		if (GlobalRuntimeDataMgr.GetInstance().IsInFightScene() || GlobalRuntimeDataMgr.GetInstance().IsInMainCity() || GlobalRuntimeDataMgr.GetInstance().IsInLegionScene())
 		{
-			foreach (uint current in this.m_listDelayInitProps)
+			foreach (uint playerId in this.m_listDelayInitProps)
 			{
-				FightProp playerProp = PlayerManager.Instance.GetPlayerProp(current);
+				FightProp playerProp = PlayerManager.Instance.GetPlayerProp(playerId);
 				// A negative level means the stats have not arrived yet; the method retries after
 				// one second and creates nothing until every queued player is valid.
 				if (playerProp.level < 0)
@@ -556,9 +556,9 @@ public class PlayerManager : MonoBehaviour
 					return;
 				}
 			}
-			foreach (uint current2 in this.m_listDelayInitProps)
+			foreach (uint playerId in this.m_listDelayInitProps)
 			{
-				this.CreatePlayerModel(current2);
+				this.CreatePlayerModel(playerId);
 			}
 			this.m_listDelayInitProps.Clear();
 		}

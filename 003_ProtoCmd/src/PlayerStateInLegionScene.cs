@@ -77,23 +77,23 @@ public class PlayerStateInLegionScene : MonoBehaviour
         // No pop-up opens unless a synced room with at least one player exists.
         if ((revTeam != null) && ((revTeam.room != null) && (revTeam.room.players.Count >= 1)))
         {
-            GameObject obj2 = CommonTool.AddGameObject(this.m_strPopInfo, base.gameObject, "popInfo");
-            obj2.transform.localScale = Vector3.one;
+            GameObject popInfoObj = CommonTool.AddGameObject(this.m_strPopInfo, base.gameObject, "popInfo");
+            popInfoObj.transform.localScale = Vector3.one;
             // The pop-up sits 60 units below the card.
-            obj2.transform.localPosition = new Vector3(0f, -60f, 0f);
+            popInfoObj.transform.localPosition = new Vector3(0f, -60f, 0f);
             RoomPlayer info = null;
             string str = string.Empty;
             // Looks up the room player whose decoded name equals fightProp.name, keeping the last
             // match. If no name matches, info stays null and is still passed to Init.
-            foreach (RoomPlayer player2 in revTeam.room.players)
+            foreach (RoomPlayer player in revTeam.room.players)
             {
-                str = CommonTool.Utf8BytesToString(player2.name);
+                str = CommonTool.Utf8BytesToString(player.name);
                 if (this.fightProp.name.Equals(str))
                 {
-                    info = player2;
+                    info = player;
                 }
             }
-            obj2.GetComponent<LegionSceneHeadIconPopInfo>().Init(info);
+            popInfoObj.GetComponent<LegionSceneHeadIconPopInfo>().Init(info);
         }
     }
 }

@@ -183,14 +183,14 @@ public class SpiritQuaUpMain : MonoBehaviour
                 if (iLev == 1)
                 {
                     this.ClearCurEffectItem();
-                    GameObject gameObject = CommonTool.AddGameObject("Prefabs/UI_New/Spirit/SpiritLevEffectGG", vector, new Vector3(1f, 1f, 1f), Quaternion.identity, true, base.gameObject, string.Empty);
-                    SpriteDataMgr.GetInstance().list_CurEffect.Add(gameObject);
+                    GameObject effect = CommonTool.AddGameObject("Prefabs/UI_New/Spirit/SpiritLevEffectGG", vector, new Vector3(1f, 1f, 1f), Quaternion.identity, true, base.gameObject, string.Empty);
+                    SpriteDataMgr.GetInstance().list_CurEffect.Add(effect);
                 }
                 if (iLev == 2)
                 {
                     this.ClearCurEffectItem();
-                    GameObject gameObject2 = CommonTool.AddGameObject("Prefabs/UI_New/Spirit/SpiritLevEffectFF", vector, new Vector3(1f, 1f, 1f), Quaternion.identity, true, base.gameObject, string.Empty);
-                    SpriteDataMgr.GetInstance().list_CurEffect.Add(gameObject2);
+                    GameObject effect = CommonTool.AddGameObject("Prefabs/UI_New/Spirit/SpiritLevEffectFF", vector, new Vector3(1f, 1f, 1f), Quaternion.identity, true, base.gameObject, string.Empty);
+                    SpriteDataMgr.GetInstance().list_CurEffect.Add(effect);
                 }
             }
             else
@@ -198,14 +198,14 @@ public class SpiritQuaUpMain : MonoBehaviour
                 if (iLev % 3 == 1)
                 {
                     this.ClearCurEffectItem();
-                    GameObject gameObject3 = CommonTool.AddGameObject("Prefabs/UI_New/Spirit/SpiritLevEffectGG", vector, new Vector3(1f, 1f, 1f), Quaternion.identity, true, base.gameObject, string.Empty);
-                    SpriteDataMgr.GetInstance().list_CurEffect.Add(gameObject3);
+                    GameObject effect = CommonTool.AddGameObject("Prefabs/UI_New/Spirit/SpiritLevEffectGG", vector, new Vector3(1f, 1f, 1f), Quaternion.identity, true, base.gameObject, string.Empty);
+                    SpriteDataMgr.GetInstance().list_CurEffect.Add(effect);
                 }
                 if (iLev % 3 == 2)
                 {
                     this.ClearCurEffectItem();
-                    GameObject gameObject4 = CommonTool.AddGameObject("Prefabs/UI_New/Spirit/SpiritLevEffectFF", vector, new Vector3(1f, 1f, 1f), Quaternion.identity, true, base.gameObject, string.Empty);
-                    SpriteDataMgr.GetInstance().list_CurEffect.Add(gameObject4);
+                    GameObject effect = CommonTool.AddGameObject("Prefabs/UI_New/Spirit/SpiritLevEffectFF", vector, new Vector3(1f, 1f, 1f), Quaternion.identity, true, base.gameObject, string.Empty);
+                    SpriteDataMgr.GetInstance().list_CurEffect.Add(effect);
                 }
             }
         }
