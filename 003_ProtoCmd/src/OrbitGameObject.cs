@@ -330,11 +330,11 @@ public class OrbitGameObject : MonoBehaviour
     {
         // Degrees to radians. With angle.y = 90, sin is 1 and cos is 0, giving an offset of
         // (-5.37, 4.6, 0).
-        float temp = 3.1415927f * angle.y / 180;
-        float temp1 = Mathf.Sin(temp);
-        float temp2 = Mathf.Cos(temp);
-        transCamOffset.x = -5.37f * temp1;
-        transCamOffset.z = -5.37f * temp2;
+        float radians = 3.1415927f * angle.y / 180;
+        float sin = Mathf.Sin(radians);
+        float cos = Mathf.Cos(radians);
+        transCamOffset.x = -5.37f * sin;
+        transCamOffset.z = -5.37f * cos;
         transCamOffset = new Vector3(transCamOffset.x, 4.6f, transCamOffset.z);
         _tweening = true;
     }

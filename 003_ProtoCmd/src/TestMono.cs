@@ -10,11 +10,11 @@ public class TestMono : MonoBehaviour
 	// Use this for initialization                  
 	void Start()
     {
-        string str2 = "skill1000000";
-        if (str2.Contains("skill"))
+        string skillKey = "skill1000000";
+        if (skillKey.Contains("skill"))
         {
             // Drops the five-character "skill" prefix, so "skill1000000" logs "1000000".
-            Debug.Log(str2.Substring(5, str2.Length - 5));
+            Debug.Log(skillKey.Substring(5, skillKey.Length - 5));
         }
     }
 

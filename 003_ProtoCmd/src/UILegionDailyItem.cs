@@ -39,13 +39,13 @@ public class UILegionDailyItem : MonoBehaviour
             return 0;
         }
         float realtimeSinceStartup = Time.realtimeSinceStartup;
-        int num2 = (int) (realtimeSinceStartup - this.mData.m_fLastClickTime);
-        int num3 = LegionMgr.Instance.m_iDailyRemindTotalTime - num2;
-        if (num3 < 0)
+        int elapsed = (int) (realtimeSinceStartup - this.mData.m_fLastClickTime);
+        int remain = LegionMgr.Instance.m_iDailyRemindTotalTime - elapsed;
+        if (remain < 0)
         {
-            num3 = 0;
+            remain = 0;
         }
-        return num3;
+        return remain;
     }
 
     /// <summary>
@@ -79,15 +79,15 @@ public class UILegionDailyItem : MonoBehaviour
         this.m_labelProcess.text = string.Format("{0}/{1}", fromMemoryByKey, info.targetValue);
         // 446.4 is the full bar scale. For example, 3 of 5 gives 0.6 × 446.4 = 267.84. The ratio
         // is capped at 1.
-        float num2 = 446.4f;
+        float barWidth = 446.4f;
         float a = ((float) fromMemoryByKey) / ((float) info.targetValue);
         if (a > 1f)
         {
             a = 1f;
         }
-        num2 = a * num2;
+        barWidth = a * barWidth;
         Vector3 localScale = this.m_spriteProcessBar.transform.localScale;
-        localScale.x = num2;
+        localScale.x = barWidth;
         // Zero progress hides the bar instead of scaling it to 0.
         if (fromMemoryByKey == 0)
         {
@@ -180,14 +180,14 @@ public class UILegionDailyItem : MonoBehaviour
         this.updateRemainClickTime();
         string text = LanguageMgr.Instance.GetText("TEXT_LEGION_DAILY_PROMPT");
         int fromMemoryByKey = (int) CommonAttrMgr.GetInstance().GetCommonGuildAttrFromMemoryByKey((uint) this.mData.id);
-        int num2 = this.mData.targetValue - fromMemoryByKey;
-        if (num2 <= 0)
+        int remainCount = this.mData.targetValue - fromMemoryByKey;
+        if (remainCount <= 0)
         {
             return;
         }
         // Fills in the task name and the remaining count. For example, target 10 with progress 4
         // gives 6.
-        text = string.Format(text, this.mData.m_strName, num2);
+        text = string.Format(text, this.mData.m_strName, remainCount);
         ChatNetWork.GetInstance().SendArmyDailyRequestInfo(0x2000, text, 3, this.mData.id);
     }
 
@@ -230,9 +230,9 @@ public class UILegionDailyItem : MonoBehaviour
             }
             // Formats as mm:ss, e.g. 125 gives "02:05". Minutes are not capped, so 6000 gives
             // "100:00".
-            int num2 = remainSecond / 60;
-            int num3 = remainSecond - (num2 * 60);
-            this.m_labelBtn.text = string.Format("{0}:{1}", (num2 < 10) ? ("0" + num2) : num2.ToString(), (num3 < 10) ? ("0" + num3) : num3.ToString());
+            int minutes = remainSecond / 60;
+            int seconds = remainSecond - (minutes * 60);
+            this.m_labelBtn.text = string.Format("{0}:{1}", (minutes < 10) ? ("0" + minutes) : minutes.ToString(), (seconds < 10) ? ("0" + seconds) : seconds.ToString());
             this.m_bCheckTime = true;
         }
     }
