@@ -25,30 +25,30 @@ public class UIOtherWorldRank : WndBase
         {
             PropItemMgr.Instance.ClearObj(this.m_goList);
             // Stays empty when the player has no guild, so no row can match.
-            string str = string.Empty;
+            string myLegionName = string.Empty;
             if (LegionMgr.Instance.HasLegion)
             {
-                str = LegionNetwork.GetInstance().Detail.LegionName;
+                myLegionName = LegionNetwork.GetInstance().Detail.LegionName;
             }
             // -1 means the player's guild was not found among the rows.
-            int num = -1;
+            int myRank = -1;
             int rank = 1;
             foreach (OtherWorldScoreRankData data in lstData)
             {
                 GameObject gameObject = PropItemMgr.Instance.GetGameObject(this.m_goList, this.m_goRankItemPrefab);
-                string str2 = gameObject.GetComponent<OtherWorldRankItem>().initData(data, rank);
+                string rowLegionName = gameObject.GetComponent<OtherWorldRankItem>().initData(data, rank);
                 // Matches by guild name against the 1-based list position. If several rows share a
                 // name, the last one wins.
-                if ((str != string.Empty) && (str == str2))
+                if ((myLegionName != string.Empty) && (myLegionName == rowLegionName))
                 {
-                    num = rank;
+                    myRank = rank;
                 }
                 rank++;
             }
             this.m_goList.GetComponent<UIGrid>().repositionNow = true;
-            if (num != -1)
+            if (myRank != -1)
             {
-                this.m_labelUserRank.text = string.Format(LanguageMgr.Instance.GetText("TEXT_MY_RANK"), num);
+                this.m_labelUserRank.text = string.Format(LanguageMgr.Instance.GetText("TEXT_MY_RANK"), myRank);
             }
             else
             {

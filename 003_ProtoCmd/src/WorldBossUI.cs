@@ -50,39 +50,39 @@ internal class WorldBossUI : WndBase
 
         List<string> Daylist = DictMgr.GetInstance().m_ActivityDic[ACTIVITY_WBOSS].strOpenTime;
 
-        string str1 = null;
+        string todayOpenTime = null;
 
         switch (weekDay)
         {
             case "Monday":
                 label_time.text = Daylist[0].Replace('-', '\n');
-                str1 = Daylist[0];
+                todayOpenTime = Daylist[0];
                 break;
             case "Tuesday":
                 label_time.text = Daylist[1].Replace('-', '\n');
-                str1 = Daylist[1];
+                todayOpenTime = Daylist[1];
                 break;
             case "Wednesday":
                 label_time.text = Daylist[2].Replace('-', '\n');
-                str1 = Daylist[2];
+                todayOpenTime = Daylist[2];
                 break;
             case "Thursday":
                 label_time.text = Daylist[3].Replace('-', '\n');
-                str1 = Daylist[3];
+                todayOpenTime = Daylist[3];
                 break;
             case "Friday":
                 label_time.text = Daylist[4].Replace('-', '\n');
-                str1 = Daylist[4];
+                todayOpenTime = Daylist[4];
 
                 break;
             case "Saturday":
                 label_time.text = Daylist[5].Replace('-', '\n');
-                str1 = Daylist[5];
+                todayOpenTime = Daylist[5];
 
                 break;
             case "Sunday":
                 label_time.text = Daylist[6].Replace('-', '\n');
-                str1 = Daylist[6];
+                todayOpenTime = Daylist[6];
                 
                 break;
             default:
@@ -90,7 +90,7 @@ internal class WorldBossUI : WndBase
         }
         
         // Enables the button from today's time string; on the label, '-' becomes a line break.
-        bool ischange = TimeSynchMgr.GetInstance().CompareTime(str1);
+        bool ischange = TimeSynchMgr.GetInstance().CompareTime(todayOpenTime);
  
         ItemBoss.SetBtnEnabel(ischange);
         
