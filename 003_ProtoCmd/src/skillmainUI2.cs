@@ -86,11 +86,11 @@ public class skillmainUI2 : WndBase
             // grid_01. Only skills of the player's own career are used.
             if (item.Value.m_pos <= 4 && item.Value.m_pos > 0 && item.Value.nRole == PlayerManager.Instance.GetMainPlayerProp().career)
             {
-                PropItemBaseSkill item2 = m_SlotList[item.Value.m_pos - 1].GetComponent<PropItemBaseSkill>();
-                item2.m_iSkillId = item.Key;
-                item2.m_spriteAdd.gameObject.SetActive(false);
-                item2.m_spriteProp.gameObject.SetActive(true);
-                item2.m_spriteProp.spriteName = DictMgr.GetInstance().SkillInfoDic[item.Key].m_IconName;
+                PropItemBaseSkill pisSkill = m_SlotList[item.Value.m_pos - 1].GetComponent<PropItemBaseSkill>();
+                pisSkill.m_iSkillId = item.Key;
+                pisSkill.m_spriteAdd.gameObject.SetActive(false);
+                pisSkill.m_spriteProp.gameObject.SetActive(true);
+                pisSkill.m_spriteProp.spriteName = DictMgr.GetInstance().SkillInfoDic[item.Key].m_IconName;
                 ShowSelectSkill(m_SlotList[item.Value.m_pos - 1]);
             }
         }
@@ -221,23 +221,23 @@ public class skillmainUI2 : WndBase
     /// </summary>
     private void AddSkillToList()
     {
-        foreach (KeyValuePair<int, SkillLearn> item2 in DictMgr.GetInstance().mSkillLearnDic)
+        foreach (KeyValuePair<int, SkillLearn> skillLearn in DictMgr.GetInstance().mSkillLearnDic)
         {
             // Fixed-slot skills (position 4 or less, including 0) and other careers' skills never
             // appear in the list.
-            if (item2.Value.m_pos <= 4 || item2.Value.nRole != PlayerManager.Instance.GetMainPlayerProp().career)
+            if (skillLearn.Value.m_pos <= 4 || skillLearn.Value.nRole != PlayerManager.Instance.GetMainPlayerProp().career)
                 continue;
             GameObject go = null;
             // List entries are cached by skill id, so reopening the list updates the existing
             // objects instead of adding duplicates.
-            if (m_Slot2Dic.ContainsKey(item2.Key))
+            if (m_Slot2Dic.ContainsKey(skillLearn.Key))
             {
-                go = m_Slot2Dic[item2.Key];
+                go = m_Slot2Dic[skillLearn.Key];
             }
             else
             {
                 go = NGUITools.AddChild(grid_03.gameObject, ItemSkill);
-                m_Slot2Dic.Add(item2.Key, go);
+                m_Slot2Dic.Add(skillLearn.Key, go);
             }
             
             PropItemBaseSkill pisSkill = go.GetComponent<PropItemBaseSkill>();
@@ -245,20 +245,20 @@ public class skillmainUI2 : WndBase
             pisSkill.m_Click = SendChange;
             // The open level is padded to two digits so that name order matches level order up to
             // 99. For example, "skillId_05" comes before "skillId_12".
-            go.name = "skillId_"+item2.Value.nOpenLevel.ToString("00");
-            pisSkill.m_iSkillId = item2.Key;
-            pisSkill.m_spriteProp.spriteName = DictMgr.GetInstance().SkillInfoDic[item2.Key].m_IconName;
+            go.name = "skillId_"+skillLearn.Value.nOpenLevel.ToString("00");
+            pisSkill.m_iSkillId = skillLearn.Key;
+            pisSkill.m_spriteProp.spriteName = DictMgr.GetInstance().SkillInfoDic[skillLearn.Key].m_IconName;
 
             int lv = PlayerManager.Instance.GetMainPlayerProp().level;
-            int lock_lv = DictMgr.GetInstance().mSkillLearnDic[item2.Key].nOpenLevel;
+            int lock_lv = DictMgr.GetInstance().mSkillLearnDic[skillLearn.Key].nOpenLevel;
             pisSkill.SetLock(lv < lock_lv, lock_lv);
             pisSkill.m_spriteAdd.gameObject.SetActive(false);
 
-            if (SkillDataMgr.GetInstance().m_SkillInfoDic.ContainsKey(item2.Key))
+            if (SkillDataMgr.GetInstance().m_SkillInfoDic.ContainsKey(skillLearn.Key))
             {
                 // Any placed grid index (0 to 8) is below 10, so this marks skills already in a
                 // slot. The unplaced value 999 is not marked.
-                if (SkillDataMgr.GetInstance().m_SkillInfoDic[item2.Key].grid_index < 10)
+                if (SkillDataMgr.GetInstance().m_SkillInfoDic[skillLearn.Key].grid_index < 10)
                 {
                     pisSkill.SetItemAsSel();
                 }
@@ -282,21 +282,21 @@ public class skillmainUI2 : WndBase
             {
                 if (i <= 3)
                 {
-                    GameObject go1 = NGUITools.AddChild(grid_01.gameObject, ItemSkill);
-                    PropItemBaseSkill pisSkill = go1.GetComponent<PropItemBaseSkill>();
+                    GameObject slot = NGUITools.AddChild(grid_01.gameObject, ItemSkill);
+                    PropItemBaseSkill pisSkill = slot.GetComponent<PropItemBaseSkill>();
                     pisSkill.SetDefaultValue(skillSlot.slot01);
                     pisSkill.m_Click = ShowSelectSkill;
                     pisSkill.m_slotId = i;
-                    m_SlotList.Add(go1);
+                    m_SlotList.Add(slot);
                 }
                 else
                 {
-                    GameObject go2 = NGUITools.AddChild(grid_02.gameObject, ItemSkill);
-                    PropItemBaseSkill pisSkill = go2.GetComponent<PropItemBaseSkill>();
+                    GameObject slot = NGUITools.AddChild(grid_02.gameObject, ItemSkill);
+                    PropItemBaseSkill pisSkill = slot.GetComponent<PropItemBaseSkill>();
                     pisSkill.SetDefaultValue(skillSlot.slot02);
                     pisSkill.m_Click = ShowSelectSkill;
                     pisSkill.m_slotId = i;
-                    m_SlotList.Add(go2);
+                    m_SlotList.Add(slot);
                 }
             }
         }
@@ -671,8 +671,7 @@ public class skillmainUI2 : WndBase
         }
         else   //把上一个选中的改为未选中状态
         {
-            PropItemBaseSkill temp2 = CurrentItem.GetComponent<PropItemBaseSkill>();
-            temp2.Select = false;
+            CurrentItem.GetComponent<PropItemBaseSkill>().Select = false;
         }
 
         PropItemBaseSkill pisSkill = go.GetComponent<PropItemBaseSkill>();
