@@ -67,13 +67,11 @@ public class LegionMineData
 		{
 			if(useBigIcon)
 			{
-				SimpleItemData data1 = new SimpleItemData(1,money);
-				dataList.Add(data1);
+				dataList.Add(new SimpleItemData(1,money));
 			}
 			else
 			{
-				SimpleItemData data1 = new SimpleItemData(11,money);
-				dataList.Add(data1);
+				dataList.Add(new SimpleItemData(11,money));
 			}
 		}
 		
@@ -81,13 +79,11 @@ public class LegionMineData
 		{
 			if(useBigIcon)
 			{
-				SimpleItemData data2 = new SimpleItemData(42,legionMoney);
-				dataList.Add(data2);
+				dataList.Add(new SimpleItemData(42,legionMoney));
 			}
 			else
 			{
-				SimpleItemData data2 = new SimpleItemData(24,legionMoney);
-				dataList.Add(data2);
+				dataList.Add(new SimpleItemData(24,legionMoney));
 			}
 		}
 		

@@ -351,14 +351,14 @@ public class DictMgr
         {
             int _id = int.Parse(Reader.GetDataByRowAndName(i, "ID"));
 
-            string str = Reader.GetDataByRowAndName(i, "LegionGold");
+            string legionGold = Reader.GetDataByRowAndName(i, "LegionGold");
 
             List<int> lst_resItem = new List<int>();
             // "0" means the column has no entries. The length test also skips any one-character
             // value, so a single digit other than 0 adds nothing.
-            if (!str.Equals("0")&&str.Length>1)//没有
+            if (!legionGold.Equals("0")&&legionGold.Length>1)//没有
             {
-                string[] _strList = str.Split('#');
+                string[] _strList = legionGold.Split('#');
                 foreach (var item in _strList)
                 {
                     // Only the number before ';' is kept; the rest of the entry is dropped.
@@ -367,12 +367,12 @@ public class DictMgr
                 }
             }
 
-            string str1 = Reader.GetDataByRowAndName(i, "LegionRewardShown");
+            string rewardShown = Reader.GetDataByRowAndName(i, "LegionRewardShown");
 
             // This column is checked only against "0", with no length test.
-            if (!str1.Equals("0"))//没有
+            if (!rewardShown.Equals("0"))//没有
             {
-                string[] _strList = str1.Split('#');
+                string[] _strList = rewardShown.Split('#');
                 foreach (var strItem in _strList)
                 {
                     int count = int.Parse(strItem);

@@ -231,8 +231,7 @@ public class RewardTable
                 string[] str = m_strItem1.Split(';');
                 if (str.Length == 2)
                 {
-                    SimpleItemData item1 = new SimpleItemData(int.Parse(str[0]), int.Parse(str[1]));
-                    lst.Add(item1);
+                    lst.Add(new SimpleItemData(int.Parse(str[0]), int.Parse(str[1])));
                 }
             }
 
@@ -241,8 +240,7 @@ public class RewardTable
                 string[] str = m_strItem2.Split(';');
                 if (str.Length == 2)
                 {
-                    SimpleItemData item2 = new SimpleItemData(int.Parse(str[0]), int.Parse(str[1]));
-                    lst.Add(item2);
+                    lst.Add(new SimpleItemData(int.Parse(str[0]), int.Parse(str[1])));
                 }
             }
             
@@ -251,8 +249,7 @@ public class RewardTable
                 string[] str = m_strItem3.Split(';');
                 if (str.Length == 2)
                 {
-                    SimpleItemData item3 = new SimpleItemData(int.Parse(str[0]), int.Parse(str[1]));
-                    lst.Add(item3);
+                    lst.Add(new SimpleItemData(int.Parse(str[0]), int.Parse(str[1])));
                 }
             }
 
