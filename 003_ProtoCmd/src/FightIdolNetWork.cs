@@ -35,9 +35,9 @@ class FightIdolNetWork
             return;
         }
 
-        GameNetwork.m_service.RegParseFun(OnGetFightIdolDataMessage, (ProtoCmd.CmdNumber)6067);
-        GameNetwork.m_service.RegParseFun(OnGetPlayerRankData, (ProtoCmd.CmdNumber)239);
-        GameNetwork.m_service.RegParseFun(OnGetLastWeekTopBeliefRank, (ProtoCmd.CmdNumber)6069);
+        GameNetwork.m_service.RegParseFun(OnGetFightIdolDataMessage, ProtoCmd.CmdNumber.SendAresOpTypeClientCmd_S);
+        GameNetwork.m_service.RegParseFun(OnGetPlayerRankData, ProtoCmd.CmdNumber.RspPlayerBeleifRankCmd_S);
+        GameNetwork.m_service.RegParseFun(OnGetLastWeekTopBeliefRank, ProtoCmd.CmdNumber.RspLastWeekTopBeliefRankCmd_S);
     }
 
     public void ReqSendAreaClick()
@@ -62,7 +62,7 @@ class FightIdolNetWork
     {
         ProtoCmd.ReqAresWorshipClientCmd cmd = new ProtoCmd.ReqAresWorshipClientCmd();
         cmd.worshiptype = (uint)iType;
-        GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)6064, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqAresWorshipClientCmd_C, cmd);
     }
     public void ReqSendAreaMatCompose(int iType, int iMId)
     {
@@ -76,14 +76,14 @@ class FightIdolNetWork
     public void ReqPlayerRankData()
     {
         ProtoCmd.ReqPlayerRankDataClientCmd cmd = new ProtoCmd.ReqPlayerRankDataClientCmd();
-        GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)240, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqPlayerRankDataClientCmd_C, cmd);
     }
     //////////////////////////////////////////////////////////////////////////
     //获取上周膜拜数据
     public void ReqLastWeekTopBelief()
     {
         ProtoCmd.ReqLastWeekTopBeliefClientCmd cmd = new ProtoCmd.ReqLastWeekTopBeliefClientCmd();
-        GameNetwork.Instance.SendCmd((ProtoCmd.CmdNumber)6068, cmd);
+        GameNetwork.Instance.SendCmd(ProtoCmd.CmdNumber.ReqLastWeekTopBeliefClientCmd_C, cmd);
     }
 	//////////////////////////////////////////////////////////////////////////
 

@@ -36,16 +36,16 @@ class SpriteNetWork
             return;
         }
 
-        // Handlers are keyed by raw command numbers. Each handler's cast must match the message
+        // Handlers are keyed by command number. Each handler's cast must match the message
         // type the server sends on that number.
-        GameNetwork.m_service.RegParseFun(this.ParseUpdatePetData,          (ProtoCmd.CmdNumber)682);
-        GameNetwork.m_service.RegParseFun(this.ParseRefreshPetList,         (ProtoCmd.CmdNumber)681);
-        GameNetwork.m_service.RegParseFun(this.ParseRefreshFightPetId,      (ProtoCmd.CmdNumber)687);
-        GameNetwork.m_service.RegParseFun(this.ParseRefreshTrainValue,      (ProtoCmd.CmdNumber)683);
-        GameNetwork.m_service.RegParseFun(this.ParseChangeSoulSpiritValue, (ProtoCmd.CmdNumber)688);
+        GameNetwork.m_service.RegParseFun(this.ParseUpdatePetData,          ProtoCmd.CmdNumber.UpdatePetDataClientCmd_S);
+        GameNetwork.m_service.RegParseFun(this.ParseRefreshPetList,         ProtoCmd.CmdNumber.RefreshPetListClientCmd_S);
+        GameNetwork.m_service.RegParseFun(this.ParseRefreshFightPetId,      ProtoCmd.CmdNumber.ChangePetPlayedClientCmd_S);
+        GameNetwork.m_service.RegParseFun(this.ParseRefreshTrainValue,      ProtoCmd.CmdNumber.RefreshDomesticationClientCmd_S);
+        GameNetwork.m_service.RegParseFun(this.ParseChangeSoulSpiritValue, ProtoCmd.CmdNumber.ChangeSoulClientCmd_S);
 
         //并灵响应
-        GameNetwork.m_service.RegParseFun(this.ParseMythicalAnimalInheritClientCmd, (ProtoCmd.CmdNumber)1743);
+        GameNetwork.m_service.RegParseFun(this.ParseMythicalAnimalInheritClientCmd, ProtoCmd.CmdNumber.RspMythicalAnimalInheritClientCmd_S);
     }
 #endregion // client -> server
 
