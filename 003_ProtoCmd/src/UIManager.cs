@@ -558,11 +558,11 @@ public class UIManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Returns (EnWndID)(-1) when the window is not registered.
+    /// Returns EnWndID.eGameUI_None when the window is not registered.
     /// </summary>
     public EnWndID FindEnWndIDByWndBase(WndBase wndBase)
     {
-        EnWndID foundId = (EnWndID)(-1);
+        EnWndID foundId = EnWndID.eGameUI_None;
 
         if (!m_mapWndUI.ContainsValue(wndBase))
         {

@@ -43,7 +43,7 @@ public class WeaponUI : WndBase
 
     int m_iPageCount = 18;
 
-    EnWndID m_wndCurID = (EnWndID)(-1);
+    EnWndID m_wndCurID = EnWndID.eGameUI_None;
 
     List<UISprite> m_lstSmallPoint = new List<UISprite>();
     List<PropItem> m_lstPropItems = new List<PropItem>();
