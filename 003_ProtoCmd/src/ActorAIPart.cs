@@ -208,21 +208,21 @@ public class ActorAIPart : BaseAIPart
 		{
 			switch(viewProp.attProp.GetCarrer())
 			{
-				case 1://划
+				case (int)RoleClass.ROLE_FIGHTER://划
 					if(m_iLastSkillID < 114 || m_iLastSkillID > 116)
 					{
 						blHasLastSkillID = false;
 					}
 					break;
-				case 2://刺
+				case (int)RoleClass.ROLE_ASSASSIN://刺
 					if(m_iLastSkillID < 214 || m_iLastSkillID > 216)
 					{
 						blHasLastSkillID = false;
 					}
 					break;
-				case 3://劈
+				case (int)RoleClass.ROLE_ARCHER://劈
 					break;
-				case 4://射
+				case (int)RoleClass.ROLE_MASTER://射
 					if(m_iLastSkillID != 413)
 					{
 						blHasLastSkillID = false;

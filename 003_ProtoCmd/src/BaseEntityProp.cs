@@ -114,7 +114,7 @@ public class BaseEntityProp
 
     public virtual int GetCarrer()
     {
-        return 0;
+        return (int)RoleClass.ROLE_NONE;
     }
 
     public int GetLevel()

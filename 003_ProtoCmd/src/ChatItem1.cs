@@ -169,13 +169,13 @@ public class ChatItem1 : MonoBehaviour
             labelVip.text = rev.chatMessage.vip > 0 ? rev.chatMessage.vip.ToString() : string.Empty;
             switch (rev.chatMessage.role)
             {
-                case 1:
+                case (uint)RoleClass.ROLE_FIGHTER:
                     spriteHead.spriteName = "fight";
                     break;
-                case 2:
+                case (uint)RoleClass.ROLE_ASSASSIN:
                     spriteHead.spriteName = "cike";
                     break;
-                case 4:
+                case (uint)RoleClass.ROLE_MASTER:
                     spriteHead.spriteName = "marst";
                     break;
                 default:

@@ -231,11 +231,11 @@ public class CheckInfoSprite : WndBase
         // Careers other than 1, 2 and 4 keep whatever texture was shown before.
         switch ((int)rolePro.career)
         {
-            case 1: m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role1", typeof(Texture2D));
+            case (int)RoleClass.ROLE_FIGHTER: m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role1", typeof(Texture2D));
                 break;
-            case 2: m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role2", typeof(Texture2D));
+            case (int)RoleClass.ROLE_ASSASSIN: m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role2", typeof(Texture2D));
                 break;
-            case 4: m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role4", typeof(Texture2D));
+            case (int)RoleClass.ROLE_MASTER: m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role4", typeof(Texture2D));
                 break;
             default:
                 break;
@@ -359,13 +359,13 @@ public class CheckInfoSprite : WndBase
 	{
 		switch ((int)rev.basedata.role)
 		{
-			case 1:
+			case (int)RoleClass.ROLE_FIGHTER:
 				m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role1", typeof(Texture2D));
 		        break;
-			case 2:
+			case (int)RoleClass.ROLE_ASSASSIN:
 				m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role2", typeof(Texture2D));
 		        break;
-			case 4:
+			case (int)RoleClass.ROLE_MASTER:
 				m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role4", typeof(Texture2D));
 		        break;
 		    default:

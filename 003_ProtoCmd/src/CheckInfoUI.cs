@@ -127,13 +127,13 @@ public class CheckInfoUI : WndBase
         // shown before.
         switch (role)
         {
-            case 1:
+            case (int)RoleClass.ROLE_FIGHTER:
                 m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role1", typeof(Texture2D));
                 break;
-            case 2:
+            case (int)RoleClass.ROLE_ASSASSIN:
                 m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role2", typeof(Texture2D));
                 break;
-            case 4:
+            case (int)RoleClass.ROLE_MASTER:
                 m_spriteHeadIcon.mainTexture = (Texture2D)Resources.Load("Textures/Arena/role4", typeof(Texture2D));
                 break;
             default:

@@ -368,15 +368,15 @@ public class FightTeachScene : MonoBehaviour
         // The teammate's career differs from the player's: 1 gives 2, and 2 or 4 gives 1. Any
         // other career defaults to 1.
         int carrer = 1;
-        if (PlayerManager.Instance.GetMainPlayerProp().GetCarrer() == 1)
+        if (PlayerManager.Instance.GetMainPlayerProp().GetCarrer() == (int)RoleClass.ROLE_FIGHTER)
         {
             carrer = 2;
         }
-        else if (PlayerManager.Instance.GetMainPlayerProp().GetCarrer() == 2)
+        else if (PlayerManager.Instance.GetMainPlayerProp().GetCarrer() == (int)RoleClass.ROLE_ASSASSIN)
         {
             carrer = 1;
         }
-        else if (PlayerManager.Instance.GetMainPlayerProp().GetCarrer() == 4)
+        else if (PlayerManager.Instance.GetMainPlayerProp().GetCarrer() == (int)RoleClass.ROLE_MASTER)
         {
             carrer = 1;
         }
@@ -587,20 +587,20 @@ public class FightTeachScene : MonoBehaviour
         }
         switch (aiPlayer.attProp.GetCarrer())
         {
-            case 1:
+            case (int)RoleClass.ROLE_FIGHTER:
                 //剧情
                 StoryTriggerMgr.Instance.ShowStory(621, AiPlayerAnimatOver);
                 break;
-            case 2:
+            case (int)RoleClass.ROLE_ASSASSIN:
                 //剧情
                 StoryTriggerMgr.Instance.ShowStory(622, AiPlayerAnimatOver);
                 break;
             // Career 3 reuses story 621.
-            case 3:
+            case (int)RoleClass.ROLE_ARCHER:
                 //剧情
                 StoryTriggerMgr.Instance.ShowStory(621, AiPlayerAnimatOver);
                 break;
-            case 4:
+            case (int)RoleClass.ROLE_MASTER:
                 //剧情
                 StoryTriggerMgr.Instance.ShowStory(623, AiPlayerAnimatOver);
                 break;

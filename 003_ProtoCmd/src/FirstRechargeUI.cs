@@ -211,7 +211,7 @@ public class FirstRechargeUI : WndBase
 
             // For career 4, the first child of each root is pinned back to the root origin every
             // frame.
-            if (PlayerManager.Instance.GetMainPlayerProp().career == 4)
+            if (PlayerManager.Instance.GetMainPlayerProp().career == (int)RoleClass.ROLE_MASTER)
             {
                 Transform model1 = m_goPlayerModelRoot1.transform;
                 Transform model2 = m_goPlayerModelRoot2.transform;
@@ -264,18 +264,18 @@ public class FirstRechargeUI : WndBase
     {
         Transform trans = weapon.transform;
         // Only careers 1, 2 and 4 are adjusted. Any other career keeps the current transform.
-        if (PlayerManager.Instance.GetMainPlayerProp().career == 1)
+        if (PlayerManager.Instance.GetMainPlayerProp().career == (int)RoleClass.ROLE_FIGHTER)
         {
             trans.localPosition = new Vector3(-0.1295795f, 0.0768024f, 3.153759f);
             trans.localEulerAngles = new Vector3(28.51958f, 94.53072f, 345.8267f);
 
         }
-        else if (PlayerManager.Instance.GetMainPlayerProp().career == 2)
+        else if (PlayerManager.Instance.GetMainPlayerProp().career == (int)RoleClass.ROLE_ASSASSIN)
         {
             trans.localPosition = new Vector3(0, 0f, 2.27f);
             trans.localEulerAngles = Vector3.zero;
         }
-        else if (PlayerManager.Instance.GetMainPlayerProp().career == 4)
+        else if (PlayerManager.Instance.GetMainPlayerProp().career == (int)RoleClass.ROLE_MASTER)
         {
             trans.localPosition = new Vector3(-0.08683157f, 0.03491505f, 3.201358f);
             trans.localEulerAngles = new Vector3(335.277f, 270.3746f, 349.0316f);
@@ -286,17 +286,17 @@ public class FirstRechargeUI : WndBase
 
     private void SetPosByCareer()
     {
-        if (PlayerManager.Instance.GetMainPlayerProp().career == 1)
+        if (PlayerManager.Instance.GetMainPlayerProp().career == (int)RoleClass.ROLE_FIGHTER)
         {
             m_goWeaponModelRoot.transform.localPosition = new Vector3(319f, 103f, -120f);
             m_goWeaponModelRoot.transform.localEulerAngles = new Vector3(25f, 90f, 345f);
         }                                       
-        else if (PlayerManager.Instance.GetMainPlayerProp().career == 2)
+        else if (PlayerManager.Instance.GetMainPlayerProp().career == (int)RoleClass.ROLE_ASSASSIN)
         {
             m_goWeaponModelRoot.transform.localPosition = new Vector3(361f, 100f, -200f);
             m_goWeaponModelRoot.transform.localRotation = Quaternion.identity;
         }
-        else if (PlayerManager.Instance.GetMainPlayerProp().career == 4)
+        else if (PlayerManager.Instance.GetMainPlayerProp().career == (int)RoleClass.ROLE_MASTER)
         {
             m_goWeaponModelRoot.transform.localPosition = new Vector3(331f, 111f, -120f);
             m_goWeaponModelRoot.transform.localEulerAngles = new Vector3(30f, 90f, 345f);

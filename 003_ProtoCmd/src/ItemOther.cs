@@ -46,13 +46,13 @@ public class ItemOther : MonoBehaviour
         // A role value not listed here keeps the sprite the prefab already had.
         switch (item.role)
         {
-            case 2:
+            case (uint)RoleClass.ROLE_ASSASSIN:
                 m_spritePhoto.spriteName = "icon_head1_blue";
                 break;
-            case 1:
+            case (uint)RoleClass.ROLE_FIGHTER:
                 m_spritePhoto.spriteName = "icon_head3_blue";
                 break;
-            case 4:
+            case (uint)RoleClass.ROLE_MASTER:
                 m_spritePhoto.spriteName = "icon_head2_blue";
                 break;
         }

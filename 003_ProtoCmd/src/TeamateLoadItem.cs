@@ -25,15 +25,15 @@ public class TeamateLoadItem : MonoBehaviour
 
         labels[(int)(LabelKind.Level)].text = "Lv." + iLevel.ToString();
 
-        if (iRole == 1)
+        if (iRole == (int)RoleClass.ROLE_FIGHTER)
         {
             spriteFace.spriteName = "fight";
         }
-        else if (iRole == 2)
+        else if (iRole == (int)RoleClass.ROLE_ASSASSIN)
         {
             spriteFace.spriteName = "cike";
         }
-        else if (iRole == 4)
+        else if (iRole == (int)RoleClass.ROLE_MASTER)
         {
             spriteFace.spriteName = "marst";
         }

@@ -433,7 +433,7 @@ public class WeaponUI : WndBase
 
         FightProp prop = PlayerManager.Instance.GetMainPlayerProp();
         // The model texture is raised for career 2 only.
-        if ( prop.career == 2 )
+        if ( prop.career == (int)RoleClass.ROLE_ASSASSIN )
         {
             m_textureModel.transform.localPosition = new Vector3(0.0f, 94.22f, -5.0f);
         }
@@ -557,11 +557,11 @@ public class WeaponUI : WndBase
             FightProp prop = PlayerManager.Instance.GetMainPlayerProp();
             float value = 0.4f;
             // Career 2 keeps full size; every other career, including 4, is scaled to 0.4.
-            if ( prop.career == 4 )
+            if ( prop.career == (int)RoleClass.ROLE_MASTER )
             {
                 value = 0.4f;
             }
-            else if ( prop.career == 2 )
+            else if ( prop.career == (int)RoleClass.ROLE_ASSASSIN )
             {
                 value = 1.0f;
             }

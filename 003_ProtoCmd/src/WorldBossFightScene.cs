@@ -62,7 +62,7 @@ public class WorldBossFightScene : MonoBehaviour
 		uint mainPlayerId = PlayerManager.Instance.m_uintMainActorId;
 		
 		FightProp mainProp = PlayerManager.Instance.GetMainPlayerProp();
-		if (mainProp.GetCarrer() == 1)
+		if (mainProp.GetCarrer() == (int)RoleClass.ROLE_FIGHTER)
 		{
 			if (index % 2 == 0)
 			{
@@ -73,7 +73,7 @@ public class WorldBossFightScene : MonoBehaviour
 				CreateVirtualPlayer(4, mainPlayerId + (uint)(index));
 			}
 		}
-		else if (mainProp.GetCarrer() == 2) 
+		else if (mainProp.GetCarrer() == (int)RoleClass.ROLE_ASSASSIN) 
 		{
 			if (index % 2 == 0)
 			{
@@ -84,7 +84,7 @@ public class WorldBossFightScene : MonoBehaviour
 				CreateVirtualPlayer(4, mainPlayerId + (uint)(index));
 			}
 		}
-		else if (mainProp.GetCarrer() == 4) 
+		else if (mainProp.GetCarrer() == (int)RoleClass.ROLE_MASTER) 
 		{
 			if (index % 2 == 0)
 			{
@@ -177,7 +177,7 @@ public class WorldBossFightScene : MonoBehaviour
 		player.gameObject.layer = LayerMask.NameToLayer("SlashLayer");
 		switch (player.attProp.GetCarrer())
 		{
-		case 1:
+		case (int)RoleClass.ROLE_FIGHTER:
 			player.skillPart.AddSkill(111, 1, 1);
 			player.skillPart.AddSkill(112, 1, 1);
 			player.skillPart.AddSkill(113, 1, 1);
@@ -199,7 +199,7 @@ public class WorldBossFightScene : MonoBehaviour
 			player.skillPart.AddSkill(1040, 1, 1);
 			player.skillPart.AddSkill(1048, 1, 1);
 			break;
-		case 2:
+		case (int)RoleClass.ROLE_ASSASSIN:
 			player.skillPart.AddSkill(211, 1, 1);
 			player.skillPart.AddSkill(212, 1, 1);
 			player.skillPart.AddSkill(213, 1, 1);
@@ -221,7 +221,7 @@ public class WorldBossFightScene : MonoBehaviour
 			player.skillPart.AddSkill(1228, 1, 1);
 			player.skillPart.AddSkill(1232, 1, 1);
 			break;
-		case 4:
+		case (int)RoleClass.ROLE_MASTER:
 			player.skillPart.AddSkill(411, 1, 1);
 			player.skillPart.AddSkill(412, 1, 1);
 			player.skillPart.AddSkill(413, 1, 1);
