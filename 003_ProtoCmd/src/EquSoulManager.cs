@@ -142,13 +142,13 @@ public class EquSoulManager : BaseLogic
         int index = -1;
         switch (vocation)
         {
-            case 1:
+            case (int)RoleClass.ROLE_FIGHTER:
                 index = 0;
                 break;
-            case 2:
+            case (int)RoleClass.ROLE_ASSASSIN:
                 index = 1;
                 break;
-            case 4:
+            case (int)RoleClass.ROLE_MASTER:
                 index = 2;
                 break;
             default:
@@ -723,13 +723,13 @@ public class EquSoulManager : BaseLogic
             int index = -1;
             switch (vocation)
             {
-                case 1:
+                case (int)RoleClass.ROLE_FIGHTER:
                     index = 0;
                     break;
-                case 2:
+                case (int)RoleClass.ROLE_ASSASSIN:
                     index = 1;
                     break;
-                case 4:
+                case (int)RoleClass.ROLE_MASTER:
                     index = 2;
                     break;
                 default:

@@ -58,16 +58,16 @@ public class EvilghostController : MonoBehaviour {
 		List<EvilghostEffect> effectList = null;
 		switch(carrer)
 		{
-		case 1:
+		case (int)RoleClass.ROLE_FIGHTER:
 			effectList = ghostEffectList_fighter;
 			break;
-		case 2:
+		case (int)RoleClass.ROLE_ASSASSIN:
 			effectList = ghostEffectList_assassin;
 			break;
 		// Career 3 has no effect list and plays only its animation.
-		case 3:
+		case (int)RoleClass.ROLE_ARCHER:
 			break;
-		case 4:
+		case (int)RoleClass.ROLE_MASTER:
 			effectList = ghostEffectList_master;
 			break;
 		}

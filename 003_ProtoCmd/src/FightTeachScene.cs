@@ -257,13 +257,13 @@ public class FightTeachScene : MonoBehaviour
         string configStr = string.Empty;
         switch (carrer)
         {
-            case 1:
+            case (int)RoleClass.ROLE_FIGHTER:
                 configStr = m_strFighterConfig;
                 break;
-            case 2:
+            case (int)RoleClass.ROLE_ASSASSIN:
                 configStr = m_strAssassinConfig;
                 break;
-            case 4:
+            case (int)RoleClass.ROLE_MASTER:
                 configStr = m_strMageConfig;
                 break;
 
@@ -418,15 +418,15 @@ public class FightTeachScene : MonoBehaviour
         List<int> lsEquipId = null;
         switch (carrer)
         {
-            case 1:
+            case (int)RoleClass.ROLE_FIGHTER:
                 lsEquipId = m_lsEquipId1;
                 break;
-            case 2:
+            case (int)RoleClass.ROLE_ASSASSIN:
                 lsEquipId = m_lsEquipId2;
                 break;
-            case 3:
+            case (int)RoleClass.ROLE_ARCHER:
                 break;
-            case 4:
+            case (int)RoleClass.ROLE_MASTER:
                 lsEquipId = m_lsEquipId4;
                 break;
         }

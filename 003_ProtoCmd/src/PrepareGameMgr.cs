@@ -1054,13 +1054,13 @@ public class PrepareGameMgr : MonoBehaviour
         string playerConfig = string.Empty;
         switch (carrer)
         {
-            case 1:
+            case (int)RoleClass.ROLE_FIGHTER:
                 playerConfig = m_strFighterConfig;
                 break;
-            case 2:
+            case (int)RoleClass.ROLE_ASSASSIN:
                 playerConfig = m_strAssassinConfig;
                 break;
-            case 4:
+            case (int)RoleClass.ROLE_MASTER:
                 playerConfig = m_strMageConfig;
                 break;
             default:

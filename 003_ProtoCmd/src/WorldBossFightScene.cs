@@ -126,15 +126,15 @@ public class WorldBossFightScene : MonoBehaviour
 		List<int> eqipId = null;
 		switch (carrer)
 		{
-		case 1:
+		case (int)RoleClass.ROLE_FIGHTER:
 			eqipId = m_lsEquipId1;
 			break;
-		case 2:
+		case (int)RoleClass.ROLE_ASSASSIN:
 			eqipId = m_lsEquipId2;
 			break;
-		case 3:
+		case (int)RoleClass.ROLE_ARCHER:
 			break;
-		case 4:
+		case (int)RoleClass.ROLE_MASTER:
 			eqipId = m_lsEquipId4;
 			break;
 		}
