@@ -244,33 +244,33 @@ public class ActorAIPart : BaseAIPart
 		if(IsAfterAttack())
 		{
 			int skillID;
-			skillID = viewProp.skillPart.GetSkillIDFromGestureType(6, true);
+			skillID = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.SkillCast6, true);
 			if(viewProp.skillPart.IsSkillReady(skillID))
 			{
 				EventsMgr.GetInstance().TriigerEvent("CAN_USE_SKILL", skillID);
 			}
-			skillID = viewProp.skillPart.GetSkillIDFromGestureType(7, true);
+			skillID = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.SkillCast7, true);
 			if(viewProp.skillPart.IsSkillReady(skillID))
 			{	
 				EventsMgr.GetInstance().TriigerEvent("CAN_USE_SKILL", skillID);
 			}
-			skillID = viewProp.skillPart.GetSkillIDFromGestureType(8, true);
+			skillID = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.SkillCast8, true);
 			if(viewProp.skillPart.IsSkillReady(skillID))
 			{
 				EventsMgr.GetInstance().TriigerEvent("CAN_USE_SKILL", skillID);
 			}
-			skillID = viewProp.skillPart.GetSkillIDFromGestureType(9, true);
+			skillID = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.SkillCast9, true);
 			if(viewProp.skillPart.IsSkillReady(skillID))
 			{
 				EventsMgr.GetInstance().TriigerEvent("CAN_USE_SKILL", skillID);
 			}
 			
-			skillID = viewProp.skillPart.GetSkillIDFromGestureType(3, true);
+			skillID = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.Dodge, true);
 			if(viewProp.skillPart.IsSkillReady(skillID))
 			{
 				EventsMgr.GetInstance().TriigerEvent("CAN_USE_SKILL", skillID);
 			}
-			skillID = viewProp.skillPart.GetSkillIDFromGestureType(4, true);
+			skillID = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.SkillCast4, true);
 			if(viewProp.skillPart.IsSkillReady(skillID))
 			{
 				EventsMgr.GetInstance().TriigerEvent("CAN_USE_SKILL", skillID);
@@ -279,34 +279,34 @@ public class ActorAIPart : BaseAIPart
 		else
 		{
 			int skillID;
-			skillID = viewProp.skillPart.GetSkillIDFromGestureType(6, false);
+			skillID = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.SkillCast6, false);
 			if(viewProp.skillPart.IsSkillReady(skillID))
 			{
 				EventsMgr.GetInstance().TriigerEvent("CAN_USE_SKILL", skillID);
 			}
 			
-			skillID = viewProp.skillPart.GetSkillIDFromGestureType(7, false);
+			skillID = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.SkillCast7, false);
 			if(viewProp.skillPart.IsSkillReady(skillID))
 			{
 				EventsMgr.GetInstance().TriigerEvent("CAN_USE_SKILL", skillID);
 			}
-			skillID = viewProp.skillPart.GetSkillIDFromGestureType(8, false);
+			skillID = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.SkillCast8, false);
 			if(viewProp.skillPart.IsSkillReady(skillID))
 			{
 				EventsMgr.GetInstance().TriigerEvent("CAN_USE_SKILL", skillID);
 			}
-			skillID = viewProp.skillPart.GetSkillIDFromGestureType(9, false);
+			skillID = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.SkillCast9, false);
 			if(viewProp.skillPart.IsSkillReady(skillID))
 			{
 				EventsMgr.GetInstance().TriigerEvent("CAN_USE_SKILL", skillID);
 			}
-			skillID = viewProp.skillPart.GetSkillIDFromGestureType(3, false);
+			skillID = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.Dodge, false);
 			if(viewProp.skillPart.IsSkillReady(skillID))
 			{
 				EventsMgr.GetInstance().TriigerEvent("CAN_USE_SKILL", skillID);
 			}
 			
-			skillID = viewProp.skillPart.GetSkillIDFromGestureType(4, false);
+			skillID = viewProp.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.SkillCast4, false);
 			if(viewProp.skillPart.IsSkillReady(skillID))
 			{
 				EventsMgr.GetInstance().TriigerEvent("CAN_USE_SKILL", skillID);
@@ -325,7 +325,7 @@ public class ActorAIPart : BaseAIPart
 		{
 			return false;
 		}
-		if(cmd.GetCmdType()==0)
+		if(cmd.GetCmdType()==(int)ActorCmdEvent.EnumActorCmdType.MOVE_TO)
 		{
 			if(viewProp.Controller.currentState.tagHash == GlobalDataMgr.hashTagNormalAttack)
 			{
@@ -333,7 +333,7 @@ public class ActorAIPart : BaseAIPart
 			}
 			return true;
 		}
-		else if(cmd.GetCmdType()==12)
+		else if(cmd.GetCmdType()==(int)ActorCmdEvent.EnumActorCmdType.NormalAttack)
 		{
 			return true;
 		}
@@ -360,7 +360,7 @@ public class ActorAIPart : BaseAIPart
 			else
 			{
 				//开始能量汇聚
-				if(cmd.GetCmdType() == 10
+				if(cmd.GetCmdType() == (int)ActorCmdEvent.EnumActorCmdType.PowerCollectOver
 					&& viewProp.Controller.m_blIsInPowerCollect)
 				{
 					return true;
@@ -388,7 +388,7 @@ public class ActorAIPart : BaseAIPart
 		{
 			viewProp.SelfAnimator.SetBool(GlobalDataMgr.hashBoolSkillIsReady,false);
 		}
-		if(viewProp.LastCmdEvent.GetCmdType()==0)
+		if(viewProp.LastCmdEvent.GetCmdType()==(int)ActorCmdEvent.EnumActorCmdType.MOVE_TO)
 		{
 			if(viewProp.Controller.currentState.tagHash == GlobalDataMgr.hashTagNormalAttack)
 			{
@@ -399,7 +399,7 @@ public class ActorAIPart : BaseAIPart
 				viewProp.SetAnimatorInputEve();
 			}
 		}
-		else if(viewProp.LastCmdEvent.GetCmdType()==12)
+		else if(viewProp.LastCmdEvent.GetCmdType()==(int)ActorCmdEvent.EnumActorCmdType.NormalAttack)
 		{
 			// For command 12 the chain normally advances to last ID + 1, for example 113 to 114.
 			// If the actor does not own that ID, the animator is given the chain's end value. The
@@ -444,7 +444,7 @@ public class ActorAIPart : BaseAIPart
 						{
 							return ;
 						}
-						if(viewProp.LastCmdEvent.GetCmdType()==12)
+						if(viewProp.LastCmdEvent.GetCmdType()==(int)ActorCmdEvent.EnumActorCmdType.NormalAttack)
 						{
 							if(m_iLastSkillID >= 111 && m_iLastSkillID < 116)
 							{
@@ -549,7 +549,7 @@ public class ActorAIPart : BaseAIPart
 				{
 					// Command 4 passes the distance to the current target to the animator, or 0
 					// without a target.
-					if(viewProp.LastCmdEvent.GetCmdType()==4)
+					if(viewProp.LastCmdEvent.GetCmdType()==(int)ActorCmdEvent.EnumActorCmdType.SkillCast4)
 					{
 						float dis = 0;
 						if(null != viewProp.Controller.currentTarget)

@@ -566,7 +566,7 @@ public class DamageCalculator
 	{
 		if (targetEntityView.livingType == LivingType.Actor)
 		{
-			int skillIDFromGestureType = targetEntityView.skillPart.GetSkillIDFromGestureType(15, false);
+			int skillIDFromGestureType = targetEntityView.skillPart.GetSkillIDFromGestureType((int)ActorCmdEvent.EnumActorCmdType.FlashAttack, false);
 			// Needs gesture-type 15 ready, the normal attack state, and a time inside the career
 			// window. A career outside 1..4 indexes past the array.
 			if (targetEntityView.skillPart.IsSkillReady(skillIDFromGestureType) && targetEntityView.Controller.currentState.tagHash == GlobalDataMgr.hashTagNormalAttack && targetEntityView.Controller.currentState.normalizedTime >= (double)this.m_vec2FlashAttackConditionArr[targetProp.GetCarrer() - 1].x && targetEntityView.Controller.currentState.normalizedTime <= (double)this.m_vec2FlashAttackConditionArr[targetProp.GetCarrer() - 1].y)

@@ -718,7 +718,7 @@ public class EquSoulManager : BaseLogic
     private SkillInfo GetKeySkill(int key, int vocation)
     {
         SkillInfo info = null;
-        if (key != -1 && KeySkill.ContainsKey(key))
+        if (key != (int)ActorCmdEvent.EnumActorCmdType.None && KeySkill.ContainsKey(key))
         {
             int index = -1;
             switch (vocation)
@@ -877,7 +877,7 @@ public class EquSoulManager : BaseLogic
         // returns null and the plain name is used.
         if (attr_type >= (int)ProtoCmd.PropType.WILL_PHYATT && attr_type <= (int)ProtoCmd.PropType.WILL_XIXUE)
         {
-            int skillIdx = -1;
+            int skillIdx = (int)ActorCmdEvent.EnumActorCmdType.None;
             switch (attr_type)
             {
                 case (int)ProtoCmd.PropType.WILL_SUBDU:
@@ -915,7 +915,7 @@ public class EquSoulManager : BaseLogic
             // Uses the main player's career. GetLinkPrepDesc does the same work for a career
             // passed in.
             int career = PlayerManager.Instance.GetMainPlayerProp().career;
-            int skillIdx = -1;
+            int skillIdx = (int)ActorCmdEvent.EnumActorCmdType.None;
             switch (attr_type)
             {
                 case (int)ProtoCmd.PropType.WILL_SUBDU:

@@ -206,7 +206,7 @@ public class PlayersInteraction : WndBase
             // Height comes from the terrain at the door's x/z, so the move target sits on the
             // ground.
             pos = CommonTool.GetTerrainPosByXAndY(pos.x, pos.z);
-            ActorCmdEvent evt = new ActorCmdEvent(pos, 0);
+            ActorCmdEvent evt = new ActorCmdEvent(pos, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO);
             GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(evt, false);
         }
     }

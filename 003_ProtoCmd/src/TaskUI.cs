@@ -339,7 +339,7 @@ class TaskUI:WndBase
         // found.
         if (tagert != Vector3.zero)
         {
-            ParseCmdEvent(new ActorCmdEvent(tagert, 0), false);
+            ParseCmdEvent(new ActorCmdEvent(tagert, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO), false);
             PlayerManager.Instance.GetMainActorView().IsAutoTask = true;
         }
     }
@@ -382,7 +382,7 @@ class TaskUI:WndBase
                 TaskDataMgr.Instance.targetPos = tempPos;
                 if (tempPos != Vector3.zero)
                 {
-                    ParseCmdEvent(new ActorCmdEvent(tempPos, 0), false);
+                    ParseCmdEvent(new ActorCmdEvent(tempPos, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO), false);
                     PlayerManager.Instance.GetMainActorView().IsAutoTask = true;
                 }
                 return;
