@@ -148,7 +148,7 @@ public class BagItemInfo
     /// </summary>
     public void calculateGrade(RoleClass career = RoleClass.ROLE_NONE)
     {  // 装备强化功能加入后，基础属性值会发生变化
-        if (null != itemData && itemData.m_Type == 4 && itemData.m_SubType == 1) // only weapon
+        if (null != itemData && itemData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip && itemData.m_SubType == (int)ProtoCmd.ItemSubType_Equip.ItemSubType_Equip_Weapon) // only weapon
         {
             // Example: STRENGTHEN_WEAPON_PER 10, strength_lv 5, main addition val 20, base val
             // 100. Grade is 20*3+100 = 160. Extra is (int)(20*0.1*5)*3 + (int)(100*0.1*5) = 30+50

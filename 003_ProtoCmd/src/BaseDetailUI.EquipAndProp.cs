@@ -352,7 +352,7 @@ public class PropDetailUI : BaseDetailUI
         SetGoodSprite(itemData);
         // Gems show attributes only when their attribute value is nonzero. A cut bonus may be
         // appended below.
-        if(itemData.m_Type == 6)
+        if(itemData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Gemstone)
         {
             // 宝石 显示基础属性
             if (itemData.m_iAttributeValue != 0)

@@ -118,9 +118,9 @@ public class BaseTips : MonoBehaviour
 
         // Type 4 is gear. Subtypes 1 and 9 have fixed layouts; every other subtype builds a
         // variable list of actions.
-        if (m_bagInfo.csvData.m_Type == 4)
+        if (m_bagInfo.csvData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip)
         {
-            if (m_bagInfo.csvData.m_SubType == 1)
+            if (m_bagInfo.csvData.m_SubType == (int)ProtoCmd.ItemSubType_Equip.ItemSubType_Equip_Weapon)
             {
                 m_ButtonTextList[0].text = m_bagInfo.IsEquipOnBody() ? LanguageMgr.Instance.GetText("EQUIP_WEAPON_STRENGTH") : LanguageMgr.Instance.GetText("EQUIP_WEAPON_ZHUANGBEI");
                 m_ButtonTextList[1].text = m_bagInfo.IsEquipOnBody() ? LanguageMgr.Instance.GetText("WEAPON_REFORM")
@@ -141,7 +141,7 @@ public class BaseTips : MonoBehaviour
                 // Assumes m_PartList is not empty; with an empty list this index is -1 and throws.
                 m_PartList[m_PartList.Count - 1].SetActive(true);
             }
-            else if (m_bagInfo.csvData.m_SubType == 9)
+            else if (m_bagInfo.csvData.m_SubType == (int)ProtoCmd.ItemSubType_Equip.ItemSubType_Equip_Fashion)
             {
                 if (!m_bagInfo.IsEquipOnBody())
                 {

@@ -292,37 +292,37 @@ class CharactorAtt : WndBase
         {
             switch (stEquipmentData.m_part)
             {
-                case 2:    //head
+                case (int)EquPart.HEAD:    //head
                     {
                         ChooseChangeEquipmentAction("helmet", stEquipmentData.m_ResourceName, stEquipmentData.m_part, equipment_id);
                         break;
                     }
-                case 3:    //body
+                case (int)EquPart.BODY:    //body
                     {
                         ChooseChangeEquipmentAction("body", stEquipmentData.m_ResourceName, stEquipmentData.m_part, equipment_id);
                         break;
                     }
-                case 0:    //hanging weapon
+                case (int)EquPart.WEAPON:    //hanging weapon
                     {
                         ChooseChangeEquipmentAction("(hanging)weapon", stEquipmentData.m_ResourceName, stEquipmentData.m_part, equipment_id);
                         break;
                     }
-                case 1:    //shoulder
+                case (int)EquPart.SHOULDER:    //shoulder
                     {
                         ChooseChangeEquipmentAction("shoulder", stEquipmentData.m_ResourceName, stEquipmentData.m_part, equipment_id);
                         break;
                     }
-                case 4:    //arm
+                case (int)EquPart.WRIST:    //arm
                     {
                         ChooseChangeEquipmentAction("arm", stEquipmentData.m_ResourceName, stEquipmentData.m_part, equipment_id);
                         break;
                     }
-                case 5:    //yao
+                case (int)EquPart.AWAIST:    //yao
                     {
                         ChooseChangeEquipmentAction("yao", stEquipmentData.m_ResourceName, stEquipmentData.m_part, equipment_id);
                         break;
                     }
-                case 6:    //leg
+                case (int)EquPart.FOOT:    //leg
                     {
                         ChooseChangeEquipmentAction("leg", stEquipmentData.m_ResourceName, stEquipmentData.m_part, equipment_id);
                         break;

@@ -311,16 +311,16 @@ public class CheckInfoSprite : WndBase
 		int luck = (int)(fightProp.luck);
 		int pierce = (int)(fightProp.pierce);
 
-        m_labelDetailInfo.text = CommonTool.GetEquipBaseAttrName(4u) + "：[cbcfd6]+" + power_prop.ToString()  + "[-]\n" +
-                                 CommonTool.GetEquipBaseAttrName(6u) + "：[cbcfd6]+" + agile_prop.ToString()  + "[-]\n" +
-                                 CommonTool.GetEquipBaseAttrName(5u) + "：[cbcfd6]+" + intell_prop.ToString() + "[-]\n" +
-                                 CommonTool.GetEquipBaseAttrName(9u) + "：[cbcfd6]+" + att_prop.ToString()    + "[-]\n" +
-                                 CommonTool.GetEquipBaseAttrName(8u) + "：[cbcfd6]+" + hp_max_prop.ToString() + "[-]\n" +
-                                 CommonTool.GetEquipBaseAttrName(10u) + "：[cbcfd6]+" + def_prop.ToString()    + "[-]\n" +
-                                 CommonTool.GetEquipBaseAttrName(38u) + "：[cbcfd6]+" + crit_level.ToString() + "[-]\n" +
-                                 CommonTool.GetEquipBaseAttrName(39u) + "：[cbcfd6]+" + dodge_level.ToString() + "[-]\n" +
-                                 CommonTool.GetEquipBaseAttrName(20u) + "：[cbcfd6]+" + luck.ToString() + "[-]\n" +
-                                 CommonTool.GetEquipBaseAttrName(22u) + "：[cbcfd6]+" + pierce.ToString() + "[-]\n";
+        m_labelDetailInfo.text = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Power) + "：[cbcfd6]+" + power_prop.ToString()  + "[-]\n" +
+                                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Agile) + "：[cbcfd6]+" + agile_prop.ToString()  + "[-]\n" +
+                                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Intell) + "：[cbcfd6]+" + intell_prop.ToString() + "[-]\n" +
+                                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Att) + "：[cbcfd6]+" + att_prop.ToString()    + "[-]\n" +
+                                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_HP) + "：[cbcfd6]+" + hp_max_prop.ToString() + "[-]\n" +
+                                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Def) + "：[cbcfd6]+" + def_prop.ToString()    + "[-]\n" +
+                                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_CritLv) + "：[cbcfd6]+" + crit_level.ToString() + "[-]\n" +
+                                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_DodgeLv) + "：[cbcfd6]+" + dodge_level.ToString() + "[-]\n" +
+                                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Luck) + "：[cbcfd6]+" + luck.ToString() + "[-]\n" +
+                                 CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Pierace) + "：[cbcfd6]+" + pierce.ToString() + "[-]\n";
 
         ProtoCmd.FightProp myPro = myFightProp;
 		int power_prop_self = (int)((myPro.power_absolute_value)*(1 + myPro.power_attach_per*0.01f));

@@ -140,7 +140,7 @@ public class CommonGoodDetailUI : WndBase
         string strPath = "Prefabs/UI_New/GoodDetail/";
         // Type 4 items get the equipment layout unless IsEquipmentCostItem says otherwise. All
         // other types get the prop layout.
-        if (itemData.m_Type == 4)
+        if (itemData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip)
         {
             if(GearUIMgr.GetInstance().IsEquipmentCostItem(itemData))
                 strPath += "PropLayerEx";

@@ -326,7 +326,7 @@ public class UILegionTreasure : WndBase
     bool isTreasure(BagItemInfo info)
     {
         //15 对应策划表道具类别表
-        return info.itemData.m_Type == 15;
+        return info.itemData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Treasure;
     }
 
     /// <summary>

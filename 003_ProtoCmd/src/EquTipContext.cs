@@ -93,11 +93,11 @@ public class EquTipContext : MonoBehaviour
         m_labelBaseProp.text = LanguageMgr.Instance.GetText("GENERAL_0133") + "\n[40b5db]";
         if (tableEquData.m_iHP != 0)
         {
-            m_labelBaseProp.text += CommonColor.GetItemQualityColor(itemData.m_qulity) + CommonTool.GetEquipBaseAttrName(8) + " +" + tableEquData.m_iHP + "[-]" + "\n";
+            m_labelBaseProp.text += CommonColor.GetItemQualityColor(itemData.m_qulity) + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_HP) + " +" + tableEquData.m_iHP + "[-]" + "\n";
         }
         if (tableEquData.m_iAttr != 0)
         {
-            m_labelBaseProp.text += CommonColor.GetItemQualityColor(itemData.m_qulity) + CommonTool.GetEquipBaseAttrName(9) + " +" + tableEquData.m_iAttr + "[-]" + "\n";
+            m_labelBaseProp.text += CommonColor.GetItemQualityColor(itemData.m_qulity) + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Att) + " +" + tableEquData.m_iAttr + "[-]" + "\n";
         }
         int index = 0;
         SetFashionNextProp(index++, 5, tableEquData.m_iIntell, itemData.m_qulity);
@@ -722,7 +722,7 @@ public class EquTipContext : MonoBehaviour
 			string msg = string.Format (LanguageMgr.Instance.GetText ("TEXT_SELL_ITEM"), text);
 			Msgbox.Show(MessageBox.EnMsgBoxType.YesNo, true, LanguageMgr.Instance.GetText("TEXT_PROMPT"), msg, onSellPrompClick, LanguageMgr.Instance.GetText("TEXT_YES"), LanguageMgr.Instance.GetText("TEXT_CANCEL"));
 		}else{
-			GameItemNetWork.GetInstance().SendSellGameItem((uint)m_myBagInfo.m_id, 1);
+			GameItemNetWork.GetInstance().SendSellGameItem((uint)m_myBagInfo.m_id, (int)SellType.ST_BAG);
 		}
 	}
 
@@ -730,7 +730,7 @@ public class EquTipContext : MonoBehaviour
 	{
 		if (btn == MessageBox.EnButtonClick.eYes) 
 		{
-			GameItemNetWork.GetInstance().SendSellGameItem((uint)m_myBagInfo.m_id, 1);
+			GameItemNetWork.GetInstance().SendSellGameItem((uint)m_myBagInfo.m_id, (int)SellType.ST_BAG);
 		}
 	}
 

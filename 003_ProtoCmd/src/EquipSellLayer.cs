@@ -115,7 +115,7 @@ public class EquipSellLayer : MonoBehaviour
                     continue;
                 }
                 //不是装备
-                if (info.itemData.m_Type != 4)
+                if (info.itemData.m_Type != (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip)
                 {
                     continue;
                 }
@@ -135,7 +135,7 @@ public class EquipSellLayer : MonoBehaviour
                     continue;
                 }
                 //不是装备
-                if (info.itemData.m_Type != 4)
+                if (info.itemData.m_Type != (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip)
                 {
                     continue;
                 }

@@ -129,7 +129,7 @@ public class EquipmentData{
         {
             // The weapon name depends on the scene state at call time. The same item can resolve
             // to different models, so a result cached in one scene may not fit another.
-            case 0:
+            case (int)EquPart.WEAPON:
                 string name = this.GetRoleNameByID();
                 if (name == "fighter")
                 {
@@ -161,22 +161,22 @@ public class EquipmentData{
                 }
 
                 break;
-            case 1://肩膀
+            case (int)EquPart.SHOULDER://肩膀
                 str = "shoulder";
                 break;
-            case 2://头盔
+            case (int)EquPart.HEAD://头盔
                 str = "helmet";
                 break;
-            case 3://衣服
+            case (int)EquPart.BODY://衣服
                 str = "body";
                 break;
-            case 4://腕轮
+            case (int)EquPart.WRIST://腕轮
                 str = "arm";
                 break;
-            case 5://玉佩
+            case (int)EquPart.AWAIST://玉佩
                 str = "yao";
                 break;
-            case 6://勾玉
+            case (int)EquPart.FOOT://勾玉
                 str = "leg";
                 break;
             case 8:
@@ -328,6 +328,6 @@ public class EquipmentData{
     /// Weapon here means part 0. ItemData.IsWeapon uses SubType 1 instead.
     /// </summary>
     bool isWeapon(){
-        return this.m_part == 0;
+        return this.m_part == (int)EquPart.WEAPON;
     }
 }

@@ -637,7 +637,7 @@ internal class FriendUI : WndBase
         foreach (KeyValuePair<int, BagItemInfo> pair in dic)
         {
             // Only bag items with m_Type 1 and m_SubType 3 are listed.
-            if (pair.Value.itemData.m_Type == 1 && pair.Value.itemData.m_SubType == 3)
+            if (pair.Value.itemData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Consumable && pair.Value.itemData.m_SubType == 3)
             {
                 GameObject obj = Instantiate(ItemGift) as GameObject;
                 if (obj != null && GridGift != null)

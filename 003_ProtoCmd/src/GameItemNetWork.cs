@@ -236,7 +236,7 @@ public class GameItemNetWork
                         UnityEngine.Debug.LogError("本地物品表中不存在此物品! id = " + bag_item.m_baseId);
                         continue;
                     }
-                    if (bag_item.itemData.m_Type == 2)
+                    if (bag_item.itemData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Fashion)
                     {
                         continue;
                     }

@@ -77,7 +77,7 @@ public class ItemData{
     public bool IsWeapon()
     {
         // Checks only SubType. BagItemInfo.calculateGrade also requires Type 4.
-        return m_SubType == 1;
+        return m_SubType == (int)ProtoCmd.ItemSubType_Equip.ItemSubType_Equip_Weapon;
     }
 
     /// <summary>
@@ -86,18 +86,18 @@ public class ItemData{
     /// <returns></returns>
     public bool IsFashion()
     {
-        return m_SubType == 9;
+        return m_SubType == (int)ProtoCmd.ItemSubType_Equip.ItemSubType_Equip_Fashion;
     }
 
     public RoleClass GetCareer(){
         // Only the single masks 2, 4 and 16 map to a class. Combined or other masks give NULL.
         switch (m_RoleMask)
         {
-            case 2:
+            case (int)RoleMask.RM_FIGHTER:
                 return RoleClass.ROLE_FIGHTER;
-            case 4:
+            case (int)RoleMask.RM_FISHER:
                 return RoleClass.ROLE_ASSASSIN;
-            case 16:
+            case (int)RoleMask.RM_MASTER:
                 return RoleClass.ROLE_MASTER;
             default:break;
         }
@@ -108,11 +108,11 @@ public class ItemData{
         // Same mask mapping as GetCareer. Any other mask falls back to the common text.
         switch (m_RoleMask)
         {
-            case 2:
+            case (int)RoleMask.RM_FIGHTER:
                 return LanguageMgr.Instance.GetText("AUTO_220");
-            case 4:
+            case (int)RoleMask.RM_FISHER:
                 return LanguageMgr.Instance.GetText("AUTO_223");
-            case 16:
+            case (int)RoleMask.RM_MASTER:
                 return LanguageMgr.Instance.GetText("AUTO_222");
             default: break;
         }

@@ -92,7 +92,7 @@ public class LotteryRechargeUI : MonoBehaviour
 		// share an m_id.
 		foreach (BagItemInfo value in BagDataMgr.GetInstance().BagItemDic.Values)
 		{
-			if (value.csvData.m_Type == 1 && value.csvData.m_SubType == 11)
+			if (value.csvData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Consumable && value.csvData.m_SubType == 11)
 			{
 				BagItemDicGift.Add(value.m_id, value);
 			}

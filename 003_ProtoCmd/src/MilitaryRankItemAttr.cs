@@ -38,31 +38,31 @@ public class MilitaryRankItemAttr : MonoBehaviour
         switch (attrIndex)
         {
             case 0:
-                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName(8) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
+                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_HP) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
                 curShowlimitValue = curLevel.m_iHp;
                 break;
             case 1:
-                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName(9) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
+                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Att) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
                 curShowlimitValue = curLevel.m_iAttack;
                 break;
             case 2:
-                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName(10) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
+                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Def) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
                 curShowlimitValue = curLevel.m_iDefence;
                 break;
             case 3:
-                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName(38) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
+                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_CritLv) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
                 curShowlimitValue = curLevel.m_iCrit;
                 break;
             case 4:
-                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName(39) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
+                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_DodgeLv) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
                 curShowlimitValue = curLevel.m_iDodge;
                 break;
             case 5:
-                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName(20) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
+                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Luck) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
                 curShowlimitValue = curLevel.m_iLuck;
                 break;
             case 6:
-                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName(22) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
+                m_labelAttrName.text = CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Pierace) + (value <= 0 ? string.Empty : "    [4ced77]+" + value.ToString());
                 curShowlimitValue = curLevel.m_iPirece;
                 break;
             case 7:

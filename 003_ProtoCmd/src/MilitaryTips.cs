@@ -31,19 +31,19 @@ public class MilitaryTips : MonoBehaviour {
 		m_labelLv.text = LanguageMgr.Instance.GetText("TEXT_MILITARY_LEVEL", new object[] { trinketLevel.m_name.Substring(0, 2) });
 		// CurAttrsExp is read by position 0..7 in the same order as the labels, so it needs at
 		// least eight entries.
-		m_labelAttr.text = "[40b5db]" + CommonTool.GetEquipBaseAttrName(8)
+		m_labelAttr.text = "[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_HP)
 			+ "：[-][4ced77]  +" + MilitaryRankMgr.Instance.CurAttrsExp[0].ToString()
-			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName(9)
+			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Att)
 			+ "：[-][4ced77]  +" + MilitaryRankMgr.Instance.CurAttrsExp[1].ToString()
-			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName(10)
+			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Def)
 			+ "：[-][4ced77]  +" + MilitaryRankMgr.Instance.CurAttrsExp[2].ToString()
-			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName(38)
+			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_CritLv)
 			+ "：[-][4ced77]  +" + MilitaryRankMgr.Instance.CurAttrsExp[3].ToString()
-			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName(39)
+			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_DodgeLv)
 			+ "：[-][4ced77]  +" + MilitaryRankMgr.Instance.CurAttrsExp[4].ToString()
-			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName(20)
+			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Luck)
 			+ "：[-][4ced77]  +" + MilitaryRankMgr.Instance.CurAttrsExp[5].ToString()
-			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName(22)
+			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Pierace)
 			+ "：[-][4ced77]  +" + MilitaryRankMgr.Instance.CurAttrsExp[6].ToString()
 			+ "[-]" + "\n[40b5db]" + LanguageMgr.Instance.GetText("TEXT_MILITARY_PVPPOWER", new object[] { "[-][4ced77]  +" + MilitaryRankMgr.Instance.CurAttrsExp[7].ToString() });
 
@@ -69,19 +69,19 @@ public class MilitaryTips : MonoBehaviour {
 			ProtoCmd.FightProp fProp = rev.fightprop;
 			// Flat value scaled by the percent bonus. For example, hp 1000 with a 20 percent bonus
 			// gives 1000 * 1.2 = 1200.
-			m_labelAttr.text = "[40b5db]" + CommonTool.GetEquipBaseAttrName(8)
+			m_labelAttr.text = "[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_HP)
 			+ "：[-][4ced77]  +" + ((float)fProp.hp_max_absolute_value * (1f + (float)fProp.hp_max_attach_per * 0.01f)).ToString()
-			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName(9)
+			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Att)
 			+ "：[-][4ced77]  +" + ((float)fProp.att_absolute_value * (1f + (float)fProp.att_attach_per * 0.01f)).ToString()
-			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName(10)
+			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Def)
 			+ "：[-][4ced77]  +" + ((float)fProp.def_absolute_value * (1f + (float)fProp.def_attach_per * 0.01f)).ToString()
-			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName(38)
+			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_CritLv)
 			+ "：[-][4ced77]  +" + fProp.crit_level
-			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName(39)
+			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_DodgeLv)
 			+ "：[-][4ced77]  +" + fProp.dodge_level
-			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName(20)
+			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Luck)
 			+ "：[-][4ced77]  +" + fProp.luck
-			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName(22)
+			+ "[-]" + "\n[40b5db]" + CommonTool.GetEquipBaseAttrName((uint)ProtoCmd.EquipAttrType.EquipAttrType_Pierace)
 			+ "：[-][4ced77]  +" + fProp.pierce
 			+ "[-]" + "\n[40b5db]" + LanguageMgr.Instance.GetText("TEXT_MILITARY_PVPPOWER", new object[] { "[-][4ced77]  +" + rev.pvp_power.ToString() });
 

@@ -392,13 +392,13 @@ public class PlayerModelCreater
         FightProp prop = PlayerManager.Instance.GetPlayerProp(playerId);
 
         // Part 0 is the weapon slot; 0 (uint.MinValue) means nothing is equipped there.
-        if (prop.GetEquThisIdByPart(0) != uint.MinValue)
+        if (prop.GetEquThisIdByPart((int)ProtoCmd.EquipPostion.EquipPosition_Weapon) != uint.MinValue)
         {
             // For the main player, the base id and strength level come from the bag item. Other
             // players use the equipped id and WeaponStrenLv from their properties.
             if (PlayerManager.Instance.m_uintMainActorId == prop.uid)
             {
-                BagItemInfo weaponInfo = prop.GetEquItemInfoByPart(0);
+                BagItemInfo weaponInfo = prop.GetEquItemInfoByPart((int)ProtoCmd.EquipPostion.EquipPosition_Weapon);
                 if (weaponInfo != null)
                 {
                     WeaponEffectMgr.GetInstance().AddWeaponEffect((int)weaponInfo.m_baseId, (RoleClass)prop.career, playerModel, (int)weaponInfo.commAttr.strength_lv, size, isInUI);
@@ -406,7 +406,7 @@ public class PlayerModelCreater
             }
             else
             {
-              WeaponEffectMgr.GetInstance().AddWeaponEffect(prop.GetEquThisIdByPart(0), (RoleClass)prop.career, playerModel, (int)prop.WeaponStrenLv, size, isInUI);
+              WeaponEffectMgr.GetInstance().AddWeaponEffect(prop.GetEquThisIdByPart((int)ProtoCmd.EquipPostion.EquipPosition_Weapon), (RoleClass)prop.career, playerModel, (int)prop.WeaponStrenLv, size, isInUI);
             }
         }
     }

@@ -55,7 +55,7 @@ public class SuccinctMgr : BaseLogic
     {
         BagItemInfo info = BagDataMgr.Get(thisId);
         // Items with SubType 8 or 9 are always rejected, before any other check.
-        if (info.itemData.m_SubType == 8 || info.itemData.m_SubType == 9)
+        if (info.itemData.m_SubType == (int)ProtoCmd.ItemSubType_Equip.ItemSubType_Equip_Wing || info.itemData.m_SubType == (int)ProtoCmd.ItemSubType_Equip.ItemSubType_Equip_Fashion)
         {
             return false;
         }
@@ -83,7 +83,7 @@ public class SuccinctMgr : BaseLogic
         }
 
         // This check is on the equipped item: types 4 and 5 with SubType 1 are rejected.
-        if (info.itemData.m_Type == 5 || info.itemData.m_Type == 4)
+        if (info.itemData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Material || info.itemData.m_Type == (int)ProtoCmd.ItemGeneType.ItemGeneType_Equip)
         {
             if (info.itemData.m_SubType == 1)
             {

@@ -1026,7 +1026,7 @@ public class VipWingMain : WndBase {
 		bool flag = false;
 		// The model is rebuilt when no piece is worn in part 7 or its base id differs from the
 		// cached iWindID. The cache is updated in both cases.
-		int wearWingBaseId = PlayerManager.Instance.GetMainPlayerProp().GetEquItemInfoByPart(7).m_baseId;
+		int wearWingBaseId = PlayerManager.Instance.GetMainPlayerProp().GetEquItemInfoByPart((int)ProtoCmd.EquipPostion.EquipPosition_Wing).m_baseId;
 		if(wearWingBaseId == 0 || iWindID != wearWingBaseId)
 		{
 			flag = true;

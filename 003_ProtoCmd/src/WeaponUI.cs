@@ -641,7 +641,7 @@ public class WeaponUI : WndBase
                 num = count - 1;
             }
             m_labelBagLimitation.text = "(" + num.ToString() + "/" +
-                BagDataMgr.GetInstance().GetBagMaxNumByType(7).ToString() + ")";
+                BagDataMgr.GetInstance().GetBagMaxNumByType((int)ProtoCmd.PackageSubType.PackageSubType_Weapon).ToString() + ")";
         }
         else
         {
