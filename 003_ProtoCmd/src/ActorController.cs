@@ -1281,8 +1281,8 @@ public class ActorController : BaseCharacterController
             {
                 MonsterManager.Instance.RemoveMonstersDebuff();
 
-                uint totalCount = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(552);
-                uint leftCount = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(553);
+                uint totalCount = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_PLAYER_SCENE_RELIVE);
+                uint leftCount = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_PLAYER_SCENE_RELIVE_MAX);
                 // PVE result code 2 when totalCount is at least leftCount, else 1.
                 // Multi-battlefield sends 3 and the big world sends 2.
                 if (totalCount >= leftCount)

@@ -139,7 +139,7 @@ public class Arena1v1UI : MonoBehaviour
     private void initLeftUIData()
     {
         // 自身积分
-        int _iScore = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(8400u);
+        int _iScore = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_RS_PVP_SCORE);
         labels[(int)LabelKind.MyScore].text = LanguageMgr.Instance.GetText("BANK_1V1_SCOREOFMINE") + _iScore.ToString();
 
         // 自身排名
@@ -162,7 +162,7 @@ public class Arena1v1UI : MonoBehaviour
         // 1 enables the claim button, 0 disables it, and 2 disables it and shows the claimed text.
         // Any other value leaves the button and label as they were.
         int iRewardState = ArenaNetWork.GetInstance().iRewardState;
-        int _iScore = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(8400u);
+        int _iScore = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_RS_PVP_SCORE);
 
         // Reward type 16 is looked up at fixed scores from 2500 down to 1400 in steps of 100,
         // giving tiers A to L. Tier A is the highest score.

@@ -279,7 +279,7 @@ public class ArenaPanel : WndBase
     private void onClickShowBuyCChances(GameObject go)
     {
         AudioManager.PlayAudio(DictMgr.GetInstance().m_AudioResourceDatas["UICLIPS_COMMON_BUTTON"]);
-        uint u32BuyNum = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(8018);
+        uint u32BuyNum = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_RS_PVAI_BUY_COST);
         labels[(int)LabelKind.CostText].text = LanguageMgr.Instance.GetText("AUTO_353",(int)u32BuyNum);
         uiWindows[(int)UIWindowKind.BuyCChanceWindow].SetActive(true);
     }

@@ -251,7 +251,7 @@ public class EndlessTowerUI : WndBase
 		
 
 		// 设置最高层数，最高层数绑定角色属性
-		uint higestLevel = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(8801u);
+		uint higestLevel = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_ENDLESS_TOWER_MAX_FIN_LAYER_CNT);
 		if(null != m_labelMyHigestLevel)
 		{
 			m_labelMyHigestLevel.setLanguageKeyParam(higestLevel);

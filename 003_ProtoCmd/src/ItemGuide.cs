@@ -433,7 +433,7 @@ public class ItemGuide : MonoBehaviour {
                 break;
             case ItemWay.Combine:
                 {
-                    int isOpen = (int)(CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(8832u));
+                    int isOpen = (int)(CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_RS_ARES_ATTRTYPE_LEVEL));
 
                     // The merge entry is enabled only while common attribute 8832 is nonzero.
                     if (isOpen == 0)

@@ -90,7 +90,7 @@ public class StaticMallItemData : ProtoCmd.MallItemBaseData
     public bool CheckCanBuyArea(StaticMallItemData itemData)
     {
         FightProp mainPlayerProp = PlayerManager.Instance.GetMainPlayerProp();
-        uint fScore = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(8400);
+        uint fScore = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_RS_PVP_SCORE);
         int SColor = (int)fScore;
         if (m_PvpScore > SColor)
         {
@@ -105,7 +105,7 @@ public class StaticMallItemData : ProtoCmd.MallItemBaseData
     public bool CheckCanViewArea(StaticMallItemData itemData)
     {
         FightProp mainPlayerProp = PlayerManager.Instance.GetMainPlayerProp();
-        uint fScore = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(8400);
+        uint fScore = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_RS_PVP_SCORE);
         int SColor = (int)fScore;
         if (m_iShowScore > SColor)
         {

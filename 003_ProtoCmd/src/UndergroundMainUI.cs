@@ -202,7 +202,7 @@ public class UndergroundMainUI : WndBase
     {
         // Clears attribute 556 when the window is disabled, so a later SetLevelLifeTime does not
         // pick up this battle's end time.
-        CommonAttrMgr.GetInstance().ForceSetKey(556, 0);
+        CommonAttrMgr.GetInstance().ForceSetKey((uint)ProtoCmd.GameAttr.ATTR_PLAYER_SCENE_LAYER_SETTLEMENT, 0);
     }
     void beginSendMessageToServerRecordPlayerStatus()
     {
@@ -328,11 +328,11 @@ public class UndergroundMainUI : WndBase
             || GlobalRuntimeDataMgr.GetInstance().IsInEndlessTower()
             || GlobalRuntimeDataMgr.GetInstance().IsInLongXiField() || GlobalRuntimeDataMgr.GetInstance().IsInBigWorld())
         {
-            m_fLevelTime = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(556u);
+            m_fLevelTime = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_PLAYER_SCENE_LAYER_SETTLEMENT);
             m_gbLevelTimer.SetActive(false);
             return;
         }
-        m_fLevelTime = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(555u);
+        m_fLevelTime = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_PLAYER_SCENE_SETTLEMENT);
         if (m_fLevelTime > 0)
         {
             m_gbLevelTimer.SetActive(true);

@@ -446,7 +446,7 @@ public class VipWingMain : WndBase {
 		// A nonzero common attribute 621 replaces the viewed wing's stats with that equipment's.
 		// The same key is read as the wing id floor in showBagWingItem and
 		// initUpButtonStateByWingQua.
-		int iPreviewEquId = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(621);
+		int iPreviewEquId = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_PLAYER_WING_MAX_ID);
 
 		if(iPreviewEquId != 0)
 		{
@@ -757,8 +757,8 @@ public class VipWingMain : WndBase {
 		// Common attributes 20016 and 620 are compared as a level requirement against the current
 		// level. While short, the diamond label shows the gap instead of a cost: a requirement of
 		// 40 at level 35 gives 5.
-		int wingLevLimit = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(20016);
-		int playerCurLev = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(620);
+		int wingLevLimit = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_CONFIG_WINGUP);
+		int playerCurLev = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_PLAYER_WING_UP_NUM);
 		if(playerCurLev < wingLevLimit)
 		{
 			labels[(int)LabelKind.CostDiamondNum].text = string.Format(LanguageMgr.Instance.GetText("AUTO_337"), (wingLevLimit - playerCurLev).ToString());
@@ -783,7 +783,7 @@ public class VipWingMain : WndBase {
 	private void initUpButtonStateByWingQua(int iWearWingId)
 	{
 		
-		int wingLevLimit = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(621);
+		int wingLevLimit = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_PLAYER_WING_MAX_ID);
 		
 		// Ids below the floor are locked outright. The slider shows full and neither level-up
 		// button can be pressed.
@@ -836,7 +836,7 @@ public class VipWingMain : WndBase {
 		int iEquBaseId = curWingBagItemInfo.m_baseId;
 		int iShowLevBaseId = iEquBaseId;
 
-		int wingLevLimit = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(621);
+		int wingLevLimit = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_PLAYER_WING_MAX_ID);
 		
 		// The floor from common attribute 621 raises the equipped id used for slot layout.
 		// iShowLevBaseId keeps the real id for the selection and skill display.
