@@ -190,10 +190,10 @@ public class ChatItem1 : MonoBehaviour
     {
         switch (rev.type)
         {
-            case 0x0100: //world
+            case (uint)ProtoCmd.ChatType_Client.ChatType_C_World: //world
                 labelContent.text = LanguageMgr.Instance.GetText("TEXT_CHAT_WORLD") + "[-]" + CheckGetVoiceMsg(rev.data);
                 break;
-            case 0x2000: //legion
+            case (uint)ProtoCmd.ChatType_Client.ChatType_C_Sociaty: //legion
                 labelContent.text = LanguageMgr.Instance.GetText("TEXT_CHAT_LEGION") + "[-]" + CheckGetVoiceMsg(rev.data);
                 if (LegionNetwork.GetInstance().PlayerLegionStatus == LegionStatus.AlreadyIn)
                     if (LegionNetwork.GetInstance().Detail.m_dicMember.ContainsKey(rev.playerid))
@@ -203,7 +203,7 @@ public class ChatItem1 : MonoBehaviour
                             labelName.text += "[b478fa] [" + CommonTool.GetLegoinPositionName((ProtoCmd.GuildPostionType)MemberData.position) + "]";
                     }
                 break;
-            case 512: //private
+            case (uint)ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel: //private
                 //获取角色昵称
                 int temp = rev.data.IndexOf(']');
                 string PlayerName = rev.data.Substring(1, temp - 1);
@@ -218,14 +218,14 @@ public class ChatItem1 : MonoBehaviour
                 }
                 labelContent.text = LanguageMgr.Instance.GetText("TEXT_CHAT_PRIVATE") + "[-]" + CheckGetVoiceMsg(ChatContentText);
                 break;
-            case 0x40000: //军团占领战喊话
+            case (uint)ProtoCmd.ChatType_Client.ChatType_C_GuildWar: //军团占领战喊话
                 labelContent.text = LanguageMgr.Instance.GetText("TEXT_CHAT_LEGION_WAR") + "[-]" + CheckGetVoiceMsg(rev.data);
 				string strLegionName = LegionMgr.Instance.GetLegionNameFromFinalBattle(rev.playername);
 				if(strLegionName != "")
 					labelName.text += "[b478fa] [" + strLegionName + "]";
                 break;
-            case 0x4000://系统
-            case 0x8000://系统
+            case (uint)ProtoCmd.ChatType_Client.ChatType_C_GM://系统
+            case (uint)ProtoCmd.ChatType_Client.ChatType_C_Sys://系统
                 labelContent.text = LanguageMgr.Instance.GetText("TEXT_CHAT_SYSTEM") + "[-]" + CheckGetVoiceMsg(rev.data);
                 break;
             default:
@@ -292,13 +292,13 @@ public class ChatItem1 : MonoBehaviour
         {
             m_isLeft = false;
             labelName.text = rev.playername;
-            if (rev.type == 0x2000 && LegionNetwork.GetInstance().Detail.m_dicMember.ContainsKey(rev.playerid))
+            if (rev.type == (uint)ProtoCmd.ChatType_Client.ChatType_C_Sociaty && LegionNetwork.GetInstance().Detail.m_dicMember.ContainsKey(rev.playerid))
             {
                 ProtoCmd.MemberData MemberData = LegionNetwork.GetInstance().Detail.m_dicMember[rev.playerid];
                 if (MemberData != null)
                     labelName.text += "[9778bb] [" + CommonTool.GetLegoinPositionName((ProtoCmd.GuildPostionType)MemberData.position) + "]";
             }
-            if(rev.type == 0x40000)
+            if(rev.type == (uint)ProtoCmd.ChatType_Client.ChatType_C_GuildWar)
                 labelName.text += "[9778bb] [" + LegionNetwork.GetInstance().Detail.LegionName + "]";
 
             labelName.pivot = UIWidget.Pivot.TopRight;
@@ -612,7 +612,7 @@ public class ChatItem1 : MonoBehaviour
         }
         else
         {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("AUTO_133"));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, LanguageMgr.Instance.GetText("AUTO_133"));
         }
     }
     /// <summary>
@@ -674,7 +674,7 @@ public class ChatItem1 : MonoBehaviour
             TipsMessageMgr.GetInstance().DisplayTipsById(605);
         }
         else {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("AUTO_134"));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, LanguageMgr.Instance.GetText("AUTO_134"));
         }
     }
     /// <summary>

@@ -124,7 +124,7 @@ public class GiftNetWork {
 		PayMgr.GetInstance().VipGift.Clear();
 		PayMgr.GetInstance ().VipGiftLost.Clear ();
 		for (int i = 0; i < data.list.Count; i++) {
-			if(data.list[i].type == 103)
+			if(data.list[i].type == (uint)ProtoCmd.GiftType.EGT_VIPLVE)
 			{
 				VipGiftActive_List(data.list[i].active_list);
 				VipGiftTaken_List(data.list[i].taken_list);
@@ -136,7 +136,7 @@ public class GiftNetWork {
         SeriesLoginGiftData.Clear();
         for (int i=0;i<data.list.Count;i++)
         {
-            if (data.list[i].type == 122)
+            if (data.list[i].type == (uint)ProtoCmd.GiftType.LoginDay)
             {
                 // These lists are assigned by reference, not copied, so the Add and Remove calls
                 // in OnReceiveUpdateGiftStatusClientCmd change the lists inside the received

@@ -974,12 +974,12 @@ public class LegionMgr : BaseLogic
         string str = data.Replace(" ", string.Empty);
         if (str == string.Empty)
         {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("TEXT_LEGION_IS_NULL"));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, LanguageMgr.Instance.GetText("TEXT_LEGION_IS_NULL"));
             return 1;
         }
         if (data.Length < 10)
         {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("TEXT_LEGION_NOTICE_LENGTH"));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, LanguageMgr.Instance.GetText("TEXT_LEGION_NOTICE_LENGTH"));
             return 1;
         }
         LegionNetwork.GetInstance().ChangeLegionBaseInfo(type, data);
@@ -1033,7 +1033,7 @@ public class LegionMgr : BaseLogic
 
         while (index < count)
         {
-            if (ChatNetWork.GetInstance().ChatList[index].chatMessage.type == 0x2000)
+            if (ChatNetWork.GetInstance().ChatList[index].chatMessage.type == (uint)ProtoCmd.ChatType_Client.ChatType_C_Sociaty)
             {
                 ChatNetWork.GetInstance().ChatList.RemoveAt(index);
                 count = ChatNetWork.GetInstance().ChatList.Count;
@@ -1216,19 +1216,19 @@ public class LegionMgr : BaseLogic
     {
         if (_inputName.Contains(" "))
         {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("TEXT_LEGION_CONTAIN_SPACE"));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, LanguageMgr.Instance.GetText("TEXT_LEGION_CONTAIN_SPACE"));
             return false;
         }
         if (_inputName.Contains("$"))
         {
             UnityEngine.Debug.LogError("AA");
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("TEXT_LEGION_CONTAIN_$"));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, LanguageMgr.Instance.GetText("TEXT_LEGION_CONTAIN_$"));
             return false;
         }
 
         if (_inputName.Length > 6)
         {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("TEXT_LEGION_NAME_MAX_LENGTH"));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, LanguageMgr.Instance.GetText("TEXT_LEGION_NAME_MAX_LENGTH"));
             return false;
         }
         return true;

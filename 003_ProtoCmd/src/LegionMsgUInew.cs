@@ -377,7 +377,7 @@ public class LegionMsgUInew : WndBase
         bool isPromptStr = InputNewName.GetComponent<UIInput>().label.text == m_strPromptLegionInput && InputNewName.GetComponent<UIInput>().label.color == Color.gray;
         if (isPromptStr)
         {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("TEXT_LEGION_INPUT_NAME"));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, LanguageMgr.Instance.GetText("TEXT_LEGION_INPUT_NAME"));
             return false;
         }
 
@@ -426,7 +426,7 @@ public class LegionMsgUInew : WndBase
         }
         else
         {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("TEXT_LEGION_CREATE_ERROR"));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, LanguageMgr.Instance.GetText("TEXT_LEGION_CREATE_ERROR"));
         }
 
 		m_Msgbox2.SetActive(false);

@@ -1000,7 +1000,7 @@ public class LegionNetwork
         // as soon as the request goes out, without waiting for a reply.
         LegionMgr.Instance.BeInvolvedPlayerId = id;
         GameNetwork.Instance.SendCmd(CmdNumber.InvitePlayerGuildClientCmd_C, cmd);
-        TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("TEXT_INVATATION_IS_SENT"));
+        TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, LanguageMgr.Instance.GetText("TEXT_INVATATION_IS_SENT"));
     }
 
     public void sendRequestLegionNews()

@@ -598,7 +598,7 @@ public class SkillDataMgr : BaseLogic
                 string content = string.Format(formatString, robber, item.m_name, cnt);
                 ProtoCmd.CommonChatClientCmd rev = new ProtoCmd.CommonChatClientCmd();
                 rev.data = content;
-                rev.type = 16384u;
+                rev.type = (uint)ProtoCmd.ChatType_Client.ChatType_C_GM;
                 ProtoCmd.ChatParams param = new ProtoCmd.ChatParams();
                 param.param1 = 999999;
                 rev.chat_params = param;

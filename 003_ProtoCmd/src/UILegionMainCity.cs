@@ -1082,7 +1082,7 @@ public class UILegionMainCity : WndBase {
         }
         else
         {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("AUTO_134"));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, LanguageMgr.Instance.GetText("AUTO_134"));
         }
     }
 }

@@ -252,7 +252,7 @@ public class UILegionMemberList : MonoBehaviour {
             if (!content.StartsWith(startTag)) {
                 content = startTag + content;
             }
-            LegionMgr.Instance.SendChatMsg(256, content, true);
+            LegionMgr.Instance.SendChatMsg((uint)ProtoCmd.ChatType_Client.ChatType_C_World, content, true);
             // For 180 seconds (Invoke counts seconds) the confirm button shows a tip instead of
             // sending. WaiteThreeMin then restores the send handler.
             UIEventListener.Get(m_btnYesRecurit).onClick = onYesSendRecruitClick2;
@@ -262,7 +262,7 @@ public class UILegionMemberList : MonoBehaviour {
 
     void onYesSendRecruitClick2(GameObject go) {
         string strMsg = LanguageMgr.Instance.GetText("TEXT_LEGION_SEND_MORE_PROMPT");
-        TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, strMsg);
+        TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, strMsg);
     }
 
     void WaiteThreeMin() {
