@@ -1226,20 +1226,20 @@ public class ActorController : BaseCharacterController
         // A failed duel sends a zero-damage hurt each way with a (0,0,10) knockback. The monster
         // then regains 20% of max HP: 1000 max gives 200.
         ApplyDamageEvent atkEvt1 = new ApplyDamageEvent(
-            0,
+            (int)DamageAttackType.Skill,
             (byte)qteTarget.livingType,
             viewProp,
             qteTarget, //怪
             (int)DamageAttackType.Skill,
-            new HurtInfo(0, (int)HurtAnimationType.Shake, new Vector3(0, 0, 10)));
+            new HurtInfo((int)DamageAttackType.Skill, (int)HurtAnimationType.Shake, new Vector3(0, 0, 10)));
         viewProp.GotDamage(atkEvt1);
         ApplyDamageEvent atkEvt = new ApplyDamageEvent(
-            0,
+            (int)DamageAttackType.Skill,
             (byte)viewProp.livingType,
             qteTarget,	//怪
             viewProp, //人物
             (int)DamageAttackType.Skill,
-            new HurtInfo(0, (int)HurtAnimationType.Shake, new Vector3(0, 0, 10)));
+            new HurtInfo((int)DamageAttackType.Skill, (int)HurtAnimationType.Shake, new Vector3(0, 0, 10)));
         qteTarget.GotDamage(atkEvt);
         qteTarget.attProp.RecoverHp(qteTarget.attProp.MaxHp * 20 / 100);
         UnlockTarget();

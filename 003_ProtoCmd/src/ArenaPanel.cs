@@ -1398,7 +1398,7 @@ public class ArenaPanel : WndBase
         else if (eMsgID == EnWndMsgID.WND_MSG_ARENA_OPEN_UI)
         {
             //自身状态UI:
-            if ((int) objParam == 600)
+            if ((int) objParam == (int)EnWndID.eArena_Main)
             {
                 SetMyEnWndID(EnWndID.eArena_Main, 0);
                 ArenaNetWork.GetInstance().RequestGetArenaCD();
@@ -1428,7 +1428,7 @@ public class ArenaPanel : WndBase
                 initSelfPvPDataInfo();
 				checkAndSetPVPInfo();
             }
-			else if((int)objParam==604)
+			else if((int)objParam==(int)EnWndID.eArena_PvP)
 			{
 				SetMyEnWndID(EnWndID.eArena_PvP, 0);
 				

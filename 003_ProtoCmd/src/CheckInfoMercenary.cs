@@ -87,7 +87,7 @@ public class CheckInfoMercenary : WndBase
             foreach (ProtoCmd.MercenaryData data in MercenaryMgr.Instance.m_dicMercenaryData.Values)
             {
 				// Only mercenaries with state 1 are summed, the same filter the list display uses.
-				if (data.base_data.state == 1)
+				if (data.base_data.state == (uint)ProtoCmd.MercenaryState.MercenaryState_Battle)
 				{ 
                     setAttrValue(data.attrs_data.attrs, ref _mercenaryAttr);
                 }

@@ -325,7 +325,7 @@ public class DamageCalculator
 			// player, the critical hurt effect.
 			if (this.Critical_Luck >= critTarget)
 			{
-				targetEntityView.BloodText.ShowMessage("-" + damage, Color.white, 0f, 0);
+				targetEntityView.BloodText.ShowMessage("-" + damage, Color.white, 0f, (int)eBloodType.eShareDefault);
 			}
 			else
 			{
@@ -344,7 +344,7 @@ public class DamageCalculator
 		{
 			if (this.Critical_Luck >= critTarget)
 			{
-				targetEntityView.BloodText.ShowMessage("-" + damage, Color.white, 0f, 1);
+				targetEntityView.BloodText.ShowMessage("-" + damage, Color.white, 0f, (int)eBloodType.eOnlyselfDefault);
 			}
 			else
 			{

@@ -188,8 +188,8 @@ public class EquipSellLayer : MonoBehaviour
 
     void onSellAllEquipYes(MessageBox.EnButtonClick btn)
     {       
-        // Only button value 0 sells; any other choice just closes the prompt.
-        if((int)btn == 0)
+        // Only the yes button sells; any other choice just closes the prompt.
+        if(btn == MessageBox.EnButtonClick.eYes)
         {
             toSell();
         }        

@@ -38,7 +38,7 @@ public class EvilghostController : MonoBehaviour {
 	}
 	public void ShowHitNum(int num)
 	{
-		hudTextPoint.ShowMessage("-"+num.ToString(),Color.white,0,1);
+		hudTextPoint.ShowMessage("-"+num.ToString(),Color.white,0,(int)eBloodType.eOnlyselfDefault);
 	}
 	
 	public void Dead()

@@ -123,7 +123,7 @@ public class FlowerCharmRankManager
         }
         if (CheckCanSendFreeFlower(propId))
         {
-            return 0;
+            return (int)ErrorCode.ERR_SUCCESS;
         }
         if (fp.m_iMoneyCost != 0 && GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Money < (ulong)fp.m_iMoneyCost)
         {
@@ -133,7 +133,7 @@ public class FlowerCharmRankManager
         {
             return (int)ErrorCode.ERR_COMM_DIAMONDNOTENOUGH;
         }
-        return 0;
+        return (int)ErrorCode.ERR_SUCCESS;
     }
 
     /// <summary>
@@ -149,7 +149,7 @@ public class FlowerCharmRankManager
         {
             UnityEngine.Debug.LogError("FlowerProp table has no such prop");
         }
-        else if (result != 0)
+        else if (result != (int)ErrorCode.ERR_SUCCESS)
         {
             TipsMessageMgr.GetInstance().DisplayTipsById(result);
         }

@@ -636,7 +636,7 @@ public class FriendUIData
         ProtoCmd.RespondFriendOperateClientCmd cmd = (ProtoCmd.RespondFriendOperateClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.RespondFriendOperateClientCmd));
 
         // ret 0 means success. Any other value is shown directly as a tip id.
-        if (cmd.ret == 0)
+        if (cmd.ret == (uint)ProtoCmd.ErrorCode.ERR_SUCCESS)
         {
             string text = string.Empty;
             switch ((ProtoCmd.FriendOperateType)cmd.op_type)

@@ -50,11 +50,11 @@ public class Interactive_DingCi : Interactive_Base
             view.attProp.ForceApplyDamage(m_iDamage);
             if (GlobalDataMgr.IsSelfPlayer(view))
             {
-                view.BloodText.ShowMessage("-" + m_iDamage, Color.white, 0.0f, 0);
+                view.BloodText.ShowMessage("-" + m_iDamage, Color.white, 0.0f, (int)eBloodType.eShareDefault);
             }
             else
             {
-                view.BloodText.ShowMessage("-" + m_iDamage, Color.white, 0.0f, 1);
+                view.BloodText.ShowMessage("-" + m_iDamage, Color.white, 0.0f, (int)eBloodType.eOnlyselfDefault);
             }
 
         }

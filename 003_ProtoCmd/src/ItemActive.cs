@@ -148,7 +148,7 @@ class ItemActive : MonoBehaviour
     /// </summary>
     private void OnEnterActivety(int id, int level = 0)
     {
-        FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)(DictMgr.GetInstance().m_dicMineUI[id].m_ActivtyId + level), 0, 0, false);
+        FieldSceneNetwork.GetInstance().RequestEnterSingleFS((uint)(DictMgr.GetInstance().m_dicMineUI[id].m_ActivtyId + level), ProtoCmd.FbDifficulty.FbDifficulty_Simple, 0, false);
         GameApp.GetInstance().NextLevelID = (uint)(DictMgr.GetInstance().m_dicMineUI[id].m_ActivtyId + level);
 
     }

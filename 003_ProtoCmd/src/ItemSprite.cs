@@ -688,7 +688,7 @@ class ItemSprite : MonoBehaviour
             switch (info.reviseType)
             {
 
-                case 1://hit相关的
+                case (int)ReviseType.RT_HITHP://hit相关的
                     float percentage = 0;//每个阶段的，伤害系数
                     float reviseAllHits = 0;//这一次技能中，修正值总和
 
@@ -745,7 +745,7 @@ class ItemSprite : MonoBehaviour
 
                     return arrSkillValuesHit;
 
-                case 2://修正冷却
+                case (int)ReviseType.RT_SKILLCD://修正冷却
                     
                     float CDTime = DictMgr.GetInstance().SkillInfoDic[m_iSkillID].m_fSkillCD;
 
@@ -790,7 +790,7 @@ class ItemSprite : MonoBehaviour
                         // 100 * 3 = 2300.
                         switch (info.reviseType)
                         {
-                            case 4://缩短冷却
+                            case (int)ReviseType.RT_BUFFVALUE2://缩短冷却
                                 // Milliseconds to seconds with one decimal, e.g. 2300 with a step
                                 // of 100 shows as "2.3(+0.1)".
                                 if (buffValue > 0)
@@ -802,7 +802,7 @@ class ItemSprite : MonoBehaviour
                                     arrSkillValuesHitBuff[i] = (buffValue / 1000f).ToString("0.0") + strColor + "(" + (info.reviseValues[0] / 1000f).ToString("0.0") + ")[-]";
                                 }
                                 break;
-                            case 3://就数值
+                            case (int)ReviseType.RT_BUFFVALUE://就数值
                                 // Both numbers lose their sign, so a negative amount shows as
                                 // positive with "+".
                                 arrSkillValuesHitBuff[i] = Math.Abs(buffValue) + strColor + "(+" + Math.Abs(info.reviseValues[0]) + ")[-]";
@@ -837,7 +837,7 @@ class ItemSprite : MonoBehaviour
 
                         switch (info.reviseType)
                         {
-                            case 4://缩短冷却
+                            case (int)ReviseType.RT_BUFFVALUE2://缩短冷却
                                 if (buffValue > 0)
                                 {
                                     arrSkillValuesUseBuff[i] = (buffValue / 1000f).ToString("0.0") + strColor + "(+" + (info.reviseValues[0] / 1000f).ToString("0.0") + ")[-]";
@@ -847,7 +847,7 @@ class ItemSprite : MonoBehaviour
                                     arrSkillValuesUseBuff[i] = (buffValue / 1000f).ToString("0.0") + strColor + "(" + (info.reviseValues[0] / 1000f).ToString("0.0") + ")[-]";
                                 }
                                 break;
-                            case 3://就数值
+                            case (int)ReviseType.RT_BUFFVALUE://就数值
                                 arrSkillValuesUseBuff[i] = Math.Abs(buffValue) + strColor + "(+" + Math.Abs(info.reviseValues[0]) + ")[-]";
                                 break;
                         }

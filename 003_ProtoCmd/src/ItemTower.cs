@@ -26,7 +26,7 @@ class ItemTower : MonoBehaviour
         if (m_Curlevel == m_index)
         {
             TowerLogic.Instance.m_curLevel = m_index;
-            FieldSceneNetwork.GetInstance().RequestEnterSingleFS(58010, 0, TowerLogic.Instance.m_curLevel, false);
+            FieldSceneNetwork.GetInstance().RequestEnterSingleFS(58010, ProtoCmd.FbDifficulty.FbDifficulty_Simple, TowerLogic.Instance.m_curLevel, false);
             GameApp.GetInstance().NextLevelID = 58010;
         }
     }

@@ -15,6 +15,6 @@ public class LeaveTavern : MonoBehaviour
     private void OnTriggerEnter(Collider other)
     {
         // Fires for any collider that enters, and asks the server to move to map 1.
-        FieldSceneNetwork.GetInstance().RequestTransMap(1u);
+        FieldSceneNetwork.GetInstance().RequestTransMap((uint)TransmitPoint.TRANS_BIGWORLD);
     }
 }

@@ -630,7 +630,7 @@ public class LegionMgr : BaseLogic
 
     public void EnterLegionScene()
     {
-        FieldSceneNetwork.GetInstance().RequestTransMap(12);
+        FieldSceneNetwork.GetInstance().RequestTransMap((uint)TransmitPoint.TRANS_GATHER);
     }
 
     public void LeaveLegionScene()

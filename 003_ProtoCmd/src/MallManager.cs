@@ -417,7 +417,7 @@ public class MallManager : BaseLogic
         int iMoneys = (int)item.price * num;
         int iMoneys2 = (int)item.price2 * num;
 
-        if (item.money_type == 0)//铜钱
+        if (item.money_type == (uint)MoneyType.MoneyType_Money)//铜钱
         {
             if (GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Money < (ulong)iMoneys)
             {
@@ -425,7 +425,7 @@ public class MallManager : BaseLogic
                 nRes = -1;
             }
         }
-        else if (item.money_type == 1)//钻石
+        else if (item.money_type == (uint)MoneyType.MoneyType_Diamond)//钻石
         {
             if (GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond < (ulong)iMoneys)
             {
@@ -433,7 +433,7 @@ public class MallManager : BaseLogic
                 nRes = -1;
             }
         }
-        else if (item.money_type == 2)
+        else if (item.money_type == (uint)MoneyType.MoneyType_ArenaCredits)
         {
             if (PlayerManager.Instance.GetPlayerProp(PlayerManager.Instance.m_uintMainActorId).AthleticsPoint < iMoneys)
             {
@@ -452,7 +452,7 @@ public class MallManager : BaseLogic
             }
         }
 
-        if (item.money_type2 == 0)//铜钱
+        if (item.money_type2 == (uint)MoneyType.MoneyType_Money)//铜钱
         {
             if (GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Money < (ulong)iMoneys2)
             {
@@ -460,7 +460,7 @@ public class MallManager : BaseLogic
                 nRes = -1;
             }
         }
-        else if (item.money_type2 == 1)//钻石
+        else if (item.money_type2 == (uint)MoneyType.MoneyType_Diamond)//钻石
         {
             if (GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond < (ulong)iMoneys2)
             {
@@ -468,7 +468,7 @@ public class MallManager : BaseLogic
                 nRes = -1;
             }
         }
-        else if (item.money_type2 == 2)
+        else if (item.money_type2 == (uint)MoneyType.MoneyType_ArenaCredits)
         {
             if (PlayerManager.Instance.GetPlayerProp(PlayerManager.Instance.m_uintMainActorId).AthleticsPoint < iMoneys2)
             {
@@ -486,7 +486,7 @@ public class MallManager : BaseLogic
                 nRes = -1;
             }
         }
-        else if (item.money_type2 != 999)
+        else if (item.money_type2 != (uint)MoneyType.MoneyType_None)
         {
             resultMsg = "货币类型错误:" + item.money_type + item.money_type2;
             nRes = -1;
@@ -534,7 +534,7 @@ public class MallManager : BaseLogic
             iStoreType == MallType.MallType_Mystery ||
             iStoreType == MallType.MallType_Yinghun)	//普通商城 //神秘商店同样购买铜钱  
         {
-            if (item.money_type == 0)//铜钱
+            if (item.money_type == (uint)MoneyType.MoneyType_Money)//铜钱
             {
                 if (GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Money < item.price)
                 {
@@ -542,7 +542,7 @@ public class MallManager : BaseLogic
                     nRes = -1;
                 }
             }
-            else if (item.money_type == 1)//钻石
+            else if (item.money_type == (uint)MoneyType.MoneyType_Diamond)//钻石
             {
                 if (GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond < item.price)
                 {

@@ -41,7 +41,7 @@ public class MercenaryIconItem : MonoBehaviour
             thisId = info.base_data.thisid;
             mid = info.base_data.id;
 
-            if (info.base_data.state == 1)
+            if (info.base_data.state == (uint)ProtoCmd.MercenaryState.MercenaryState_Battle)
             {
                 m_goIsFight.SetActive(true);
             }

@@ -473,7 +473,7 @@ public class UILegionFinalBattle:WndBase
         m_goNoBattleList.SetActive(false);
         // With the final battle available, the info layer is shown and the opponent requested.
         // Otherwise the battle list is requested and shown when its reply arrives.
-        int iGrade = LegionMgr.Instance.CheckFbIsOpen(1001);
+        int iGrade = LegionMgr.Instance.CheckFbIsOpen(LegionMgr.m_iLegionWarActivityId);
         if (iGrade > 0)
         {
             m_bIsFirst = true;

@@ -225,12 +225,12 @@ public class UILegionMainCity : WndBase {
         DictMgr dictMgr = DictMgr.GetInstance();
         foreach ( var item in m_dicBtns.Values ) {
             UICommonData commonData = dictMgr.m_dicUICommonData[(int)item.m_wndId];
-            if ( commonData.m_iNeedShowInMainCityUI <= 1 ) {
+            if ( commonData.m_iNeedShowInMainCityUI <= (int)MainUIShowType.SHOW ) {
                 continue;
             }
             bool bShow = true;
             switch ( commonData.m_iNeedShowInMainCityUI ) {
-                case 2: {
+                case (int)MainUIShowType.WAIT_SHOW: {
                         bShow = LogicMgr.GetInstance().CheckIsShowMainIcon( item.m_wndId );
                         break;
                     }
