@@ -209,11 +209,10 @@ public sealed partial class DTOSerializer : TypeModel
         List<ArenaPlayerData> arenaPlayerDataList = obj.players;
         if(arenaPlayerDataList != null)
         {
-            List<ArenaPlayerData> list = arenaPlayerDataList;
             // Every player is written as a separate field-6 record rather than as one packed
             // block. This matches the reader, which expects one length-delimited sub-item per
             // entry.
-            foreach(ArenaPlayerData item in list)
+            foreach(ArenaPlayerData item in arenaPlayerDataList)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
                 // StartSubItem reserves room for the length prefix, and EndSubItem fills it in
@@ -399,8 +398,7 @@ public sealed partial class DTOSerializer : TypeModel
         List<ArenaReportData> arenaReportDataList = obj.report;
         if(arenaReportDataList != null)
         {
-            List<ArenaReportData> list = arenaReportDataList;
-            foreach(ArenaReportData item in list)
+            foreach(ArenaReportData item in arenaReportDataList)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(item, dest);
@@ -445,8 +443,7 @@ public sealed partial class DTOSerializer : TypeModel
         List<RankPlayData> rankPlayDataList = obj.players;
         if(rankPlayDataList != null)
         {
-            List<RankPlayData> list = rankPlayDataList;
-            foreach(RankPlayData item in list)
+            foreach(RankPlayData item in rankPlayDataList)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(item, dest);

@@ -36,8 +36,7 @@ public sealed partial class DTOSerializer : TypeModel
 					obj = arenaExchangeClientCmd;
 				}
 				// A repeated field 1 overwrites itemid, so the last value on the wire wins.
-				int num = reader.ReadInt32();
-				obj.itemid = num;
+				obj.itemid = reader.ReadInt32();
 				// continue skips the extension-data path below the switch, which is only for field
 				// numbers not handled here.
 				continue;

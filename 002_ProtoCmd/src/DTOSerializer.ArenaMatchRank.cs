@@ -67,8 +67,7 @@ public sealed partial class DTOSerializer : TypeModel
                         // while reading the fields, resolve to this instance.
                         ProtoReader.NoteObject(obj, source);
                     }
-                    uint value = source.ReadUInt32();
-                    obj.groupid = value;
+                    obj.groupid = source.ReadUInt32();
                 }
                 else
                 {
@@ -149,8 +148,7 @@ public sealed partial class DTOSerializer : TypeModel
                     obj = new ProtoCmd.ArenaSomething();
                     ProtoReader.NoteObject(obj, source);
                 }
-                int value = source.ReadInt32();
-                obj.some = value;
+                obj.some = source.ReadInt32();
             }
             else
             {
@@ -213,8 +211,7 @@ public sealed partial class DTOSerializer : TypeModel
                     obj = new ProtoCmd.ArenaReslut();
                     ProtoReader.NoteObject(obj, source);
                 }
-                int value = source.ReadInt32();
-                obj.win = value;
+                obj.win = source.ReadInt32();
             }
             else if (field == 2)
             {
@@ -254,8 +251,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(obj, source);
                 }
                 // If field 4 occurs more than once, the last value read is the one kept.
-                int value2 = source.ReadInt32();
-                obj.addcredis = value2;
+                obj.addcredis = source.ReadInt32();
             }
             else
             {
@@ -369,8 +365,7 @@ public sealed partial class DTOSerializer : TypeModel
                     obj = new ProtoCmd.GiveArenaNumClientCmd();
                     ProtoReader.NoteObject(obj, source);
                 }
-                uint value = source.ReadUInt32();
-                obj.id = value;
+                obj.id = source.ReadUInt32();
             }
             else
             {
@@ -588,8 +583,7 @@ public sealed partial class DTOSerializer : TypeModel
                     obj = new ProtoCmd.RankList();
                     ProtoReader.NoteObject(obj, source);
                 }
-                uint value2 = source.ReadUInt32();
-                obj.type = value2;
+                obj.type = source.ReadUInt32();
             }
         }
         if (obj == null)

@@ -16,7 +16,6 @@ public sealed partial class DTOSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int fieldNumber;
             switch (num)
             {
                 case 1:
@@ -28,8 +27,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject(created, source);
                         value = created;
                     }
-                    fieldNumber = source.ReadInt32();
-                    value.charid = fieldNumber;
+                    value.charid = source.ReadInt32();
                     break;
                 case 2:
                     if (value == null)
@@ -38,8 +36,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject(created, source);
                         value = created;
                     }
-                    fieldNumber = source.ReadInt32();
-                    value.rank = fieldNumber;
+                    value.rank = source.ReadInt32();
                     break;
                 case 3:
                     if (value == null)
@@ -62,8 +59,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject(created, source);
                         value = created;
                     }
-                    fieldNumber = source.ReadInt32();
-                    value.level = fieldNumber;
+                    value.level = source.ReadInt32();
                     break;
                 case 5:
                     if (value == null)
@@ -72,8 +68,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject(created, source);
                         value = created;
                     }
-                    fieldNumber = source.ReadInt32();
-                    value.fightforce = fieldNumber;
+                    value.fightforce = source.ReadInt32();
                     break;
                 case 6:
                     if (value == null)
@@ -82,8 +77,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject(created, source);
                         value = created;
                     }
-                    fieldNumber = source.ReadInt32();
-                    value.credits = fieldNumber;
+                    value.credits = source.ReadInt32();
                     break;
                 case 7:
                     if (value == null)
@@ -92,8 +86,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject(created, source);
                         value = created;
                     }
-                    fieldNumber = source.ReadInt32();
-                    value.mingjie = fieldNumber;
+                    value.mingjie = source.ReadInt32();
                     break;
                 case 8:
                     if (value == null)
@@ -102,8 +95,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject(created, source);
                         value = created;
                     }
-                    fieldNumber = source.ReadInt32();
-                    value.chengwei = fieldNumber;
+                    value.chengwei = source.ReadInt32();
                     break;
                 // Unrecognised field numbers are stored as extension data on the object instead of
                 // being skipped, so they are written out again later.
@@ -181,7 +173,6 @@ public sealed partial class DTOSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            bool flag;
             switch (num)
             {
                 case 1:
@@ -191,8 +182,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject(created, source);
                         value = created;
                     }
-                    flag = source.ReadBoolean();
-                    value.IsWin = flag;
+                    value.IsWin = source.ReadBoolean();
                     break;
                 case 2:
                     if (value == null)
@@ -201,8 +191,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject(created, source);
                         value = created;
                     }
-                    flag = source.ReadBoolean();
-                    value.Attack = flag;
+                    value.Attack = source.ReadBoolean();
                     break;
                 case 3:
                     if (value == null)
@@ -226,8 +215,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject(created, source);
                         value = created;
                     }
-                    int num2 = source.ReadInt32();
-                    value.ranking = num2;
+                    value.ranking = source.ReadInt32();
                     break;
                 default:
                     if (value == null)
@@ -307,8 +295,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject(created, source);
                         value = created;
                     }
-                    uint num2 = source.ReadUInt32();
-                    value.num = num2;
+                    value.num = source.ReadUInt32();
                     break;
                 default:
                     if (value == null)

@@ -73,8 +73,7 @@ public sealed partial class DTOSerializer : TypeModel {
 					instance = __newinst_sc_0;
 				}
 				// This is read as a signed 32-bit value, so a negative score decodes as it is.
-				int score = reader.ReadInt32();
-				instance.score = score;
+				instance.score = reader.ReadInt32();
 
 			}
 			else
@@ -290,8 +289,7 @@ public sealed partial class DTOSerializer : TypeModel {
 					ProtoReader.NoteObject(__newinst_sc_1, reader);
 					instance = __newinst_sc_1;
 				}
-				UInt32 id = reader.ReadUInt32();
-				instance.id = id;
+				instance.id = reader.ReadUInt32();
 
 			}
 			else if(fieldNumber == 2)
@@ -302,8 +300,7 @@ public sealed partial class DTOSerializer : TypeModel {
 					ProtoReader.NoteObject(__newinst_sc_2, reader);
 					instance = __newinst_sc_2;
 				}
-				UInt32 pos_x = reader.ReadUInt32();
-				instance.pos_x = pos_x;
+				instance.pos_x = reader.ReadUInt32();
 
 			}
 			else if(fieldNumber == 3)
@@ -314,8 +311,7 @@ public sealed partial class DTOSerializer : TypeModel {
 					ProtoReader.NoteObject(__newinst_sc_0, reader);
 					instance = __newinst_sc_0;
 				}
-				UInt32 pos_y = reader.ReadUInt32();
-				instance.pos_y = pos_y;
+				instance.pos_y = reader.ReadUInt32();
 
 			}
 			else
@@ -467,8 +463,7 @@ public sealed partial class DTOSerializer : TypeModel {
 					ProtoReader.NoteObject(__newinst_sc_3, reader);
 					instance = __newinst_sc_3;
 				}
-				UInt32 id = reader.ReadUInt32();
-				instance.id = id;
+				instance.id = reader.ReadUInt32();
 
 			}
 			else if(fieldNumber == 2)
@@ -479,8 +474,7 @@ public sealed partial class DTOSerializer : TypeModel {
 					ProtoReader.NoteObject(__newinst_sc_1, reader);
 					instance = __newinst_sc_1;
 				}
-				UInt32 pos_x = reader.ReadUInt32();
-				instance.pos_x = pos_x;
+				instance.pos_x = reader.ReadUInt32();
 
 			}
 			else if(fieldNumber == 3)
@@ -491,8 +485,7 @@ public sealed partial class DTOSerializer : TypeModel {
 					ProtoReader.NoteObject(__newinst_sc_2, reader);
 					instance = __newinst_sc_2;
 				}
-				UInt32 pos_y = reader.ReadUInt32();
-				instance.pos_y = pos_y;
+				instance.pos_y = reader.ReadUInt32();
 
 			}
 			else if(fieldNumber == 4)
@@ -503,8 +496,7 @@ public sealed partial class DTOSerializer : TypeModel {
 					ProtoReader.NoteObject(__newinst_sc_0, reader);
 					instance = __newinst_sc_0;
 				}
-				UInt32 level_id = reader.ReadUInt32();
-				instance.level_id = level_id;
+				instance.level_id = reader.ReadUInt32();
 
 			}
 			else
@@ -740,8 +732,7 @@ public sealed partial class DTOSerializer : TypeModel {
 					ProtoReader.NoteObject(__newinst_sc_0, reader);
 					instance = __newinst_sc_0;
 				}
-				UInt32 charid = reader.ReadUInt32();
-				instance.charid = charid;
+				instance.charid = reader.ReadUInt32();
 
 			}
 			else if(fieldNumber == 2)

@@ -14,8 +14,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
           // once, so reference tracking sees it before any child is read. Every case repeats this
           // because any field can arrive first.
           if(instance == null) { instance = new ProtoCmd.BeliefRankData(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          uint deserialized_id = source.ReadUInt32();
-          instance.id = deserialized_id;
+          instance.id = source.ReadUInt32();
           break;
         }
         case 2 : {
@@ -30,14 +29,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         case 3 : {
           if(instance == null) { instance = new ProtoCmd.BeliefRankData(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          uint deserialized_role = source.ReadUInt32();
-          instance.role = deserialized_role;
+          instance.role = source.ReadUInt32();
           break;
         }
         case 4 : {
           if(instance == null) { instance = new ProtoCmd.BeliefRankData(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          uint deserialized_level = source.ReadUInt32();
-          instance.level = deserialized_level;
+          instance.level = source.ReadUInt32();
           break;
         }
         case 5 : {
@@ -49,14 +46,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         case 6 : {
           if(instance == null) { instance = new ProtoCmd.BeliefRankData(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          uint deserialized_belief = source.ReadUInt32();
-          instance.belief = deserialized_belief;
+          instance.belief = source.ReadUInt32();
           break;
         }
         case 7 : {
           if(instance == null) { instance = new ProtoCmd.BeliefRankData(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          uint deserialized_rank = source.ReadUInt32();
-          instance.rank = deserialized_rank;
+          instance.rank = source.ReadUInt32();
           break;
         }
         default: {
@@ -377,8 +372,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
       switch(field) {
         case 1 : {
           if(instance == null) { instance = new ProtoCmd.ArenaPlayerData(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          int deserialized_charid = source.ReadInt32();
-          instance.charid = deserialized_charid;
+          instance.charid = source.ReadInt32();
           break;
         }
         case 2 : {
@@ -391,20 +385,17 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         case 3 : {
           if(instance == null) { instance = new ProtoCmd.ArenaPlayerData(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          int deserialized_level = source.ReadInt32();
-          instance.level = deserialized_level;
+          instance.level = source.ReadInt32();
           break;
         }
         case 4 : {
           if(instance == null) { instance = new ProtoCmd.ArenaPlayerData(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          int deserialized_sex = source.ReadInt32();
-          instance.sex = deserialized_sex;
+          instance.sex = source.ReadInt32();
           break;
         }
         case 5 : {
           if(instance == null) { instance = new ProtoCmd.ArenaPlayerData(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          int deserialized_role = source.ReadInt32();
-          instance.role = deserialized_role;
+          instance.role = source.ReadInt32();
           break;
         }
         case 6 : {
@@ -462,20 +453,17 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         case 8 : {
           if(instance == null) { instance = new ProtoCmd.ArenaPlayerData(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          int deserialized_rank = source.ReadInt32();
-          instance.rank = deserialized_rank;
+          instance.rank = source.ReadInt32();
           break;
         }
         case 9 : {
           if(instance == null) { instance = new ProtoCmd.ArenaPlayerData(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          int deserialized_rewardtime = source.ReadInt32();
-          instance.rewardtime = deserialized_rewardtime;
+          instance.rewardtime = source.ReadInt32();
           break;
         }
         case 10 : {
           if(instance == null) { instance = new ProtoCmd.ArenaPlayerData(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          int deserialized_cooltime = source.ReadInt32();
-          instance.cooltime = deserialized_cooltime;
+          instance.cooltime = source.ReadInt32();
           break;
         }
         case 11 : {
@@ -493,8 +481,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         case 12 : {
           if(instance == null) { instance = new ProtoCmd.ArenaPlayerData(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          int deserialized_fightforce = source.ReadInt32();
-          instance.fightforce = deserialized_fightforce;
+          instance.fightforce = source.ReadInt32();
           break;
         }
         // Fields beyond 12 are kept as extension data and re-emitted by Write.

@@ -59,8 +59,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
 				}
-				uint playerid = reader.ReadUInt32();
-				obj.playerid = playerid;
+				obj.playerid = reader.ReadUInt32();
 			}
 		}
 		// An empty message still yields a new instance, so this never returns null.
@@ -114,8 +113,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
 				}
-				uint playerid = reader.ReadUInt32();
-				obj.playerid = playerid;
+				obj.playerid = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -168,8 +166,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
 				}
-				uint playerid = reader.ReadUInt32();
-				obj.playerid = playerid;
+				obj.playerid = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -241,8 +238,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(obj3, reader);
 							obj = obj3;
 						}
-						uint money = reader.ReadUInt32();
-						obj.money = money;
+						obj.money = reader.ReadUInt32();
 					}
 				}
 				else
@@ -253,8 +249,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(obj4, reader);
 						obj = obj4;
 					}
-					uint item_num = reader.ReadUInt32();
-					obj.item_num = item_num;
+					obj.item_num = reader.ReadUInt32();
 				}
 			}
 			else
@@ -265,8 +260,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(obj5, reader);
 					obj = obj5;
 				}
-				uint item_baseid = reader.ReadUInt32();
-				obj.item_baseid = item_baseid;
+				obj.item_baseid = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -325,8 +319,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(obj3, reader);
 						obj = obj3;
 					}
-					uint ret = reader.ReadUInt32();
-					obj.ret = ret;
+					obj.ret = reader.ReadUInt32();
 				}
 			}
 			else
@@ -337,8 +330,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(obj4, reader);
 					obj = obj4;
 				}
-				uint playerid = reader.ReadUInt32();
-				obj.playerid = playerid;
+				obj.playerid = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -391,8 +383,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
 				}
-				uint playerid = reader.ReadUInt32();
-				obj.playerid = playerid;
+				obj.playerid = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -445,8 +436,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
 				}
-				uint playerid = reader.ReadUInt32();
-				obj.playerid = playerid;
+				obj.playerid = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -627,8 +617,7 @@ public sealed partial class DTOSerializer : TypeModel
 										ProtoReader.NoteObject(obj3, reader);
 										obj = obj3;
 									}
-									uint money = reader.ReadUInt32();
-									obj.money = money;
+									obj.money = reader.ReadUInt32();
 								}
 							}
 							else
@@ -639,8 +628,7 @@ public sealed partial class DTOSerializer : TypeModel
 									ProtoReader.NoteObject(obj4, reader);
 									obj = obj4;
 								}
-								uint item_num = reader.ReadUInt32();
-								obj.item_num = item_num;
+								obj.item_num = reader.ReadUInt32();
 							}
 						}
 						else
@@ -651,8 +639,7 @@ public sealed partial class DTOSerializer : TypeModel
 								ProtoReader.NoteObject(obj5, reader);
 								obj = obj5;
 							}
-							uint item_baseid = reader.ReadUInt32();
-							obj.item_baseid = item_baseid;
+							obj.item_baseid = reader.ReadUInt32();
 						}
 					}
 					else
@@ -680,8 +667,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(obj7, reader);
 						obj = obj7;
 					}
-					uint rob_playerid = reader.ReadUInt32();
-					obj.rob_playerid = rob_playerid;
+					obj.rob_playerid = reader.ReadUInt32();
 				}
 			}
 			else
@@ -692,8 +678,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(obj8, reader);
 					obj = obj8;
 				}
-				uint time = reader.ReadUInt32();
-				obj.time = time;
+				obj.time = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -793,8 +778,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(obj4, reader);
 					obj = obj4;
 				}
-				uint count = reader.ReadUInt32();
-				obj.count = count;
+				obj.count = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)

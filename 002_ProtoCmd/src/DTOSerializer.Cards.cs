@@ -18,8 +18,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
           // object.
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new ReqCallCardClientCmd()), source);
-          uint num = source.ReadUInt32();
-          instance.comp_id = num;
+          instance.comp_id = source.ReadUInt32();
           break;
         // Unknown field numbers are kept as extension data rather than dropped, so a message from
         // a newer peer keeps those fields when it is written out again.
@@ -126,20 +125,17 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new ReqLoadCardClientCmd()), source);
-          uint num1 = source.ReadUInt32();
-          instance.spread_id = num1;
+          instance.spread_id = source.ReadUInt32();
           break;
         case 2:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new ReqLoadCardClientCmd()), source);
-          uint num2 = source.ReadUInt32();
-          instance.comp_id = num2;
+          instance.comp_id = source.ReadUInt32();
           break;
         case 3:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new ReqLoadCardClientCmd()), source);
-          uint num3 = source.ReadUInt32();
-          instance.slot = num3;
+          instance.slot = source.ReadUInt32();
           break;
         default:
           if ((object)instance == null)
@@ -197,20 +193,17 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new RspLoadCardClientCmd()), source);
-          uint num1 = source.ReadUInt32();
-          instance.spread_id = num1;
+          instance.spread_id = source.ReadUInt32();
           break;
         case 2:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new RspLoadCardClientCmd()), source);
-          uint num2 = source.ReadUInt32();
-          instance.comp_id = num2;
+          instance.comp_id = source.ReadUInt32();
           break;
         case 3:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new RspLoadCardClientCmd()), source);
-          uint num3 = source.ReadUInt32();
-          instance.slot = num3;
+          instance.slot = source.ReadUInt32();
           break;
         case 4:
           if ((object)instance == null)
@@ -276,14 +269,12 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new ReqUnloadCardClientCmd()), source);
-          uint num1 = source.ReadUInt32();
-          instance.spread_id = num1;
+          instance.spread_id = source.ReadUInt32();
           break;
         case 2:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new ReqUnloadCardClientCmd()), source);
-          uint num2 = source.ReadUInt32();
-          instance.comp_id = num2;
+          instance.comp_id = source.ReadUInt32();
           break;
         default:
           if ((object)instance == null)
@@ -336,14 +327,12 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new RspUnloadCardClientCmd()), source);
-          uint num1 = source.ReadUInt32();
-          instance.spread_id = num1;
+          instance.spread_id = source.ReadUInt32();
           break;
         case 2:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new RspUnloadCardClientCmd()), source);
-          uint num2 = source.ReadUInt32();
-          instance.comp_id = num2;
+          instance.comp_id = source.ReadUInt32();
           break;
         case 3:
           if ((object)instance == null)
@@ -398,8 +387,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new ReqUpgradeCardClientCmd()), source);
-          uint num = source.ReadUInt32();
-          instance.comp_id = num;
+          instance.comp_id = source.ReadUInt32();
           break;
         default:
           if ((object)instance == null)
@@ -433,8 +421,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new RspUpgradeCardClientCmd()), source);
-          uint num = source.ReadUInt32();
-          instance.comp_id = num;
+          instance.comp_id = source.ReadUInt32();
           break;
         default:
           if ((object)instance == null)
@@ -473,14 +460,12 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new ReqWashCardEdgeClientCmd()), source);
-          uint num1 = source.ReadUInt32();
-          instance.comp_id = num1;
+          instance.comp_id = source.ReadUInt32();
           break;
         case 2:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new ReqWashCardEdgeClientCmd()), source);
-          uint num2 = source.ReadUInt32();
-          instance.wash_edges = num2;
+          instance.wash_edges = source.ReadUInt32();
           break;
         default:
           if ((object)instance == null)
@@ -570,14 +555,12 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new ReqLoadSkillClientCmd()), source);
-          uint num1 = source.ReadUInt32();
-          instance.skill_id = num1;
+          instance.skill_id = source.ReadUInt32();
           break;
         case 2:
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new ReqLoadSkillClientCmd()), source);
-          uint num2 = source.ReadUInt32();
-          instance.slot = num2;
+          instance.slot = source.ReadUInt32();
           break;
         default:
           if ((object)instance == null)

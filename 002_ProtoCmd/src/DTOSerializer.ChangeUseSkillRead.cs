@@ -57,8 +57,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(dst, reader);
                             value = dst;
                         }
-                        var dstPos = reader.ReadInt32();
-                        value.dst_pos = dstPos;
+                        value.dst_pos = reader.ReadInt32();
                     }
                 }
                 else
@@ -69,8 +68,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(dst2, reader);
                         value = dst2;
                     }
-                    var srcPos = reader.ReadInt32();
-                    value.src_pos = srcPos;
+                    value.src_pos = reader.ReadInt32();
                 }
             }
             else
@@ -81,8 +79,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(dst3, reader);
                     value = dst3;
                 }
-                var skillId = reader.ReadUInt32();
-                value.skill_id = skillId;
+                value.skill_id = reader.ReadUInt32();
             }
         }
         // An empty stream still yields a new instance with default fields, so the result is never

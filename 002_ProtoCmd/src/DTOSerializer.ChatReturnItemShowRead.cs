@@ -49,7 +49,6 @@ public sealed partial class DTOSerializer : TypeModel
     {
         ProtoCmd.ErrorCode errorCode = default(ProtoCmd.ErrorCode);
         int header;
-        uint type;
         string data;
         List<ProtoCmd.ItemSerialize> items;
         int fieldNumber;
@@ -69,8 +68,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(command, source);
                             instance = command;
                         }
-                        type = source.ReadUInt32();
-                        instance.type = type;
+                        instance.type = source.ReadUInt32();
                         break;
                     }
                 case 2:

@@ -30,9 +30,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         // appears in every branch and after the loop; keep them in step if
                         // construction changes.
                         if(value == null) { value = new ProtoCmd.ChatReturnTextClientCmd(); ProtoReader.NoteObject(value, source); }
-                        global::System.UInt32 val__type;
-                        val__type = source.ReadUInt32();
-                        value.type = val__type;
+                        value.type = source.ReadUInt32();
                         break;
                     // Field 2 is the error code, sent as a signed 32-bit varint and mapped
                     // one-to-one onto a named ErrorCode member.

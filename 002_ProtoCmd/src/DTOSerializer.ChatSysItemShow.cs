@@ -47,8 +47,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject((object)objA, b);
                         a = objA;
                     }
-                    uint num2 = b.ReadUInt32();
-                    a.type = num2;
+                    a.type = b.ReadUInt32();
                     break;
                 }
                 case 2: {
@@ -57,8 +56,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject((object)objA2, b);
                         a = objA2;
                     }
-                    uint num2 = b.ReadUInt32();
-                    a.itemid = num2;
+                    a.itemid = b.ReadUInt32();
                     break;
                 }
                 case 3: {
@@ -117,8 +115,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
         // nothing, and so does an empty one.
         System.Collections.Generic.List<uint> itemThisid = a.itemThisid;
         if (itemThisid != null) {
-            System.Collections.Generic.List<uint> list = itemThisid;
-            foreach (uint value3 in list) {
+            foreach (uint value3 in itemThisid) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteUInt32(value3, b);
             }
@@ -145,8 +142,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject((object)objA, b);
                         a = objA;
                     }
-                    uint num2 = b.ReadUInt32();
-                    a.type = num2;
+                    a.type = b.ReadUInt32();
                     break;
                 }
                 case 2: {
@@ -155,8 +151,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject((object)objA2, b);
                         a = objA2;
                     }
-                    uint num2 = b.ReadUInt32();
-                    a.sendplayerid = num2;
+                    a.sendplayerid = b.ReadUInt32();
                     break;
                 }
                 case 3: {

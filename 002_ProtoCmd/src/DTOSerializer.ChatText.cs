@@ -151,8 +151,7 @@ public sealed partial class DTOSerializer : TypeModel
 					obj = new global::ProtoCmd.ChatTextClientCmd();
 					global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
 				}
-				uint num2 = reader.ReadUInt32();
-				obj.type = num2;
+				obj.type = reader.ReadUInt32();
 				break;
 			}
 			case 2:
@@ -162,8 +161,7 @@ public sealed partial class DTOSerializer : TypeModel
 					obj = new global::ProtoCmd.ChatTextClientCmd();
 					global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
 				}
-				uint num2 = reader.ReadUInt32();
-				obj.sendPlayerid = num2;
+				obj.sendPlayerid = reader.ReadUInt32();
 				break;
 			}
 			case 3:
@@ -187,8 +185,7 @@ public sealed partial class DTOSerializer : TypeModel
 					obj = new global::ProtoCmd.ChatTextClientCmd();
 					global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
 				}
-				bool flag = reader.ReadBoolean();
-				obj.is_recruit = flag;
+				obj.is_recruit = reader.ReadBoolean();
 				break;
 			}
 			case 5:
@@ -218,8 +215,7 @@ public sealed partial class DTOSerializer : TypeModel
 					obj = new global::ProtoCmd.ChatTextClientCmd();
 					global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
 				}
-				bool flag = reader.ReadBoolean();
-				obj.is_free = flag;
+				obj.is_free = reader.ReadBoolean();
 				break;
 			}
 			case 7:
@@ -272,8 +268,7 @@ public sealed partial class DTOSerializer : TypeModel
 					money_type = global::ProtoCmd.MoneyType.MoneyType_End;
 					break;
 				}
-				global::ProtoCmd.MoneyType money_type2 = money_type;
-				obj.money_type = money_type2;
+				obj.money_type = money_type;
 				break;
 			}
 			}

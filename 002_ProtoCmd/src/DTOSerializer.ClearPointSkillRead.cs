@@ -23,8 +23,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				num = source.ReadInt32();
-				instance.money_type = ((int)num);
+				instance.money_type = ((int)source.ReadInt32());
 				continue;
 			}
 			if (fieldNumber == 2)

@@ -36,8 +36,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    bool isWin = reader.ReadBoolean();
-                    message.is_win = isWin;
+                    message.is_win = reader.ReadBoolean();
                     continue;
                 default:
                     if (((object) message == null))
@@ -91,8 +90,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    uint hp = reader.ReadUInt32();
-                    message.hp = hp;
+                    message.hp = reader.ReadUInt32();
                     continue;
                 case 2:
                     if (((object) message == null))
@@ -101,8 +99,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    uint maxCombo = reader.ReadUInt32();
-                    message.max_combo = maxCombo;
+                    message.max_combo = reader.ReadUInt32();
                     continue;
                 default:
                     if (((object) message == null))
@@ -178,8 +175,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    uint id = reader.ReadUInt32();
-                    message.id = id;
+                    message.id = reader.ReadUInt32();
                     continue;
                 case 2:
                     if (((object) message == null))
@@ -221,8 +217,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    uint index = reader.ReadUInt32();
-                    message.index = index;
+                    message.index = reader.ReadUInt32();
                     continue;
                 case 5:
                     if (((object) message == null))
@@ -231,8 +226,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    uint combo = reader.ReadUInt32();
-                    message.combo = combo;
+                    message.combo = reader.ReadUInt32();
                     continue;
                 default:
                     if (((object) message == null))
@@ -293,8 +287,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    int id = reader.ReadInt32();
-                    message.id = id;
+                    message.id = reader.ReadInt32();
                     continue;
                 case 2:
                     if (((object) message == null))
@@ -317,8 +310,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    float posX = reader.ReadSingle();
-                    message.pos_x = posX;
+                    message.pos_x = reader.ReadSingle();
                     continue;
                 case 4:
                     if (((object) message == null))
@@ -327,8 +319,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    float posY = reader.ReadSingle();
-                    message.pos_y = posY;
+                    message.pos_y = reader.ReadSingle();
                     continue;
                 case 5:
                     if (((object) message == null))
@@ -337,8 +328,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    float dir = reader.ReadSingle();
-                    message.dir = dir;
+                    message.dir = reader.ReadSingle();
                     continue;
                 default:
                     if (((object) message == null))
@@ -466,8 +456,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    uint id = reader.ReadUInt32();
-                    message.id = id;
+                    message.id = reader.ReadUInt32();
                     continue;
                 case 2:
                     if (((object) message == null))
@@ -509,8 +498,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    uint waveId = reader.ReadUInt32();
-                    message.wave_id = waveId;
+                    message.wave_id = reader.ReadUInt32();
                     continue;
                 default:
                     if (((object) message == null))
@@ -578,8 +566,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    bool firstHurt = reader.ReadBoolean();
-                    message.first_hurt = firstHurt;
+                    message.first_hurt = reader.ReadBoolean();
                     continue;
                 default:
                     if (((object) message == null))
@@ -645,8 +632,7 @@ public sealed partial class DTOSerializer : TypeModel {
                     }
                     // A negative hp round-trips unchanged, because ReadInt32 truncates the 64-bit
                     // varint back to 32 bits.
-                    int hp = reader.ReadInt32();
-                    message.hp = hp;
+                    message.hp = reader.ReadInt32();
                     continue;
                 default:
                     if (((object) message == null))
@@ -733,8 +719,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    uint id = reader.ReadUInt32();
-                    message.id = id;
+                    message.id = reader.ReadUInt32();
                     continue;
                 default:
                     if (((object) message == null))

@@ -2638,8 +2638,7 @@ public sealed partial class DTOSerializer : TypeModel
             // tell the two apart.
             if ((((nil.item) != (null))))
             {
-                ProtoCmd.RspCompassLotteryClientCmd temp1 = nil;
-                List<ProtoCmd.CompassItem> T0 = ((List<ProtoCmd.CompassItem>)(temp1.item));
+                List<ProtoCmd.CompassItem> T0 = ((List<ProtoCmd.CompassItem>)(nil.item));
                 // The count is read once before the loop, and each pass indexes T0 directly.
                 int i0 = ((int)(T0.Count));
                 for(int i1 = ((int)(0)); i1 < i0; i1++) {

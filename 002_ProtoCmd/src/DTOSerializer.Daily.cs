@@ -47,7 +47,6 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				break;
 			}
-			uint max_free_count;
 			if (num != 1)
 			{
 				if (num != 2)
@@ -75,8 +74,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(replacement2, b);
 						a = replacement2;
 					}
-					max_free_count = b.ReadUInt32();
-					a.cur_count = max_free_count;
+					a.cur_count = b.ReadUInt32();
 				}
 			}
 			else
@@ -87,8 +85,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(replacement3, b);
 					a = replacement3;
 				}
-				max_free_count = b.ReadUInt32();
-				a.max_free_count = max_free_count;
+				a.max_free_count = b.ReadUInt32();
 			}
 		}
 		if (a == null)
@@ -248,8 +245,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(replacement5, b);
 					a = replacement5;
 				}
-				uint zoneid = b.ReadUInt32();
-				a.zoneid = zoneid;
+				a.zoneid = b.ReadUInt32();
 			}
 		}
 		if (a == null)
@@ -317,7 +313,6 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				break;
 			}
-			int id;
 			if (num != 1)
 			{
 				if (num != 2)
@@ -348,8 +343,7 @@ public sealed partial class DTOSerializer : TypeModel
 											ProtoBuf.ProtoReader.NoteObject(replacement2, b);
 											a = replacement2;
 										}
-										id = b.ReadInt32();
-										a.num2 = id;
+										a.num2 = b.ReadInt32();
 									}
 								}
 								else
@@ -360,8 +354,7 @@ public sealed partial class DTOSerializer : TypeModel
 										ProtoBuf.ProtoReader.NoteObject(replacement3, b);
 										a = replacement3;
 									}
-									id = b.ReadInt32();
-									a.type2 = id;
+									a.type2 = b.ReadInt32();
 								}
 							}
 							else
@@ -372,8 +365,7 @@ public sealed partial class DTOSerializer : TypeModel
 									ProtoBuf.ProtoReader.NoteObject(replacement4, b);
 									a = replacement4;
 								}
-								id = b.ReadInt32();
-								a.num1 = id;
+								a.num1 = b.ReadInt32();
 							}
 						}
 						else
@@ -384,8 +376,7 @@ public sealed partial class DTOSerializer : TypeModel
 								ProtoBuf.ProtoReader.NoteObject(replacement5, b);
 								a = replacement5;
 							}
-							id = b.ReadInt32();
-							a.type1 = id;
+							a.type1 = b.ReadInt32();
 						}
 					}
 					else
@@ -396,8 +387,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoBuf.ProtoReader.NoteObject(replacement6, b);
 							a = replacement6;
 						}
-						id = b.ReadInt32();
-						a.state = id;
+						a.state = b.ReadInt32();
 					}
 				}
 				else
@@ -408,8 +398,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(replacement7, b);
 						a = replacement7;
 					}
-					id = b.ReadInt32();
-					a.count = id;
+					a.count = b.ReadInt32();
 				}
 			}
 			else
@@ -420,8 +409,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(replacement8, b);
 					a = replacement8;
 				}
-				id = b.ReadInt32();
-				a.id = id;
+				a.id = b.ReadInt32();
 			}
 		}
 		if (a == null)
@@ -506,8 +494,7 @@ public sealed partial class DTOSerializer : TypeModel
 									ProtoBuf.ProtoReader.NoteObject(replacement2, b);
 									a = replacement2;
 								}
-								uint num2 = b.ReadUInt32();
-								a.money = num2;
+								a.money = b.ReadUInt32();
 							}
 						}
 						else
@@ -518,8 +505,7 @@ public sealed partial class DTOSerializer : TypeModel
 								ProtoBuf.ProtoReader.NoteObject(replacement3, b);
 								a = replacement3;
 							}
-							uint num2 = b.ReadUInt32();
-							a.cost = num2;
+							a.cost = b.ReadUInt32();
 						}
 					}
 					else
@@ -530,8 +516,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoBuf.ProtoReader.NoteObject(replacement4, b);
 							a = replacement4;
 						}
-						uint num2 = b.ReadUInt32();
-						a.remain = num2;
+						a.remain = b.ReadUInt32();
 					}
 				}
 				else
@@ -542,8 +527,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(replacement5, b);
 						a = replacement5;
 					}
-					uint num2 = b.ReadUInt32();
-					a.active = num2;
+					a.active = b.ReadUInt32();
 				}
 			}
 			else
@@ -625,8 +609,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(replacement2, b);
 					a = replacement2;
 				}
-				int id = b.ReadInt32();
-				a.id = id;
+				a.id = b.ReadInt32();
 			}
 		}
 		if (a == null)
@@ -680,7 +663,6 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (num != 2)
 				{
-					uint num2;
 					if (num != 3)
 					{
 						if (num != 4)
@@ -703,8 +685,7 @@ public sealed partial class DTOSerializer : TypeModel
 									ProtoBuf.ProtoReader.NoteObject(replacement2, b);
 									a = replacement2;
 								}
-								num2 = b.ReadUInt32();
-								a.id = num2;
+								a.id = b.ReadUInt32();
 							}
 						}
 						else
@@ -733,8 +714,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoBuf.ProtoReader.NoteObject(replacement4, b);
 							a = replacement4;
 						}
-						num2 = b.ReadUInt32();
-						a.pid = num2;
+						a.pid = b.ReadUInt32();
 					}
 				}
 				else
@@ -745,8 +725,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(replacement5, b);
 						a = replacement5;
 					}
-					int num3 = b.ReadInt32();
-					a.data = num3;
+					a.data = b.ReadInt32();
 				}
 			}
 			else
@@ -757,8 +736,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(replacement6, b);
 					a = replacement6;
 				}
-				int num3 = b.ReadInt32();
-				a.@event = num3;
+				a.@event = b.ReadInt32();
 			}
 		}
 		if (a == null)
@@ -873,7 +851,6 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				break;
 			}
-			uint id;
 			if (num != 1)
 			{
 				if (num != 2)
@@ -894,8 +871,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(replacement2, b);
 						a = replacement2;
 					}
-					id = b.ReadUInt32();
-					a.pid = id;
+					a.pid = b.ReadUInt32();
 				}
 			}
 			else
@@ -906,8 +882,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(replacement3, b);
 					a = replacement3;
 				}
-				id = b.ReadUInt32();
-				a.id = id;
+				a.id = b.ReadUInt32();
 			}
 		}
 		if (a == null)
@@ -959,8 +934,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoBuf.ProtoReader.NoteObject(replacement2, b);
 					a = replacement2;
 				}
-				uint id = b.ReadUInt32();
-				a.id = id;
+				a.id = b.ReadUInt32();
 			}
 		}
 		if (a == null)

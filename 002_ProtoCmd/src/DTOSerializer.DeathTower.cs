@@ -107,8 +107,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(tmp1, reader);
 					obj = tmp1;
 				}
-				var tmp0 = reader.ReadUInt32();
-				obj.me = tmp0;
+				obj.me = reader.ReadUInt32();
 				continue;
 			}
 			if (field == 2)
@@ -119,8 +118,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(tmp3, reader);
 					obj = tmp3;
 				}
-				var tmp2 = reader.ReadUInt32();
-				obj.ai = tmp2;
+				obj.ai = reader.ReadUInt32();
 				continue;
 			}
 			if (obj == null)
@@ -402,8 +400,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(tmp3, reader);
 					obj = tmp3;
 				}
-				var tmp2 = reader.ReadUInt32();
-				obj.fin_layer_cnt = tmp2;
+				obj.fin_layer_cnt = reader.ReadUInt32();
 				continue;
 			}
 			if (obj == null)
@@ -446,9 +443,8 @@ public sealed partial class DTOSerializer : TypeModel
 		var tmp2 = obj.info;
 		if (tmp2 != null)
 		{
-			var tmp3 = tmp2;
 			// Iterating the list while writing means it must not be modified during serialisation.
-			foreach (var item in tmp3)
+			foreach (var item in tmp2)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				var tmp4 = ProtoWriter.StartSubItem(item, writer);
@@ -471,8 +467,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(tmp3, reader);
 					obj = tmp3;
 				}
-				var tmp0 = reader.ReadUInt32();
-				obj.fin_layer_cnt = tmp0;
+				obj.fin_layer_cnt = reader.ReadUInt32();
 				continue;
 			}
 			if (field == 2)
@@ -483,8 +478,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(tmp6, reader);
 					obj = tmp6;
 				}
-				var tmp1 = reader.ReadUInt32();
-				obj.left_refresh_cnt = tmp1;
+				obj.left_refresh_cnt = reader.ReadUInt32();
 				continue;
 			}
 			if (field == 3)

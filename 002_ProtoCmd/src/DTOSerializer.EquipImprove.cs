@@ -113,15 +113,13 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            uint value = source.ReadUInt32();
-            instance.equip_id = value;
+            instance.equip_id = source.ReadUInt32();
             continue;
           }
 
         case 2:
           {
-            uint value = source.ReadUInt32();
-            instance.cost_equip_id = value;
+            instance.cost_equip_id = source.ReadUInt32();
             continue;
           }
 
@@ -175,8 +173,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            uint value = source.ReadUInt32();
-            instance.thisid = value;
+            instance.thisid = source.ReadUInt32();
             continue;
           }
 
@@ -235,15 +232,13 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            uint value = source.ReadUInt32();
-            instance.pos = value;
+            instance.pos = source.ReadUInt32();
             continue;
           }
 
         case 2:
           {
-            bool value = source.ReadBoolean();
-            instance.is_auto = value;
+            instance.is_auto = source.ReadBoolean();
             continue;
           }
 
@@ -310,22 +305,19 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            uint value = source.ReadUInt32();
-            instance.weapon_thisid = value;
+            instance.weapon_thisid = source.ReadUInt32();
             continue;
           }
 
         case 2:
           {
-            bool value = source.ReadBoolean();
-            instance.is_use_prop = value;
+            instance.is_use_prop = source.ReadBoolean();
             continue;
           }
 
         case 3:
           {
-            bool value = source.ReadBoolean();
-            instance.is_advance = value;
+            instance.is_advance = source.ReadBoolean();
             continue;
           }
 
@@ -375,8 +367,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            uint value = source.ReadUInt32();
-            instance.weapon_thisid = value;
+            instance.weapon_thisid = source.ReadUInt32();
             continue;
           }
 
@@ -425,8 +416,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            uint value = source.ReadUInt32();
-            instance.equip_thisid = value;
+            instance.equip_thisid = source.ReadUInt32();
             continue;
           }
 
@@ -497,29 +487,25 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            uint value = source.ReadUInt32();
-            instance.equip_thisid = value;
+            instance.equip_thisid = source.ReadUInt32();
             continue;
           }
 
         case 2:
           {
-            bool value = source.ReadBoolean();
-            instance.is_auto = value;
+            instance.is_auto = source.ReadBoolean();
             continue;
           }
 
         case 3:
           {
-            uint value = source.ReadUInt32();
-            instance.type = value;
+            instance.type = source.ReadUInt32();
             continue;
           }
 
         case 4:
           {
-            uint value = source.ReadUInt32();
-            instance.advance_high = value;
+            instance.advance_high = source.ReadUInt32();
             continue;
           }
 
@@ -570,8 +556,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            uint value = source.ReadUInt32();
-            instance.equip_thisid = value;
+            instance.equip_thisid = source.ReadUInt32();
             continue;
           }
 
@@ -664,15 +649,13 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            uint value = source.ReadUInt32();
-            instance.pos = value;
+            instance.pos = source.ReadUInt32();
             continue;
           }
 
         case 2:
           {
-            bool value = source.ReadBoolean();
-            instance.is_advance = value;
+            instance.is_advance = source.ReadBoolean();
             continue;
           }
 
@@ -737,22 +720,19 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            uint value = source.ReadUInt32();
-            instance.pos = value;
+            instance.pos = source.ReadUInt32();
             continue;
           }
 
         case 2:
           {
-            uint value = source.ReadUInt32();
-            instance.stone_baseid = value;
+            instance.stone_baseid = source.ReadUInt32();
             continue;
           }
 
         case 3:
           {
-            uint value = source.ReadUInt32();
-            instance.hole_id = value;
+            instance.hole_id = source.ReadUInt32();
             continue;
           }
 

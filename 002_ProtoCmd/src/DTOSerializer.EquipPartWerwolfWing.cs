@@ -20,7 +20,6 @@ public sealed partial class DTOSerializer : TypeModel
     // ends the loop.
     while ((field = reader.ReadFieldHeader()) > 0)
     {
-      uint value;
       if (field == 1)
       {
         if (obj == null)
@@ -31,8 +30,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        value = reader.ReadUInt32();
-        obj.id = value;
+        obj.id = reader.ReadUInt32();
         continue;
       }
       if (field == 2)
@@ -43,8 +41,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        value = reader.ReadUInt32();
-        obj.ret = value;
+        obj.ret = reader.ReadUInt32();
         continue;
       }
       // Field numbers not handled above are kept as extension data rather than dropped, and a
@@ -184,8 +181,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        uint pos = reader.ReadUInt32();
-        obj.pos = pos;
+        obj.pos = reader.ReadUInt32();
         continue;
       }
       if (field == 2)
@@ -249,7 +245,6 @@ public sealed partial class DTOSerializer : TypeModel
     int field;
     while ((field = reader.ReadFieldHeader()) > 0)
     {
-      uint value;
       if (field == 1)
       {
         if (obj == null)
@@ -258,8 +253,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        value = reader.ReadUInt32();
-        obj.equip_thisid = value;
+        obj.equip_thisid = reader.ReadUInt32();
         continue;
       }
       if (field == 2)
@@ -270,8 +264,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        value = reader.ReadUInt32();
-        obj.baseid = value;
+        obj.baseid = reader.ReadUInt32();
         continue;
       }
       if (obj == null)
@@ -315,8 +308,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        uint pos = reader.ReadUInt32();
-        obj.pos = pos;
+        obj.pos = reader.ReadUInt32();
         continue;
       }
       if (obj == null)
@@ -366,7 +358,6 @@ public sealed partial class DTOSerializer : TypeModel
     int field;
     while ((field = reader.ReadFieldHeader()) > 0)
     {
-      uint value;
       if (field == 1)
       {
         if (obj == null)
@@ -376,8 +367,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        value = reader.ReadUInt32();
-        obj.main_thisid = value;
+        obj.main_thisid = reader.ReadUInt32();
         continue;
       }
       if (field == 2)
@@ -389,8 +379,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        value = reader.ReadUInt32();
-        obj.second_thisid = value;
+        obj.second_thisid = reader.ReadUInt32();
         continue;
       }
       if (field == 3)
@@ -402,8 +391,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        bool useMaterial = reader.ReadBoolean();
-        obj.use_material = useMaterial;
+        obj.use_material = reader.ReadBoolean();
         continue;
       }
       if (obj == null)
@@ -449,8 +437,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        uint thisId = reader.ReadUInt32();
-        obj.thisid = thisId;
+        obj.thisid = reader.ReadUInt32();
         continue;
       }
       if (obj == null)
@@ -524,7 +511,6 @@ public sealed partial class DTOSerializer : TypeModel
     int field;
     while ((field = reader.ReadFieldHeader()) > 0)
     {
-      uint value;
       if (field == 1)
       {
         if (obj == null)
@@ -534,8 +520,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        value = reader.ReadUInt32();
-        obj.thisid = value;
+        obj.thisid = reader.ReadUInt32();
         continue;
       }
       if (field == 2)
@@ -573,8 +558,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        bool result = reader.ReadBoolean();
-        obj.result = result;
+        obj.result = reader.ReadBoolean();
         continue;
       }
       if (field == 4)
@@ -586,8 +570,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        value = reader.ReadUInt32();
-        obj.new_id = value;
+        obj.new_id = reader.ReadUInt32();
         continue;
       }
       if (obj == null)
@@ -657,8 +640,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        uint equipId = reader.ReadUInt32();
-        obj.equip_id = equipId;
+        obj.equip_id = reader.ReadUInt32();
         continue;
       }
       if (field == 2)
@@ -735,8 +717,7 @@ public sealed partial class DTOSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
-        uint baseId = reader.ReadUInt32();
-        obj.baseid = baseId;
+        obj.baseid = reader.ReadUInt32();
         continue;
       }
       if (obj == null)

@@ -29,10 +29,9 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
           // A repeated scalar field is not an error: each occurrence overwrites, so the last value
           // wins.
-          instance.pos = t;
+          instance.pos = source.ReadUInt32();
           break;
         }
         case 2: {
@@ -42,8 +41,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
-          instance.hole_id = t;
+          instance.hole_id = source.ReadUInt32();
           break;
         }
         default:
@@ -145,8 +143,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
-          instance.pos = t;
+          instance.pos = source.ReadUInt32();
           break;
         }
         case 2: {
@@ -156,8 +153,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
-          instance.hole_id = t;
+          instance.hole_id = source.ReadUInt32();
           break;
         }
         case 3: {
@@ -167,8 +163,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
-          instance.num = t;
+          instance.num = source.ReadUInt32();
           break;
         }
         case 4: {
@@ -342,8 +337,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
-          instance.baseid = t;
+          instance.baseid = source.ReadUInt32();
           break;
         }
         case 2: {
@@ -353,8 +347,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
-          instance.num = t;
+          instance.num = source.ReadUInt32();
           break;
         }
         default:
@@ -493,8 +486,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
-          instance.src_thisid = t;
+          instance.src_thisid = source.ReadUInt32();
           break;
         }
         case 2: {
@@ -504,8 +496,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
-          instance.dst_baseid = t;
+          instance.dst_baseid = source.ReadUInt32();
           break;
         }
         default:
@@ -574,8 +565,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
-          instance.baseid = t;
+          instance.baseid = source.ReadUInt32();
           break;
         }
         case 2: {
@@ -585,8 +575,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
-          instance.num = t;
+          instance.num = source.ReadUInt32();
           break;
         }
         case 3: {
@@ -596,8 +585,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          bool t = source.ReadBoolean();
-          instance.is_auto = t;
+          instance.is_auto = source.ReadBoolean();
           break;
         }
         default:
@@ -665,8 +653,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
-          instance.pos = t;
+          instance.pos = source.ReadUInt32();
           break;
         }
         case 2: {
@@ -676,8 +663,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
-          instance.hole_id = t;
+          instance.hole_id = source.ReadUInt32();
           break;
         }
         case 3: {
@@ -687,8 +673,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          bool t = source.ReadBoolean();
-          instance.is_advance = t;
+          instance.is_advance = source.ReadBoolean();
           break;
         }
         default:
@@ -740,8 +725,7 @@ public sealed partial class DTOSerializer : TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
             instance = newItem;
           }
-          uint t = source.ReadUInt32();
-          instance.baseid = t;
+          instance.baseid = source.ReadUInt32();
           break;
         }
         default:

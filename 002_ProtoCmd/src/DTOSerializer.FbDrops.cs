@@ -8,7 +8,6 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            uint val;
             switch (num)
             {
                 case 1:
@@ -21,8 +20,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         // is read, so reference tracking can resolve it.
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    val = source.ReadUInt32();
-                    instance.id = val;
+                    instance.id = source.ReadUInt32();
                     break;
                 case 2:
                 {
@@ -86,8 +84,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::ProtoCmd.SyncBuffCmd();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    val = source.ReadUInt32();
-                    instance.left_time = val;
+                    instance.left_time = source.ReadUInt32();
                     break;
 
                 default:
@@ -159,7 +156,6 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            uint val;
             switch (num)
             {
                 case 1:
@@ -168,8 +164,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::ProtoCmd.UpdateBuffTimeCmd();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    val = source.ReadUInt32();
-                    instance.id = val;
+                    instance.id = source.ReadUInt32();
                     break;
                 case 2:
                 {
@@ -194,8 +189,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::ProtoCmd.UpdateBuffTimeCmd();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    val = source.ReadUInt32();
-                    instance.left_time = val;
+                    instance.left_time = source.ReadUInt32();
                     break;
 
                 default:
@@ -251,8 +245,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::ProtoCmd.TrapClientCmd();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    uint val = source.ReadUInt32();
-                    instance.id = val;
+                    instance.id = source.ReadUInt32();
                     break;
                 case 2:
                 {
@@ -371,7 +364,6 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0)
         {
             int enumVal;
-            uint val;
             switch (num)
             {
                 case 1:
@@ -426,8 +418,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::ProtoCmd.FbDropRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    val = source.ReadUInt32();
-                    instance.id = val;
+                    instance.id = source.ReadUInt32();
                     break;
                 case 3:
                     if (instance == null)
@@ -435,8 +426,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::ProtoCmd.FbDropRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    val = source.ReadUInt32();
-                    instance.thisid = val;
+                    instance.thisid = source.ReadUInt32();
                     break;
                 case 4:
                     if (instance == null)
@@ -444,8 +434,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::ProtoCmd.FbDropRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    val = source.ReadUInt32();
-                    instance.num = val;
+                    instance.num = source.ReadUInt32();
                     break;
 
                 default:
@@ -487,7 +476,6 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            uint val;
             switch (num)
             {
                 case 1:
@@ -496,8 +484,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::ProtoCmd.FbLotteryItem();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    val = source.ReadUInt32();
-                    instance.id = val;
+                    instance.id = source.ReadUInt32();
                     break;
                 case 2:
                     if (instance == null)
@@ -505,8 +492,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::ProtoCmd.FbLotteryItem();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    val = source.ReadUInt32();
-                    instance.num = val;
+                    instance.num = source.ReadUInt32();
                     break;
 
                 default:
@@ -547,7 +533,6 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            uint val;
             switch (num)
             {
                 case 1:
@@ -556,8 +541,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::ProtoCmd.FbRankInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    val = source.ReadUInt32();
-                    instance.rank_old = val;
+                    instance.rank_old = source.ReadUInt32();
                     break;
                 case 2:
                     if (instance == null)
@@ -565,8 +549,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::ProtoCmd.FbRankInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    val = source.ReadUInt32();
-                    instance.rank_new = val;
+                    instance.rank_new = source.ReadUInt32();
                     break;
 
                 default:

@@ -33,8 +33,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)goldMetallurgy, source);
                         value = goldMetallurgy;
                     }
-                    uint num2 = source.ReadUInt32();
-                    value.baoji = num2;
+                    value.baoji = source.ReadUInt32();
                 }
             }
             else
@@ -45,8 +44,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject((object)goldMetallurgy, source);
                     value = goldMetallurgy;
                 }
-                uint num2 = source.ReadUInt32();
-                value.money = num2;
+                value.money = source.ReadUInt32();
             }
         }
         // An empty sub-message, with no fields at all, still returns a new instance rather than
@@ -92,10 +90,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         // cannot be told apart.
         if (money != null)
         {
-            System.Collections.Generic.List<ProtoCmd.GoldMetallurgy> list = money;
             // Each GoldMetallurgy entry is written as its own length-delimited field 3. The list
             // is sent as repeated entries rather than one packed block.
-            foreach (ProtoCmd.GoldMetallurgy item in list)
+            foreach (ProtoCmd.GoldMetallurgy item in money)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 // The StartSubItem and EndSubItem tokens must stay paired around the nested Write,
@@ -130,8 +127,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)buyGameMoneyClientCmd, source);
                         value = buyGameMoneyClientCmd;
                     }
-                    uint num2 = source.ReadUInt32();
-                    value.percent = num2;
+                    value.percent = source.ReadUInt32();
                     continue;
                 }
                 case 2:
@@ -142,8 +138,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)buyGameMoneyClientCmd, source);
                         value = buyGameMoneyClientCmd;
                     }
-                    uint num2 = source.ReadUInt32();
-                    value.num = num2;
+                    value.num = source.ReadUInt32();
                     continue;
                 }
                 case 3:
@@ -242,8 +237,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject((object)requestEnterSingleFbClientCmd, source);
                     value = requestEnterSingleFbClientCmd;
                 }
-                uint num2 = source.ReadUInt32();
-                value.fb_id = num2;
+                value.fb_id = source.ReadUInt32();
             }
         }
         if (value == null)
@@ -302,8 +296,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)requestEnterFbClientCmd, source);
                         value = requestEnterFbClientCmd;
                     }
-                    bool flag = source.ReadBoolean();
-                    value.auto_check = flag;
+                    value.auto_check = source.ReadBoolean();
                 }
             }
             else
@@ -314,8 +307,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject((object)requestEnterFbClientCmd, source);
                     value = requestEnterFbClientCmd;
                 }
-                uint num2 = source.ReadUInt32();
-                value.level_id = num2;
+                value.level_id = source.ReadUInt32();
             }
         }
         if (value == null)
@@ -363,8 +355,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject((object)requestCreateMultyFbClientCmd, source);
                     value = requestCreateMultyFbClientCmd;
                 }
-                uint num2 = source.ReadUInt32();
-                value.level_id = num2;
+                value.level_id = source.ReadUInt32();
             }
         }
         if (value == null)
@@ -412,8 +403,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject((object)requestCreatePvpFbClientCmd, source);
                     value = requestCreatePvpFbClientCmd;
                 }
-                uint num2 = source.ReadUInt32();
-                value.level_id = num2;
+                value.level_id = source.ReadUInt32();
             }
         }
         if (value == null)
@@ -559,8 +549,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                             difficulty = ProtoCmd.FbDifficulty.FbDifficulty_Purgatory;
                             break;
                     }
-                    ProtoCmd.FbDifficulty fbDifficulty = difficulty;
-                    value.difficulty = fbDifficulty;
+                    value.difficulty = difficulty;
                 }
             }
             else
@@ -571,8 +560,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject((object)requestFastTeamFbClientCmd, source);
                     value = requestFastTeamFbClientCmd;
                 }
-                uint num3 = source.ReadUInt32();
-                value.level_id = num3;
+                value.level_id = source.ReadUInt32();
             }
         }
         if (value == null)
@@ -620,8 +608,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject((object)requestJoinTeamClientCmd, source);
                     value = requestJoinTeamClientCmd;
                 }
-                uint num2 = source.ReadUInt32();
-                value.leader_id = num2;
+                value.leader_id = source.ReadUInt32();
             }
         }
         if (value == null)
@@ -669,8 +656,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject((object)reqEnterSceneCmd, source);
                     value = reqEnterSceneCmd;
                 }
-                uint num2 = source.ReadUInt32();
-                value.map = num2;
+                value.map = source.ReadUInt32();
             }
         }
         if (value == null)
@@ -789,8 +775,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject((object)rspLeaveFbClientCmd, source);
                     value = rspLeaveFbClientCmd;
                 }
-                uint num2 = source.ReadUInt32();
-                value.type = num2;
+                value.type = source.ReadUInt32();
             }
         }
         if (value == null)
@@ -850,8 +835,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)requestKillAllMonster, source);
                         value = requestKillAllMonster;
                     }
-                    uint num2 = source.ReadUInt32();
-                    value.hp = num2;
+                    value.hp = source.ReadUInt32();
                     continue;
                 }
                 case 2:
@@ -862,8 +846,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)requestKillAllMonster, source);
                         value = requestKillAllMonster;
                     }
-                    uint num2 = source.ReadUInt32();
-                    value.max_combo = num2;
+                    value.max_combo = source.ReadUInt32();
                     continue;
                 }
                 case 3:
@@ -874,8 +857,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)requestKillAllMonster, source);
                         value = requestKillAllMonster;
                     }
-                    uint num2 = source.ReadUInt32();
-                    value.fb_id = num2;
+                    value.fb_id = source.ReadUInt32();
                     continue;
                 }
                 default:

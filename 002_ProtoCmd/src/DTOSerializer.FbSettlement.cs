@@ -41,8 +41,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num1 = source.ReadUInt32();
-                            instance.win = num1;
+                            instance.win = source.ReadUInt32();
                         }
                         break;
                     }
@@ -56,8 +55,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num2 = source.ReadUInt32();
-                            instance.type = num2;
+                            instance.type = source.ReadUInt32();
                         }
                         break;
                     }
@@ -71,8 +69,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num3 = source.ReadUInt32();
-                            instance.subtype = num3;
+                            instance.subtype = source.ReadUInt32();
                         }
                         break;
                     }
@@ -86,8 +83,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num4 = source.ReadUInt32();
-                            instance.fb_id = num4;
+                            instance.fb_id = source.ReadUInt32();
                         }
                         break;
                     }
@@ -101,8 +97,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num5 = source.ReadUInt32();
-                            instance.exp = num5;
+                            instance.exp = source.ReadUInt32();
                         }
                         break;
                     }
@@ -116,8 +111,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num6 = source.ReadUInt32();
-                            instance.money = num6;
+                            instance.money = source.ReadUInt32();
                         }
                         break;
                     }
@@ -131,8 +125,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num7 = source.ReadUInt32();
-                            instance.fight_time = num7;
+                            instance.fight_time = source.ReadUInt32();
                         }
                         break;
                     }
@@ -146,8 +139,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num8 = source.ReadUInt32();
-                            instance.max_combo = num8;
+                            instance.max_combo = source.ReadUInt32();
                         }
                         break;
                     }
@@ -161,8 +153,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num9 = source.ReadUInt32();
-                            instance.diamond = num9;
+                            instance.diamond = source.ReadUInt32();
                         }
                         break;
                     }
@@ -179,8 +170,7 @@ public sealed partial class DTOSerializer : TypeModel
                             // Score is signed. A negative value arrives as a ten-byte varint,
                             // because int32 is sign-extended to 64 bits; -1 takes 10 bytes on the
                             // wire, while 1 takes one.
-                            int num10 = source.ReadInt32();
-                            instance.score = num10;
+                            instance.score = source.ReadInt32();
                         }
                         break;
                     }
@@ -194,8 +184,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num11 = source.ReadUInt32();
-                            instance.hurt = num11;
+                            instance.hurt = source.ReadUInt32();
                         }
                         break;
                     }
@@ -209,8 +198,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num12 = source.ReadUInt32();
-                            instance.rank = num12;
+                            instance.rank = source.ReadUInt32();
                         }
                         break;
                     }
@@ -224,8 +212,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num13 = source.ReadUInt32();
-                            instance.cur_layer = num13;
+                            instance.cur_layer = source.ReadUInt32();
                         }
                         break;
                     }
@@ -239,8 +226,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num14 = source.ReadUInt32();
-                            instance.courage = num14;
+                            instance.courage = source.ReadUInt32();
                         }
                         break;
                     }
@@ -414,8 +400,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num17 = source.ReadUInt32();
-                            instance.material_baseid = num17;
+                            instance.material_baseid = source.ReadUInt32();
                         }
                         break;
                     }
@@ -429,8 +414,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num18 = source.ReadUInt32();
-                            instance.material_num = num18;
+                            instance.material_num = source.ReadUInt32();
                         }
                         break;
                     }
@@ -444,8 +428,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num19 = source.ReadUInt32();
-                            instance.guild_money = num19;
+                            instance.guild_money = source.ReadUInt32();
                         }
                         break;
                     }
@@ -459,8 +442,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num20 = source.ReadUInt32();
-                            instance.monster_soul = num20;
+                            instance.monster_soul = source.ReadUInt32();
                         }
                         break;
                     }
@@ -474,8 +456,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num21 = source.ReadUInt32();
-                            instance.prestige_award = num21;
+                            instance.prestige_award = source.ReadUInt32();
                         }
                         break;
                     }
@@ -489,8 +470,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num22 = source.ReadUInt32();
-                            instance.otherworld_score = num22;
+                            instance.otherworld_score = source.ReadUInt32();
                         }
                         break;
                     }
@@ -504,8 +484,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num23 = source.ReadUInt32();
-                            instance.guild_exp = num23;
+                            instance.guild_exp = source.ReadUInt32();
                         }
                         break;
                     }
@@ -519,8 +498,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num24 = source.ReadUInt32();
-                            instance.reward_guild_money = num24;
+                            instance.reward_guild_money = source.ReadUInt32();
                         }
                         break;
                     }
@@ -534,8 +512,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num25 = source.ReadUInt32();
-                            instance.contrib = num25;
+                            instance.contrib = source.ReadUInt32();
                         }
                         break;
                     }
@@ -551,8 +528,7 @@ public sealed partial class DTOSerializer : TypeModel
                         {
                             // extra_score is signed like score, with the same ten-byte cost for
                             // negative values.
-                            int num26 = source.ReadInt32();
-                            instance.extra_score = num26;
+                            instance.extra_score = source.ReadInt32();
                         }
                         break;
                     }
@@ -672,8 +648,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num1 = source.ReadUInt32();
-                            instance.win = num1;
+                            instance.win = source.ReadUInt32();
                         }
                         break;
                     }
@@ -687,8 +662,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num2 = source.ReadUInt32();
-                            instance.kill_num = num2;
+                            instance.kill_num = source.ReadUInt32();
                         }
                         break;
                     }
@@ -702,8 +676,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num3 = source.ReadUInt32();
-                            instance.hold_num = num3;
+                            instance.hold_num = source.ReadUInt32();
                         }
                         break;
                     }
@@ -738,8 +711,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num4 = source.ReadUInt32();
-                            instance.score = num4;
+                            instance.score = source.ReadUInt32();
                         }
                         break;
                     }
@@ -753,8 +725,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num5 = source.ReadUInt32();
-                            instance.streak_win_cnt = num5;
+                            instance.streak_win_cnt = source.ReadUInt32();
                         }
                         break;
                     }
@@ -768,8 +739,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num6 = source.ReadUInt32();
-                            instance.win_cnt = num6;
+                            instance.win_cnt = source.ReadUInt32();
                         }
                         break;
                     }
@@ -1111,8 +1081,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num1 = source.ReadUInt32();
-                            instance.fb_idx = num1;
+                            instance.fb_idx = source.ReadUInt32();
                         }
                         break;
                     }
@@ -1126,8 +1095,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num2 = source.ReadUInt32();
-                            instance.mapid = num2;
+                            instance.mapid = source.ReadUInt32();
                         }
                         break;
                     }
@@ -1141,8 +1109,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num3 = source.ReadUInt32();
-                            instance.monsterteamid = num3;
+                            instance.monsterteamid = source.ReadUInt32();
                         }
                         break;
                     }
@@ -1156,8 +1123,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
 
                         {
-                            uint num4 = source.ReadUInt32();
-                            instance.errCode = num4;
+                            instance.errCode = source.ReadUInt32();
                         }
                         break;
                     }

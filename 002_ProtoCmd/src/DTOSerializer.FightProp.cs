@@ -37,8 +37,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 
                         // Decoded as an unsigned 32-bit varint. The full 0..4294967295 range fits,
                         // and the value is stored with no scaling or clamping.
-                        var fieldValue = source.ReadUInt32();
-                        value.hp = (fieldValue);
+                        value.hp = (source.ReadUInt32());
                         continue;
                     }
                 case 2:
@@ -50,8 +49,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.angry = (fieldValue);
+                        value.angry = (source.ReadUInt32());
                         continue;
                     }
                 case 3:
@@ -63,8 +61,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.hp_max_absolute_value = (fieldValue);
+                        value.hp_max_absolute_value = (source.ReadUInt32());
                         continue;
                     }
                 case 4:
@@ -76,8 +73,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.hp_max_attach_per = (fieldValue);
+                        value.hp_max_attach_per = (source.ReadUInt32());
                         continue;
                     }
                 case 5:
@@ -89,8 +85,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.power_absolute_value = (fieldValue);
+                        value.power_absolute_value = (source.ReadUInt32());
                         continue;
                     }
                 case 6:
@@ -102,8 +97,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.power_attach_per = (fieldValue);
+                        value.power_attach_per = (source.ReadUInt32());
                         continue;
                     }
                 case 7:
@@ -115,8 +109,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.intell_absolute_value = (fieldValue);
+                        value.intell_absolute_value = (source.ReadUInt32());
                         continue;
                     }
                 case 8:
@@ -128,8 +121,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.intell_attach_per = (fieldValue);
+                        value.intell_attach_per = (source.ReadUInt32());
                         continue;
                     }
                 // Numbers 9 and 10 have no case here, and neither do 15, 16, 19, 20, 34 and 36.
@@ -144,8 +136,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.agile_absolute_value = (fieldValue);
+                        value.agile_absolute_value = (source.ReadUInt32());
                         continue;
                     }
                 case 12:
@@ -157,8 +148,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.agile_attach_per = (fieldValue);
+                        value.agile_attach_per = (source.ReadUInt32());
                         continue;
                     }
                 case 13:
@@ -170,8 +160,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.att_absolute_value = (fieldValue);
+                        value.att_absolute_value = (source.ReadUInt32());
                         continue;
                     }
                 case 14:
@@ -183,8 +172,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.att_attach_per = (fieldValue);
+                        value.att_attach_per = (source.ReadUInt32());
                         continue;
                     }
                 case 17:
@@ -196,8 +184,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.def_absolute_value = (fieldValue);
+                        value.def_absolute_value = (source.ReadUInt32());
                         continue;
                     }
                 case 18:
@@ -209,8 +196,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.def_attach_per = (fieldValue);
+                        value.def_attach_per = (source.ReadUInt32());
                         continue;
                     }
                 case 21:
@@ -222,8 +208,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.angry_max = (fieldValue);
+                        value.angry_max = (source.ReadUInt32());
                         continue;
                     }
                 case 22:
@@ -235,8 +220,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.fight = (fieldValue);
+                        value.fight = (source.ReadUInt32());
                         continue;
                     }
                 case 23:
@@ -248,8 +232,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.crit_level = (fieldValue);
+                        value.crit_level = (source.ReadUInt32());
                         continue;
                     }
                 case 24:
@@ -261,8 +244,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.dodge_level = (fieldValue);
+                        value.dodge_level = (source.ReadUInt32());
                         continue;
                     }
                 case 25:
@@ -274,8 +256,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.crit_prob_extra = (fieldValue);
+                        value.crit_prob_extra = (source.ReadUInt32());
                         continue;
                     }
                 case 26:
@@ -287,8 +268,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.dodge_prob_extra = (fieldValue);
+                        value.dodge_prob_extra = (source.ReadUInt32());
                         continue;
                     }
                 case 27:
@@ -300,8 +280,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.steal_health_per = (fieldValue);
+                        value.steal_health_per = (source.ReadUInt32());
                         continue;
                     }
                 case 28:
@@ -313,8 +292,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.skill_damage_per_5 = (fieldValue);
+                        value.skill_damage_per_5 = (source.ReadUInt32());
                         continue;
                     }
                 case 29:
@@ -326,8 +304,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.skill_damage_per_7 = (fieldValue);
+                        value.skill_damage_per_7 = (source.ReadUInt32());
                         continue;
                     }
                 case 30:
@@ -339,8 +316,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.skill_damage_per_8 = (fieldValue);
+                        value.skill_damage_per_8 = (source.ReadUInt32());
                         continue;
                     }
                 case 31:
@@ -352,8 +328,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.skill_damage_per_9 = (fieldValue);
+                        value.skill_damage_per_9 = (source.ReadUInt32());
                         continue;
                     }
                 case 32:
@@ -365,8 +340,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.hp_max = (fieldValue);
+                        value.hp_max = (source.ReadUInt32());
                         continue;
                     }
                 case 33:
@@ -378,8 +352,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.atk_damage_per = (fieldValue);
+                        value.atk_damage_per = (source.ReadUInt32());
                         continue;
                     }
                 case 35:
@@ -391,8 +364,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.def_damage_per = (fieldValue);
+                        value.def_damage_per = (source.ReadUInt32());
                         continue;
                     }
                 case 37:
@@ -404,8 +376,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.luck = (fieldValue);
+                        value.luck = (source.ReadUInt32());
                         continue;
                     }
                 case 38:
@@ -417,8 +388,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.pierce = (fieldValue);
+                        value.pierce = (source.ReadUInt32());
                         continue;
                     }
                 case 39:
@@ -433,8 +403,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         // Fields 39 and 40 are the only floats in this message. ReadSingle expects
                         // a 32-bit fixed payload, so changing either one to an integer type on
                         // only one side would corrupt the read.
-                        var fieldValue = source.ReadSingle();
-                        value.luck_rate_extra = (fieldValue);
+                        value.luck_rate_extra = (source.ReadSingle());
                         continue;
                     }
                 case 40:
@@ -446,8 +415,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadSingle();
-                        value.pierce_per_extra = (fieldValue);
+                        value.pierce_per_extra = (source.ReadSingle());
                         continue;
                     }
                 case 41:
@@ -459,8 +427,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.moon_init = (fieldValue);
+                        value.moon_init = (source.ReadUInt32());
                         continue;
                     }
                 case 42:
@@ -472,8 +439,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.moon_factor = (fieldValue);
+                        value.moon_factor = (source.ReadUInt32());
                         continue;
                     }
                 case 43:
@@ -485,8 +451,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.transform_time = (fieldValue);
+                        value.transform_time = (source.ReadUInt32());
                         continue;
                     }
                 case 44:
@@ -548,8 +513,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.hp_sum_per = (fieldValue);
+                        value.hp_sum_per = (source.ReadUInt32());
                         continue;
                     }
                 case 46:
@@ -561,8 +525,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.atk_sum_per = (fieldValue);
+                        value.atk_sum_per = (source.ReadUInt32());
                         continue;
                     }
                 case 47:
@@ -574,8 +537,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             value = (__newInstance);
                         }
 
-                        var fieldValue = source.ReadUInt32();
-                        value.def_sum_per = (fieldValue);
+                        value.def_sum_per = (source.ReadUInt32());
                         continue;
                     }
                 // Any field number without a case, whatever its wire type, is stored on the

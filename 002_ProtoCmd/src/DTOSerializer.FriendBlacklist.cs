@@ -24,8 +24,7 @@ public sealed partial class DTOSerializer : TypeModel
 					// NoteObject so that the reader's object tracking sees it before its fields
 					// are filled.
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestDelFriendClientCmd(), source); }
-					uint playerid = (uint)source.ReadUInt32();
-					instance.playerid = playerid;
+					instance.playerid = (uint)source.ReadUInt32();
 					break;
 				case 2:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestDelFriendClientCmd(), source); }
@@ -73,8 +72,7 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ResultDelFriendClientCmd(), source); }
-					uint playerid = (uint)source.ReadUInt32();
-					instance.playerid = playerid;
+					instance.playerid = (uint)source.ReadUInt32();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ResultDelFriendClientCmd(), source); }
@@ -106,8 +104,7 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestAddBlacklistClientCmd(), source); }
-					uint playerid = (uint)source.ReadUInt32();
-					instance.playerid = playerid;
+					instance.playerid = (uint)source.ReadUInt32();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestAddBlacklistClientCmd(), source); }
@@ -190,8 +187,7 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestDelBlacklistClientCmd(), source); }
-					uint playerid = (uint)source.ReadUInt32();
-					instance.playerid = playerid;
+					instance.playerid = (uint)source.ReadUInt32();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestDelBlacklistClientCmd(), source); }
@@ -223,8 +219,7 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ResultDelBlacklistClientCmd(), source); }
-					uint playerid = (uint)source.ReadUInt32();
-					instance.playerid = playerid;
+					instance.playerid = (uint)source.ReadUInt32();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ResultDelBlacklistClientCmd(), source); }
@@ -265,13 +260,11 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.FriendOnlineClientCmd(), source); }
-					uint playerid = (uint)source.ReadUInt32();
-					instance.playerid = playerid;
+					instance.playerid = (uint)source.ReadUInt32();
 					break;
 				case 2:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.FriendOnlineClientCmd(), source); }
-					bool isOnline = (bool)source.ReadBoolean();
-					instance.is_online = isOnline;
+					instance.is_online = (bool)source.ReadBoolean();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.FriendOnlineClientCmd(), source); }
@@ -369,15 +362,13 @@ public sealed partial class DTOSerializer : TypeModel
 					break;
 				case 2:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.PresentGiftClientCmd(), source); }
-					uint giftBaseid = (uint)source.ReadUInt32();
-					instance.gift_baseid = giftBaseid;
+					instance.gift_baseid = (uint)source.ReadUInt32();
 					break;
 				case 3:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.PresentGiftClientCmd(), source); }
 					// Only overwrites num when field 3 is present. A message sent with count 1
 					// keeps whatever value the instance already had.
-					uint count = (uint)source.ReadUInt32();
-					instance.num = count;
+					instance.num = (uint)source.ReadUInt32();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.PresentGiftClientCmd(), source); }
@@ -418,13 +409,11 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.PraiseClientCmd(), source); }
-					uint newsId = (uint)source.ReadUInt32();
-					instance.news_id = newsId;
+					instance.news_id = (uint)source.ReadUInt32();
 					break;
 				case 2:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.PraiseClientCmd(), source); }
-					bool isAuto = (bool)source.ReadBoolean();
-					instance.is_auto = isAuto;
+					instance.is_auto = (bool)source.ReadBoolean();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.PraiseClientCmd(), source); }
@@ -524,8 +513,7 @@ public sealed partial class DTOSerializer : TypeModel
 						// header and leaves it to be read by the outer loop.
 						do
 						{
-							uint newsId = (uint)source.ReadUInt32();
-							newsIds.Add(newsId);
+							newsIds.Add((uint)source.ReadUInt32());
 						} while(source.TryReadFieldHeader(fieldNumber));
 					}
 					else
@@ -535,8 +523,7 @@ public sealed partial class DTOSerializer : TypeModel
 						// packed block adds nothing.
 						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 						{
-							uint newsId = (uint)source.ReadUInt32();
-							newsIds.Add(newsId);
+							newsIds.Add((uint)source.ReadUInt32());
 						}
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 					}
@@ -571,8 +558,7 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestRecommendFriendClientCmd(), source); }
-					uint playerid = (uint)source.ReadUInt32();
-					instance.playerid = playerid;
+					instance.playerid = (uint)source.ReadUInt32();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestRecommendFriendClientCmd(), source); }

@@ -143,8 +143,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.ShareBlogClientCmd(), reader);
         // A later field 1 overwrites an earlier one, so the last value on the wire wins.
-        bool val = reader.ReadBoolean();
-        obj.is_success = val;
+        obj.is_success = reader.ReadBoolean();
       }
       else
       {
@@ -181,8 +180,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.PushStarGiftClientCmd(), reader);
-        uint val = reader.ReadUInt32();
-        obj.gift_id = val;
+        obj.gift_id = reader.ReadUInt32();
       }
       else
       {
@@ -226,15 +224,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.WeekRechargeClientCmd(), reader);
-        bool val = reader.ReadBoolean();
-        obj.enable = val;
+        obj.enable = reader.ReadBoolean();
       }
       else if(fieldNumber == 2)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.WeekRechargeClientCmd(), reader);
-        uint val0 = reader.ReadUInt32();
-        obj.week = val0;
+        obj.week = reader.ReadUInt32();
       }
       else
       {
@@ -270,8 +266,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.FiveStarAppraiseClientCmd(), reader);
-        bool val = reader.ReadBoolean();
-        obj.is_success = val;
+        obj.is_success = reader.ReadBoolean();
       }
       else
       {
@@ -411,8 +406,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        uint val = reader.ReadUInt32();
-        obj.charid = val;
+        obj.charid = reader.ReadUInt32();
       }
       else if(fieldNumber == 2)
       {
@@ -436,78 +430,67 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        uint val = reader.ReadUInt32();
-        obj.career = val;
+        obj.career = reader.ReadUInt32();
       }
       else if(fieldNumber == 5)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        bool val0 = reader.ReadBoolean();
-        obj.online = val0;
+        obj.online = reader.ReadBoolean();
       }
       else if(fieldNumber == 6)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        uint val1 = reader.ReadUInt32();
-        obj.lasttime = val1;
+        obj.lasttime = reader.ReadUInt32();
       }
       else if(fieldNumber == 7)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        uint val2 = reader.ReadUInt32();
-        obj.lev = val2;
+        obj.lev = reader.ReadUInt32();
       }
       else if(fieldNumber == 8)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        uint val3 = reader.ReadUInt32();
-        obj.vip = val3;
+        obj.vip = reader.ReadUInt32();
       }
       else if(fieldNumber == 9)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        uint val4 = reader.ReadUInt32();
-        obj.exp = val4;
+        obj.exp = reader.ReadUInt32();
       }
       else if(fieldNumber == 10)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        uint val5 = reader.ReadUInt32();
-        obj.money = val5;
+        obj.money = reader.ReadUInt32();
       }
       else if(fieldNumber == 11)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        uint val6 = reader.ReadUInt32();
-        obj.diamond = val6;
+        obj.diamond = reader.ReadUInt32();
       }
       else if(fieldNumber == 12)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        uint val7 = reader.ReadUInt32();
-        obj.fight = val7;
+        obj.fight = reader.ReadUInt32();
       }
       else if(fieldNumber == 13)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        uint val8 = reader.ReadUInt32();
-        obj.physical = val8;
+        obj.physical = reader.ReadUInt32();
       }
       else if(fieldNumber == 14)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        uint val9 = reader.ReadUInt32();
-        obj.createtime = val9;
+        obj.createtime = reader.ReadUInt32();
       }
       else if(fieldNumber == 15)
       {
@@ -520,15 +503,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        uint val10 = reader.ReadUInt32();
-        obj.reputation = val10;
+        obj.reputation = reader.ReadUInt32();
       }
       else if(fieldNumber == 17)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerBaseData(), reader);
-        uint val11 = reader.ReadUInt32();
-        obj.history_recharge = val11;
+        obj.history_recharge = reader.ReadUInt32();
       }
       else
       {
@@ -600,15 +581,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerViewItem(), reader);
-        uint val = reader.ReadUInt32();
-        obj.baseid = val;
+        obj.baseid = reader.ReadUInt32();
       }
       else if(fieldNumber == 2)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerViewItem(), reader);
-        uint val0 = reader.ReadUInt32();
-        obj.thisid = val0;
+        obj.thisid = reader.ReadUInt32();
       }
       else if(fieldNumber == 3)
       {
@@ -623,22 +602,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerViewItem(), reader);
-        uint val1 = reader.ReadUInt32();
-        obj.num = val1;
+        obj.num = reader.ReadUInt32();
       }
       else if(fieldNumber == 5)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerViewItem(), reader);
-        uint val2 = reader.ReadUInt32();
-        obj.pack = val2;
+        obj.pack = reader.ReadUInt32();
       }
       else if(fieldNumber == 6)
       {
         if(obj == null)
           ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.GmPlayerViewItem(), reader);
-        uint val3 = reader.ReadUInt32();
-        obj.eventid = val3;
+        obj.eventid = reader.ReadUInt32();
       }
       else
       {

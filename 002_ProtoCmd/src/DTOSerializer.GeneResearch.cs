@@ -39,8 +39,7 @@ public sealed partial class DTOSerializer : TypeModel {
                 ProtoReader.NoteObject(tmp, ser);
                 obj = tmp;
             }
-            uint num__ = ser.ReadUInt32();
-            obj.skill_id = num__;
+            obj.skill_id = ser.ReadUInt32();
             continue;
             // Any field number not handled above is kept as extension data rather than skipped, so
             // it is available to Write again.
@@ -85,8 +84,7 @@ public sealed partial class DTOSerializer : TypeModel {
                 ProtoReader.NoteObject(tmp, ser);
                 obj = tmp;
             }
-            uint num__ = ser.ReadUInt32();
-            obj.skill_id = num__;
+            obj.skill_id = ser.ReadUInt32();
             continue;
             default:
             if (((object)(obj)) == null) {
@@ -130,8 +128,7 @@ public sealed partial class DTOSerializer : TypeModel {
                 ProtoReader.NoteObject(tmp, ser);
                 obj = tmp;
             }
-            uint num__ = ser.ReadUInt32();
-            obj.skill_id = num__;
+            obj.skill_id = ser.ReadUInt32();
             continue;
             case 2:
             if (((object)(obj)) == null) {
@@ -139,8 +136,7 @@ public sealed partial class DTOSerializer : TypeModel {
                 ProtoReader.NoteObject(tmp, ser);
                 obj = tmp;
             }
-            uint num__1 = ser.ReadUInt32();
-            obj.grid_index = num__1;
+            obj.grid_index = ser.ReadUInt32();
             continue;
             default:
             if (((object)(obj)) == null) {
@@ -221,8 +217,7 @@ public sealed partial class DTOSerializer : TypeModel {
             }
             // AppendBytes concatenates onto any existing bytes, so a repeated field 1 joins the
             // pieces. If it returns null, the previous name is kept.
-            var oldVal__ = obj.name;
-            var newVal__ = ProtoReader.AppendBytes(oldVal__, ser);
+            var newVal__ = ProtoReader.AppendBytes(obj.name, ser);
             if (((newVal__) != null)) {
                 obj.name = newVal__;
             }
@@ -233,8 +228,7 @@ public sealed partial class DTOSerializer : TypeModel {
                 ProtoReader.NoteObject(tmp, ser);
                 obj = tmp;
             }
-            uint num__ = ser.ReadUInt32();
-            obj.player_id = num__;
+            obj.player_id = ser.ReadUInt32();
             continue;
             case 3:
             if (((object)(obj)) == null) {
@@ -242,8 +236,7 @@ public sealed partial class DTOSerializer : TypeModel {
                 ProtoReader.NoteObject(tmp, ser);
                 obj = tmp;
             }
-            uint num__1 = ser.ReadUInt32();
-            obj.role = num__1;
+            obj.role = ser.ReadUInt32();
             continue;
             case 4:
             if (((object)(obj)) == null) {
@@ -251,8 +244,7 @@ public sealed partial class DTOSerializer : TypeModel {
                 ProtoReader.NoteObject(tmp, ser);
                 obj = tmp;
             }
-            uint num__2 = ser.ReadUInt32();
-            obj.fight = num__2;
+            obj.fight = ser.ReadUInt32();
             continue;
             case 5:
             if (((object)(obj)) == null) {
@@ -260,8 +252,7 @@ public sealed partial class DTOSerializer : TypeModel {
                 ProtoReader.NoteObject(tmp, ser);
                 obj = tmp;
             }
-            uint num__3 = ser.ReadUInt32();
-            obj.gene_num = num__3;
+            obj.gene_num = ser.ReadUInt32();
             continue;
             case 6:
             if (((object)(obj)) == null) {
@@ -360,8 +351,7 @@ public sealed partial class DTOSerializer : TypeModel {
                 ProtoReader.NoteObject(tmp, ser);
                 obj = tmp;
             }
-            uint num__ = ser.ReadUInt32();
-            obj.gene_num = num__;
+            obj.gene_num = ser.ReadUInt32();
             continue;
             case 3:
             if (((object)(obj)) == null) {
@@ -369,8 +359,7 @@ public sealed partial class DTOSerializer : TypeModel {
                 ProtoReader.NoteObject(tmp, ser);
                 obj = tmp;
             }
-            uint num__1 = ser.ReadUInt32();
-            obj.remain_time = num__1;
+            obj.remain_time = ser.ReadUInt32();
             continue;
             case 4:
             if (((object)(obj)) == null) {
@@ -378,8 +367,7 @@ public sealed partial class DTOSerializer : TypeModel {
                 ProtoReader.NoteObject(tmp, ser);
                 obj = tmp;
             }
-            bool num__2 = ser.ReadBoolean();
-            obj.can_take_award = num__2;
+            obj.can_take_award = ser.ReadBoolean();
             continue;
             default:
             if (((object)(obj)) == null) {
@@ -469,8 +457,7 @@ public sealed partial class DTOSerializer : TypeModel {
             }
             // Items are added to any list already on obj instead of replacing it. Reading into a
             // reused instance therefore accumulates entries.
-            List<ProtoCmd.GeneResearch> oldVal__ = obj.data_list;
-            List<ProtoCmd.GeneResearch> newVal__ = oldVal__;
+            List<ProtoCmd.GeneResearch> newVal__ = obj.data_list;
             if (((newVal__) == null)) {
                 newVal__ = new List<ProtoCmd.GeneResearch>();
             }
@@ -586,8 +573,7 @@ public sealed partial class DTOSerializer : TypeModel {
                 ProtoReader.NoteObject(tmp, ser);
                 obj = tmp;
             }
-            uint num__ = ser.ReadUInt32();
-            obj.player_id = num__;
+            obj.player_id = ser.ReadUInt32();
             continue;
             default:
             if (((object)(obj)) == null) {

@@ -565,11 +565,10 @@ public sealed partial class DTOSerializer : TypeModel
         }
         if ((instance).items != null)
         {
-            List<ProtoCmd.GiftItemData> list = (instance).items;
             // Items are written unpacked. Each one gets its own field 4 header and a
             // length-prefixed body, so list order is kept, and an empty list writes the same bytes
             // as null.
-            foreach (ProtoCmd.GiftItemData x4 in list)
+            foreach (ProtoCmd.GiftItemData x4 in (instance).items)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                 // The token marks where this item's length prefix goes; EndSubItem fills it in
@@ -670,8 +669,7 @@ public sealed partial class DTOSerializer : TypeModel
         // list order and with duplicates kept. A null list and an empty list both write nothing.
         if ((instance).taken_list != null)
         {
-            List<uint> list = (instance).taken_list;
-            foreach (uint x4 in list)
+            foreach (uint x4 in (instance).taken_list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(x4, dest);
@@ -679,8 +677,7 @@ public sealed partial class DTOSerializer : TypeModel
         }
         if ((instance).active_list != null)
         {
-            List<uint> list = (instance).active_list;
-            foreach (uint x5 in list)
+            foreach (uint x5 in (instance).active_list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(x5, dest);

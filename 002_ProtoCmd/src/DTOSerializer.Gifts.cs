@@ -45,8 +45,7 @@ public sealed partial class DTOSerializer : TypeModel
 								ProtoReader.NoteObject(giftList2, source);
 								instance = giftList2;
 							}
-							uint num2 = source.ReadUInt32();					
-							instance.finish_time = num2;
+							instance.finish_time = source.ReadUInt32();
 						}
 					}
 					else
@@ -135,8 +134,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(giftList5, source);
 					instance = giftList5;
 				}			
-				uint num3 = source.ReadUInt32();	
-				instance.type = num3;
+				instance.type = source.ReadUInt32();
 			}
 		}
 		// If the stream held no fields, an empty GiftList is still returned, so callers never
@@ -242,8 +240,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(refreshAllGiftListClientCmd2, source);
 							instance = refreshAllGiftListClientCmd2;
 						}
-						uint num2 = source.ReadUInt32();					
-						instance.login_days = num2;
+						instance.login_days = source.ReadUInt32();
 					}
 				}
 				else
@@ -254,8 +251,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(refreshAllGiftListClientCmd3, source);
 						instance = refreshAllGiftListClientCmd3;
 					}
-					uint num3 = source.ReadUInt32();					
-					instance.activity = num3;
+					instance.activity = source.ReadUInt32();
 				}
 			}
 			else
@@ -344,8 +340,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(updateActivityClientCmd2, source);
 					instance = updateActivityClientCmd2;
 				}
-				uint num2 = source.ReadUInt32();			
-				instance.activity = num2;
+				instance.activity = source.ReadUInt32();
 			}
 		}
 		if (instance == null)
@@ -402,8 +397,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(updateLoginDaysClientCmd2, source);
 					instance = updateLoginDaysClientCmd2;
 				}
-				uint num2 = source.ReadUInt32();
-				instance.login_days =  num2;
+				instance.login_days =  source.ReadUInt32();
 			}
 		}
 		if (instance == null)
@@ -459,8 +453,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(pickCommonGiftClientCmd2, source);
 					instance = pickCommonGiftClientCmd2;
 				}
-				uint num2 = source.ReadUInt32();
-				instance.gift_id = num2;				
+				instance.gift_id = source.ReadUInt32();				
 			}
 		}
 		if (instance == null)
@@ -581,8 +574,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(resultPickGiftClientCmd2, source);
 					instance = resultPickGiftClientCmd2;
 				}
-				uint num2 = source.ReadUInt32();	
-				instance.ret = num2;		
+				instance.ret = source.ReadUInt32();		
 			}
 		}
 		if (instance == null)
@@ -647,8 +639,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(updateGiftStatusClientCmd2, source);
 						instance = updateGiftStatusClientCmd2;
 					}
-					uint num2 = source.ReadUInt32();		
-					instance.status = num2;	
+					instance.status = source.ReadUInt32();	
 				}
 			}
 			else
@@ -659,8 +650,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(updateGiftStatusClientCmd3, source);
 					instance = updateGiftStatusClientCmd3;
 				}
-				uint num3 = source.ReadUInt32();		
-				instance.gift_id = num3;		
+				instance.gift_id = source.ReadUInt32();		
 			}
 		}
 		if (instance == null)
@@ -814,8 +804,7 @@ public sealed partial class DTOSerializer : TypeModel
 										ProtoReader.NoteObject(specialGiftData3, source);
 										instance = specialGiftData3;
 									}
-									uint num2 = source.ReadUInt32();				
-									instance.count_down = num2;
+									instance.count_down = source.ReadUInt32();
 								}
 							}
 							else
@@ -829,8 +818,7 @@ public sealed partial class DTOSerializer : TypeModel
 								// ReadBoolean accepts the varint written by WriteBoolean, so any
 								// field 4 or 5 present on the wire was sent as true by a writer of
 								// this shape.
-								bool flag = source.ReadBoolean();				
-								instance.is_count_down = flag;
+								instance.is_count_down = source.ReadBoolean();
 							}
 						}
 						else
@@ -841,8 +829,7 @@ public sealed partial class DTOSerializer : TypeModel
 								ProtoReader.NoteObject(specialGiftData5, source);
 								instance = specialGiftData5;
 							}
-							bool flag2 = source.ReadBoolean();						
-							instance.is_visible = flag2;
+							instance.is_visible = source.ReadBoolean();
 						}
 					}
 					else
@@ -853,8 +840,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(specialGiftData6, source);
 							instance = specialGiftData6;
 						}
-						uint num3 = source.ReadUInt32();	
-						instance.status = num3;			
+						instance.status = source.ReadUInt32();			
 					}
 				}
 				else
@@ -865,8 +851,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(specialGiftData7, source);
 						instance = specialGiftData7;
 					}
-					uint num4 = source.ReadUInt32();					
-					instance.gift_id = num4;
+					instance.gift_id = source.ReadUInt32();
 				}
 			}
 			else
@@ -877,8 +862,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(specialGiftData8, source);
 					instance = specialGiftData8;
 				}
-				uint num5 = source.ReadUInt32();					
-				instance.type = num5;
+				instance.type = source.ReadUInt32();
 			}
 		}
 		if (instance == null)

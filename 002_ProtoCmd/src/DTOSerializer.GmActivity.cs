@@ -30,10 +30,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             obj = newobj;
                         }
 
-                        global::System.UInt32 idVal;
-                        idVal = reader.ReadUInt32();
-
-                        obj.id = idVal;
+                        obj.id = reader.ReadUInt32();
                     }
                     break;
                 case 2:
@@ -170,10 +167,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             obj = newobj;
                         }
 
-                        global::System.UInt32 idVal;
-                        idVal = reader.ReadUInt32();
-
-                        obj.id = idVal;
+                        obj.id = reader.ReadUInt32();
                     }
                     break;
                 case 2:
@@ -185,10 +179,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             obj = newobj;
                         }
 
-                        global::System.UInt32 typeVal;
-                        typeVal = reader.ReadUInt32();
-
-                        obj.type = typeVal;
+                        obj.type = reader.ReadUInt32();
                     }
                     break;
                 case 3:
@@ -365,10 +356,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             obj = newobj;
                         }
 
-                        global::System.UInt32 valueVal;
-                        valueVal = reader.ReadUInt32();
-
-                        obj.value = valueVal;
+                        obj.value = reader.ReadUInt32();
                     }
                     break;
                 case 2:
@@ -380,10 +368,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             obj = newobj;
                         }
 
-                        global::System.UInt32 valuetypeVal;
-                        valuetypeVal = reader.ReadUInt32();
-
-                        obj.valuetype = valuetypeVal;
+                        obj.valuetype = reader.ReadUInt32();
                     }
                     break;
                 case 3:
@@ -505,10 +490,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             obj = newobj;
                         }
 
-                        global::System.UInt32 return_percentVal;
-                        return_percentVal = reader.ReadUInt32();
-
-                        obj.return_percent = return_percentVal;
+                        obj.return_percent = reader.ReadUInt32();
                     }
                     break;
                 default:
@@ -645,10 +627,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             obj = newobj;
                         }
 
-                        global::System.UInt32 typeVal;
-                        typeVal = reader.ReadUInt32();
-
-                        obj.type = typeVal;
+                        obj.type = reader.ReadUInt32();
                     }
                     break;
                 case 3:
@@ -660,10 +639,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             obj = newobj;
                         }
 
-                        global::System.UInt32 subtypeVal;
-                        subtypeVal = reader.ReadUInt32();
-
-                        obj.subtype = subtypeVal;
+                        obj.subtype = reader.ReadUInt32();
                     }
                     break;
                 case 4:
@@ -675,10 +651,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             obj = newobj;
                         }
 
-                        global::System.UInt32 idVal;
-                        idVal = reader.ReadUInt32();
-
-                        obj.id = idVal;
+                        obj.id = reader.ReadUInt32();
                     }
                     break;
                 case 5:
@@ -690,10 +663,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                             obj = newobj;
                         }
 
-                        global::System.UInt32 timesVal;
-                        timesVal = reader.ReadUInt32();
-
-                        obj.times = timesVal;
+                        obj.times = reader.ReadUInt32();
                     }
                     break;
                 case 6:

@@ -18,7 +18,6 @@ public sealed partial class DTOSerializer : TypeModel
         // misaligned.
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            uint u8;
             switch (num)
             {
             case 1:
@@ -28,8 +27,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u8 = source.ReadUInt32();
-                value.charid = u8;
+                value.charid = source.ReadUInt32();
                 break;
             case 2:
                 if (value == null)
@@ -38,8 +36,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u8 = source.ReadUInt32();
-                value.level = u8;
+                value.level = source.ReadUInt32();
                 break;
             case 3:
                 if (value == null)
@@ -48,8 +45,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u8 = source.ReadUInt32();
-                value.actionid = u8;
+                value.actionid = source.ReadUInt32();
                 break;
             case 4:
                 if (value == null)
@@ -74,8 +70,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                ulong uv8 = source.ReadUInt64();
-                value.before_count = uv8;
+                value.before_count = source.ReadUInt64();
                 break;
             case 6:
                 if (value == null)
@@ -87,8 +82,7 @@ public sealed partial class DTOSerializer : TypeModel
                 // change_count is the only signed 64-bit field here, read with ReadInt64, while
                 // the counts before and after are unsigned; a negative change is therefore
                 // representable, but before_count and after_count cannot go below zero.
-                long num2 = source.ReadInt64();
-                value.change_count = num2;
+                value.change_count = source.ReadInt64();
                 break;
             case 7:
                 if (value == null)
@@ -97,8 +91,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                uv8 = source.ReadUInt64();
-                value.after_count = uv8;
+                value.after_count = source.ReadUInt64();
                 break;
             case 8:
                 if (value == null)
@@ -107,8 +100,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u8 = source.ReadUInt32();
-                value.recordtime = u8;
+                value.recordtime = source.ReadUInt32();
                 break;
             case 9:
                 if (value == null)
@@ -117,8 +109,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u8 = source.ReadUInt32();
-                value.pid = u8;
+                value.pid = source.ReadUInt32();
                 break;
             case 10:
                 if (value == null)
@@ -127,8 +118,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u8 = source.ReadUInt32();
-                value.itemid = u8;
+                value.itemid = source.ReadUInt32();
                 break;
             case 11:
                 if (value == null)
@@ -225,8 +215,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                uint num = source.ReadUInt32();
-                value.port = num;
+                value.port = source.ReadUInt32();
                 break;
             default:
                 if (value == null)
@@ -337,8 +326,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                bool num1 = source.ReadBoolean();
-                value.general = num1;
+                value.general = source.ReadBoolean();
                 break;
             case 3:
                 if (value == null)
@@ -347,8 +335,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                uint num2 = source.ReadUInt32();
-                value.begintime = num2;
+                value.begintime = source.ReadUInt32();
                 break;
             case 4:
                 if (value == null)
@@ -357,8 +344,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                num2 = source.ReadUInt32();
-                value.endtime = num2;
+                value.endtime = source.ReadUInt32();
                 break;
             case 5:
                 if (value == null)
@@ -367,8 +353,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                num2 = source.ReadUInt32();
-                value.srvid = num2;
+                value.srvid = source.ReadUInt32();
                 break;
             case 6:
                 if (value == null)
@@ -377,8 +362,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                num2 = source.ReadUInt32();
-                value.charid = num2;
+                value.charid = source.ReadUInt32();
                 break;
             case 7:
                 if (value == null)
@@ -387,8 +371,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                num2 = source.ReadUInt32();
-                value.usetime = num2;
+                value.usetime = source.ReadUInt32();
                 break;
             default:
                 if (value == null)
@@ -444,7 +427,6 @@ public sealed partial class DTOSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            uint u32;
             switch (num)
             {
             case 1:
@@ -454,8 +436,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u32 = source.ReadUInt32();
-                value.giftid = u32;
+                value.giftid = source.ReadUInt32();
                 break;
             case 2:
                 if (value == null)
@@ -464,8 +445,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u32 = source.ReadUInt32();
-                value.usednum = u32;
+                value.usednum = source.ReadUInt32();
                 break;
             case 3:
                 if (value == null)
@@ -474,8 +454,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u32 = source.ReadUInt32();
-                value.unusednum = u32;
+                value.unusednum = source.ReadUInt32();
                 break;
             default:
                 if (value == null)
@@ -553,7 +532,6 @@ public sealed partial class DTOSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            uint u32;
             switch (num)
             {
             case 1:
@@ -563,8 +541,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u32 = source.ReadUInt32();
-                value.id = u32;
+                value.id = source.ReadUInt32();
                 break;
             case 2:
                 if (value == null)
@@ -573,8 +550,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u32 = source.ReadUInt32();
-                value.zoneid = u32;
+                value.zoneid = source.ReadUInt32();
                 break;
             case 3:
                 if (value == null)
@@ -583,8 +559,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u32 = source.ReadUInt32();
-                value.type = u32;
+                value.type = source.ReadUInt32();
                 break;
             case 4:
                 if (value == null)
@@ -593,8 +568,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u32 = source.ReadUInt32();
-                value.time = u32;
+                value.time = source.ReadUInt32();
                 break;
             case 5:
                 if (value == null)
@@ -629,8 +603,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u32 = source.ReadUInt32();
-                value.state = u32;
+                value.state = source.ReadUInt32();
                 break;
             default:
                 if (value == null)
@@ -788,7 +761,6 @@ public sealed partial class DTOSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            uint u32;
             switch (num)
             {
             case 1:
@@ -798,8 +770,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u32 = source.ReadUInt32();
-                value.zoneid = u32;
+                value.zoneid = source.ReadUInt32();
                 break;
             case 2:
                 if (value == null)
@@ -808,8 +779,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u32 = source.ReadUInt32();
-                value.type = u32;
+                value.type = source.ReadUInt32();
                 break;
             case 3:
                 if (value == null)
@@ -818,8 +788,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u32 = source.ReadUInt32();
-                value.begtime = u32;
+                value.begtime = source.ReadUInt32();
                 break;
             case 4:
                 if (value == null)
@@ -828,8 +797,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u32 = source.ReadUInt32();
-                value.endtime = u32;
+                value.endtime = source.ReadUInt32();
                 break;
             case 5:
                 if (value == null)
@@ -851,8 +819,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                u32 = source.ReadUInt32();
-                value.state = u32;
+                value.state = source.ReadUInt32();
                 break;
             default:
                 if (value == null)

@@ -20,8 +20,7 @@ using ProtoCmd;
                         // reader can track it as the instance under construction. Every case
                         // repeats this guard because any field may be the first one on the wire.
                         if (obj == null) { ProtoCmd.GmNoticeCondition z = new ProtoCmd.GmNoticeCondition(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key1 = reader.ReadUInt32();
-                        obj.srvid = key1;
+                        obj.srvid = reader.ReadUInt32();
                         break;
                     case 2:
                         if (obj == null) { ProtoCmd.GmNoticeCondition z = new ProtoCmd.GmNoticeCondition(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
@@ -34,18 +33,15 @@ using ProtoCmd;
                         break;
                     case 3:
                         if (obj == null) { ProtoCmd.GmNoticeCondition z = new ProtoCmd.GmNoticeCondition(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key3 = reader.ReadUInt32();
-                        obj.status = key3;
+                        obj.status = reader.ReadUInt32();
                         break;
                     case 4:
                         if (obj == null) { ProtoCmd.GmNoticeCondition z = new ProtoCmd.GmNoticeCondition(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key4 = reader.ReadUInt32();
-                        obj.begtime = key4;
+                        obj.begtime = reader.ReadUInt32();
                         break;
                     case 5:
                         if (obj == null) { ProtoCmd.GmNoticeCondition z = new ProtoCmd.GmNoticeCondition(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key5 = reader.ReadUInt32();
-                        obj.endtime = key5;
+                        obj.endtime = reader.ReadUInt32();
                         break;
 
                     // Unknown field numbers are not dropped. They are stored on the object, so a
@@ -149,8 +145,7 @@ using ProtoCmd;
                 switch (num) {
                     case 1:
                         if (obj == null) { ProtoCmd.GmNoticeData z = new ProtoCmd.GmNoticeData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key1 = reader.ReadUInt32();
-                        obj.id = key1;
+                        obj.id = reader.ReadUInt32();
                         break;
                     case 2:
                         if (obj == null) { ProtoCmd.GmNoticeData z = new ProtoCmd.GmNoticeData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
@@ -159,33 +154,27 @@ using ProtoCmd;
                         break;
                     case 3:
                         if (obj == null) { ProtoCmd.GmNoticeData z = new ProtoCmd.GmNoticeData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key3 = reader.ReadUInt32();
-                        obj.times = key3;
+                        obj.times = reader.ReadUInt32();
                         break;
                     case 4:
                         if (obj == null) { ProtoCmd.GmNoticeData z = new ProtoCmd.GmNoticeData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key4 = reader.ReadUInt32();
-                        obj.sendtimes = key4;
+                        obj.sendtimes = reader.ReadUInt32();
                         break;
                     case 5:
                         if (obj == null) { ProtoCmd.GmNoticeData z = new ProtoCmd.GmNoticeData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key5 = reader.ReadUInt32();
-                        obj.begtime = key5;
+                        obj.begtime = reader.ReadUInt32();
                         break;
                     case 6:
                         if (obj == null) { ProtoCmd.GmNoticeData z = new ProtoCmd.GmNoticeData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key6 = reader.ReadUInt32();
-                        obj.createtime = key6;
+                        obj.createtime = reader.ReadUInt32();
                         break;
                     case 7:
                         if (obj == null) { ProtoCmd.GmNoticeData z = new ProtoCmd.GmNoticeData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key7 = reader.ReadUInt32();
-                        obj.interval = key7;
+                        obj.interval = reader.ReadUInt32();
                         break;
                     case 8:
                         if (obj == null) { ProtoCmd.GmNoticeData z = new ProtoCmd.GmNoticeData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key8 = reader.ReadUInt32();
-                        obj.status = key8;
+                        obj.status = reader.ReadUInt32();
                         break;
                     case 9:
                         if (obj == null) { ProtoCmd.GmNoticeData z = new ProtoCmd.GmNoticeData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
@@ -278,8 +267,7 @@ using ProtoCmd;
                 switch (num) {
                     case 1:
                         if (obj == null) { ProtoCmd.GmAccountData z = new ProtoCmd.GmAccountData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key1 = reader.ReadUInt32();
-                        obj.id = key1;
+                        obj.id = reader.ReadUInt32();
                         break;
                     case 2:
                         if (obj == null) { ProtoCmd.GmAccountData z = new ProtoCmd.GmAccountData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
@@ -288,18 +276,15 @@ using ProtoCmd;
                         break;
                     case 3:
                         if (obj == null) { ProtoCmd.GmAccountData z = new ProtoCmd.GmAccountData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key3 = reader.ReadUInt32();
-                        obj.grade = key3;
+                        obj.grade = reader.ReadUInt32();
                         break;
                     case 4:
                         if (obj == null) { ProtoCmd.GmAccountData z = new ProtoCmd.GmAccountData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key4 = reader.ReadUInt32();
-                        obj.status = key4;
+                        obj.status = reader.ReadUInt32();
                         break;
                     case 5:
                         if (obj == null) { ProtoCmd.GmAccountData z = new ProtoCmd.GmAccountData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key5 = reader.ReadUInt32();
-                        obj.optypes = key5;
+                        obj.optypes = reader.ReadUInt32();
                         break;
 
                     default:
@@ -361,18 +346,15 @@ using ProtoCmd;
                         break;
                     case 2:
                         if (obj == null) { ProtoCmd.GmLogCondition z = new ProtoCmd.GmLogCondition(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key2 = reader.ReadUInt32();
-                        obj.begtime = key2;
+                        obj.begtime = reader.ReadUInt32();
                         break;
                     case 3:
                         if (obj == null) { ProtoCmd.GmLogCondition z = new ProtoCmd.GmLogCondition(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key3 = reader.ReadUInt32();
-                        obj.endtime = key3;
+                        obj.endtime = reader.ReadUInt32();
                         break;
                     case 4:
                         if (obj == null) { ProtoCmd.GmLogCondition z = new ProtoCmd.GmLogCondition(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key4 = reader.ReadUInt32();
-                        obj.type = key4;
+                        obj.type = reader.ReadUInt32();
                         break;
 
                     default:
@@ -478,28 +460,23 @@ using ProtoCmd;
                 switch (num) {
                     case 1:
                         if (obj == null) { ProtoCmd.GmLogData z = new ProtoCmd.GmLogData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key1 = reader.ReadUInt32();
-                        obj.id = key1;
+                        obj.id = reader.ReadUInt32();
                         break;
                     case 2:
                         if (obj == null) { ProtoCmd.GmLogData z = new ProtoCmd.GmLogData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key2 = reader.ReadUInt32();
-                        obj.type = key2;
+                        obj.type = reader.ReadUInt32();
                         break;
                     case 3:
                         if (obj == null) { ProtoCmd.GmLogData z = new ProtoCmd.GmLogData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key3 = reader.ReadUInt32();
-                        obj.subtype = key3;
+                        obj.subtype = reader.ReadUInt32();
                         break;
                     case 4:
                         if (obj == null) { ProtoCmd.GmLogData z = new ProtoCmd.GmLogData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key4 = reader.ReadUInt32();
-                        obj.time = key4;
+                        obj.time = reader.ReadUInt32();
                         break;
                     case 5:
                         if (obj == null) { ProtoCmd.GmLogData z = new ProtoCmd.GmLogData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key5 = reader.ReadUInt32();
-                        obj.charid = key5;
+                        obj.charid = reader.ReadUInt32();
                         break;
                     case 6:
                         if (obj == null) { ProtoCmd.GmLogData z = new ProtoCmd.GmLogData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
@@ -533,8 +510,7 @@ using ProtoCmd;
                         break;
                     case 12:
                         if (obj == null) { ProtoCmd.GmLogData z = new ProtoCmd.GmLogData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key12 = reader.ReadUInt32();
-                        obj.ret = key12;
+                        obj.ret = reader.ReadUInt32();
                         break;
 
                     default:
@@ -604,13 +580,11 @@ using ProtoCmd;
                         break;
                     case 2:
                         if (obj == null) { ProtoCmd.GmSuspendData z = new ProtoCmd.GmSuspendData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key2 = reader.ReadUInt32();
-                        obj.career = key2;
+                        obj.career = reader.ReadUInt32();
                         break;
                     case 3:
                         if (obj == null) { ProtoCmd.GmSuspendData z = new ProtoCmd.GmSuspendData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
-                        uint key3 = reader.ReadUInt32();
-                        obj.level = key3;
+                        obj.level = reader.ReadUInt32();
                         break;
                     case 4:
                         if (obj == null) { ProtoCmd.GmSuspendData z = new ProtoCmd.GmSuspendData(); ProtoBuf.ProtoReader.NoteObject(z, reader); obj = z; }
@@ -622,8 +596,7 @@ using ProtoCmd;
                         // Reading this field with ReadUInt32 instead would fail or truncate for
                         // values that need more than 32 bits, so this must stay 64-bit to match
                         // the writer.
-                        ulong key5 = reader.ReadUInt64();
-                        obj.endtime = key5;
+                        obj.endtime = reader.ReadUInt64();
                         break;
 
                     default:

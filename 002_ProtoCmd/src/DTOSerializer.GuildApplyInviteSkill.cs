@@ -162,8 +162,7 @@ public sealed partial class DTOSerializer: TypeModel
             instance = new global::ProtoCmd.KickMemberGuildClientCmd();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          uint num2 = source.ReadUInt32();
-          instance.player_id = num2;
+          instance.player_id = source.ReadUInt32();
           break;
         default:
           if (instance == null)
@@ -364,8 +363,7 @@ public sealed partial class DTOSerializer: TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // A repeated field 2 leaves the last value read.
-          bool flag = source.ReadBoolean();
-          instance.agree = flag;
+          instance.agree = source.ReadBoolean();
           break;
         default:
           if (instance == null)
@@ -414,8 +412,7 @@ public sealed partial class DTOSerializer: TypeModel
             instance = new global::ProtoCmd.CancelApplyGuildGuildClientCmd();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          uint num2 = source.ReadUInt32();
-          instance.guild_id = num2;
+          instance.guild_id = source.ReadUInt32();
           break;
         default:
           if (instance == null)
@@ -503,8 +500,7 @@ public sealed partial class DTOSerializer: TypeModel
             instance = new global::ProtoCmd.InvitePlayerGuildClientCmd();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          uint num2 = source.ReadUInt32();
-          instance.player_id = num2;
+          instance.player_id = source.ReadUInt32();
           break;
         case 2:
           if (instance == null)
@@ -573,8 +569,7 @@ public sealed partial class DTOSerializer: TypeModel
             instance = new global::ProtoCmd.AcceptInviteGuildClientCmd();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          uint num2 = source.ReadUInt32();
-          instance.guild_id = num2;
+          instance.guild_id = source.ReadUInt32();
           break;
         case 2:
           if (instance == null)
@@ -582,8 +577,7 @@ public sealed partial class DTOSerializer: TypeModel
             instance = new global::ProtoCmd.AcceptInviteGuildClientCmd();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          bool flag = source.ReadBoolean();
-          instance.agree = flag;
+          instance.agree = source.ReadBoolean();
           break;
         default:
           if (instance == null)

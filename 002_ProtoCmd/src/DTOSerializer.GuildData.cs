@@ -130,15 +130,13 @@ public sealed partial class DTOSerializer : TypeModel {
                 // wins.
                 case 1:
                     {
-                        uint val2;
                         if (instance == null)
                         {
                             global::ProtoCmd.RspGetGuildWarScoreCmd __newInstance = new global::ProtoCmd.RspGetGuildWarScoreCmd();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val2 = (uint)source.ReadUInt32();
-                        instance.score = val2;
+                        instance.score = (uint)source.ReadUInt32();
                         break;
                     }
                 default:
@@ -269,15 +267,13 @@ public sealed partial class DTOSerializer : TypeModel {
             {
                 case 1:
                     {
-                        uint val2;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildBaseData __newInstance = new global::ProtoCmd.GuildBaseData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val2 = (uint)source.ReadUInt32();
-                        instance.id = val2;
+                        instance.id = (uint)source.ReadUInt32();
                         break;
                     }
                 case 2:
@@ -302,93 +298,79 @@ public sealed partial class DTOSerializer : TypeModel {
                     }
                 case 3:
                     {
-                        uint val4;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildBaseData __newInstance = new global::ProtoCmd.GuildBaseData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val4 = (uint)source.ReadUInt32();
-                        instance.create_time = val4;
+                        instance.create_time = (uint)source.ReadUInt32();
                         break;
                     }
                 case 4:
                     {
-                        uint val5;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildBaseData __newInstance = new global::ProtoCmd.GuildBaseData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val5 = (uint)source.ReadUInt32();
-                        instance.level = val5;
+                        instance.level = (uint)source.ReadUInt32();
                         break;
                     }
                 case 5:
                     {
-                        uint val6;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildBaseData __newInstance = new global::ProtoCmd.GuildBaseData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val6 = (uint)source.ReadUInt32();
-                        instance.money = val6;
+                        instance.money = (uint)source.ReadUInt32();
                         break;
                     }
                 case 6:
                     {
-                        uint val7;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildBaseData __newInstance = new global::ProtoCmd.GuildBaseData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val7 = (uint)source.ReadUInt32();
-                        instance.exp = val7;
+                        instance.exp = (uint)source.ReadUInt32();
                         break;
                     }
                 case 7:
                     {
-                        uint val8;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildBaseData __newInstance = new global::ProtoCmd.GuildBaseData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val8 = (uint)source.ReadUInt32();
-                        instance.ranking = val8;
+                        instance.ranking = (uint)source.ReadUInt32();
                         break;
                     }
                 case 8:
                     {
-                        uint val9;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildBaseData __newInstance = new global::ProtoCmd.GuildBaseData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val9 = (uint)source.ReadUInt32();
-                        instance.member_num = val9;
+                        instance.member_num = (uint)source.ReadUInt32();
                         break;
                     }
                 case 9:
                     {
-                        uint val10;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildBaseData __newInstance = new global::ProtoCmd.GuildBaseData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val10 = (uint)source.ReadUInt32();
-                        instance.member_limit = val10;
+                        instance.member_limit = (uint)source.ReadUInt32();
                         break;
                     }
                 case 10:
@@ -542,15 +524,13 @@ public sealed partial class DTOSerializer : TypeModel {
             {
                 case 1:
                     {
-                        uint val2;
                         if (instance == null)
                         {
                             global::ProtoCmd.MemberData __newInstance = new global::ProtoCmd.MemberData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val2 = (uint)source.ReadUInt32();
-                        instance.id = val2;
+                        instance.id = (uint)source.ReadUInt32();
                         break;
                     }
                 case 2:
@@ -572,80 +552,68 @@ public sealed partial class DTOSerializer : TypeModel {
                     }
                 case 3:
                     {
-                        uint val4;
                         if (instance == null)
                         {
                             global::ProtoCmd.MemberData __newInstance = new global::ProtoCmd.MemberData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val4 = (uint)source.ReadUInt32();
-                        instance.level = val4;
+                        instance.level = (uint)source.ReadUInt32();
                         break;
                     }
                 case 4:
                     {
-                        uint val5;
                         if (instance == null)
                         {
                             global::ProtoCmd.MemberData __newInstance = new global::ProtoCmd.MemberData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val5 = (uint)source.ReadUInt32();
-                        instance.role = val5;
+                        instance.role = (uint)source.ReadUInt32();
                         break;
                     }
                 case 5:
                     {
-                        uint val6;
                         if (instance == null)
                         {
                             global::ProtoCmd.MemberData __newInstance = new global::ProtoCmd.MemberData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val6 = (uint)source.ReadUInt32();
-                        instance.fight = val6;
+                        instance.fight = (uint)source.ReadUInt32();
                         break;
                     }
                 case 6:
                     {
-                        uint val7;
                         if (instance == null)
                         {
                             global::ProtoCmd.MemberData __newInstance = new global::ProtoCmd.MemberData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val7 = (uint)source.ReadUInt32();
-                        instance.last_offline_time = val7;
+                        instance.last_offline_time = (uint)source.ReadUInt32();
                         break;
                     }
                 case 7:
                     {
-                        uint val8;
                         if (instance == null)
                         {
                             global::ProtoCmd.MemberData __newInstance = new global::ProtoCmd.MemberData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val8 = (uint)source.ReadUInt32();
-                        instance.online = val8;
+                        instance.online = (uint)source.ReadUInt32();
                         break;
                     }
                 case 8:
                     {
-                        uint val9;
                         if (instance == null)
                         {
                             global::ProtoCmd.MemberData __newInstance = new global::ProtoCmd.MemberData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val9 = (uint)source.ReadUInt32();
-                        instance.position = val9;
+                        instance.position = (uint)source.ReadUInt32();
                         break;
                     }
                 default:
@@ -757,80 +725,68 @@ public sealed partial class DTOSerializer : TypeModel {
             {
                 case 1:
                     {
-                        uint val2;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildQueryData __newInstance = new global::ProtoCmd.GuildQueryData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val2 = (uint)source.ReadUInt32();
-                        instance.id = val2;
+                        instance.id = (uint)source.ReadUInt32();
                         break;
                     }
                 case 2:
                     {
-                        uint val3;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildQueryData __newInstance = new global::ProtoCmd.GuildQueryData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val3 = (uint)source.ReadUInt32();
-                        instance.level = val3;
+                        instance.level = (uint)source.ReadUInt32();
                         break;
                     }
                 case 3:
                     {
-                        uint val4;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildQueryData __newInstance = new global::ProtoCmd.GuildQueryData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val4 = (uint)source.ReadUInt32();
-                        instance.ranking = val4;
+                        instance.ranking = (uint)source.ReadUInt32();
                         break;
                     }
                 case 4:
                     {
-                        uint val5;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildQueryData __newInstance = new global::ProtoCmd.GuildQueryData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val5 = (uint)source.ReadUInt32();
-                        instance.member_num = val5;
+                        instance.member_num = (uint)source.ReadUInt32();
                         break;
                     }
                 case 5:
                     {
-                        uint val6;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildQueryData __newInstance = new global::ProtoCmd.GuildQueryData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val6 = (uint)source.ReadUInt32();
-                        instance.member_limit = val6;
+                        instance.member_limit = (uint)source.ReadUInt32();
                         break;
                     }
                 case 6:
                     {
-                        uint val7;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildQueryData __newInstance = new global::ProtoCmd.GuildQueryData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val7 = (uint)source.ReadUInt32();
-                        instance.leader_id = val7;
+                        instance.leader_id = (uint)source.ReadUInt32();
                         break;
                     }
                 case 7:
@@ -869,28 +825,24 @@ public sealed partial class DTOSerializer : TypeModel {
                     }
                 case 9:
                     {
-                        bool val10;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildQueryData __newInstance = new global::ProtoCmd.GuildQueryData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val10 = (bool)source.ReadBoolean();
-                        instance.is_apply = val10;
+                        instance.is_apply = (bool)source.ReadBoolean();
                         break;
                     }
                 case 10:
                     {
-                        uint val11;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildQueryData __newInstance = new global::ProtoCmd.GuildQueryData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val11 = (uint)source.ReadUInt32();
-                        instance.create_time = val11;
+                        instance.create_time = (uint)source.ReadUInt32();
                         break;
                     }
                 default:
@@ -979,20 +931,17 @@ public sealed partial class DTOSerializer : TypeModel {
             {
                 case 1:
                     {
-                        uint val2;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildPlayerApplyData __newInstance = new global::ProtoCmd.GuildPlayerApplyData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val2 = (uint)source.ReadUInt32();
-                        instance.id = val2;
+                        instance.id = (uint)source.ReadUInt32();
                         break;
                     }
                 case 2:
                     {
-                        int val3;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildPlayerApplyData __newInstance = new global::ProtoCmd.GuildPlayerApplyData();
@@ -1001,34 +950,29 @@ public sealed partial class DTOSerializer : TypeModel {
                         }
                         // Read as signed to match WriteInt32. A negative lev arrives in the
                         // ten-byte sign-extended form.
-                        val3 = (int)source.ReadInt32();
-                        instance.lev = val3;
+                        instance.lev = (int)source.ReadInt32();
                         break;
                     }
                 case 3:
                     {
-                        int val4;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildPlayerApplyData __newInstance = new global::ProtoCmd.GuildPlayerApplyData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val4 = (int)source.ReadInt32();
-                        instance.role = val4;
+                        instance.role = (int)source.ReadInt32();
                         break;
                     }
                 case 4:
                     {
-                        uint val5;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildPlayerApplyData __newInstance = new global::ProtoCmd.GuildPlayerApplyData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val5 = (uint)source.ReadUInt32();
-                        instance.fight_strength = val5;
+                        instance.fight_strength = (uint)source.ReadUInt32();
                         break;
                     }
                 case 5:
@@ -1051,15 +995,13 @@ public sealed partial class DTOSerializer : TypeModel {
                     }
                 case 6:
                     {
-                        uint val7;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildPlayerApplyData __newInstance = new global::ProtoCmd.GuildPlayerApplyData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val7 = (uint)source.ReadUInt32();
-                        instance.last_offline_time = val7;
+                        instance.last_offline_time = (uint)source.ReadUInt32();
                         break;
                     }
                 default:

@@ -28,8 +28,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
 
-                    uint num2 = b.ReadUInt32();
-                    a.skill_id = num2;
+                    a.skill_id = b.ReadUInt32();
                     continue;
                 }
             }
@@ -109,8 +108,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
 
-                    uint num2 = b.ReadUInt32();
-                    a.item_base_id = num2;
+                    a.item_base_id = b.ReadUInt32();
                     continue;
                 }
             }
@@ -127,8 +125,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
 
-                    uint num2 = b.ReadUInt32();
-                    a.num = num2;
+                    a.num = b.ReadUInt32();
                     continue;
                 }
             }
@@ -259,8 +256,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
 
-                    uint num2 = b.ReadUInt32();
-                    a.id = num2;
+                    a.id = b.ReadUInt32();
                     continue;
                 }
             }
@@ -456,8 +452,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
 
-                    uint num2 = b.ReadUInt32();
-                    a.player_id = num2;
+                    a.player_id = b.ReadUInt32();
                     continue;
                 }
             }
@@ -472,8 +467,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
 
-                    bool flag = b.ReadBoolean();
-                    a.promot = flag;
+                    a.promot = b.ReadBoolean();
                     continue;
                 }
             }
@@ -488,8 +482,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
 
-                    uint num2 = b.ReadUInt32();
-                    a.post = num2;
+                    a.post = b.ReadUInt32();
                     continue;
                 }
             }

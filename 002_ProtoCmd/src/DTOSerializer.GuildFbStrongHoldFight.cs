@@ -376,8 +376,7 @@ public sealed partial class DTOSerializer : TypeModel
         var field_0 = self.info;
         if (field_0 != null)
         {
-            var element = field_0;
-            foreach (var item in element)
+            foreach (var item in field_0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 // StartSubItem and EndSubItem bracket the nested message so its length prefix is

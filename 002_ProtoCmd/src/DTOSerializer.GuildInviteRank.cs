@@ -59,8 +59,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 				obj = removeMemberGuildClientCmd;
 			}
 			// If field 1 appears more than once, the last value wins.
-			uint player_id = reader.ReadUInt32();
-			obj.player_id = player_id;
+			obj.player_id = reader.ReadUInt32();
 		}
 		// Reached when the stream held no fields at all, so the return value is never null.
 		if (obj == null)
@@ -193,8 +192,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoReader.NoteObject(reqGuildInvitePlayerCmd, reader);
 				obj = reqGuildInvitePlayerCmd;
 			}
-			uint invitee_id = reader.ReadUInt32();
-			obj.invitee_id = invitee_id;
+			obj.invitee_id = reader.ReadUInt32();
 		}
 		if (obj == null)
 		{
@@ -322,8 +320,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(rspGuildInvitePlayerCmd, reader);
 					obj = rspGuildInvitePlayerCmd;
 				}
-				uint guild_id = reader.ReadUInt32();
-				obj.guild_id = guild_id;
+				obj.guild_id = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -429,8 +426,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(refreshLearnSkillGuildClientCmd, reader);
 					obj = refreshLearnSkillGuildClientCmd;
 				}
-				bool enable = reader.ReadBoolean();
-				obj.enable = enable;
+				obj.enable = reader.ReadBoolean();
 			}
 		}
 		if (obj == null)
@@ -540,8 +536,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoReader.NoteObject(noticeBeKictGuildSucClientCmd, reader);
 				obj = noticeBeKictGuildSucClientCmd;
 			}
-			uint id = reader.ReadUInt32();
-			obj.id = id;
+			obj.id = reader.ReadUInt32();
 		}
 		if (obj == null)
 		{
@@ -606,8 +601,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					}
 					// Fields 1 and 2 may arrive in either order. Each one only sets its own
 					// member.
-					uint value = reader.ReadUInt32();
-					obj.end = value;
+					obj.end = reader.ReadUInt32();
 				}
 			}
 			else
@@ -618,8 +612,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(reqLevelRankGuildClientCmd, reader);
 					obj = reqLevelRankGuildClientCmd;
 				}
-				uint value = reader.ReadUInt32();
-				obj.start = value;
+				obj.start = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -681,8 +674,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(reqGetGuildWarRankClientCmd, reader);
 						obj = reqGetGuildWarRankClientCmd;
 					}
-					uint value = reader.ReadUInt32();
-					obj.end = value;
+					obj.end = reader.ReadUInt32();
 				}
 			}
 			else
@@ -693,8 +685,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(reqGetGuildWarRankClientCmd, reader);
 					obj = reqGetGuildWarRankClientCmd;
 				}
-				uint value = reader.ReadUInt32();
-				obj.start = value;
+				obj.start = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -875,8 +866,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(reqPlayerRankGuildClientCmd, reader);
 					obj = reqPlayerRankGuildClientCmd;
 				}
-				uint id = reader.ReadUInt32();
-				obj.id = id;
+				obj.id = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)

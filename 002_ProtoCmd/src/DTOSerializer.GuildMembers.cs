@@ -9,27 +9,23 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// The exact type is required, so a subclass is rejected rather than written with only the
 		// base fields.
-		bool flag = obj.GetType() != typeof(ProtoCmd.AssignChestGuildClientCmd);
-		if (flag)
+		if (obj.GetType() != typeof(ProtoCmd.AssignChestGuildClientCmd))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.AssignChestGuildClientCmd), obj.GetType());
 		}
 		// Zero values are left out of the output. A reader that sees no field 1 leaves
 		// tar_player_id at its default, so 0 still reads back as 0.
-		bool flag2 = obj.tar_player_id != 0u;
-		if (flag2)
+		if (obj.tar_player_id != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(obj.tar_player_id, writer);
 		}
-		bool flag3 = obj.item_base_id != 0u;
-		if (flag3)
+		if (obj.item_base_id != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(obj.item_base_id, writer);
 		}
-		bool flag4 = obj.item_num != 0u;
-		if (flag4)
+		if (obj.item_num != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(obj.item_num, writer);
@@ -49,13 +45,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
-			bool flag = num == 1;
-			if (flag)
+			if (num == 1)
 			{
 				// The object is created only when the first field arrives. NoteObject registers it
 				// with the reader before any field is set.
-				bool flag2 = obj == null;
-				if (flag2)
+				if (obj == null)
 				{
 					ProtoCmd.AssignChestGuildClientCmd assignChestGuildClientCmd = new ProtoCmd.AssignChestGuildClientCmd();
 					ProtoReader.NoteObject(assignChestGuildClientCmd, reader);
@@ -65,11 +59,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				bool flag3 = num == 2;
-				if (flag3)
+				if (num == 2)
 				{
-					bool flag4 = obj == null;
-					if (flag4)
+					if (obj == null)
 					{
 						ProtoCmd.AssignChestGuildClientCmd assignChestGuildClientCmd2 = new ProtoCmd.AssignChestGuildClientCmd();
 						ProtoReader.NoteObject(assignChestGuildClientCmd2, reader);
@@ -79,11 +71,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 				}
 				else
 				{
-					bool flag5 = num == 3;
-					if (flag5)
+					if (num == 3)
 					{
-						bool flag6 = obj == null;
-						if (flag6)
+						if (obj == null)
 						{
 							ProtoCmd.AssignChestGuildClientCmd assignChestGuildClientCmd3 = new ProtoCmd.AssignChestGuildClientCmd();
 							ProtoReader.NoteObject(assignChestGuildClientCmd3, reader);
@@ -95,8 +85,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					{
 						// Any other field number is kept as extension data instead of being
 						// dropped.
-						bool flag7 = obj == null;
-						if (flag7)
+						if (obj == null)
 						{
 							ProtoCmd.AssignChestGuildClientCmd assignChestGuildClientCmd4 = new ProtoCmd.AssignChestGuildClientCmd();
 							ProtoReader.NoteObject(assignChestGuildClientCmd4, reader);
@@ -108,8 +97,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		// An empty message still returns a new instance, so this method never returns null.
-		bool flag8 = obj == null;
-		if (flag8)
+		if (obj == null)
 		{
 			ProtoCmd.AssignChestGuildClientCmd assignChestGuildClientCmd5 = new ProtoCmd.AssignChestGuildClientCmd();
 			ProtoReader.NoteObject(assignChestGuildClientCmd5, reader);
@@ -124,13 +112,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(ProtoCmd.BaseDataGuildClientCmd obj, ProtoWriter writer)
 	{
-		bool flag = obj.GetType() != typeof(ProtoCmd.BaseDataGuildClientCmd);
-		if (flag)
+		if (obj.GetType() != typeof(ProtoCmd.BaseDataGuildClientCmd))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.BaseDataGuildClientCmd), obj.GetType());
 		}
-		bool flag2 = obj.data != null;
-		if (flag2)
+		if (obj.data != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			// StartSubItem and EndSubItem frame the nested message with a length prefix. The
@@ -147,11 +133,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
-			bool flag = num == 1;
-			if (flag)
+			if (num == 1)
 			{
-				bool flag2 = obj == null;
-				if (flag2)
+				if (obj == null)
 				{
 					ProtoCmd.BaseDataGuildClientCmd baseDataGuildClientCmd = new ProtoCmd.BaseDataGuildClientCmd();
 					ProtoReader.NoteObject(baseDataGuildClientCmd, reader);
@@ -166,16 +150,14 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 				ProtoCmd.GuildBaseData baseDataGuildClientCmd3 = baseDataGuildClientCmd2;
 				// data is replaced only by a non-null result, so an existing value is kept
 				// otherwise.
-				bool flag3 = baseDataGuildClientCmd3 != null;
-				if (flag3)
+				if (baseDataGuildClientCmd3 != null)
 				{
 					obj.data = baseDataGuildClientCmd3;
 				}
 			}
 			else
 			{
-				bool flag4 = obj == null;
-				if (flag4)
+				if (obj == null)
 				{
 					ProtoCmd.BaseDataGuildClientCmd baseDataGuildClientCmd4 = new ProtoCmd.BaseDataGuildClientCmd();
 					ProtoReader.NoteObject(baseDataGuildClientCmd4, reader);
@@ -184,8 +166,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 				reader.AppendExtensionData(obj);
 			}
 		}
-		bool flag5 = obj == null;
-		if (flag5)
+		if (obj == null)
 		{
 			ProtoCmd.BaseDataGuildClientCmd baseDataGuildClientCmd5 = new ProtoCmd.BaseDataGuildClientCmd();
 			ProtoReader.NoteObject(baseDataGuildClientCmd5, reader);
@@ -200,13 +181,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(ProtoCmd.UpdateMemberListGuildClientCmd obj, ProtoWriter writer)
 	{
-		bool flag = obj.GetType() != typeof(ProtoCmd.UpdateMemberListGuildClientCmd);
-		if (flag)
+		if (obj.GetType() != typeof(ProtoCmd.UpdateMemberListGuildClientCmd))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.UpdateMemberListGuildClientCmd), obj.GetType());
 		}
-		bool flag2 = obj.data != null;
-		if (flag2)
+		if (obj.data != null)
 		{
 			List<ProtoCmd.MemberData> data = obj.data;
 			using (List<ProtoCmd.MemberData>.Enumerator enumerator = data.GetEnumerator())
@@ -233,19 +212,16 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// The member list uses field number 2, not 1. This must match the number used in
 			// Write.
-			bool flag = num == 2;
-			if (flag)
+			if (num == 2)
 			{
-				bool flag2 = obj == null;
-				if (flag2)
+				if (obj == null)
 				{
 					ProtoCmd.UpdateMemberListGuildClientCmd updateMemberListGuildClientCmd = new ProtoCmd.UpdateMemberListGuildClientCmd();
 					ProtoReader.NoteObject(updateMemberListGuildClientCmd, reader);
 					obj = updateMemberListGuildClientCmd;
 				}
 				List<ProtoCmd.MemberData> list = obj.data;
-				bool flag3 = list == null;
-				if (flag3)
+				if (list == null)
 				{
 					list = new List<ProtoCmd.MemberData>();
 				}
@@ -266,8 +242,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				bool flag4 = obj == null;
-				if (flag4)
+				if (obj == null)
 				{
 					ProtoCmd.UpdateMemberListGuildClientCmd updateMemberListGuildClientCmd2 = new ProtoCmd.UpdateMemberListGuildClientCmd();
 					ProtoReader.NoteObject(updateMemberListGuildClientCmd2, reader);
@@ -276,8 +251,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 				reader.AppendExtensionData(obj);
 			}
 		}
-		bool flag5 = obj == null;
-		if (flag5)
+		if (obj == null)
 		{
 			ProtoCmd.UpdateMemberListGuildClientCmd updateMemberListGuildClientCmd3 = new ProtoCmd.UpdateMemberListGuildClientCmd();
 			ProtoReader.NoteObject(updateMemberListGuildClientCmd3, reader);
@@ -292,13 +266,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(ProtoCmd.DelMemberListGuildClientCmd obj, ProtoWriter writer)
 	{
-		bool flag = obj.GetType() != typeof(ProtoCmd.DelMemberListGuildClientCmd);
-		if (flag)
+		if (obj.GetType() != typeof(ProtoCmd.DelMemberListGuildClientCmd))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.DelMemberListGuildClientCmd), obj.GetType());
 		}
-		bool flag2 = obj.data != null;
-		if (flag2)
+		if (obj.data != null)
 		{
 			List<ProtoCmd.MemberData> data = obj.data;
 			using (List<ProtoCmd.MemberData>.Enumerator enumerator = data.GetEnumerator())
@@ -322,19 +294,16 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			// This must stay field 2 to match Write above.
-			bool flag = num == 2;
-			if (flag)
+			if (num == 2)
 			{
-				bool flag2 = obj == null;
-				if (flag2)
+				if (obj == null)
 				{
 					ProtoCmd.DelMemberListGuildClientCmd delMemberListGuildClientCmd = new ProtoCmd.DelMemberListGuildClientCmd();
 					ProtoReader.NoteObject(delMemberListGuildClientCmd, reader);
 					obj = delMemberListGuildClientCmd;
 				}
 				List<ProtoCmd.MemberData> list = obj.data;
-				bool flag3 = list == null;
-				if (flag3)
+				if (list == null)
 				{
 					list = new List<ProtoCmd.MemberData>();
 				}
@@ -354,8 +323,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				bool flag4 = obj == null;
-				if (flag4)
+				if (obj == null)
 				{
 					ProtoCmd.DelMemberListGuildClientCmd delMemberListGuildClientCmd2 = new ProtoCmd.DelMemberListGuildClientCmd();
 					ProtoReader.NoteObject(delMemberListGuildClientCmd2, reader);
@@ -365,8 +333,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		// An empty message still returns a new instance, not null.
-		bool flag5 = obj == null;
-		if (flag5)
+		if (obj == null)
 		{
 			ProtoCmd.DelMemberListGuildClientCmd delMemberListGuildClientCmd3 = new ProtoCmd.DelMemberListGuildClientCmd();
 			ProtoReader.NoteObject(delMemberListGuildClientCmd3, reader);

@@ -28,11 +28,9 @@ public sealed partial class DTOSerializer : TypeModel {
             instance = new global::ProtoCmd.NotifyOperGuildClientCmd();
             ProtoReader.NoteObject(instance, reader);
           }
-          global::System.Int32 enumval_1;
           // oper_type is read as a raw Int32 and stored with no range check, unlike ret. Any value
           // the server sends is accepted here.
-          enumval_1 = reader.ReadInt32();
-          instance.oper_type = enumval_1;
+          instance.oper_type = reader.ReadInt32();
           // continue skips the extension-data handling below, so known fields are not also stored
           // as unknown data.
           continue;

@@ -14,8 +14,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.data;
             if(tmp != null)
             {
-                var tmpList = tmp;
-                foreach(var tmpItem in tmpList)
+                foreach(var tmpItem in tmp)
                 {
                     // Each list element is written as its own length-delimited field 1 entry, not
                     // as one packed block, so an empty or null list writes nothing and reads back
@@ -102,8 +101,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.data;
             if(tmp != null)
             {
-                var tmpList = tmp;
-                foreach(var tmpItem in tmpList)
+                foreach(var tmpItem in tmp)
                 {
                     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                     var tok3 = global::ProtoBuf.ProtoWriter.StartSubItem(tmpItem, writer);
@@ -168,8 +166,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.data;
             if(tmp != null)
             {
-                var tmpList = tmp;
-                foreach(var tmpItem in tmpList)
+                foreach(var tmpItem in tmp)
                 {
                     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                     var tok3 = global::ProtoBuf.ProtoWriter.StartSubItem(tmpItem, writer);
@@ -214,8 +211,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                 if(obj == null) { global::ProtoCmd.SendMineInfoGuildClientCmd tmp2 = new global::ProtoCmd.SendMineInfoGuildClientCmd(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
                 { // work_time
                     // Varints that decode past the 32-bit range are not accepted by ReadUInt32.
-                    var tmp = reader.ReadUInt32();
-                    obj.work_time = tmp;
+                    obj.work_time = reader.ReadUInt32();
                 }
                 break;
             }
@@ -254,8 +250,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(obj == null) { global::ProtoCmd.ReqGuildMinePetWorkClientCmd tmp0 = new global::ProtoCmd.ReqGuildMinePetWorkClientCmd(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
                 { // mine_idx
-                    var tmp = reader.ReadUInt32();
-                    obj.mine_idx = tmp;
+                    obj.mine_idx = reader.ReadUInt32();
                 }
                 break;
             }
@@ -263,8 +258,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(obj == null) { global::ProtoCmd.ReqGuildMinePetWorkClientCmd tmp1 = new global::ProtoCmd.ReqGuildMinePetWorkClientCmd(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
                 { // pet_id
-                    var tmp = reader.ReadUInt32();
-                    obj.pet_id = tmp;
+                    obj.pet_id = reader.ReadUInt32();
                 }
                 break;
             }
@@ -302,8 +296,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(obj == null) { global::ProtoCmd.ReqGuildMineOperateClientCmd tmp0 = new global::ProtoCmd.ReqGuildMineOperateClientCmd(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
                 { // op_type
-                    var tmp = reader.ReadUInt32();
-                    obj.op_type = tmp;
+                    obj.op_type = reader.ReadUInt32();
                 }
                 break;
             }
@@ -311,8 +304,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(obj == null) { global::ProtoCmd.ReqGuildMineOperateClientCmd tmp1 = new global::ProtoCmd.ReqGuildMineOperateClientCmd(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
                 { // mine_idx
-                    var tmp = reader.ReadUInt32();
-                    obj.mine_idx = tmp;
+                    obj.mine_idx = reader.ReadUInt32();
                 }
                 break;
             }
@@ -350,8 +342,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(obj == null) { global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd tmp0 = new global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
                 { // start
-                    var tmp = reader.ReadUInt32();
-                    obj.start = tmp;
+                    obj.start = reader.ReadUInt32();
                 }
                 break;
             }
@@ -359,8 +350,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(obj == null) { global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd tmp1 = new global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
                 { // end
-                    var tmp = reader.ReadUInt32();
-                    obj.end = tmp;
+                    obj.end = reader.ReadUInt32();
                 }
                 break;
             }
@@ -429,8 +419,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(obj == null) { global::ProtoCmd.GBossRank tmp0 = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
                 { // id
-                    var tmp = reader.ReadUInt32();
-                    obj.id = tmp;
+                    obj.id = reader.ReadUInt32();
                 }
                 break;
             }
@@ -449,10 +438,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(obj == null) { global::ProtoCmd.GBossRank tmp2 = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
                 { // hurt
-                    var tmp = reader.ReadUInt32();
                     // hurt is a 32-bit unsigned value; a damage total above 4294967295 cannot be
                     // carried in this field.
-                    obj.hurt = tmp;
+                    obj.hurt = reader.ReadUInt32();
                 }
                 break;
             }
@@ -460,8 +448,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(obj == null) { global::ProtoCmd.GBossRank tmp3 = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
                 { // rank
-                    var tmp = reader.ReadUInt32();
-                    obj.rank = tmp;
+                    obj.rank = reader.ReadUInt32();
                 }
                 break;
             }
@@ -469,8 +456,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(obj == null) { global::ProtoCmd.GBossRank tmp4 = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(tmp4, reader); obj = tmp4; }
                 { // index
-                    var tmp = reader.ReadUInt32();
-                    obj.index = tmp;
+                    obj.index = reader.ReadUInt32();
                 }
                 break;
             }
@@ -491,8 +477,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.gbossrank;
             if(tmp != null)
             {
-                var tmpList = tmp;
-                foreach(var tmpItem in tmpList)
+                foreach(var tmpItem in tmp)
                 {
                     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                     var tok3 = global::ProtoBuf.ProtoWriter.StartSubItem(tmpItem, writer);
@@ -550,8 +535,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.treasure;
             if(tmp != null)
             {
-                var tmpList = tmp;
-                foreach(var tmpItem in tmpList)
+                foreach(var tmpItem in tmp)
                 {
                     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                     var tok3 = global::ProtoBuf.ProtoWriter.StartSubItem(tmpItem, writer);
@@ -564,8 +548,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.record;
             if(tmp != null)
             {
-                var tmpList = tmp;
-                foreach(var tmpItem in tmpList)
+                foreach(var tmpItem in tmp)
                 {
                     ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                     var tok3 = global::ProtoBuf.ProtoWriter.StartSubItem(tmpItem, writer);

@@ -254,13 +254,11 @@ public sealed partial class DTOSerializer : TypeModel
         {
             if (fieldHeader == 1)
             {
-                bool flag = bin.ReadBoolean();
-                identifyTreasureClientCmd.is_self = flag;
+                identifyTreasureClientCmd.is_self = bin.ReadBoolean();
             }
             else if (fieldHeader == 2)
             {
-                uint thisId = bin.ReadUInt32();
-                identifyTreasureClientCmd.thisid = thisId;
+                identifyTreasureClientCmd.thisid = bin.ReadUInt32();
             }
             else
             {
@@ -391,41 +389,34 @@ public sealed partial class DTOSerializer : TypeModel
         {
             if (fieldHeader == 1)
             {
-                uint num = bin.ReadUInt32();
-                guildPoint.id = num;
+                guildPoint.id = bin.ReadUInt32();
             }
             else if (fieldHeader == 2)
             {
-                uint num = bin.ReadUInt32();
-                guildPoint.state = num;
+                guildPoint.state = bin.ReadUInt32();
             }
             else if (fieldHeader == 3)
             {
-                uint num = bin.ReadUInt32();
-                guildPoint.modify = num;
+                guildPoint.modify = bin.ReadUInt32();
             }
             else if (fieldHeader == 4)
             {
-                uint num = bin.ReadUInt32();
-                guildPoint.ownerid = num;
+                guildPoint.ownerid = bin.ReadUInt32();
             }
             else if (fieldHeader == 5)
             {
-                uint num = bin.ReadUInt32();
-                guildPoint.charid = num;
+                guildPoint.charid = bin.ReadUInt32();
             }
             else if (fieldHeader == 6)
             {
-                uint num = bin.ReadUInt32();
-                guildPoint.level = num;
+                guildPoint.level = bin.ReadUInt32();
             }
             else if (fieldHeader == 7)
             {
                 // The current name is passed in, so the bytes read are appended to any existing
                 // value rather than overwriting it. Reading field 7 twice, or into a message that
                 // already has a name, concatenates the bytes.
-                byte[] array = ProtoReader.AppendBytes(guildPoint.name, bin);
-                byte[] name = array;
+                byte[] name = ProtoReader.AppendBytes(guildPoint.name, bin);
                 if (name != null)
                 {
                     guildPoint.name = name;

@@ -220,8 +220,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         // order is kept on the wire.
         if (instance.gifts != null)
         {
-            global::System.Collections.Generic.List<global::ProtoCmd.InviteGift> gifts = instance.gifts;
-            foreach (global::ProtoCmd.InviteGift current in gifts)
+            foreach (global::ProtoCmd.InviteGift current in instance.gifts)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                 // StartSubItem and EndSubItem bracket the nested write so the length prefix covers
@@ -403,8 +402,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.UpdateInviteGiftClientCmd), instance.GetType());
         if (instance.gifts != null)
         {
-            global::System.Collections.Generic.List<global::ProtoCmd.InviteGift> gifts = instance.gifts;
-            foreach (global::ProtoCmd.InviteGift current in gifts)
+            foreach (global::ProtoCmd.InviteGift current in instance.gifts)
             {
                 // This gift list goes out under field 1. The list in RspInviteGiftListClientCmd
                 // uses field 3, so the two messages are not interchangeable on the wire.
@@ -482,8 +480,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if (instance.data != null)
         {
-            global::System.Collections.Generic.List<global::ProtoCmd.ItemSerialize> data = instance.data;
-            foreach (global::ProtoCmd.ItemSerialize current in data)
+            foreach (global::ProtoCmd.ItemSerialize current in instance.data)
             {
                 // Each ItemSerialize is framed as its own length-prefixed message under field 3,
                 // just like the gift lists above.

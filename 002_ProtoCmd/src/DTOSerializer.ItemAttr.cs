@@ -58,7 +58,6 @@ public sealed partial class DTOSerializer : TypeModel
     int num1;
     while ((num1 = source.ReadFieldHeader()) > 0)
     {
-      uint num2;
       switch (num1)
       {
         case 1:
@@ -71,8 +70,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          num2 = source.ReadUInt32();
-          typed_obj.thisid = num2;
+          typed_obj.thisid = source.ReadUInt32();
           continue;
         case 2:
           if (typed_obj == null)
@@ -81,8 +79,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          num2 = source.ReadUInt32();
-          typed_obj.baseid = num2;
+          typed_obj.baseid = source.ReadUInt32();
           continue;
         case 3:
           if (typed_obj == null)
@@ -91,8 +88,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          num2 = source.ReadUInt32();
-          typed_obj.num = num2;
+          typed_obj.num = source.ReadUInt32();
           continue;
         case 4:
           if (typed_obj == null)
@@ -101,8 +97,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          ulong num3 = source.ReadUInt64();
-          typed_obj.createid = num3;
+          typed_obj.createid = source.ReadUInt64();
           continue;
         case 5:
           if (typed_obj == null)
@@ -182,7 +177,6 @@ public sealed partial class DTOSerializer : TypeModel
     int num1;
     while ((num1 = source.ReadFieldHeader()) > 0)
     {
-      uint num2;
       switch (num1)
       {
         case 1:
@@ -192,8 +186,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          num2 = source.ReadUInt32();
-          typed_obj.id = num2;
+          typed_obj.id = source.ReadUInt32();
           continue;
         case 2:
           if (typed_obj == null)
@@ -202,8 +195,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          num2 = source.ReadUInt32();
-          typed_obj.type = num2;
+          typed_obj.type = source.ReadUInt32();
           continue;
         case 3:
           if (typed_obj == null)
@@ -212,8 +204,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          num2 = source.ReadUInt32();
-          typed_obj.val = num2;
+          typed_obj.val = source.ReadUInt32();
           continue;
         case 4:
           if (typed_obj == null)
@@ -222,8 +213,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          num2 = source.ReadUInt32();
-          typed_obj.rand_factor = num2;
+          typed_obj.rand_factor = source.ReadUInt32();
           continue;
         case 5:
           if (typed_obj == null)
@@ -232,8 +222,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          num2 = source.ReadUInt32();
-          typed_obj.quality = num2;
+          typed_obj.quality = source.ReadUInt32();
           continue;
         default:
           if (typed_obj == null)
@@ -304,8 +293,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          int num2 = source.ReadInt32();
-          typed_obj.num = num2;
+          typed_obj.num = source.ReadInt32();
           continue;
         case 2:
           if (typed_obj == null)
@@ -314,8 +302,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          int num3 = source.ReadInt32();
-          typed_obj.type = num3;
+          typed_obj.type = source.ReadInt32();
           continue;
         case 3:
           if (typed_obj == null)
@@ -414,8 +401,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          int num2 = source.ReadInt32();
-          typed_obj.num = num2;
+          typed_obj.num = source.ReadInt32();
           continue;
         case 2:
           if (typed_obj == null)
@@ -455,8 +441,7 @@ public sealed partial class DTOSerializer : TypeModel
           {
             int fieldNumber2 = source.FieldNumber;            do
             {
-              uint num3 = source.ReadUInt32();
-              numList.Add(num3);
+              numList.Add(source.ReadUInt32());
             }
             while (source.TryReadFieldHeader(fieldNumber2));
           }
@@ -466,8 +451,7 @@ public sealed partial class DTOSerializer : TypeModel
             // then checks that the block was consumed exactly.
             SubItemToken token = ProtoReader.StartSubItem(source);            while (ProtoReader.HasSubValue(WireType.Variant, source))
             {
-              uint num3 = source.ReadUInt32();
-              numList.Add(num3);
+              numList.Add(source.ReadUInt32());
             }
             ProtoReader.EndSubItem(token, source);
           }
@@ -524,7 +508,6 @@ public sealed partial class DTOSerializer : TypeModel
     int num1;
     while ((num1 = source.ReadFieldHeader()) > 0)
     {
-      int num2;
       switch (num1)
       {
         case 1:
@@ -534,8 +517,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          num2 = source.ReadInt32();
-          typed_obj.attr = num2;
+          typed_obj.attr = source.ReadInt32();
           continue;
         case 2:
           if (typed_obj == null)
@@ -544,8 +526,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          num2 = source.ReadInt32();
-          typed_obj.star = num2;
+          typed_obj.star = source.ReadInt32();
           continue;
         case 3:
           if (typed_obj == null)
@@ -554,8 +535,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          uint num3 = source.ReadUInt32();
-          typed_obj.val = num3;
+          typed_obj.val = source.ReadUInt32();
           continue;
         default:
           if (typed_obj == null)
@@ -602,7 +582,6 @@ public sealed partial class DTOSerializer : TypeModel
     int num1;
     while ((num1 = source.ReadFieldHeader()) > 0)
     {
-      uint num2;
       switch (num1)
       {
         case 1:
@@ -614,8 +593,7 @@ public sealed partial class DTOSerializer : TypeModel
           }
           // ReadBoolean accepts any varint. A peer that writes a non-zero value other than 1 still
           // reads as true.
-          bool num3 = source.ReadBoolean();
-          typed_obj.enable = num3;
+          typed_obj.enable = source.ReadBoolean();
           continue;
         case 2:
           if (typed_obj == null)
@@ -624,8 +602,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          num2 = source.ReadUInt32();
-          typed_obj.item_base_id = num2;
+          typed_obj.item_base_id = source.ReadUInt32();
           continue;
         default:
           if (typed_obj == null)
@@ -672,7 +649,6 @@ public sealed partial class DTOSerializer : TypeModel
     int num1;
     while ((num1 = source.ReadFieldHeader()) > 0)
     {
-      uint num2;
       switch (num1)
       {
         case 1:
@@ -682,8 +658,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          num2 = source.ReadUInt32();
-          typed_obj.cur_value = num2;
+          typed_obj.cur_value = source.ReadUInt32();
           continue;
         case 2:
           if (typed_obj == null)
@@ -692,8 +667,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoReader.NoteObject(instance, source);
             typed_obj = instance;
           }
-          num2 = source.ReadUInt32();
-          typed_obj.max_value = num2;
+          typed_obj.max_value = source.ReadUInt32();
           continue;
         default:
           if (typed_obj == null)

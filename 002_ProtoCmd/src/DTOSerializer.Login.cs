@@ -39,14 +39,12 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                     // The instance is created lazily on the first field and registered with the
                     // reader through NoteObject before any member is set.
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.PlayerVerifyVerLoginClientCmd(), source);
-                    int num = source.ReadInt32();
-                    obj.game = num;
+                    obj.game = source.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.PlayerVerifyVerLoginClientCmd(), source);
-                    int num = source.ReadInt32();
-                    obj.zone = num;
+                    obj.zone = source.ReadInt32();
                     break;
                 }
                 case 3: {
@@ -139,8 +137,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1: {
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.PlayerRequestLoginClientCmd(), source);
-                    uint num = source.ReadUInt32();
-                    obj.net_type = num;
+                    obj.net_type = source.ReadUInt32();
                     break;
                 }
                 case 2: {
@@ -159,8 +156,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 case 4: {
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.PlayerRequestLoginClientCmd(), source);
-                    uint num = source.ReadUInt32();
-                    obj.platform_id = num;
+                    obj.platform_id = source.ReadUInt32();
                     break;
                 }
                 case 5: {
@@ -177,8 +173,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 case 7: {
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.PlayerRequestLoginClientCmd(), source);
-                    int num1 = source.ReadInt32();
-                    obj.internal_test = num1;
+                    obj.internal_test = source.ReadInt32();
                     break;
                 }
                 case 8: {
@@ -345,14 +340,12 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1: {
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.ServerReturnLoginSuccessLoginClientCmd(), source);
-                    int num = source.ReadInt32();
-                    obj.account_id = num;
+                    obj.account_id = source.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.ServerReturnLoginSuccessLoginClientCmd(), source);
-                    int num = source.ReadInt32();
-                    obj.login_id = num;
+                    obj.login_id = source.ReadInt32();
                     break;
                 }
                 case 3: {
@@ -363,14 +356,12 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 case 4: {
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.ServerReturnLoginSuccessLoginClientCmd(), source);
-                    int num = source.ReadInt32();
-                    obj.port = num;
+                    obj.port = source.ReadInt32();
                     break;
                 }
                 case 5: {
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.ServerReturnLoginSuccessLoginClientCmd(), source);
-                    int num = source.ReadInt32();
-                    obj.state = num;
+                    obj.state = source.ReadInt32();
                     break;
                 }
                 case 6: {
@@ -381,8 +372,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 case 7: {
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.ServerReturnLoginSuccessLoginClientCmd(), source);
-                    uint num = source.ReadUInt32();
-                    obj.plat_userid = num;
+                    obj.plat_userid = source.ReadUInt32();
                     break;
                 }
                 default: {
@@ -434,14 +424,12 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1: {
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.LoginAccessLoginClientCmd(), source);
-                    int num = source.ReadInt32();
-                    obj.login_id = num;
+                    obj.login_id = source.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.LoginAccessLoginClientCmd(), source);
-                    int num = source.ReadInt32();
-                    obj.account_id = num;
+                    obj.account_id = source.ReadInt32();
                     break;
                 }
                 case 3: {

@@ -334,11 +334,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                     obj = created;
                 }
                     {
-                        int value = reader.ReadInt32();
                         // Ints are assigned without any default check. A field that appears twice
                         // ends with its last value, and a field that is absent keeps the object's
                         // prior value.
-                        obj.check_key = value;
+                        obj.check_key = reader.ReadInt32();
                     }
                     break;
                 case 2: if (null == (object)obj) {
@@ -347,8 +346,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                     obj = created;
                 }
                     {
-                        int value = reader.ReadInt32();
-                        obj.acc_id = value;
+                        obj.acc_id = reader.ReadInt32();
                     }
                     break;
                 case 3: if (null == (object)obj) {
@@ -357,8 +355,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                     obj = created;
                 }
                     {
-                        int value = reader.ReadInt32();
-                        obj.map_id = value;
+                        obj.map_id = reader.ReadInt32();
                     }
                     break;
                 default: if (null == (object)obj) {
@@ -395,8 +392,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                     obj = created;
                 }
                     {
-                        int value = reader.ReadInt32();
-                        obj.ret = value;
+                        obj.ret = reader.ReadInt32();
                     }
                     break;
                 default: if (null == (object)obj) {
@@ -435,8 +431,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                     obj = created;
                 }
                     {
-                        int value = reader.ReadInt32();
-                        obj.key = value;
+                        obj.key = reader.ReadInt32();
                     }
                     break;
                 default: if (null == (object)obj) {
@@ -522,8 +517,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                     obj = created;
                 }
                     {
-                        int value = reader.ReadInt32();
-                        obj.game = value;
+                        obj.game = reader.ReadInt32();
                     }
                     break;
                 default: if (null == (object)obj) {

@@ -21,13 +21,11 @@ public sealed partial class DTOSerializer : TypeModel
 				// and before any field is assigned. Every case repeats this so the registration
 				// happens whichever field comes first.
 				if(value == null){value = new ProtoCmd.MailData(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _mailid = source.ReadUInt32();
-				value.mailid = _mailid;
+				value.mailid = source.ReadUInt32();
 				continue;
 			case 2:
 				if(value == null){value = new ProtoCmd.MailData(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _senderid = source.ReadUInt32();
-				value.senderid = _senderid;
+				value.senderid = source.ReadUInt32();
 				continue;
 			case 3:
 				if(value == null){value = new ProtoCmd.MailData(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
@@ -48,18 +46,15 @@ public sealed partial class DTOSerializer : TypeModel
 				continue;
 			case 6:
 				if(value == null){value = new ProtoCmd.MailData(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _create_time = source.ReadUInt32();
-				value.create_time = _create_time;
+				value.create_time = source.ReadUInt32();
 				continue;
 			case 7:
 				if(value == null){value = new ProtoCmd.MailData(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _remain_time = source.ReadUInt32();
-				value.remain_time = _remain_time;
+				value.remain_time = source.ReadUInt32();
 				continue;
 			case 8:
 				if(value == null){value = new ProtoCmd.MailData(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				bool _is_new = source.ReadBoolean();
-				value.is_new = _is_new;
+				value.is_new = source.ReadBoolean();
 				continue;
 			case 9:
 				if(value == null){value = new ProtoCmd.MailData(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
@@ -109,10 +104,9 @@ if(val1 != default(uint))
 
 			if(value.mail != null)
 			{
-				var list = value.mail;
 				// Each list element gets its own field-2 header and length prefix rather than a
 				// packed block. A null or empty list writes nothing at all.
-				foreach(var obj in list)
+				foreach(var obj in value.mail)
 			{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 				// The token from StartSubItem must go back to EndSubItem for the same element, so
@@ -133,8 +127,7 @@ if(val1 != default(uint))
 			{
 			case 1:
 				if(value == null){value = new ProtoCmd.RefreshMailListClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _max_count = source.ReadUInt32();
-				value.max_count = _max_count;
+				value.max_count = source.ReadUInt32();
 				continue;
 			case 2:
 				if(value == null){value = new ProtoCmd.RefreshMailListClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
@@ -215,8 +208,7 @@ if(val1 != default(uint))
 			{
 			case 1:
 				if(value == null){value = new ProtoCmd.ReadMailClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _mailid = source.ReadUInt32();
-				value.mailid = _mailid;
+				value.mailid = source.ReadUInt32();
 				continue;
 			default:
 				if(value == null){value = new ProtoCmd.ReadMailClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
@@ -254,13 +246,11 @@ if(val2 != default(uint))
 			{
 			case 1:
 				if(value == null){value = new ProtoCmd.PickMailItemClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				bool _pick_all = source.ReadBoolean();
-				value.pick_all = _pick_all;
+				value.pick_all = source.ReadBoolean();
 				continue;
 			case 2:
 				if(value == null){value = new ProtoCmd.PickMailItemClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _mailid = source.ReadUInt32();
-				value.mailid = _mailid;
+				value.mailid = source.ReadUInt32();
 				continue;
 			default:
 				if(value == null){value = new ProtoCmd.PickMailItemClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
@@ -297,8 +287,7 @@ if(value.text != null && value.text != "")
 			{
 			case 1:
 				if(value == null){value = new ProtoCmd.SendMailClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _receiverid = source.ReadUInt32();
-				value.receiverid = _receiverid;
+				value.receiverid = source.ReadUInt32();
 				continue;
 			case 2:
 				if(value == null){value = new ProtoCmd.SendMailClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
@@ -333,8 +322,7 @@ if(val1 != default(uint))
 			{
 			case 1:
 				if(value == null){value = new ProtoCmd.DelMailClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _mailid = source.ReadUInt32();
-				value.mailid = _mailid;
+				value.mailid = source.ReadUInt32();
 				continue;
 			default:
 				if(value == null){value = new ProtoCmd.DelMailClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
@@ -364,8 +352,7 @@ if(val1 != default(uint))
 			{
 			case 1:
 				if(value == null){value = new ProtoCmd.ResultDelMailClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _mailid = source.ReadUInt32();
-				value.mailid = _mailid;
+				value.mailid = source.ReadUInt32();
 				continue;
 			default:
 				if(value == null){value = new ProtoCmd.ResultDelMailClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
@@ -403,13 +390,11 @@ if(val2 != default(uint))
 			{
 			case 1:
 				if(value == null){value = new ProtoCmd.RespondMallOperateClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _op_type = source.ReadUInt32();
-				value.op_type = _op_type;
+				value.op_type = source.ReadUInt32();
 				continue;
 			case 2:
 				if(value == null){value = new ProtoCmd.RespondMallOperateClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _ret = source.ReadUInt32();
-				value.ret = _ret;
+				value.ret = source.ReadUInt32();
 				continue;
 			default:
 				if(value == null){value = new ProtoCmd.RespondMallOperateClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
@@ -440,8 +425,7 @@ if(val2 != default(uint))
 			// writes none, the same as an empty one.
 			if(value.attrs != null)
 			{
-				var list = value.attrs;
-				foreach(var obj in list)
+				foreach(var obj in value.attrs)
 			{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 				var token = global::ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
@@ -458,13 +442,11 @@ if(val2 != default(uint))
 			{
 			case 1:
 				if(value == null){value = new ProtoCmd.MallRuneData(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _prefix_id = source.ReadUInt32();
-				value.prefix_id = _prefix_id;
+				value.prefix_id = source.ReadUInt32();
 				continue;
 			case 2:
 				if(value == null){value = new ProtoCmd.MallRuneData(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
-				uint _level = source.ReadUInt32();
-				value.level = _level;
+				value.level = source.ReadUInt32();
 				continue;
 			case 3:
 				if(value == null){value = new ProtoCmd.MallRuneData(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}

@@ -24,8 +24,7 @@ public sealed partial class DTOSerializer : TypeModel {
           }
           // Values 1 to 8 are flat elemental attack and defence amounts, read as varint uint32. A
           // negative value written as a signed varint will not fit here and the read will fail.
-          uint ice_att = reader.ReadUInt32();
-          obj.ice_att = ice_att;
+          obj.ice_att = reader.ReadUInt32();
           continue;
         case 2:
           if (obj == null) {
@@ -33,8 +32,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint fire_att = reader.ReadUInt32();
-          obj.fire_att = fire_att;
+          obj.fire_att = reader.ReadUInt32();
           continue;
         case 3:
           if (obj == null) {
@@ -42,8 +40,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint electrical_att = reader.ReadUInt32();
-          obj.electrical_att = electrical_att;
+          obj.electrical_att = reader.ReadUInt32();
           continue;
         case 4:
           if (obj == null) {
@@ -51,8 +48,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint poison_att = reader.ReadUInt32();
-          obj.poison_att = poison_att;
+          obj.poison_att = reader.ReadUInt32();
           continue;
         case 5:
           if (obj == null) {
@@ -60,8 +56,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint ice_def = reader.ReadUInt32();
-          obj.ice_def = ice_def;
+          obj.ice_def = reader.ReadUInt32();
           continue;
         case 6:
           if (obj == null) {
@@ -69,8 +64,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint fire_def = reader.ReadUInt32();
-          obj.fire_def = fire_def;
+          obj.fire_def = reader.ReadUInt32();
           continue;
         case 7:
           if (obj == null) {
@@ -78,8 +72,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint electrical_def = reader.ReadUInt32();
-          obj.electrical_def = electrical_def;
+          obj.electrical_def = reader.ReadUInt32();
           continue;
         case 8:
           if (obj == null) {
@@ -87,8 +80,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint poison_def = reader.ReadUInt32();
-          obj.poison_def = poison_def;
+          obj.poison_def = reader.ReadUInt32();
           continue;
         case 9:
           if (obj == null) {
@@ -96,8 +88,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint ice_abnormal = reader.ReadUInt32();
-          obj.ice_abnormal = ice_abnormal;
+          obj.ice_abnormal = reader.ReadUInt32();
           continue;
         case 10:
           if (obj == null) {
@@ -105,8 +96,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint fire_abnormal = reader.ReadUInt32();
-          obj.fire_abnormal = fire_abnormal;
+          obj.fire_abnormal = reader.ReadUInt32();
           continue;
         case 11:
           if (obj == null) {
@@ -114,8 +104,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint electrical_abnormal = reader.ReadUInt32();
-          obj.electrical_abnormal = electrical_abnormal;
+          obj.electrical_abnormal = reader.ReadUInt32();
           continue;
         case 12:
           if (obj == null) {
@@ -123,8 +112,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint poison_abnormal = reader.ReadUInt32();
-          obj.poison_abnormal = poison_abnormal;
+          obj.poison_abnormal = reader.ReadUInt32();
           continue;
         case 13:
           if (obj == null) {
@@ -134,8 +122,7 @@ public sealed partial class DTOSerializer : TypeModel {
           }
           // Fields 13 to 23 are named as percentages but are carried as whole uint32 values, so
           // any scaling is up to the code that uses them.
-          uint incPhyDamagePer = reader.ReadUInt32();
-          obj.incPhyDamagePer = incPhyDamagePer;
+          obj.incPhyDamagePer = reader.ReadUInt32();
           continue;
         case 14:
           if (obj == null) {
@@ -143,8 +130,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint reducePhyDamagePer = reader.ReadUInt32();
-          obj.reducePhyDamagePer = reducePhyDamagePer;
+          obj.reducePhyDamagePer = reader.ReadUInt32();
           continue;
         case 15:
           if (obj == null) {
@@ -152,8 +138,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint incAllDamagePer = reader.ReadUInt32();
-          obj.incAllDamagePer = incAllDamagePer;
+          obj.incAllDamagePer = reader.ReadUInt32();
           continue;
         case 16:
           if (obj == null) {
@@ -161,8 +146,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint incMpDamagePer = reader.ReadUInt32();
-          obj.incMpDamagePer = incMpDamagePer;
+          obj.incMpDamagePer = reader.ReadUInt32();
           continue;
         case 17:
           if (obj == null) {
@@ -170,8 +154,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint reduceMpDamagePer = reader.ReadUInt32();
-          obj.reduceMpDamagePer = reduceMpDamagePer;
+          obj.reduceMpDamagePer = reader.ReadUInt32();
           continue;
         case 18:
           if (obj == null) {
@@ -179,8 +162,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint luckDamagePer = reader.ReadUInt32();
-          obj.luckDamagePer = luckDamagePer;
+          obj.luckDamagePer = reader.ReadUInt32();
           continue;
         case 19:
           if (obj == null) {
@@ -188,8 +170,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint missIceAbnormalPer = reader.ReadUInt32();
-          obj.missIceAbnormalPer = missIceAbnormalPer;
+          obj.missIceAbnormalPer = reader.ReadUInt32();
           continue;
         case 20:
           if (obj == null) {
@@ -197,8 +178,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint missFireAbnormalPer = reader.ReadUInt32();
-          obj.missFireAbnormalPer = missFireAbnormalPer;
+          obj.missFireAbnormalPer = reader.ReadUInt32();
           continue;
         case 21:
           if (obj == null) {
@@ -206,8 +186,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint missEleAbnormalPer = reader.ReadUInt32();
-          obj.missEleAbnormalPer = missEleAbnormalPer;
+          obj.missEleAbnormalPer = reader.ReadUInt32();
           continue;
         case 22:
           if (obj == null) {
@@ -215,8 +194,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint missPoisonAbnormalPer = reader.ReadUInt32();
-          obj.missPoisonAbnormalPer = missPoisonAbnormalPer;
+          obj.missPoisonAbnormalPer = reader.ReadUInt32();
           continue;
         case 23:
           if (obj == null) {
@@ -224,8 +202,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint missAllAbnormalPer = reader.ReadUInt32();
-          obj.missAllAbnormalPer = missAllAbnormalPer;
+          obj.missAllAbnormalPer = reader.ReadUInt32();
           continue;
         case 24:
           if (obj == null) {
@@ -235,8 +212,7 @@ public sealed partial class DTOSerializer : TypeModel {
           }
           // Fields 24 to 31 are the percentage forms of fields 1 to 8, in the same ice, fire,
           // electrical and poison order.
-          uint ice_att_per = reader.ReadUInt32();
-          obj.ice_att_per = ice_att_per;
+          obj.ice_att_per = reader.ReadUInt32();
           continue;
         case 25:
           if (obj == null) {
@@ -244,8 +220,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint fire_att_per = reader.ReadUInt32();
-          obj.fire_att_per = fire_att_per;
+          obj.fire_att_per = reader.ReadUInt32();
           continue;
         case 26:
           if (obj == null) {
@@ -253,8 +228,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint electrical_att_per = reader.ReadUInt32();
-          obj.electrical_att_per = electrical_att_per;
+          obj.electrical_att_per = reader.ReadUInt32();
           continue;
         case 27:
           if (obj == null) {
@@ -262,8 +236,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint poison_att_per = reader.ReadUInt32();
-          obj.poison_att_per = poison_att_per;
+          obj.poison_att_per = reader.ReadUInt32();
           continue;
         case 28:
           if (obj == null) {
@@ -271,8 +244,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint ice_def_per = reader.ReadUInt32();
-          obj.ice_def_per = ice_def_per;
+          obj.ice_def_per = reader.ReadUInt32();
           continue;
         case 29:
           if (obj == null) {
@@ -280,8 +252,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint fire_def_per = reader.ReadUInt32();
-          obj.fire_def_per = fire_def_per;
+          obj.fire_def_per = reader.ReadUInt32();
           continue;
         case 30:
           if (obj == null) {
@@ -289,8 +260,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint electrical_def_per = reader.ReadUInt32();
-          obj.electrical_def_per = electrical_def_per;
+          obj.electrical_def_per = reader.ReadUInt32();
           continue;
         case 31:
           if (obj == null) {
@@ -298,8 +268,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint poison_def_per = reader.ReadUInt32();
-          obj.poison_def_per = poison_def_per;
+          obj.poison_def_per = reader.ReadUInt32();
           continue;
         // Field numbers this type does not know are kept as extension data on obj. Write methods
         // append that data again, so fields added on the other side survive a read and write round
@@ -565,8 +534,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint npc_id = reader.ReadUInt32();
-          obj.npc_id = npc_id;
+          obj.npc_id = reader.ReadUInt32();
           continue;
         case 3:
           if (obj == null) {
@@ -574,8 +542,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint max_hp = reader.ReadUInt32();
-          obj.max_hp = max_hp;
+          obj.max_hp = reader.ReadUInt32();
           continue;
         case 4:
           if (obj == null) {
@@ -583,8 +550,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint att = reader.ReadUInt32();
-          obj.att = att;
+          obj.att = reader.ReadUInt32();
           continue;
         case 5:
           if (obj == null) {
@@ -592,8 +558,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint def = reader.ReadUInt32();
-          obj.def = def;
+          obj.def = reader.ReadUInt32();
           continue;
         case 6:
           if (obj == null) {
@@ -602,8 +567,7 @@ public sealed partial class DTOSerializer : TypeModel {
             obj = newObj;
           }
           // Field 6 must arrive as Fixed32 to match how Write emits it.
-          float crit_prob = reader.ReadSingle();
-          obj.crit_prob = crit_prob;
+          obj.crit_prob = reader.ReadSingle();
           continue;
         case 7:
           if (obj == null) {
@@ -611,8 +575,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          float dodge_prob = reader.ReadSingle();
-          obj.dodge_prob = dodge_prob;
+          obj.dodge_prob = reader.ReadSingle();
           continue;
         case 8:
           if (obj == null) {
@@ -656,8 +619,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint level = reader.ReadUInt32();
-          obj.level = level;
+          obj.level = reader.ReadUInt32();
           continue;
         case 11:
           if (obj == null) {
@@ -665,8 +627,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint type = reader.ReadUInt32();
-          obj.type = type;
+          obj.type = reader.ReadUInt32();
           continue;
         case 12:
           if (obj == null) {
@@ -674,8 +635,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint delay = reader.ReadUInt32();
-          obj.delay = delay;
+          obj.delay = reader.ReadUInt32();
           continue;
         case 13:
           if (obj == null) {
@@ -683,8 +643,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint wave_id = reader.ReadUInt32();
-          obj.wave_id = wave_id;
+          obj.wave_id = reader.ReadUInt32();
           continue;
         case 14:
           if (obj == null) {
@@ -692,8 +651,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          float rot_y = reader.ReadSingle();
-          obj.rot_y = rot_y;
+          obj.rot_y = reader.ReadSingle();
           continue;
         case 15:
           if (obj == null) {
@@ -701,8 +659,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint trigger_type = reader.ReadUInt32();
-          obj.trigger_type = trigger_type;
+          obj.trigger_type = reader.ReadUInt32();
           continue;
         case 16:
           if (obj == null) {
@@ -710,8 +667,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint event_id = reader.ReadUInt32();
-          obj.event_id = event_id;
+          obj.event_id = reader.ReadUInt32();
           continue;
         case 17:
           if (obj == null) {
@@ -719,8 +675,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          float luck_rate = reader.ReadSingle();
-          obj.luck_rate = luck_rate;
+          obj.luck_rate = reader.ReadSingle();
           continue;
         case 18:
           if (obj == null) {
@@ -728,8 +683,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          float pierce_per = reader.ReadSingle();
-          obj.pierce_per = pierce_per;
+          obj.pierce_per = reader.ReadSingle();
           continue;
         case 19:
           if (obj == null) {
@@ -737,8 +691,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint fight = reader.ReadUInt32();
-          obj.fight = fight;
+          obj.fight = reader.ReadUInt32();
           continue;
         default:
           if (obj == null) {
@@ -813,8 +766,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint id = reader.ReadUInt32();
-          obj.id = id;
+          obj.id = reader.ReadUInt32();
           continue;
         case 2:
           if (obj == null) {
@@ -822,8 +774,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          bool obj_is_inner = reader.ReadBoolean();
-          obj.is_inner = obj_is_inner;
+          obj.is_inner = reader.ReadBoolean();
           continue;
         case 3:
           if (obj == null) {
@@ -831,8 +782,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          bool obj_is_leader = reader.ReadBoolean();
-          obj.is_leader = obj_is_leader;
+          obj.is_leader = reader.ReadBoolean();
           continue;
         default:
           if (obj == null) {
@@ -926,8 +876,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint room_id = reader.ReadUInt32();
-          obj.room_id = room_id;
+          obj.room_id = reader.ReadUInt32();
           continue;
         case 2:
           if (obj == null) {
@@ -935,8 +884,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint fbid = reader.ReadUInt32();
-          obj.fbid = fbid;
+          obj.fbid = reader.ReadUInt32();
           continue;
         case 3:
           if (obj == null) {
@@ -944,8 +892,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint max_player_num = reader.ReadUInt32();
-          obj.max_player_num = max_player_num;
+          obj.max_player_num = reader.ReadUInt32();
           continue;
         case 4:
           if (obj == null) {
@@ -953,8 +900,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint curr_player_num = reader.ReadUInt32();
-          obj.curr_player_num = curr_player_num;
+          obj.curr_player_num = reader.ReadUInt32();
           continue;
         case 5:
           if (obj == null) {
@@ -962,8 +908,7 @@ public sealed partial class DTOSerializer : TypeModel {
             ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
           }
-          uint obj_ispass = reader.ReadUInt32();
-          obj.ispass = obj_ispass;
+          obj.ispass = reader.ReadUInt32();
           continue;
         default:
           if (obj == null) {

@@ -259,8 +259,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        float speed = reader.ReadSingle();
-                        value.speed = speed;
+                        value.speed = reader.ReadSingle();
                         continue;
                     }
                 case 5:
@@ -298,8 +297,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        bool isFighting = reader.ReadBoolean();
-                        value.is_fighting = isFighting;
+                        value.is_fighting = reader.ReadBoolean();
                         continue;
                     }
                 case 9:

@@ -134,7 +134,6 @@ public sealed partial class DTOSerializer : TypeModel
 		// sub-item, so the loop stops there.
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			global::System.UInt32 value;
 			if (fieldNumber == 1)
 			{
 				if (instance == null)
@@ -146,8 +145,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.role = value;
+				instance.role = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 2)
@@ -158,8 +156,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.sex = value;
+				instance.sex = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 3)
@@ -170,8 +167,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.helmet = value;
+				instance.helmet = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 4)
@@ -182,8 +178,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.chest_armor = value;
+				instance.chest_armor = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 5)
@@ -194,8 +189,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.weapon = value;
+				instance.weapon = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 6)
@@ -206,8 +200,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.shoulder_armor = value;
+				instance.shoulder_armor = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 7)
@@ -218,8 +211,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.arm_armor = value;
+				instance.arm_armor = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 8)
@@ -230,8 +222,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.belt = value;
+				instance.belt = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 9)
@@ -242,8 +233,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.boots = value;
+				instance.boots = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 10)
@@ -254,8 +244,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.wing = value;
+				instance.wing = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 11)
@@ -266,11 +255,9 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.fashion = value;
+				instance.fashion = source.ReadUInt32();
 				continue;
 			}
-			bool flag;
 			if (fieldNumber == 12)
 			{
 				if (instance == null)
@@ -280,8 +267,7 @@ public sealed partial class DTOSerializer : TypeModel
 					instance = newInstance;
 				}
 				// A bool is read from a varint, so any non-zero value counts as true.
-				flag = source.ReadBoolean();
-				instance.is_show_fashion = flag;
+				instance.is_show_fashion = source.ReadBoolean();
 				continue;
 			}
 			if (fieldNumber == 13)
@@ -292,8 +278,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				flag = source.ReadBoolean();
-				instance.is_show_wing = flag;
+				instance.is_show_wing = source.ReadBoolean();
 				continue;
 			}
 			if (fieldNumber == 14)
@@ -304,8 +289,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.courage = value;
+				instance.courage = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 15)
@@ -316,8 +300,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.weapon_stren_lv = value;
+				instance.weapon_stren_lv = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 16)
@@ -328,8 +311,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.military_stage = value;
+				instance.military_stage = source.ReadUInt32();
 				continue;
 			}
 			// Any field number not handled above is kept as raw extension data on the instance. It
@@ -387,7 +369,6 @@ public sealed partial class DTOSerializer : TypeModel
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			global::System.UInt32 value;
 			if (fieldNumber == 1)
 			{
 				if (instance == null)
@@ -396,8 +377,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.baseid = value;
+				instance.baseid = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 2)
@@ -408,8 +388,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.quality = value;
+				instance.quality = source.ReadUInt32();
 				continue;
 			}
 			if (instance == null)
@@ -560,7 +539,6 @@ public sealed partial class DTOSerializer : TypeModel
 				}
 				continue;
 			}
-			global::System.UInt32 value;
 			if (fieldNumber == 2)
 			{
 				if (instance == null)
@@ -569,8 +547,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.id = value;
+				instance.id = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 3)
@@ -581,8 +558,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.level = value;
+				instance.level = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 4)
@@ -593,8 +569,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.step = value;
+				instance.step = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 5)
@@ -605,8 +580,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.max_hp = value;
+				instance.max_hp = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 6)
@@ -617,8 +591,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.att = value;
+				instance.att = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 7)
@@ -629,8 +602,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.def = value;
+				instance.def = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 8)
@@ -641,8 +613,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.luck = value;
+				instance.luck = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 9)
@@ -653,8 +624,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.pierce = value;
+				instance.pierce = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 10)
@@ -665,8 +635,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.fight = value;
+				instance.fight = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 11)
@@ -677,8 +646,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.state = value;
+				instance.state = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 12)
@@ -785,7 +753,6 @@ public sealed partial class DTOSerializer : TypeModel
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			global::System.UInt32 value;
 			if (fieldNumber == 1)
 			{
 				if (instance == null)
@@ -794,8 +761,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.claw = value;
+				instance.claw = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 2)
@@ -806,8 +772,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.helmet = value;
+				instance.helmet = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 3)
@@ -818,8 +783,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.armor = value;
+				instance.armor = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 4)
@@ -830,8 +794,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.shoulder = value;
+				instance.shoulder = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 5)
@@ -842,8 +805,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.tail = value;
+				instance.tail = source.ReadUInt32();
 				continue;
 			}
 			if (fieldNumber == 6)
@@ -854,8 +816,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
-				value = source.ReadUInt32();
-				instance.hind_paw = value;
+				instance.hind_paw = source.ReadUInt32();
 				continue;
 			}
 			if (instance == null)

@@ -646,7 +646,6 @@ public sealed partial class DTOSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            uint num2;
             if (num != 1)
             {
             }
@@ -657,8 +656,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = new global::ProtoCmd.AddMapMapScreenClientCmd();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num2 = source.ReadUInt32();
-                instance.scene_id = num2;
+                instance.scene_id = source.ReadUInt32();
                 continue;
             }
             if (num != 2)
@@ -671,11 +669,9 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = new global::ProtoCmd.AddMapMapScreenClientCmd();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num2 = source.ReadUInt32();
-                instance.player_id = num2;
+                instance.player_id = source.ReadUInt32();
                 continue;
             }
-            float num3;
             if (num != 3)
             {
             }
@@ -686,8 +682,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = new global::ProtoCmd.AddMapMapScreenClientCmd();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num3 = source.ReadSingle();
-                instance.pos_x = num3;
+                instance.pos_x = source.ReadSingle();
                 continue;
             }
             if (num != 4)
@@ -700,8 +695,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = new global::ProtoCmd.AddMapMapScreenClientCmd();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num3 = source.ReadSingle();
-                instance.pos_y = num3;
+                instance.pos_y = source.ReadSingle();
                 continue;
             }
             if (num != 5)
@@ -714,8 +708,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = new global::ProtoCmd.AddMapMapScreenClientCmd();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                bool flag = source.ReadBoolean();
-                instance.fresh = flag;
+                instance.fresh = source.ReadBoolean();
                 continue;
             }
             if (num != 6)
@@ -728,8 +721,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = new global::ProtoCmd.AddMapMapScreenClientCmd();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num2 = source.ReadUInt32();
-                instance.level_id = num2;
+                instance.level_id = source.ReadUInt32();
                 continue;
             }
             if (num != 7)

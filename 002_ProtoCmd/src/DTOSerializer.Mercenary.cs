@@ -453,8 +453,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(obj, source);
                     instance = obj;
                 }
-                var value = source.ReadUInt32();
-                instance.id = value;
+                instance.id = source.ReadUInt32();
             }
             else if (num == 2)
             {
@@ -476,8 +475,7 @@ public sealed partial class DTOSerializer : TypeModel
                     default: source.ThrowEnumException(typeof(ProtoCmd.MercenaryAddExpType), enum_val); break;
                 }
                 // Reached only for one of the listed values, since the default case throws.
-                var value = (ProtoCmd.MercenaryAddExpType)enum_val;
-                instance.type = value;
+                instance.type = (ProtoCmd.MercenaryAddExpType)enum_val;
             }
             else
             {
@@ -538,8 +536,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(obj, source);
                     instance = obj;
                 }
-                var value = source.ReadUInt32();
-                instance.id = value;
+                instance.id = source.ReadUInt32();
             }
             else if (num == 2)
             {
@@ -562,8 +559,7 @@ public sealed partial class DTOSerializer : TypeModel
                 {
                     int field = source.FieldNumber; do
                     {
-                        var Item = source.ReadUInt32();
-                        list.Add(Item);
+                        list.Add(source.ReadUInt32());
                     }
                     while (source.TryReadFieldHeader(field));
                 }
@@ -574,8 +570,7 @@ public sealed partial class DTOSerializer : TypeModel
                     // an empty block (length 0) adds nothing.
                     while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        var Item = source.ReadUInt32();
-                        list.Add(Item);
+                        list.Add(source.ReadUInt32());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
@@ -631,8 +626,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(obj, source);
                     instance = obj;
                 }
-                var value = source.ReadUInt32();
-                instance.id = value;
+                instance.id = source.ReadUInt32();
             }
             else
             {
@@ -685,8 +679,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(obj, source);
                     instance = obj;
                 }
-                var value = source.ReadUInt32();
-                instance.id = value;
+                instance.id = source.ReadUInt32();
             }
             else
             {
@@ -752,8 +745,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(obj, source);
                     instance = obj;
                 }
-                var value = source.ReadUInt32();
-                instance.id = value;
+                instance.id = source.ReadUInt32();
             }
             else if (num == 2)
             {
@@ -773,8 +765,7 @@ public sealed partial class DTOSerializer : TypeModel
                     case (int)ProtoCmd.MercenaryState.MercenaryState_Battle: enum_val = (int)ProtoCmd.MercenaryState.MercenaryState_Battle; break;
                     default: source.ThrowEnumException(typeof(ProtoCmd.MercenaryState), enum_val); break;
                 }
-                var value = (ProtoCmd.MercenaryState)enum_val;
-                instance.state = value;
+                instance.state = (ProtoCmd.MercenaryState)enum_val;
             }
             else
             {

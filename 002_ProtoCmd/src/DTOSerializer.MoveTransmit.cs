@@ -12,7 +12,6 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
     // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop. If
     // a field number appears more than once, the later value overwrites the earlier one.
     while ((num = reader.ReadFieldHeader()) > 0) {
-      float tmp2;
 
       switch (num) {
         case 1:
@@ -20,18 +19,15 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
           // before any value is read. If obj was passed in non-null, the fields are merged into
           // it, and fields missing from the stream keep their earlier values.
           if (obj == null) { obj = new ProtoCmd.PlayerMoveFailClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp2 = reader.ReadSingle();
-          obj.pos_x = tmp2;
+          obj.pos_x = reader.ReadSingle();
           break;
         case 2:
           if (obj == null) { obj = new ProtoCmd.PlayerMoveFailClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp2 = reader.ReadSingle();
-          obj.pos_y = tmp2;
+          obj.pos_y = reader.ReadSingle();
           break;
         case 3:
           if (obj == null) { obj = new ProtoCmd.PlayerMoveFailClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          uint tmp3 = reader.ReadUInt32();
-          obj.err_type = tmp3;
+          obj.err_type = reader.ReadUInt32();
           break;
         default:
           if (obj == null) { obj = new ProtoCmd.PlayerMoveFailClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -98,34 +94,27 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
   private static ProtoCmd.NpcMoveClientCmd Read(ProtoCmd.NpcMoveClientCmd obj, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      uint tmp0;
-      float tmp1;
 
       switch (num) {
         case 1:
           if (obj == null) { obj = new ProtoCmd.NpcMoveClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.npc_id = tmp0;
+          obj.npc_id = reader.ReadUInt32();
           break;
         case 2:
           if (obj == null) { obj = new ProtoCmd.NpcMoveClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp1 = reader.ReadSingle();
-          obj.pos_sx = tmp1;
+          obj.pos_sx = reader.ReadSingle();
           break;
         case 3:
           if (obj == null) { obj = new ProtoCmd.NpcMoveClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp1 = reader.ReadSingle();
-          obj.pos_sy = tmp1;
+          obj.pos_sy = reader.ReadSingle();
           break;
         case 4:
           if (obj == null) { obj = new ProtoCmd.NpcMoveClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp1 = reader.ReadSingle();
-          obj.pos_dx = tmp1;
+          obj.pos_dx = reader.ReadSingle();
           break;
         case 5:
           if (obj == null) { obj = new ProtoCmd.NpcMoveClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp1 = reader.ReadSingle();
-          obj.pos_dy = tmp1;
+          obj.pos_dy = reader.ReadSingle();
           break;
         default:
           if (obj == null) { obj = new ProtoCmd.NpcMoveClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -157,18 +146,15 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
   private static ProtoCmd.PlayerTransmitMoveClientCmd Read(ProtoCmd.PlayerTransmitMoveClientCmd obj, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      float tmp2;
 
       switch (num) {
         case 1:
           if (obj == null) { obj = new ProtoCmd.PlayerTransmitMoveClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp2 = reader.ReadSingle();
-          obj.pos_x = tmp2;
+          obj.pos_x = reader.ReadSingle();
           break;
         case 2:
           if (obj == null) { obj = new ProtoCmd.PlayerTransmitMoveClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp2 = reader.ReadSingle();
-          obj.pos_y = tmp2;
+          obj.pos_y = reader.ReadSingle();
           break;
         default:
           if (obj == null) { obj = new ProtoCmd.PlayerTransmitMoveClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -193,13 +179,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
   private static ProtoCmd.PlayerTransMapCmd Read(ProtoCmd.PlayerTransMapCmd obj, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      uint tmp0;
 
       switch (num) {
         case 1:
           if (obj == null) { obj = new ProtoCmd.PlayerTransMapCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.transmit_id = tmp0;
+          obj.transmit_id = reader.ReadUInt32();
           break;
         default:
           if (obj == null) { obj = new ProtoCmd.PlayerTransMapCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -238,24 +222,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
   private static ProtoCmd.PlayerJumpMoveClientCmd Read(ProtoCmd.PlayerJumpMoveClientCmd obj, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      uint tmp0;
-      float tmp1;
 
       switch (num) {
         case 1:
           if (obj == null) { obj = new ProtoCmd.PlayerJumpMoveClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.player_id = tmp0;
+          obj.player_id = reader.ReadUInt32();
           break;
         case 2:
           if (obj == null) { obj = new ProtoCmd.PlayerJumpMoveClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp1 = reader.ReadSingle();
-          obj.pos_x = tmp1;
+          obj.pos_x = reader.ReadSingle();
           break;
         case 3:
           if (obj == null) { obj = new ProtoCmd.PlayerJumpMoveClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp1 = reader.ReadSingle();
-          obj.pos_y = tmp1;
+          obj.pos_y = reader.ReadSingle();
           break;
         default:
           if (obj == null) { obj = new ProtoCmd.PlayerJumpMoveClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -345,19 +324,16 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
   private static ProtoCmd.OfferRewardData Read(ProtoCmd.OfferRewardData obj, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      uint tmp0;
       ProtoCmd.OfferRewardState tmp1;
 
       switch (num) {
         case 1:
           if (obj == null) { obj = new ProtoCmd.OfferRewardData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.id = tmp0;
+          obj.id = reader.ReadUInt32();
           break;
         case 2:
           if (obj == null) { obj = new ProtoCmd.OfferRewardData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.star = tmp0;
+          obj.star = reader.ReadUInt32();
           break;
         case 3:
           if (obj == null) { obj = new ProtoCmd.OfferRewardData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -378,33 +354,27 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
           break;
         case 4:
           if (obj == null) { obj = new ProtoCmd.OfferRewardData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.finish_time = tmp0;
+          obj.finish_time = reader.ReadUInt32();
           break;
         case 5:
           if (obj == null) { obj = new ProtoCmd.OfferRewardData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.value = tmp0;
+          obj.value = reader.ReadUInt32();
           break;
         case 6:
           if (obj == null) { obj = new ProtoCmd.OfferRewardData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.reward_id1 = tmp0;
+          obj.reward_id1 = reader.ReadUInt32();
           break;
         case 7:
           if (obj == null) { obj = new ProtoCmd.OfferRewardData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.reward_num1 = tmp0;
+          obj.reward_num1 = reader.ReadUInt32();
           break;
         case 8:
           if (obj == null) { obj = new ProtoCmd.OfferRewardData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.reward_id2 = tmp0;
+          obj.reward_id2 = reader.ReadUInt32();
           break;
         case 9:
           if (obj == null) { obj = new ProtoCmd.OfferRewardData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.reward_num2 = tmp0;
+          obj.reward_num2 = reader.ReadUInt32();
           break;
         default:
           if (obj == null) { obj = new ProtoCmd.OfferRewardData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -450,28 +420,23 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
   private static ProtoCmd.OfferRewardExtraData Read(ProtoCmd.OfferRewardExtraData obj, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      uint tmp0;
 
       switch (num) {
         case 1:
           if (obj == null) { obj = new ProtoCmd.OfferRewardExtraData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.num = tmp0;
+          obj.num = reader.ReadUInt32();
           break;
         case 2:
           if (obj == null) { obj = new ProtoCmd.OfferRewardExtraData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.max_num = tmp0;
+          obj.max_num = reader.ReadUInt32();
           break;
         case 3:
           if (obj == null) { obj = new ProtoCmd.OfferRewardExtraData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.cd_time = tmp0;
+          obj.cd_time = reader.ReadUInt32();
           break;
         case 4:
           if (obj == null) { obj = new ProtoCmd.OfferRewardExtraData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp0 = reader.ReadUInt32();
-          obj.refresh_time = tmp0;
+          obj.refresh_time = reader.ReadUInt32();
           break;
         default:
           if (obj == null) { obj = new ProtoCmd.OfferRewardExtraData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -500,13 +465,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
   private static ProtoCmd.ReqRefreshOfferRewardListClientCmd Read(ProtoCmd.ReqRefreshOfferRewardListClientCmd obj, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      bool tmp1;
 
       switch (num) {
         case 1:
           if (obj == null) { obj = new ProtoCmd.ReqRefreshOfferRewardListClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          tmp1 = reader.ReadBoolean();
-          obj.is_free = tmp1;
+          obj.is_free = reader.ReadBoolean();
           break;
         default:
           if (obj == null) { obj = new ProtoCmd.ReqRefreshOfferRewardListClientCmd(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }

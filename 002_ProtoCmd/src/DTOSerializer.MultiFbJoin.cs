@@ -44,8 +44,7 @@ public sealed partial class DTOSerializer : TypeModel
                     // it.
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new CreateMulteFbClientCmd(), reader);
-                    uint fieldNumber1 = reader.ReadUInt32();
-                    instance.room_id = fieldNumber1;
+                    instance.room_id = reader.ReadUInt32();
                     continue;
                 default:
                     if (instance == null)
@@ -141,29 +140,25 @@ public sealed partial class DTOSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            uint fieldNumber1;
             switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new KickingPlayerClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
-                    instance.room_id = fieldNumber1;
+                    instance.room_id = reader.ReadUInt32();
                     continue;
                 case 2:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new KickingPlayerClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
-                    instance.player_id = fieldNumber1;
+                    instance.player_id = reader.ReadUInt32();
                     continue;
                 case 3:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new KickingPlayerClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
                     // The field numbers come in the order room_id 1, player_id 2, error 3. Other
                     // messages in this file place error and room_id at different numbers, so they
                     // must not be copied between messages.
-                    instance.error = fieldNumber1;
+                    instance.error = reader.ReadUInt32();
                     continue;
                 default:
                     if (instance == null)
@@ -197,8 +192,7 @@ public sealed partial class DTOSerializer : TypeModel
                 case 1:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new ShowAllFbListClientCmd(), reader);
-                    uint fieldNumber1 = reader.ReadUInt32();
-                    instance.room_id = fieldNumber1;
+                    instance.room_id = reader.ReadUInt32();
                     continue;
                 default:
                     if (instance == null)
@@ -251,7 +245,6 @@ public sealed partial class DTOSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            uint fieldNumber1;
             switch (fieldNumber)
             {
                 case 1:
@@ -280,14 +273,12 @@ public sealed partial class DTOSerializer : TypeModel
                 case 2:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new ResShowAllFbListClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
-                    instance.room_id = fieldNumber1;
+                    instance.room_id = reader.ReadUInt32();
                     continue;
                 case 3:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new ResShowAllFbListClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
-                    instance.error = fieldNumber1;
+                    instance.error = reader.ReadUInt32();
                     continue;
                 default:
                     if (instance == null)
@@ -345,38 +336,32 @@ public sealed partial class DTOSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            uint fieldNumber1;
             switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new ChooseFbClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
-                    instance.fbid = fieldNumber1;
+                    instance.fbid = reader.ReadUInt32();
                     continue;
                 case 2:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new ChooseFbClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
-                    instance.error = fieldNumber1;
+                    instance.error = reader.ReadUInt32();
                     continue;
                 case 3:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new ChooseFbClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
-                    instance.room_id = fieldNumber1;
+                    instance.room_id = reader.ReadUInt32();
                     continue;
                 case 4:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new ChooseFbClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
-                    instance.fb_num = fieldNumber1;
+                    instance.fb_num = reader.ReadUInt32();
                     continue;
                 case 5:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new ChooseFbClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
-                    instance.max_fb_num = fieldNumber1;
+                    instance.max_fb_num = reader.ReadUInt32();
                     continue;
                 default:
                     if (instance == null)
@@ -410,8 +395,7 @@ public sealed partial class DTOSerializer : TypeModel
                 case 1:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new RequestEnterMultyFbClientCmd(), reader);
-                    uint fieldNumber1 = reader.ReadUInt32();
-                    instance.room_id = fieldNumber1;
+                    instance.room_id = reader.ReadUInt32();
                     continue;
                 default:
                     if (instance == null)
@@ -452,8 +436,7 @@ public sealed partial class DTOSerializer : TypeModel
                 case 1:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new EnterMultyFbClientCmd(), reader);
-                    uint fieldNumber2 = reader.ReadUInt32();
-                    instance.room_id = fieldNumber2;
+                    instance.room_id = reader.ReadUInt32();
                     continue;
                 case 2:
                     if (instance == null)
@@ -516,8 +499,7 @@ public sealed partial class DTOSerializer : TypeModel
                 case 1:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new ShowPlayerListClientCmd(), reader);
-                    uint fieldNumber2 = reader.ReadUInt32();
-                    instance.type = fieldNumber2;
+                    instance.type = reader.ReadUInt32();
                     continue;
                 case 2:
                     if (instance == null)
@@ -593,32 +575,27 @@ public sealed partial class DTOSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            uint fieldNumber1;
             switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new InvitePlayerEnterFbClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
-                    instance.player_id = fieldNumber1;
+                    instance.player_id = reader.ReadUInt32();
                     continue;
                 case 2:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new InvitePlayerEnterFbClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
-                    instance.password = fieldNumber1;
+                    instance.password = reader.ReadUInt32();
                     continue;
                 case 3:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new InvitePlayerEnterFbClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
-                    instance.room_id = fieldNumber1;
+                    instance.room_id = reader.ReadUInt32();
                     continue;
                 case 4:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new InvitePlayerEnterFbClientCmd(), reader);
-                    fieldNumber1 = reader.ReadUInt32();
-                    instance.error = fieldNumber1;
+                    instance.error = reader.ReadUInt32();
                     continue;
                 case 5:
                     if (instance == null)

@@ -58,7 +58,6 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			uint value;
 			if (num != 1)
 			{
 				if (num != 2)
@@ -85,8 +84,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 								ProtoReader.NoteObject(created, source);
 								obj = created;
 							}
-							value = source.ReadUInt32();
-							obj.error = value;
+							obj.error = source.ReadUInt32();
 						}
 					}
 					else
@@ -97,8 +95,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 							ProtoReader.NoteObject(created, source);
 							obj = created;
 						}
-						bool flag = source.ReadBoolean();
-						obj.setoutfb = flag;
+						obj.setoutfb = source.ReadBoolean();
 					}
 				}
 				else
@@ -109,8 +106,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					value = source.ReadUInt32();
-					obj.player_id = value;
+					obj.player_id = source.ReadUInt32();
 				}
 			}
 			else
@@ -121,8 +117,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				value = source.ReadUInt32();
-				obj.room_id = value;
+				obj.room_id = source.ReadUInt32();
 			}
 		}
 		// This covers an empty message: no field header arrived, so no instance exists yet.
@@ -196,7 +191,6 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			uint value;
 			if (num != 1)
 			{
 				if (num != 2)
@@ -217,8 +211,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					value = source.ReadUInt32();
-					obj.errcode = value;
+					obj.errcode = source.ReadUInt32();
 				}
 			}
 			else
@@ -229,8 +222,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				value = source.ReadUInt32();
-				obj.playerid = value;
+				obj.playerid = source.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -275,7 +267,6 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			uint value;
 			if (num != 1)
 			{
 				if (num != 2)
@@ -316,8 +307,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					value = source.ReadUInt32();
-					obj.errcode = value;
+					obj.errcode = source.ReadUInt32();
 				}
 			}
 			else
@@ -328,8 +318,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				value = source.ReadUInt32();
-				obj.room_id = value;
+				obj.room_id = source.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -445,8 +434,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				uint num2 = source.ReadUInt32();
-				obj.fb_id = num2;
+				obj.fb_id = source.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -516,8 +504,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					uint num2 = source.ReadUInt32();
-					obj.lastest_passed_fb = num2;
+					obj.lastest_passed_fb = source.ReadUInt32();
 				}
 			}
 			else
@@ -595,8 +582,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				uint num2 = source.ReadUInt32();
-				obj.buff_id = num2;
+				obj.buff_id = source.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -645,8 +631,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				uint num2 = source.ReadUInt32();
-				obj.buff_id = num2;
+				obj.buff_id = source.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -717,7 +702,6 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			uint value;
 			if (num != 1)
 			{
 				if (num != 2)
@@ -750,8 +734,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 												ProtoReader.NoteObject(created, source);
 												obj = created;
 											}
-											value = source.ReadUInt32();
-											obj.clear_num = value;
+											obj.clear_num = source.ReadUInt32();
 										}
 									}
 									else
@@ -801,8 +784,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 										ProtoReader.NoteObject(created, source);
 										obj = created;
 									}
-									value = source.ReadUInt32();
-									obj.outer_att_max = value;
+									obj.outer_att_max = source.ReadUInt32();
 								}
 							}
 							else
@@ -813,8 +795,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 									ProtoReader.NoteObject(created, source);
 									obj = created;
 								}
-								value = source.ReadUInt32();
-								obj.outer_att_interval = value;
+								obj.outer_att_interval = source.ReadUInt32();
 							}
 						}
 						else
@@ -825,8 +806,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 								ProtoReader.NoteObject(created, source);
 								obj = created;
 							}
-							value = source.ReadUInt32();
-							obj.inner_att_max = value;
+							obj.inner_att_max = source.ReadUInt32();
 						}
 					}
 					else
@@ -837,8 +817,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 							ProtoReader.NoteObject(created, source);
 							obj = created;
 						}
-						value = source.ReadUInt32();
-						obj.inner_att_interval = value;
+						obj.inner_att_interval = source.ReadUInt32();
 					}
 				}
 				else
@@ -849,8 +828,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					value = source.ReadUInt32();
-					obj.inner_radius = value;
+					obj.inner_radius = source.ReadUInt32();
 				}
 			}
 			else
@@ -861,8 +839,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				value = source.ReadUInt32();
-				obj.id = value;
+				obj.id = source.ReadUInt32();
 			}
 		}
 		if (obj == null)
@@ -911,8 +888,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				uint num2 = source.ReadUInt32();
-				obj.id = num2;
+				obj.id = source.ReadUInt32();
 			}
 		}
 		if (obj == null)

@@ -50,8 +50,7 @@ public sealed partial class DTOSerializer : TypeModel
                 }
                 // If field 1 appears more than once, each occurrence overwrites the last, so the
                 // final value wins.
-                uint playedId = protoReader.ReadUInt32();
-                changePetPlayedClientCmd.played_id = playedId;  // 反序列化宠物播放ID
+                changePetPlayedClientCmd.played_id = protoReader.ReadUInt32();  // 反序列化宠物播放ID
             }
             else
             {
@@ -110,8 +109,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(activeMythicalAnimalClientCmd2, protoReader);
                     activeMythicalAnimalClientCmd = activeMythicalAnimalClientCmd2;
                 }
-                uint id = protoReader.ReadUInt32();
-                activeMythicalAnimalClientCmd.id = id;
+                activeMythicalAnimalClientCmd.id = protoReader.ReadUInt32();
             }
             else
             {
@@ -183,8 +181,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mythicalAnimalInheritClientCmd2, protoReader);
                             mythicalAnimalInheritClientCmd = mythicalAnimalInheritClientCmd2;
                         }
-                        uint id = protoReader.ReadUInt32();
-                        mythicalAnimalInheritClientCmd.id = id;
+                        mythicalAnimalInheritClientCmd.id = protoReader.ReadUInt32();
                         break;
                     }
                 case 2:
@@ -195,8 +192,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mythicalAnimalInheritClientCmd2, protoReader);
                             mythicalAnimalInheritClientCmd = mythicalAnimalInheritClientCmd2;
                         }
-                        bool isAdvance = protoReader.ReadBoolean();
-                        mythicalAnimalInheritClientCmd.is_advance = isAdvance;
+                        mythicalAnimalInheritClientCmd.is_advance = protoReader.ReadBoolean();
                         break;
                     }
                 case 3:
@@ -209,8 +205,7 @@ public sealed partial class DTOSerializer : TypeModel
                         }
                         // A sender that writes 0 for num gets 0 here. Only an absent field 3
                         // leaves the starting value in place.
-                        uint num2 = protoReader.ReadUInt32();
-                        mythicalAnimalInheritClientCmd.num = num2;
+                        mythicalAnimalInheritClientCmd.num = protoReader.ReadUInt32();
                         break;
                     }
                 default:
@@ -291,8 +286,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mythicalAnimalExp2, protoReader);
                             mythicalAnimalExp = mythicalAnimalExp2;
                         }
-                        uint exp = protoReader.ReadUInt32();
-                        mythicalAnimalExp.exp = exp;
+                        mythicalAnimalExp.exp = protoReader.ReadUInt32();
                         break;
                     }
                 case 2:
@@ -303,8 +297,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mythicalAnimalExp2, protoReader);
                             mythicalAnimalExp = mythicalAnimalExp2;
                         }
-                        uint maxExp = protoReader.ReadUInt32();
-                        mythicalAnimalExp.max_exp = maxExp;
+                        mythicalAnimalExp.max_exp = protoReader.ReadUInt32();
                         break;
                     }
                 case 3:
@@ -315,8 +308,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mythicalAnimalExp2, protoReader);
                             mythicalAnimalExp = mythicalAnimalExp2;
                         }
-                        uint level = protoReader.ReadUInt32();
-                        mythicalAnimalExp.level = level;
+                        mythicalAnimalExp.level = protoReader.ReadUInt32();
                         break;
                     }
                 default:
@@ -356,8 +348,7 @@ public sealed partial class DTOSerializer : TypeModel
         // apart.
         if (exp_lst != null)
         {
-            List<MythicalAnimalExp> list = exp_lst;
-            foreach (MythicalAnimalExp current in list)
+            foreach (MythicalAnimalExp current in exp_lst)
             {
                 // 序列化经验列表
                 ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
@@ -475,8 +466,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mythicalAnimalEvolveClientCmd2, protoReader);
                             mythicalAnimalEvolveClientCmd = mythicalAnimalEvolveClientCmd2;
                         }
-                        uint id = protoReader.ReadUInt32();
-                        mythicalAnimalEvolveClientCmd.id = id;
+                        mythicalAnimalEvolveClientCmd.id = protoReader.ReadUInt32();
                         break;
                     }
                 case 2:
@@ -487,8 +477,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mythicalAnimalEvolveClientCmd2, protoReader);
                             mythicalAnimalEvolveClientCmd = mythicalAnimalEvolveClientCmd2;
                         }
-                        bool isAdvance = protoReader.ReadBoolean();
-                        mythicalAnimalEvolveClientCmd.is_advance = isAdvance;
+                        mythicalAnimalEvolveClientCmd.is_advance = protoReader.ReadBoolean();
                         break;
                     }
                 case 3:
@@ -499,8 +488,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mythicalAnimalEvolveClientCmd2, protoReader);
                             mythicalAnimalEvolveClientCmd = mythicalAnimalEvolveClientCmd2;
                         }
-                        uint num2 = protoReader.ReadUInt32();
-                        mythicalAnimalEvolveClientCmd.num = num2;
+                        mythicalAnimalEvolveClientCmd.num = protoReader.ReadUInt32();
                         break;
                     }
                 default:
@@ -729,8 +717,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mercenaryBaseData2, protoReader);
                             mercenaryBaseData = mercenaryBaseData2;
                         }
-                        uint thisid = protoReader.ReadUInt32();
-                        mercenaryBaseData.thisid = thisid;
+                        mercenaryBaseData.thisid = protoReader.ReadUInt32();
                         break;
                     }
                 case 2:
@@ -741,8 +728,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mercenaryBaseData2, protoReader);
                             mercenaryBaseData = mercenaryBaseData2;
                         }
-                        uint id = protoReader.ReadUInt32();
-                        mercenaryBaseData.id = id;
+                        mercenaryBaseData.id = protoReader.ReadUInt32();
                         break;
                     }
                 case 3:
@@ -753,8 +739,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mercenaryBaseData2, protoReader);
                             mercenaryBaseData = mercenaryBaseData2;
                         }
-                        uint level = protoReader.ReadUInt32();
-                        mercenaryBaseData.level = level;
+                        mercenaryBaseData.level = protoReader.ReadUInt32();
                         break;
                     }
                 case 4:
@@ -765,8 +750,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mercenaryBaseData2, protoReader);
                             mercenaryBaseData = mercenaryBaseData2;
                         }
-                        uint exp = protoReader.ReadUInt32();
-                        mercenaryBaseData.exp = exp;
+                        mercenaryBaseData.exp = protoReader.ReadUInt32();
                         break;
                     }
                 case 5:
@@ -777,8 +761,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mercenaryBaseData2, protoReader);
                             mercenaryBaseData = mercenaryBaseData2;
                         }
-                        uint step = protoReader.ReadUInt32();
-                        mercenaryBaseData.step = step;
+                        mercenaryBaseData.step = protoReader.ReadUInt32();
                         break;
                     }
                 case 6:
@@ -789,8 +772,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mercenaryBaseData2, protoReader);
                             mercenaryBaseData = mercenaryBaseData2;
                         }
-                        uint state = protoReader.ReadUInt32();
-                        mercenaryBaseData.state = state;
+                        mercenaryBaseData.state = protoReader.ReadUInt32();
                         break;
                     }
                 case 7:
@@ -801,8 +783,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mercenaryBaseData2, protoReader);
                             mercenaryBaseData = mercenaryBaseData2;
                         }
-                        uint fight = protoReader.ReadUInt32();
-                        mercenaryBaseData.fight = fight;
+                        mercenaryBaseData.fight = protoReader.ReadUInt32();
                         break;
                     }
                 case 8:
@@ -813,8 +794,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mercenaryBaseData2, protoReader);
                             mercenaryBaseData = mercenaryBaseData2;
                         }
-                        uint offlineTime = protoReader.ReadUInt32();
-                        mercenaryBaseData.offline_time = offlineTime;
+                        mercenaryBaseData.offline_time = protoReader.ReadUInt32();
                         break;
                     }
                 case 9:
@@ -825,8 +805,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mercenaryBaseData2, protoReader);
                             mercenaryBaseData = mercenaryBaseData2;
                         }
-                        uint offlineExp = protoReader.ReadUInt32();
-                        mercenaryBaseData.offline_exp = offlineExp;
+                        mercenaryBaseData.offline_exp = protoReader.ReadUInt32();
                         break;
                     }
                 case 10:
@@ -837,8 +816,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mercenaryBaseData2, protoReader);
                             mercenaryBaseData = mercenaryBaseData2;
                         }
-                        uint costDiamond = protoReader.ReadUInt32();
-                        mercenaryBaseData.cost_diamond = costDiamond;
+                        mercenaryBaseData.cost_diamond = protoReader.ReadUInt32();
                         break;
                     }
                 case 11:
@@ -849,8 +827,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject(mercenaryBaseData2, protoReader);
                             mercenaryBaseData = mercenaryBaseData2;
                         }
-                        uint costMoney = protoReader.ReadUInt32();
-                        mercenaryBaseData.cost_money = costMoney;
+                        mercenaryBaseData.cost_money = protoReader.ReadUInt32();
                         break;
                     }
                 default:
@@ -912,8 +889,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(mercenaryItem2, protoReader);
                     mercenaryItem = mercenaryItem2;
                 }
-                uint item_id = protoReader.ReadUInt32();
-                mercenaryItem.item_id = item_id;
+                mercenaryItem.item_id = protoReader.ReadUInt32();
             }
             else
             {
@@ -937,8 +913,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject(mercenaryItem2, protoReader);
                         mercenaryItem = mercenaryItem2;
                     }
-                    uint index = protoReader.ReadUInt32();
-                    mercenaryItem.index = index;
+                    mercenaryItem.index = protoReader.ReadUInt32();
                 }
             }
         }
@@ -961,8 +936,7 @@ public sealed partial class DTOSerializer : TypeModel
         // Null and empty item lists produce identical output.
         if (item != null)
         {
-            List<MercenaryItem> list = item;
-            foreach (MercenaryItem current in list)
+            foreach (MercenaryItem current in item)
             {
                 // 序列化物品列表
                 ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);

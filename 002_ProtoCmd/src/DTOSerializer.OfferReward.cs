@@ -225,8 +225,7 @@ public sealed partial class DTOSerializer : TypeModel
                 if (obj == null)
                     ProtoReader.NoteObject(obj = new AcceptOfferRewardClientCmd(), source);
                 // If field 1 appears more than once, the last value wins.
-                uint num2 = source.ReadUInt32();
-                obj.id = num2;
+                obj.id = source.ReadUInt32();
             }
         }
         if (obj == null)
@@ -267,8 +266,7 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                     ProtoReader.NoteObject(obj = new TakeOfferRewardClientCmd(), source);
-                uint num2 = source.ReadUInt32();
-                obj.id = num2;
+                obj.id = source.ReadUInt32();
             }
         }
         if (obj == null)
@@ -309,8 +307,7 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                     ProtoReader.NoteObject(obj = new ReduceOfferRewardCDClientCmd(), source);
-                uint num2 = source.ReadUInt32();
-                obj.playerid = num2;
+                obj.playerid = source.ReadUInt32();
             }
         }
         if (obj == null)
@@ -351,8 +348,7 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                     ProtoReader.NoteObject(obj = new OfferRewardLuckDrawClientCmd(), source);
-                uint num2 = source.ReadUInt32();
-                obj.playerid = num2;
+                obj.playerid = source.ReadUInt32();
             }
         }
         if (obj == null)
@@ -403,20 +399,17 @@ public sealed partial class DTOSerializer : TypeModel
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new RspOfferRewardLuckDrawClientCmd(), source);
-                    uint num1 = source.ReadUInt32();
-                    obj.type = num1;
+                    obj.type = source.ReadUInt32();
                     break;
                 case 2:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new RspOfferRewardLuckDrawClientCmd(), source);
-                    uint num2 = source.ReadUInt32();
-                    obj.value = num2;
+                    obj.value = source.ReadUInt32();
                     break;
                 case 3:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new RspOfferRewardLuckDrawClientCmd(), source);
-                    uint num3 = source.ReadUInt32();
-                    obj.item_id = num3;
+                    obj.item_id = source.ReadUInt32();
                     break;
                 default:
                     if (obj == null)
@@ -465,8 +458,7 @@ public sealed partial class DTOSerializer : TypeModel
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new PackageItemLocation(), source);
-                    uint num1 = source.ReadUInt32();
-                    obj.thisid = num1;
+                    obj.thisid = source.ReadUInt32();
                     break;
                 case 2:
                     if (obj == null)
@@ -549,20 +541,17 @@ public sealed partial class DTOSerializer : TypeModel
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new SortPackageClientCmd(), source);
-                    int num1 = source.ReadInt32();
-                    obj.pkg_type = num1;
+                    obj.pkg_type = source.ReadInt32();
                     break;
                 case 2:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new SortPackageClientCmd(), source);
-                    int num2 = source.ReadInt32();
-                    obj.srt_type = num2;
+                    obj.srt_type = source.ReadInt32();
                     break;
                 case 3:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new SortPackageClientCmd(), source);
-                    int num3 = source.ReadInt32();
-                    obj.num = num3;
+                    obj.num = source.ReadInt32();
                     break;
                 case 4:
                     if (obj == null)
@@ -630,14 +619,12 @@ public sealed partial class DTOSerializer : TypeModel
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new SetPackageGridPackageClientCmd(), source);
-                    int num1 = source.ReadInt32();
-                    obj.pack_type = num1;
+                    obj.pack_type = source.ReadInt32();
                     break;
                 case 2:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new SetPackageGridPackageClientCmd(), source);
-                    int num2 = source.ReadInt32();
-                    obj.num = num2;
+                    obj.num = source.ReadInt32();
                     break;
                 default:
                     if (obj == null)

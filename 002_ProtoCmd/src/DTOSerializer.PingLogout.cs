@@ -382,11 +382,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         {
             // Field 1 as a varint has header 0x08, so CMT_ANDROID_CLIENT goes out as 0x08 0x04.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            int enumValC = (int)value.mtype;
             // Each member is written as a fixed number, not as its own int value. Read compares
             // the incoming number with (int) of each member, so these constants must equal the
             // enum's underlying values or the value will not read back.
-            switch (enumValC)
+            switch ((int)value.mtype)
             {
                 case (int)ProtoCmd.ClientMachineType.ClientMachineType_Unknow:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -427,8 +426,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         {
             // Field 2 as a varint has header 0x10, so CPT_IOS_PP2 goes out as 0x10 0xD0 0x0F.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            int enumValC = (int)value.ptype;
-            switch (enumValC)
+            switch ((int)value.ptype)
             {
                 case (int)ProtoCmd.ClientPlatformType.ClientPlatformType_Unknow:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);

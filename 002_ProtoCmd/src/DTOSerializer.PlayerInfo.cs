@@ -14,7 +14,6 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         // ends the loop. Real field numbers are always at least 1.
         while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            uint item;
             switch (fieldNumber)
             {
                 case 1:
@@ -27,8 +26,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         instance = new ProtoCmd.ReceiveFlowerClientCmd();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    item = source.ReadUInt32();
-                    instance.player_id = item;
+                    instance.player_id = source.ReadUInt32();
                     break;
                 case 2:
                     if(instance == null)
@@ -47,8 +45,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         instance = new ProtoCmd.ReceiveFlowerClientCmd();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    item = source.ReadUInt32();
-                    instance.prop_id = item;
+                    instance.prop_id = source.ReadUInt32();
                     break;
                 default:
                     if(instance == null)
@@ -115,7 +112,6 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         int fieldNumber;
         while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            uint item;
             switch (fieldNumber)
             {
                 case 1:
@@ -124,8 +120,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         instance = new ProtoCmd.RespondFriendOperateClientCmd();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    item = source.ReadUInt32();
-                    instance.op_type = item;
+                    instance.op_type = source.ReadUInt32();
                     break;
                 case 2:
                     if(instance == null)
@@ -133,8 +128,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         instance = new ProtoCmd.RespondFriendOperateClientCmd();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    item = source.ReadUInt32();
-                    instance.ret = item;
+                    instance.ret = source.ReadUInt32();
                     break;
                 default:
                     if(instance == null)
@@ -261,7 +255,6 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         int fieldNumber;
         while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            uint item;
             switch (fieldNumber)
             {
                 case 1:
@@ -270,8 +263,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         instance = new ProtoCmd.PlayerBaseData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    item = source.ReadUInt32();
-                    instance.playerid = item;
+                    instance.playerid = source.ReadUInt32();
                     break;
                 case 2:
                     if(instance == null)
@@ -290,8 +282,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         instance = new ProtoCmd.PlayerBaseData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    item = source.ReadUInt32();
-                    instance.role = item;
+                    instance.role = source.ReadUInt32();
                     break;
                 case 4:
                     if(instance == null)
@@ -299,8 +290,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         instance = new ProtoCmd.PlayerBaseData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    item = source.ReadUInt32();
-                    instance.sex = item;
+                    instance.sex = source.ReadUInt32();
                     break;
                 case 5:
                     if(instance == null)
@@ -308,8 +298,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         instance = new ProtoCmd.PlayerBaseData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    item = source.ReadUInt32();
-                    instance.level = item;
+                    instance.level = source.ReadUInt32();
                     break;
                 case 6:
                     if(instance == null)
@@ -317,8 +306,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         instance = new ProtoCmd.PlayerBaseData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    item = source.ReadUInt32();
-                    instance.exp = item;
+                    instance.exp = source.ReadUInt32();
                     break;
                 case 7:
                     if(instance == null)
@@ -326,8 +314,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         instance = new ProtoCmd.PlayerBaseData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    item = source.ReadUInt32();
-                    instance.fight = item;
+                    instance.fight = source.ReadUInt32();
                     break;
                 case 8:
                     if(instance == null)
@@ -335,8 +322,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         instance = new ProtoCmd.PlayerBaseData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    item = source.ReadUInt32();
-                    instance.titleid = item;
+                    instance.titleid = source.ReadUInt32();
                     break;
                 case 9:
                     if(instance == null)
@@ -362,8 +348,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         instance = new ProtoCmd.PlayerBaseData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    item = source.ReadUInt32();
-                    instance.vip = item;
+                    instance.vip = source.ReadUInt32();
                     break;
                 default:
                     if(instance == null)
@@ -398,8 +383,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<ProtoCmd.ItemSerialize> list = instance.data;
         if(list != null)
         {
-            System.Collections.Generic.List<ProtoCmd.ItemSerialize> arr = list;
-            foreach(ProtoCmd.ItemSerialize elem in arr)
+            foreach(ProtoCmd.ItemSerialize elem in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 // StartSubItem and EndSubItem must stay paired around the nested Write. The token
@@ -416,8 +400,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<ProtoCmd.EquipPartData> partList = instance.part_data;
         if(partList != null)
         {
-            System.Collections.Generic.List<ProtoCmd.EquipPartData> partArr = partList;
-            foreach(ProtoCmd.EquipPartData partElem in partArr)
+            foreach(ProtoCmd.EquipPartData partElem in partList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken partToken = global::ProtoBuf.ProtoWriter.StartSubItem(partElem, dest);
@@ -529,8 +512,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<ProtoCmd.ItemSerialize> list = instance.data;
         if(list != null)
         {
-            System.Collections.Generic.List<ProtoCmd.ItemSerialize> arr = list;
-            foreach(ProtoCmd.ItemSerialize elem in arr)
+            foreach(ProtoCmd.ItemSerialize elem in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(elem, dest);
@@ -650,8 +632,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<ProtoCmd.PetData> pets = instance.pet;
         if (pets != null)
         {
-            System.Collections.Generic.List<ProtoCmd.PetData> arr = pets;
-            foreach (ProtoCmd.PetData elem in arr)
+            foreach (ProtoCmd.PetData elem in pets)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(elem, dest);
@@ -676,8 +657,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<ProtoCmd.MarkRuneData> markRunes = instance.mark_rune;
         if (markRunes != null)
         {
-            System.Collections.Generic.List<ProtoCmd.MarkRuneData> arr = markRunes;
-            foreach (ProtoCmd.MarkRuneData elem in arr)
+            foreach (ProtoCmd.MarkRuneData elem in markRunes)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(elem, dest);
@@ -691,8 +671,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<ProtoCmd.RuneLinkAttr> linkAttrs = instance.link_attr;
         if (linkAttrs != null)
         {
-            System.Collections.Generic.List<ProtoCmd.RuneLinkAttr> arr = linkAttrs;
-            foreach (ProtoCmd.RuneLinkAttr elem in arr)
+            foreach (ProtoCmd.RuneLinkAttr elem in linkAttrs)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(elem, dest);
@@ -742,8 +721,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<ProtoCmd.MapMercenaryData> mercenaries = instance.mercenary;
         if (mercenaries != null)
         {
-            System.Collections.Generic.List<ProtoCmd.MapMercenaryData> arr = mercenaries;
-            foreach (ProtoCmd.MapMercenaryData elem in arr)
+            foreach (ProtoCmd.MapMercenaryData elem in mercenaries)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(elem, dest);

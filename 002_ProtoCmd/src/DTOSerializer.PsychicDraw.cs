@@ -137,8 +137,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = dropCardClientCmd2;
                 }
 
-                uint num2 = source.ReadUInt32();
-                instance.comp_id = num2;
+                instance.comp_id = source.ReadUInt32();
                 continue;
             }
 
@@ -351,8 +350,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = reqPsychicTurnCardClientCmd2;
                 }
 
-                uint num2 = source.ReadUInt32();
-                instance.index = num2;
+                instance.index = source.ReadUInt32();
                 continue;
             }
 
@@ -410,8 +408,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = sendPsychicTurnCardClientCmd2;
                 }
 
-                uint num2 = source.ReadUInt32();
-                instance.card_id = num2;
+                instance.card_id = source.ReadUInt32();
                 continue;
             }
 
@@ -511,8 +508,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = sendDrawCardCountDownClientCmd2;
                 }
 
-                uint num2 = source.ReadUInt32();
-                instance.time = num2;
+                instance.time = source.ReadUInt32();
                 continue;
             }
 
@@ -570,8 +566,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = reqPsychicChallengeClientCmd2;
                 }
 
-                uint num2 = source.ReadUInt32();
-                instance.index = num2;
+                instance.index = source.ReadUInt32();
                 continue;
             }
 
@@ -628,7 +623,6 @@ public sealed partial class DTOSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            uint num2;
             if (num == 1)
             {
                 if (instance == null)
@@ -639,8 +633,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = sendPsychicChallengeRemainCountClientCmd2;
                 }
 
-                num2 = source.ReadUInt32();
-                instance.remain = num2;
+                instance.remain = source.ReadUInt32();
                 continue;
             }
 
@@ -654,8 +647,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = sendPsychicChallengeRemainCountClientCmd3;
                 }
 
-                num2 = source.ReadUInt32();
-                instance.extra = num2;
+                instance.extra = source.ReadUInt32();
                 continue;
             }
 
@@ -710,7 +702,6 @@ public sealed partial class DTOSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            uint num2;
             if (num == 1)
             {
                 if (instance == null)
@@ -720,8 +711,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = cardInfo2;
                 }
 
-                num2 = source.ReadUInt32();
-                instance.comp_id = num2;
+                instance.comp_id = source.ReadUInt32();
                 continue;
             }
 
@@ -734,8 +724,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = cardInfo3;
                 }
 
-                num2 = source.ReadUInt32();
-                instance.edge_types = num2;
+                instance.edge_types = source.ReadUInt32();
                 continue;
             }
 
@@ -794,8 +783,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = spreadAttrInfo2;
                 }
 
-                uint num2 = source.ReadUInt32();
-                instance.key = num2;
+                instance.key = source.ReadUInt32();
                 continue;
             }
 
@@ -810,8 +798,7 @@ public sealed partial class DTOSerializer : TypeModel
 
                 // ReadInt32 reverses that sign extension, so a 10-byte negative varint comes back
                 // as the original int.
-                int num3 = source.ReadInt32();
-                instance.value = num3;
+                instance.value = source.ReadInt32();
                 continue;
             }
 
@@ -863,7 +850,6 @@ public sealed partial class DTOSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            uint num2;
             if (num == 1)
             {
                 if (instance == null)
@@ -873,8 +859,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = cardSlot2;
                 }
 
-                num2 = source.ReadUInt32();
-                instance.slot = num2;
+                instance.slot = source.ReadUInt32();
                 continue;
             }
 
@@ -887,8 +872,7 @@ public sealed partial class DTOSerializer : TypeModel
                     instance = cardSlot3;
                 }
 
-                num2 = source.ReadUInt32();
-                instance.comp_id = num2;
+                instance.comp_id = source.ReadUInt32();
                 continue;
             }
 

@@ -306,8 +306,7 @@ public sealed partial class DTOSerializer : TypeModel {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqInitPvAiCmd)newObj; }
           // The wire value is read as an unsigned 32-bit varint. Writer and reader must agree on
           // that wire type for tag 1.
-          uint newtok_noname_val_charid = ((uint)reader.ReadUInt32());
-          obj.charid = newtok_noname_val_charid;
+          obj.charid = ((uint)reader.ReadUInt32());
           continue;
         }
         case 2: {
@@ -321,8 +320,7 @@ public sealed partial class DTOSerializer : TypeModel {
         }
         case 3: {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqInitPvAiCmd)newObj; }
-          uint newtok_noname_val_level_id = ((uint)reader.ReadUInt32());
-          obj.level_id = newtok_noname_val_level_id;
+          obj.level_id = ((uint)reader.ReadUInt32());
           continue;
         }
         default:
@@ -374,8 +372,7 @@ public sealed partial class DTOSerializer : TypeModel {
       switch(num) {
         case 1: {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqAILoginCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqAILoginCmd)newObj; }
-          uint newtok_noname_val_charid = ((uint)reader.ReadUInt32());
-          obj.charid = newtok_noname_val_charid;
+          obj.charid = ((uint)reader.ReadUInt32());
           continue;
         }
         case 2: {
@@ -387,8 +384,7 @@ public sealed partial class DTOSerializer : TypeModel {
         }
         case 3: {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqAILoginCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqAILoginCmd)newObj; }
-          uint newtok_noname_val_level_id = ((uint)reader.ReadUInt32());
-          obj.level_id = newtok_noname_val_level_id;
+          obj.level_id = ((uint)reader.ReadUInt32());
           continue;
         }
         default:
@@ -477,8 +473,7 @@ public sealed partial class DTOSerializer : TypeModel {
       switch(num) {
         case 1: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          bool newtok_noname_val_succ = ((bool)reader.ReadBoolean());
-          obj.succ = newtok_noname_val_succ;
+          obj.succ = ((bool)reader.ReadBoolean());
           continue;
         }
         case 2: {
@@ -490,44 +485,37 @@ public sealed partial class DTOSerializer : TypeModel {
         }
         case 3: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          uint newtok_noname_val_charid = ((uint)reader.ReadUInt32());
-          obj.charid = newtok_noname_val_charid;
+          obj.charid = ((uint)reader.ReadUInt32());
           continue;
         }
         case 4: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          uint newtok_noname_val_role = ((uint)reader.ReadUInt32());
-          obj.role = newtok_noname_val_role;
+          obj.role = ((uint)reader.ReadUInt32());
           continue;
         }
         case 5: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          uint newtok_noname_val_sex = ((uint)reader.ReadUInt32());
-          obj.sex = newtok_noname_val_sex;
+          obj.sex = ((uint)reader.ReadUInt32());
           continue;
         }
         case 6: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          uint newtok_noname_val_fight = ((uint)reader.ReadUInt32());
-          obj.fight = newtok_noname_val_fight;
+          obj.fight = ((uint)reader.ReadUInt32());
           continue;
         }
         case 7: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          uint newtok_noname_val_level = ((uint)reader.ReadUInt32());
-          obj.level = newtok_noname_val_level;
+          obj.level = ((uint)reader.ReadUInt32());
           continue;
         }
         case 8: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          uint newtok_noname_val_vip_level = ((uint)reader.ReadUInt32());
-          obj.vip_level = newtok_noname_val_vip_level;
+          obj.vip_level = ((uint)reader.ReadUInt32());
           continue;
         }
         case 9: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          uint newtok_noname_val_type = ((uint)reader.ReadUInt32());
-          obj.type = newtok_noname_val_type;
+          obj.type = ((uint)reader.ReadUInt32());
           continue;
         }
         default:
@@ -574,14 +562,12 @@ public sealed partial class DTOSerializer : TypeModel {
       switch(num) {
         case 1: {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqStartPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqStartPvAiCmd)newObj; }
-          uint newtok_noname_val_level_id = ((uint)reader.ReadUInt32());
-          obj.level_id = newtok_noname_val_level_id;
+          obj.level_id = ((uint)reader.ReadUInt32());
           continue;
         }
         case 2: {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqStartPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqStartPvAiCmd)newObj; }
-          uint newtok_noname_val_charid = ((uint)reader.ReadUInt32());
-          obj.charid = newtok_noname_val_charid;
+          obj.charid = ((uint)reader.ReadUInt32());
           continue;
         }
         default:
@@ -647,10 +633,9 @@ public sealed partial class DTOSerializer : TypeModel {
         ThrowUnexpectedSubtype(typeof(global::ProtoCmd.RsqPvAiFightLog), obj.GetType());
     // A null list writes nothing. An empty list also writes nothing, so both decode the same way.
     if (obj.records != null) {
-      List<ProtoCmd.PvAiFightLog> seq = obj.records;
       // Items are written in list order, and each one is framed as a separate length-delimited
       // sub-message.
-      foreach(ProtoCmd.PvAiFightLog item in seq) {
+      foreach(ProtoCmd.PvAiFightLog item in obj.records) {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         global::ProtoBuf.SubItemToken token_records = ProtoWriter.StartSubItem(item, writer);
         Write(item, writer);

@@ -26,8 +26,7 @@ public sealed partial class DTOSerializer : TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     obj = obj2;
                 }
-                bool flag = reader.ReadBoolean();
-                obj.added = flag;
+                obj.added = reader.ReadBoolean();
                 continue;
             }
             if (num == 2)
@@ -134,8 +133,7 @@ public sealed partial class DTOSerializer : TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     obj = obj2;
                 }
-                uint player_id = reader.ReadUInt32();
-                obj.player_id = player_id;
+                obj.player_id = reader.ReadUInt32();
                 continue;
             }
             if (num == 2)
@@ -146,8 +144,7 @@ public sealed partial class DTOSerializer : TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
                     obj = obj4;
                 }
-                uint win_num = reader.ReadUInt32();
-                obj.win_num = win_num;
+                obj.win_num = reader.ReadUInt32();
                 continue;
             }
             if (num == 3)
@@ -158,8 +155,7 @@ public sealed partial class DTOSerializer : TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
                     obj = obj5;
                 }
-                uint total_num = reader.ReadUInt32();
-                obj.total_num = total_num;
+                obj.total_num = reader.ReadUInt32();
                 continue;
             }
             if (obj == null)
@@ -249,8 +245,7 @@ public sealed partial class DTOSerializer : TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     obj = obj2;
                 }
-                uint count_down = reader.ReadUInt32();
-                obj.count_down = count_down;
+                obj.count_down = reader.ReadUInt32();
                 continue;
             }
             if (num == 2)
@@ -294,8 +289,7 @@ public sealed partial class DTOSerializer : TypeModel
                         type = default;
                         break;
                 }
-                ProtoCmd.RoomType type2 = type;
-                obj.type = type2;
+                obj.type = type;
                 continue;
             }
             if (obj == null)
@@ -484,8 +478,7 @@ public sealed partial class DTOSerializer : TypeModel
                         type = default;
                         break;
                 }
-                ProtoCmd.RoomType type2 = type;
-                obj.type = type2;
+                obj.type = type;
                 continue;
             }
             if (obj == null)
@@ -635,8 +628,7 @@ public sealed partial class DTOSerializer : TypeModel
                         type = default;
                         break;
                 }
-                ProtoCmd.RoomType type2 = type;
-                obj.type = type2;
+                obj.type = type;
                 continue;
             }
             if (obj == null)
@@ -693,8 +685,7 @@ public sealed partial class DTOSerializer : TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     obj = obj2;
                 }
-                uint level_id = reader.ReadUInt32();
-                obj.level_id = level_id;
+                obj.level_id = reader.ReadUInt32();
                 continue;
             }
             if (obj == null)
@@ -769,8 +760,7 @@ public sealed partial class DTOSerializer : TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     obj = obj2;
                 }
-                uint level_id = reader.ReadUInt32();
-                obj.level_id = level_id;
+                obj.level_id = reader.ReadUInt32();
                 continue;
             }
             if (num == 2)
@@ -796,8 +786,7 @@ public sealed partial class DTOSerializer : TypeModel
                         fbActivityState = default;
                         break;
                 }
-                ProtoCmd.FbActivityState fbActivityState2 = fbActivityState;
-                obj.state = fbActivityState2;
+                obj.state = fbActivityState;
                 continue;
             }
             if (obj == null)

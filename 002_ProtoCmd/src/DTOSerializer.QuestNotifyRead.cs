@@ -30,8 +30,7 @@ public sealed partial class DTOSerializer : TypeModel {
 							object __newref = ( value = new ProtoCmd.QuestNotifyQuestClientCmd() );
 							ProtoBuf.ProtoReader.NoteObject(__newref, source);
 						}
-						uint val = source.ReadUInt32();
-						value.quest_id = val;
+						value.quest_id = source.ReadUInt32();
 					}
 					continue;
 				case 2:

@@ -24,9 +24,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.SyncTriggerMonsterClientCmd();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              uint val;
-              val = (uint)source.ReadUInt32();
-              instance.id = val;
+              instance.id = (uint)source.ReadUInt32();
               break;
             }
           // Unknown field numbers are stored on the instance as extension data, so
@@ -83,9 +81,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.SyncShowMonsterClientCmd();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              uint val;
-              val = (uint)source.ReadUInt32();
-              instance.id = val;
+              instance.id = (uint)source.ReadUInt32();
               break;
             }
           default:
@@ -133,9 +129,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.SendPlayerDataFinishClientCmd();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              uint val;
-              val = (uint)source.ReadUInt32();
-              instance.id = val;
+              instance.id = (uint)source.ReadUInt32();
               break;
             }
           default:
@@ -333,9 +327,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              uint val;
-              val = (uint)source.ReadUInt32();
-              instance.charid = val;
+              instance.charid = (uint)source.ReadUInt32();
               break;
             }
           case 2:
@@ -345,9 +337,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              uint val;
-              val = (uint)source.ReadUInt32();
-              instance.rank = val;
+              instance.rank = (uint)source.ReadUInt32();
               break;
             }
           case 3:
@@ -357,9 +347,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              uint val;
-              val = (uint)source.ReadUInt32();
-              instance.highest = val;
+              instance.highest = (uint)source.ReadUInt32();
               break;
             }
           case 4:
@@ -384,9 +372,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              uint val;
-              val = (uint)source.ReadUInt32();
-              instance.role = val;
+              instance.role = (uint)source.ReadUInt32();
               break;
             }
           case 6:
@@ -396,9 +382,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              uint val;
-              val = (uint)source.ReadUInt32();
-              instance.level = val;
+              instance.level = (uint)source.ReadUInt32();
               break;
             }
           case 7:
@@ -408,9 +392,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              uint val;
-              val = (uint)source.ReadUInt32();
-              instance.fight = val;
+              instance.fight = (uint)source.ReadUInt32();
               break;
             }
           case 8:
@@ -420,9 +402,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              uint val;
-              val = (uint)source.ReadUInt32();
-              instance.score = val;
+              instance.score = (uint)source.ReadUInt32();
               break;
             }
           case 9:
@@ -595,9 +575,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.ReqQueryTopCmd();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              uint val;
-              val = (uint)source.ReadUInt32();
-              instance.start = val;
+              instance.start = (uint)source.ReadUInt32();
               break;
             }
           case 2:
@@ -607,9 +585,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.ReqQueryTopCmd();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              uint val;
-              val = (uint)source.ReadUInt32();
-              instance.end = val;
+              instance.end = (uint)source.ReadUInt32();
               break;
             }
           default:
@@ -786,9 +762,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.RspQuerySelfCmd();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              uint val3;
-              val3 = (uint)source.ReadUInt32();
-              instance.index = val3;
+              instance.index = (uint)source.ReadUInt32();
               break;
             }
           default:

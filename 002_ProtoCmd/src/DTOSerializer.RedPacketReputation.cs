@@ -142,8 +142,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject((object)other, reader);
                         obj = other;
                     }
-                    bool flag = reader.ReadBoolean();
-                    obj.notify = flag;
+                    obj.notify = reader.ReadBoolean();
                 }
             }
             else
@@ -154,8 +153,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject((object)other, reader);
                     obj = other;
                 }
-                uint num = reader.ReadUInt32();
-                obj.id = num;
+                obj.id = reader.ReadUInt32();
             }
         if (obj == null)
         {
@@ -216,8 +214,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject((object)other, reader);
                         obj = other;
                     }
-                    bool flag = reader.ReadBoolean();
-                    obj.is_guild = flag;
+                    obj.is_guild = reader.ReadBoolean();
                 }
             }
             else
@@ -228,8 +225,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject((object)other, reader);
                     obj = other;
                 }
-                uint num = reader.ReadUInt32();
-                obj.data_id = num;
+                obj.data_id = reader.ReadUInt32();
             }
         if (obj == null)
         {
@@ -278,8 +274,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject((object)other, reader);
                     obj = other;
                 }
-                uint num = reader.ReadUInt32();
-                obj.id = num;
+                obj.id = reader.ReadUInt32();
             }
         if (obj == null)
         {
@@ -340,8 +335,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject((object)other, reader);
                         obj = other;
                     }
-                    uint num = reader.ReadUInt32();
-                    obj.re_id = num;
+                    obj.re_id = reader.ReadUInt32();
                 }
             }
             else
@@ -352,8 +346,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject((object)other, reader);
                     obj = other;
                 }
-                uint num = reader.ReadUInt32();
-                obj.re_type = num;
+                obj.re_type = reader.ReadUInt32();
             }
         if (obj == null)
         {
@@ -509,8 +502,7 @@ public sealed partial class DTOSerializer : TypeModel
                             ProtoReader.NoteObject((object)other, reader);
                             obj = other;
                         }
-                        uint num = reader.ReadUInt32();
-                        obj.num = num;
+                        obj.num = reader.ReadUInt32();
                     }
                 }
                 else
@@ -521,8 +513,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.NoteObject((object)other, reader);
                         obj = other;
                     }
-                    uint num = reader.ReadUInt32();
-                    obj.item_baseid = num;
+                    obj.item_baseid = reader.ReadUInt32();
                 }
             }
             else
@@ -533,8 +524,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject((object)other, reader);
                     obj = other;
                 }
-                uint num = reader.ReadUInt32();
-                obj.type = num;
+                obj.type = reader.ReadUInt32();
             }
         if (obj == null)
         {
@@ -583,8 +573,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject((object)other, reader);
                     obj = other;
                 }
-                uint num = reader.ReadUInt32();
-                obj.ret = num;
+                obj.ret = reader.ReadUInt32();
             }
         if (obj == null)
         {
@@ -682,8 +671,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject((object)other, reader);
                     obj = other;
                 }
-                uint num = reader.ReadUInt32();
-                obj.id = num;
+                obj.id = reader.ReadUInt32();
             }
         if (obj == null)
         {
@@ -876,8 +864,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject((object)other, reader);
                     obj = other;
                 }
-                uint num = reader.ReadUInt32();
-                obj.id = num;
+                obj.id = reader.ReadUInt32();
             }
         if (obj == null)
         {

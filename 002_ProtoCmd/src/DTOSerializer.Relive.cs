@@ -21,8 +21,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					if (((object)obj)==null) { obj = new ProtoCmd.AddExpDataTipsClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 				// A later copy of the same field overwrites an earlier one, so the last value on
 				// the wire wins.
-				uint exp = reader.ReadUInt32();
-				obj.exp = exp;
+				obj.exp = reader.ReadUInt32();
 					break;
 				default:
 					if(obj==null)
@@ -68,13 +67,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					if (((object)obj)==null) { obj = new ProtoCmd.AddMoneyDataTipsClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				uint money_type = reader.ReadUInt32();
-				obj.money_type = money_type;
+				obj.money_type = reader.ReadUInt32();
 					break;
 				case 2:
 					if (((object)obj)==null) { obj = new ProtoCmd.AddMoneyDataTipsClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				uint money_num = reader.ReadUInt32();
-				obj.money_num = money_num;
+				obj.money_num = reader.ReadUInt32();
 					break;
 				default:
 					if(obj==null)
@@ -174,24 +171,20 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					if (((object)obj)==null) { obj = new ProtoCmd.RefreshSelectedInfoDataClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				uint type = reader.ReadUInt32();
-				obj.type = type;
+				obj.type = reader.ReadUInt32();
 					break;
 				case 2:
 					if (((object)obj)==null) { obj = new ProtoCmd.RefreshSelectedInfoDataClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				uint tempid = reader.ReadUInt32();
-				obj.tempid = tempid;
+				obj.tempid = reader.ReadUInt32();
 					break;
 				case 3:
 					if (((object)obj)==null) { obj = new ProtoCmd.RefreshSelectedInfoDataClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				uint hp = reader.ReadUInt32();
-				obj.hp = hp;
+				obj.hp = reader.ReadUInt32();
 					break;
 				// Nothing checks hp against maxhp; each value is stored exactly as received.
 				case 4:
 					if (((object)obj)==null) { obj = new ProtoCmd.RefreshSelectedInfoDataClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				uint maxhp = reader.ReadUInt32();
-				obj.maxhp = maxhp;
+				obj.maxhp = reader.ReadUInt32();
 					break;
 				default:
 					if(obj==null)
@@ -226,8 +219,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					if (((object)obj)==null) { obj = new ProtoCmd.RequestRelivePlayerDeathReliveClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				uint type = reader.ReadUInt32();
-				obj.type = type;
+				obj.type = reader.ReadUInt32();
 					break;
 				default:
 					if(obj==null)
@@ -275,18 +267,15 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					if (((object)obj)==null) { obj = new ProtoCmd.RelivePlayerDeathReliveClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				uint id = reader.ReadUInt32();
-				obj.id = id;
+				obj.id = reader.ReadUInt32();
 					break;
 				case 2:
 					if (((object)obj)==null) { obj = new ProtoCmd.RelivePlayerDeathReliveClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				uint pos_x = reader.ReadUInt32();
-				obj.pos_x = pos_x;
+				obj.pos_x = reader.ReadUInt32();
 					break;
 				case 3:
 					if (((object)obj)==null) { obj = new ProtoCmd.RelivePlayerDeathReliveClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				uint pos_y = reader.ReadUInt32();
-				obj.pos_y = pos_y;
+				obj.pos_y = reader.ReadUInt32();
 					break;
 				case 4:
 					if (((object)obj)==null) { obj = new ProtoCmd.RelivePlayerDeathReliveClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -337,8 +326,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					if (((object)obj)==null) { obj = new ProtoCmd.RelivePlayerFailClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				uint ret = reader.ReadUInt32();
-				obj.ret = ret;
+				obj.ret = reader.ReadUInt32();
 					break;
 				default:
 					if(obj==null)
@@ -373,8 +361,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					if (((object)obj)==null) { obj = new ProtoCmd.RequestReliveClientCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				uint type = reader.ReadUInt32();
-				obj.type = type;
+				obj.type = reader.ReadUInt32();
 					break;
 				default:
 					if(obj==null)
@@ -409,8 +396,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					if (((object)obj)==null) { obj = new ProtoCmd.RspSyncWishScoreCmd();ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				uint value = reader.ReadUInt32();
-				obj.value = value;
+				obj.value = reader.ReadUInt32();
 					break;
 				default:
 					if(obj==null)

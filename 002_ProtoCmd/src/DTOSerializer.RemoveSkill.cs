@@ -30,8 +30,7 @@ public sealed partial class DTOSerializer : TypeModel
 					{
 						global::ProtoBuf.ProtoReader.NoteObject(obj = new RemoveSkillClientCmd(), source);
 					}
-					uint val0 = source.ReadUInt32();
-					obj.skill_id = val0;
+					obj.skill_id = source.ReadUInt32();
 					break;
 				default:
 					if(obj == null)

@@ -199,8 +199,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)createRoomCmd, b);
                         a = createRoomCmd;
                     }
-                    uint num1 = b.ReadUInt32();
-                    a.open = num1;
+                    a.open = b.ReadUInt32();
                     continue;
                 case 3:
                     if (a == null)
@@ -209,8 +208,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)createRoomCmd, b);
                         a = createRoomCmd;
                     }
-                    uint num2 = b.ReadUInt32();
-                    a.req_fight = num2;
+                    a.req_fight = b.ReadUInt32();
                     continue;
                 case 4:
                     if (a == null)
@@ -219,8 +217,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)createRoomCmd, b);
                         a = createRoomCmd;
                     }
-                    uint num3 = b.ReadUInt32();
-                    a.req_passwd = num3;
+                    a.req_passwd = b.ReadUInt32();
                     continue;
                 case 5:
                     if (a == null)
@@ -351,8 +348,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                             roomType = default(ProtoCmd.RoomType);
                             break;
                     }
-                    ProtoCmd.RoomType roomType2 = roomType;
-                    a.type = roomType2;
+                    a.type = roomType;
                     continue;
                 case 7:
                     if (a == null)
@@ -361,8 +357,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)createRoomCmd, b);
                         a = createRoomCmd;
                     }
-                    uint num6 = b.ReadUInt32();
-                    a.extra = num6;
+                    a.extra = b.ReadUInt32();
                     continue;
                 case 8:
                     if (a == null)
@@ -387,8 +382,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                             roomSubType = default(ProtoCmd.RoomSubType);
                             break;
                     }
-                    ProtoCmd.RoomSubType roomSubType2 = roomSubType;
-                    a.sub_type = roomSubType2;
+                    a.sub_type = roomSubType;
                     continue;
                 case 9:
                     if (a == null)
@@ -397,8 +391,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)createRoomCmd, b);
                         a = createRoomCmd;
                     }
-                    uint num8 = b.ReadUInt32();
-                    a.extra2 = num8;
+                    a.extra2 = b.ReadUInt32();
                     continue;
                 // Unrecognised field numbers are kept as extension data rather than skipped, and
                 // Write appends them back unchanged.
@@ -514,8 +507,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)rspCreateRoomCmd, b);
                         a = rspCreateRoomCmd;
                     }
-                    uint num1 = b.ReadUInt32();
-                    a.id = num1;
+                    a.id = b.ReadUInt32();
                     continue;
                 case 3:
                     if (a == null)
@@ -555,8 +547,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                             roomType = default(ProtoCmd.RoomType);
                             break;
                     }
-                    ProtoCmd.RoomType roomType2 = roomType;
-                    a.type = roomType2;
+                    a.type = roomType;
                     continue;
                 default:
                     if (a == null)
@@ -673,8 +664,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                             roomType = default(ProtoCmd.RoomType);
                             break;
                     }
-                    ProtoCmd.RoomType roomType2 = roomType;
-                    a.type = roomType2;
+                    a.type = roomType;
                     continue;
                 default:
                     if (a == null)
@@ -770,8 +760,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)reqJoinRoomCmd, b);
                         a = reqJoinRoomCmd;
                     }
-                    uint num1 = b.ReadUInt32();
-                    a.id = num1;
+                    a.id = b.ReadUInt32();
                     continue;
                 case 2:
                     if (a == null)
@@ -811,8 +800,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                             roomType = default(ProtoCmd.RoomType);
                             break;
                     }
-                    ProtoCmd.RoomType roomType2 = roomType;
-                    a.type = roomType2;
+                    a.type = roomType;
                     continue;
                 case 3:
                     if (a == null)
@@ -821,8 +809,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)reqJoinRoomCmd, b);
                         a = reqJoinRoomCmd;
                     }
-                    uint num3 = b.ReadUInt32();
-                    a.passwd = num3;
+                    a.passwd = b.ReadUInt32();
                     continue;
                 default:
                     if (a == null)

@@ -23,8 +23,7 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.ReqForceLeaveCmd(), reader);
 				}
-				uint id = reader.ReadUInt32();
-				obj.id = id;
+				obj.id = reader.ReadUInt32();
 			}
 			else if (field == 2)
 			{
@@ -149,8 +148,7 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.ReqReadyCmd(), reader);
 				}
-				bool flag = reader.ReadBoolean();
-				obj.ready = flag;
+				obj.ready = reader.ReadBoolean();
 			}
 			else if (field == 2)
 			{
@@ -305,8 +303,7 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.ReqStartRoomCmd(), reader);
 				}
-				uint param = reader.ReadUInt32();
-				obj.param = param;
+				obj.param = reader.ReadUInt32();
 			}
 			else
 			{
@@ -622,15 +619,13 @@ public sealed partial class DTOSerializer : TypeModel
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			uint number;
 			if (field == 1)
 			{
 				if (obj == null)
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.RoomPlayer(), reader);
 				}
-				number = reader.ReadUInt32();
-				obj.seat = number;
+				obj.seat = reader.ReadUInt32();
 			}
 			else if (field == 2)
 			{
@@ -638,8 +633,7 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.RoomPlayer(), reader);
 				}
-				bool flag = reader.ReadBoolean();
-				obj.ready = flag;
+				obj.ready = reader.ReadBoolean();
 			}
 			else if (field == 3)
 			{
@@ -676,8 +670,7 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.RoomPlayer(), reader);
 				}
-				number = reader.ReadUInt32();
-				obj.level = number;
+				obj.level = reader.ReadUInt32();
 			}
 			else if (field == 6)
 			{
@@ -685,8 +678,7 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.RoomPlayer(), reader);
 				}
-				number = reader.ReadUInt32();
-				obj.vip_level = number;
+				obj.vip_level = reader.ReadUInt32();
 			}
 			else if (field == 7)
 			{
@@ -694,8 +686,7 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.RoomPlayer(), reader);
 				}
-				number = reader.ReadUInt32();
-				obj.fight = number;
+				obj.fight = reader.ReadUInt32();
 			}
 			else if (field == 8)
 			{
@@ -734,8 +725,7 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new ProtoCmd.RoomPlayer(), reader);
 				}
-				number = reader.ReadUInt32();
-				obj.extra = number;
+				obj.extra = reader.ReadUInt32();
 			}
 			else
 			{

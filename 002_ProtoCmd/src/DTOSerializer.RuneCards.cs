@@ -53,8 +53,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(target2 = new global::ProtoCmd.TakeOutRuneClientCmd(), b);
 					a = (global::ProtoCmd.TakeOutRuneClientCmd)target2;
 				}
-				uint num2 = b.ReadUInt32();
-				a.hole_id = num2;
+				a.hole_id = b.ReadUInt32();
 			}
 		}
 		// An empty message still yields an object, never null.
@@ -210,8 +209,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(target2 = new global::ProtoCmd.UpdateIntellClientCmd(), b);
 						a = (global::ProtoCmd.UpdateIntellClientCmd)target2;
 					}
-					uint num2 = b.ReadUInt32();
-					a.intell = num2;
+					a.intell = b.ReadUInt32();
 				}
 			}
 			else
@@ -224,8 +222,7 @@ public sealed partial class DTOSerializer : TypeModel
 				}
 				// Read as signed to match WriteInt32 on the write side; reading it unsigned would
 				// turn a negative change into a large value.
-				int num3 = b.ReadInt32();
-				a.change = num3;
+				a.change = b.ReadInt32();
 			}
 		}
 		if (a == null)
@@ -502,8 +499,7 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					transformLevel = global::ProtoCmd.TransformLevel.TransformLevel_Green;
 				}
-				global::ProtoCmd.TransformLevel trans_level = transformLevel;
-				a.trans_level = trans_level;
+				a.trans_level = transformLevel;
 			}
 		}
 		if (a == null)
@@ -806,8 +802,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(target3 = new global::ProtoCmd.SendSpreadAttrClientCmd(), b);
 					a = (global::ProtoCmd.SendSpreadAttrClientCmd)target3;
 				}
-				uint num2 = b.ReadUInt32();
-				a.id = num2;
+				a.id = b.ReadUInt32();
 			}
 		}
 		if (a == null)
@@ -864,8 +859,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(target2 = new global::ProtoCmd.SendLeftFreeWashEdgeNumClientCmd(), b);
 						a = (global::ProtoCmd.SendLeftFreeWashEdgeNumClientCmd)target2;
 					}
-					uint num2 = b.ReadUInt32();
-					a.cost = num2;
+					a.cost = b.ReadUInt32();
 				}
 			}
 			else
@@ -876,8 +870,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(target3 = new global::ProtoCmd.SendLeftFreeWashEdgeNumClientCmd(), b);
 					a = (global::ProtoCmd.SendLeftFreeWashEdgeNumClientCmd)target3;
 				}
-				uint num3 = b.ReadUInt32();
-				a.num = num3;
+				a.num = b.ReadUInt32();
 			}
 		}
 		if (a == null)

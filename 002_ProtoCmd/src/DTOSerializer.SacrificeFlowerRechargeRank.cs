@@ -24,8 +24,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___1, source);
             instance = ___1;
           }
-          var ___0 = source.ReadUInt32();
-          instance.begin = ___0;
+          instance.begin = source.ReadUInt32();
         }
         else if(num == 2)
         {
@@ -35,8 +34,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___3, source);
             instance = ___3;
           }
-          var ___2 = source.ReadUInt32();
-          instance.end = ___2;
+          instance.end = source.ReadUInt32();
         }
         else
         {
@@ -72,10 +70,9 @@ using ProtoCmd;
       var __i_fld0 = instance.data;
       if(__i_fld0 != null)
       {
-        scg::List<global::ProtoCmd.SacrificeRankData> __i0 = __i_fld0;
         // A null list writes nothing, and so does an empty list. The reader cannot tell these two
         // cases apart.
-        foreach(var __i1 in __i0)
+        foreach(var __i1 in __i_fld0)
         {
           pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
           // WireType.String marks a length-delimited field. StartSubItem reserves the length
@@ -179,8 +176,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___1, source);
             instance = ___1;
           }
-          var ___0 = source.ReadUInt32();
-          instance.begin = ___0;
+          instance.begin = source.ReadUInt32();
         }
         else if(num == 2)
         {
@@ -190,8 +186,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___3, source);
             instance = ___3;
           }
-          var ___2 = source.ReadUInt32();
-          instance.end = ___2;
+          instance.end = source.ReadUInt32();
         }
         else
         {
@@ -270,8 +265,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___1, source);
             instance = ___1;
           }
-          var ___0 = source.ReadUInt32();
-          instance.charid = ___0;
+          instance.charid = source.ReadUInt32();
         }
         else if(num == 2)
         {
@@ -295,8 +289,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___5, source);
             instance = ___5;
           }
-          var ___4 = source.ReadUInt32();
-          instance.career = ___4;
+          instance.career = source.ReadUInt32();
         }
         else if(num == 4)
         {
@@ -306,8 +299,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___7, source);
             instance = ___7;
           }
-          var ___6 = source.ReadUInt32();
-          instance.level = ___6;
+          instance.level = source.ReadUInt32();
         }
         else if(num == 5)
         {
@@ -317,8 +309,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___9, source);
             instance = ___9;
           }
-          var ___8 = source.ReadUInt32();
-          instance.value = ___8;
+          instance.value = source.ReadUInt32();
         }
         else
         {
@@ -357,8 +348,7 @@ using ProtoCmd;
       var __i_fld1 = instance.data;
       if(__i_fld1 != null)
       {
-        scg::List<global::ProtoCmd.FlowerRankData> __i0 = __i_fld1;
-        foreach(var __i1 in __i0)
+        foreach(var __i1 in __i_fld1)
         {
           pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, dest);
           var ___st3 = pb::ProtoWriter.StartSubItem(__i1, dest);
@@ -385,8 +375,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___2, source);
             instance = ___2;
           }
-          var ___0 = source.ReadUInt32();
-          instance.begin = ___0;
+          instance.begin = source.ReadUInt32();
         }
         else if(num == 2)
         {
@@ -586,8 +575,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___5, source);
             instance = ___5;
           }
-          var ___4 = source.ReadUInt32();
-          instance.begin = ___4;
+          instance.begin = source.ReadUInt32();
         }
         else if(num == 3)
         {
@@ -597,8 +585,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___7, source);
             instance = ___7;
           }
-          var ___6 = source.ReadUInt32();
-          instance.end = ___6;
+          instance.end = source.ReadUInt32();
         }
         else
         {
@@ -662,8 +649,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___1, source);
             instance = ___1;
           }
-          var ___0 = source.ReadUInt32();
-          instance.value = ___0;
+          instance.value = source.ReadUInt32();
         }
         else if(num == 2)
         {
@@ -673,8 +659,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___3, source);
             instance = ___3;
           }
-          var ___2 = source.ReadUInt32();
-          instance.last_week_value = ___2;
+          instance.last_week_value = source.ReadUInt32();
         }
         else if(num == 3)
         {
@@ -739,8 +724,7 @@ using ProtoCmd;
       var __i_fld3 = instance.data;
       if(__i_fld3 != null)
       {
-        scg::List<global::ProtoCmd.RechargeOrConsumeData> __i0 = __i_fld3;
-        foreach(var __i1 in __i0)
+        foreach(var __i1 in __i_fld3)
         {
           pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.String, dest);
           var ___st3 = pb::ProtoWriter.StartSubItem(__i1, dest);
@@ -768,8 +752,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___2, source);
             instance = ___2;
           }
-          var ___0 = source.ReadUInt32();
-          instance.type = ___0;
+          instance.type = source.ReadUInt32();
         }
         else if(num == 2)
         {
@@ -779,8 +762,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___3, source);
             instance = ___3;
           }
-          var ___1 = source.ReadUInt32();
-          instance.rank = ___1;
+          instance.rank = source.ReadUInt32();
         }
         else if(num == 3)
         {
@@ -790,8 +772,7 @@ using ProtoCmd;
             pb::ProtoReader.NoteObject(___4, source);
             instance = ___4;
           }
-          var ___2 = source.ReadUInt32();
-          instance.weekCharge = ___2;
+          instance.weekCharge = source.ReadUInt32();
         }
         else if(num == 4)
         {

@@ -84,8 +84,7 @@ public sealed partial class DTOSerializer : TypeModel
                        instance = (ProtoCmd.RspInvitePVPCmd)newInstance;
                    }
                    // Plain varint field; a later field 3 overwrites an earlier one.
-                   uint32 win = source.ReadUInt32();
-                   instance.win = win;
+                   instance.win = source.ReadUInt32();
                     break;
             }
         // A message with no fields still yields an object holding its default values.
@@ -156,8 +155,7 @@ public sealed partial class DTOSerializer : TypeModel
                        ProtoReader.NoteObject(newInstance, source);
                        instance = (ProtoCmd.GetBattleScoreRankListClientCmd)newInstance;
                    }
-                   uint32 begin = source.ReadUInt32();
-                   instance.begin = begin;
+                   instance.begin = source.ReadUInt32();
                     break;
                 case 2:
                       if (instance == null)
@@ -166,8 +164,7 @@ public sealed partial class DTOSerializer : TypeModel
                        ProtoReader.NoteObject(newInstance, source);
                        instance = (ProtoCmd.GetBattleScoreRankListClientCmd)newInstance;
                    }
-                   uint32 end = source.ReadUInt32();
-                   instance.end = end;
+                   instance.end = source.ReadUInt32();
                     break;
             }
         if (instance == null)
@@ -230,8 +227,7 @@ public sealed partial class DTOSerializer : TypeModel
                        ProtoReader.NoteObject(newInstance, source);
                        instance = (ProtoCmd.GetPvpScoreRankListClientCmd)newInstance;
                    }
-                   uint32 begin = source.ReadUInt32();
-                   instance.begin = begin;
+                   instance.begin = source.ReadUInt32();
                     break;
                 case 2:
                       if (instance == null)
@@ -240,8 +236,7 @@ public sealed partial class DTOSerializer : TypeModel
                        ProtoReader.NoteObject(newInstance, source);
                        instance = (ProtoCmd.GetPvpScoreRankListClientCmd)newInstance;
                    }
-                   uint32 end = source.ReadUInt32();
-                   instance.end = end;
+                   instance.end = source.ReadUInt32();
                     break;
             }
         if (instance == null)
@@ -302,8 +297,7 @@ public sealed partial class DTOSerializer : TypeModel
                        ProtoReader.NoteObject(newInstance, source);
                        instance = (ProtoCmd.GetLocalEndLessTowerRankListClientCmd)newInstance;
                    }
-                   uint32 begin = source.ReadUInt32();
-                   instance.begin = begin;
+                   instance.begin = source.ReadUInt32();
                     break;
                 case 2:
                       if (instance == null)
@@ -312,8 +306,7 @@ public sealed partial class DTOSerializer : TypeModel
                        ProtoReader.NoteObject(newInstance, source);
                        instance = (ProtoCmd.GetLocalEndLessTowerRankListClientCmd)newInstance;
                    }
-                   uint32 end = source.ReadUInt32();
-                   instance.end = end;
+                   instance.end = source.ReadUInt32();
                     break;
             }
         if (instance == null)
@@ -553,8 +546,7 @@ public sealed partial class DTOSerializer : TypeModel
                        ProtoReader.NoteObject(newInstance, source);
                        instance = (ProtoCmd.ReqBattleScoreRankClientCmd)newInstance;
                    }
-                   uint32 rank = source.ReadUInt32();
-                   instance.rank = rank;
+                   instance.rank = source.ReadUInt32();
                     break;
                 case 2:
                       if (instance == null)
@@ -563,8 +555,7 @@ public sealed partial class DTOSerializer : TypeModel
                        ProtoReader.NoteObject(newInstance, source);
                        instance = (ProtoCmd.ReqBattleScoreRankClientCmd)newInstance;
                    }
-                   uint32 week = source.ReadUInt32();
-                   instance.week = week;
+                   instance.week = source.ReadUInt32();
                     break;
             }
         if (instance == null)
@@ -658,8 +649,7 @@ public sealed partial class DTOSerializer : TypeModel
                        ProtoReader.NoteObject(newInstance, source);
                        instance = (ProtoCmd.ReqKickMemberCmd)newInstance;
                    }
-                   uint32 seat = source.ReadUInt32();
-                   instance.seat = seat;
+                   instance.seat = source.ReadUInt32();
                     break;
                 case 2:
                       if (instance == null)
@@ -757,8 +747,7 @@ public sealed partial class DTOSerializer : TypeModel
                        ProtoReader.NoteObject(newInstance, source);
                        instance = (ProtoCmd.SendClearSkillCoolTimeCmd)newInstance;
                    }
-                   uint32 skillId = source.ReadUInt32();
-                   instance.skill_id = skillId;
+                   instance.skill_id = source.ReadUInt32();
                     break;
             }
         if (instance == null)

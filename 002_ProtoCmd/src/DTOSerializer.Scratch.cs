@@ -58,8 +58,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(protoCmd, source);
 					instance = protoCmd;
 	            }
-	            uint count = source.ReadUInt32();
-	            instance.count = count;
+	            instance.count = source.ReadUInt32();
 	            continue;
 	        }
 	        if (instance == null)
@@ -133,8 +132,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(protoCmd2, source);
 						instance = protoCmd2;
 					}
-					bool enable = source.ReadBoolean();
-					instance.enable = enable;
+					instance.enable = source.ReadBoolean();
 				}
 			}
 			else
@@ -145,8 +143,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(protoCmd3, source);
 					instance = protoCmd3;
 				}
-				uint num = source.ReadUInt32();
-				instance.num = num;
+				instance.num = source.ReadUInt32();
 			}
 		}
 		if (instance == null)
@@ -264,8 +261,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(protoCmd4, source);
 					instance = protoCmd4;
 				}
-				uint count = source.ReadUInt32();
-				instance.count = count;
+				instance.count = source.ReadUInt32();
 			}
 		}
 		if (instance == null)
@@ -351,8 +347,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(protoCmd, source);
 						instance = protoCmd;
 					}
-					bool enable = source.ReadBoolean();
-					instance.enable = enable;
+					instance.enable = source.ReadBoolean();
 					continue;
 				}
 				if (tag == 2)
@@ -363,8 +358,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(protoCmd2, source);
 						instance = protoCmd2;
 					}
-					uint first_count = source.ReadUInt32();
-					instance.first_count = first_count;
+					instance.first_count = source.ReadUInt32();
 					continue;
 				}
 				if (tag == 3)
@@ -375,8 +369,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(protoCmd3, source);
 						instance = protoCmd3;
 					}
-					uint first_money = source.ReadUInt32();
-					instance.first_money = first_money;
+					instance.first_money = source.ReadUInt32();
 					continue;
 				}
 			}
@@ -390,8 +383,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(protoCmd4, source);
 						instance = protoCmd4;
 					}
-					uint lucky_count = source.ReadUInt32();
-					instance.lucky_count = lucky_count;
+					instance.lucky_count = source.ReadUInt32();
 					continue;
 				}
 				if (tag == 5)
@@ -402,8 +394,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(protoCmd5, source);
 						instance = protoCmd5;
 					}
-					uint lucky_money = source.ReadUInt32();
-					instance.lucky_money = lucky_money;
+					instance.lucky_money = source.ReadUInt32();
 					continue;
 				}
 				if (tag == 6)
@@ -414,8 +405,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(protoCmd6, source);
 						instance = protoCmd6;
 					}
-					uint other_count = source.ReadUInt32();
-					instance.other_count = other_count;
+					instance.other_count = source.ReadUInt32();
 					continue;
 				}
 				if (tag == 7)
@@ -426,8 +416,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(protoCmd7, source);
 						instance = protoCmd7;
 					}
-					uint other_money = source.ReadUInt32();
-					instance.other_money = other_money;
+					instance.other_money = source.ReadUInt32();
 					continue;
 				}
 			}
@@ -483,8 +472,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(protoCmd, source);
 					instance = protoCmd;
 	            }
-	            uint playerid = source.ReadUInt32();
-	            instance.playerid = playerid;
+	            instance.playerid = source.ReadUInt32();
 	            continue;
 	        }
 	        if (instance == null)
@@ -537,8 +525,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(protoCmd, source);
 					instance = protoCmd;
 	            }
-	            uint playerid = source.ReadUInt32();
-	            instance.playerid = playerid;
+	            instance.playerid = source.ReadUInt32();
 	            continue;
 	        }
 	        if (instance == null)
@@ -662,8 +649,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(protoCmd3, source);
 					instance = protoCmd3;
 				}
-				uint count = source.ReadUInt32();
-				instance.count = count;
+				instance.count = source.ReadUInt32();
 			}
 		}
 		if (instance == null)
@@ -726,8 +712,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(protoCmd2, source);
 						instance = protoCmd2;
 					}
-					uint num = source.ReadUInt32();
-					instance.num = num;
+					instance.num = source.ReadUInt32();
 				}
 			}
 			else
@@ -738,8 +723,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(protoCmd3, source);
 					instance = protoCmd3;
 				}
-				uint id = source.ReadUInt32();
-				instance.id = id;
+				instance.id = source.ReadUInt32();
 			}
 		}
 		if (instance == null)
@@ -807,8 +791,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(protoCmd2, source);
 							instance = protoCmd2;
 						}
-						uint pos = source.ReadUInt32();
-						instance.pos = pos;
+						instance.pos = source.ReadUInt32();
 					}
 				}
 				else
@@ -819,8 +802,7 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(protoCmd3, source);
 						instance = protoCmd3;
 					}
-					uint num = source.ReadUInt32();
-					instance.num = num;
+					instance.num = source.ReadUInt32();
 				}
 			}
 			else
@@ -831,8 +813,7 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(protoCmd4, source);
 					instance = protoCmd4;
 				}
-				uint id = source.ReadUInt32();
-				instance.id = id;
+				instance.id = source.ReadUInt32();
 			}
 		}
 		if (instance == null)

@@ -28,8 +28,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(created, source);
 							instance = created;
 						}
-						uint value = source.ReadUInt32();
-						instance.thisid = value;
+						instance.thisid = source.ReadUInt32();
 						continue;
 					}
 				case 2:
@@ -40,8 +39,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(created, source);
 							instance = created;
 						}
-						uint value = source.ReadUInt32();
-						instance.num = value;
+						instance.num = source.ReadUInt32();
 						continue;
 					}
 				default:
@@ -318,9 +316,8 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(created, source);
 							instance = created;
 						}
-						uint value = source.ReadUInt32();
 						// If field 1 appears more than once, the last cap read wins.
-						instance.cap = value;
+						instance.cap = source.ReadUInt32();
 						continue;
 					}
 				case 2:
@@ -331,8 +328,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(created, source);
 							instance = created;
 						}
-						bool value = source.ReadBoolean();
-						instance.append = value;
+						instance.append = source.ReadBoolean();
 						continue;
 					}
 				case 3:
@@ -424,8 +420,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(created, source);
 							instance = created;
 						}
-						uint value = source.ReadUInt32();
-						instance.type = value;
+						instance.type = source.ReadUInt32();
 						continue;
 					}
 				case 2:
@@ -436,8 +431,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(created, source);
 							instance = created;
 						}
-						uint value = source.ReadUInt32();
-						instance.value = value;
+						instance.value = source.ReadUInt32();
 						continue;
 					}
 				default:
@@ -533,8 +527,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(created, source);
 							instance = created;
 						}
-						uint value = source.ReadUInt32();
-						instance.suit_id = value;
+						instance.suit_id = source.ReadUInt32();
 						continue;
 					}
 				case 2:
@@ -580,8 +573,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(created, source);
 							instance = created;
 						}
-						uint value = source.ReadUInt32();
-						instance.collect_num = value;
+						instance.collect_num = source.ReadUInt32();
 						continue;
 					}
 				case 4:
@@ -592,8 +584,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(created, source);
 							instance = created;
 						}
-						uint value = source.ReadUInt32();
-						instance.link_num = value;
+						instance.link_num = source.ReadUInt32();
 						continue;
 					}
 				case 5:
@@ -683,8 +674,7 @@ public sealed partial class DTOSerializer : TypeModel
 						}
 						// ReadInt32 restores negative optype values written as sign-extended
 						// varints.
-						int value = source.ReadInt32();
-						instance.optype = value;
+						instance.optype = source.ReadInt32();
 						continue;
 					}
 				case 2:
@@ -697,8 +687,7 @@ public sealed partial class DTOSerializer : TypeModel
 						}
 						// ret is written unsigned, so the reader uses ReadUInt32. Changing either
 						// side's signedness would misread values above int.MaxValue.
-						uint value = source.ReadUInt32();
-						instance.ret = value;
+						instance.ret = source.ReadUInt32();
 						continue;
 					}
 				default:
@@ -765,8 +754,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(created, source);
 							instance = created;
 						}
-						uint value = source.ReadUInt32();
-						instance.equip_id = value;
+						instance.equip_id = source.ReadUInt32();
 						continue;
 					}
 				case 2:
@@ -777,8 +765,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(created, source);
 							instance = created;
 						}
-						uint value = source.ReadUInt32();
-						instance.attr_id = value;
+						instance.attr_id = source.ReadUInt32();
 						continue;
 					}
 				case 3:
@@ -789,8 +776,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(created, source);
 							instance = created;
 						}
-						uint value = source.ReadUInt32();
-						instance.cost_equip_id = value;
+						instance.cost_equip_id = source.ReadUInt32();
 						continue;
 					}
 				default:
@@ -851,8 +837,7 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoReader.NoteObject(created, source);
 							instance = created;
 						}
-						uint value = source.ReadUInt32();
-						instance.equip_id = value;
+						instance.equip_id = source.ReadUInt32();
 						continue;
 					}
 				case 2:
@@ -864,8 +849,7 @@ public sealed partial class DTOSerializer : TypeModel
 							instance = created;
 						}
 						// A missing field 2 leaves is_confirm at its constructed default.
-						bool value = source.ReadBoolean();
-						instance.is_confirm = value;
+						instance.is_confirm = source.ReadBoolean();
 						continue;
 					}
 				default:

@@ -32,16 +32,14 @@ public sealed partial class DTOSerializer : TypeModel
         {
           if (obj == null)
             ProtoReader.NoteObject(obj = new RefreshSignInDataClientCmd(), reader);
-          uint num2 = reader.ReadUInt32();
-          obj.total_sign_days = num2;
+          obj.total_sign_days = reader.ReadUInt32();
         }
       }
       else
       {
         if (obj == null)
           ProtoReader.NoteObject(obj = new RefreshSignInDataClientCmd(), reader);
-        bool flag = reader.ReadBoolean();
-        obj.is_sign_today = flag;
+        obj.is_sign_today = reader.ReadBoolean();
       }
     }
     // An empty payload still yields a default object, never null.
@@ -82,8 +80,7 @@ public sealed partial class DTOSerializer : TypeModel
       {
         if (obj == null)
           ProtoReader.NoteObject(obj = new SignInClientCmd(), reader);
-        bool flag = reader.ReadBoolean();
-        obj.sign = flag;
+        obj.sign = reader.ReadBoolean();
       }
     }
     if (obj == null)
@@ -143,24 +140,21 @@ public sealed partial class DTOSerializer : TypeModel
           {
             if (obj == null)
               ProtoReader.NoteObject(obj = new RefreshSkillLearnTimeClientCmd(), reader);
-            uint num2 = reader.ReadUInt32();
-            obj.learn_state = num2;
+            obj.learn_state = reader.ReadUInt32();
           }
         }
         else
         {
           if (obj == null)
             ProtoReader.NoteObject(obj = new RefreshSkillLearnTimeClientCmd(), reader);
-          int num2 = reader.ReadInt32();
-          obj.limit_time = num2;
+          obj.limit_time = reader.ReadInt32();
         }
       }
       else
       {
         if (obj == null)
           ProtoReader.NoteObject(obj = new RefreshSkillLearnTimeClientCmd(), reader);
-        uint num2 = reader.ReadUInt32();
-        obj.remain_time = num2;
+        obj.remain_time = reader.ReadUInt32();
       }
     }
     if (obj == null)
@@ -200,16 +194,14 @@ public sealed partial class DTOSerializer : TypeModel
         {
           if (obj == null)
             ProtoReader.NoteObject(obj = new SkillBase(), reader);
-          uint num2 = reader.ReadUInt32();
-          obj.level = num2;
+          obj.level = reader.ReadUInt32();
         }
       }
       else
       {
         if (obj == null)
           ProtoReader.NoteObject(obj = new SkillBase(), reader);
-        uint num2 = reader.ReadUInt32();
-        obj.id = num2;
+        obj.id = reader.ReadUInt32();
       }
     }
     if (obj == null)
@@ -267,16 +259,14 @@ public sealed partial class DTOSerializer : TypeModel
           {
             if (obj == null)
               ProtoReader.NoteObject(obj = new SkillInfo(), reader);
-            bool flag = reader.ReadBoolean();
-            obj.is_usable = flag;
+            obj.is_usable = reader.ReadBoolean();
           }
         }
         else
         {
           if (obj == null)
             ProtoReader.NoteObject(obj = new SkillInfo(), reader);
-          uint num2 = reader.ReadUInt32();
-          obj.grid_index = num2;
+          obj.grid_index = reader.ReadUInt32();
         }
       }
       else
@@ -401,8 +391,7 @@ public sealed partial class DTOSerializer : TypeModel
           // SkillInfo instead of merging into an earlier one.
           SkillInfo new_item = DTOSerializer.Read((SkillInfo) null, reader);
           ProtoReader.EndSubItem(token, reader);
-          SkillInfo skillInfo = new_item;
-          skills.Add(skillInfo);
+          skills.Add(new_item);
         }
         while (reader.TryReadFieldHeader(field_number));
       }

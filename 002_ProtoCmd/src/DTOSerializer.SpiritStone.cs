@@ -92,15 +92,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SkillProperty(), source);
-                        var val = source.ReadUInt32();
-                        instance.skill_key = (uint)val;
+                        instance.skill_key = (uint)source.ReadUInt32();
                         break;
                     }
                 case 2:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SkillProperty(), source);
-                        var val = source.ReadUInt32();
-                        instance.cold_time = (uint)val;
+                        instance.cold_time = (uint)source.ReadUInt32();
                         break;
                     }
                 default:
@@ -180,30 +178,26 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.GeneResearchRobLog(), source);
-                        var val = source.ReadUInt32();
-                        instance.item = (uint)val;
+                        instance.item = (uint)source.ReadUInt32();
                         break;
                     }
                 case 3:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.GeneResearchRobLog(), source);
-                        var val = source.ReadUInt32();
-                        instance.count = (uint)val;
+                        instance.count = (uint)source.ReadUInt32();
                         break;
                     }
                 case 4:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.GeneResearchRobLog(), source);
-                        var val = source.ReadUInt32();
-                        instance.time = (uint)val;
+                        instance.time = (uint)source.ReadUInt32();
                         break;
                     }
                 case 5:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.GeneResearchRobLog(), source);
                         // Reading a boolean from the varint takes any nonzero value as true.
-                        var val = source.ReadBoolean();
-                        instance.is_new = (bool)val;
+                        instance.is_new = (bool)source.ReadBoolean();
                         break;
                     }
                 default:
@@ -263,29 +257,25 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneAttr(), source);
-                        var val = source.ReadUInt32();
-                        instance.type = (uint)val;
+                        instance.type = (uint)source.ReadUInt32();
                         break;
                     }
                 case 2:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneAttr(), source);
-                        var val = source.ReadUInt32();
-                        instance.base_value = (uint)val;
+                        instance.base_value = (uint)source.ReadUInt32();
                         break;
                     }
                 case 3:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneAttr(), source);
-                        var val = source.ReadUInt32();
-                        instance.extra_value = (uint)val;
+                        instance.extra_value = (uint)source.ReadUInt32();
                         break;
                     }
                 case 4:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneAttr(), source);
-                        var val = source.ReadUInt32();
-                        instance.quality = (uint)val;
+                        instance.quality = (uint)source.ReadUInt32();
                         break;
                     }
                 default:
@@ -371,36 +361,31 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneData(), source);
-                        var val = source.ReadUInt32();
-                        instance.thisid = (uint)val;
+                        instance.thisid = (uint)source.ReadUInt32();
                         break;
                     }
                 case 2:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneData(), source);
-                        var val = source.ReadUInt32();
-                        instance.baseid = (uint)val;
+                        instance.baseid = (uint)source.ReadUInt32();
                         break;
                     }
                 case 3:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneData(), source);
-                        var val = source.ReadUInt32();
-                        instance.level = (uint)val;
+                        instance.level = (uint)source.ReadUInt32();
                         break;
                     }
                 case 4:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneData(), source);
-                        var val = source.ReadUInt32();
-                        instance.exp = (uint)val;
+                        instance.exp = (uint)source.ReadUInt32();
                         break;
                     }
                 case 5:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneData(), source);
-                        var val = source.ReadUInt32();
-                        instance.next_exp = (uint)val;
+                        instance.next_exp = (uint)source.ReadUInt32();
                         break;
                     }
                 case 6:
@@ -466,8 +451,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RefreshSpiritStoneListClientCmd(), source);
-                        var val = source.ReadUInt32();
-                        instance.count = (uint)val;
+                        instance.count = (uint)source.ReadUInt32();
                         break;
                     }
                 case 2:
@@ -549,8 +533,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.UpdateSpiritStoneDataClientCmd(), source);
-                        var val = source.ReadBoolean();
-                        instance.is_hint = (bool)val;
+                        instance.is_hint = (bool)source.ReadBoolean();
                         break;
                     }
                 default:
@@ -668,22 +651,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ReformSpiritStoneClientCmd(), source);
-                        var val = source.ReadBoolean();
-                        instance.is_weapon = (bool)val;
+                        instance.is_weapon = (bool)source.ReadBoolean();
                         break;
                     }
                 case 2:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ReformSpiritStoneClientCmd(), source);
-                        var val = source.ReadUInt32();
-                        instance.thisid = (uint)val;
+                        instance.thisid = (uint)source.ReadUInt32();
                         break;
                     }
                 case 3:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ReformSpiritStoneClientCmd(), source);
-                        var val = source.ReadUInt32();
-                        instance.material_thisid = (uint)val;
+                        instance.material_thisid = (uint)source.ReadUInt32();
                         break;
                     }
                 default:

@@ -76,10 +76,8 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                bool value;
                 // Only the last value counts if field 1 appears more than once.
-                value = reader.ReadBoolean();
-                obj.is_weapon = value;
+                obj.is_weapon = reader.ReadBoolean();
                 continue;
             }
             if(field == 2) {
@@ -88,9 +86,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.thisid = value;
+                obj.thisid = reader.ReadUInt32();
                 continue;
             }
             if(field == 3) {
@@ -187,9 +183,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                bool value;
-                value = reader.ReadBoolean();
-                obj.is_weapon = value;
+                obj.is_weapon = reader.ReadBoolean();
                 continue;
             }
             if(field == 2) {
@@ -198,9 +192,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.thisid = value;
+                obj.thisid = reader.ReadUInt32();
                 continue;
             }
             if(obj == null) {
@@ -252,9 +244,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.weapon_thisid = value;
+                obj.weapon_thisid = reader.ReadUInt32();
                 continue;
             }
             if(field == 2) {
@@ -263,9 +253,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.spirit_stone_thisid = value;
+                obj.spirit_stone_thisid = reader.ReadUInt32();
                 continue;
             }
             if(obj == null) {
@@ -311,9 +299,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.weapon_thisid = value;
+                obj.weapon_thisid = reader.ReadUInt32();
                 continue;
             }
             if(obj == null) {
@@ -383,9 +369,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                bool value;
-                value = reader.ReadBoolean();
-                obj.is_weapon = value;
+                obj.is_weapon = reader.ReadBoolean();
                 continue;
             }
             if(field == 2) {
@@ -394,9 +378,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.thisid = value;
+                obj.thisid = reader.ReadUInt32();
                 continue;
             }
             if(field == 3) {
@@ -480,9 +462,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.op_type = value;
+                obj.op_type = reader.ReadUInt32();
                 continue;
             }
             if(field == 2) {
@@ -491,9 +471,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.ret = value;
+                obj.ret = reader.ReadUInt32();
                 continue;
             }
             if(obj == null) {
@@ -545,9 +523,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.playerid = value;
+                obj.playerid = reader.ReadUInt32();
                 continue;
             }
             if(field == 2) {
@@ -556,9 +532,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.guardian_type = value;
+                obj.guardian_type = reader.ReadUInt32();
                 continue;
             }
             if(obj == null) {
@@ -600,9 +574,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.guardian_type = value;
+                obj.guardian_type = reader.ReadUInt32();
                 continue;
             }
             if(obj == null) {
@@ -654,9 +626,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.src_guardian_type = value;
+                obj.src_guardian_type = reader.ReadUInt32();
                 continue;
             }
             if(field == 2) {
@@ -665,9 +635,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.dest_guardian_type = value;
+                obj.dest_guardian_type = reader.ReadUInt32();
                 continue;
             }
             if(obj == null) {
@@ -720,9 +688,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.type = value;
+                obj.type = reader.ReadUInt32();
                 continue;
             }
             if(field == 2) {
@@ -731,9 +697,7 @@ public sealed partial class DTOSerializer : TypeModel
                    // Needed to prevent infinite recursion in sub-object
                    ProtoReader.NoteObject(obj, reader);
                 }
-                uint value;
-                value = reader.ReadUInt32();
-                obj.value = value;
+                obj.value = reader.ReadUInt32();
                 continue;
             }
             if(obj == null) {

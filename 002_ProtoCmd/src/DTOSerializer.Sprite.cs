@@ -130,8 +130,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
 		// A null list writes nothing. An empty list also writes nothing, so after a read both
 		// arrive as null, not as an empty list.
 		if (instance.list != null) {
-			List<global::ProtoCmd.SpriteData> list = instance.list;
-			foreach (var item in list) {
+			foreach (var item in instance.list) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 				// Each item is length-prefixed through StartSubItem/EndSubItem; the token must be
 				// closed in the same order it was opened, or the length prefix is wrong.
@@ -618,8 +617,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
 		// Each MsgInfo goes as its own length-delimited field 4, in list order; the reader
 		// rebuilds them in the same order.
 		if (instance.infos != null) {
-			List<global::ProtoCmd.MsgInfo> list = instance.infos;
-			foreach (var item in list) {
+			foreach (var item in instance.infos) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 				global::DTOSerializer.Write(item, dest);

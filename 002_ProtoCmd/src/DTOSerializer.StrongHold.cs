@@ -19,7 +19,6 @@ public sealed partial class DTOSerializer : TypeModel
         // the loop. Field order on the wire does not matter.
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            uint num2;
             switch (fieldNumber)
             {
                 case 1:
@@ -34,8 +33,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local4, source);
                         value = _local4;
                     }
-                    num2 = source.ReadUInt32();
-                    value.id = num2;
+                    value.id = source.ReadUInt32();
                     continue;
                 }
                 case 2:
@@ -83,8 +81,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local6, source);
                         value = _local6;
                     }
-                    num2 = source.ReadUInt32();
-                    value.key = num2;
+                    value.key = source.ReadUInt32();
                     continue;
                 }
                 case 4:
@@ -95,8 +92,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local7, source);
                         value = _local7;
                     }
-                    num2 = source.ReadUInt32();
-                    value.guild_id = num2;
+                    value.guild_id = source.ReadUInt32();
                     continue;
                 }
                 case 5:
@@ -126,8 +122,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local9, source);
                         value = _local9;
                     }
-                    num2 = source.ReadUInt32();
-                    value.fight = num2;
+                    value.fight = source.ReadUInt32();
                     continue;
                 }
                 case 7:
@@ -138,8 +133,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local10, source);
                         value = _local10;
                     }
-                    num2 = source.ReadUInt32();
-                    value.sum_fight = num2;
+                    value.sum_fight = source.ReadUInt32();
                     continue;
                 }
                 case 8:
@@ -150,8 +144,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local11, source);
                         value = _local11;
                     }
-                    num2 = source.ReadUInt32();
-                    value.attack_time = num2;
+                    value.attack_time = source.ReadUInt32();
                     continue;
                 }
                 case 9:
@@ -162,8 +155,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local12, source);
                         value = _local12;
                     }
-                    num2 = source.ReadUInt32();
-                    value.giveup_time = num2;
+                    value.giveup_time = source.ReadUInt32();
                     continue;
                 }
                 case 10:
@@ -174,8 +166,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local13, source);
                         value = _local13;
                     }
-                    num2 = source.ReadUInt32();
-                    value.support_time = num2;
+                    value.support_time = source.ReadUInt32();
                     continue;
                 }
             }
@@ -244,8 +235,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(_local4, source);
                     value = _local4;
                 }
-                uint num2 = source.ReadUInt32();
-                value.ids = num2;
+                value.ids = source.ReadUInt32();
             }
         }
         if (value == null)
@@ -302,8 +292,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local7, source);
                         value = _local7;
                     }
-                    uint num2 = source.ReadUInt32();
-                    value.ids = num2;
+                    value.ids = source.ReadUInt32();
                     continue;
                 }
                 case 2:
@@ -377,7 +366,6 @@ public sealed partial class DTOSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            uint num;
             switch (fieldNumber)
             {
                 case 1:
@@ -388,8 +376,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local4, source);
                         value = _local4;
                     }
-                    num = source.ReadUInt32();
-                    value.level_id = num;
+                    value.level_id = source.ReadUInt32();
                     continue;
                 }
                 case 2:
@@ -400,8 +387,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local5, source);
                         value = _local5;
                     }
-                    num = source.ReadUInt32();
-                    value.fight_id = num;
+                    value.fight_id = source.ReadUInt32();
                     continue;
                 }
             }
@@ -482,8 +468,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local4, source);
                         value = _local4;
                     }
-                    uint num2 = source.ReadUInt32();
-                    value.level_id = num2;
+                    value.level_id = source.ReadUInt32();
                     continue;
                 }
                 case 2:
@@ -609,8 +594,7 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(_local4, source);
                     value = _local4;
                 }
-                uint num2 = source.ReadUInt32();
-                value.level_id = num2;
+                value.level_id = source.ReadUInt32();
             }
         }
         if (value == null)
@@ -689,7 +673,6 @@ public sealed partial class DTOSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num;
             switch (fieldNumber)
             {
                 case 1:
@@ -700,8 +683,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local4, source);
                         value = _local4;
                     }
-                    num = source.ReadInt32();
-                    value.id = num;
+                    value.id = source.ReadInt32();
                     continue;
                 }
                 case 2:
@@ -712,8 +694,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local5, source);
                         value = _local5;
                     }
-                    num = source.ReadInt32();
-                    value.ratio = num;
+                    value.ratio = source.ReadInt32();
                     continue;
                 }
                 case 3:
@@ -724,8 +705,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local6, source);
                         value = _local6;
                     }
-                    num = source.ReadInt32();
-                    value.sum_fight = num;
+                    value.sum_fight = source.ReadInt32();
                     continue;
                 }
             }
@@ -780,7 +760,6 @@ public sealed partial class DTOSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            uint num2;
             switch (fieldNumber)
             {
                 case 1:
@@ -791,8 +770,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local4, source);
                         value = _local4;
                     }
-                    num2 = source.ReadUInt32();
-                    value.guild_id = num2;
+                    value.guild_id = source.ReadUInt32();
                     continue;
                 }
                 case 2:
@@ -820,8 +798,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(_local6, source);
                         value = _local6;
                     }
-                    num2 = source.ReadUInt32();
-                    value.score = num2;
+                    value.score = source.ReadUInt32();
                     continue;
                 }
             }
@@ -884,8 +861,7 @@ public sealed partial class DTOSerializer : TypeModel
         List<ProtoCmd.GuildBaseInfo> ranks_init = obj.ranks_init;
         if (ranks_init != null)
         {
-            List<ProtoCmd.GuildBaseInfo> list = ranks_init;
-            foreach (ProtoCmd.GuildBaseInfo info in list)
+            foreach (ProtoCmd.GuildBaseInfo info in ranks_init)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info, dest);
@@ -898,8 +874,7 @@ public sealed partial class DTOSerializer : TypeModel
         List<ProtoCmd.GuildBaseInfo> ranks_new = obj.ranks_new;
         if (ranks_new != null)
         {
-            List<ProtoCmd.GuildBaseInfo> list2 = ranks_new;
-            foreach (ProtoCmd.GuildBaseInfo info2 in list2)
+            foreach (ProtoCmd.GuildBaseInfo info2 in ranks_new)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(info2, dest);

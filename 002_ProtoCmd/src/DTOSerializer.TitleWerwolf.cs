@@ -21,8 +21,7 @@ public sealed partial class DTOSerializer : TypeModel
                     // tracking sees it in the order it was made.
                     if (result == null) { result = new global::ProtoCmd.RefreshTimeLimitedTaskListClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
                     // If field 1 appears more than once, the last value wins.
-                    var count = source.ReadUInt32();
-                    result.count = count;
+                    result.count = source.ReadUInt32();
                 continue;
             case 2:
                     if (result == null) { result = new global::ProtoCmd.RefreshTimeLimitedTaskListClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
@@ -50,8 +49,7 @@ public sealed partial class DTOSerializer : TypeModel
             case 3:
                     if (result == null) { result = new global::ProtoCmd.RefreshTimeLimitedTaskListClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
                     // Read as a varint. A repeated field 3 overwrites the earlier value.
-                    var isNew = source.ReadBoolean();
-                    result.is_new = isNew;
+                    result.is_new = source.ReadBoolean();
                 continue;
                 default:
                     // Unknown field numbers are kept as extension data rather than skipped. A
@@ -232,8 +230,7 @@ public sealed partial class DTOSerializer : TypeModel
                     if (result == null) { result = new global::ProtoCmd.SendTitlesClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
                     // If field 2 appears more than once, the last value wins. The title lists in
                     // fields 1 and 3 instead grow with each occurrence.
-                    var usedTitleId = source.ReadUInt32();
-                    result.used_title_id = usedTitleId;
+                    result.used_title_id = source.ReadUInt32();
                 continue;
             case 3:
                     if (result == null) { result = new global::ProtoCmd.SendTitlesClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
@@ -275,8 +272,7 @@ public sealed partial class DTOSerializer : TypeModel
             {
             case 1:
                     if (result == null) { result = new global::ProtoCmd.ReqUseTitleClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
-                    var titleId = source.ReadUInt32();
-                    result.title_id = titleId;
+                    result.title_id = source.ReadUInt32();
                 continue;
                 default:
                     if (result == null) { result = new global::ProtoCmd.ReqUseTitleClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
@@ -300,8 +296,7 @@ public sealed partial class DTOSerializer : TypeModel
             {
             case 1:
                     if (result == null) { result = new global::ProtoCmd.RspUseTitleClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
-                    var titleId = source.ReadUInt32();
-                    result.title_id = titleId;
+                    result.title_id = source.ReadUInt32();
                 continue;
                 default:
                     if (result == null) { result = new global::ProtoCmd.RspUseTitleClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
@@ -334,33 +329,27 @@ public sealed partial class DTOSerializer : TypeModel
                     if (result == null) { result = new global::ProtoCmd.RefreshWerwolfDataClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
                     // Each companion field is a plain varint. A value sent twice keeps the later
                     // one.
-                    var quality = source.ReadUInt32();
-                    result.quality = quality;
+                    result.quality = source.ReadUInt32();
                 continue;
             case 2:
                     if (result == null) { result = new global::ProtoCmd.RefreshWerwolfDataClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
-                    var intell = source.ReadUInt32();
-                    result.intell = intell;
+                    result.intell = source.ReadUInt32();
                 continue;
             case 3:
                     if (result == null) { result = new global::ProtoCmd.RefreshWerwolfDataClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
-                    var selfControlLv = source.ReadUInt32();
-                    result.self_control_lv = selfControlLv;
+                    result.self_control_lv = source.ReadUInt32();
                 continue;
             case 4:
                     if (result == null) { result = new global::ProtoCmd.RefreshWerwolfDataClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
-                    var subLevel = source.ReadUInt32();
-                    result.sub_level = subLevel;
+                    result.sub_level = source.ReadUInt32();
                 continue;
             case 5:
                     if (result == null) { result = new global::ProtoCmd.RefreshWerwolfDataClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
-                    var lucky1 = source.ReadUInt32();
-                    result.lucky1 = lucky1;
+                    result.lucky1 = source.ReadUInt32();
                 continue;
             case 6:
                     if (result == null) { result = new global::ProtoCmd.RefreshWerwolfDataClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
-                    var lucky2 = source.ReadUInt32();
-                    result.lucky2 = lucky2;
+                    result.lucky2 = source.ReadUInt32();
                 continue;
                 default:
                     if (result == null) { result = new global::ProtoCmd.RefreshWerwolfDataClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
@@ -386,15 +375,13 @@ public sealed partial class DTOSerializer : TypeModel
             {
             case 1:
                     if (result == null) { result = new global::ProtoCmd.ImproveWerwolfIntellClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
-                    var materThisId = source.ReadUInt32();
-                    result.mater_thisid = materThisId;
+                    result.mater_thisid = source.ReadUInt32();
                 continue;
             case 2:
                     if (result == null) { result = new global::ProtoCmd.ImproveWerwolfIntellClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
                     // Read as a varint. When field 2 is absent, is_auto keeps whatever the
                     // instance already holds.
-                    var isAuto = source.ReadBoolean();
-                    result.is_auto = isAuto;
+                    result.is_auto = source.ReadBoolean();
                 continue;
                 default:
                     if (result == null) { result = new global::ProtoCmd.ImproveWerwolfIntellClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
@@ -419,13 +406,11 @@ public sealed partial class DTOSerializer : TypeModel
             {
             case 1:
                     if (result == null) { result = new global::ProtoCmd.ImproveWerwolfSelfControlClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
-                    var materThisId = source.ReadUInt32();
-                    result.mater_thisid = materThisId;
+                    result.mater_thisid = source.ReadUInt32();
                 continue;
             case 2:
                     if (result == null) { result = new global::ProtoCmd.ImproveWerwolfSelfControlClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }
-                    var isAuto = source.ReadBoolean();
-                    result.is_auto = isAuto;
+                    result.is_auto = source.ReadBoolean();
                 continue;
                 default:
                     if (result == null) { result = new global::ProtoCmd.ImproveWerwolfSelfControlClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(result, source); }

@@ -110,8 +110,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // If the same field occurs twice, the later value overwrites the earlier one,
                     // so the last value wins.
-                    var val = source.ReadUInt32();
-                    obj.type = val;
+                    obj.type = source.ReadUInt32();
                     break;
                 }
                 case 2:
@@ -120,8 +119,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.TreasureChestInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.max_free_draw_cnt = val;
+                    obj.max_free_draw_cnt = source.ReadUInt32();
                     break;
                 }
                 case 3:
@@ -130,8 +128,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.TreasureChestInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.free_drawn_cnt = val;
+                    obj.free_drawn_cnt = source.ReadUInt32();
                     break;
                 }
                 case 4:
@@ -140,8 +137,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.TreasureChestInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.free_draw_interval = val;
+                    obj.free_draw_interval = source.ReadUInt32();
                     break;
                 }
                 case 5:
@@ -150,8 +146,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.TreasureChestInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.left_cd_time = val;
+                    obj.left_cd_time = source.ReadUInt32();
                     break;
                 }
                 case 6:
@@ -160,8 +155,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.TreasureChestInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.draw_cost = val;
+                    obj.draw_cost = source.ReadUInt32();
                     break;
                 }
                 case 7:
@@ -170,8 +164,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.TreasureChestInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.ten_draw_cost = val;
+                    obj.ten_draw_cost = source.ReadUInt32();
                     break;
                 }
                 case 8:
@@ -180,8 +173,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.TreasureChestInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.draw_cost_type = val;
+                    obj.draw_cost_type = source.ReadUInt32();
                     break;
                 }
 				default:
@@ -325,8 +317,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.TreasureItem();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.id = val;
+                    obj.id = source.ReadUInt32();
                     break;
                 }
                 case 2:
@@ -335,8 +326,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.TreasureItem();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.num = val;
+                    obj.num = source.ReadUInt32();
                     break;
                 }
                 case 3:
@@ -345,10 +335,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.TreasureItem();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
                     // If field 3 never arrives, crits keeps the constructor value 1 instead of
                     // becoming zero.
-                    obj.crits = val;
+                    obj.crits = source.ReadUInt32();
                     break;
                 }
 				default:
@@ -396,8 +385,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.ReqOpenTreasureClientCmd();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.id = val;
+                    obj.id = source.ReadUInt32();
                     break;
                 }
 				default:
@@ -473,8 +461,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.RspOpenTreasureClientCmd();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.id = val;
+                    obj.id = source.ReadUInt32();
                     break;
                 }
                 case 2:
@@ -483,8 +470,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.RspOpenTreasureClientCmd();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.score = val;
+                    obj.score = source.ReadUInt32();
                     break;
                 }
                 case 3:
@@ -567,8 +553,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         int fieldNum = source.FieldNumber;
                         do
                         {
-                            var val = source.ReadUInt32();
-                            vals.Add(val);
+                            vals.Add(source.ReadUInt32());
                         } while(source.TryReadFieldHeader(fieldNum));
                     }
                     else
@@ -578,8 +563,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         // block adds nothing to the list.
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
-                            var val = source.ReadUInt32();
-                            vals.Add(val);
+                            vals.Add(source.ReadUInt32());
                         }
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                     }
@@ -640,8 +624,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.RespondMailOperateClientCmd();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.op_type = val;
+                    obj.op_type = source.ReadUInt32();
                     break;
                 }
                 case 2:
@@ -650,8 +633,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.RespondMailOperateClientCmd();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.ret = val;
+                    obj.ret = source.ReadUInt32();
                     break;
                 }
 				default:
@@ -715,8 +697,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.AttachmentData();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.type = val;
+                    obj.type = source.ReadUInt32();
                     break;
                 }
                 case 2:
@@ -725,8 +706,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.AttachmentData();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.num = val;
+                    obj.num = source.ReadUInt32();
                     break;
                 }
                 case 3:
@@ -735,8 +715,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new DTO.AttachmentData();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var val = source.ReadUInt32();
-                    obj.val_type = val;
+                    obj.val_type = source.ReadUInt32();
                     break;
                 }
 				default:

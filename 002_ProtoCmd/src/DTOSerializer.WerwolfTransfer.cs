@@ -17,10 +17,8 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
           // fields are read, so that reference tracking sees it.
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        uint tmp1;
             
-        tmp1 = reader.ReadUInt32();
-                                obj.ret = tmp1;
+                                obj.ret = reader.ReadUInt32();
 continue;
         }
         default: {
@@ -87,10 +85,8 @@ continue;
           obj = new global::ProtoCmd.ResponseWerwolfTransferClientCmd(); 
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        uint tmp3;
             
-        tmp3 = reader.ReadUInt32();
-                                obj.ret = tmp3;
+                                obj.ret = reader.ReadUInt32();
 continue;
         }
         default: {
@@ -123,10 +119,8 @@ continue;
           obj = new global::ProtoCmd.WerwolfRestoreClientCmd(); 
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        uint tmp7;
             
-        tmp7 = reader.ReadUInt32();
-                                obj.player_id = tmp7;
+                                obj.player_id = reader.ReadUInt32();
 continue;
         }
         default: {
@@ -158,10 +152,8 @@ continue;
           obj = new global::ProtoCmd.SyncMoonClientCmd(); 
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        uint tmp11;
             
-        tmp11 = reader.ReadUInt32();
-                                obj.moon = tmp11;
+                                obj.moon = reader.ReadUInt32();
 continue;
         }
         default: {

@@ -77,8 +77,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint id = reader.ReadUInt32();
-            obj.id = id;
+            obj.id = reader.ReadUInt32();
             continue;
           case 2:
             if (obj == null)
@@ -105,8 +104,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint step = reader.ReadUInt32();
-            obj.step = step;
+            obj.step = reader.ReadUInt32();
             continue;
           case 4:
             if (obj == null)
@@ -115,8 +113,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint level = reader.ReadUInt32();
-            obj.level = level;
+            obj.level = reader.ReadUInt32();
             continue;
           case 5:
             if (obj == null)
@@ -125,8 +122,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint rank = reader.ReadUInt32();
-            obj.rank = rank;
+            obj.rank = reader.ReadUInt32();
             continue;
           // A field number with no case is kept as extension data instead of being discarded,
           // which is what Write later re-emits.
@@ -283,8 +279,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint id = reader.ReadUInt32();
-            obj.id = id;
+            obj.id = reader.ReadUInt32();
             continue;
           case 2:
             if (obj == null)
@@ -309,8 +304,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint num = reader.ReadUInt32();
-            obj.num = num;
+            obj.num = reader.ReadUInt32();
             continue;
           case 4:
             if (obj == null)
@@ -319,8 +313,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint rank = reader.ReadUInt32();
-            obj.rank = rank;
+            obj.rank = reader.ReadUInt32();
             continue;
           default:
             if (obj == null)
@@ -460,8 +453,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint id = reader.ReadUInt32();
-            obj.id = id;
+            obj.id = reader.ReadUInt32();
             continue;
           case 2:
             if (obj == null)
@@ -486,8 +478,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint num = reader.ReadUInt32();
-            obj.num = num;
+            obj.num = reader.ReadUInt32();
             continue;
           case 4:
             if (obj == null)
@@ -496,8 +487,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint rank = reader.ReadUInt32();
-            obj.rank = rank;
+            obj.rank = reader.ReadUInt32();
             continue;
           default:
             if (obj == null)
@@ -662,8 +652,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint id = reader.ReadUInt32();
-            obj.id = id;
+            obj.id = reader.ReadUInt32();
             continue;
           case 2:
             if (obj == null)
@@ -688,8 +677,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint role = reader.ReadUInt32();
-            obj.role = role;
+            obj.role = reader.ReadUInt32();
             continue;
           case 4:
             if (obj == null)
@@ -698,8 +686,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint level = reader.ReadUInt32();
-            obj.level = level;
+            obj.level = reader.ReadUInt32();
             continue;
           case 5:
             if (obj == null)
@@ -724,8 +711,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint areslevel = reader.ReadUInt32();
-            obj.areslevel = areslevel;
+            obj.areslevel = reader.ReadUInt32();
             continue;
           case 7:
             if (obj == null)
@@ -734,8 +720,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
               obj = instance;
             }
-            uint rank = reader.ReadUInt32();
-            obj.rank = rank;
+            obj.rank = reader.ReadUInt32();
             continue;
           default:
             if (obj == null)

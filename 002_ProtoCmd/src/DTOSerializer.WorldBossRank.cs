@@ -28,8 +28,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						instance = __newInstance;
 					}
 					{
-						uint __value = reader.ReadUInt32();
-						instance.start = __value;
+						instance.start = reader.ReadUInt32();
 					}
 					continue;
 				case 2:
@@ -40,8 +39,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						instance = __newInstance;
 					}
 					{
-						uint __value = reader.ReadUInt32();
-						instance.end = __value;
+						instance.end = reader.ReadUInt32();
 					}
 					continue;
 				default:
@@ -169,8 +167,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						instance = __newInstance;
 					}
 					{
-						uint __value = reader.ReadUInt32();
-						instance.charid = __value;
+						instance.charid = reader.ReadUInt32();
 					}
 					continue;
 				case 2:
@@ -195,8 +192,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						instance = __newInstance;
 					}
 					{
-						uint __value = reader.ReadUInt32();
-						instance.role = __value;
+						instance.role = reader.ReadUInt32();
 					}
 					continue;
 				case 4:
@@ -207,8 +203,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						instance = __newInstance;
 					}
 					{
-						uint __value = reader.ReadUInt32();
-						instance.fight = __value;
+						instance.fight = reader.ReadUInt32();
 					}
 					continue;
 				case 5:
@@ -219,8 +214,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						instance = __newInstance;
 					}
 					{
-						uint __value = reader.ReadUInt32();
-						instance.level = __value;
+						instance.level = reader.ReadUInt32();
 					}
 					continue;
 				case 6:
@@ -231,8 +225,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						instance = __newInstance;
 					}
 					{
-						uint __value = reader.ReadUInt32();
-						instance.hurt = __value;
+						instance.hurt = reader.ReadUInt32();
 					}
 					continue;
 				case 7:
@@ -243,8 +236,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						instance = __newInstance;
 					}
 					{
-						uint __value = reader.ReadUInt32();
-						instance.rank = __value;
+						instance.rank = reader.ReadUInt32();
 					}
 					continue;
 				case 8:
@@ -255,8 +247,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						instance = __newInstance;
 					}
 					{
-						uint __value = reader.ReadUInt32();
-						instance.vip = __value;
+						instance.vip = reader.ReadUInt32();
 					}
 					continue;
 				case 9:
@@ -267,8 +258,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						instance = __newInstance;
 					}
 					{
-						uint __value = reader.ReadUInt32();
-						instance.index = __value;
+						instance.index = reader.ReadUInt32();
 					}
 					continue;
 				default:
@@ -801,8 +791,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						instance = __newInstance;
 					}
 					{
-						uint __value = reader.ReadUInt32();
-						instance.data1 = __value;
+						instance.data1 = reader.ReadUInt32();
 					}
 					continue;
 				case 2:
@@ -813,8 +802,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						instance = __newInstance;
 					}
 					{
-						uint __value = reader.ReadUInt32();
-						instance.data2 = __value;
+						instance.data2 = reader.ReadUInt32();
 					}
 					continue;
 				case 3:
@@ -825,8 +813,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						instance = __newInstance;
 					}
 					{
-						uint __value = reader.ReadUInt32();
-						instance.data3 = __value;
+						instance.data3 = reader.ReadUInt32();
 					}
 					continue;
 				default:
