@@ -73,13 +73,13 @@ public sealed partial class DTOSerializer : TypeModel
                     if (_ == null) { ActivityData __ = new ActivityData(); ProtoReader.NoteObject(__, source); _ = __; }
                     List<ActivityElement> elements = _.elements;
                     if (elements == null) elements = new List<ActivityElement>();
-                    int num2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     // Each list entry arrives as its own length-delimited record carrying field
                     // number 8. TryReadFieldHeader keeps consuming entries only while the next
                     // header has the same number, so three consecutive entries are read in one
                     // pass. An entry that appears again after another field re-enters this case
                     // and is appended after the earlier ones.
-                    do { SubItemToken token = ProtoReader.StartSubItem(source); ActivityElement element = Read((ActivityElement)null, source); ProtoReader.EndSubItem(token, source); elements.Add(element); } while (source.TryReadFieldHeader(num2));
+                    do { SubItemToken token = ProtoReader.StartSubItem(source); ActivityElement element = Read((ActivityElement)null, source); ProtoReader.EndSubItem(token, source); elements.Add(element); } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 9:
                     if (_ == null) { ActivityData __ = new ActivityData(); ProtoReader.NoteObject(__, source); _ = __; }
@@ -288,8 +288,8 @@ public sealed partial class DTOSerializer : TypeModel
                     // Consecutive records are taken in one pass by TryReadFieldHeader.
                     List<ArenaPlayerData> players = _.players;
                     if (players == null) players = new List<ArenaPlayerData>();
-                    int num2 = source.FieldNumber;
-                    do { SubItemToken token = ProtoReader.StartSubItem(source); ArenaPlayerData player = Read((ArenaPlayerData)null, source); ProtoReader.EndSubItem(token, source); players.Add(player); } while (source.TryReadFieldHeader(num2));
+                    int fieldNumber = source.FieldNumber;
+                    do { SubItemToken token = ProtoReader.StartSubItem(source); ArenaPlayerData player = Read((ArenaPlayerData)null, source); ProtoReader.EndSubItem(token, source); players.Add(player); } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 7:
                     if (_ == null) { ArenaOpenClientCmd __ = new ArenaOpenClientCmd(); ProtoReader.NoteObject(__, source); _ = __; }
@@ -419,10 +419,10 @@ public sealed partial class DTOSerializer : TypeModel
                     if (_ == null) { RequestFightReportClientCmd __ = new RequestFightReportClientCmd(); ProtoReader.NoteObject(__, source); _ = __; }
                     List<ArenaReportData> report = _.report;
                     if (report == null) report = new List<ArenaReportData>();
-                    int num2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     // Entries are appended in stream order, so the report order the writer
                     // produced is preserved.
-                    do { SubItemToken token = ProtoReader.StartSubItem(source); ArenaReportData entry = Read((ArenaReportData)null, source); ProtoReader.EndSubItem(token, source); report.Add(entry); } while (source.TryReadFieldHeader(num2));
+                    do { SubItemToken token = ProtoReader.StartSubItem(source); ArenaReportData entry = Read((ArenaReportData)null, source); ProtoReader.EndSubItem(token, source); report.Add(entry); } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 default:
                     if (_ == null) { RequestFightReportClientCmd __ = new RequestFightReportClientCmd(); ProtoReader.NoteObject(__, source); _ = __; }
@@ -464,8 +464,8 @@ public sealed partial class DTOSerializer : TypeModel
                     if (_ == null) { RequestArenaRankClientCmd __ = new RequestArenaRankClientCmd(); ProtoReader.NoteObject(__, source); _ = __; }
                     List<RankPlayData> players = _.players;
                     if (players == null) players = new List<RankPlayData>();
-                    int num2 = source.FieldNumber;
-                    do { SubItemToken token = ProtoReader.StartSubItem(source); RankPlayData player = Read((RankPlayData)null, source); ProtoReader.EndSubItem(token, source); players.Add(player); } while (source.TryReadFieldHeader(num2));
+                    int fieldNumber = source.FieldNumber;
+                    do { SubItemToken token = ProtoReader.StartSubItem(source); RankPlayData player = Read((RankPlayData)null, source); ProtoReader.EndSubItem(token, source); players.Add(player); } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 default:
                     if (_ == null) { RequestArenaRankClientCmd __ = new RequestArenaRankClientCmd(); ProtoReader.NoteObject(__, source); _ = __; }

@@ -16,13 +16,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ArenaShopOpenClientCmd), ((object) obj).GetType());
         }
-        uint num1 = obj.medal;
+        uint medal = obj.medal;
         // Zero is the default and is not sent, so a reader leaves medal at 0 when field 1 is
         // missing and the round trip still matches.
-        if (num1 != 0U)
+        if (medal != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(medal, dest);
         }
         // Fields that were read but not recognised are written back last, so a message passed
         // through keeps data this model does not know.
@@ -125,17 +125,17 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ArenaGoods), ((object) obj).GetType());
         }
-        uint num1 = obj.id;
-        if (num1 != 0U)
+        uint id = obj.id;
+        if (id != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
         }
-        uint num2 = obj.type;
-        if (num2 != 0U)
+        uint type = obj.type;
+        if (type != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(type, dest);
         }
         byte[] numArray = obj.name;
         // A null name is omitted entirely, but an empty array is still written as a zero-length
@@ -145,11 +145,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteBytes(numArray, dest);
         }
-        uint num3 = obj.level;
-        if (num3 != 0U)
+        uint level = obj.level;
+        if (level != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(level, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
     }
@@ -279,17 +279,17 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GetArenaShopListClientCmd), ((object) obj).GetType());
         }
-        uint num1 = obj.type;
-        if (num1 != 0U)
+        uint type = obj.type;
+        if (type != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(type, dest);
         }
-        uint num2 = obj.career;
-        if (num2 != 0U)
+        uint career = obj.career;
+        if (career != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(career, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
     }
@@ -423,17 +423,17 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.SendAreaMatComposeClientCmd), ((object) obj).GetType());
         }
-        uint num1 = obj.type;
-        if (num1 != 0U)
+        uint type = obj.type;
+        if (type != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(type, dest);
         }
-        uint num2 = obj.tid;
-        if (num2 != 0U)
+        uint tid = obj.tid;
+        if (tid != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tid, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
     }
@@ -475,11 +475,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ReqAresWorshipClientCmd), ((object) obj).GetType());
         }
-        uint num1 = obj.worshiptype;
-        if (num1 != 0U)
+        uint worshiptype = obj.worshiptype;
+        if (worshiptype != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(worshiptype, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
     }
@@ -527,11 +527,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
-        uint num1 = obj.ret;
-        if (num1 != 0U)
+        uint ret = obj.ret;
+        if (ret != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(ret, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
     }
@@ -579,23 +579,23 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.AuguryData), ((object) obj).GetType());
         }
-        uint num1 = obj.augury_count;
-        if (num1 != 0U)
+        uint auguryCount = obj.augury_count;
+        if (auguryCount != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(auguryCount, dest);
         }
-        uint num2 = obj.free_change_count;
-        if (num2 != 0U)
+        uint freeChangeCount = obj.free_change_count;
+        if (freeChangeCount != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(freeChangeCount, dest);
         }
-        uint num3 = obj.change_count;
-        if (num3 != 0U)
+        uint changeCount = obj.change_count;
+        if (changeCount != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(changeCount, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
     }
@@ -646,17 +646,17 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.AuguryRecord), ((object) obj).GetType());
         }
         // Only true is written; false is the default and is left out, so it reads back as false.
-        bool num1 = obj.enable;
-        if (num1)
+        bool enable = obj.enable;
+        if (enable)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(num1, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(enable, dest);
         }
-        uint num2 = obj.bless_count;
-        if (num2 != 0U)
+        uint blessCount = obj.bless_count;
+        if (blessCount != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(blessCount, dest);
         }
         List<uint> numList = obj.ball;
         if (numList != null)

@@ -237,10 +237,10 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(obj, source);
                 }
                 // The same joining applies to loster when field 3 repeats.
-                byte[] bytes2 = ProtoReader.AppendBytes(obj.loster, source);
-                if (bytes2 != null)
+                byte[] loster = ProtoReader.AppendBytes(obj.loster, source);
+                if (loster != null)
                 {
-                    obj.loster = bytes2;
+                    obj.loster = loster;
                 }
             }
             else if (field == 4)

@@ -348,11 +348,11 @@ public sealed partial class DTOSerializer : TypeModel {
 			List<WarRune> tmpdata = instance.data;
 			if(tmpdata != null)
 			{
-			    using (List<WarRune>.Enumerator enumerator2 = tmpdata.GetEnumerator())
+			    using (List<WarRune>.Enumerator enumerator = tmpdata.GetEnumerator())
 				{
-					while(enumerator2.MoveNext())
+					while(enumerator.MoveNext())
 					{
-						WarRune tmpdata_i = enumerator2.Current;
+						WarRune tmpdata_i = enumerator.Current;
 						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 						SubItemToken token_tmpdata_i = ProtoWriter.StartSubItem(tmpdata_i, writer);
 						Write(tmpdata_i, writer);
@@ -532,11 +532,11 @@ public sealed partial class DTOSerializer : TypeModel {
 			List<OtherWorldTransmit> tmptransmits = instance.transmits;
 			if(tmptransmits != null)
 			{
-			    using (List<OtherWorldTransmit>.Enumerator enumerator2 = tmptransmits.GetEnumerator())
+			    using (List<OtherWorldTransmit>.Enumerator enumerator = tmptransmits.GetEnumerator())
 				{
-					while(enumerator2.MoveNext())
+					while(enumerator.MoveNext())
 					{
-						OtherWorldTransmit tmptransmits_i = enumerator2.Current;
+						OtherWorldTransmit tmptransmits_i = enumerator.Current;
 						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 						SubItemToken token_tmptransmits_i = ProtoWriter.StartSubItem(tmptransmits_i, writer);
 						Write(tmptransmits_i, writer);
@@ -612,11 +612,11 @@ public sealed partial class DTOSerializer : TypeModel {
 			List<UInt32> tmpid = instance.id;
 			if(tmpid != null)
 			{
-			    using (List<UInt32>.Enumerator enumerator2 = tmpid.GetEnumerator())
+			    using (List<UInt32>.Enumerator enumerator = tmpid.GetEnumerator())
 				{
-					while(enumerator2.MoveNext())
+					while(enumerator.MoveNext())
 					{
-						UInt32 tmpid_i = enumerator2.Current;
+						UInt32 tmpid_i = enumerator.Current;
 						// Ids are written unpacked, with one header per id. For ids 5 and 9 that
 						// gives header, 5, header, 9.
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

@@ -53,20 +53,20 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.WBossHurt), a.GetType());
 		// charid, hurt and rank are always written, even at 0, while name is written only when
 		// non-null. An empty byte array is still sent as a zero-length field.
-		uint num1 = a.charid;
+		uint charid = a.charid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteUInt32(num1, b);
+		ProtoBuf.ProtoWriter.WriteUInt32(charid, b);
 		if(a.name != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
 			ProtoBuf.ProtoWriter.WriteBytes(a.name, b);
 		}
-		uint num2 = a.hurt;
+		uint hurt = a.hurt;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteUInt32(num2, b);
-		uint num3 = a.rank;
+		ProtoBuf.ProtoWriter.WriteUInt32(hurt, b);
+		uint rank = a.rank;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteUInt32(num3, b);
+		ProtoBuf.ProtoWriter.WriteUInt32(rank, b);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
     }
 
@@ -119,10 +119,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
     {
 		if( (object)a.GetType() != typeof(ProtoCmd.RspWBossHurtCmd) )
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RspWBossHurtCmd), a.GetType());
-		global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list1 = a.top;
-		if(list1 != null)
+		global::System.Collections.Generic.List<ProtoCmd.WBossHurt> top = a.top;
+		if(top != null)
 		{
-			global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list = list1;
+			global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list = top;
 			if(list != null)
 			{
 				global::System.Collections.Generic.List<ProtoCmd.WBossHurt>.Enumerator enumerator = list.GetEnumerator();
@@ -148,10 +148,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 				}
 			}
 		}
-		global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list2 = a.me;
-		if(list2 != null)
+		global::System.Collections.Generic.List<ProtoCmd.WBossHurt> me = a.me;
+		if(me != null)
 		{
-			global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list = list2;
+			global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list = me;
 			if(list != null)
 			{
 				global::System.Collections.Generic.List<ProtoCmd.WBossHurt>.Enumerator enumerator = list.GetEnumerator();
@@ -198,13 +198,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					{
 						if(a == null)
 							ProtoBuf.ProtoReader.NoteObject((object)(a = new ProtoCmd.RspWBossHurtCmd()), b);
-						global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list1 = a.top;
-						if(list1 == null)
-							list1 = new global::System.Collections.Generic.List<ProtoCmd.WBossHurt>();
-						int num2 = b.FieldNumber;
+						global::System.Collections.Generic.List<ProtoCmd.WBossHurt> top = a.top;
+						if(top == null)
+							top = new global::System.Collections.Generic.List<ProtoCmd.WBossHurt>();
+						int fieldNumber = b.FieldNumber;
 						do
 						{
-							global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list2 = list1;
+							global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list2 = top;
 							// Each entry is bounded by its own length prefix. EndSubItem checks
 							// that the nested Read consumed exactly that many bytes.
 							ProtoBuf.SubItemToken sub = ProtoBuf.ProtoReader.StartSubItem(b);
@@ -214,26 +214,26 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 							ProtoBuf.ProtoReader.EndSubItem(sub, b);
 							list2.Add(local2);
 						}
-						while(b.TryReadFieldHeader(num2));
+						while(b.TryReadFieldHeader(fieldNumber));
 						break;
 					}
 				case 2:
 					{
 						if(a == null)
 							ProtoBuf.ProtoReader.NoteObject((object)(a = new ProtoCmd.RspWBossHurtCmd()), b);
-						global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list1 = a.me;
-						if(list1 == null)
-							list1 = new global::System.Collections.Generic.List<ProtoCmd.WBossHurt>();
-						int num2 = b.FieldNumber;
+						global::System.Collections.Generic.List<ProtoCmd.WBossHurt> me = a.me;
+						if(me == null)
+							me = new global::System.Collections.Generic.List<ProtoCmd.WBossHurt>();
+						int fieldNumber = b.FieldNumber;
 						do
 						{
-							global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list2 = list1;
+							global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list2 = me;
 							ProtoBuf.SubItemToken sub = ProtoBuf.ProtoReader.StartSubItem(b);
 							ProtoCmd.WBossHurt local2 = Read((ProtoCmd.WBossHurt)null, b);
 							ProtoBuf.ProtoReader.EndSubItem(sub, b);
 							list2.Add(local2);
 						}
-						while(b.TryReadFieldHeader(num2));
+						while(b.TryReadFieldHeader(fieldNumber));
 						break;
 					}
 				case 3:
@@ -309,19 +309,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					{
 						if(a == null)
 							ProtoBuf.ProtoReader.NoteObject((object)(a = new ProtoCmd.RspGBossHurtCmd()), b);
-						global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list1 = a.top;
-						if(list1 == null)
-							list1 = new global::System.Collections.Generic.List<ProtoCmd.WBossHurt>();
-						int num2 = b.FieldNumber;
+						global::System.Collections.Generic.List<ProtoCmd.WBossHurt> top = a.top;
+						if(top == null)
+							top = new global::System.Collections.Generic.List<ProtoCmd.WBossHurt>();
+						int fieldNumber = b.FieldNumber;
 						do
 						{
-							global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list2 = list1;
+							global::System.Collections.Generic.List<ProtoCmd.WBossHurt> list2 = top;
 							ProtoBuf.SubItemToken sub = ProtoBuf.ProtoReader.StartSubItem(b);
 							ProtoCmd.WBossHurt local2 = Read((ProtoCmd.WBossHurt)null, b);
 							ProtoBuf.ProtoReader.EndSubItem(sub, b);
 							list2.Add(local2);
 						}
-						while(b.TryReadFieldHeader(num2));
+						while(b.TryReadFieldHeader(fieldNumber));
 						break;
 					}
 				case 2:
@@ -363,20 +363,20 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.SendFbVerifyFlagCmd), a.GetType());
 		// need_verify is always written, including false, while rand_seed and auto_check are sent
 		// only when non-zero or true.
-		bool num1 = a.need_verify;
+		bool needVerify = a.need_verify;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteBoolean(num1, b);
-		uint num2 = a.rand_seed;
-		if(num2 != 0U)
+		ProtoBuf.ProtoWriter.WriteBoolean(needVerify, b);
+		uint randSeed = a.rand_seed;
+		if(randSeed != 0U)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteUInt32(num2, b);
+			ProtoBuf.ProtoWriter.WriteUInt32(randSeed, b);
 		}
-		bool num3 = a.auto_check;
-		if(num3)
+		bool autoCheck = a.auto_check;
+		if(autoCheck)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteBoolean(num3, b);
+			ProtoBuf.ProtoWriter.WriteBoolean(autoCheck, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
     }
@@ -447,35 +447,35 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ReqCreateWipeFbClientCmd), a.GetType());
 		// level_id is written even when 0, unlike the optional fields below, which are skipped at
 		// 0.
-		uint num1 = a.level_id;
+		uint levelId = a.level_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteUInt32(num1, b);
+		ProtoBuf.ProtoWriter.WriteUInt32(levelId, b);
 		// count is omitted when it equals 1, not 0. A reader that finds no field 2 therefore has
 		// to start count at 1 for the value to survive a round trip, because Read never assigns a
 		// default itself.
-		uint num2 = a.count;
-		if(num2 != 1U)
+		uint count = a.count;
+		if(count != 1U)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteUInt32(num2, b);
+			ProtoBuf.ProtoWriter.WriteUInt32(count, b);
 		}
-		uint num3 = a.wipe_lower;
-		if(num3 != 0U)
+		uint wipeLower = a.wipe_lower;
+		if(wipeLower != 0U)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteUInt32(num3, b);
+			ProtoBuf.ProtoWriter.WriteUInt32(wipeLower, b);
 		}
-		uint num4 = a.wipe_high;
-		if(num4 != 0U)
+		uint wipeHigh = a.wipe_high;
+		if(wipeHigh != 0U)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteUInt32(num4, b);
+			ProtoBuf.ProtoWriter.WriteUInt32(wipeHigh, b);
 		}
-		uint num5 = a.diamond;
-		if(num5 != 0U)
+		uint diamond = a.diamond;
+		if(diamond != 0U)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteUInt32(num5, b);
+			ProtoBuf.ProtoWriter.WriteUInt32(diamond, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
     }
@@ -599,12 +599,12 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		if( (object)a.GetType() != typeof(ProtoCmd.ReqStartPVECmd) )
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ReqStartPVECmd), a.GetType());
 		// Both fields are written unconditionally, so 0 values are still present on the wire.
-		uint num1 = a.level_id;
+		uint levelId = a.level_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteUInt32(num1, b);
-		uint num2 = a.charid;
+		ProtoBuf.ProtoWriter.WriteUInt32(levelId, b);
+		uint charid = a.charid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteUInt32(num2, b);
+		ProtoBuf.ProtoWriter.WriteUInt32(charid, b);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
     }
 
@@ -660,9 +660,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 				{
 					while(enumerator.MoveNext())
 					{
-						uint num1 = enumerator.Current;
+						uint item = enumerator.Current;
 						ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-						ProtoBuf.ProtoWriter.WriteUInt32(num1, b);
+						ProtoBuf.ProtoWriter.WriteUInt32(item, b);
 					}
 				}
 				finally

@@ -43,9 +43,9 @@ public sealed partial class DTOSerializer : TypeModel
 				// it with the reader before any content is stored in it.
 				if (obj == null)
 				{
-					ProtoCmd.StartBusinessClientCmd obj2 = new ProtoCmd.StartBusinessClientCmd();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					ProtoCmd.StartBusinessClientCmd created = new ProtoCmd.StartBusinessClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// Fields other than 1 are stored as extension data instead of being dropped, so
 				// they survive re-serialization.
@@ -55,9 +55,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.StartBusinessClientCmd obj3 = new ProtoCmd.StartBusinessClientCmd();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					ProtoCmd.StartBusinessClientCmd created = new ProtoCmd.StartBusinessClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.playerid = reader.ReadUInt32();
 			}
@@ -65,9 +65,9 @@ public sealed partial class DTOSerializer : TypeModel
 		// An empty message still yields a new instance, so this never returns null.
 		if (obj == null)
 		{
-			ProtoCmd.StartBusinessClientCmd obj4 = new ProtoCmd.StartBusinessClientCmd();
-			ProtoReader.NoteObject(obj4, reader);
-			obj = obj4;
+			ProtoCmd.StartBusinessClientCmd created = new ProtoCmd.StartBusinessClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -99,9 +99,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.QuickBusinessClientCmd obj2 = new ProtoCmd.QuickBusinessClientCmd();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					ProtoCmd.QuickBusinessClientCmd created = new ProtoCmd.QuickBusinessClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -109,18 +109,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.QuickBusinessClientCmd obj3 = new ProtoCmd.QuickBusinessClientCmd();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					ProtoCmd.QuickBusinessClientCmd created = new ProtoCmd.QuickBusinessClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.playerid = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
 		{
-			ProtoCmd.QuickBusinessClientCmd obj4 = new ProtoCmd.QuickBusinessClientCmd();
-			ProtoReader.NoteObject(obj4, reader);
-			obj = obj4;
+			ProtoCmd.QuickBusinessClientCmd created = new ProtoCmd.QuickBusinessClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -152,9 +152,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.EndBusinessClientCmd obj2 = new ProtoCmd.EndBusinessClientCmd();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					ProtoCmd.EndBusinessClientCmd created = new ProtoCmd.EndBusinessClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -162,18 +162,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.EndBusinessClientCmd obj3 = new ProtoCmd.EndBusinessClientCmd();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					ProtoCmd.EndBusinessClientCmd created = new ProtoCmd.EndBusinessClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.playerid = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
 		{
-			ProtoCmd.EndBusinessClientCmd obj4 = new ProtoCmd.EndBusinessClientCmd();
-			ProtoReader.NoteObject(obj4, reader);
-			obj = obj4;
+			ProtoCmd.EndBusinessClientCmd created = new ProtoCmd.EndBusinessClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -194,17 +194,17 @@ public sealed partial class DTOSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
-		uint num2 = obj.item_num;
-		if (num2 != 0u)
+		uint itemNum = obj.item_num;
+		if (itemNum != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteUInt32(num2, writer);
+			ProtoWriter.WriteUInt32(itemNum, writer);
 		}
-		uint num3 = obj.money;
-		if (num3 != 0u)
+		uint money = obj.money;
+		if (money != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteUInt32(num3, writer);
+			ProtoWriter.WriteUInt32(money, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -224,9 +224,9 @@ public sealed partial class DTOSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							ProtoCmd.BusinessRewardClientCmd obj2 = new ProtoCmd.BusinessRewardClientCmd();
-							ProtoReader.NoteObject(obj2, reader);
-							obj = obj2;
+							ProtoCmd.BusinessRewardClientCmd created = new ProtoCmd.BusinessRewardClientCmd();
+							ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						reader.AppendExtensionData(obj);
 					}
@@ -234,9 +234,9 @@ public sealed partial class DTOSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							ProtoCmd.BusinessRewardClientCmd obj3 = new ProtoCmd.BusinessRewardClientCmd();
-							ProtoReader.NoteObject(obj3, reader);
-							obj = obj3;
+							ProtoCmd.BusinessRewardClientCmd created = new ProtoCmd.BusinessRewardClientCmd();
+							ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						obj.money = reader.ReadUInt32();
 					}
@@ -245,9 +245,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoCmd.BusinessRewardClientCmd obj4 = new ProtoCmd.BusinessRewardClientCmd();
-						ProtoReader.NoteObject(obj4, reader);
-						obj = obj4;
+						ProtoCmd.BusinessRewardClientCmd created = new ProtoCmd.BusinessRewardClientCmd();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					obj.item_num = reader.ReadUInt32();
 				}
@@ -256,18 +256,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.BusinessRewardClientCmd obj5 = new ProtoCmd.BusinessRewardClientCmd();
-					ProtoReader.NoteObject(obj5, reader);
-					obj = obj5;
+					ProtoCmd.BusinessRewardClientCmd created = new ProtoCmd.BusinessRewardClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.item_baseid = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
 		{
-			ProtoCmd.BusinessRewardClientCmd obj6 = new ProtoCmd.BusinessRewardClientCmd();
-			ProtoReader.NoteObject(obj6, reader);
-			obj = obj6;
+			ProtoCmd.BusinessRewardClientCmd created = new ProtoCmd.BusinessRewardClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -285,11 +285,11 @@ public sealed partial class DTOSerializer : TypeModel
 			ProtoWriter.WriteUInt32(num, writer);
 		}
 		// A zero ret is not written, so on read it leaves the target's existing ret unchanged.
-		uint num2 = obj.ret;
-		if (num2 != 0u)
+		uint ret = obj.ret;
+		if (ret != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteUInt32(num2, writer);
+			ProtoWriter.WriteUInt32(ret, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -305,9 +305,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoCmd.RobBusinessClientCmd obj2 = new ProtoCmd.RobBusinessClientCmd();
-						ProtoReader.NoteObject(obj2, reader);
-						obj = obj2;
+						ProtoCmd.RobBusinessClientCmd created = new ProtoCmd.RobBusinessClientCmd();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					reader.AppendExtensionData(obj);
 				}
@@ -315,9 +315,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoCmd.RobBusinessClientCmd obj3 = new ProtoCmd.RobBusinessClientCmd();
-						ProtoReader.NoteObject(obj3, reader);
-						obj = obj3;
+						ProtoCmd.RobBusinessClientCmd created = new ProtoCmd.RobBusinessClientCmd();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					obj.ret = reader.ReadUInt32();
 				}
@@ -326,18 +326,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.RobBusinessClientCmd obj4 = new ProtoCmd.RobBusinessClientCmd();
-					ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					ProtoCmd.RobBusinessClientCmd created = new ProtoCmd.RobBusinessClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.playerid = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
 		{
-			ProtoCmd.RobBusinessClientCmd obj5 = new ProtoCmd.RobBusinessClientCmd();
-			ProtoReader.NoteObject(obj5, reader);
-			obj = obj5;
+			ProtoCmd.RobBusinessClientCmd created = new ProtoCmd.RobBusinessClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -369,9 +369,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.ReduceRobBusinessCDClientCmd obj2 = new ProtoCmd.ReduceRobBusinessCDClientCmd();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					ProtoCmd.ReduceRobBusinessCDClientCmd created = new ProtoCmd.ReduceRobBusinessCDClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -379,18 +379,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.ReduceRobBusinessCDClientCmd obj3 = new ProtoCmd.ReduceRobBusinessCDClientCmd();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					ProtoCmd.ReduceRobBusinessCDClientCmd created = new ProtoCmd.ReduceRobBusinessCDClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.playerid = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
 		{
-			ProtoCmd.ReduceRobBusinessCDClientCmd obj4 = new ProtoCmd.ReduceRobBusinessCDClientCmd();
-			ProtoReader.NoteObject(obj4, reader);
-			obj = obj4;
+			ProtoCmd.ReduceRobBusinessCDClientCmd created = new ProtoCmd.ReduceRobBusinessCDClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -422,9 +422,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.DelBusinessDataClientCmd obj2 = new ProtoCmd.DelBusinessDataClientCmd();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					ProtoCmd.DelBusinessDataClientCmd created = new ProtoCmd.DelBusinessDataClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -432,18 +432,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.DelBusinessDataClientCmd obj3 = new ProtoCmd.DelBusinessDataClientCmd();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					ProtoCmd.DelBusinessDataClientCmd created = new ProtoCmd.DelBusinessDataClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.playerid = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
 		{
-			ProtoCmd.DelBusinessDataClientCmd obj4 = new ProtoCmd.DelBusinessDataClientCmd();
-			ProtoReader.NoteObject(obj4, reader);
-			obj = obj4;
+			ProtoCmd.DelBusinessDataClientCmd created = new ProtoCmd.DelBusinessDataClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -482,9 +482,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.NotifyMallCanRefreshClientCmd obj2 = new ProtoCmd.NotifyMallCanRefreshClientCmd();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					ProtoCmd.NotifyMallCanRefreshClientCmd created = new ProtoCmd.NotifyMallCanRefreshClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -492,9 +492,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.NotifyMallCanRefreshClientCmd obj3 = new ProtoCmd.NotifyMallCanRefreshClientCmd();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					ProtoCmd.NotifyMallCanRefreshClientCmd created = new ProtoCmd.NotifyMallCanRefreshClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				List<uint> type = obj.type;
 				if (type == null)
@@ -530,9 +530,9 @@ public sealed partial class DTOSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			ProtoCmd.NotifyMallCanRefreshClientCmd obj4 = new ProtoCmd.NotifyMallCanRefreshClientCmd();
-			ProtoReader.NoteObject(obj4, reader);
-			obj = obj4;
+			ProtoCmd.NotifyMallCanRefreshClientCmd created = new ProtoCmd.NotifyMallCanRefreshClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -549,11 +549,11 @@ public sealed partial class DTOSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(num, writer);
 		}
-		uint num2 = obj.rob_playerid;
-		if (num2 != 0u)
+		uint robPlayerid = obj.rob_playerid;
+		if (robPlayerid != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteUInt32(num2, writer);
+			ProtoWriter.WriteUInt32(robPlayerid, writer);
 		}
 		string text = obj.rob_playername;
 		// Both null and an empty string are omitted. Otherwise the header is 0x1A, followed by the
@@ -563,23 +563,23 @@ public sealed partial class DTOSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 			ProtoWriter.WriteString(text, writer);
 		}
-		uint num3 = obj.item_baseid;
-		if (num3 != 0u)
+		uint itemBaseid = obj.item_baseid;
+		if (itemBaseid != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteUInt32(num3, writer);
+			ProtoWriter.WriteUInt32(itemBaseid, writer);
 		}
-		uint num4 = obj.item_num;
-		if (num4 != 0u)
+		uint itemNum = obj.item_num;
+		if (itemNum != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteUInt32(num4, writer);
+			ProtoWriter.WriteUInt32(itemNum, writer);
 		}
-		uint num5 = obj.money;
-		if (num5 != 0u)
+		uint money = obj.money;
+		if (money != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteUInt32(num5, writer);
+			ProtoWriter.WriteUInt32(money, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -603,9 +603,9 @@ public sealed partial class DTOSerializer : TypeModel
 								{
 									if (obj == null)
 									{
-										ProtoCmd.RobLogData obj2 = new ProtoCmd.RobLogData();
-										ProtoReader.NoteObject(obj2, reader);
-										obj = obj2;
+										ProtoCmd.RobLogData created = new ProtoCmd.RobLogData();
+										ProtoReader.NoteObject(created, reader);
+										obj = created;
 									}
 									reader.AppendExtensionData(obj);
 								}
@@ -613,9 +613,9 @@ public sealed partial class DTOSerializer : TypeModel
 								{
 									if (obj == null)
 									{
-										ProtoCmd.RobLogData obj3 = new ProtoCmd.RobLogData();
-										ProtoReader.NoteObject(obj3, reader);
-										obj = obj3;
+										ProtoCmd.RobLogData created = new ProtoCmd.RobLogData();
+										ProtoReader.NoteObject(created, reader);
+										obj = created;
 									}
 									obj.money = reader.ReadUInt32();
 								}
@@ -624,9 +624,9 @@ public sealed partial class DTOSerializer : TypeModel
 							{
 								if (obj == null)
 								{
-									ProtoCmd.RobLogData obj4 = new ProtoCmd.RobLogData();
-									ProtoReader.NoteObject(obj4, reader);
-									obj = obj4;
+									ProtoCmd.RobLogData created = new ProtoCmd.RobLogData();
+									ProtoReader.NoteObject(created, reader);
+									obj = created;
 								}
 								obj.item_num = reader.ReadUInt32();
 							}
@@ -635,9 +635,9 @@ public sealed partial class DTOSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								ProtoCmd.RobLogData obj5 = new ProtoCmd.RobLogData();
-								ProtoReader.NoteObject(obj5, reader);
-								obj = obj5;
+								ProtoCmd.RobLogData created = new ProtoCmd.RobLogData();
+								ProtoReader.NoteObject(created, reader);
+								obj = created;
 							}
 							obj.item_baseid = reader.ReadUInt32();
 						}
@@ -646,9 +646,9 @@ public sealed partial class DTOSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							ProtoCmd.RobLogData obj6 = new ProtoCmd.RobLogData();
-							ProtoReader.NoteObject(obj6, reader);
-							obj = obj6;
+							ProtoCmd.RobLogData created = new ProtoCmd.RobLogData();
+							ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						string rob_playername = reader.ReadString();
 						// The name is assigned only when ReadString returns a value, so the
@@ -663,9 +663,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoCmd.RobLogData obj7 = new ProtoCmd.RobLogData();
-						ProtoReader.NoteObject(obj7, reader);
-						obj = obj7;
+						ProtoCmd.RobLogData created = new ProtoCmd.RobLogData();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					obj.rob_playerid = reader.ReadUInt32();
 				}
@@ -674,18 +674,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.RobLogData obj8 = new ProtoCmd.RobLogData();
-					ProtoReader.NoteObject(obj8, reader);
-					obj = obj8;
+					ProtoCmd.RobLogData created = new ProtoCmd.RobLogData();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.time = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
 		{
-			ProtoCmd.RobLogData obj9 = new ProtoCmd.RobLogData();
-			ProtoReader.NoteObject(obj9, reader);
-			obj = obj9;
+			ProtoCmd.RobLogData created = new ProtoCmd.RobLogData();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -736,9 +736,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoCmd.RefreshRobLogListClientCmd obj2 = new ProtoCmd.RefreshRobLogListClientCmd();
-						ProtoReader.NoteObject(obj2, reader);
-						obj = obj2;
+						ProtoCmd.RefreshRobLogListClientCmd created = new ProtoCmd.RefreshRobLogListClientCmd();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					reader.AppendExtensionData(obj);
 				}
@@ -746,9 +746,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoCmd.RefreshRobLogListClientCmd obj3 = new ProtoCmd.RefreshRobLogListClientCmd();
-						ProtoReader.NoteObject(obj3, reader);
-						obj = obj3;
+						ProtoCmd.RefreshRobLogListClientCmd created = new ProtoCmd.RefreshRobLogListClientCmd();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					List<ProtoCmd.RobLogData> log_lst = obj.log_lst;
 					if (log_lst == null)
@@ -774,18 +774,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.RefreshRobLogListClientCmd obj4 = new ProtoCmd.RefreshRobLogListClientCmd();
-					ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					ProtoCmd.RefreshRobLogListClientCmd created = new ProtoCmd.RefreshRobLogListClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.count = reader.ReadUInt32();
 			}
 		}
 		if (obj == null)
 		{
-			ProtoCmd.RefreshRobLogListClientCmd obj5 = new ProtoCmd.RefreshRobLogListClientCmd();
-			ProtoReader.NoteObject(obj5, reader);
-			obj = obj5;
+			ProtoCmd.RefreshRobLogListClientCmd created = new ProtoCmd.RefreshRobLogListClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -817,9 +817,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.AddRobLogClientCmd obj2 = new ProtoCmd.AddRobLogClientCmd();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					ProtoCmd.AddRobLogClientCmd created = new ProtoCmd.AddRobLogClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -827,9 +827,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ProtoCmd.AddRobLogClientCmd obj3 = new ProtoCmd.AddRobLogClientCmd();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					ProtoCmd.AddRobLogClientCmd created = new ProtoCmd.AddRobLogClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				ProtoCmd.RobLogData log_data = obj.log_data;
 				// The sub-item token limits the nested Read to this entry's length, so the nested
@@ -849,9 +849,9 @@ public sealed partial class DTOSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			ProtoCmd.AddRobLogClientCmd obj4 = new ProtoCmd.AddRobLogClientCmd();
-			ProtoReader.NoteObject(obj4, reader);
-			obj = obj4;
+			ProtoCmd.AddRobLogClientCmd created = new ProtoCmd.AddRobLogClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}

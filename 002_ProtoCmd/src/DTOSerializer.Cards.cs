@@ -71,10 +71,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new RspCallCardClientCmd()), source);
           // The existing card, if any, is passed in so the nested Read merges into it; a repeated
           // field 1 therefore merges into one card rather than replacing it.
-          CardInfo obj1 = instance.card;
-          ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-          CardInfo obj2 = Read(obj1, source);
-          ProtoBuf.ProtoReader.EndSubItem(token1, source);
+          CardInfo card = instance.card;
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+          CardInfo obj2 = Read(card, source);
+          ProtoBuf.ProtoReader.EndSubItem(token, source);
           CardInfo obj3 = obj2;
           // Only a non-null result is stored, so an existing card is never overwritten with null.
           if (obj3 != null)
@@ -507,10 +507,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
           if ((object)instance == null)
             ProtoBuf.ProtoReader.NoteObject((object) (instance = new RspWashCardEdgeClientCmd()), source);
           // Merges into any existing card, and stores the result only when it is non-null.
-          CardInfo obj1 = instance.card;
-          ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-          CardInfo obj2 = Read(obj1, source);
-          ProtoBuf.ProtoReader.EndSubItem(token1, source);
+          CardInfo card = instance.card;
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+          CardInfo obj2 = Read(card, source);
+          ProtoBuf.ProtoReader.EndSubItem(token, source);
           CardInfo obj3 = obj2;
           if (obj3 != null)
           {

@@ -33,9 +33,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			if (num == 2) {
 				if (object.ReferenceEquals(a, null)) {
-					ProtoCmd.ChatOpenPrivateWndClientCmd obj2 = new ProtoCmd.ChatOpenPrivateWndClientCmd();
-					ProtoBuf.ProtoReader.NoteObject(obj2, b);
-					a = obj2;
+					ProtoCmd.ChatOpenPrivateWndClientCmd created = new ProtoCmd.ChatOpenPrivateWndClientCmd();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// The current playerinfo is passed into the nested Read, so a repeated field 2, or
 				// a pre-filled a, is merged into rather than replaced.
@@ -56,9 +56,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			if (num == 3) {
 				if (object.ReferenceEquals(a, null)) {
-					ProtoCmd.ChatOpenPrivateWndClientCmd obj3 = new ProtoCmd.ChatOpenPrivateWndClientCmd();
-					ProtoBuf.ProtoReader.NoteObject(obj3, b);
-					a = obj3;
+					ProtoCmd.ChatOpenPrivateWndClientCmd created = new ProtoCmd.ChatOpenPrivateWndClientCmd();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// The result code is sent as a plain varint and mapped here case by case to
 				// ErrorCode members. The wire number is not cast directly, so only the numbers
@@ -2011,9 +2011,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			else if (object.ReferenceEquals(a, null)) {
-				ProtoCmd.ChatOpenPrivateWndClientCmd obj4 = new ProtoCmd.ChatOpenPrivateWndClientCmd();
-				ProtoBuf.ProtoReader.NoteObject(obj4, b);
-				a = obj4;
+				ProtoCmd.ChatOpenPrivateWndClientCmd created = new ProtoCmd.ChatOpenPrivateWndClientCmd();
+				ProtoBuf.ProtoReader.NoteObject(created, b);
+				a = created;
 			}
 			// Any field number other than 1 to 3 is kept as extension data on the message rather
 			// than dropped, which also moves the reader past its payload.
@@ -2022,9 +2022,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 		// An empty message, or a stream with no fields at all, still yields a default instance
 		// instead of null.
 		if (object.ReferenceEquals(a, null)) {
-			ProtoCmd.ChatOpenPrivateWndClientCmd obj5 = new ProtoCmd.ChatOpenPrivateWndClientCmd();
-			ProtoBuf.ProtoReader.NoteObject(obj5, b);
-			a = obj5;
+			ProtoCmd.ChatOpenPrivateWndClientCmd created = new ProtoCmd.ChatOpenPrivateWndClientCmd();
+			ProtoBuf.ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return a;
 	}

@@ -714,7 +714,7 @@ using ProtoCmd;
 				// Field 8 is checked only for null. A ChatParams whose own fields are all defaults
 				// is still sent, as the header (8 << 3) | 2 = 66 plus a zero length, two bytes in
 				// total. The reader can therefore tell "present but empty" from absent.
-				ProtoBuf.SubItemToken token9 = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
 				// The nested message is written through the ChatParams overload of Write between
 				// StartSubItem and EndSubItem. The writer uses the token to fill in the length
 				// prefix for the nested bytes.
@@ -722,7 +722,7 @@ using ProtoCmd;
 				// EndSubItem must get the same token that StartSubItem returned, and must run
 				// exactly once. Skipping it or mismatching tokens leaves the length prefix
 				// unresolved and the output unusable.
-				ProtoBuf.ProtoWriter.EndSubItem(token9, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}}
 			{var value = obj.src_playerid; if(value!=0){ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 				// The sender id is an unsigned varint. An id of 0 is never sent, so 0 cannot be

@@ -19,16 +19,16 @@ public sealed partial class DTOSerializer : TypeModel
             // drop any the subclass adds.
             if (obj.GetType() != typeof(ChatReturnTextClientCmd)) TypeModel.ThrowUnexpectedSubtype(typeof(ChatReturnTextClientCmd), obj.GetType());
             // type is unsigned, so it is written as a plain varint with no sign handling.
-            uint num0 = obj.type;
+            uint type = obj.type;
             // Zero is the protobuf default, so it is not written. A reader that finds field 1
             // missing takes it as 0, which gives back the same value.
-            if (num0 != (uint)0) {
+            if (type != (uint)0) {
                 // The header for field 1 with the varint wire type is (1 << 3) | 0 = 8, which
                 // takes one byte. It has to come right before its value.
                 ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
                 // The value is a varint of 7 bits per byte. For example, 5 takes one byte, 300
                 // takes two, and uint.MaxValue takes five.
-                ProtoWriter.WriteUInt32((uint)num0, dest);
+                ProtoWriter.WriteUInt32((uint)type, dest);
             }
             {
                 // The enum is read once into a local, so the check against the default and the

@@ -228,11 +228,11 @@ public sealed partial class DTOSerializer : TypeModel
 					obj = new global::ProtoCmd.ChatTextClientCmd();
 					global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
 				}
-				int num3 = reader.ReadInt32();
-				switch (num3)
+				int wireValue = reader.ReadInt32();
+				switch (wireValue)
 				{
 				default:
-					reader.ThrowEnumException(typeof(global::ProtoCmd.MoneyType), num3);
+					reader.ThrowEnumException(typeof(global::ProtoCmd.MoneyType), wireValue);
 					break;
 				case 999:
 					money_type = global::ProtoCmd.MoneyType.MoneyType_None;

@@ -30,9 +30,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					ProtoCmd.ClearPointSkillClientCmd obj2 = new ProtoCmd.ClearPointSkillClientCmd();
-					ProtoReader.NoteObject(obj2, source);
-					instance = obj2;
+					ProtoCmd.ClearPointSkillClientCmd created = new ProtoCmd.ClearPointSkillClientCmd();
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				num = source.ReadInt32();
 				// Unknown result codes throw instead of being stored. ret carries across repeated
@@ -50,18 +50,18 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			}
 			if (instance == null)
 			{
-				ProtoCmd.ClearPointSkillClientCmd obj9 = new ProtoCmd.ClearPointSkillClientCmd();
-				ProtoReader.NoteObject(obj9, source);
-				instance = obj9;
+				ProtoCmd.ClearPointSkillClientCmd created = new ProtoCmd.ClearPointSkillClientCmd();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			// Unrecognised fields are kept so they survive a rewrite.
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			ProtoCmd.ClearPointSkillClientCmd obj29 = new ProtoCmd.ClearPointSkillClientCmd();
-			ProtoReader.NoteObject(obj29, source);
-			instance = obj29;
+			ProtoCmd.ClearPointSkillClientCmd created = new ProtoCmd.ClearPointSkillClientCmd();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}

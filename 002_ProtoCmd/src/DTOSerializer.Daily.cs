@@ -194,16 +194,16 @@ public sealed partial class DTOSerializer : TypeModel
 							ProtoBuf.ProtoReader.NoteObject(replacement3, b);
 							a = replacement3;
 						}
-						int num2 = b.ReadInt32();
+						int wireValue = b.ReadInt32();
 						// Only wire values 1 to 3 are accepted. Any other number throws, so the
 						// property is only ever assigned one of the three known members.
-						if (num2 != 1)
+						if (wireValue != 1)
 						{
-							if (num2 != 2)
+							if (wireValue != 2)
 							{
-								if (num2 != 3)
+								if (wireValue != 3)
 								{
-									b.ThrowEnumException(typeof(ProtoCmd.ProblemType), num2);
+									b.ThrowEnumException(typeof(ProtoCmd.ProblemType), wireValue);
 								}
 								else
 								{

@@ -184,9 +184,9 @@ public sealed partial class DTOSerializer : TypeModel
             // TryReadFieldHeader consumes the next header only when it carries the same field
             // number, so a run of unpacked values is read in one pass. A header for a different
             // field is left for the outer loop.
-            int num2 = source.FieldNumber; do {
+            int fieldNumber = source.FieldNumber; do {
               list.Add(source.ReadInt32());
-            } while(source.TryReadFieldHeader(num2));
+            } while(source.TryReadFieldHeader(fieldNumber));
           }
           else
           {
@@ -263,9 +263,9 @@ public sealed partial class DTOSerializer : TypeModel
           if(list == null) { list = new List<uint>(); }
           if(source.WireType != ProtoBuf.WireType.String)
           {
-            int num2 = source.FieldNumber; do {
+            int fieldNumber = source.FieldNumber; do {
               list.Add(source.ReadUInt32());
-            } while(source.TryReadFieldHeader(num2));
+            } while(source.TryReadFieldHeader(fieldNumber));
           }
           else
           {
@@ -416,7 +416,7 @@ public sealed partial class DTOSerializer : TypeModel
           if(list == null) { list = new List<global::ProtoCmd.RateItemData>(); }
           // Consecutive entries under field 1 are read in one loop. Each StartSubItem limits
           // reading to that entry's length, so the nested Read stops at the entry's end.
-          int num2 = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do 
           {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -426,7 +426,7 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoBuf.ProtoReader.EndSubItem(token, source);
             list.Add(item);
           }
-          while(source.TryReadFieldHeader(num2));
+          while(source.TryReadFieldHeader(fieldNumber));
           break;
         }
         default:
@@ -789,9 +789,9 @@ public sealed partial class DTOSerializer : TypeModel
           if(list == null) { list = new List<uint>(); }
           if(source.WireType != ProtoBuf.WireType.String)
           {
-            int num2 = source.FieldNumber; do {
+            int fieldNumber = source.FieldNumber; do {
               list.Add(source.ReadUInt32());
-            } while(source.TryReadFieldHeader(num2));
+            } while(source.TryReadFieldHeader(fieldNumber));
           }
           else
           {

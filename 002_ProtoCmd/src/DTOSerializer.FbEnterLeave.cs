@@ -524,14 +524,14 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object)requestFastTeamFbClientCmd, source);
                         value = requestFastTeamFbClientCmd;
                     }
-                    int num2 = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // Only wire values 0 to 4 are accepted. Any other number, such as 7 from a
                     // newer peer, throws an enum exception instead of being kept as extension
                     // data.
-                    switch (num2)
+                    switch (wireValue)
                     {
                         default:
-                            source.ThrowEnumException(typeof(ProtoCmd.FbDifficulty), num2);
+                            source.ThrowEnumException(typeof(ProtoCmd.FbDifficulty), wireValue);
                             break;
                         case 0:
                             difficulty = ProtoCmd.FbDifficulty.FbDifficulty_Simple;

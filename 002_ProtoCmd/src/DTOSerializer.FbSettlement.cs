@@ -242,7 +242,7 @@ public sealed partial class DTOSerializer : TypeModel
                         {
                             // Repeated ints are added to the existing list when there is one, so a
                             // stream that repeats field 15 keeps appending rather than replacing.
-                            var num15 = instance.old_target ?? new System.Collections.Generic.List<int>();
+                            var oldTarget = instance.old_target ?? new System.Collections.Generic.List<int>();
                             // Both encodings of a repeated scalar are accepted: one varint per
                             // field header (unpacked), or a single length-delimited block
                             // (packed). The wire type of the header already read tells which one
@@ -256,7 +256,7 @@ public sealed partial class DTOSerializer : TypeModel
                                 // other field is left for the outer switch.
                                 do
                                 {
-                                    num15.Add(source.ReadInt32());
+                                    oldTarget.Add(source.ReadInt32());
                                 }
                                 while (source.TryReadFieldHeader(field));
                             }
@@ -268,7 +268,7 @@ public sealed partial class DTOSerializer : TypeModel
                                 SubItemToken _token = ProtoBuf.ProtoReader.StartSubItem(source);
                                 while (ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
-                                    num15.Add(source.ReadInt32());
+                                    oldTarget.Add(source.ReadInt32());
                                 }
                                 ProtoBuf.ProtoReader.EndSubItem(_token, source);
                             }
@@ -287,13 +287,13 @@ public sealed partial class DTOSerializer : TypeModel
                         {
                             // Same packed-or-unpacked handling as field 15, for the second int
                             // list.
-                            var num16 = instance.new_target ?? new System.Collections.Generic.List<int>();
+                            var newTarget = instance.new_target ?? new System.Collections.Generic.List<int>();
                             if (source.WireType != WireType.String)
                             {
                                 int field = source.FieldNumber;
                                 do
                                 {
-                                    num16.Add(source.ReadInt32());
+                                    newTarget.Add(source.ReadInt32());
                                 }
                                 while (source.TryReadFieldHeader(field));
                             }
@@ -302,7 +302,7 @@ public sealed partial class DTOSerializer : TypeModel
                                 SubItemToken _token = ProtoBuf.ProtoReader.StartSubItem(source);
                                 while (ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
-                                    num16.Add(source.ReadInt32());
+                                    newTarget.Add(source.ReadInt32());
                                 }
                                 ProtoBuf.ProtoReader.EndSubItem(_token, source);
                             }
@@ -583,17 +583,17 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
-        uint num1 = instance.kill_num;
-        if (num1 != 0)
+        uint killNum = instance.kill_num;
+        if (killNum != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(killNum, dest);
         }
-        uint num2 = instance.hold_num;
-        if (num2 != 0)
+        uint holdNum = instance.hold_num;
+        if (holdNum != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(holdNum, dest);
         }
         byte[] name = instance.name;
         // A null name is omitted. An empty array is still written, as a field with a zero length
@@ -603,23 +603,23 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteBytes(name, dest);
         }
-        uint num3 = instance.score;
-        if (num3 != 0)
+        uint score = instance.score;
+        if (score != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(score, dest);
         }
-        uint num4 = instance.streak_win_cnt;
-        if (num4 != 0)
+        uint streakWinCnt = instance.streak_win_cnt;
+        if (streakWinCnt != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num4, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(streakWinCnt, dest);
         }
-        uint num5 = instance.win_cnt;
-        if (num5 != 0)
+        uint winCnt = instance.win_cnt;
+        if (winCnt != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num5, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(winCnt, dest);
         }
         // Extension data goes last, after the known fields, so unknown fields read earlier are
         // passed on unchanged.
@@ -967,7 +967,7 @@ public sealed partial class DTOSerializer : TypeModel
                         {
                             // Ids are added to any list the instance already has, in stream order,
                             // and duplicates are kept.
-                            var num1 = instance.element ?? new System.Collections.Generic.List<uint>();
+                            var element = instance.element ?? new System.Collections.Generic.List<uint>();
                             // The wire type picks the decoding path: a varint header means one id
                             // per header, and a length-delimited header means a packed block.
                             if (source.WireType != WireType.String)
@@ -975,7 +975,7 @@ public sealed partial class DTOSerializer : TypeModel
                                 int field = source.FieldNumber;
                                 do
                                 {
-                                    num1.Add(source.ReadUInt32());
+                                    element.Add(source.ReadUInt32());
                                 }
                                 while (source.TryReadFieldHeader(field));
                             }
@@ -986,7 +986,7 @@ public sealed partial class DTOSerializer : TypeModel
                                 SubItemToken _token = ProtoBuf.ProtoReader.StartSubItem(source);
                                 while (ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
-                                    num1.Add(source.ReadUInt32());
+                                    element.Add(source.ReadUInt32());
                                 }
                                 ProtoBuf.ProtoReader.EndSubItem(_token, source);
                             }
@@ -1035,25 +1035,25 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
-        uint num1 = instance.mapid;
-        if (num1 != 0)
+        uint mapid = instance.mapid;
+        if (mapid != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(mapid, dest);
         }
-        uint num2 = instance.monsterteamid;
-        if (num2 != 0)
+        uint monsterteamid = instance.monsterteamid;
+        if (monsterteamid != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(monsterteamid, dest);
         }
         // errCode is left out when zero, so the receiver sees zero only through the absence of
         // field 4.
-        uint num3 = instance.errCode;
-        if (num3 != 0)
+        uint errCode = instance.errCode;
+        if (errCode != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(errCode, dest);
         }
         // Retained unknown fields are written after the known ones.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -86,9 +86,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     // StartSubItem reserves the length prefix and EndSubItem fills it in after
                     // Write. Both calls must wrap exactly one nested Write, or the prefix no
                     // longer matches the bytes that follow.
-                    ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -97,60 +97,60 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         List<ProtoCmd.PlayerBaseData> inviteList = obj.invite_list;
         if (inviteList != null)
         {
-            using (List<ProtoCmd.PlayerBaseData>.Enumerator enumerator2 = inviteList.GetEnumerator())
+            using (List<ProtoCmd.PlayerBaseData>.Enumerator enumerator = inviteList.GetEnumerator())
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    ProtoCmd.PlayerBaseData data2 = enumerator2.Current;
+                    ProtoCmd.PlayerBaseData data2 = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(data2, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(data2, dest);
                     Write(data2, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         List<ProtoCmd.PlayerBaseData> applyList = obj.apply_list;
         if (applyList != null)
         {
-            using (List<ProtoCmd.PlayerBaseData>.Enumerator enumerator3 = applyList.GetEnumerator())
+            using (List<ProtoCmd.PlayerBaseData>.Enumerator enumerator = applyList.GetEnumerator())
             {
-                while (enumerator3.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    ProtoCmd.PlayerBaseData data3 = enumerator3.Current;
+                    ProtoCmd.PlayerBaseData data3 = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(data3, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(data3, dest);
                     Write(data3, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         List<ProtoCmd.NewsData> news = obj.news;
         if (news != null)
         {
-            using (List<ProtoCmd.NewsData>.Enumerator enumerator4 = news.GetEnumerator())
+            using (List<ProtoCmd.NewsData>.Enumerator enumerator = news.GetEnumerator())
             {
-                while (enumerator4.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    ProtoCmd.NewsData data4 = enumerator4.Current;
+                    ProtoCmd.NewsData data4 = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(data4, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(data4, dest);
                     Write(data4, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         List<ProtoCmd.PlayerBaseData> recommendFriend = obj.recommend_friend;
         if (recommendFriend != null)
         {
-            using (List<ProtoCmd.PlayerBaseData>.Enumerator enumerator5 = recommendFriend.GetEnumerator())
+            using (List<ProtoCmd.PlayerBaseData>.Enumerator enumerator = recommendFriend.GetEnumerator())
             {
-                while (enumerator5.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    ProtoCmd.PlayerBaseData data5 = enumerator5.Current;
+                    ProtoCmd.PlayerBaseData data5 = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem(data5, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(data5, dest);
                     Write(data5, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -229,9 +229,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     fieldNumber = source.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         ProtoCmd.PlayerBaseData item = Read((ProtoCmd.PlayerBaseData) null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         inviteList.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
@@ -253,9 +253,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     fieldNumber = source.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         ProtoCmd.PlayerBaseData item = Read((ProtoCmd.PlayerBaseData) null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token3, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         applyList.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
@@ -277,9 +277,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     fieldNumber = source.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         ProtoCmd.NewsData item = Read((ProtoCmd.NewsData) null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token4, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         news.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
@@ -301,9 +301,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     fieldNumber = source.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         ProtoCmd.PlayerBaseData item = Read((ProtoCmd.PlayerBaseData) null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token5, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         recommendFriend.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
@@ -345,9 +345,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         if (data != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(data, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(data, dest);
             Write(data, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -516,9 +516,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         if (inviteFriend != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(inviteFriend, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(inviteFriend, dest);
             Write(inviteFriend, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -694,9 +694,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         if (applyFriend != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(applyFriend, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(applyFriend, dest);
             Write(applyFriend, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }

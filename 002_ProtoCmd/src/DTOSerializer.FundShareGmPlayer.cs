@@ -304,11 +304,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteBytes(str, writer);
     }
-    byte[] str0 = obj.account;
-    if(str0 != null)
+    byte[] account = obj.account;
+    if(account != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-      ProtoBuf.ProtoWriter.WriteBytes(str0, writer);
+      ProtoBuf.ProtoWriter.WriteBytes(account, writer);
     }
     uint val = obj.career;
     if(val != default(uint))
@@ -376,11 +376,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val9, writer);
     }
-    byte[] str1 = obj.guild;
-    if(str1 != null)
+    byte[] guild = obj.guild;
+    if(guild != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
-      ProtoBuf.ProtoWriter.WriteBytes(str1, writer);
+      ProtoBuf.ProtoWriter.WriteBytes(guild, writer);
     }
     uint val10 = obj.reputation;
     if(val10 != default(uint))

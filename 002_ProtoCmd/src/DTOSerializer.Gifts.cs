@@ -99,10 +99,10 @@ public sealed partial class DTOSerializer : TypeModel
 						ProtoReader.NoteObject(giftList4, source);
 						instance = giftList4;
 					}
-					List<uint> list2 = instance.taken_list;
-					if (list2 == null)
+					List<uint> takenList = instance.taken_list;
+					if (takenList == null)
 					{
-						list2 = new List<uint>();
+						takenList = new List<uint>();
 					}
 					// This is the same packed-or-unpacked handling as active_list. Unpacked
 					// taken_list entries [5, 6] arrive as tag 16 ((2<<3)|0) 05, then tag 16 06.
@@ -111,18 +111,18 @@ public sealed partial class DTOSerializer : TypeModel
 						int fieldNumber = source.FieldNumber;
 						do
 						{
-							list2.Add(source.ReadUInt32());
+							takenList.Add(source.ReadUInt32());
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 					}
 					else
 					{
-						SubItemToken token2 = ProtoReader.StartSubItem(source);
+						SubItemToken token = ProtoReader.StartSubItem(source);
 						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
-							list2.Add(source.ReadUInt32());
+							takenList.Add(source.ReadUInt32());
 						}
-						ProtoReader.EndSubItem(token2, source);
+						ProtoReader.EndSubItem(token, source);
 					}
 				}
 			}
@@ -198,11 +198,11 @@ public sealed partial class DTOSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
-		uint num2 = instance.login_days;
-		if (num2 != 0u)
+		uint loginDays = instance.login_days;
+		if (loginDays != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(num2, dest);
+			ProtoWriter.WriteUInt32(loginDays, dest);
 		}
 		// Extension data is appended last, after every known field, so a read-then-write round
 		// trip keeps fields this model does not declare.
@@ -601,11 +601,11 @@ public sealed partial class DTOSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
-		uint num2 = instance.status;
-		if (num2 != 0u)
+		uint status = instance.status;
+		if (status != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(num2, dest);
+			ProtoWriter.WriteUInt32(status, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -678,17 +678,17 @@ public sealed partial class DTOSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
-		uint num2 = instance.gift_id;
-		if (num2 != 0u)
+		uint giftId = instance.gift_id;
+		if (giftId != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(num2, dest);
+			ProtoWriter.WriteUInt32(giftId, dest);
 		}
-		uint num3 = instance.status;
-		if (num3 != 0u)
+		uint status = instance.status;
+		if (status != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(num3, dest);
+			ProtoWriter.WriteUInt32(status, dest);
 		}
 		// Booleans are written only when true. False is the default and is left off the wire, so
 		// it reads back as false.
@@ -704,11 +704,11 @@ public sealed partial class DTOSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(is_count_down, dest);
 		}
-		uint num4 = instance.count_down;
-		if (num4 != 0u)
+		uint countDown = instance.count_down;
+		if (countDown != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(num4, dest);
+			ProtoWriter.WriteUInt32(countDown, dest);
 		}
 		// Each GiftItemData is written as its own field 7 sub-message. This matches the per-entry
 		// loop in Read.

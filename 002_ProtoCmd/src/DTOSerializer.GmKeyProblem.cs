@@ -174,11 +174,11 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteBytes(byteArray1, dest);
         }
-        uint uInt1 = value.port;
-        if (uInt1 != 0u)
+        uint port = value.port;
+        if (port != 0u)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt1, dest);
+            ProtoWriter.WriteUInt32(port, dest);
         }
         // Extension data captured during a previous Read is written after the known fields,
         // preserving unknown fields on a round trip.
@@ -246,51 +246,51 @@ public sealed partial class DTOSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmKeyInfo), value.GetType());
         }
-        string str1 = value.key;
-        if (str1 != null)
+        string key = value.key;
+        if (key != null)
         {
-            if (str1 != "")
+            if (key != "")
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(str1, dest);
+                ProtoWriter.WriteString(key, dest);
             }
         }
-        bool flag1 = value.general;
+        bool general = value.general;
         // general is written only when true; false is the default and is left out.
-        if (flag1)
+        if (general)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(flag1, dest);
+            ProtoWriter.WriteBoolean(general, dest);
         }
-        uint uInt1 = value.begintime;
-        if (uInt1 != 0u)
+        uint begintime = value.begintime;
+        if (begintime != 0u)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt1, dest);
+            ProtoWriter.WriteUInt32(begintime, dest);
         }
-        uint uInt2 = value.endtime;
-        if (uInt2 != 0u)
+        uint endtime = value.endtime;
+        if (endtime != 0u)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt2, dest);
+            ProtoWriter.WriteUInt32(endtime, dest);
         }
-        uint uInt3 = value.srvid;
-        if (uInt3 != 0u)
+        uint srvid = value.srvid;
+        if (srvid != 0u)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt3, dest);
+            ProtoWriter.WriteUInt32(srvid, dest);
         }
-        uint uInt4 = value.charid;
-        if (uInt4 != 0u)
+        uint charid = value.charid;
+        if (charid != 0u)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt4, dest);
+            ProtoWriter.WriteUInt32(charid, dest);
         }
-        uint uInt5 = value.usetime;
-        if (uInt5 != 0u)
+        uint usetime = value.usetime;
+        if (usetime != 0u)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt5, dest);
+            ProtoWriter.WriteUInt32(usetime, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -303,7 +303,7 @@ public sealed partial class DTOSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            string text1;
+            string key;
             switch (num)
             {
             case 1:
@@ -313,10 +313,10 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                text1 = source.ReadString();
-                if (text1 != null)
+                key = source.ReadString();
+                if (key != null)
                 {
-                    value.key = text1;
+                    value.key = key;
                 }
                 break;
             case 2:
@@ -402,23 +402,23 @@ public sealed partial class DTOSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmKeyNum), value.GetType());
         }
-        uint uInt1 = value.giftid;
-        if (uInt1 != 0u)
+        uint giftid = value.giftid;
+        if (giftid != 0u)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt1, dest);
+            ProtoWriter.WriteUInt32(giftid, dest);
         }
-        uint uInt2 = value.usednum;
-        if (uInt2 != 0u)
+        uint usednum = value.usednum;
+        if (usednum != 0u)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt2, dest);
+            ProtoWriter.WriteUInt32(usednum, dest);
         }
-        uint uInt3 = value.unusednum;
-        if (uInt3 != 0u)
+        uint unusednum = value.unusednum;
+        if (unusednum != 0u)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt3, dest);
+            ProtoWriter.WriteUInt32(unusednum, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -486,41 +486,41 @@ public sealed partial class DTOSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmProblemBase), value.GetType());
         }
-        uint uInt1 = value.id;
+        uint id = value.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(uInt1, dest);
-        uint uInt2 = value.zoneid;
+        ProtoWriter.WriteUInt32(id, dest);
+        uint zoneid = value.zoneid;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(uInt2, dest);
-        uint uInt3 = value.type;
+        ProtoWriter.WriteUInt32(zoneid, dest);
+        uint type = value.type;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(uInt3, dest);
-        uint uInt4 = value.time;
+        ProtoWriter.WriteUInt32(type, dest);
+        uint time = value.time;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(uInt4, dest);
+        ProtoWriter.WriteUInt32(time, dest);
         // name is written whenever it is non-null, including an empty string, while content below
         // is skipped when empty; an empty name therefore reaches the reader as a present
         // zero-length field.
-        string str1 = value.name;
-        if (str1 != null)
+        string name = value.name;
+        if (name != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(str1, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        string str2 = value.content;
-        if (str2 != null)
+        string content = value.content;
+        if (content != null)
         {
-            if (str2 != "")
+            if (content != "")
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-                ProtoWriter.WriteString(str2, dest);
+                ProtoWriter.WriteString(content, dest);
             }
         }
-        uint uInt5 = value.state;
-        if (uInt5 != 0u)
+        uint state = value.state;
+        if (state != 0u)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt5, dest);
+            ProtoWriter.WriteUInt32(state, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -639,27 +639,27 @@ public sealed partial class DTOSerializer : TypeModel
         if (gmProblemBase1 != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken token1 = ProtoWriter.StartSubItem(gmProblemBase1, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(gmProblemBase1, dest);
             Write(gmProblemBase1, dest);
-            ProtoWriter.EndSubItem(token1, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         // This content is independent of the content inside base and is written when non-null even
         // if empty, unlike GmProblemBase.content.
-        string str1 = value.content;
-        if (str1 != null)
+        string content = value.content;
+        if (content != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(str1, dest);
+            ProtoWriter.WriteString(content, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
     private static ProtoCmd.GmProblem Read(ProtoCmd.GmProblem value, ProtoReader source)
     {
-        int num1;
-        while ((num1 = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            string text1;
-            switch (num1)
+            string content;
+            switch (field)
             {
             case 1:
                 if (value == null)
@@ -674,9 +674,9 @@ public sealed partial class DTOSerializer : TypeModel
                 ProtoCmd.GmProblemBase gmProblemBase1 = value.@base;
                 // The token limits the nested Read to the sub-message length; EndSubItem must
                 // follow before reading the next outer header.
-                SubItemToken token1 = ProtoReader.StartSubItem(source);
+                SubItemToken token = ProtoReader.StartSubItem(source);
                 ProtoCmd.GmProblemBase gmProblemBase2 = Read(gmProblemBase1, source);
-                ProtoReader.EndSubItem(token1, source);
+                ProtoReader.EndSubItem(token, source);
                 ProtoCmd.GmProblemBase gmProblemBase3 = gmProblemBase2;
                 // The nested Read never returns null, so base is always set once field 1 is seen.
                 if (gmProblemBase3 != null)
@@ -691,10 +691,10 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                text1 = source.ReadString();
-                if (text1 != null)
+                content = source.ReadString();
+                if (content != null)
                 {
-                    value.content = text1;
+                    value.content = content;
                 }
                 break;
             default:
@@ -726,29 +726,29 @@ public sealed partial class DTOSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmProblemCond), value.GetType());
         }
-        uint uInt1 = value.zoneid;
+        uint zoneid = value.zoneid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(uInt1, dest);
-        uint uInt2 = value.type;
+        ProtoWriter.WriteUInt32(zoneid, dest);
+        uint type = value.type;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(uInt2, dest);
-        uint uInt3 = value.begtime;
+        ProtoWriter.WriteUInt32(type, dest);
+        uint begtime = value.begtime;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(uInt3, dest);
-        uint uInt4 = value.endtime;
+        ProtoWriter.WriteUInt32(begtime, dest);
+        uint endtime = value.endtime;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(uInt4, dest);
-        string str1 = value.name;
-        if (str1 != null)
+        ProtoWriter.WriteUInt32(endtime, dest);
+        string name = value.name;
+        if (name != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(str1, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        uint uInt5 = value.state;
-        if (uInt5 != 0u)
+        uint state = value.state;
+        if (state != 0u)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt5, dest);
+            ProtoWriter.WriteUInt32(state, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -806,10 +806,10 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject(_, source);
                     value = _;
                 }
-                string text1 = source.ReadString();
-                if (text1 != null)
+                string name = source.ReadString();
+                if (name != null)
                 {
-                    value.name = text1;
+                    value.name = name;
                 }
                 break;
             case 6:
@@ -850,38 +850,38 @@ public sealed partial class DTOSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmMallData), value.GetType());
         }
-        string str1 = value.desc;
-        if (str1 != null)
+        string desc = value.desc;
+        if (desc != null)
         {
-            if (str1 != "")
+            if (desc != "")
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(str1, dest);
+                ProtoWriter.WriteString(desc, dest);
             }
         }
-        uint uInt1 = value.sellid;
-        if (uInt1 != 0u)
+        uint sellid = value.sellid;
+        if (sellid != 0u)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt1, dest);
+            ProtoWriter.WriteUInt32(sellid, dest);
         }
-        uint uInt2 = value.sellnum;
-        if (uInt2 != 0u)
+        uint sellnum = value.sellnum;
+        if (sellnum != 0u)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt2, dest);
+            ProtoWriter.WriteUInt32(sellnum, dest);
         }
-        uint uInt3 = value.costid;
-        if (uInt3 != 0u)
+        uint costid = value.costid;
+        if (costid != 0u)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt3, dest);
+            ProtoWriter.WriteUInt32(costid, dest);
         }
-        uint uInt4 = value.costnum;
-        if (uInt4 != 0u)
+        uint costnum = value.costnum;
+        if (costnum != 0u)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(uInt4, dest);
+            ProtoWriter.WriteUInt32(costnum, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }

@@ -699,17 +699,17 @@ public sealed partial class DTOSerializer: TypeModel
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoCmd.RspUpgradePlayerSkillGuildClientCmd), instance.GetType());
     // skill_level and pvp_power are each omitted when zero, so a zero-level response encodes only
     // the fields that are set.
-    uint num1 = instance.skill_level;
-    if (num1 != 0)
+    uint skillLevel = instance.skill_level;
+    if (skillLevel != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+      global::ProtoBuf.ProtoWriter.WriteUInt32(skillLevel, dest);
     }
-    uint num2 = instance.pvp_power;
-    if (num2 != 0)
+    uint pvpPower = instance.pvp_power;
+    if (pvpPower != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+      global::ProtoBuf.ProtoWriter.WriteUInt32(pvpPower, dest);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }

@@ -23,7 +23,7 @@ public sealed partial class DTOSerializer : TypeModel
                     // The loop keeps reading only while the next header carries this same field
                     // number. Entries separated by another field re-enter this case and continue
                     // the same list.
-                    int num2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         List<GuildBaseInfo> obj2 = _ranks_init_item;
@@ -34,7 +34,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.EndSubItem(tok3, source);
                         obj2.Add(item);
                     }
-                    while (source.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new RspGuildWarRankCmd(), source);
@@ -199,7 +199,7 @@ public sealed partial class DTOSerializer : TypeModel
                     // As with the rank lists, an existing data list gets new entries added after
                     // its current ones.
                     List<OtherWorldScoreRankData> _data_item = instance.data ?? new List<OtherWorldScoreRankData>();
-                    int num2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         List<OtherWorldScoreRankData> obj2 = _data_item;
@@ -208,7 +208,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.EndSubItem(tok3, source);
                         obj2.Add(item);
                     }
-                    while (source.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     continue;
             }
             if(instance == null) ProtoReader.NoteObject(instance = new SendOtherWorldScoreRankListCmd(), source);
@@ -310,7 +310,7 @@ public sealed partial class DTOSerializer : TypeModel
                     if(instance == null) ProtoReader.NoteObject(instance = new GuildGroup(), source);
                     // An existing members list is extended, not replaced.
                     List<GuildMember> _members_item = instance.members ?? new List<GuildMember>();
-                    int num2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         List<GuildMember> obj2 = _members_item;
@@ -319,7 +319,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.EndSubItem(tok3, source);
                         obj2.Add(item);
                     }
-                    while (source.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     continue;
             }
             if(instance == null) ProtoReader.NoteObject(instance = new GuildGroup(), source);
@@ -388,7 +388,7 @@ public sealed partial class DTOSerializer : TypeModel
                     // An existing groups list is extended, and each group is read fresh with
                     // Read(null, ...).
                     List<GuildGroup> _groups_item = instance.groups ?? new List<GuildGroup>();
-                    int num2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         List<GuildGroup> obj2 = _groups_item;
@@ -397,7 +397,7 @@ public sealed partial class DTOSerializer : TypeModel
                         ProtoReader.EndSubItem(tok3, source);
                         obj2.Add(item);
                     }
-                    while (source.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     continue;
             }
             if(instance == null) ProtoReader.NoteObject(instance = new RspGetGuildGroupDataCmd(), source);

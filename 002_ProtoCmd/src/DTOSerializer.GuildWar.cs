@@ -84,7 +84,7 @@ public sealed partial class DTOSerializer : TypeModel
 		// ends the loop.
 		while ((num = b.ReadFieldHeader()) > 0)
 		{
-			int num2;
+			int wireValue;
 			switch (num)
 			{
 			case 1:
@@ -96,8 +96,8 @@ public sealed partial class DTOSerializer : TypeModel
 					a = new global::ProtoCmd.RspNotifyWarTimeCmd();
 					ProtoReader.NoteObject(a, b);
 				}
-				num2 = b.ReadInt32();
-				switch (num2)
+				wireValue = b.ReadInt32();
+				switch (wireValue)
 				{
 				case 0:
 					state = global::ProtoCmd.WarGroupState.WarGroupState_NULL;
@@ -117,7 +117,7 @@ public sealed partial class DTOSerializer : TypeModel
 				default:
 					// An unknown state number throws here. Unknown field numbers are different:
 					// they fall to the default branch and are kept.
-					b.ThrowEnumException(typeof(global::ProtoCmd.WarGroupState), num2);
+					b.ThrowEnumException(typeof(global::ProtoCmd.WarGroupState), wireValue);
 					break;
 				}
 				a.state = state;
@@ -443,9 +443,9 @@ public sealed partial class DTOSerializer : TypeModel
 		if (invitee != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			SubItemToken token2 = ProtoWriter.StartSubItem(invitee, b);
+			SubItemToken token = ProtoWriter.StartSubItem(invitee, b);
 			Write(invitee, b);
-			ProtoWriter.EndSubItem(token2, b);
+			ProtoWriter.EndSubItem(token, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -485,10 +485,10 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(a, b);
 				}
 				global::ProtoCmd.GuildWarGuildMember guildWarGuildMember3 = a.invitee;
-				SubItemToken token2 = ProtoReader.StartSubItem(b);
+				SubItemToken token = ProtoReader.StartSubItem(b);
 				// Same merge rule as the inviter: a repeated field 2 updates the existing invitee.
 				global::ProtoCmd.GuildWarGuildMember guildWarGuildMember4 = Read(guildWarGuildMember3, b);
-				ProtoReader.EndSubItem(token2, b);
+				ProtoReader.EndSubItem(token, b);
 				guildWarGuildMember3 = guildWarGuildMember4;
 				if (guildWarGuildMember3 != null)
 				{

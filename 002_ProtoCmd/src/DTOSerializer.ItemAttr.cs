@@ -55,10 +55,10 @@ public sealed partial class DTOSerializer : TypeModel
 
   private static ProtoCmd.ItemBase Read(ProtoCmd.ItemBase typed_obj, ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (field)
       {
         case 1:
           // The instance is created lazily on the first field seen and registered with NoteObject
@@ -174,10 +174,10 @@ public sealed partial class DTOSerializer : TypeModel
 
   private static ProtoCmd.ItemAttrPair Read(ProtoCmd.ItemAttrPair typed_obj, ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (field)
       {
         case 1:
           if (typed_obj == null)
@@ -281,10 +281,10 @@ public sealed partial class DTOSerializer : TypeModel
 
   private static ProtoCmd.ItemAttrData Read(ProtoCmd.ItemAttrData typed_obj, ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (field)
       {
         case 1:
           if (typed_obj == null)
@@ -389,10 +389,10 @@ public sealed partial class DTOSerializer : TypeModel
     ProtoCmd.ItemEquipAttrData typed_obj,
     ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (field)
       {
         case 1:
           if (typed_obj == null)
@@ -505,10 +505,10 @@ public sealed partial class DTOSerializer : TypeModel
     ProtoCmd.EquipRandAttrData typed_obj,
     ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (field)
       {
         case 1:
           if (typed_obj == null)
@@ -579,10 +579,10 @@ public sealed partial class DTOSerializer : TypeModel
 
   private static ProtoCmd.EquipHoleData Read(ProtoCmd.EquipHoleData typed_obj, ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (field)
       {
         case 1:
           if (typed_obj == null)
@@ -646,10 +646,10 @@ public sealed partial class DTOSerializer : TypeModel
 
   private static ProtoCmd.BlessData Read(ProtoCmd.BlessData typed_obj, ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (field)
       {
         case 1:
           if (typed_obj == null)
@@ -712,9 +712,9 @@ public sealed partial class DTOSerializer : TypeModel
     if (spiritStoneData != null)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-      SubItemToken token1 = ProtoWriter.StartSubItem(spiritStoneData, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(spiritStoneData, dest);
       DTOSerializer.Write(spiritStoneData, dest);
-      ProtoWriter.EndSubItem(token1, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     // Hole slots are written in list order as repeated field 4 entries. A reader that rebuilds the
     // list by appending gets the same order back.
@@ -724,18 +724,18 @@ public sealed partial class DTOSerializer : TypeModel
       foreach (ProtoCmd.EquipHoleData equipHoleData in holeData)
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-        SubItemToken token2 = ProtoWriter.StartSubItem(equipHoleData, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(equipHoleData, dest);
         DTOSerializer.Write(equipHoleData, dest);
-        ProtoWriter.EndSubItem(token2, dest);
+        ProtoWriter.EndSubItem(token, dest);
       }
     }
     ProtoCmd.BlessData blessData = typed_obj.bless_data;
     if (blessData != null)
     {
       ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-      SubItemToken token3 = ProtoWriter.StartSubItem(blessData, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(blessData, dest);
       DTOSerializer.Write(blessData, dest);
-      ProtoWriter.EndSubItem(token3, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     uint goldTransLv = typed_obj.gold_trans_lv;
     if (goldTransLv != 0U)

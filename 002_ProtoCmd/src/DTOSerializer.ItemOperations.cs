@@ -34,9 +34,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                     // StartSubItem limits the reader to the length-prefixed nested message.
                     // EndSubItem must follow even when the nested read stops early, or the outer
                     // loop would resume in the middle of the nested bytes.
-                    var token27 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     var newValue27 = Read(subValue27, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token27, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // The nested Read always returns an instance, but the null check keeps an
                     // existing location if it ever returned none.
                     if (newValue27 != default(global::ProtoCmd.ItemLocation)) value.src_pos = newValue27;
@@ -46,9 +46,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                 {
                     if (value == default(global::ProtoCmd.SwapItemClientCmd)) { value = new global::ProtoCmd.SwapItemClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                     var subValue28 = value.dest_pos;
-                    var token28 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     var newValue28 = Read(subValue28, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token28, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (newValue28 != default(global::ProtoCmd.ItemLocation)) value.dest_pos = newValue28;
                     continue;
                 }
@@ -56,9 +56,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                 {
                     if (value == default(global::ProtoCmd.SwapItemClientCmd)) { value = new global::ProtoCmd.SwapItemClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                     var subValue29 = value.src_swap_pos;
-                    var token29 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     var newValue29 = Read(subValue29, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token29, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (newValue29 != default(global::ProtoCmd.ItemLocation)) value.src_swap_pos = newValue29;
                     continue;
                 }
@@ -66,9 +66,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                 {
                     if (value == default(global::ProtoCmd.SwapItemClientCmd)) { value = new global::ProtoCmd.SwapItemClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                     var subValue30 = value.dest_swap_pos;
-                    var token30 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     var newValue30 = Read(subValue30, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token30, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (newValue30 != default(global::ProtoCmd.ItemLocation)) value.dest_swap_pos = newValue30;
                     continue;
                 }
@@ -384,9 +384,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                     // Passing the existing loc makes repeated occurrences of field 3 merge into
                     // one location.
                     var subValue31 = value.loc;
-                    var token31 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     var newValue31 = Read(subValue31, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token31, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (newValue31 != default(global::ProtoCmd.ItemLocation)) value.loc = newValue31;
                     continue;
                 }
@@ -394,9 +394,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                 {
                     if (value == default(global::ProtoCmd.RefreshLocationItemClientCmd)) { value = new global::ProtoCmd.RefreshLocationItemClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                     var subValue32 = value.oldloc;
-                    var token32 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     var newValue32 = Read(subValue32, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token32, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (newValue32 != default(global::ProtoCmd.ItemLocation)) value.oldloc = newValue32;
                     continue;
                 }
@@ -500,9 +500,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                 {
                     if (value == default(global::ProtoCmd.MoveItemClientCmd)) { value = new global::ProtoCmd.MoveItemClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                     var subValue33 = value.dst;
-                    var token33 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     var newValue33 = Read(subValue33, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token33, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (newValue33 != default(global::ProtoCmd.ItemLocation)) value.dst = newValue33;
                     continue;
                 }

@@ -11,7 +11,7 @@
       // The decoded cost type is staged here before it is assigned to the instance. It is declared
       // outside the loop, but every mapped case overwrites it, so a repeated field 2 just replaces
       // the earlier value and the last occurrence wins.
-      global::ProtoCmd.SkillLearnCostType obj0 = default(global::ProtoCmd.SkillLearnCostType);
+      global::ProtoCmd.SkillLearnCostType costType = default(global::ProtoCmd.SkillLearnCostType);
       // The decoded result code is staged here in the same way. A repeated field 4 leaves the last
       // mapped value in ret.
       global::ProtoCmd.ErrorCode obj1 = default(global::ProtoCmd.ErrorCode);
@@ -25,7 +25,7 @@
         uint num2;
         // Holds the raw signed wire value of an enum field, so that the same number can be passed
         // to ThrowEnumException when it has no mapping.
-        int num3;
+        int wireValue;
         switch (num) {
           case 1:
             // The instance is created only when the first field arrives, and only if the caller
@@ -42,31 +42,31 @@
             // The cost type is read as a plain Int32 and mapped explicitly rather than cast. Only
             // the wire values 0 to 3 are accepted. Any other value, including a negative one,
             // reaches the default branch.
-            switch (num3 = source.ReadInt32()) {
+            switch (wireValue = source.ReadInt32()) {
               case 0:
-                // Wire value 0 maps to SLCT_ITEM. It is also the value obj0 starts with, but this
+                // Wire value 0 maps to SLCT_ITEM. It is also the value costType starts with, but this
                 // assignment still runs so that a later occurrence can reset an earlier one.
-                obj0 = global::ProtoCmd.SkillLearnCostType.Skill_Learn_Level;
+                costType = global::ProtoCmd.SkillLearnCostType.Skill_Learn_Level;
                 break;
               case 1:
-                obj0 = global::ProtoCmd.SkillLearnCostType.Skill_Learn_Only;
+                costType = global::ProtoCmd.SkillLearnCostType.Skill_Learn_Only;
                 break;
               case 2:
-                obj0 = global::ProtoCmd.SkillLearnCostType.Skill_Learn_Transfer;
+                costType = global::ProtoCmd.SkillLearnCostType.Skill_Learn_Transfer;
                 break;
               case 3:
-                obj0 = global::ProtoCmd.SkillLearnCostType.Skill_Learn_Item;
+                costType = global::ProtoCmd.SkillLearnCostType.Skill_Learn_Item;
                 break;
               default:
                 // ThrowEnumException raises an error that names the enum type and the offending
                 // number. For example, a cost type of 4 on the wire stops the read here. The break
                 // that follows is reached only if the call returns.
-                source.ThrowEnumException(typeof(global::ProtoCmd.SkillLearnCostType), num3);
+                source.ThrowEnumException(typeof(global::ProtoCmd.SkillLearnCostType), wireValue);
                 break;
             }
             // Reached only for mapped values, so cost_type only ever holds one of the four named
             // members.
-            instance.cost_type = obj0;
+            instance.cost_type = costType;
             continue;
           case 3:
             // The same lazy creation as in field 1, so that an instance exists even when field 3
@@ -84,7 +84,7 @@
             // 179 are not listed, and each of those throws like any other unknown code. Adding a
             // member to ErrorCode without adding a case here makes replies that carry it fail to
             // parse.
-            switch (num3 = source.ReadInt32()) {
+            switch (wireValue = source.ReadInt32()) {
               case 0:
                 // Zero maps to Error_NO_ERROR, which is also the starting value of obj1. A message
                 // that omits field 4 therefore leaves ret as it was on the instance, which for a
@@ -2030,7 +2030,7 @@
                 // An unknown result code aborts the whole message, not just this field. The fields
                 // read before it are already stored on the instance, but the caller never receives
                 // that instance from this call.
-                source.ThrowEnumException(typeof(global::ProtoCmd.ErrorCode), num3);
+                source.ThrowEnumException(typeof(global::ProtoCmd.ErrorCode), wireValue);
                 break;
             }
             // Reached only with a mapped value, so ret never holds an unnamed ErrorCode.

@@ -109,10 +109,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
         }
         // internal_test is a signed int32, unlike the uint32 fields above. Zero is omitted, and a
         // negative value takes ten bytes on the wire.
-        int num1 = obj.internal_test;
-        if (num1 != (int)0) {
+        int internalTest = obj.internal_test;
+        if (internalTest != (int)0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(internalTest, dest);
         }
         byte[] vala = obj.session;
         // A non-null array is written even when its length is zero; only null is skipped.
@@ -327,10 +327,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(val, dest);
         }
-        uint num1 = obj.plat_userid;
-        if (num1 != (uint)0) {
+        uint platUserid = obj.plat_userid;
+        if (platUserid != (uint)0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(platUserid, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }

@@ -22,12 +22,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                     // The existing prop is passed in so that a repeated field 2 merges into it
                     // rather than replacing it.
                     var tmp40 = instance.prop;
-                    var obj40 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
         
                     // Resolves to the FightProp overload. StartSubItem and EndSubItem bound the
                     // read to the length prefix of the nested message.
                     var tmp = Read(tmp40, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(obj40, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     var tmp41 = tmp;
                     
                     // A null result keeps the previous value instead of clearing it.
@@ -75,12 +75,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 1:
                     if(instance == null) { instance = new global::ProtoCmd.AddNpcMapScreenClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     var tmp42 = instance.data;
-                    var obj42 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
         
                     // Passing the current data merges a repeated field 1 into the same MapMonster
                     // object.
                     var tmp = Read(tmp42, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(obj42, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     var tmp43 = tmp;
                     
                     if(tmp43 != null) instance.data = tmp43;
@@ -265,10 +265,10 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                     foreach(var item53 in tmp53)
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                        var obj53 = global::ProtoBuf.ProtoWriter.StartSubItem(item53, dest);
+                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(item53, dest);
                     
                         Write(item53, dest);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(obj53, dest);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
@@ -335,11 +335,11 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 1:
                     if(instance == null) { instance = new global::ProtoCmd.AddLostMapScreenClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     var tmp55 = instance.data;
-                    var obj55 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
         
                     // Merges into the existing MapLost when field 1 repeats.
                     var tmp = Read(tmp55, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(obj55, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     var tmp56 = tmp;
                     
                     if(tmp56 != null) instance.data = tmp56;
@@ -447,10 +447,10 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                     foreach(var item60 in tmp60)
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                        var obj60 = global::ProtoBuf.ProtoWriter.StartSubItem(item60, dest);
+                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(item60, dest);
                     
                         Write(item60, dest);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(obj60, dest);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }

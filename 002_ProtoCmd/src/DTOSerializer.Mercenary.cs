@@ -56,9 +56,9 @@ public sealed partial class DTOSerializer : TypeModel
             }
             if (instance == null)
             {
-                ProtoCmd.MercenaryItemData obj2 = new ProtoCmd.MercenaryItemData();
-                ProtoReader.NoteObject(obj2, source);
-                instance = obj2;
+                ProtoCmd.MercenaryItemData created = new ProtoCmd.MercenaryItemData();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             // Any other field number is kept as extension data on the instance, so unknown fields
             // survive a read/write round trip; Write emits them again through AppendExtensionData.
@@ -68,9 +68,9 @@ public sealed partial class DTOSerializer : TypeModel
         // object, so callers never get null from this method.
         if (instance == null)
         {
-            ProtoCmd.MercenaryItemData obj3 = new ProtoCmd.MercenaryItemData();
-            ProtoReader.NoteObject(obj3, source);
-            instance = obj3;
+            ProtoCmd.MercenaryItemData created = new ProtoCmd.MercenaryItemData();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -134,17 +134,17 @@ public sealed partial class DTOSerializer : TypeModel
             }
             if (instance == null)
             {
-                ProtoCmd.MercenaryAttrData obj2 = new ProtoCmd.MercenaryAttrData();
-                ProtoReader.NoteObject(obj2, source);
-                instance = obj2;
+                ProtoCmd.MercenaryAttrData created = new ProtoCmd.MercenaryAttrData();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            ProtoCmd.MercenaryAttrData obj3 = new ProtoCmd.MercenaryAttrData();
-            ProtoReader.NoteObject(obj3, source);
-            instance = obj3;
+            ProtoCmd.MercenaryAttrData created = new ProtoCmd.MercenaryAttrData();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -327,17 +327,17 @@ public sealed partial class DTOSerializer : TypeModel
             }
             if (instance == null)
             {
-                ProtoCmd.SyncMercenaryDataToClientCmd obj2 = new ProtoCmd.SyncMercenaryDataToClientCmd();
-                ProtoReader.NoteObject(obj2, source);
-                instance = obj2;
+                ProtoCmd.SyncMercenaryDataToClientCmd created = new ProtoCmd.SyncMercenaryDataToClientCmd();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            ProtoCmd.SyncMercenaryDataToClientCmd obj3 = new ProtoCmd.SyncMercenaryDataToClientCmd();
-            ProtoReader.NoteObject(obj3, source);
-            instance = obj3;
+            ProtoCmd.SyncMercenaryDataToClientCmd created = new ProtoCmd.SyncMercenaryDataToClientCmd();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -390,17 +390,17 @@ public sealed partial class DTOSerializer : TypeModel
             }
             if (instance == null)
             {
-                ProtoCmd.SyncMercenaryMgrAttriToClientCmd obj2 = new ProtoCmd.SyncMercenaryMgrAttriToClientCmd();
-                ProtoReader.NoteObject(obj2, source);
-                instance = obj2;
+                ProtoCmd.SyncMercenaryMgrAttriToClientCmd created = new ProtoCmd.SyncMercenaryMgrAttriToClientCmd();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            ProtoCmd.SyncMercenaryMgrAttriToClientCmd obj3 = new ProtoCmd.SyncMercenaryMgrAttriToClientCmd();
-            ProtoReader.NoteObject(obj3, source);
-            instance = obj3;
+            ProtoCmd.SyncMercenaryMgrAttriToClientCmd created = new ProtoCmd.SyncMercenaryMgrAttriToClientCmd();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

@@ -506,9 +506,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
       foreach (ProtoCmd.OfferRewardData item in list)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
         Write(item, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(token0, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     } else {
     }

@@ -90,9 +90,9 @@ public sealed partial class DTOSerializer : TypeModel
                     // The existing player is passed in, so a second field 1 in the stream merges
                     // into the same object rather than replacing it.
                     TeamPlayerData builderA = instance.player;
-                    ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     TeamPlayerData builderB = DTOSerializer.Read(builderA, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(token3, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     TeamPlayerData fieldValue2 = builderB;
                     // The existing player is kept if the nested read returns null.
                     if (fieldValue2 != null)
@@ -261,11 +261,11 @@ public sealed partial class DTOSerializer : TypeModel
                     do
                     {
                         List<MulteFbinfoData> fieldValue2 = multeFbinfoDataList;
-                        ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Each element is read into a new object; elements are never merged with
                         // earlier ones.
                         MulteFbinfoData builder = DTOSerializer.Read((MulteFbinfoData)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(token3, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         fieldValue2.Add(builder);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber2));
@@ -513,9 +513,9 @@ public sealed partial class DTOSerializer : TypeModel
                     do
                     {
                         List<TeamPlayerData> fieldValue2 = teamPlayerDataList;
-                        ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         TeamPlayerData builder = DTOSerializer.Read((TeamPlayerData)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(token3, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         fieldValue2.Add(builder);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber3));

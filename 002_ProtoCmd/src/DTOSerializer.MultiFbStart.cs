@@ -24,11 +24,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
-		uint num2 = val.player_id;
-		if (num2 != 0)
+		uint playerId = val.player_id;
+		if (playerId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(num2, dest);
+			ProtoWriter.WriteUInt32(playerId, dest);
 		}
 		bool flag = val.setoutfb;
 		// A false bool is the default and is omitted, like a zero number.
@@ -37,11 +37,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(flag, dest);
 		}
-		uint num3 = val.error;
-		if (num3 != 0)
+		uint error = val.error;
+		if (error != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(num3, dest);
+			ProtoWriter.WriteUInt32(error, dest);
 		}
 		// Unknown fields go last, after the known ones. Field order does not affect protobuf
 		// decoding.
@@ -177,11 +177,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
-		uint num2 = val.errcode;
-		if (num2 != 0)
+		uint errcode = val.errcode;
+		if (errcode != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(num2, dest);
+			ProtoWriter.WriteUInt32(errcode, dest);
 		}
 		ProtoWriter.AppendExtensionData(val, dest);
 	}
@@ -245,11 +245,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
-		uint num2 = val.errcode;
-		if (num2 != 0)
+		uint errcode = val.errcode;
+		if (errcode != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(num2, dest);
+			ProtoWriter.WriteUInt32(errcode, dest);
 		}
 		byte[] array = val.password;
 		// Only a null password is skipped. An empty array is still written as a zero-length field,
@@ -353,11 +353,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					int num2 = enumerator.Current;
+					int item = enumerator.Current;
 					// The header is repeated for every element because this writer does not use
 					// the packed form.
 					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-					ProtoWriter.WriteInt32(num2, dest);
+					ProtoWriter.WriteInt32(item, dest);
 				}
 			}
 		}
@@ -654,21 +654,21 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		// their presence.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(num, dest);
-		uint num2 = val.inner_radius;
+		uint innerRadius = val.inner_radius;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(num2, dest);
-		uint num3 = val.inner_att_interval;
+		ProtoWriter.WriteUInt32(innerRadius, dest);
+		uint innerAttInterval = val.inner_att_interval;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(num3, dest);
-		uint num4 = val.inner_att_max;
+		ProtoWriter.WriteUInt32(innerAttInterval, dest);
+		uint innerAttMax = val.inner_att_max;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(num4, dest);
-		uint num5 = val.outer_att_interval;
+		ProtoWriter.WriteUInt32(innerAttMax, dest);
+		uint outerAttInterval = val.outer_att_interval;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(num5, dest);
-		uint num6 = val.outer_att_max;
+		ProtoWriter.WriteUInt32(outerAttInterval, dest);
+		uint outerAttMax = val.outer_att_max;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(num6, dest);
+		ProtoWriter.WriteUInt32(outerAttMax, dest);
 		List<uint> clear_cond = val.clear_cond;
 		if (clear_cond != null)
 		{
@@ -677,18 +677,18 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					uint num7 = enumerator.Current;
+					uint item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-					ProtoWriter.WriteUInt32(num7, dest);
+					ProtoWriter.WriteUInt32(item, dest);
 				}
 			}
 		}
-		uint num8 = val.clear_num;
+		uint clearNum = val.clear_num;
 		// clear_num, unlike fields 1 to 6, is omitted when zero.
-		if (num8 != 0)
+		if (clearNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(num8, dest);
+			ProtoWriter.WriteUInt32(clearNum, dest);
 		}
 		ProtoWriter.AppendExtensionData(val, dest);
 	}

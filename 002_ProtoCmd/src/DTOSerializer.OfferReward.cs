@@ -509,11 +509,11 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(srt_type, dest);
         }
-        int num1 = obj.num;
-        if (num1 != 0)
+        int num = obj.num;
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
+            ProtoWriter.WriteInt32(num, dest);
         }
         List<ItemSerialize> data = obj.data;
         if (data != null)
@@ -598,11 +598,11 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(pack_type, dest);
         }
-        int num1 = obj.num;
-        if (num1 != 0)
+        int num = obj.num;
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
+            ProtoWriter.WriteInt32(num, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -658,19 +658,19 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(pkg_type, dest);
         }
-        int num1 = obj.num;
-        if (num1 != 0)
+        int num = obj.num;
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
+            ProtoWriter.WriteInt32(num, dest);
         }
         // ret is written as field 4, after the three request fields. A 0 value leaves it off the
         // wire.
-        int num2 = obj.ret;
-        if (num2 != 0)
+        int ret = obj.ret;
+        if (ret != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(ret, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }

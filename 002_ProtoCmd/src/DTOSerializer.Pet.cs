@@ -240,14 +240,14 @@ public sealed partial class DTOSerializer : TypeModel
                         // later.
                         int field6 = reader.FieldNumber;
                             do { 
-                            var token6 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Passing default(PetAttr), which is null, makes the nested Read build
                             // a new instance for each entry.
                             var item6 = Read(default(ProtoCmd.PetAttr), reader);
                             // EndSubItem checks that the nested Read stopped exactly at the
                             // entry's length prefix. That keeps a short or unknown-laden entry
                             // from spilling into the parent.
-                            global::ProtoBuf.ProtoReader.EndSubItem(token6, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             tmp6.Add(item6);
                              } while (reader.TryReadFieldHeader(field6));
                         continue;
@@ -340,9 +340,9 @@ public sealed partial class DTOSerializer : TypeModel
                         if(tmp3 == null) tmp3 = new List<ProtoCmd.PetData>();
                         int field3 = reader.FieldNumber;
                             do { 
-                            var token3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var item3 = Read(default(ProtoCmd.PetData), reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token3, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             tmp3.Add(item3);
                              } while (reader.TryReadFieldHeader(field3));
                         continue;
@@ -388,12 +388,12 @@ public sealed partial class DTOSerializer : TypeModel
                     case 1:
                         if(obj == null) { obj = new ProtoCmd.UpdatePetDataClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         var tmp1 = obj.pet;
-                        var token1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The existing obj.pet is passed in. A second field 1 then fills the same
                         // PetData, with later scalars overwriting earlier ones, as embedded
                         // messages merge in the protocol-buffer format.
                         var tmp2 = Read(tmp1, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token1, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // The Read overload for PetData always returns an instance, so pet is
                         // assigned whenever field 1 appears.
                         if(tmp2 != null) obj.pet = tmp2;

@@ -942,24 +942,24 @@ public sealed partial class DTOSerializer : TypeModel
         System.Collections.Generic.List<ProtoCmd.SpreadAttrInfo> attr = instance.attr;
         if (attr != null)
         {
-            System.Collections.Generic.List<ProtoCmd.SpreadAttrInfo>.Enumerator enumerator2 = attr.GetEnumerator();
+            System.Collections.Generic.List<ProtoCmd.SpreadAttrInfo>.Enumerator enumerator = attr.GetEnumerator();
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    ProtoCmd.SpreadAttrInfo spreadAttrInfo = enumerator2.Current;
+                    ProtoCmd.SpreadAttrInfo spreadAttrInfo = enumerator.Current;
                     // The header byte for field 3 with the String wire type is (3 << 3) | 2 =
                     // 0x1A.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken subItemToken2 =
+                    ProtoBuf.SubItemToken token =
                         ProtoBuf.ProtoWriter.StartSubItem(spreadAttrInfo, dest);
                     Write(spreadAttrInfo, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(subItemToken2, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                enumerator2.Dispose();
+                enumerator.Dispose();
             }
         }
 

@@ -22,9 +22,9 @@ public sealed partial class DTOSerializer : TypeModel
                 // this, so whichever field comes first creates the object.
                 if (obj == null)
                 {
-                    ProtoCmd.SendTriggerActivityClientCmd obj2 = new ProtoCmd.SendTriggerActivityClientCmd();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    ProtoCmd.SendTriggerActivityClientCmd created = new ProtoCmd.SendTriggerActivityClientCmd();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.added = reader.ReadBoolean();
                 continue;
@@ -33,9 +33,9 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.SendTriggerActivityClientCmd obj4 = new ProtoCmd.SendTriggerActivityClientCmd();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                    obj = obj4;
+                    ProtoCmd.SendTriggerActivityClientCmd created = new ProtoCmd.SendTriggerActivityClientCmd();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 List<uint> activity = obj.activity;
                 if (activity == null)
@@ -69,9 +69,9 @@ public sealed partial class DTOSerializer : TypeModel
             }
             if (obj == null)
             {
-                ProtoCmd.SendTriggerActivityClientCmd obj5 = new ProtoCmd.SendTriggerActivityClientCmd();
-                global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-                obj = obj5;
+                ProtoCmd.SendTriggerActivityClientCmd created = new ProtoCmd.SendTriggerActivityClientCmd();
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             // Unrecognised fields are stored on the object, so a later Write can emit them again
             // unchanged.
@@ -81,9 +81,9 @@ public sealed partial class DTOSerializer : TypeModel
         // result.
         if (obj == null)
         {
-            ProtoCmd.SendTriggerActivityClientCmd obj6 = new ProtoCmd.SendTriggerActivityClientCmd();
-            global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-            obj = obj6;
+            ProtoCmd.SendTriggerActivityClientCmd created = new ProtoCmd.SendTriggerActivityClientCmd();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -129,9 +129,9 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.SendPVPDataCmd obj2 = new ProtoCmd.SendPVPDataCmd();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    ProtoCmd.SendPVPDataCmd created = new ProtoCmd.SendPVPDataCmd();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.player_id = reader.ReadUInt32();
                 continue;
@@ -140,9 +140,9 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.SendPVPDataCmd obj4 = new ProtoCmd.SendPVPDataCmd();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                    obj = obj4;
+                    ProtoCmd.SendPVPDataCmd created = new ProtoCmd.SendPVPDataCmd();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.win_num = reader.ReadUInt32();
                 continue;
@@ -151,26 +151,26 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.SendPVPDataCmd obj5 = new ProtoCmd.SendPVPDataCmd();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-                    obj = obj5;
+                    ProtoCmd.SendPVPDataCmd created = new ProtoCmd.SendPVPDataCmd();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.total_num = reader.ReadUInt32();
                 continue;
             }
             if (obj == null)
             {
-                ProtoCmd.SendPVPDataCmd obj6 = new ProtoCmd.SendPVPDataCmd();
-                global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-                obj = obj6;
+                ProtoCmd.SendPVPDataCmd created = new ProtoCmd.SendPVPDataCmd();
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            ProtoCmd.SendPVPDataCmd obj7 = new ProtoCmd.SendPVPDataCmd();
-            global::ProtoBuf.ProtoReader.NoteObject(obj7, reader);
-            obj = obj7;
+            ProtoCmd.SendPVPDataCmd created = new ProtoCmd.SendPVPDataCmd();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -241,9 +241,9 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.SendEnterPVPCountDownCmd obj2 = new ProtoCmd.SendEnterPVPCountDownCmd();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    ProtoCmd.SendEnterPVPCountDownCmd created = new ProtoCmd.SendEnterPVPCountDownCmd();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.count_down = reader.ReadUInt32();
                 continue;
@@ -252,16 +252,16 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.SendEnterPVPCountDownCmd obj3 = new ProtoCmd.SendEnterPVPCountDownCmd();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                    obj = obj3;
+                    ProtoCmd.SendEnterPVPCountDownCmd created = new ProtoCmd.SendEnterPVPCountDownCmd();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 // Wire numbers 0 to 6 are accepted. Anything else, including a negative value,
                 // throws through ThrowEnumException. The assignment after it only satisfies
                 // definite assignment.
-                int num2 = reader.ReadInt32();
+                int wireValue = reader.ReadInt32();
                 ProtoCmd.RoomType type;
-                switch (num2)
+                switch (wireValue)
                 {
                     case 0:
                         type = ProtoCmd.RoomType.RoomType_PPVE;
@@ -285,7 +285,7 @@ public sealed partial class DTOSerializer : TypeModel
                         type = ProtoCmd.RoomType.RoomType_SingleBattleField;
                         break;
                     default:
-                        reader.ThrowEnumException(typeof(ProtoCmd.RoomType), num2);
+                        reader.ThrowEnumException(typeof(ProtoCmd.RoomType), wireValue);
                         type = default;
                         break;
                 }
@@ -294,17 +294,17 @@ public sealed partial class DTOSerializer : TypeModel
             }
             if (obj == null)
             {
-                ProtoCmd.SendEnterPVPCountDownCmd obj4 = new ProtoCmd.SendEnterPVPCountDownCmd();
-                global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                obj = obj4;
+                ProtoCmd.SendEnterPVPCountDownCmd created = new ProtoCmd.SendEnterPVPCountDownCmd();
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            ProtoCmd.SendEnterPVPCountDownCmd obj5 = new ProtoCmd.SendEnterPVPCountDownCmd();
-            global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-            obj = obj5;
+            ProtoCmd.SendEnterPVPCountDownCmd created = new ProtoCmd.SendEnterPVPCountDownCmd();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -342,9 +342,9 @@ public sealed partial class DTOSerializer : TypeModel
         if (pvp_data != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(pvp_data, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pvp_data, writer);
             DTOSerializer.Write(pvp_data, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         ProtoCmd.RoomType type = obj.type;
         if (type != ProtoCmd.RoomType.RoomType_SinglePVP)
@@ -394,9 +394,9 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.SendPVPEnemyDataCmd obj2 = new ProtoCmd.SendPVPEnemyDataCmd();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    ProtoCmd.SendPVPEnemyDataCmd created = new ProtoCmd.SendPVPEnemyDataCmd();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 List<ProtoCmd.MapPlayer> base_data = obj.base_data;
                 if (base_data == null)
@@ -421,16 +421,16 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.SendPVPEnemyDataCmd obj4 = new ProtoCmd.SendPVPEnemyDataCmd();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                    obj = obj4;
+                    ProtoCmd.SendPVPEnemyDataCmd created = new ProtoCmd.SendPVPEnemyDataCmd();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 ProtoCmd.SendPVPDataCmd pvp_data = obj.pvp_data;
                 // The existing pvp_data is passed in, so a second field 2 merges into the same
                 // instance instead of replacing it.
-                global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 ProtoCmd.SendPVPDataCmd send = DTOSerializer.Read(pvp_data, reader);
-                global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
+                global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 ProtoCmd.SendPVPDataCmd send2 = send;
                 // The result is assigned only when non-null. A null result never clears a value
                 // that is already set.
@@ -444,13 +444,13 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.SendPVPEnemyDataCmd obj5 = new ProtoCmd.SendPVPEnemyDataCmd();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-                    obj = obj5;
+                    ProtoCmd.SendPVPEnemyDataCmd created = new ProtoCmd.SendPVPEnemyDataCmd();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int num2 = reader.ReadInt32();
+                int wireValue = reader.ReadInt32();
                 ProtoCmd.RoomType type;
-                switch (num2)
+                switch (wireValue)
                 {
                     case 0:
                         type = ProtoCmd.RoomType.RoomType_PPVE;
@@ -474,7 +474,7 @@ public sealed partial class DTOSerializer : TypeModel
                         type = ProtoCmd.RoomType.RoomType_SingleBattleField;
                         break;
                     default:
-                        reader.ThrowEnumException(typeof(ProtoCmd.RoomType), num2);
+                        reader.ThrowEnumException(typeof(ProtoCmd.RoomType), wireValue);
                         type = default;
                         break;
                 }
@@ -483,17 +483,17 @@ public sealed partial class DTOSerializer : TypeModel
             }
             if (obj == null)
             {
-                ProtoCmd.SendPVPEnemyDataCmd obj6 = new ProtoCmd.SendPVPEnemyDataCmd();
-                global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-                obj = obj6;
+                ProtoCmd.SendPVPEnemyDataCmd created = new ProtoCmd.SendPVPEnemyDataCmd();
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            ProtoCmd.SendPVPEnemyDataCmd obj7 = new ProtoCmd.SendPVPEnemyDataCmd();
-            global::ProtoBuf.ProtoReader.NoteObject(obj7, reader);
-            obj = obj7;
+            ProtoCmd.SendPVPEnemyDataCmd created = new ProtoCmd.SendPVPEnemyDataCmd();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -521,17 +521,17 @@ public sealed partial class DTOSerializer : TypeModel
         {
             if (obj == null)
             {
-                ProtoCmd.SendCreatePVPSuccCmd obj2 = new ProtoCmd.SendCreatePVPSuccCmd();
-                global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                obj = obj2;
+                ProtoCmd.SendCreatePVPSuccCmd created = new ProtoCmd.SendCreatePVPSuccCmd();
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            ProtoCmd.SendCreatePVPSuccCmd obj3 = new ProtoCmd.SendCreatePVPSuccCmd();
-            global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-            obj = obj3;
+            ProtoCmd.SendCreatePVPSuccCmd created = new ProtoCmd.SendCreatePVPSuccCmd();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -594,13 +594,13 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.SendCancelPVPCmd obj2 = new ProtoCmd.SendCancelPVPCmd();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    ProtoCmd.SendCancelPVPCmd created = new ProtoCmd.SendCancelPVPCmd();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int num2 = reader.ReadInt32();
+                int wireValue = reader.ReadInt32();
                 ProtoCmd.RoomType type;
-                switch (num2)
+                switch (wireValue)
                 {
                     case 0:
                         type = ProtoCmd.RoomType.RoomType_PPVE;
@@ -624,7 +624,7 @@ public sealed partial class DTOSerializer : TypeModel
                         type = ProtoCmd.RoomType.RoomType_SingleBattleField;
                         break;
                     default:
-                        reader.ThrowEnumException(typeof(ProtoCmd.RoomType), num2);
+                        reader.ThrowEnumException(typeof(ProtoCmd.RoomType), wireValue);
                         type = default;
                         break;
                 }
@@ -633,17 +633,17 @@ public sealed partial class DTOSerializer : TypeModel
             }
             if (obj == null)
             {
-                ProtoCmd.SendCancelPVPCmd obj4 = new ProtoCmd.SendCancelPVPCmd();
-                global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                obj = obj4;
+                ProtoCmd.SendCancelPVPCmd created = new ProtoCmd.SendCancelPVPCmd();
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            ProtoCmd.SendCancelPVPCmd obj5 = new ProtoCmd.SendCancelPVPCmd();
-            global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-            obj = obj5;
+            ProtoCmd.SendCancelPVPCmd created = new ProtoCmd.SendCancelPVPCmd();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -681,26 +681,26 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.ReqGetFbStateCmd obj2 = new ProtoCmd.ReqGetFbStateCmd();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    ProtoCmd.ReqGetFbStateCmd created = new ProtoCmd.ReqGetFbStateCmd();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.level_id = reader.ReadUInt32();
                 continue;
             }
             if (obj == null)
             {
-                ProtoCmd.ReqGetFbStateCmd obj3 = new ProtoCmd.ReqGetFbStateCmd();
-                global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                obj = obj3;
+                ProtoCmd.ReqGetFbStateCmd created = new ProtoCmd.ReqGetFbStateCmd();
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            ProtoCmd.ReqGetFbStateCmd obj4 = new ProtoCmd.ReqGetFbStateCmd();
-            global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-            obj = obj4;
+            ProtoCmd.ReqGetFbStateCmd created = new ProtoCmd.ReqGetFbStateCmd();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -756,9 +756,9 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.FbStateInfo obj2 = new ProtoCmd.FbStateInfo();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    ProtoCmd.FbStateInfo created = new ProtoCmd.FbStateInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 obj.level_id = reader.ReadUInt32();
                 continue;
@@ -767,13 +767,13 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.FbStateInfo obj3 = new ProtoCmd.FbStateInfo();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                    obj = obj3;
+                    ProtoCmd.FbStateInfo created = new ProtoCmd.FbStateInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int num2 = reader.ReadInt32();
+                int wireValue = reader.ReadInt32();
                 ProtoCmd.FbActivityState fbActivityState;
-                switch (num2)
+                switch (wireValue)
                 {
                     case 0:
                         fbActivityState = ProtoCmd.FbActivityState.FbActivityState_Close;
@@ -782,7 +782,7 @@ public sealed partial class DTOSerializer : TypeModel
                         fbActivityState = ProtoCmd.FbActivityState.FbActivityState_Open;
                         break;
                     default:
-                        reader.ThrowEnumException(typeof(ProtoCmd.FbActivityState), num2);
+                        reader.ThrowEnumException(typeof(ProtoCmd.FbActivityState), wireValue);
                         fbActivityState = default;
                         break;
                 }
@@ -791,17 +791,17 @@ public sealed partial class DTOSerializer : TypeModel
             }
             if (obj == null)
             {
-                ProtoCmd.FbStateInfo obj4 = new ProtoCmd.FbStateInfo();
-                global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                obj = obj4;
+                ProtoCmd.FbStateInfo created = new ProtoCmd.FbStateInfo();
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            ProtoCmd.FbStateInfo obj5 = new ProtoCmd.FbStateInfo();
-            global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-            obj = obj5;
+            ProtoCmd.FbStateInfo created = new ProtoCmd.FbStateInfo();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -845,9 +845,9 @@ public sealed partial class DTOSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ProtoCmd.RspGetFbStateCmd obj2 = new ProtoCmd.RspGetFbStateCmd();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    ProtoCmd.RspGetFbStateCmd created = new ProtoCmd.RspGetFbStateCmd();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 List<ProtoCmd.FbStateInfo> info = obj.info;
                 if (info == null)
@@ -870,17 +870,17 @@ public sealed partial class DTOSerializer : TypeModel
             }
             if (obj == null)
             {
-                ProtoCmd.RspGetFbStateCmd obj4 = new ProtoCmd.RspGetFbStateCmd();
-                global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                obj = obj4;
+                ProtoCmd.RspGetFbStateCmd created = new ProtoCmd.RspGetFbStateCmd();
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            ProtoCmd.RspGetFbStateCmd obj5 = new ProtoCmd.RspGetFbStateCmd();
-            global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-            obj = obj5;
+            ProtoCmd.RspGetFbStateCmd created = new ProtoCmd.RspGetFbStateCmd();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }

@@ -163,32 +163,32 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 							ProtoReader.NoteObject (questBase5, reader);
 							value = questBase5;
 						}
-						int num2 = reader.ReadInt32 ();
+						int wireValue = reader.ReadInt32 ();
 						QuestState state;
 						// Each wire value maps to one named member. Any number outside 0 to 9
 						// raises through ThrowEnumException instead of being cast, so unknown
 						// state codes are rejected rather than kept.
-						if (num2 == 0) {
+						if (wireValue == 0) {
 							state = QuestState.QUEST_STATE_NONE;
-						} else if (num2 == 1) {
+						} else if (wireValue == 1) {
 							state = QuestState.QUEST_STATE_UNACCEPTED;
-						} else if (num2 == 2) {
+						} else if (wireValue == 2) {
 							state = QuestState.QUEST_STATE_ACCEPT_NOT_FINISH;
-						} else if (num2 == 3) {
+						} else if (wireValue == 3) {
 							state = QuestState.QUEST_STATE_ACCEPT_COMPLETED;
-						} else if (num2 == 4) {
+						} else if (wireValue == 4) {
 							state = QuestState.QUEST_STATE_ACCEPT_UNCOMMIT;
-						} else if (num2 == 5) {
+						} else if (wireValue == 5) {
 							state = QuestState.QUEST_STATE_NO_EXIST;
-						} else if (num2 == 6) {
+						} else if (wireValue == 6) {
 							state = QuestState.QUEST_STATE_COMMIT_COMPLETED;
-						} else if (num2 == 7) {
+						} else if (wireValue == 7) {
 							state = QuestState.QUEST_STATE_FELLOW_COMPLETED;
-						} else if (num2 == 8) {
+						} else if (wireValue == 8) {
 							state = QuestState.QUEST_STATE_LIMIT_END;
 						} else {
-							if (num2 != 9) {
-								reader.ThrowEnumException (typeof(QuestState), num2);
+							if (wireValue != 9) {
+								reader.ThrowEnumException (typeof(QuestState), wireValue);
 								// ThrowEnumException throws. This assignment exists only to
 								// satisfy definite assignment and is never observed.
 								state = default(QuestState);
@@ -338,25 +338,25 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject (questRewardPair4, reader);
 					value = questRewardPair4;
 				}
-				int num2 = reader.ReadInt32 ();
+				int wireValue = reader.ReadInt32 ();
 				QuestRewardType type;
-				if (num2 == 0) {
+				if (wireValue == 0) {
 					type = QuestRewardType.QuestRewardType_None;
-				} else if (num2 == 1) {
+				} else if (wireValue == 1) {
 					type = QuestRewardType.QuestRewardType_Money;
-				} else if (num2 == 2) {
+				} else if (wireValue == 2) {
 					type = QuestRewardType.QuestRewardType_Item;
-				} else if (num2 == 3) {
+				} else if (wireValue == 3) {
 					type = QuestRewardType.QuestRewardType_Exp;
-				} else if (num2 == 4) {
+				} else if (wireValue == 4) {
 					type = QuestRewardType.QuestRewardType_Sprite;
-				} else if (num2 == 5) {
+				} else if (wireValue == 5) {
 					type = QuestRewardType.QuestRewardType_Soul;
 				} else {
-					if (num2 != 6) {
+					if (wireValue != 6) {
 						// Numbers above 6 or below 0 are rejected. The matching Write throws for
 						// the same members, which keeps both directions in step.
-						reader.ThrowEnumException (typeof(QuestRewardType), num2);
+						reader.ThrowEnumException (typeof(QuestRewardType), wireValue);
 						type = default(QuestRewardType);
 					} else {
 						type = QuestRewardType.QuestRewardType_Max;
@@ -569,24 +569,24 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 							ProtoReader.NoteObject (questElementBase3, reader);
 							value = questElementBase3;
 						}
-						int num2 = reader.ReadInt32 ();
+						int wireValue = reader.ReadInt32 ();
 						QuestElementType type;
-						if (num2 == 0) {
+						if (wireValue == 0) {
 							type = QuestElementType.QuestElementType_None;
-						} else if (num2 == 1) {
+						} else if (wireValue == 1) {
 							type = QuestElementType.QuestElementType_Monster;
-						} else if (num2 == 2) {
+						} else if (wireValue == 2) {
 							type = QuestElementType.QuestElementType_CollectItem;
-						} else if (num2 == 3) {
+						} else if (wireValue == 3) {
 							type = QuestElementType.QuestElementType_MonsterItem;
-						} else if (num2 == 4) {
+						} else if (wireValue == 4) {
 							type = QuestElementType.QuestElementType_TriggerOper;
-						} else if (num2 == 5) {
+						} else if (wireValue == 5) {
 							type = QuestElementType.QuestElementType_TriggerData;
 						} else {
 							// Wire values outside 0 to 6 are rejected for the element type.
-							if (num2 != 6) {
-								reader.ThrowEnumException (typeof(QuestElementType), num2);
+							if (wireValue != 6) {
+								reader.ThrowEnumException (typeof(QuestElementType), wireValue);
 								type = default(QuestElementType);
 							} else {
 								type = QuestElementType.QuestElementType_Max;
@@ -644,9 +644,9 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 				while (enumerator.MoveNext ()) {
 					ProtoCmd.QuestElementBase questElementBase = enumerator.Current;
 					ProtoWriter.WriteFieldHeader (2, WireType.String, writer);
-					SubItemToken token2 = ProtoWriter.StartSubItem (questElementBase, writer);
+					SubItemToken token = ProtoWriter.StartSubItem (questElementBase, writer);
 					DTOSerializer.Write (questElementBase, writer);
-					ProtoWriter.EndSubItem (token2, writer);
+					ProtoWriter.EndSubItem (token, writer);
 				}
 			}
 		}
@@ -655,13 +655,13 @@ public sealed partial class DTOSerializer: ProtoBuf.Meta.TypeModel
 			List<ProtoCmd.QuestRewardPair> list2 = rewards;
 			// Rewards follow the same pattern as field 3, with header byte 0x1A. Null and empty
 			// lists both write nothing.
-			using (List<ProtoCmd.QuestRewardPair>.Enumerator enumerator2 = list2.GetEnumerator ()) {
-				while (enumerator2.MoveNext ()) {
-					ProtoCmd.QuestRewardPair questRewardPair = enumerator2.Current;
+			using (List<ProtoCmd.QuestRewardPair>.Enumerator enumerator = list2.GetEnumerator ()) {
+				while (enumerator.MoveNext ()) {
+					ProtoCmd.QuestRewardPair questRewardPair = enumerator.Current;
 					ProtoWriter.WriteFieldHeader (3, WireType.String, writer);
-					SubItemToken token3 = ProtoWriter.StartSubItem (questRewardPair, writer);
+					SubItemToken token = ProtoWriter.StartSubItem (questRewardPair, writer);
 					DTOSerializer.Write (questRewardPair, writer);
-					ProtoWriter.EndSubItem (token3, writer);
+					ProtoWriter.EndSubItem (token, writer);
 				}
 			}
 		}

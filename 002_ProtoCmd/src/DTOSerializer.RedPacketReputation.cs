@@ -24,9 +24,9 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             // StartSubItem and EndSubItem frame the nested message with its byte length, so they
             // must stay paired around the nested Write.
-            SubItemToken token1 = ProtoWriter.StartSubItem((object)local, writer);
+            SubItemToken token = ProtoWriter.StartSubItem((object)local, writer);
             DTOSerializer.Write(local, writer);
-            ProtoWriter.EndSubItem(token1, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         // Unknown fields captured on an earlier read are re-emitted after the known fields. This
         // lets newer fields pass through this code unchanged.
@@ -70,13 +70,13 @@ public sealed partial class DTOSerializer : TypeModel
                 // The existing data object is passed in, so the nested fields merge into it
                 // instead of replacing it.
                 ProtoCmd.SentRedPacketData x = obj.data;
-                SubItemToken token1 = ProtoReader.StartSubItem(reader);
+                SubItemToken token = ProtoReader.StartSubItem(reader);
                 ProtoCmd.SentRedPacketData sentRedPacketData = DTOSerializer.Read(x, reader);
-                ProtoReader.EndSubItem(token1, reader);
-                ProtoCmd.SentRedPacketData obj1 = sentRedPacketData;
+                ProtoReader.EndSubItem(token, reader);
+                ProtoCmd.SentRedPacketData data = sentRedPacketData;
                 // If the nested read returns null, the previous data stays in place.
-                if (obj1 != null)
-                    obj.data = obj1;
+                if (data != null)
+                    obj.data = data;
             }
         // Empty input, or a message whose fields were all defaults, still yields a default
         // instance here.
@@ -429,10 +429,10 @@ public sealed partial class DTOSerializer : TypeModel
                 {
                     // Packed form: for example, 0A 03 05 AC 02 holds 5 and 300, and HasSubValue
                     // stops at the end of the 3 bytes.
-                    SubItemToken token1 = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         reputation.Add(reader.ReadUInt32());
-                    ProtoReader.EndSubItem(token1, reader);
+                    ProtoReader.EndSubItem(token, reader);
                 }
             }
         if (obj == null)
@@ -609,9 +609,9 @@ public sealed partial class DTOSerializer : TypeModel
                     // Repeated sub-messages are never packed. Every element carries its own header
                     // and length.
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    SubItemToken token1 = ProtoWriter.StartSubItem((object)current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem((object)current, writer);
                     DTOSerializer.Write(current, writer);
-                    ProtoWriter.EndSubItem(token1, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -653,11 +653,11 @@ public sealed partial class DTOSerializer : TypeModel
                     int field = reader.FieldNumber;
                     do
                     {
-                        SubItemToken token1 = ProtoReader.StartSubItem(reader);
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Passing null gives every element a fresh instance, so elements never
                         // share state.
                         ProtoCmd.ActivityRewardData activityRewardData = DTOSerializer.Read((ProtoCmd.ActivityRewardData)null, reader);
-                        ProtoReader.EndSubItem(token1, reader);
+                        ProtoReader.EndSubItem(token, reader);
                         activityRewardDataList.Add(activityRewardData);
                     }
                     while (reader.TryReadFieldHeader(field));
@@ -698,9 +698,9 @@ public sealed partial class DTOSerializer : TypeModel
                 {
                     ProtoCmd.RewardData current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    SubItemToken token1 = ProtoWriter.StartSubItem((object)current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem((object)current, writer);
                     DTOSerializer.Write(current, writer);
-                    ProtoWriter.EndSubItem(token1, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -740,11 +740,11 @@ public sealed partial class DTOSerializer : TypeModel
                 int field = reader.FieldNumber;
                 do
                 {
-                    SubItemToken token1 = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Each element is read into a new instance, so earlier elements are not
                     // merged.
                     ProtoCmd.RewardData rewardData = DTOSerializer.Read((ProtoCmd.RewardData)null, reader);
-                    ProtoReader.EndSubItem(token1, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     rewardDataList.Add(rewardData);
                 }
                 while (reader.TryReadFieldHeader(field));
@@ -769,9 +769,9 @@ public sealed partial class DTOSerializer : TypeModel
         if ((local = obj.reward) != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            SubItemToken token1 = ProtoWriter.StartSubItem((object)local, writer);
+            SubItemToken token = ProtoWriter.StartSubItem((object)local, writer);
             DTOSerializer.Write(local, writer);
-            ProtoWriter.EndSubItem(token1, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
@@ -805,13 +805,13 @@ public sealed partial class DTOSerializer : TypeModel
                 // Passing the current reward lets incoming fields update it in place, and fields
                 // missing from the update keep their old values.
                 ProtoCmd.RewardData x = obj.reward;
-                SubItemToken token1 = ProtoReader.StartSubItem(reader);
+                SubItemToken token = ProtoReader.StartSubItem(reader);
                 ProtoCmd.RewardData rewardData = DTOSerializer.Read(x, reader);
-                ProtoReader.EndSubItem(token1, reader);
-                ProtoCmd.RewardData obj1 = rewardData;
+                ProtoReader.EndSubItem(token, reader);
+                ProtoCmd.RewardData reward = rewardData;
                 // A null result from the nested read leaves the current reward as it was.
-                if (obj1 != null)
-                    obj.reward = obj1;
+                if (reward != null)
+                    obj.reward = reward;
             }
         if (obj == null)
         {

@@ -48,12 +48,12 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		// Only the exact type is handled here; a subclass would lose its extra members, so it is
 		// rejected instead of being written as the base type.
 		if ((object)obj.GetType() != typeof(ProtoCmd.AddMoneyDataTipsClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.AddMoneyDataTipsClientCmd), obj.GetType());
-		uint num1 = obj.money_type;
+		uint moneyType = obj.money_type;
 		// Zero is the wire default and is skipped, so a reader sees an absent field and a zero the
 		// same way. Writing it would only add bytes.
-		if(num1 != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(num1, dest); }
-		uint num2 = obj.money_num;
-		if(num2 != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(num2, dest); }
+		if(moneyType != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(moneyType, dest); }
+		uint moneyNum = obj.money_num;
+		if(moneyNum != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(moneyNum, dest); }
 		// Unknown fields kept from an earlier read are written back after the known ones, so data
 		// from a newer schema survives a read-then-write pass.
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -152,14 +152,14 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(ProtoCmd.RefreshSelectedInfoDataClientCmd obj, ProtoBuf.ProtoWriter dest)
 	{
 		if ((object)obj.GetType() != typeof(ProtoCmd.RefreshSelectedInfoDataClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RefreshSelectedInfoDataClientCmd), obj.GetType());
-		uint num1 = obj.type;
-		if(num1 != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(num1, dest); }
-		uint num2 = obj.tempid;
-		if(num2 != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(num2, dest); }
-		uint num3 = obj.hp;
-		if(num3 != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(num3, dest); }
-		uint num4 = obj.maxhp;
-		if(num4 != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(num4, dest); }
+		uint type = obj.type;
+		if(type != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(type, dest); }
+		uint tempid = obj.tempid;
+		if(tempid != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(tempid, dest); }
+		uint hp = obj.hp;
+		if(hp != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(hp, dest); }
+		uint maxhp = obj.maxhp;
+		if(maxhp != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(maxhp, dest); }
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static ProtoCmd.RefreshSelectedInfoDataClientCmd Read(ProtoCmd.RefreshSelectedInfoDataClientCmd obj, ProtoBuf.ProtoReader reader)
@@ -206,8 +206,8 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(ProtoCmd.RequestRelivePlayerDeathReliveClientCmd obj, ProtoBuf.ProtoWriter dest)
 	{
 		if ((object)obj.GetType() != typeof(ProtoCmd.RequestRelivePlayerDeathReliveClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RequestRelivePlayerDeathReliveClientCmd), obj.GetType());
-		uint num1 = obj.type;
-		if(num1 != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(num1, dest); }
+		uint type = obj.type;
+		if(type != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(type, dest); }
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static ProtoCmd.RequestRelivePlayerDeathReliveClientCmd Read(ProtoCmd.RequestRelivePlayerDeathReliveClientCmd obj, ProtoBuf.ProtoReader reader)
@@ -241,14 +241,14 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(ProtoCmd.RelivePlayerDeathReliveClientCmd obj, ProtoBuf.ProtoWriter dest)
 	{
 		if ((object)obj.GetType() != typeof(ProtoCmd.RelivePlayerDeathReliveClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RelivePlayerDeathReliveClientCmd), obj.GetType());
-		uint num1 = obj.id;
+		uint id = obj.id;
 		// Unlike the other writers, id, pos_x and pos_y are written even when zero, so the reader
 		// always sees these three fields; a zero position is sent explicitly.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
-		uint num2 = obj.pos_x;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
-		uint num3 = obj.pos_y;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
+		uint posX = obj.pos_x;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(posX, dest);
+		uint posY = obj.pos_y;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(posY, dest);
 
 		List<uint> buffList4 = obj.buffs;
 		if(buffList4!=null && buffList4.Count != 0)
@@ -313,8 +313,8 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(ProtoCmd.RelivePlayerFailClientCmd obj, ProtoBuf.ProtoWriter dest)
 	{
 		if ((object)obj.GetType() != typeof(ProtoCmd.RelivePlayerFailClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RelivePlayerFailClientCmd), obj.GetType());
-		uint num1 = obj.ret;
-		if(num1 != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(num1, dest); }
+		uint ret = obj.ret;
+		if(ret != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(ret, dest); }
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static ProtoCmd.RelivePlayerFailClientCmd Read(ProtoCmd.RelivePlayerFailClientCmd obj, ProtoBuf.ProtoReader reader)
@@ -348,8 +348,8 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(ProtoCmd.RequestReliveClientCmd obj, ProtoBuf.ProtoWriter dest)
 	{
 		if ((object)obj.GetType() != typeof(ProtoCmd.RequestReliveClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RequestReliveClientCmd), obj.GetType());
-		uint num1 = obj.type;
-		if(num1 != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(num1, dest); }
+		uint type = obj.type;
+		if(type != (uint)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteUInt32(type, dest); }
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static ProtoCmd.RequestReliveClientCmd Read(ProtoCmd.RequestReliveClientCmd obj, ProtoBuf.ProtoReader reader)

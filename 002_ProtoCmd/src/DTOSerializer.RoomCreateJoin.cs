@@ -26,22 +26,22 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         }
         // open is written even when zero, unlike the other unsigned fields here, so the reader
         // always receives field 2. Skipping zero would change the bytes on the wire.
-        uint num1 = a.open;
+        uint open = a.open;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteUInt32(num1, b);
-        uint num2 = a.req_fight;
+        ProtoBuf.ProtoWriter.WriteUInt32(open, b);
+        uint reqFight = a.req_fight;
         // Zero is the omitted default for fields 3, 4, 7 and 9. A reader that never sees the field
         // keeps whatever a fresh instance holds.
-        if (num2 != 0U)
+        if (reqFight != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, b);
+            ProtoBuf.ProtoWriter.WriteUInt32(reqFight, b);
         }
-        uint num3 = a.req_passwd;
-        if (num3 != 0U)
+        uint reqPasswd = a.req_passwd;
+        if (reqPasswd != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteUInt32(num3, b);
+            ProtoBuf.ProtoWriter.WriteUInt32(reqPasswd, b);
         }
         // Roles are written unpacked, and each element repeats header 5. A null list and an empty
         // list both write nothing, so they cannot be told apart after a read.
@@ -121,11 +121,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        uint num4 = a.extra;
-        if (num4 != 0U)
+        uint extra = a.extra;
+        if (extra != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteUInt32(num4, b);
+            ProtoBuf.ProtoWriter.WriteUInt32(extra, b);
         }
         ProtoCmd.RoomSubType roomSubType = a.sub_type;
         // SUB_STANDARD is likewise the implied default. SUB_FREE goes out as 1, and any other
@@ -147,11 +147,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        uint num5 = a.extra2;
-        if (num5 != 0U)
+        uint extra2 = a.extra2;
+        if (extra2 != 0U)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteUInt32(num5, b);
+            ProtoBuf.ProtoWriter.WriteUInt32(extra2, b);
         }
         // Unknown fields collected by an earlier Read are appended last, so a message passed
         // through this code keeps fields it does not understand.
@@ -241,9 +241,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         do
                         {
                             List<ProtoCmd.RoleDefine> roleDefineList2 = roleDefineList;
-                            int num4 = b.ReadInt32();
+                            int wireValue = b.ReadInt32();
                             ProtoCmd.RoleDefine roleDefine;
-                            switch (num4)
+                            switch (wireValue)
                             {
                                 case 1:
                                     roleDefine = ProtoCmd.RoleDefine.Role_Fighter;
@@ -264,7 +264,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                                     // ThrowEnumException does not return normally, and the default
                                     // assignment only satisfies definite assignment. A wire value
                                     // of 0, or one above 5, fails the whole read.
-                                    b.ThrowEnumException(typeof(ProtoCmd.RoleDefine), num4);
+                                    b.ThrowEnumException(typeof(ProtoCmd.RoleDefine), wireValue);
                                     roleDefine = default(ProtoCmd.RoleDefine);
                                     break;
                             }
@@ -280,9 +280,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                     while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
                     {
                         List<ProtoCmd.RoleDefine> roleDefineList2 = roleDefineList;
-                        int num4 = b.ReadInt32();
+                        int wireValue = b.ReadInt32();
                         ProtoCmd.RoleDefine roleDefine;
-                        switch (num4)
+                        switch (wireValue)
                         {
                             case 1:
                                 roleDefine = ProtoCmd.RoleDefine.Role_Fighter;
@@ -300,7 +300,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                                 roleDefine = ProtoCmd.RoleDefine.Role_Max;
                                 break;
                             default:
-                                b.ThrowEnumException(typeof(ProtoCmd.RoleDefine), num4);
+                                b.ThrowEnumException(typeof(ProtoCmd.RoleDefine), wireValue);
                                 roleDefine = default(ProtoCmd.RoleDefine);
                                 break;
                         }
@@ -517,9 +517,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         a = rspCreateRoomCmd;
                     }
                     // Only wire values 0 to 6 are accepted, and others throw.
-                    int num2 = b.ReadInt32();
+                    int wireValue = b.ReadInt32();
                     ProtoCmd.RoomType roomType;
-                    switch (num2)
+                    switch (wireValue)
                     {
                         case 0:
                             roomType = ProtoCmd.RoomType.RoomType_PPVE;
@@ -543,7 +543,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                             roomType = ProtoCmd.RoomType.RoomType_SingleBattleField;
                             break;
                         default:
-                            b.ThrowEnumException(typeof(ProtoCmd.RoomType), num2);
+                            b.ThrowEnumException(typeof(ProtoCmd.RoomType), wireValue);
                             roomType = default(ProtoCmd.RoomType);
                             break;
                     }
@@ -634,9 +634,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         a = rspCloseRoomCmd;
                     }
                     // Wire values outside 0 to 6 throw.
-                    int num1 = b.ReadInt32();
+                    int wireValue = b.ReadInt32();
                     ProtoCmd.RoomType roomType;
-                    switch (num1)
+                    switch (wireValue)
                     {
                         case 0:
                             roomType = ProtoCmd.RoomType.RoomType_PPVE;
@@ -660,7 +660,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                             roomType = ProtoCmd.RoomType.RoomType_SingleBattleField;
                             break;
                         default:
-                            b.ThrowEnumException(typeof(ProtoCmd.RoomType), num1);
+                            b.ThrowEnumException(typeof(ProtoCmd.RoomType), wireValue);
                             roomType = default(ProtoCmd.RoomType);
                             break;
                     }
@@ -770,9 +770,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         a = reqJoinRoomCmd;
                     }
                     // Wire values outside 0 to 6 throw.
-                    int num2 = b.ReadInt32();
+                    int wireValue = b.ReadInt32();
                     ProtoCmd.RoomType roomType;
-                    switch (num2)
+                    switch (wireValue)
                     {
                         case 0:
                             roomType = ProtoCmd.RoomType.RoomType_PPVE;
@@ -796,7 +796,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                             roomType = ProtoCmd.RoomType.RoomType_SingleBattleField;
                             break;
                         default:
-                            b.ThrowEnumException(typeof(ProtoCmd.RoomType), num2);
+                            b.ThrowEnumException(typeof(ProtoCmd.RoomType), wireValue);
                             roomType = default(ProtoCmd.RoomType);
                             break;
                     }

@@ -467,18 +467,18 @@ public sealed partial class DTOSerializer : TypeModel
 					ProtoReader.NoteObject(target2 = new global::ProtoCmd.ChangeRuneTransformLevelClientCmd(), b);
 					a = (global::ProtoCmd.ChangeRuneTransformLevelClientCmd)target2;
 				}
-				int num2 = b.ReadInt32();
+				int wireValue = b.ReadInt32();
 				// The wire number is mapped back to a level only for 0 to 3; any other number, for
 				// example 7, throws instead of being stored as an unnamed enum value.
-				if (num2 != 0)
+				if (wireValue != 0)
 				{
-					if (num2 != 1)
+					if (wireValue != 1)
 					{
-						if (num2 != 2)
+						if (wireValue != 2)
 						{
-							if (num2 != 3)
+							if (wireValue != 3)
 							{
-								b.ThrowEnumException(typeof(global::ProtoCmd.TransformLevel), num2);
+								b.ThrowEnumException(typeof(global::ProtoCmd.TransformLevel), wireValue);
 							}
 							else
 							{
@@ -615,10 +615,10 @@ public sealed partial class DTOSerializer : TypeModel
 		if (skill_id != null)
 		{
 			System.Collections.Generic.List<uint> list2 = skill_id;
-			System.Collections.Generic.List<uint>.Enumerator enumerator2 = list2.GetEnumerator();
-			while (enumerator2.MoveNext())
+			System.Collections.Generic.List<uint>.Enumerator enumerator = list2.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				uint num = enumerator2.Current;
+				uint num = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 				ProtoWriter.WriteUInt32(num, b);
 			}
@@ -701,9 +701,9 @@ public sealed partial class DTOSerializer : TypeModel
 				do
 				{
 					System.Collections.Generic.List<global::ProtoCmd.SpreadInfo> list = spread;
-					SubItemToken token2 = ProtoReader.StartSubItem(b);
+					SubItemToken token = ProtoReader.StartSubItem(b);
 					global::ProtoCmd.SpreadInfo pData = Read((global::ProtoCmd.SpreadInfo)null, b);
-					ProtoReader.EndSubItem(token2, b);
+					ProtoReader.EndSubItem(token, b);
 					list.Add(pData);
 				}
 				while (b.TryReadFieldHeader(field2));

@@ -232,13 +232,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 					// while the next header is again field 7. Each entry is a length-delimited
 					// RuneAttr read into a fresh object, because null is passed in.
 					var tmp7 = instance.attrs ?? new System.Collections.Generic.List<ProtoCmd.RuneAttr>();
-					int num7 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						var subItemToken7 = ProtoBuf.ProtoReader.StartSubItem(source);
+						var token = ProtoBuf.ProtoReader.StartSubItem(source);
 						tmp7.Add(Read((ProtoCmd.RuneAttr)null, source));
-						ProtoBuf.ProtoReader.EndSubItem(subItemToken7, source);
-					} while (source.TryReadFieldHeader(num7));
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+					} while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				default:
 					if(instance == null) { instance = new ProtoCmd.RuneData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -278,9 +278,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
 			// EndSubItem completes the length prefix once the nested RuneData has been written, so
 			// the token must be closed before anything else is written to dest.
-			ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(tmp3, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp3, dest);
 			Write(tmp3, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -306,9 +306,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 					// appears more than once, later data overwrites only the fields it carries on
 					// the same RuneData object.
 					var tmp3 = instance.rune;
-					var subItemToken3 = ProtoBuf.ProtoReader.StartSubItem(source);
+					var token = ProtoBuf.ProtoReader.StartSubItem(source);
 					var tmp4 = Read(tmp3, source);
-					ProtoBuf.ProtoReader.EndSubItem(subItemToken3, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					ProtoCmd.RuneData tmp5 = tmp4;
 					if(tmp5 != null)
 					{
@@ -448,13 +448,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 					// This uses the same pattern as RuneData field 7. Consecutive field-2 headers
 					// are consumed in one do/while, and each RuneData is read into a new object.
 					var tmp2 = instance.rune ?? new System.Collections.Generic.List<ProtoCmd.RuneData>();
-					int num2 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						var subItemToken2 = ProtoBuf.ProtoReader.StartSubItem(source);
+						var token = ProtoBuf.ProtoReader.StartSubItem(source);
 						tmp2.Add(Read((ProtoCmd.RuneData)null, source));
-						ProtoBuf.ProtoReader.EndSubItem(subItemToken2, source);
-					} while (source.TryReadFieldHeader(num2));
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+					} while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				default:
 					if(instance == null) { instance = new ProtoCmd.RunePackage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -485,9 +485,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 		if(tmp2 != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest);
 			Write(tmp2, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		if(instance.chip_num != (uint)0)
 		{
@@ -530,11 +530,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 		System.Collections.Generic.List<ProtoCmd.MarkRuneData> tmp6 = instance.mark_rune;
 		if(tmp6 != null)
 		{
-			using (System.Collections.Generic.List<ProtoCmd.MarkRuneData>.Enumerator enumerator6 = tmp6.GetEnumerator())
+			using (System.Collections.Generic.List<ProtoCmd.MarkRuneData>.Enumerator enumerator = tmp6.GetEnumerator())
 			{
-				while (enumerator6.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ProtoCmd.MarkRuneData item = enumerator6.Current;
+					ProtoCmd.MarkRuneData item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 					Write(item, dest);
@@ -545,11 +545,11 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 		System.Collections.Generic.List<ProtoCmd.RuneLinkAttr> tmp7 = instance.link_attr;
 		if(tmp7 != null)
 		{
-			using (System.Collections.Generic.List<ProtoCmd.RuneLinkAttr>.Enumerator enumerator7 = tmp7.GetEnumerator())
+			using (System.Collections.Generic.List<ProtoCmd.RuneLinkAttr>.Enumerator enumerator = tmp7.GetEnumerator())
 			{
-				while (enumerator7.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					ProtoCmd.RuneLinkAttr item = enumerator7.Current;
+					ProtoCmd.RuneLinkAttr item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 					Write(item, dest);

@@ -104,10 +104,10 @@ using ProtoCmd;
           var __v0 = instance.data;
           if(__v0 == null)
             __v0 = new scg::List<global::ProtoCmd.SacrificeRankData>();
-          // num2 holds the field number just read. TryReadFieldHeader only consumes the next
+          // fieldNumber holds the field number just read. TryReadFieldHeader only consumes the next
           // header when it carries that same number, so consecutive repeated entries are read in
           // this one loop. A different field ends the loop and goes back to the outer while.
-          var num2 = source.FieldNumber;
+          var fieldNumber = source.FieldNumber;
           do
           {
             var __v1 = __v0;
@@ -120,7 +120,7 @@ using ProtoCmd;
             var ___0 = Read((global::ProtoCmd.SacrificeRankData)null, source);
             pb::ProtoReader.EndSubItem(___st3, source);
             __v1.Add(___0);
-          }while(source.TryReadFieldHeader(num2));
+          }while(source.TryReadFieldHeader(fieldNumber));
         }
         else
         {
@@ -390,7 +390,7 @@ using ProtoCmd;
             __v0 = new scg::List<global::ProtoCmd.FlowerRankData>();
           // This works the same way as the repeated-entry loop in RspSacrificeRankClientCmd. Field
           // 2 entries that arrive together are consumed here as one run.
-          var num2 = source.FieldNumber;
+          var fieldNumber = source.FieldNumber;
           do
           {
             var __v1 = __v0;
@@ -398,7 +398,7 @@ using ProtoCmd;
             var ___4 = Read((global::ProtoCmd.FlowerRankData)null, source);
             pb::ProtoReader.EndSubItem(___st3, source);
             __v1.Add(___4);
-          }while(source.TryReadFieldHeader(num2));
+          }while(source.TryReadFieldHeader(fieldNumber));
         }
         else
         {
@@ -787,7 +787,7 @@ using ProtoCmd;
             __v2 = new scg::List<global::ProtoCmd.RechargeOrConsumeData>();
           // Field 4 entries are gathered in a run. If field 4 entries are separated by other
           // fields, this branch is entered again for each run.
-          var num2 = source.FieldNumber;
+          var fieldNumber = source.FieldNumber;
           do
           {
             var __v3 = __v2;
@@ -795,7 +795,7 @@ using ProtoCmd;
             var ___6 = Read((global::ProtoCmd.RechargeOrConsumeData)null, source);
             pb::ProtoReader.EndSubItem(___st3, source);
             __v3.Add(___6);
-          }while(source.TryReadFieldHeader(num2));
+          }while(source.TryReadFieldHeader(fieldNumber));
         }
         else
         {

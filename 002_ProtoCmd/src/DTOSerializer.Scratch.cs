@@ -63,9 +63,9 @@ public sealed partial class DTOSerializer : TypeModel
 	        }
 	        if (instance == null)
 			{
-				ProtoCmd.ScratchClientCmd protoCmd2 = new ProtoCmd.ScratchClientCmd();
-				ProtoReader.NoteObject(protoCmd2, source);
-				instance = protoCmd2;
+				ProtoCmd.ScratchClientCmd created = new ProtoCmd.ScratchClientCmd();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			// Unrecognised fields are stored on the instance rather than skipped, so a later Write
 			// can send them again.
@@ -74,9 +74,9 @@ public sealed partial class DTOSerializer : TypeModel
 	    // Covers a message with no fields at all. The result is a default instance, not null.
 	    if (instance == null)
 		{
-			ProtoCmd.ScratchClientCmd protoCmd3 = new ProtoCmd.ScratchClientCmd();
-			ProtoReader.NoteObject(protoCmd3, source);
-			instance = protoCmd3;
+			ProtoCmd.ScratchClientCmd created = new ProtoCmd.ScratchClientCmd();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -128,9 +128,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						ProtoCmd.LotteryNumber protoCmd2 = new ProtoCmd.LotteryNumber();
-						ProtoReader.NoteObject(protoCmd2, source);
-						instance = protoCmd2;
+						ProtoCmd.LotteryNumber created = new ProtoCmd.LotteryNumber();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.enable = source.ReadBoolean();
 				}
@@ -139,18 +139,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					ProtoCmd.LotteryNumber protoCmd3 = new ProtoCmd.LotteryNumber();
-					ProtoReader.NoteObject(protoCmd3, source);
-					instance = protoCmd3;
+					ProtoCmd.LotteryNumber created = new ProtoCmd.LotteryNumber();
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.num = source.ReadUInt32();
 			}
 		}
 		if (instance == null)
 		{
-			ProtoCmd.LotteryNumber protoCmd4 = new ProtoCmd.LotteryNumber();
-			ProtoReader.NoteObject(protoCmd4, source);
-			instance = protoCmd4;
+			ProtoCmd.LotteryNumber created = new ProtoCmd.LotteryNumber();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -225,9 +225,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						ProtoCmd.ScratchResultCliemtCmd protoCmd2 = new ProtoCmd.ScratchResultCliemtCmd();
-						ProtoReader.NoteObject(protoCmd2, source);
-						instance = protoCmd2;
+						ProtoCmd.ScratchResultCliemtCmd created = new ProtoCmd.ScratchResultCliemtCmd();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					// An existing numbers list is extended, not replaced, so reading into a
 					// populated instance appends to what it already held.
@@ -257,18 +257,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					ProtoCmd.ScratchResultCliemtCmd protoCmd4 = new ProtoCmd.ScratchResultCliemtCmd();
-					ProtoReader.NoteObject(protoCmd4, source);
-					instance = protoCmd4;
+					ProtoCmd.ScratchResultCliemtCmd created = new ProtoCmd.ScratchResultCliemtCmd();
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.count = source.ReadUInt32();
 			}
 		}
 		if (instance == null)
 		{
-			ProtoCmd.ScratchResultCliemtCmd protoCmd5 = new ProtoCmd.ScratchResultCliemtCmd();
-			ProtoReader.NoteObject(protoCmd5, source);
-			instance = protoCmd5;
+			ProtoCmd.ScratchResultCliemtCmd created = new ProtoCmd.ScratchResultCliemtCmd();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -354,9 +354,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						ProtoCmd.RefreshLotteryRewardClientCmd protoCmd2 = new ProtoCmd.RefreshLotteryRewardClientCmd();
-						ProtoReader.NoteObject(protoCmd2, source);
-						instance = protoCmd2;
+						ProtoCmd.RefreshLotteryRewardClientCmd created = new ProtoCmd.RefreshLotteryRewardClientCmd();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.first_count = source.ReadUInt32();
 					continue;
@@ -365,9 +365,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						ProtoCmd.RefreshLotteryRewardClientCmd protoCmd3 = new ProtoCmd.RefreshLotteryRewardClientCmd();
-						ProtoReader.NoteObject(protoCmd3, source);
-						instance = protoCmd3;
+						ProtoCmd.RefreshLotteryRewardClientCmd created = new ProtoCmd.RefreshLotteryRewardClientCmd();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.first_money = source.ReadUInt32();
 					continue;
@@ -379,9 +379,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						ProtoCmd.RefreshLotteryRewardClientCmd protoCmd4 = new ProtoCmd.RefreshLotteryRewardClientCmd();
-						ProtoReader.NoteObject(protoCmd4, source);
-						instance = protoCmd4;
+						ProtoCmd.RefreshLotteryRewardClientCmd created = new ProtoCmd.RefreshLotteryRewardClientCmd();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.lucky_count = source.ReadUInt32();
 					continue;
@@ -390,9 +390,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						ProtoCmd.RefreshLotteryRewardClientCmd protoCmd5 = new ProtoCmd.RefreshLotteryRewardClientCmd();
-						ProtoReader.NoteObject(protoCmd5, source);
-						instance = protoCmd5;
+						ProtoCmd.RefreshLotteryRewardClientCmd created = new ProtoCmd.RefreshLotteryRewardClientCmd();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.lucky_money = source.ReadUInt32();
 					continue;
@@ -401,9 +401,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						ProtoCmd.RefreshLotteryRewardClientCmd protoCmd6 = new ProtoCmd.RefreshLotteryRewardClientCmd();
-						ProtoReader.NoteObject(protoCmd6, source);
-						instance = protoCmd6;
+						ProtoCmd.RefreshLotteryRewardClientCmd created = new ProtoCmd.RefreshLotteryRewardClientCmd();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.other_count = source.ReadUInt32();
 					continue;
@@ -412,9 +412,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						ProtoCmd.RefreshLotteryRewardClientCmd protoCmd7 = new ProtoCmd.RefreshLotteryRewardClientCmd();
-						ProtoReader.NoteObject(protoCmd7, source);
-						instance = protoCmd7;
+						ProtoCmd.RefreshLotteryRewardClientCmd created = new ProtoCmd.RefreshLotteryRewardClientCmd();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.other_money = source.ReadUInt32();
 					continue;
@@ -423,17 +423,17 @@ public sealed partial class DTOSerializer : TypeModel
 			// Reached only by unknown tags, since every known tag ends in continue.
 			if (instance == null)
 			{
-				ProtoCmd.RefreshLotteryRewardClientCmd protoCmd8 = new ProtoCmd.RefreshLotteryRewardClientCmd();
-				ProtoReader.NoteObject(protoCmd8, source);
-				instance = protoCmd8;
+				ProtoCmd.RefreshLotteryRewardClientCmd created = new ProtoCmd.RefreshLotteryRewardClientCmd();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			ProtoCmd.RefreshLotteryRewardClientCmd protoCmd9 = new ProtoCmd.RefreshLotteryRewardClientCmd();
-			ProtoReader.NoteObject(protoCmd9, source);
-			instance = protoCmd9;
+			ProtoCmd.RefreshLotteryRewardClientCmd created = new ProtoCmd.RefreshLotteryRewardClientCmd();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -477,17 +477,17 @@ public sealed partial class DTOSerializer : TypeModel
 	        }
 	        if (instance == null)
 			{
-				ProtoCmd.TakeLotteryRewardClientCmd protoCmd2 = new ProtoCmd.TakeLotteryRewardClientCmd();
-				ProtoReader.NoteObject(protoCmd2, source);
-				instance = protoCmd2;
+				ProtoCmd.TakeLotteryRewardClientCmd created = new ProtoCmd.TakeLotteryRewardClientCmd();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData(instance);
 	    }
 	    if (instance == null)
 		{
-			ProtoCmd.TakeLotteryRewardClientCmd protoCmd3 = new ProtoCmd.TakeLotteryRewardClientCmd();
-			ProtoReader.NoteObject(protoCmd3, source);
-			instance = protoCmd3;
+			ProtoCmd.TakeLotteryRewardClientCmd created = new ProtoCmd.TakeLotteryRewardClientCmd();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -530,17 +530,17 @@ public sealed partial class DTOSerializer : TypeModel
 	        }
 	        if (instance == null)
 			{
-				ProtoCmd.ReqScratchRecordListClientCmd protoCmd2 = new ProtoCmd.ReqScratchRecordListClientCmd();
-				ProtoReader.NoteObject(protoCmd2, source);
-				instance = protoCmd2;
+				ProtoCmd.ReqScratchRecordListClientCmd created = new ProtoCmd.ReqScratchRecordListClientCmd();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData(instance);
 	    }
 	    if (instance == null)
 		{
-			ProtoCmd.ReqScratchRecordListClientCmd protoCmd3 = new ProtoCmd.ReqScratchRecordListClientCmd();
-			ProtoReader.NoteObject(protoCmd3, source);
-			instance = protoCmd3;
+			ProtoCmd.ReqScratchRecordListClientCmd created = new ProtoCmd.ReqScratchRecordListClientCmd();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -571,9 +571,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					uint num2 = enumerator.Current;
+					uint item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-					ProtoWriter.WriteUInt32(num2, writer);
+					ProtoWriter.WriteUInt32(item, writer);
 				}
 			}
 			finally
@@ -606,9 +606,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						ProtoCmd.RspScratchRecordListClientCmd protoCmd2 = new ProtoCmd.RspScratchRecordListClientCmd();
-						ProtoReader.NoteObject(protoCmd2, source);
-						instance = protoCmd2;
+						ProtoCmd.RspScratchRecordListClientCmd created = new ProtoCmd.RspScratchRecordListClientCmd();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					List<uint> list = instance.num;
 					if (list == null)
@@ -645,18 +645,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					ProtoCmd.RspScratchRecordListClientCmd protoCmd3 = new ProtoCmd.RspScratchRecordListClientCmd();
-					ProtoReader.NoteObject(protoCmd3, source);
-					instance = protoCmd3;
+					ProtoCmd.RspScratchRecordListClientCmd created = new ProtoCmd.RspScratchRecordListClientCmd();
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.count = source.ReadUInt32();
 			}
 		}
 		if (instance == null)
 		{
-			ProtoCmd.RspScratchRecordListClientCmd protoCmd4 = new ProtoCmd.RspScratchRecordListClientCmd();
-			ProtoReader.NoteObject(protoCmd4, source);
-			instance = protoCmd4;
+			ProtoCmd.RspScratchRecordListClientCmd created = new ProtoCmd.RspScratchRecordListClientCmd();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -708,9 +708,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						ProtoCmd.LotteryItem protoCmd2 = new ProtoCmd.LotteryItem();
-						ProtoReader.NoteObject(protoCmd2, source);
-						instance = protoCmd2;
+						ProtoCmd.LotteryItem created = new ProtoCmd.LotteryItem();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.num = source.ReadUInt32();
 				}
@@ -719,18 +719,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					ProtoCmd.LotteryItem protoCmd3 = new ProtoCmd.LotteryItem();
-					ProtoReader.NoteObject(protoCmd3, source);
-					instance = protoCmd3;
+					ProtoCmd.LotteryItem created = new ProtoCmd.LotteryItem();
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.id = source.ReadUInt32();
 			}
 		}
 		if (instance == null)
 		{
-			ProtoCmd.LotteryItem protoCmd4 = new ProtoCmd.LotteryItem();
-			ProtoReader.NoteObject(protoCmd4, source);
-			instance = protoCmd4;
+			ProtoCmd.LotteryItem created = new ProtoCmd.LotteryItem();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -787,9 +787,9 @@ public sealed partial class DTOSerializer : TypeModel
 					{
 						if (instance == null)
 						{
-							ProtoCmd.CompassItem protoCmd2 = new ProtoCmd.CompassItem();
-							ProtoReader.NoteObject(protoCmd2, source);
-							instance = protoCmd2;
+							ProtoCmd.CompassItem created = new ProtoCmd.CompassItem();
+							ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						instance.pos = source.ReadUInt32();
 					}
@@ -798,9 +798,9 @@ public sealed partial class DTOSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						ProtoCmd.CompassItem protoCmd3 = new ProtoCmd.CompassItem();
-						ProtoReader.NoteObject(protoCmd3, source);
-						instance = protoCmd3;
+						ProtoCmd.CompassItem created = new ProtoCmd.CompassItem();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.num = source.ReadUInt32();
 				}
@@ -809,18 +809,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					ProtoCmd.CompassItem protoCmd4 = new ProtoCmd.CompassItem();
-					ProtoReader.NoteObject(protoCmd4, source);
-					instance = protoCmd4;
+					ProtoCmd.CompassItem created = new ProtoCmd.CompassItem();
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.id = source.ReadUInt32();
 			}
 		}
 		if (instance == null)
 		{
-			ProtoCmd.CompassItem protoCmd5 = new ProtoCmd.CompassItem();
-			ProtoReader.NoteObject(protoCmd5, source);
-			instance = protoCmd5;
+			ProtoCmd.CompassItem created = new ProtoCmd.CompassItem();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -852,9 +852,9 @@ public sealed partial class DTOSerializer : TypeModel
 	    }
 	    if (instance == null)
 		{
-			ProtoCmd.ReqRefreshCompassClientCmd protoCmd2 = new ProtoCmd.ReqRefreshCompassClientCmd();
-			ProtoReader.NoteObject(protoCmd2, source);
-			instance = protoCmd2;
+			ProtoCmd.ReqRefreshCompassClientCmd created = new ProtoCmd.ReqRefreshCompassClientCmd();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}

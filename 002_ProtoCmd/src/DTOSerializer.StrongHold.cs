@@ -355,9 +355,9 @@ public sealed partial class DTOSerializer : TypeModel
         uint num = obj.level_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
-        uint num2 = obj.fight_id;
+        uint fightId = obj.fight_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(fightId, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     
@@ -651,19 +651,19 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
-        int num2 = obj.ratio;
+        int ratio = obj.ratio;
         // Example: ratio = 50 goes out as header 0x10 (field 2, varint) followed by the single
         // byte 0x32. A ratio of 0 writes nothing.
-        if (num2 != 0)
+        if (ratio != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(ratio, dest);
         }
-        int num3 = obj.sum_fight;
-        if (num3 != 0)
+        int sumFight = obj.sum_fight;
+        if (sumFight != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(sumFight, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -746,11 +746,11 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteBytes(buffer, dest);
         }
-        uint num2 = obj.score;
-        if (num2 != 0)
+        uint score = obj.score;
+        if (score != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(score, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -877,9 +877,9 @@ public sealed partial class DTOSerializer : TypeModel
             foreach (ProtoCmd.GuildBaseInfo info2 in ranks_new)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(info2, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info2, dest);
                 Write(info2, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

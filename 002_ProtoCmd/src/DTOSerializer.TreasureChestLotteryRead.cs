@@ -89,20 +89,20 @@ public sealed partial class DTOSerializer : TypeModel
                     ProtoReader.NoteObject((object)(var26 = new ProtoCmd.RspTreasureChestLotteryClientCmd()), source);
                     instance = var26;
                 }
-                List<ProtoCmd.TreasureChestLotteryCrit> list3 = instance.crits;
-                if (list3 == null)
+                List<ProtoCmd.TreasureChestLotteryCrit> crits = instance.crits;
+                if (crits == null)
                 {
-                    list3 = new List<ProtoCmd.TreasureChestLotteryCrit>();
+                    crits = new List<ProtoCmd.TreasureChestLotteryCrit>();
                 }
                 num2 = source.FieldNumber;
                 ProtoCmd.TreasureChestLotteryCrit obj2;
                 do
                 {
-                    List<ProtoCmd.TreasureChestLotteryCrit> list4 = list3;
-                    SubItemToken token2 = ProtoReader.StartSubItem(source);
+                    List<ProtoCmd.TreasureChestLotteryCrit> list4 = crits;
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     // A fresh crit entry is built for each element, as with items.
                     ProtoCmd.TreasureChestLotteryCrit value2 = Read(obj2 = null, source);
-                    ProtoReader.EndSubItem(token2, source);
+                    ProtoReader.EndSubItem(token, source);
                     list4.Add(value2);
                 }
                 while (source.TryReadFieldHeader(num2));
