@@ -83,13 +83,13 @@ public sealed partial class DTOSerializer : TypeModel
                 switch(c)
                 {
                     case AchievementStatus.AchievementStatus_NotActive:
-                        ProtoWriter.WriteInt32((int)(0), b);
+                        ProtoWriter.WriteInt32(0, b);
                         break;
                     case AchievementStatus.AchievementStatus_Active:
-                        ProtoWriter.WriteInt32((int)(1), b);
+                        ProtoWriter.WriteInt32(1, b);
                         break;
                     case AchievementStatus.AchievementStatus_Taken:
-                        ProtoWriter.WriteInt32((int)(2), b);
+                        ProtoWriter.WriteInt32(2, b);
                         break;
                     default:
                         // An undefined status aborts the whole message. The field 5 header is
@@ -105,22 +105,22 @@ public sealed partial class DTOSerializer : TypeModel
                 switch(c)
                 {
                     case AchievementRewardType.AchievementRewardType_None:
-                        ProtoWriter.WriteInt32((int)(0), b);
+                        ProtoWriter.WriteInt32(0, b);
                         break;
                     case AchievementRewardType.AchievementRewardType_Money:
-                        ProtoWriter.WriteInt32((int)(1), b);
+                        ProtoWriter.WriteInt32(1, b);
                         break;
                     case AchievementRewardType.AchievementRewardType_Diamond:
-                        ProtoWriter.WriteInt32((int)(2), b);
+                        ProtoWriter.WriteInt32(2, b);
                         break;
                     case AchievementRewardType.AchievementRewardType_Honor:
-                        ProtoWriter.WriteInt32((int)(3), b);
+                        ProtoWriter.WriteInt32(3, b);
                         break;
                     case AchievementRewardType.AchievementRewardType_Pet:
                         // The wire codes are not contiguous: GUILD_MONEY is sent as 6, not 4.
                         // Codes 4 and 5 have no member, and the reader rejects them. Keep this
                         // table in step with the switch in Read.
-                        ProtoWriter.WriteInt32((int)(6), b);
+                        ProtoWriter.WriteInt32(6, b);
                         break;
                     default:
                         // Same rule as status: an undefined reward type throws after the field 6

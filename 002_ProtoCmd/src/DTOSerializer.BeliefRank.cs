@@ -76,9 +76,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     // Only the exact type is accepted, because this writer knows the fields of this class alone. A
     // subclass would silently lose its extra members, so it throws instead.
     if(obj.GetType() != typeof(ProtoCmd.RspBeleifRankClientCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RspBeleifRankClientCmd), obj.GetType());
-    System.Collections.Generic.List<ProtoCmd.BeliefRankData> loc_data = ((ProtoCmd.RspBeleifRankClientCmd)obj).data;
+    System.Collections.Generic.List<ProtoCmd.BeliefRankData> loc_data = obj.data;
     if(loc_data != null) {
-      foreach(ProtoCmd.BeliefRankData item in (System.Collections.Generic.List<ProtoCmd.BeliefRankData>)loc_data)
+      foreach(ProtoCmd.BeliefRankData item in loc_data)
       {
         // Field 1 with wire type String encodes as the single header byte (1 << 3) | 2 = 0x0A.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -162,9 +162,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(ProtoCmd.RspPlayerBeleifRankCmd obj, global::ProtoBuf.ProtoWriter dest) {
     if(obj.GetType() != typeof(ProtoCmd.RspPlayerBeleifRankCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RspPlayerBeleifRankCmd), obj.GetType());
-    System.Collections.Generic.List<ProtoCmd.BeliefRankData> loc_data = ((ProtoCmd.RspPlayerBeleifRankCmd)obj).data;
+    System.Collections.Generic.List<ProtoCmd.BeliefRankData> loc_data = obj.data;
     if(loc_data != null) {
-      foreach(ProtoCmd.BeliefRankData item in (System.Collections.Generic.List<ProtoCmd.BeliefRankData>)loc_data)
+      foreach(ProtoCmd.BeliefRankData item in loc_data)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token_data = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -229,9 +229,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(ProtoCmd.RspLastWeekTopBeliefRankCmd obj, global::ProtoBuf.ProtoWriter dest) {
     if(obj.GetType() != typeof(ProtoCmd.RspLastWeekTopBeliefRankCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RspLastWeekTopBeliefRankCmd), obj.GetType());
-    System.Collections.Generic.List<ProtoCmd.BeliefRankData> loc_data = ((ProtoCmd.RspLastWeekTopBeliefRankCmd)obj).data;
+    System.Collections.Generic.List<ProtoCmd.BeliefRankData> loc_data = obj.data;
     if(loc_data != null) {
-      foreach(ProtoCmd.BeliefRankData item in (System.Collections.Generic.List<ProtoCmd.BeliefRankData>)loc_data)
+      foreach(ProtoCmd.BeliefRankData item in loc_data)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token_data = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -276,7 +276,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(ProtoCmd.ArenaPlayerData obj, global::ProtoBuf.ProtoWriter dest) {
     if(obj.GetType() != typeof(ProtoCmd.ArenaPlayerData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ArenaPlayerData), obj.GetType());
-    int val_charid = ((ProtoCmd.ArenaPlayerData)obj).charid;
+    int val_charid = obj.charid;
     // Zero is never written, and a missing field leaves the reader's default in place. A real zero
     // and an absent value therefore look the same.
     if(val_charid != default(int))
@@ -286,7 +286,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
       // bytes; -1 costs 10 bytes while 1 costs one.
       global::ProtoBuf.ProtoWriter.WriteInt32(val_charid, dest);
     }
-    string val_name = ((ProtoCmd.ArenaPlayerData)obj).name;
+    string val_name = obj.name;
     // A null name and an empty name are both omitted. After a round trip the value is whatever the
     // constructor sets, not necessarily the one written.
     if (val_name != null && val_name != "")
@@ -294,27 +294,27 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
       global::ProtoBuf.ProtoWriter.WriteString(val_name, dest);
     }
-    int val_level = ((ProtoCmd.ArenaPlayerData)obj).level;
+    int val_level = obj.level;
     if(val_level != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val_level, dest);
     }
-    int val_sex = ((ProtoCmd.ArenaPlayerData)obj).sex;
+    int val_sex = obj.sex;
     if(val_sex != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val_sex, dest);
     }
-    int val_role = ((ProtoCmd.ArenaPlayerData)obj).role;
+    int val_role = obj.role;
     if(val_role != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val_role, dest);
     }
-    System.Collections.Generic.List<int> loc_equipid = ((ProtoCmd.ArenaPlayerData)obj).equipid;
+    System.Collections.Generic.List<int> loc_equipid = obj.equipid;
     if(loc_equipid != null) {
-      foreach(int item in (System.Collections.Generic.List<int>)loc_equipid)
+      foreach(int item in loc_equipid)
       {
         // Lists are written unpacked, with one header per item. For equipid [3, 5] the bytes are
         // 0x30 0x03 0x30 0x05, where 0x30 = (6 << 3) | 0.
@@ -322,27 +322,27 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
       }
     }
-    System.Collections.Generic.List<int> loc_Skillid = ((ProtoCmd.ArenaPlayerData)obj).Skillid;
+    System.Collections.Generic.List<int> loc_Skillid = obj.Skillid;
     if(loc_Skillid != null) {
-      foreach(int item in (System.Collections.Generic.List<int>)loc_Skillid)
+      foreach(int item in loc_Skillid)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
       }
     }
-    int val_rank = ((ProtoCmd.ArenaPlayerData)obj).rank;
+    int val_rank = obj.rank;
     if(val_rank != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val_rank, dest);
     }
-    int val_rewardtime = ((ProtoCmd.ArenaPlayerData)obj).rewardtime;
+    int val_rewardtime = obj.rewardtime;
     if(val_rewardtime != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val_rewardtime, dest);
     }
-    int val_cooltime = ((ProtoCmd.ArenaPlayerData)obj).cooltime;
+    int val_cooltime = obj.cooltime;
     if(val_cooltime != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
@@ -350,15 +350,15 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     }
     // Strings are never packed, so each report entry gets its own field 11 header. Entry order is
     // kept.
-    System.Collections.Generic.List<string> loc_report = ((ProtoCmd.ArenaPlayerData)obj).report;
+    System.Collections.Generic.List<string> loc_report = obj.report;
     if(loc_report != null) {
-      foreach(string item in (System.Collections.Generic.List<string>)loc_report)
+      foreach(string item in loc_report)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(item, dest);
       }
     }
-    int val_fightforce = ((ProtoCmd.ArenaPlayerData)obj).fightforce;
+    int val_fightforce = obj.fightforce;
     if(val_fightforce != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
@@ -503,50 +503,50 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     if(obj.GetType() != typeof(ProtoCmd.RankPlayData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RankPlayData), obj.GetType());
     // As in ArenaPlayerData, zero values are skipped. A rank or charid of 0 is indistinguishable
     // from unset on the receiving side.
-    int val_charid = ((ProtoCmd.RankPlayData)obj).charid;
+    int val_charid = obj.charid;
     if(val_charid != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val_charid, dest);
     }
-    int val_rank = ((ProtoCmd.RankPlayData)obj).rank;
+    int val_rank = obj.rank;
     if(val_rank != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val_rank, dest);
     }
     // A null and an empty name both produce no field 3.
-    string val_name = ((ProtoCmd.RankPlayData)obj).name;
+    string val_name = obj.name;
     if (val_name != null && val_name != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
       global::ProtoBuf.ProtoWriter.WriteString(val_name, dest);
     }
-    int val_level = ((ProtoCmd.RankPlayData)obj).level;
+    int val_level = obj.level;
     if(val_level != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val_level, dest);
     }
-    int val_fightforce = ((ProtoCmd.RankPlayData)obj).fightforce;
+    int val_fightforce = obj.fightforce;
     if(val_fightforce != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val_fightforce, dest);
     }
-    int val_credits = ((ProtoCmd.RankPlayData)obj).credits;
+    int val_credits = obj.credits;
     if(val_credits != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val_credits, dest);
     }
-    int val_mingjie = ((ProtoCmd.RankPlayData)obj).mingjie;
+    int val_mingjie = obj.mingjie;
     if(val_mingjie != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val_mingjie, dest);
     }
-    int val_chengwei = ((ProtoCmd.RankPlayData)obj).chengwei;
+    int val_chengwei = obj.chengwei;
     if(val_chengwei != default(int))
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);

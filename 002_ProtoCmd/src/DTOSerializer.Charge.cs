@@ -441,13 +441,13 @@ public sealed partial class DTOSerializer : TypeModel
 			// after the field header has already been written.
 			switch (val)
 			{
-				case ProtoCmd.OrderStateDefine.eOrderState_None: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-				case ProtoCmd.OrderStateDefine.eOrderState_Wait_Pay: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-				case ProtoCmd.OrderStateDefine.eOrderState_Pay_Success: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-				case ProtoCmd.OrderStateDefine.eOrderState_Pay_Failed: ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-				case ProtoCmd.OrderStateDefine.eOrderState_Wait_Recharge: ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-				case ProtoCmd.OrderStateDefine.eOrderState_Recharge_Failed: ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-				case ProtoCmd.OrderStateDefine.eOrderState_Success: ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_None: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_Wait_Pay: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_Pay_Success: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_Pay_Failed: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_Wait_Recharge: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_Recharge_Failed: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+				case ProtoCmd.OrderStateDefine.eOrderState_Success: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
 				default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
 			}
 			}
@@ -499,13 +499,13 @@ public sealed partial class DTOSerializer : TypeModel
 					int readval = reader.ReadInt32();
 					switch (readval)
 					{
-						case (int)0: writeval = ProtoCmd.OrderStateDefine.eOrderState_None; break;
-						case (int)1: writeval = ProtoCmd.OrderStateDefine.eOrderState_Wait_Pay; break;
-						case (int)2: writeval = ProtoCmd.OrderStateDefine.eOrderState_Pay_Success; break;
-						case (int)3: writeval = ProtoCmd.OrderStateDefine.eOrderState_Pay_Failed; break;
-						case (int)4: writeval = ProtoCmd.OrderStateDefine.eOrderState_Wait_Recharge; break;
-						case (int)5: writeval = ProtoCmd.OrderStateDefine.eOrderState_Recharge_Failed; break;
-						case (int)6: writeval = ProtoCmd.OrderStateDefine.eOrderState_Success; break;
+						case 0: writeval = ProtoCmd.OrderStateDefine.eOrderState_None; break;
+						case 1: writeval = ProtoCmd.OrderStateDefine.eOrderState_Wait_Pay; break;
+						case 2: writeval = ProtoCmd.OrderStateDefine.eOrderState_Pay_Success; break;
+						case 3: writeval = ProtoCmd.OrderStateDefine.eOrderState_Pay_Failed; break;
+						case 4: writeval = ProtoCmd.OrderStateDefine.eOrderState_Wait_Recharge; break;
+						case 5: writeval = ProtoCmd.OrderStateDefine.eOrderState_Recharge_Failed; break;
+						case 6: writeval = ProtoCmd.OrderStateDefine.eOrderState_Success; break;
 						default: reader.ThrowEnumException(typeof(ProtoCmd.OrderStateDefine), readval); break;
 					}
 					x.state = writeval;

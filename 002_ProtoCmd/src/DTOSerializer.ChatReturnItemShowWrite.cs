@@ -112,7 +112,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 // Each named code maps to a fixed number that goes on the wire; the wire number
                 // does not have to match the enum's own value.
-                switch((ProtoCmd.ErrorCode)__pbn__type)
+                switch(__pbn__type)
                 {
                     case ProtoCmd.ErrorCode.ERR_SUCCESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);

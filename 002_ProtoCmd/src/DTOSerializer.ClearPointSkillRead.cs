@@ -23,7 +23,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				instance.money_type = ((int)source.ReadInt32());
+				instance.money_type = source.ReadInt32();
 				continue;
 			}
 			if (fieldNumber == 2)

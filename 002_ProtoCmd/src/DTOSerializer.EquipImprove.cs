@@ -73,7 +73,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
   {
     if (object.ReferenceEquals(typeof(global::ProtoCmd.EquipImproveReformTransferClientCmd), instance.GetType()))
     {
-      uint @equip_id = (uint)instance.equip_id;
+      uint @equip_id = instance.equip_id;
       // Zero is never written. A reader that finds no field 1 leaves equip_id at zero, so the
       // value still round-trips. For example, equip_id 300 goes out as bytes 08 AC 02: the header
       // (1<<3)|0, then the two-byte varint.
@@ -82,7 +82,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(@equip_id, dest);
       }
-      uint @cost_equip_id = (uint)instance.cost_equip_id;
+      uint @cost_equip_id = instance.cost_equip_id;
       // The header for field 2 is the single byte 0x10.
       if (@cost_equip_id != default(uint))
       {
@@ -263,7 +263,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
   {
     if (object.ReferenceEquals(typeof(global::ProtoCmd.StrengthenWeaponClientCmd), instance.GetType()))
     {
-      uint weapon_thisid = (uint)instance.weapon_thisid;
+      uint weapon_thisid = instance.weapon_thisid;
       if (weapon_thisid != default(uint))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -342,7 +342,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
   {
     if (object.ReferenceEquals(typeof(global::ProtoCmd.ReformWeaponClientCmd), instance.GetType()))
     {
-      uint weapon_thisid = (uint)instance.weapon_thisid;
+      uint weapon_thisid = instance.weapon_thisid;
       if (weapon_thisid != default(uint))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -391,7 +391,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
   {
     if (object.ReferenceEquals(typeof(global::ProtoCmd.ReformEquipClientCmd), instance.GetType()))
     {
-      uint equip_thisid = (uint)instance.equip_thisid;
+      uint equip_thisid = instance.equip_thisid;
       if (equip_thisid != default(uint))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -440,7 +440,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
   {
     if (object.ReferenceEquals(typeof(global::ProtoCmd.WingAdvanceClientCmd), instance.GetType()))
     {
-      uint equip_thisid = (uint)instance.equip_thisid;
+      uint equip_thisid = instance.equip_thisid;
       if (equip_thisid != default(uint))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -452,14 +452,14 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(is_auto, dest);
       }
-      uint type = (uint)instance.type;
+      uint type = instance.type;
       if (type != default(uint))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(type, dest);
       }
       // Field 4 header byte is 0x20. A value of 1 costs two bytes in total: 20 01.
-      uint advance_high = (uint)instance.advance_high;
+      uint advance_high = instance.advance_high;
       if (advance_high != default(uint))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
@@ -530,7 +530,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
   {
     if (object.ReferenceEquals(typeof(global::ProtoCmd.ReqWingUnLockCmd), instance.GetType()))
     {
-      uint equip_thisid = (uint)instance.equip_thisid;
+      uint equip_thisid = instance.equip_thisid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(equip_thisid, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -686,13 +686,13 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(pos, dest);
       }
-      uint stone_baseid = (uint)instance.stone_baseid;
+      uint stone_baseid = instance.stone_baseid;
       if (stone_baseid != default(uint))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(stone_baseid, dest);
       }
-      uint hole_id = (uint)instance.hole_id;
+      uint hole_id = instance.hole_id;
       if (hole_id != default(uint))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
@@ -763,7 +763,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(pos, dest);
       }
-      uint hole_id = (uint)instance.hole_id;
+      uint hole_id = instance.hole_id;
       if (hole_id != default(uint))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);

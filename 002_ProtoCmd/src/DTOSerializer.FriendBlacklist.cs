@@ -24,11 +24,11 @@ public sealed partial class DTOSerializer : TypeModel
 					// NoteObject so that the reader's object tracking sees it before its fields
 					// are filled.
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestDelFriendClientCmd(), source); }
-					instance.playerid = (uint)source.ReadUInt32();
+					instance.playerid = source.ReadUInt32();
 					break;
 				case 2:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestDelFriendClientCmd(), source); }
-					string playername = (string)source.ReadString();
+					string playername = source.ReadString();
 					// A null result never replaces the current name, so an existing value is only
 					// overwritten by a string that was actually decoded.
 					if (playername != null) instance.playername = playername;
@@ -51,7 +51,7 @@ public sealed partial class DTOSerializer : TypeModel
 		// type. The same exact-type check opens every Write.
 		if ((object)instance.GetType() != (object)typeof(ProtoCmd.ResultDelFriendClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ResultDelFriendClientCmd), instance.GetType());
 		{
-			uint playerid = (uint)instance.playerid;
+			uint playerid = instance.playerid;
 			// Zero is the proto3 default and is not written. A reader that gets no field 1 keeps
 			// its current playerid, so sending id 0 cannot be told apart from leaving it unset.
 			if (playerid != 0u)
@@ -72,7 +72,7 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ResultDelFriendClientCmd(), source); }
-					instance.playerid = (uint)source.ReadUInt32();
+					instance.playerid = source.ReadUInt32();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ResultDelFriendClientCmd(), source); }
@@ -87,7 +87,7 @@ public sealed partial class DTOSerializer : TypeModel
 	{
 		if ((object)instance.GetType() != (object)typeof(ProtoCmd.RequestAddBlacklistClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RequestAddBlacklistClientCmd), instance.GetType());
 		{
-			uint playerid = (uint)instance.playerid;
+			uint playerid = instance.playerid;
 			if (playerid != 0u)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -104,7 +104,7 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestAddBlacklistClientCmd(), source); }
-					instance.playerid = (uint)source.ReadUInt32();
+					instance.playerid = source.ReadUInt32();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestAddBlacklistClientCmd(), source); }
@@ -119,7 +119,7 @@ public sealed partial class DTOSerializer : TypeModel
 	{
 		if ((object)instance.GetType() != (object)typeof(ProtoCmd.ResultAddBlacklistClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ResultAddBlacklistClientCmd), instance.GetType());
 		{
-			ProtoCmd.FriendData data = (ProtoCmd.FriendData)instance.data;
+			ProtoCmd.FriendData data = instance.data;
 			// A null FriendData writes no field at all. A sub-message that is present is
 			// length-prefixed by the StartSubItem and EndSubItem pair, and these must always be
 			// matched.
@@ -145,13 +145,13 @@ public sealed partial class DTOSerializer : TypeModel
 					{
 						// Passes the current data to Read so that a repeated field 1 merges into
 						// the same FriendData instead of replacing it.
-						ProtoCmd.FriendData existing = (ProtoCmd.FriendData)instance.data;
+						ProtoCmd.FriendData existing = instance.data;
 						// Limits the nested Read to the sub-item's length. EndSubItem then checks
 						// that the whole length was consumed before the outer loop carries on.
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						ProtoCmd.FriendData read = Read(existing, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						ProtoCmd.FriendData data = (ProtoCmd.FriendData)read;
+						ProtoCmd.FriendData data = read;
 						// Assigned after the merge, which covers the case where data was null and
 						// Read made a new object.
 						if (data != null) instance.data = data;
@@ -170,7 +170,7 @@ public sealed partial class DTOSerializer : TypeModel
 	{
 		if ((object)instance.GetType() != (object)typeof(ProtoCmd.RequestDelBlacklistClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RequestDelBlacklistClientCmd), instance.GetType());
 		{
-			uint playerid = (uint)instance.playerid;
+			uint playerid = instance.playerid;
 			if (playerid != 0u)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -187,7 +187,7 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestDelBlacklistClientCmd(), source); }
-					instance.playerid = (uint)source.ReadUInt32();
+					instance.playerid = source.ReadUInt32();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestDelBlacklistClientCmd(), source); }
@@ -202,7 +202,7 @@ public sealed partial class DTOSerializer : TypeModel
 	{
 		if ((object)instance.GetType() != (object)typeof(ProtoCmd.ResultDelBlacklistClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.ResultDelBlacklistClientCmd), instance.GetType());
 		{
-			uint playerid = (uint)instance.playerid;
+			uint playerid = instance.playerid;
 			if (playerid != 0u)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -219,7 +219,7 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ResultDelBlacklistClientCmd(), source); }
-					instance.playerid = (uint)source.ReadUInt32();
+					instance.playerid = source.ReadUInt32();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ResultDelBlacklistClientCmd(), source); }
@@ -234,7 +234,7 @@ public sealed partial class DTOSerializer : TypeModel
 	{
 		if ((object)instance.GetType() != (object)typeof(ProtoCmd.FriendOnlineClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.FriendOnlineClientCmd), instance.GetType());
 		{
-			uint playerid = (uint)instance.playerid;
+			uint playerid = instance.playerid;
 			if (playerid != 0u)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -242,7 +242,7 @@ public sealed partial class DTOSerializer : TypeModel
 			}
 		}
 		{
-			bool isOnline = (bool)instance.is_online;
+			bool isOnline = instance.is_online;
 			// False is the default and is omitted. Only true puts field 2 on the wire.
 			if (isOnline)
 			{
@@ -260,11 +260,11 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.FriendOnlineClientCmd(), source); }
-					instance.playerid = (uint)source.ReadUInt32();
+					instance.playerid = source.ReadUInt32();
 					break;
 				case 2:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.FriendOnlineClientCmd(), source); }
-					instance.is_online = (bool)source.ReadBoolean();
+					instance.is_online = source.ReadBoolean();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.FriendOnlineClientCmd(), source); }
@@ -279,7 +279,7 @@ public sealed partial class DTOSerializer : TypeModel
 	{
 		if ((object)instance.GetType() != (object)typeof(ProtoCmd.FindPlayerClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.FindPlayerClientCmd), instance.GetType());
 		{
-			string playername = (string)instance.playername;
+			string playername = instance.playername;
 			if (playername != null)
 			{
 				// Both null and the empty string are omitted, so the receiver cannot tell them
@@ -301,7 +301,7 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.FindPlayerClientCmd(), source); }
-					string playername = (string)source.ReadString();
+					string playername = source.ReadString();
 					if (playername != null) instance.playername = playername;
 					break;
 				default:
@@ -317,7 +317,7 @@ public sealed partial class DTOSerializer : TypeModel
 	{
 		if ((object)instance.GetType() != (object)typeof(ProtoCmd.PresentGiftClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.PresentGiftClientCmd), instance.GetType());
 		{
-			string playername = (string)instance.playername;
+			string playername = instance.playername;
 			if (playername != null)
 			{
 				if(!(playername=="")) // skip the default value
@@ -329,7 +329,7 @@ public sealed partial class DTOSerializer : TypeModel
 		}
 		{
 			// A gift base id of 0 is omitted like any other default uint.
-			uint giftBaseid = (uint)instance.gift_baseid;
+			uint giftBaseid = instance.gift_baseid;
 			if (giftBaseid != 0u)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
@@ -337,11 +337,11 @@ public sealed partial class DTOSerializer : TypeModel
 			}
 		}
 		{
-			uint count = (uint)instance.num;
+			uint count = instance.num;
 			// A count of 1 is the default and is left off the wire, while 0 is written. A reader
 			// that finds no field 3 must therefore treat the count as 1, not 0. Changing this
 			// default breaks messages already encoded with the old one.
-			if (count != (uint)1u)
+			if (count != 1u)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(count, dest);
@@ -357,18 +357,18 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.PresentGiftClientCmd(), source); }
-					string playername = (string)source.ReadString();
+					string playername = source.ReadString();
 					if (playername != null) instance.playername = playername;
 					break;
 				case 2:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.PresentGiftClientCmd(), source); }
-					instance.gift_baseid = (uint)source.ReadUInt32();
+					instance.gift_baseid = source.ReadUInt32();
 					break;
 				case 3:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.PresentGiftClientCmd(), source); }
 					// Only overwrites num when field 3 is present. A message sent with count 1
 					// keeps whatever value the instance already had.
-					instance.num = (uint)source.ReadUInt32();
+					instance.num = source.ReadUInt32();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.PresentGiftClientCmd(), source); }
@@ -383,7 +383,7 @@ public sealed partial class DTOSerializer : TypeModel
 	{
 		if ((object)instance.GetType() != (object)typeof(ProtoCmd.PraiseClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.PraiseClientCmd), instance.GetType());
 		{
-			uint newsId = (uint)instance.news_id;
+			uint newsId = instance.news_id;
 			if (newsId != 0u)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -391,7 +391,7 @@ public sealed partial class DTOSerializer : TypeModel
 			}
 		}
 		{
-			bool isAuto = (bool)instance.is_auto;
+			bool isAuto = instance.is_auto;
 			// is_auto goes on the wire only when true.
 			if (isAuto)
 			{
@@ -409,11 +409,11 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.PraiseClientCmd(), source); }
-					instance.news_id = (uint)source.ReadUInt32();
+					instance.news_id = source.ReadUInt32();
 					break;
 				case 2:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.PraiseClientCmd(), source); }
-					instance.is_auto = (bool)source.ReadBoolean();
+					instance.is_auto = source.ReadBoolean();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.PraiseClientCmd(), source); }
@@ -428,7 +428,7 @@ public sealed partial class DTOSerializer : TypeModel
 	{
 		if ((object)instance.GetType() != (object)typeof(ProtoCmd.UpdateNewsDataClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.UpdateNewsDataClientCmd), instance.GetType());
 		{
-			ProtoCmd.NewsData news = (ProtoCmd.NewsData)instance.news;
+			ProtoCmd.NewsData news = instance.news;
 			// A null news writes an empty message, and a reader of that message leaves its news
 			// unchanged.
 			if (news != null)
@@ -452,11 +452,11 @@ public sealed partial class DTOSerializer : TypeModel
 					{
 						// Same merge rule as FriendData: a second field 1 updates the existing
 						// NewsData in place.
-						ProtoCmd.NewsData existing = (ProtoCmd.NewsData)instance.news;
+						ProtoCmd.NewsData existing = instance.news;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						ProtoCmd.NewsData read = Read(existing, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						ProtoCmd.NewsData news = (ProtoCmd.NewsData)read;
+						ProtoCmd.NewsData news = read;
 						if (news != null) instance.news = news;
 					}
 					break;
@@ -473,15 +473,15 @@ public sealed partial class DTOSerializer : TypeModel
 	{
 		if ((object)instance.GetType() != (object)typeof(ProtoCmd.DeleteNewsClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.DeleteNewsClientCmd), instance.GetType());
 		{
-			System.Collections.Generic.List<uint> newsIds = (System.Collections.Generic.List<uint>)instance.news_id;
+			System.Collections.Generic.List<uint> newsIds = instance.news_id;
 			if (newsIds != null)
 			{
-				System.Collections.Generic.List<uint> list = (System.Collections.Generic.List<uint>)newsIds;
+				System.Collections.Generic.List<uint> list = newsIds;
 				// Writes each id with its own header, so zero ids are kept and the order of the
 				// list is preserved. An empty or null list writes nothing for field 1.
 				for(int i = 0; i < list.Count; i++)
 				{
-					uint newsId = (uint)list[i];
+					uint newsId = list[i];
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteUInt32(newsId, dest);
 				}
@@ -497,7 +497,7 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.DeleteNewsClientCmd(), source); }
-					System.Collections.Generic.List<uint> newsIds = (System.Collections.Generic.List<uint>)instance.news_id;
+					System.Collections.Generic.List<uint> newsIds = instance.news_id;
 					// Decoded ids are appended to any ids already in the list, so reading into an
 					// existing instance adds to it rather than replacing it.
 					if (newsIds == null) newsIds = new System.Collections.Generic.List<uint>();
@@ -513,7 +513,7 @@ public sealed partial class DTOSerializer : TypeModel
 						// header and leaves it to be read by the outer loop.
 						do
 						{
-							newsIds.Add((uint)source.ReadUInt32());
+							newsIds.Add(source.ReadUInt32());
 						} while(source.TryReadFieldHeader(fieldNumber));
 					}
 					else
@@ -523,7 +523,7 @@ public sealed partial class DTOSerializer : TypeModel
 						// packed block adds nothing.
 						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 						{
-							newsIds.Add((uint)source.ReadUInt32());
+							newsIds.Add(source.ReadUInt32());
 						}
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 					}
@@ -541,7 +541,7 @@ public sealed partial class DTOSerializer : TypeModel
 	{
 		if ((object)instance.GetType() != (object)typeof(ProtoCmd.RequestRecommendFriendClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RequestRecommendFriendClientCmd), instance.GetType());
 		{
-			uint playerid = (uint)instance.playerid;
+			uint playerid = instance.playerid;
 			if (playerid != 0u)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -558,7 +558,7 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestRecommendFriendClientCmd(), source); }
-					instance.playerid = (uint)source.ReadUInt32();
+					instance.playerid = source.ReadUInt32();
 					break;
 				default:
 					if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RequestRecommendFriendClientCmd(), source); }
@@ -573,7 +573,7 @@ public sealed partial class DTOSerializer : TypeModel
 	{
 		if ((object)instance.GetType() != (object)typeof(ProtoCmd.RefreshRecommendFriendClientCmd)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RefreshRecommendFriendClientCmd), instance.GetType());
 		{
-			uint playerid = (uint)instance.playerid;
+			uint playerid = instance.playerid;
 			if (playerid != 0u)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -581,15 +581,15 @@ public sealed partial class DTOSerializer : TypeModel
 			}
 		}
 		{
-			System.Collections.Generic.List<ProtoCmd.PlayerBaseData> recommendFriend = (System.Collections.Generic.List<ProtoCmd.PlayerBaseData>)instance.recommend_friend;
+			System.Collections.Generic.List<ProtoCmd.PlayerBaseData> recommendFriend = instance.recommend_friend;
 			if (recommendFriend != null)
 			{
-				System.Collections.Generic.List<ProtoCmd.PlayerBaseData> list = (System.Collections.Generic.List<ProtoCmd.PlayerBaseData>)recommendFriend;
+				System.Collections.Generic.List<ProtoCmd.PlayerBaseData> list = recommendFriend;
 				// Each recommended player is written as its own length-prefixed field 2 entry, in
 				// list order. A null or empty list writes nothing.
 				for(int i = 0; i < list.Count; i++)
 				{
-					ProtoCmd.PlayerBaseData friend = (ProtoCmd.PlayerBaseData)list[i];
+					ProtoCmd.PlayerBaseData friend = list[i];
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 					// The token ties this entry's length prefix to its contents. Write for
 					// PlayerBaseData has to run between StartSubItem and EndSubItem.

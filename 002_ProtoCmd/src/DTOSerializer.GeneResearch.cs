@@ -187,10 +187,10 @@ public sealed partial class DTOSerializer : TypeModel {
         ProtoCmd.GeneResearchType val__ = obj.type;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, ser);
         switch (val__) {
-        case ProtoCmd.GeneResearchType.GeneResearchType_None: ProtoWriter.WriteInt32(((int)(0)), ser); break;
-        case ProtoCmd.GeneResearchType.GeneResearchType_Human: ProtoWriter.WriteInt32(((int)(1)), ser); break;
-        case ProtoCmd.GeneResearchType.GeneResearchType_Wolf: ProtoWriter.WriteInt32(((int)(2)), ser); break;
-        case ProtoCmd.GeneResearchType.GeneResearchType_Vampire: ProtoWriter.WriteInt32(((int)(3)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_None: ProtoWriter.WriteInt32(0, ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Human: ProtoWriter.WriteInt32(1, ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Wolf: ProtoWriter.WriteInt32(2, ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Vampire: ProtoWriter.WriteInt32(3, ser); break;
         default:
         // Any enum value without a case, such as an out-of-range cast, aborts the write instead of
         // sending a number the reader would reject.
@@ -301,10 +301,10 @@ public sealed partial class DTOSerializer : TypeModel {
         ProtoCmd.GeneResearchType val__ = obj.type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, ser);
         switch (val__) {
-        case ProtoCmd.GeneResearchType.GeneResearchType_None: ProtoWriter.WriteInt32(((int)(0)), ser); break;
-        case ProtoCmd.GeneResearchType.GeneResearchType_Human: ProtoWriter.WriteInt32(((int)(1)), ser); break;
-        case ProtoCmd.GeneResearchType.GeneResearchType_Wolf: ProtoWriter.WriteInt32(((int)(2)), ser); break;
-        case ProtoCmd.GeneResearchType.GeneResearchType_Vampire: ProtoWriter.WriteInt32(((int)(3)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_None: ProtoWriter.WriteInt32(0, ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Human: ProtoWriter.WriteInt32(1, ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Wolf: ProtoWriter.WriteInt32(2, ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Vampire: ProtoWriter.WriteInt32(3, ser); break;
         default:
         ProtoWriter.ThrowEnumException(ser, val__);
         break;
@@ -501,10 +501,10 @@ public sealed partial class DTOSerializer : TypeModel {
         ProtoCmd.GeneResearchType val__ = obj.type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, ser);
         switch (val__) {
-        case ProtoCmd.GeneResearchType.GeneResearchType_None: ProtoWriter.WriteInt32(((int)(0)), ser); break;
-        case ProtoCmd.GeneResearchType.GeneResearchType_Human: ProtoWriter.WriteInt32(((int)(1)), ser); break;
-        case ProtoCmd.GeneResearchType.GeneResearchType_Wolf: ProtoWriter.WriteInt32(((int)(2)), ser); break;
-        case ProtoCmd.GeneResearchType.GeneResearchType_Vampire: ProtoWriter.WriteInt32(((int)(3)), ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_None: ProtoWriter.WriteInt32(0, ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Human: ProtoWriter.WriteInt32(1, ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Wolf: ProtoWriter.WriteInt32(2, ser); break;
+        case ProtoCmd.GeneResearchType.GeneResearchType_Vampire: ProtoWriter.WriteInt32(3, ser); break;
         default:
         ProtoWriter.ThrowEnumException(ser, val__);
         break;

@@ -69,7 +69,7 @@ using ProtoCmd;
             // written as its base type and silently losing its extra members.
             if (((object)obj).GetType() != typeof(ProtoCmd.GmNoticeData)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmNoticeData), ((object)obj).GetType());
 
-            uint prop1 = (uint)obj.id;
+            uint prop1 = obj.id;
             // The value 0 is skipped. A reader that gets no field 4 leaves sendtimes at whatever
             // the constructor set. An explicit 0 and an absent field look the same on the wire.
             if (prop1 != default(uint))
@@ -80,7 +80,7 @@ using ProtoCmd;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop1, writer);
             }
-            byte[] prop2 = (byte[])obj.notice;
+            byte[] prop2 = obj.notice;
             // Only null is skipped here. An empty array is still written as header 18 ((2 << 3) |
             // 2) followed by a length byte of 0, and it reads back as present.
             if (prop2 != null)
@@ -88,43 +88,43 @@ using ProtoCmd;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteBytes(prop2, writer);
             }
-            uint prop3 = (uint)obj.times;
+            uint prop3 = obj.times;
             if (prop3 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop3, writer);
             }
-            uint prop4 = (uint)obj.sendtimes;
+            uint prop4 = obj.sendtimes;
             if (prop4 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop4, writer);
             }
-            uint prop5 = (uint)obj.begtime;
+            uint prop5 = obj.begtime;
             if (prop5 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop5, writer);
             }
-            uint prop6 = (uint)obj.createtime;
+            uint prop6 = obj.createtime;
             if (prop6 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop6, writer);
             }
-            uint prop7 = (uint)obj.interval;
+            uint prop7 = obj.interval;
             if (prop7 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop7, writer);
             }
-            uint prop8 = (uint)obj.status;
+            uint prop8 = obj.status;
             if (prop8 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop8, writer);
             }
-            List<uint> prop9 = (List<uint>)obj.srvid;
+            List<uint> prop9 = obj.srvid;
             // Each element is written as its own field 9 entry, not as one packed block. A
             // 3-element list costs three headers of 72 ((9 << 3) | 0) plus three varints. An empty
             // or null list writes nothing at all.
@@ -223,31 +223,31 @@ using ProtoCmd;
         private static void Write(ProtoCmd.GmAccountData obj, ProtoBuf.ProtoWriter writer) {
             if (((object)obj).GetType() != typeof(ProtoCmd.GmAccountData)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmAccountData), ((object)obj).GetType());
 
-            uint prop1 = (uint)obj.id;
+            uint prop1 = obj.id;
             if (prop1 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop1, writer);
             }
-            byte[] prop2 = (byte[])obj.name;
+            byte[] prop2 = obj.name;
             if (prop2 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteBytes(prop2, writer);
             }
-            uint prop3 = (uint)obj.grade;
+            uint prop3 = obj.grade;
             if (prop3 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop3, writer);
             }
-            uint prop4 = (uint)obj.status;
+            uint prop4 = obj.status;
             if (prop4 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop4, writer);
             }
-            uint prop5 = (uint)obj.optypes;
+            uint prop5 = obj.optypes;
             if (prop5 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
@@ -304,25 +304,25 @@ using ProtoCmd;
         private static void Write(ProtoCmd.GmLogCondition obj, ProtoBuf.ProtoWriter writer) {
             if (((object)obj).GetType() != typeof(ProtoCmd.GmLogCondition)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmLogCondition), ((object)obj).GetType());
 
-            byte[] prop1 = (byte[])obj.name;
+            byte[] prop1 = obj.name;
             if (prop1 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteBytes(prop1, writer);
             }
-            uint prop2 = (uint)obj.begtime;
+            uint prop2 = obj.begtime;
             if (prop2 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop2, writer);
             }
-            uint prop3 = (uint)obj.endtime;
+            uint prop3 = obj.endtime;
             if (prop3 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop3, writer);
             }
-            uint prop4 = (uint)obj.type;
+            uint prop4 = obj.type;
             if (prop4 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
@@ -374,73 +374,73 @@ using ProtoCmd;
         private static void Write(ProtoCmd.GmLogData obj, ProtoBuf.ProtoWriter writer) {
             if (((object)obj).GetType() != typeof(ProtoCmd.GmLogData)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmLogData), ((object)obj).GetType());
 
-            uint prop1 = (uint)obj.id;
+            uint prop1 = obj.id;
             if (prop1 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop1, writer);
             }
-            uint prop2 = (uint)obj.type;
+            uint prop2 = obj.type;
             if (prop2 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop2, writer);
             }
-            uint prop3 = (uint)obj.subtype;
+            uint prop3 = obj.subtype;
             if (prop3 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop3, writer);
             }
-            uint prop4 = (uint)obj.time;
+            uint prop4 = obj.time;
             if (prop4 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop4, writer);
             }
-            uint prop5 = (uint)obj.charid;
+            uint prop5 = obj.charid;
             if (prop5 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop5, writer);
             }
-            byte[] prop6 = (byte[])obj.account;
+            byte[] prop6 = obj.account;
             if (prop6 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteBytes(prop6, writer);
             }
-            byte[] prop7 = (byte[])obj.content;
+            byte[] prop7 = obj.content;
             if (prop7 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteBytes(prop7, writer);
             }
-            byte[] prop8 = (byte[])obj.remark;
+            byte[] prop8 = obj.remark;
             if (prop8 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteBytes(prop8, writer);
             }
-            byte[] prop9 = (byte[])obj.ip;
+            byte[] prop9 = obj.ip;
             if (prop9 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteBytes(prop9, writer);
             }
-            byte[] prop10 = (byte[])obj.attachment;
+            byte[] prop10 = obj.attachment;
             if (prop10 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteBytes(prop10, writer);
             }
-            byte[] prop11 = (byte[])obj.server;
+            byte[] prop11 = obj.server;
             if (prop11 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteBytes(prop11, writer);
             }
-            uint prop12 = (uint)obj.ret;
+            uint prop12 = obj.ret;
             if (prop12 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
@@ -530,25 +530,25 @@ using ProtoCmd;
         private static void Write(ProtoCmd.GmSuspendData obj, ProtoBuf.ProtoWriter writer) {
             if (((object)obj).GetType() != typeof(ProtoCmd.GmSuspendData)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmSuspendData), ((object)obj).GetType());
 
-            byte[] prop1 = (byte[])obj.name;
+            byte[] prop1 = obj.name;
             if (prop1 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteBytes(prop1, writer);
             }
-            uint prop2 = (uint)obj.career;
+            uint prop2 = obj.career;
             if (prop2 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop2, writer);
             }
-            uint prop3 = (uint)obj.level;
+            uint prop3 = obj.level;
             if (prop3 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop3, writer);
             }
-            byte[] prop4 = (byte[])obj.remark;
+            byte[] prop4 = obj.remark;
             if (prop4 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
@@ -556,7 +556,7 @@ using ProtoCmd;
             }
             // A 64-bit varint can need up to 10 bytes. A value that fits in 32 bits is encoded
             // with the same bytes as WriteUInt32 would produce.
-            ulong prop5 = (ulong)obj.endtime;
+            ulong prop5 = obj.endtime;
             if (prop5 != default(ulong))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
@@ -616,13 +616,13 @@ using ProtoCmd;
         private static void Write(ProtoCmd.GmServerInfo obj, ProtoBuf.ProtoWriter writer) {
             if (((object)obj).GetType() != typeof(ProtoCmd.GmServerInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.GmServerInfo), ((object)obj).GetType());
 
-            uint prop1 = (uint)obj.id;
+            uint prop1 = obj.id;
             if (prop1 != default(uint))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(prop1, writer);
             }
-            byte[] prop2 = (byte[])obj.name;
+            byte[] prop2 = obj.name;
             if (prop2 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);

@@ -334,7 +334,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         }
         int num = obj.use_money;
         // Zero is the wire default, so it is not sent, and a reader sees an absent field as zero.
-        if ((int)num != 0)
+        if (num != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // A negative `use_money` is sign-extended to 64 bits, so -1 takes 10 bytes after the

@@ -106,7 +106,7 @@ public sealed partial class DTOSerializer : TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.RspGetGuildWarScoreCmd), instance.GetType());
         }
 
-        uint val7 = (uint)instance.score;
+        uint val7 = instance.score;
         // Zero is never written, following the protobuf default-value rule. Reading a fresh
         // instance therefore gives score 0. Reading into an existing instance leaves the earlier
         // score in place, because nothing arrives to overwrite it. Worked example: a score of 300
@@ -136,7 +136,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.score = (uint)source.ReadUInt32();
+                        instance.score = source.ReadUInt32();
                         break;
                     }
                 default:
@@ -171,7 +171,7 @@ public sealed partial class DTOSerializer : TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.GuildBaseData), instance.GetType());
         }
 
-        uint val7 = (uint)instance.id;
+        uint val7 = instance.id;
         // Every numeric field is skipped when zero. A guild with id 0 or level 0 sends nothing at
         // all for that field.
         if (val7 != 0)
@@ -189,43 +189,43 @@ public sealed partial class DTOSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(val8, dest);
         }
-        uint val9 = (uint)instance.create_time;
+        uint val9 = instance.create_time;
         if (val9 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val9, dest);
         }
-        uint val10 = (uint)instance.level;
+        uint val10 = instance.level;
         if (val10 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val10, dest);
         }
-        uint val11 = (uint)instance.money;
+        uint val11 = instance.money;
         if (val11 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val11, dest);
         }
-        uint val12 = (uint)instance.exp;
+        uint val12 = instance.exp;
         if (val12 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val12, dest);
         }
-        uint val13 = (uint)instance.ranking;
+        uint val13 = instance.ranking;
         if (val13 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val13, dest);
         }
-        uint val14 = (uint)instance.member_num;
+        uint val14 = instance.member_num;
         if (val14 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val14, dest);
         }
-        uint val15 = (uint)instance.member_limit;
+        uint val15 = instance.member_limit;
         if (val15 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
@@ -273,7 +273,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.id = (uint)source.ReadUInt32();
+                        instance.id = source.ReadUInt32();
                         break;
                     }
                 case 2:
@@ -289,7 +289,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         // rather than replacing it. So a repeated field 2, or reading into an
                         // instance that already has a name, joins the byte sequences together. The
                         // member is reassigned only when the result is not null.
-                        val3 = (byte[])global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
+                        val3 = global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
                         if (val3 != null)
                         {
                             instance.name = val3;
@@ -304,7 +304,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.create_time = (uint)source.ReadUInt32();
+                        instance.create_time = source.ReadUInt32();
                         break;
                     }
                 case 4:
@@ -315,7 +315,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.level = (uint)source.ReadUInt32();
+                        instance.level = source.ReadUInt32();
                         break;
                     }
                 case 5:
@@ -326,7 +326,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.money = (uint)source.ReadUInt32();
+                        instance.money = source.ReadUInt32();
                         break;
                     }
                 case 6:
@@ -337,7 +337,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.exp = (uint)source.ReadUInt32();
+                        instance.exp = source.ReadUInt32();
                         break;
                     }
                 case 7:
@@ -348,7 +348,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.ranking = (uint)source.ReadUInt32();
+                        instance.ranking = source.ReadUInt32();
                         break;
                     }
                 case 8:
@@ -359,7 +359,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.member_num = (uint)source.ReadUInt32();
+                        instance.member_num = source.ReadUInt32();
                         break;
                     }
                 case 9:
@@ -370,7 +370,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.member_limit = (uint)source.ReadUInt32();
+                        instance.member_limit = source.ReadUInt32();
                         break;
                     }
                 case 10:
@@ -384,7 +384,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         }
                         // Same append rule as name: leader_name bytes accumulate across repeated
                         // occurrences and across reads into the same instance.
-                        val11 = (byte[])global::ProtoBuf.ProtoReader.AppendBytes(instance.leader_name, source);
+                        val11 = global::ProtoBuf.ProtoReader.AppendBytes(instance.leader_name, source);
                         if (val11 != null)
                         {
                             instance.leader_name = val11;
@@ -402,7 +402,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         }
                         // announce follows the same append rule, so a caller reusing an instance
                         // gets the old and new announcements joined together.
-                        val12 = (byte[])global::ProtoBuf.ProtoReader.AppendBytes(instance.announce, source);
+                        val12 = global::ProtoBuf.ProtoReader.AppendBytes(instance.announce, source);
                         if (val12 != null)
                         {
                             instance.announce = val12;
@@ -419,7 +419,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             instance = __newInstance;
                         }
                         // ares_name follows the same append rule as the other byte members.
-                        val13 = (byte[])global::ProtoBuf.ProtoReader.AppendBytes(instance.ares_name, source);
+                        val13 = global::ProtoBuf.ProtoReader.AppendBytes(instance.ares_name, source);
                         if (val13 != null)
                         {
                             instance.ares_name = val13;
@@ -457,7 +457,7 @@ public sealed partial class DTOSerializer : TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.MemberData), instance.GetType());
         }
 
-        uint val7 = (uint)instance.id;
+        uint val7 = instance.id;
         if (val7 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -469,25 +469,25 @@ public sealed partial class DTOSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(val8, dest);
         }
-        uint val9 = (uint)instance.level;
+        uint val9 = instance.level;
         if (val9 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val9, dest);
         }
-        uint val10 = (uint)instance.role;
+        uint val10 = instance.role;
         if (val10 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val10, dest);
         }
-        uint val11 = (uint)instance.fight;
+        uint val11 = instance.fight;
         if (val11 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val11, dest);
         }
-        uint val12 = (uint)instance.last_offline_time;
+        uint val12 = instance.last_offline_time;
         // An unsigned 32-bit varint takes one byte below 128 and up to five bytes at the top of
         // the range. For example, 4294967295 takes five bytes.
         if (val12 != 0)
@@ -495,7 +495,7 @@ public sealed partial class DTOSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val12, dest);
         }
-        uint val13 = (uint)instance.online;
+        uint val13 = instance.online;
         // online is written only when non-zero. A reader merging into an existing MemberData keeps
         // its previous online value when field 7 is absent.
         if (val13 != 0)
@@ -503,7 +503,7 @@ public sealed partial class DTOSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val13, dest);
         }
-        uint val14 = (uint)instance.position;
+        uint val14 = instance.position;
         if (val14 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
@@ -530,7 +530,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.id = (uint)source.ReadUInt32();
+                        instance.id = source.ReadUInt32();
                         break;
                     }
                 case 2:
@@ -543,7 +543,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             instance = __newInstance;
                         }
                         // Bytes append to any name already present, as in GuildBaseData.
-                        val3 = (byte[])global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
+                        val3 = global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
                         if (val3 != null)
                         {
                             instance.name = val3;
@@ -558,7 +558,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.level = (uint)source.ReadUInt32();
+                        instance.level = source.ReadUInt32();
                         break;
                     }
                 case 4:
@@ -569,7 +569,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.role = (uint)source.ReadUInt32();
+                        instance.role = source.ReadUInt32();
                         break;
                     }
                 case 5:
@@ -580,7 +580,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.fight = (uint)source.ReadUInt32();
+                        instance.fight = source.ReadUInt32();
                         break;
                     }
                 case 6:
@@ -591,7 +591,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.last_offline_time = (uint)source.ReadUInt32();
+                        instance.last_offline_time = source.ReadUInt32();
                         break;
                     }
                 case 7:
@@ -602,7 +602,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.online = (uint)source.ReadUInt32();
+                        instance.online = source.ReadUInt32();
                         break;
                     }
                 case 8:
@@ -613,7 +613,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.position = (uint)source.ReadUInt32();
+                        instance.position = source.ReadUInt32();
                         break;
                     }
                 default:
@@ -647,37 +647,37 @@ public sealed partial class DTOSerializer : TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.GuildQueryData), instance.GetType());
         }
 
-        uint val8 = (uint)instance.id;
+        uint val8 = instance.id;
         if (val8 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val8, dest);
         }
-        uint val9 = (uint)instance.level;
+        uint val9 = instance.level;
         if (val9 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val9, dest);
         }
-        uint val10 = (uint)instance.ranking;
+        uint val10 = instance.ranking;
         if (val10 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val10, dest);
         }
-        uint val11 = (uint)instance.member_num;
+        uint val11 = instance.member_num;
         if (val11 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val11, dest);
         }
-        uint val12 = (uint)instance.member_limit;
+        uint val12 = instance.member_limit;
         if (val12 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val12, dest);
         }
-        uint val13 = (uint)instance.leader_id;
+        uint val13 = instance.leader_id;
         if (val13 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
@@ -695,7 +695,7 @@ public sealed partial class DTOSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(val15, dest);
         }
-        bool val16 = (bool)instance.is_apply;
+        bool val16 = instance.is_apply;
         // Only true is written, as field 9 with varint 1, which gives the bytes 48 01. False is
         // the default and is omitted, so reading into an instance that already holds true leaves
         // it true.
@@ -704,7 +704,7 @@ public sealed partial class DTOSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val16, dest);
         }
-        uint val17 = (uint)instance.create_time;
+        uint val17 = instance.create_time;
         if (val17 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
@@ -731,7 +731,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.id = (uint)source.ReadUInt32();
+                        instance.id = source.ReadUInt32();
                         break;
                     }
                 case 2:
@@ -742,7 +742,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.level = (uint)source.ReadUInt32();
+                        instance.level = source.ReadUInt32();
                         break;
                     }
                 case 3:
@@ -753,7 +753,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.ranking = (uint)source.ReadUInt32();
+                        instance.ranking = source.ReadUInt32();
                         break;
                     }
                 case 4:
@@ -764,7 +764,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.member_num = (uint)source.ReadUInt32();
+                        instance.member_num = source.ReadUInt32();
                         break;
                     }
                 case 5:
@@ -775,7 +775,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.member_limit = (uint)source.ReadUInt32();
+                        instance.member_limit = source.ReadUInt32();
                         break;
                     }
                 case 6:
@@ -786,7 +786,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.leader_id = (uint)source.ReadUInt32();
+                        instance.leader_id = source.ReadUInt32();
                         break;
                     }
                 case 7:
@@ -800,7 +800,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         }
                         // name is field 7 in this message, not 2. Bytes append to any existing
                         // value.
-                        val8 = (byte[])global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
+                        val8 = global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
                         if (val8 != null)
                         {
                             instance.name = val8;
@@ -816,7 +816,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val9 = (byte[])global::ProtoBuf.ProtoReader.AppendBytes(instance.leader_name, source);
+                        val9 = global::ProtoBuf.ProtoReader.AppendBytes(instance.leader_name, source);
                         if (val9 != null)
                         {
                             instance.leader_name = val9;
@@ -831,7 +831,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.is_apply = (bool)source.ReadBoolean();
+                        instance.is_apply = source.ReadBoolean();
                         break;
                     }
                 case 10:
@@ -842,7 +842,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.create_time = (uint)source.ReadUInt32();
+                        instance.create_time = source.ReadUInt32();
                         break;
                     }
                 default:
@@ -877,13 +877,13 @@ public sealed partial class DTOSerializer : TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.GuildPlayerApplyData), instance.GetType());
         }
 
-        uint val7 = (uint)instance.id;
+        uint val7 = instance.id;
         if (val7 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val7, dest);
         }
-        int val8 = (int)instance.lev;
+        int val8 = instance.lev;
         // Signed fields use plain int32 varints, not zigzag. A lev of 5 takes one byte, but -1 is
         // sign-extended to 64 bits and takes ten. Switching this field to zigzag or to uint would
         // change the wire format the peer expects.
@@ -892,14 +892,14 @@ public sealed partial class DTOSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
         }
-        int val9 = (int)instance.role;
+        int val9 = instance.role;
         // role uses the same signed, non-zigzag encoding as lev.
         if (val9 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
         }
-        uint val10 = (uint)instance.fight_strength;
+        uint val10 = instance.fight_strength;
         if (val10 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
@@ -911,7 +911,7 @@ public sealed partial class DTOSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(val11, dest);
         }
-        uint val12 = (uint)instance.last_offline_time;
+        uint val12 = instance.last_offline_time;
         if (val12 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
@@ -937,7 +937,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.id = (uint)source.ReadUInt32();
+                        instance.id = source.ReadUInt32();
                         break;
                     }
                 case 2:
@@ -950,7 +950,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         }
                         // Read as signed to match WriteInt32. A negative lev arrives in the
                         // ten-byte sign-extended form.
-                        instance.lev = (int)source.ReadInt32();
+                        instance.lev = source.ReadInt32();
                         break;
                     }
                 case 3:
@@ -961,7 +961,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.role = (int)source.ReadInt32();
+                        instance.role = source.ReadInt32();
                         break;
                     }
                 case 4:
@@ -972,7 +972,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.fight_strength = (uint)source.ReadUInt32();
+                        instance.fight_strength = source.ReadUInt32();
                         break;
                     }
                 case 5:
@@ -986,7 +986,7 @@ public sealed partial class DTOSerializer : TypeModel {
                         }
                         // name is field 5 in this message, unlike field 2 in MemberData. Bytes
                         // append to any existing name.
-                        val6 = (byte[])global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
+                        val6 = global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
                         if (val6 != null)
                         {
                             instance.name = val6;
@@ -1001,7 +1001,7 @@ public sealed partial class DTOSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        instance.last_offline_time = (uint)source.ReadUInt32();
+                        instance.last_offline_time = source.ReadUInt32();
                         break;
                     }
                 default:

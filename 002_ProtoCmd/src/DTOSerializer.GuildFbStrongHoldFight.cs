@@ -27,11 +27,11 @@ public sealed partial class DTOSerializer : TypeModel
             // five throws.
             switch (field_0) {
             default: ProtoWriter.ThrowEnumException(dest, field_0); break;
-            case ProtoCmd.WarGroupState.WarGroupState_NULL: ProtoWriter.WriteInt32((int)0, dest); break;
-            case ProtoCmd.WarGroupState.WarGroupState_Ready: ProtoWriter.WriteInt32((int)1, dest); break;
-            case ProtoCmd.WarGroupState.WarGroupState_Fight: ProtoWriter.WriteInt32((int)2, dest); break;
-            case ProtoCmd.WarGroupState.WarGroupState_Reward: ProtoWriter.WriteInt32((int)3, dest); break;
-            case ProtoCmd.WarGroupState.WarGroupState_Destory: ProtoWriter.WriteInt32((int)4, dest); break;
+            case ProtoCmd.WarGroupState.WarGroupState_NULL: ProtoWriter.WriteInt32(0, dest); break;
+            case ProtoCmd.WarGroupState.WarGroupState_Ready: ProtoWriter.WriteInt32(1, dest); break;
+            case ProtoCmd.WarGroupState.WarGroupState_Fight: ProtoWriter.WriteInt32(2, dest); break;
+            case ProtoCmd.WarGroupState.WarGroupState_Reward: ProtoWriter.WriteInt32(3, dest); break;
+            case ProtoCmd.WarGroupState.WarGroupState_Destory: ProtoWriter.WriteInt32(4, dest); break;
             }
         }
         var field_1 = self.modify;

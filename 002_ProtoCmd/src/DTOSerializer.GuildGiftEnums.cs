@@ -47,9 +47,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.GuildName: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-      case global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Introduce: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Announce: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+      case global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.GuildName: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+      case global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Introduce: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+      case global::ProtoCmd.ChangeGuildStrInfoGuildClientCmd.Type.Announce: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
       // Only Notice, QQ and Wechat have wire numbers. Any other value of this type cannot be
       // written.
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
@@ -80,8 +80,8 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.RankGuildType.RankGuild_Level: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.RankGuildType.RankGuild_War: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+      case global::ProtoCmd.RankGuildType.RankGuild_Level: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+      case global::ProtoCmd.RankGuildType.RankGuild_War: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -108,11 +108,11 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.WarGroupState.WarGroupState_NULL: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-      case global::ProtoCmd.WarGroupState.WarGroupState_Ready: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.WarGroupState.WarGroupState_Fight: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::ProtoCmd.WarGroupState.WarGroupState_Reward: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-      case global::ProtoCmd.WarGroupState.WarGroupState_Destory: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+      case global::ProtoCmd.WarGroupState.WarGroupState_NULL: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+      case global::ProtoCmd.WarGroupState.WarGroupState_Ready: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+      case global::ProtoCmd.WarGroupState.WarGroupState_Fight: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case global::ProtoCmd.WarGroupState.WarGroupState_Reward: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+      case global::ProtoCmd.WarGroupState.WarGroupState_Destory: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -143,10 +143,10 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.ResourceStatus.ResourceStatus_Normal: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-      case global::ProtoCmd.ResourceStatus.ResourceStatus_Protected: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.ResourceStatus.ResourceStatus_Attacked: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::ProtoCmd.ResourceStatus.ResourceStatus_GiveUp: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+      case global::ProtoCmd.ResourceStatus.ResourceStatus_Normal: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+      case global::ProtoCmd.ResourceStatus.ResourceStatus_Protected: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+      case global::ProtoCmd.ResourceStatus.ResourceStatus_Attacked: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case global::ProtoCmd.ResourceStatus.ResourceStatus_GiveUp: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -176,9 +176,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Low: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Mid: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Hig: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+      case global::ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Low: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+      case global::ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Mid: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case global::ProtoCmd.StrongHoldSupportType.StrongHoldSupport_Hig: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -206,9 +206,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.GiftStatus.GiftStatus_NotActive: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-      case global::ProtoCmd.GiftStatus.GiftStatus_Active: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.GiftStatus.GiftStatus_Taken: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+      case global::ProtoCmd.GiftStatus.GiftStatus_NotActive: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+      case global::ProtoCmd.GiftStatus.GiftStatus_Active: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+      case global::ProtoCmd.GiftStatus.GiftStatus_Taken: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -238,8 +238,8 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.GuildStorOperItemClientCmd.Type.Close: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-      case global::ProtoCmd.GuildStorOperItemClientCmd.Type.Open: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+      case global::ProtoCmd.GuildStorOperItemClientCmd.Type.Close: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+      case global::ProtoCmd.GuildStorOperItemClientCmd.Type.Open: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -268,9 +268,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.EquipGoldAction.EquipGoldAction_Upgrade: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.EquipGoldAction.EquipGoldAction_Transfer: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::ProtoCmd.EquipGoldAction.EquipGoldAction_Inherit: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+      case global::ProtoCmd.EquipGoldAction.EquipGoldAction_Upgrade: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+      case global::ProtoCmd.EquipGoldAction.EquipGoldAction_Transfer: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case global::ProtoCmd.EquipGoldAction.EquipGoldAction_Inherit: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -298,9 +298,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.WingStrengthType.WingStrengthType_Low: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.WingStrengthType.WingStrengthType_Hig: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::ProtoCmd.WingStrengthType.WingStrengthType_Super: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+      case global::ProtoCmd.WingStrengthType.WingStrengthType_Low: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+      case global::ProtoCmd.WingStrengthType.WingStrengthType_Hig: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case global::ProtoCmd.WingStrengthType.WingStrengthType_Super: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -328,32 +328,32 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.LoginReturn.LOGON_RETURN_ACCOUNTSUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_NAME_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_VER_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_NAME_TOO_LONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_TOO_LONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_WRONG_IEXTRA: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_UNACTIVED: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_BUSY: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_ERROR_REGION: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_ERROR_SERVERID: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_LOGINED: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_RETRY: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_FROZEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_LEVEL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_PLAT_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_VER_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_TIME_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_ACCOUNT_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_OS_VERSION_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_BAK_CARD_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_SIM_CARD_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CARRIER_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CORRUPT: global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest); break;
-      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MAC_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGON_RETURN_ACCOUNTSUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_NAME_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_VER_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_NAME_TOO_LONG: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_TOO_LONG: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_WRONG_IEXTRA: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_UNACTIVED: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_BUSY: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_ERROR_REGION: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_ERROR_SERVERID: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_LOGINED: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_RETRY: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_FROZEN: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_LEVEL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_PLAT_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_VER_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_TIME_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_ACCOUNT_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_OS_VERSION_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(19, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_BAK_CARD_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(20, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_SIM_CARD_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CARRIER_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(22, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CORRUPT: global::ProtoBuf.ProtoWriter.WriteInt32(23, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(24, dest); break;
+      case global::ProtoCmd.LoginReturn.LOGIN_RET_DENY_MAC_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32(25, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }
@@ -409,15 +409,15 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(x)
     {
-      case global::ProtoCmd.ClientMachineType.ClientMachineType_Unknow: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-      case global::ProtoCmd.ClientMachineType.ClientMachine_WINDOWS: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::ProtoCmd.ClientMachineType.ClientMachine_IOS: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::ProtoCmd.ClientMachineType.ClientMachine_BIG_IOS: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-      case global::ProtoCmd.ClientMachineType.ClientMachine_MAC: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-      case global::ProtoCmd.ClientMachineType.ClientMachine_AIR: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-      case global::ProtoCmd.ClientMachineType.ClientMachine_ANDROID: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-      case global::ProtoCmd.ClientMachineType.ClientMachine_ASSIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-      case global::ProtoCmd.ClientMachineType.ClientMachine_BIG_ANDROID: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+      case global::ProtoCmd.ClientMachineType.ClientMachineType_Unknow: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+      case global::ProtoCmd.ClientMachineType.ClientMachine_WINDOWS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+      case global::ProtoCmd.ClientMachineType.ClientMachine_IOS: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case global::ProtoCmd.ClientMachineType.ClientMachine_BIG_IOS: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+      case global::ProtoCmd.ClientMachineType.ClientMachine_MAC: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+      case global::ProtoCmd.ClientMachineType.ClientMachine_AIR: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+      case global::ProtoCmd.ClientMachineType.ClientMachine_ANDROID: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+      case global::ProtoCmd.ClientMachineType.ClientMachine_ASSIST: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+      case global::ProtoCmd.ClientMachineType.ClientMachine_BIG_ANDROID: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
     }
   }

@@ -110,7 +110,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
         // internal_test is a signed int32, unlike the uint32 fields above. Zero is omitted, and a
         // negative value takes ten bytes on the wire.
         int internalTest = obj.internal_test;
-        if (internalTest != (int)0) {
+        if (internalTest != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(internalTest, dest);
         }
@@ -212,32 +212,32 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
         // stay the same even if the C# enum changes; for example, ACCOUNT_LOGINED always goes out
         // as 19. A member with no case here reaches ThrowEnumException.
         switch (val) {
-            case ProtoCmd.LoginReturn.LOGON_RETURN_ACCOUNTSUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_INVALID: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_NAME_INVALID: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_VER_INVALID: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_NAME_TOO_LONG: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_TOO_LONG: ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_WRONG_IEXTRA: ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_UNACTIVED: ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_BUSY: ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_ERROR_REGION: ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_ERROR_SERVERID: ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_LOGINED: ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_RETRY: ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_FROZEN: ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_LEVEL_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_PLAT_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_VER_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_TIME_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_ACCOUNT_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_OS_VERSION_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)19, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_BAK_CARD_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)20, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_SIM_CARD_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)21, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CARRIER_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)22, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CORRUPT: ProtoBuf.ProtoWriter.WriteInt32((int)23, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)24, dest); break;
-            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MAC_INVALID: ProtoBuf.ProtoWriter.WriteInt32((int)25, dest); break;
+            case ProtoCmd.LoginReturn.LOGON_RETURN_ACCOUNTSUCCESS: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_INVALID: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_NAME_INVALID: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_VER_INVALID: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_NAME_TOO_LONG: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_PASSWORD_TOO_LONG: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_WRONG_IEXTRA: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_UNACTIVED: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_BUSY: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_ERROR_REGION: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_ERROR_SERVERID: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_LOGINED: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_RETRY: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_FROZEN: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_LEVEL_ERROR: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_PLAT_ERROR: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_VER_ERROR: ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_TIME_ERROR: ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_ACCOUNT_ERROR: ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_OS_VERSION_ERROR: ProtoBuf.ProtoWriter.WriteInt32(19, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_BAK_CARD_ERROR: ProtoBuf.ProtoWriter.WriteInt32(20, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_SIM_CARD_ERROR: ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CARRIER_ERROR: ProtoBuf.ProtoWriter.WriteInt32(22, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_CORRUPT: ProtoBuf.ProtoWriter.WriteInt32(23, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MOBILE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(24, dest); break;
+            case ProtoCmd.LoginReturn.LOGIN_RET_DENY_MAC_INVALID: ProtoBuf.ProtoWriter.WriteInt32(25, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);

@@ -19,7 +19,7 @@ public sealed partial class DTOSerializer : TypeModel
 				ProtoWriter.WriteUInt32(obj.fbid, dest);
 			}
 			// Only true is written; false is the default and costs no bytes.
-			bool isOpen = (bool)obj.isopen;
+			bool isOpen = obj.isopen;
 			if(isOpen)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -121,7 +121,7 @@ public sealed partial class DTOSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(obj.level, dest);
 			// is_leader follows the usual rule: omitted when false.
-			bool isLeader = (bool)obj.is_leader;
+			bool isLeader = obj.is_leader;
 			if(isLeader)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);

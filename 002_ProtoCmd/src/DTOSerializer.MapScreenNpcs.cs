@@ -99,12 +99,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
         if (instance.GetType() != typeof(global::ProtoCmd.AddItemMonsterMapScreenClientCmd)) ThrowUnexpectedSubtype(typeof(global::ProtoCmd.AddItemMonsterMapScreenClientCmd), instance.GetType());
         // Each numeric field is written only when it is non-zero. A command with every value at
         // zero serializes to just its extension data.
-        var tmp = (uint)instance.id;
+        var tmp = instance.id;
         if (tmp != default(uint)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
         }
-        var tmp45 = (uint)instance.npc_id;
+        var tmp45 = instance.npc_id;
         if(tmp45 != default(uint)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp45, dest);
@@ -120,7 +120,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, dest);
             global::ProtoBuf.ProtoWriter.WriteSingle(tmp47, dest);
         }
-        var tmp48 = (uint)instance.wave_id;
+        var tmp48 = instance.wave_id;
         if(tmp48 != default(uint)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp48, dest);
@@ -166,7 +166,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::ProtoCmd.RemoveNpcMapScreenClientCmd instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(global::ProtoCmd.RemoveNpcMapScreenClientCmd)) ThrowUnexpectedSubtype(typeof(global::ProtoCmd.RemoveNpcMapScreenClientCmd), instance.GetType());
-        var tmp = (uint)instance.npc_id;
+        var tmp = instance.npc_id;
         if (tmp != default(uint)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
@@ -356,7 +356,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::ProtoCmd.RemoveLostMapScreenClientCmd instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(global::ProtoCmd.RemoveLostMapScreenClientCmd)) ThrowUnexpectedSubtype(typeof(global::ProtoCmd.RemoveLostMapScreenClientCmd), instance.GetType());
-        var tmp = (uint)instance.id;
+        var tmp = instance.id;
         if (tmp != default(uint)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);

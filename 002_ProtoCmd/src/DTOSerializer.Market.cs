@@ -189,13 +189,13 @@ public sealed partial class DTOSerializer : TypeModel
     // Zero values are left out, following proto3 defaults; on read an absent field leaves the
     // member unchanged, so 0 and "not sent" look the same. For example, op_type 0 and ret 0 encode
     // to an empty message apart from extension data.
-    if (opType != (uint)0u)
+    if (opType != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(opType, writer);
     }
     ret = obj.ret;
-    if (ret != (uint)0u)
+    if (ret != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(ret, writer);
@@ -245,7 +245,7 @@ public sealed partial class DTOSerializer : TypeModel
     uint pageIndex;
     uint pageCount;
     sellType = obj.sell_type;
-    if (sellType != (uint)0u)
+    if (sellType != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(sellType, writer);
@@ -276,43 +276,43 @@ public sealed partial class DTOSerializer : TypeModel
       }
     }
     sortTime = obj.sort_time;
-    if (sortTime != (uint)0u)
+    if (sortTime != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(sortTime, writer);
     }
     sortPrice = obj.sort_price;
-    if (sortPrice != (uint)0u)
+    if (sortPrice != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(sortPrice, writer);
     }
     roleMask = obj.role_mask;
-    if (roleMask != (uint)0u)
+    if (roleMask != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(roleMask, writer);
     }
     lowLevel = obj.low_level;
-    if (lowLevel != (uint)0u)
+    if (lowLevel != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(lowLevel, writer);
     }
     highLevel = obj.high_level;
-    if (highLevel != (uint)0u)
+    if (highLevel != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(highLevel, writer);
     }
     pageIndex = obj.page_index;
-    if (pageIndex != (uint)0u)
+    if (pageIndex != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(pageIndex, writer);
     }
     pageCount = obj.page_count;
-    if (pageCount != (uint)0u)
+    if (pageCount != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(pageCount, writer);
@@ -416,7 +416,7 @@ public sealed partial class DTOSerializer : TypeModel
     uint pageTotal;
     System.Collections.Generic.List<ProtoCmd.GoodsData> goodsDataList;
     sellType = obj.sell_type;
-    if (sellType != (uint)0u)
+    if (sellType != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(sellType, writer);
@@ -443,50 +443,50 @@ public sealed partial class DTOSerializer : TypeModel
       }
     }
     sortTime = obj.sort_time;
-    if (sortTime != (uint)0u)
+    if (sortTime != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(sortTime, writer);
     }
     sortPrice = obj.sort_price;
-    if (sortPrice != (uint)0u)
+    if (sortPrice != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(sortPrice, writer);
     }
     roleMask = obj.role_mask;
-    if (roleMask != (uint)0u)
+    if (roleMask != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(roleMask, writer);
     }
     lowLevel = obj.low_level;
-    if (lowLevel != (uint)0u)
+    if (lowLevel != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(lowLevel, writer);
     }
     highLevel = obj.high_level;
-    if (highLevel != (uint)0u)
+    if (highLevel != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(highLevel, writer);
     }
     pageIndex = obj.page_index;
-    if (pageIndex != (uint)0u)
+    if (pageIndex != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(pageIndex, writer);
     }
     pageCount = obj.page_count;
-    if (pageCount != (uint)0u)
+    if (pageCount != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(pageCount, writer);
     }
     pageTotal = obj.page_total;
     // page_total 0 is indistinguishable from absent on the receiving side.
-    if (pageTotal != (uint)0u)
+    if (pageTotal != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(pageTotal, writer);
@@ -631,7 +631,7 @@ public sealed partial class DTOSerializer : TypeModel
     uint playerId;
     playerId = obj.playerid;
     // A playerid of 0 is not sent, so a reader sees the same result as an unset id.
-    if (playerId != (uint)0u)
+    if (playerId != 0u)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(playerId, writer);

@@ -471,7 +471,7 @@ public sealed partial class DTOSerializer : TypeModel {
                 // one object. A null result never clears the member.
                 case 1:
                     if (obj == null) { global::ProtoCmd.UpdatePlayerMainDataClientCmd tmp = new global::ProtoCmd.UpdatePlayerMainDataClientCmd(); ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
-                    { var tmp= obj.main_player_data; ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); tmp= Read(tmp, source);ProtoBuf.ProtoReader.EndSubItem(token, source); { global::ProtoCmd.PlayerMainData tmpLclVrLoc = (global::ProtoCmd.PlayerMainData)tmp; if (tmpLclVrLoc != null) obj.main_player_data = tmpLclVrLoc; } }
+                    { var tmp= obj.main_player_data; ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); tmp= Read(tmp, source);ProtoBuf.ProtoReader.EndSubItem(token, source); { global::ProtoCmd.PlayerMainData tmpLclVrLoc = tmp; if (tmpLclVrLoc != null) obj.main_player_data = tmpLclVrLoc; } }
                     break;
                 default:
                     if (obj == null) { global::ProtoCmd.UpdatePlayerMainDataClientCmd tmp = new global::ProtoCmd.UpdatePlayerMainDataClientCmd(); ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }

@@ -48,7 +48,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
     if(obj.GetType() != typeof(ProtoCmd.NpcMoveClientCmd)) ThrowUnexpectedSubtype(typeof(ProtoCmd.NpcMoveClientCmd), obj.GetType());
     uint val;
     val = obj.npc_id;
-    if(val != (uint)0U) {
+    if(val != 0U) {
       // The header packs the field number and the wire type into one varint, (1 << 3) | 0 = 0x08.
       // The value follows as a varint of 1 to 5 bytes; for example, 300 is written as 0xAC 0x02.
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -169,7 +169,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
     if(obj.GetType() != typeof(ProtoCmd.PlayerTransMapCmd)) ThrowUnexpectedSubtype(typeof(ProtoCmd.PlayerTransMapCmd), obj.GetType());
     uint val;
     val = obj.transmit_id;
-    if(val != (uint)0U) {
+    if(val != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     } else {
@@ -198,7 +198,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
     if(obj.GetType() != typeof(ProtoCmd.PlayerJumpMoveClientCmd)) ThrowUnexpectedSubtype(typeof(ProtoCmd.PlayerJumpMoveClientCmd), obj.GetType());
     uint val;
     val = obj.player_id;
-    if(val != (uint)0U) {
+    if(val != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     } else {
@@ -249,14 +249,14 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
     if(obj.GetType() != typeof(ProtoCmd.OfferRewardData)) ThrowUnexpectedSubtype(typeof(ProtoCmd.OfferRewardData), obj.GetType());
     uint val;
     val = obj.id;
-    if(val != (uint)0U) {
+    if(val != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     } else {
     }
     uint val0;
     val0 = obj.star;
-    if(val0 != (uint)0U) {
+    if(val0 != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val0, writer);
     } else {
@@ -279,42 +279,42 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
     }
     uint val1;
     val1 = obj.finish_time;
-    if(val1 != (uint)0U) {
+    if(val1 != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val1, writer);
     } else {
     }
     uint val2;
     val2 = obj.value;
-    if(val2 != (uint)0U) {
+    if(val2 != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val2, writer);
     } else {
     }
     uint val3;
     val3 = obj.reward_id1;
-    if(val3 != (uint)0U) {
+    if(val3 != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val3, writer);
     } else {
     }
     uint val4;
     val4 = obj.reward_num1;
-    if(val4 != (uint)0U) {
+    if(val4 != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val4, writer);
     } else {
     }
     uint val5;
     val5 = obj.reward_id2;
-    if(val5 != (uint)0U) {
+    if(val5 != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val5, writer);
     } else {
     }
     uint val6;
     val6 = obj.reward_num2;
-    if(val6 != (uint)0U) {
+    if(val6 != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val6, writer);
     } else {
@@ -389,28 +389,28 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
     if(obj.GetType() != typeof(ProtoCmd.OfferRewardExtraData)) ThrowUnexpectedSubtype(typeof(ProtoCmd.OfferRewardExtraData), obj.GetType());
     uint val;
     val = obj.num;
-    if(val != (uint)0U) {
+    if(val != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
     } else {
     }
     uint val0;
     val0 = obj.max_num;
-    if(val0 != (uint)0U) {
+    if(val0 != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val0, writer);
     } else {
     }
     uint val1;
     val1 = obj.cd_time;
-    if(val1 != (uint)0U) {
+    if(val1 != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val1, writer);
     } else {
     }
     uint val2;
     val2 = obj.refresh_time;
-    if(val2 != (uint)0U) {
+    if(val2 != 0U) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val2, writer);
     } else {

@@ -35,7 +35,7 @@ sealed public partial class DTOSerializer : TypeModel {
                     {
                         case 1: value28 = global::ProtoCmd.OperSkillClientCmd.Type.DoubleSkill; break;
                         case 2: value28 = global::ProtoCmd.OperSkillClientCmd.Type.SwitchSkill; break;
-                        default: source.ThrowEnumException(typeof(global::ProtoCmd.OperSkillClientCmd.Type), (int)num29); break;
+                        default: source.ThrowEnumException(typeof(global::ProtoCmd.OperSkillClientCmd.Type), num29); break;
                     }
                     // Assigned only after validation succeeds, so a rejected value leaves the
                     // previous type untouched on a merged instance.
@@ -714,7 +714,7 @@ sealed public partial class DTOSerializer : TypeModel {
                                                             // fail to read. ThrowEnumException raises an
                                                             // exception in protobuf-net, so the break after it
                                                             // is never reached and ret keeps its earlier value.
-                                                            default: source.ThrowEnumException(typeof(global::ProtoCmd.ErrorCode), (int)num30); break;
+                                                            default: source.ThrowEnumException(typeof(global::ProtoCmd.ErrorCode), num30); break;
                     }
                     // This line is reached only with a code that has a case, so ret always holds a
                     // named ErrorCode member.

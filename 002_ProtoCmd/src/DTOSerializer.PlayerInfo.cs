@@ -86,7 +86,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         // Zero is treated as the default and is not written. For example, op_type 3 becomes the
         // two bytes 0x08 0x03 (field 1, varint), while op_type 0 writes nothing and reads back as
         // the instance's initial value.
-        uint num = (uint)instance.op_type;
+        uint num = instance.op_type;
         if(num != ((uint)0))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -95,7 +95,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         else
         {
         }
-        uint retValue = (uint)instance.ret;
+        uint retValue = instance.ret;
         if(retValue != ((uint)0))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -162,7 +162,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         }
         // Values are varint-encoded after a one-byte header. A playerid below 128 takes one byte,
         // while 300 takes two (0xAC 0x02). The largest uint takes five.
-        uint num = (uint)instance.playerid;
+        uint num = instance.playerid;
         if(num != ((uint)0))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -175,7 +175,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         // Strings are length-delimited UTF-8. A name "ab" becomes 0x12 (field 2, wire type 2),
         // then 0x02, then the two characters.
         if(null != s) { if(s != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(s, dest); } else { } } else { }
-        uint role = (uint)instance.role;
+        uint role = instance.role;
         if(role != ((uint)0))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
@@ -184,7 +184,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         else
         {
         }
-        uint sex = (uint)instance.sex;
+        uint sex = instance.sex;
         if(sex != ((uint)0))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
@@ -193,7 +193,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         else
         {
         }
-        uint level = (uint)instance.level;
+        uint level = instance.level;
         if(level != ((uint)0))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
@@ -202,7 +202,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         else
         {
         }
-        uint exp = (uint)instance.exp;
+        uint exp = instance.exp;
         if(exp != ((uint)0))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
@@ -211,7 +211,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         else
         {
         }
-        uint fight = (uint)instance.fight;
+        uint fight = instance.fight;
         if(fight != ((uint)0))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
@@ -220,7 +220,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         else
         {
         }
-        uint titleId = (uint)instance.titleid;
+        uint titleId = instance.titleid;
         if(titleId != ((uint)0))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
@@ -235,7 +235,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         if(null != army) { if(army != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(army, dest); } else { } } else { }
         string signiture = instance.signiture;
         if(null != signiture) { if(signiture != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(signiture, dest); } else { } } else { }
-        uint vip = (uint)instance.vip;
+        uint vip = instance.vip;
         if(vip != ((uint)0))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
@@ -645,7 +645,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         }
         // Zero is omitted like the other scalar fields. A value of 1 writes 0x28 0x01 (field 5,
         // varint).
-        uint playedId = (uint) instance.played_id;
+        uint playedId = instance.played_id;
         if (playedId != ((uint) 0))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);

@@ -253,10 +253,10 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
 			// even if the member order changes. Any other value throws instead of writing an
 			// unknown number.
 			switch(oldVal0) {
-				case global::ProtoCmd.PrayType.PrayType_None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-				case global::ProtoCmd.PrayType.PrayType_Rune: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-				case global::ProtoCmd.PrayType.PrayType_Clip: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-				case global::ProtoCmd.PrayType.PrayType_Transform: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+				case global::ProtoCmd.PrayType.PrayType_None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+				case global::ProtoCmd.PrayType.PrayType_Rune: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+				case global::ProtoCmd.PrayType.PrayType_Clip: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+				case global::ProtoCmd.PrayType.PrayType_Transform: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, oldVal0); break;
 			}
 		}

@@ -278,17 +278,17 @@ public sealed partial class DTOSerializer : TypeModel {
     if (obj.GetType() != typeof(global::ProtoCmd.ReqInitPvAiCmd))
         ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ReqInitPvAiCmd), obj.GetType());
     // No zero check here, so field 1 is present in every encoded message.
-    uint val_charid = ((uint)obj.charid);
+    uint val_charid = obj.charid;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteUInt32(val_charid, writer);
-    byte[] val_name = ((byte[])obj.name);
+    byte[] val_name = obj.name;
     // A null name is omitted. An empty array is still written as a zero-length field.
     if (val_name != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteBytes(val_name, writer);
     }
     // A zero level_id is not sent. The reader then keeps the initial value of a new object.
-    uint val_level_id = ((uint)obj.level_id);
+    uint val_level_id = obj.level_id;
     if (val_level_id != default(uint)) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_level_id, writer);
@@ -306,12 +306,12 @@ public sealed partial class DTOSerializer : TypeModel {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqInitPvAiCmd)newObj; }
           // The wire value is read as an unsigned 32-bit varint. Writer and reader must agree on
           // that wire type for tag 1.
-          obj.charid = ((uint)reader.ReadUInt32());
+          obj.charid = reader.ReadUInt32();
           continue;
         }
         case 2: {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqInitPvAiCmd)newObj; }
-          byte[] newtok_noname_val_name = ((byte[])obj.name);
+          byte[] newtok_noname_val_name = obj.name;
           // AppendBytes adds the incoming bytes to the array already held. If field 2 appears more
           // than once, the name pieces are joined rather than replaced.
           newtok_noname_val_name = ProtoReader.AppendBytes(newtok_noname_val_name, reader);
@@ -320,7 +320,7 @@ public sealed partial class DTOSerializer : TypeModel {
         }
         case 3: {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqInitPvAiCmd)newObj; }
-          obj.level_id = ((uint)reader.ReadUInt32());
+          obj.level_id = reader.ReadUInt32();
           continue;
         }
         default:
@@ -351,15 +351,15 @@ public sealed partial class DTOSerializer : TypeModel {
   private static void Write(global::ProtoCmd.ReqAILoginCmd obj, ProtoWriter writer) {
     if (obj.GetType() != typeof(global::ProtoCmd.ReqAILoginCmd))
         ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ReqAILoginCmd), obj.GetType());
-    uint val_charid = ((uint)obj.charid);
+    uint val_charid = obj.charid;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteUInt32(val_charid, writer);
-    byte[] val_name = ((byte[])obj.name);
+    byte[] val_name = obj.name;
     if (val_name != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteBytes(val_name, writer);
     }
-    uint val_level_id = ((uint)obj.level_id);
+    uint val_level_id = obj.level_id;
     if (val_level_id != default(uint)) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_level_id, writer);
@@ -372,19 +372,19 @@ public sealed partial class DTOSerializer : TypeModel {
       switch(num) {
         case 1: {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqAILoginCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqAILoginCmd)newObj; }
-          obj.charid = ((uint)reader.ReadUInt32());
+          obj.charid = reader.ReadUInt32();
           continue;
         }
         case 2: {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqAILoginCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqAILoginCmd)newObj; }
-          byte[] newtok_noname_val_name = ((byte[])obj.name);
+          byte[] newtok_noname_val_name = obj.name;
           newtok_noname_val_name = ProtoReader.AppendBytes(newtok_noname_val_name, reader);
           if (newtok_noname_val_name != null) obj.name = newtok_noname_val_name;
           continue;
         }
         case 3: {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqAILoginCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqAILoginCmd)newObj; }
-          obj.level_id = ((uint)reader.ReadUInt32());
+          obj.level_id = reader.ReadUInt32();
           continue;
         }
         default:
@@ -416,47 +416,47 @@ public sealed partial class DTOSerializer : TypeModel {
     if (obj.GetType() != typeof(global::ProtoCmd.RspInitPvAiCmd))
         ThrowUnexpectedSubtype(typeof(global::ProtoCmd.RspInitPvAiCmd), obj.GetType());
     // Booleans go out as a varint, 0 or 1.
-    bool val_succ = ((bool)obj.succ);
+    bool val_succ = obj.succ;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteBoolean(val_succ, writer);
-    byte[] val_name = ((byte[])obj.name);
+    byte[] val_name = obj.name;
     if (val_name != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteBytes(val_name, writer);
     }
     // Fields 3 to 9 follow one rule: a zero is skipped, and reading it back leaves the field at
     // its initial value.
-    uint val_charid = ((uint)obj.charid);
+    uint val_charid = obj.charid;
     if (val_charid != default(uint)) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_charid, writer);
     }
-    uint val_role = ((uint)obj.role);
+    uint val_role = obj.role;
     if (val_role != default(uint)) {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_role, writer);
     }
-    uint val_sex = ((uint)obj.sex);
+    uint val_sex = obj.sex;
     if (val_sex != default(uint)) {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_sex, writer);
     }
-    uint val_fight = ((uint)obj.fight);
+    uint val_fight = obj.fight;
     if (val_fight != default(uint)) {
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_fight, writer);
     }
-    uint val_level = ((uint)obj.level);
+    uint val_level = obj.level;
     if (val_level != default(uint)) {
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_level, writer);
     }
-    uint val_vip_level = ((uint)obj.vip_level);
+    uint val_vip_level = obj.vip_level;
     if (val_vip_level != default(uint)) {
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_vip_level, writer);
     }
-    uint val_type = ((uint)obj.type);
+    uint val_type = obj.type;
     if (val_type != default(uint)) {
       ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(val_type, writer);
@@ -473,49 +473,49 @@ public sealed partial class DTOSerializer : TypeModel {
       switch(num) {
         case 1: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          obj.succ = ((bool)reader.ReadBoolean());
+          obj.succ = reader.ReadBoolean();
           continue;
         }
         case 2: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          byte[] newtok_noname_val_name = ((byte[])obj.name);
+          byte[] newtok_noname_val_name = obj.name;
           newtok_noname_val_name = ProtoReader.AppendBytes(newtok_noname_val_name, reader);
           if (newtok_noname_val_name != null) obj.name = newtok_noname_val_name;
           continue;
         }
         case 3: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          obj.charid = ((uint)reader.ReadUInt32());
+          obj.charid = reader.ReadUInt32();
           continue;
         }
         case 4: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          obj.role = ((uint)reader.ReadUInt32());
+          obj.role = reader.ReadUInt32();
           continue;
         }
         case 5: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          obj.sex = ((uint)reader.ReadUInt32());
+          obj.sex = reader.ReadUInt32();
           continue;
         }
         case 6: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          obj.fight = ((uint)reader.ReadUInt32());
+          obj.fight = reader.ReadUInt32();
           continue;
         }
         case 7: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          obj.level = ((uint)reader.ReadUInt32());
+          obj.level = reader.ReadUInt32();
           continue;
         }
         case 8: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          obj.vip_level = ((uint)reader.ReadUInt32());
+          obj.vip_level = reader.ReadUInt32();
           continue;
         }
         case 9: {
           if(obj == null) { object newObj = new global::ProtoCmd.RspInitPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.RspInitPvAiCmd)newObj; }
-          obj.type = ((uint)reader.ReadUInt32());
+          obj.type = reader.ReadUInt32();
           continue;
         }
         default:
@@ -548,10 +548,10 @@ public sealed partial class DTOSerializer : TypeModel {
         ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ReqStartPvAiCmd), obj.GetType());
     // level_id is tag 1 here, unlike ReqInitPvAiCmd where it is tag 3. The tag numbers belong to
     // each message separately.
-    uint val_level_id = ((uint)obj.level_id);
+    uint val_level_id = obj.level_id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteUInt32(val_level_id, writer);
-    uint val_charid = ((uint)obj.charid);
+    uint val_charid = obj.charid;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteUInt32(val_charid, writer);
     if (obj is global::ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -562,12 +562,12 @@ public sealed partial class DTOSerializer : TypeModel {
       switch(num) {
         case 1: {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqStartPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqStartPvAiCmd)newObj; }
-          obj.level_id = ((uint)reader.ReadUInt32());
+          obj.level_id = reader.ReadUInt32();
           continue;
         }
         case 2: {
           if(obj == null) { object newObj = new global::ProtoCmd.ReqStartPvAiCmd(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (global::ProtoCmd.ReqStartPvAiCmd)newObj; }
-          obj.charid = ((uint)reader.ReadUInt32());
+          obj.charid = reader.ReadUInt32();
           continue;
         }
         default:

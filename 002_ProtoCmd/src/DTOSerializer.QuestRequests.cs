@@ -37,7 +37,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                     // The instance is created lazily and registered with the reader so references
                     // to it resolve while reading.
                     if (Cast == null) { Cast = new ProtoCmd.RequestAcceptQuestQuestClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(Cast, source); }
-                    Cast.quest_id = (global::System.UInt32)source.ReadUInt32();
+                    Cast.quest_id = source.ReadUInt32();
                     break;
                 default:
                     if (Cast == null) { Cast = new ProtoCmd.RequestAcceptQuestQuestClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(Cast, source); }
@@ -77,7 +77,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (Cast == null) { Cast = new ProtoCmd.RequestFinishQuestQuestClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(Cast, source); }
-                    Cast.quest_id = (global::System.UInt32)source.ReadUInt32();
+                    Cast.quest_id = source.ReadUInt32();
                     break;
                 default:
                     if (Cast == null) { Cast = new ProtoCmd.RequestFinishQuestQuestClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(Cast, source); }

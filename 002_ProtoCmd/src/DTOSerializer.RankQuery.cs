@@ -24,7 +24,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.SyncTriggerMonsterClientCmd();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              instance.id = (uint)source.ReadUInt32();
+              instance.id = source.ReadUInt32();
               break;
             }
           // Unknown field numbers are stored on the instance as extension data, so
@@ -81,7 +81,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.SyncShowMonsterClientCmd();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              instance.id = (uint)source.ReadUInt32();
+              instance.id = source.ReadUInt32();
               break;
             }
           default:
@@ -129,7 +129,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.SendPlayerDataFinishClientCmd();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              instance.id = (uint)source.ReadUInt32();
+              instance.id = source.ReadUInt32();
               break;
             }
           default:
@@ -281,16 +281,16 @@ public sealed partial class DTOSerializer : TypeModel {
           // Members are mapped to wire numbers explicitly rather than cast, so the wire values
           // stay 0, 1 and 2 whatever numeric values the enum declares. Any other value throws
           // instead of sending an unknown number. The header here is (9 << 3) | 0 = 72.
-          switch (((global::ProtoCmd.AIStateType) val3))
+          switch (val3)
           {
             case ProtoCmd.AIStateType.AIState_None:
-              ProtoWriter.WriteInt32((int)0, dest);
+              ProtoWriter.WriteInt32(0, dest);
               break;
             case ProtoCmd.AIStateType.AIState_Querying:
-              ProtoWriter.WriteInt32((int)1, dest);
+              ProtoWriter.WriteInt32(1, dest);
               break;
             case ProtoCmd.AIStateType.AIState_Fighting:
-              ProtoWriter.WriteInt32((int)2, dest);
+              ProtoWriter.WriteInt32(2, dest);
               break;
             default:
               ProtoWriter.ThrowEnumException(dest, ((global::ProtoCmd.AIStateType) val3));
@@ -327,7 +327,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              instance.charid = (uint)source.ReadUInt32();
+              instance.charid = source.ReadUInt32();
               break;
             }
           case 2:
@@ -337,7 +337,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              instance.rank = (uint)source.ReadUInt32();
+              instance.rank = source.ReadUInt32();
               break;
             }
           case 3:
@@ -347,7 +347,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              instance.highest = (uint)source.ReadUInt32();
+              instance.highest = source.ReadUInt32();
               break;
             }
           case 4:
@@ -372,7 +372,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              instance.role = (uint)source.ReadUInt32();
+              instance.role = source.ReadUInt32();
               break;
             }
           case 6:
@@ -382,7 +382,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              instance.level = (uint)source.ReadUInt32();
+              instance.level = source.ReadUInt32();
               break;
             }
           case 7:
@@ -392,7 +392,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              instance.fight = (uint)source.ReadUInt32();
+              instance.fight = source.ReadUInt32();
               break;
             }
           case 8:
@@ -402,7 +402,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              instance.score = (uint)source.ReadUInt32();
+              instance.score = source.ReadUInt32();
               break;
             }
           case 9:
@@ -575,7 +575,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.ReqQueryTopCmd();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              instance.start = (uint)source.ReadUInt32();
+              instance.start = source.ReadUInt32();
               break;
             }
           case 2:
@@ -585,7 +585,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.ReqQueryTopCmd();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              instance.end = (uint)source.ReadUInt32();
+              instance.end = source.ReadUInt32();
               break;
             }
           default:
@@ -747,7 +747,7 @@ public sealed partial class DTOSerializer : TypeModel {
               // into the first object instead of replacing it.
               global::ProtoCmd.PlayerRankBase val = instance.player;
               SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              val = (global::ProtoCmd.PlayerRankBase)Read(val, source);
+              val = Read(val, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
                   global::ProtoCmd.PlayerRankBase val2;
               val2 = val;
@@ -762,7 +762,7 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.RspQuerySelfCmd();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              instance.index = (uint)source.ReadUInt32();
+              instance.index = source.ReadUInt32();
               break;
             }
           default:

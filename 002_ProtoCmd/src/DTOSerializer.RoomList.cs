@@ -59,11 +59,11 @@ public sealed partial class DTOSerializer : TypeModel
                 // default-initialised role throws here instead of being sent.
                 switch ((int)__item)
                 {
-                    case 1: ProtoWriter.WriteInt32((int)1, dest); break;
-                    case 2: ProtoWriter.WriteInt32((int)2, dest); break;
-                    case 3: ProtoWriter.WriteInt32((int)3, dest); break;
-                    case 4: ProtoWriter.WriteInt32((int)4, dest); break;
-                    case 5: ProtoWriter.WriteInt32((int)5, dest); break;
+                    case 1: ProtoWriter.WriteInt32(1, dest); break;
+                    case 2: ProtoWriter.WriteInt32(2, dest); break;
+                    case 3: ProtoWriter.WriteInt32(3, dest); break;
+                    case 4: ProtoWriter.WriteInt32(4, dest); break;
+                    case 5: ProtoWriter.WriteInt32(5, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, __item); break;
                 }
             }
@@ -98,8 +98,8 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             switch ((int)(__val8))
             {
-                case 0: ProtoWriter.WriteInt32((int)0, dest); break;
-                case 1: ProtoWriter.WriteInt32((int)1, dest); break;
+                case 0: ProtoWriter.WriteInt32(0, dest); break;
+                case 1: ProtoWriter.WriteInt32(1, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, __val8); break;
             }
         }
@@ -266,13 +266,13 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch ((int)(__val0))
             {
-                case 0: ProtoWriter.WriteInt32((int)0, dest); break;
-                case 1: ProtoWriter.WriteInt32((int)1, dest); break;
-                case 2: ProtoWriter.WriteInt32((int)2, dest); break;
-                case 3: ProtoWriter.WriteInt32((int)3, dest); break;
-                case 4: ProtoWriter.WriteInt32((int)4, dest); break;
-                case 5: ProtoWriter.WriteInt32((int)5, dest); break;
-                case 6: ProtoWriter.WriteInt32((int)6, dest); break;
+                case 0: ProtoWriter.WriteInt32(0, dest); break;
+                case 1: ProtoWriter.WriteInt32(1, dest); break;
+                case 2: ProtoWriter.WriteInt32(2, dest); break;
+                case 3: ProtoWriter.WriteInt32(3, dest); break;
+                case 4: ProtoWriter.WriteInt32(4, dest); break;
+                case 5: ProtoWriter.WriteInt32(5, dest); break;
+                case 6: ProtoWriter.WriteInt32(6, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, __val0); break;
             }
         }
@@ -341,13 +341,13 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch ((int)(__val0))
             {
-                case 0: ProtoWriter.WriteInt32((int)0, dest); break;
-                case 1: ProtoWriter.WriteInt32((int)1, dest); break;
-                case 2: ProtoWriter.WriteInt32((int)2, dest); break;
-                case 3: ProtoWriter.WriteInt32((int)3, dest); break;
-                case 4: ProtoWriter.WriteInt32((int)4, dest); break;
-                case 5: ProtoWriter.WriteInt32((int)5, dest); break;
-                case 6: ProtoWriter.WriteInt32((int)6, dest); break;
+                case 0: ProtoWriter.WriteInt32(0, dest); break;
+                case 1: ProtoWriter.WriteInt32(1, dest); break;
+                case 2: ProtoWriter.WriteInt32(2, dest); break;
+                case 3: ProtoWriter.WriteInt32(3, dest); break;
+                case 4: ProtoWriter.WriteInt32(4, dest); break;
+                case 5: ProtoWriter.WriteInt32(5, dest); break;
+                case 6: ProtoWriter.WriteInt32(6, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, __val0); break;
             }
         }
@@ -425,13 +425,13 @@ public sealed partial class DTOSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch ((int)(__val0))
             {
-                case 0: ProtoWriter.WriteInt32((int)0, dest); break;
-                case 1: ProtoWriter.WriteInt32((int)1, dest); break;
-                case 2: ProtoWriter.WriteInt32((int)2, dest); break;
-                case 3: ProtoWriter.WriteInt32((int)3, dest); break;
-                case 4: ProtoWriter.WriteInt32((int)4, dest); break;
-                case 5: ProtoWriter.WriteInt32((int)5, dest); break;
-                case 6: ProtoWriter.WriteInt32((int)6, dest); break;
+                case 0: ProtoWriter.WriteInt32(0, dest); break;
+                case 1: ProtoWriter.WriteInt32(1, dest); break;
+                case 2: ProtoWriter.WriteInt32(2, dest); break;
+                case 3: ProtoWriter.WriteInt32(3, dest); break;
+                case 4: ProtoWriter.WriteInt32(4, dest); break;
+                case 5: ProtoWriter.WriteInt32(5, dest); break;
+                case 6: ProtoWriter.WriteInt32(6, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, __val0); break;
             }
         }
@@ -497,13 +497,13 @@ public sealed partial class DTOSerializer : TypeModel
         // throws, so callers must assign a camp before sending.
         switch ((int)(__val))
         {
-            case 1: ProtoWriter.WriteInt32((int)1, dest); break;
-            case 2: ProtoWriter.WriteInt32((int)2, dest); break;
-            case 3: ProtoWriter.WriteInt32((int)3, dest); break;
-            case 4: ProtoWriter.WriteInt32((int)4, dest); break;
-            case 5: ProtoWriter.WriteInt32((int)5, dest); break;
-            case 6: ProtoWriter.WriteInt32((int)6, dest); break;
-            case 7: ProtoWriter.WriteInt32((int)7, dest); break;
+            case 1: ProtoWriter.WriteInt32(1, dest); break;
+            case 2: ProtoWriter.WriteInt32(2, dest); break;
+            case 3: ProtoWriter.WriteInt32(3, dest); break;
+            case 4: ProtoWriter.WriteInt32(4, dest); break;
+            case 5: ProtoWriter.WriteInt32(5, dest); break;
+            case 6: ProtoWriter.WriteInt32(6, dest); break;
+            case 7: ProtoWriter.WriteInt32(7, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, __val); break;
         }
         int __val0 = obj.score;

@@ -509,16 +509,16 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
 			switch(tmp3)
 			{
 				case ProtoCmd.TransformLevel.TransformLevel_Green:
-					ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case ProtoCmd.TransformLevel.TransformLevel_Blue:
-					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				case ProtoCmd.TransformLevel.TransformLevel_Purple:
-					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				case ProtoCmd.TransformLevel.TransformLevel_Orange:
-					ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
 				default:
 					ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp3);

@@ -438,43 +438,43 @@ using ProtoCmd;
         switch(__i_fld0)
         {
         case global::ProtoCmd.RankType.RankType_None:
-          pb::ProtoWriter.WriteInt32((int)0, dest);
+          pb::ProtoWriter.WriteInt32(0, dest);
           break;
         case global::ProtoCmd.RankType.RankType_Battle:
-          pb::ProtoWriter.WriteInt32((int)1, dest);
+          pb::ProtoWriter.WriteInt32(1, dest);
           break;
         case global::ProtoCmd.RankType.RankType_PvP:
-          pb::ProtoWriter.WriteInt32((int)2, dest);
+          pb::ProtoWriter.WriteInt32(2, dest);
           break;
         case global::ProtoCmd.RankType.RankType_EndlessTower:
-          pb::ProtoWriter.WriteInt32((int)3, dest);
+          pb::ProtoWriter.WriteInt32(3, dest);
           break;
         case global::ProtoCmd.RankType.RankType_LocalEndlessTower:
-          pb::ProtoWriter.WriteInt32((int)4, dest);
+          pb::ProtoWriter.WriteInt32(4, dest);
           break;
         case global::ProtoCmd.RankType.RankType_DailyRecharge:
-          pb::ProtoWriter.WriteInt32((int)5, dest);
+          pb::ProtoWriter.WriteInt32(5, dest);
           break;
         case global::ProtoCmd.RankType.RankType_DailyConsume:
-          pb::ProtoWriter.WriteInt32((int)6, dest);
+          pb::ProtoWriter.WriteInt32(6, dest);
           break;
         case global::ProtoCmd.RankType.RankType_WeekRecharge:
-          pb::ProtoWriter.WriteInt32((int)7, dest);
+          pb::ProtoWriter.WriteInt32(7, dest);
           break;
         case global::ProtoCmd.RankType.RankType_WingLevel:
-          pb::ProtoWriter.WriteInt32((int)8, dest);
+          pb::ProtoWriter.WriteInt32(8, dest);
           break;
         case global::ProtoCmd.RankType.RankType_OrangeEdge:
-          pb::ProtoWriter.WriteInt32((int)9, dest);
+          pb::ProtoWriter.WriteInt32(9, dest);
           break;
         case global::ProtoCmd.RankType.RankType_BlessDiamond:
-          pb::ProtoWriter.WriteInt32((int)10, dest);
+          pb::ProtoWriter.WriteInt32(10, dest);
           break;
         case global::ProtoCmd.RankType.RankType_Belief:
-          pb::ProtoWriter.WriteInt32((int)11, dest);
+          pb::ProtoWriter.WriteInt32(11, dest);
           break;
         case global::ProtoCmd.RankType.RankType_AresLevel:
-          pb::ProtoWriter.WriteInt32((int)12, dest);
+          pb::ProtoWriter.WriteInt32(12, dest);
           break;
         default:
           pb::ProtoWriter.ThrowEnumException(dest, __i_fld0);
@@ -517,7 +517,7 @@ using ProtoCmd;
           // Any number outside 0 to 12 goes to ThrowEnumException, so a peer that sends a newer
           // rank type fails the whole message instead of falling back to a default. Keep this
           // switch in step with the switch in Write.
-          var ___2 = (int)source.ReadInt32();
+          var ___2 = source.ReadInt32();
           global::ProtoCmd.RankType __i0;
           switch(___2)
           {

@@ -43,7 +43,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         // instead.
         if (value.GetType() != typeof(ProtoCmd.CreateSelectResultClientCmd)) ThrowUnexpectedSubtype(typeof(ProtoCmd.CreateSelectResultClientCmd), value.GetType());
         int num = value.error_code;
-        if (num != (int)(default(int)))
+        if (num != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Signed varint. Small positive values are short (1 takes one byte), but any negative
@@ -86,7 +86,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         // keeps the default of a new instance.
         if (value.GetType() != typeof(ProtoCmd.SelectReturnSelectClientCmd)) ThrowUnexpectedSubtype(typeof(ProtoCmd.SelectReturnSelectClientCmd), value.GetType());
         int num = value.result;
-        if (num != (int)(default(int)))
+        if (num != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -123,19 +123,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
     {
         if (value.GetType() != typeof(ProtoCmd.CreatePlayerData)) ThrowUnexpectedSubtype(typeof(ProtoCmd.CreatePlayerData), value.GetType());
         int num = value.accid;
-        if (num != (int)(default(int)))
+        if (num != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         num = value.charid;
-        if (num != (int)(default(int)))
+        if (num != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         num = value.role;
-        if (num != (int)(default(int)))
+        if (num != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -205,55 +205,55 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
     {
         if (value.GetType() != typeof(ProtoCmd.SelectPlayerEquip)) ThrowUnexpectedSubtype(typeof(ProtoCmd.SelectPlayerEquip), value.GetType());
         uint num = value.m_helmet;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
         num = value.m_shoulder_armor;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
         num = value.m_chest_armor;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
         num = value.m_weapon;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
         num = value.m_arm_armor;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
         num = value.m_belt;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
         num = value.m_boots;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
         num = value.m_wing;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
         num = value.m_fashion;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
@@ -326,25 +326,25 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
     {
         if (value.GetType() != typeof(ProtoCmd.SelectPlayerData)) ThrowUnexpectedSubtype(typeof(ProtoCmd.SelectPlayerData), value.GetType());
         int num = value.charid;
-        if (num != (int)(default(int)))
+        if (num != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         num = value.role;
-        if (num != (int)(default(int)))
+        if (num != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         num = value.sceneid;
-        if (num != (int)(default(int)))
+        if (num != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         num = value.level;
-        if (num != (int)(default(int)))
+        if (num != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -368,7 +368,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         num = value.vip_level;
-        if (num != (int)(default(int)))
+        if (num != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -440,7 +440,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         // Zero ids, values and item_baseid are not written. A reward with every field at its
         // default writes no known fields, only kept extension data.
         uint num = value.id;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
@@ -448,7 +448,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         bool flag = value.is_taken;
         // A true value is written as a single varint byte of 1; false is skipped like other
         // defaults.
-        if (flag != (bool)(default(bool)))
+        if (flag != default(bool))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
@@ -470,13 +470,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         num = value.value;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
         num = value.item_baseid;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
@@ -539,13 +539,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
     {
         if (value.GetType() != typeof(ProtoCmd.RespondSignInOperatorClientCmd)) ThrowUnexpectedSubtype(typeof(ProtoCmd.RespondSignInOperatorClientCmd), value.GetType());
         uint num = value.op_type;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
         num = value.ret;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
@@ -586,13 +586,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
     {
         if (value.GetType() != typeof(ProtoCmd.RefreshSignInDataClientCmd)) ThrowUnexpectedSubtype(typeof(ProtoCmd.RefreshSignInDataClientCmd), value.GetType());
         bool flag = value.is_sign_today;
-        if (flag != (bool)(default(bool)))
+        if (flag != default(bool))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
         }
         uint num = value.total_sign_days;
-        if (num != (uint)(default(uint)))
+        if (num != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(num, dest);

@@ -92,13 +92,13 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SkillProperty(), source);
-                        instance.skill_key = (uint)source.ReadUInt32();
+                        instance.skill_key = source.ReadUInt32();
                         break;
                     }
                 case 2:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SkillProperty(), source);
-                        instance.cold_time = (uint)source.ReadUInt32();
+                        instance.cold_time = source.ReadUInt32();
                         break;
                     }
                 default:
@@ -178,26 +178,26 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.GeneResearchRobLog(), source);
-                        instance.item = (uint)source.ReadUInt32();
+                        instance.item = source.ReadUInt32();
                         break;
                     }
                 case 3:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.GeneResearchRobLog(), source);
-                        instance.count = (uint)source.ReadUInt32();
+                        instance.count = source.ReadUInt32();
                         break;
                     }
                 case 4:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.GeneResearchRobLog(), source);
-                        instance.time = (uint)source.ReadUInt32();
+                        instance.time = source.ReadUInt32();
                         break;
                     }
                 case 5:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.GeneResearchRobLog(), source);
                         // Reading a boolean from the varint takes any nonzero value as true.
-                        instance.is_new = (bool)source.ReadBoolean();
+                        instance.is_new = source.ReadBoolean();
                         break;
                     }
                 default:
@@ -257,25 +257,25 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneAttr(), source);
-                        instance.type = (uint)source.ReadUInt32();
+                        instance.type = source.ReadUInt32();
                         break;
                     }
                 case 2:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneAttr(), source);
-                        instance.base_value = (uint)source.ReadUInt32();
+                        instance.base_value = source.ReadUInt32();
                         break;
                     }
                 case 3:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneAttr(), source);
-                        instance.extra_value = (uint)source.ReadUInt32();
+                        instance.extra_value = source.ReadUInt32();
                         break;
                     }
                 case 4:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneAttr(), source);
-                        instance.quality = (uint)source.ReadUInt32();
+                        instance.quality = source.ReadUInt32();
                         break;
                     }
                 default:
@@ -361,31 +361,31 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneData(), source);
-                        instance.thisid = (uint)source.ReadUInt32();
+                        instance.thisid = source.ReadUInt32();
                         break;
                     }
                 case 2:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneData(), source);
-                        instance.baseid = (uint)source.ReadUInt32();
+                        instance.baseid = source.ReadUInt32();
                         break;
                     }
                 case 3:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneData(), source);
-                        instance.level = (uint)source.ReadUInt32();
+                        instance.level = source.ReadUInt32();
                         break;
                     }
                 case 4:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneData(), source);
-                        instance.exp = (uint)source.ReadUInt32();
+                        instance.exp = source.ReadUInt32();
                         break;
                     }
                 case 5:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.SpiritStoneData(), source);
-                        instance.next_exp = (uint)source.ReadUInt32();
+                        instance.next_exp = source.ReadUInt32();
                         break;
                     }
                 case 6:
@@ -451,7 +451,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.RefreshSpiritStoneListClientCmd(), source);
-                        instance.count = (uint)source.ReadUInt32();
+                        instance.count = source.ReadUInt32();
                         break;
                     }
                 case 2:
@@ -533,7 +533,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.UpdateSpiritStoneDataClientCmd(), source);
-                        instance.is_hint = (bool)source.ReadBoolean();
+                        instance.is_hint = source.ReadBoolean();
                         break;
                     }
                 default:
@@ -651,19 +651,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ReformSpiritStoneClientCmd(), source);
-                        instance.is_weapon = (bool)source.ReadBoolean();
+                        instance.is_weapon = source.ReadBoolean();
                         break;
                     }
                 case 2:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ReformSpiritStoneClientCmd(), source);
-                        instance.thisid = (uint)source.ReadUInt32();
+                        instance.thisid = source.ReadUInt32();
                         break;
                     }
                 case 3:
                     {
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoCmd.ReformSpiritStoneClientCmd(), source);
-                        instance.material_thisid = (uint)source.ReadUInt32();
+                        instance.material_thisid = source.ReadUInt32();
                         break;
                     }
                 default:

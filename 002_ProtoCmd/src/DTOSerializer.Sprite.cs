@@ -125,7 +125,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.count, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.count, dest);
 		}
 		// A null list writes nothing. An empty list also writes nothing, so after a read both
 		// arrive as null, not as an empty list.
@@ -268,13 +268,13 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.sprite_baseid, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.sprite_baseid, dest);
 		}
 		if(instance.item_baseid != (uint)0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.item_baseid, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.item_baseid, dest);
 		}
 		// num is skipped when it equals 1, not 0, so the reader must treat an absent field 3 as 1.
 		// A num of 0 is written explicitly, and a reader that assumed 0 as the default would turn
@@ -283,7 +283,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.num, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.num, dest);
 		}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		#pragma warning restore 0675
@@ -347,12 +347,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.sprite_baseid, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.sprite_baseid, dest);
 		}
 		// false is the default and is not sent, so the reader gets false by absence.
 		if (instance.is_fight != default(bool)) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean((bool)instance.is_fight, dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(instance.is_fight, dest);
 		}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		#pragma warning restore 0675
@@ -409,7 +409,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
 			// indistinguishable from 0.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.sprite_baseid, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.sprite_baseid, dest);
 
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		#pragma warning restore 0675
@@ -470,21 +470,21 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.u32, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.u32, dest);
 		}
-		if(instance.i32 != (int)0)
+		if(instance.i32 != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 
 			// Negative i32 values are written as plain varints, not zigzag, so -1 takes the full
 			// 10-byte varint form.
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)instance.i32, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(instance.i32, dest);
 		}
 		if(instance.u64 != (ulong)0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)instance.u64, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt64(instance.u64, dest);
 		}
 		if (instance.s != null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
@@ -604,11 +604,11 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
 			// fields that follow.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.zoneid, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.zoneid, dest);
 
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.statid, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.statid, dest);
 		if (instance.statname != null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 			global::ProtoBuf.ProtoWriter.WriteBytes(instance.statname, dest);
@@ -711,37 +711,37 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.id, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.id, dest);
 		}
 		if(instance.type != (uint)0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.type, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.type, dest);
 		}
 		if(instance.preid != (uint)0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.preid, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.preid, dest);
 		}
 		if(instance.condition != (uint)0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.condition, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.condition, dest);
 		}
 		if(instance.sub_condition != (uint)0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.sub_condition, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.sub_condition, dest);
 		}
 		if(instance.task_id != (uint)0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 
-			global::ProtoBuf.ProtoWriter.WriteUInt32((uint)instance.task_id, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.task_id, dest);
 		}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		#pragma warning restore 0675

@@ -53,7 +53,7 @@
 				while (en.MoveNext()) {
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 					ProtoBuf.SubItemToken _sub_token = ProtoBuf.ProtoWriter.StartSubItem(en.Current, writer);
-					Write((global::ProtoCmd.StoryData)en.Current, writer);
+					Write(en.Current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(_sub_token, writer);
 				}
 			}
@@ -214,7 +214,7 @@
 			if (obj.elem != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken _sub_token = ProtoBuf.ProtoWriter.StartSubItem((object)obj.elem, writer);
-				Write((global::ProtoCmd.QuestElementBase)obj.elem, writer);
+				Write(obj.elem, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(_sub_token, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -247,7 +247,7 @@
 				while (en.MoveNext()) {
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 					ProtoBuf.SubItemToken _sub_token = ProtoBuf.ProtoWriter.StartSubItem(en.Current, writer);
-					Write((global::ProtoCmd.QuestData)en.Current, writer);
+					Write(en.Current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(_sub_token, writer);
 				}
 			}

@@ -419,35 +419,35 @@ using ProtoCmd;
                     switch (__value) {
     
                     case global::ProtoCmd.TriggerType.TriggerType_None: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 0    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(0    , dest);
                         break;
                     }
                     case global::ProtoCmd.TriggerType.TriggerType_PassFB: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 1    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(1    , dest);
                         break;
                     }
                     case global::ProtoCmd.TriggerType.TriggerType_Level: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 2    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(2    , dest);
                         break;
                     }
                     case global::ProtoCmd.TriggerType.TriggerType_FBFail: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 3    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(3    , dest);
                         break;
                     }
                     case global::ProtoCmd.TriggerType.TriggerType_FinishTask: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 4    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(4    , dest);
                         break;
                     }
                     case global::ProtoCmd.TriggerType.TriggerType_VIPLevel: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 5    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(5    , dest);
                         break;
                     }
                     case global::ProtoCmd.TriggerType.TriggerType_Sys: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 6    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(6    , dest);
                         break;
                     }
                     case global::ProtoCmd.TriggerType.TriggerType_Max: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 7    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(7    , dest);
                         break;
                     }
                     // A value outside the listed members makes the write throw, so nothing is
@@ -471,67 +471,67 @@ using ProtoCmd;
                     switch (__value) {
     
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_None: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 0    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(0    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_Reform: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 1    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(1    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_WeaponStrengthen: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 2    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(2    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_GemstoneAdvance: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 3    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(3    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_SkillUpgrade: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 4    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(4    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_WashEdge: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 5    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(5    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_CardUpgrade: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 6    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(6    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_PetActive: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 7    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(7    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_WingAdvance: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 8    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(8    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_RuneUpgrade: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 9    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(9    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_MilitaryRankPromote: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 10    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(10    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_MercenaryUpgrade: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 11    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(11    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_WerewolfCompound: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 12    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(12    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_GoldTransfer: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 13    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(13    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_MythicalAnimalInherit: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 14    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(14    , dest);
                         break;
                     }
                     case global::ProtoCmd.SysTriggerType.SysTriggerType_MythicalAnimalEvolve: {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 15    , dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(15    , dest);
                         break;
                     }
                     default: {
@@ -568,35 +568,35 @@ using ProtoCmd;
                     // storing an undefined enum value.
                     switch (__value) {
     
-                    case (int)0: {
+                    case 0: {
                         instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_None;
                         break;
                     }
-                    case (int)1: {
+                    case 1: {
                         instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_PassFB;
                         break;
                     }
-                    case (int)2: {
+                    case 2: {
                         instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_Level;
                         break;
                     }
-                    case (int)3: {
+                    case 3: {
                         instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_FBFail;
                         break;
                     }
-                    case (int)4: {
+                    case 4: {
                         instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_FinishTask;
                         break;
                     }
-                    case (int)5: {
+                    case 5: {
                         instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_VIPLevel;
                         break;
                     }
-                    case (int)6: {
+                    case 6: {
                         instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_Sys;
                         break;
                     }
-                    case (int)7: {
+                    case 7: {
                         instance.trigger_type = global::ProtoCmd.TriggerType.TriggerType_Max;
                         break;
                     }
@@ -620,67 +620,67 @@ using ProtoCmd;
                     // field.
                     switch (__value) {
     
-                    case (int)0: {
+                    case 0: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_None;
                         break;
                     }
-                    case (int)1: {
+                    case 1: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_Reform;
                         break;
                     }
-                    case (int)2: {
+                    case 2: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_WeaponStrengthen;
                         break;
                     }
-                    case (int)3: {
+                    case 3: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_GemstoneAdvance;
                         break;
                     }
-                    case (int)4: {
+                    case 4: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_SkillUpgrade;
                         break;
                     }
-                    case (int)5: {
+                    case 5: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_WashEdge;
                         break;
                     }
-                    case (int)6: {
+                    case 6: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_CardUpgrade;
                         break;
                     }
-                    case (int)7: {
+                    case 7: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_PetActive;
                         break;
                     }
-                    case (int)8: {
+                    case 8: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_WingAdvance;
                         break;
                     }
-                    case (int)9: {
+                    case 9: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_RuneUpgrade;
                         break;
                     }
-                    case (int)10: {
+                    case 10: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_MilitaryRankPromote;
                         break;
                     }
-                    case (int)11: {
+                    case 11: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_MercenaryUpgrade;
                         break;
                     }
-                    case (int)12: {
+                    case 12: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_WerewolfCompound;
                         break;
                     }
-                    case (int)13: {
+                    case 13: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_GoldTransfer;
                         break;
                     }
-                    case (int)14: {
+                    case 14: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_MythicalAnimalInherit;
                         break;
                     }
-                    case (int)15: {
+                    case 15: {
                         instance.sys_type = global::ProtoCmd.SysTriggerType.SysTriggerType_MythicalAnimalEvolve;
                         break;
                     }

@@ -176,9 +176,9 @@ continue;
   static void Write(global::ProtoCmd.AchievementStatus value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
-      case global::ProtoCmd.AchievementStatus.AchievementStatus_NotActive: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-      case global::ProtoCmd.AchievementStatus.AchievementStatus_Active: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-      case global::ProtoCmd.AchievementStatus.AchievementStatus_Taken: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+      case global::ProtoCmd.AchievementStatus.AchievementStatus_NotActive: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+      case global::ProtoCmd.AchievementStatus.AchievementStatus_Active: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+      case global::ProtoCmd.AchievementStatus.AchievementStatus_Taken: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
       // Any value outside the listed members, such as an int cast to the enum, throws rather than
       // being written.
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
@@ -190,9 +190,9 @@ continue;
   static global::ProtoCmd.AchievementStatus Read(global::ProtoCmd.AchievementStatus value, global::ProtoBuf.ProtoReader reader) {
     int number = reader.ReadInt32();
     switch(number) {
-      case (int)0: return global::ProtoCmd.AchievementStatus.AchievementStatus_NotActive;
-      case (int)1: return global::ProtoCmd.AchievementStatus.AchievementStatus_Active;
-      case (int)2: return global::ProtoCmd.AchievementStatus.AchievementStatus_Taken;
+      case 0: return global::ProtoCmd.AchievementStatus.AchievementStatus_NotActive;
+      case 1: return global::ProtoCmd.AchievementStatus.AchievementStatus_Active;
+      case 2: return global::ProtoCmd.AchievementStatus.AchievementStatus_Taken;
       // The return exists because the compiler requires a value on every path. A number outside 0
       // to 2 is rejected through ThrowEnumException.
       default: reader.ThrowEnumException(typeof(global::ProtoCmd.AchievementStatus), number); return default(global::ProtoCmd.AchievementStatus);
@@ -205,24 +205,24 @@ continue;
   static void Write(global::ProtoCmd.AchievementRewardType value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
-      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_Money: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_Diamond: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_Honor: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_Pet: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_None: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_Money: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_Diamond: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_Honor: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+      case global::ProtoCmd.AchievementRewardType.AchievementRewardType_Pet: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
     }
   }
   static global::ProtoCmd.AchievementRewardType Read(global::ProtoCmd.AchievementRewardType value, global::ProtoBuf.ProtoReader reader) {
     int number = reader.ReadInt32();
     switch(number) {
-      case (int)0: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_None;
-      case (int)1: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_Money;
-      case (int)2: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_Diamond;
-      case (int)3: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_Honor;
+      case 0: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_None;
+      case 1: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_Money;
+      case 2: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_Diamond;
+      case 3: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_Honor;
       // Because nothing maps 4 or 5, reading either of them falls to the default case and is
       // rejected.
-      case (int)6: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_Pet;
+      case 6: return global::ProtoCmd.AchievementRewardType.AchievementRewardType_Pet;
       default: reader.ThrowEnumException(typeof(global::ProtoCmd.AchievementRewardType), number); return default(global::ProtoCmd.AchievementRewardType);
     }
   }
@@ -233,19 +233,19 @@ continue;
   static void Write(global::ProtoCmd.RankType value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
-      case global::ProtoCmd.RankType.RankType_None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-      case global::ProtoCmd.RankType.RankType_Battle: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-      case global::ProtoCmd.RankType.RankType_PvP: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-      case global::ProtoCmd.RankType.RankType_EndlessTower: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-      case global::ProtoCmd.RankType.RankType_LocalEndlessTower: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-      case global::ProtoCmd.RankType.RankType_DailyRecharge: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-      case global::ProtoCmd.RankType.RankType_DailyConsume: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-      case global::ProtoCmd.RankType.RankType_WeekRecharge: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-      case global::ProtoCmd.RankType.RankType_WingLevel: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-      case global::ProtoCmd.RankType.RankType_OrangeEdge: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-      case global::ProtoCmd.RankType.RankType_BlessDiamond: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
-      case global::ProtoCmd.RankType.RankType_Belief: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
-      case global::ProtoCmd.RankType.RankType_AresLevel: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+      case global::ProtoCmd.RankType.RankType_None: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+      case global::ProtoCmd.RankType.RankType_Battle: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+      case global::ProtoCmd.RankType.RankType_PvP: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+      case global::ProtoCmd.RankType.RankType_EndlessTower: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+      case global::ProtoCmd.RankType.RankType_LocalEndlessTower: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+      case global::ProtoCmd.RankType.RankType_DailyRecharge: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+      case global::ProtoCmd.RankType.RankType_DailyConsume: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+      case global::ProtoCmd.RankType.RankType_WeekRecharge: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+      case global::ProtoCmd.RankType.RankType_WingLevel: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+      case global::ProtoCmd.RankType.RankType_OrangeEdge: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+      case global::ProtoCmd.RankType.RankType_BlessDiamond: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+      case global::ProtoCmd.RankType.RankType_Belief: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+      case global::ProtoCmd.RankType.RankType_AresLevel: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
     }
   }
@@ -256,19 +256,19 @@ continue;
   static global::ProtoCmd.RankType Read(global::ProtoCmd.RankType value, global::ProtoBuf.ProtoReader reader) {
     int number = reader.ReadInt32();
     switch(number) {
-      case (int)0: return global::ProtoCmd.RankType.RankType_None;
-      case (int)1: return global::ProtoCmd.RankType.RankType_Battle;
-      case (int)2: return global::ProtoCmd.RankType.RankType_PvP;
-      case (int)3: return global::ProtoCmd.RankType.RankType_EndlessTower;
-      case (int)4: return global::ProtoCmd.RankType.RankType_LocalEndlessTower;
-      case (int)5: return global::ProtoCmd.RankType.RankType_DailyRecharge;
-      case (int)6: return global::ProtoCmd.RankType.RankType_DailyConsume;
-      case (int)7: return global::ProtoCmd.RankType.RankType_WeekRecharge;
-      case (int)8: return global::ProtoCmd.RankType.RankType_WingLevel;
-      case (int)9: return global::ProtoCmd.RankType.RankType_OrangeEdge;
-      case (int)10: return global::ProtoCmd.RankType.RankType_BlessDiamond;
-      case (int)11: return global::ProtoCmd.RankType.RankType_Belief;
-      case (int)12: return global::ProtoCmd.RankType.RankType_AresLevel;
+      case 0: return global::ProtoCmd.RankType.RankType_None;
+      case 1: return global::ProtoCmd.RankType.RankType_Battle;
+      case 2: return global::ProtoCmd.RankType.RankType_PvP;
+      case 3: return global::ProtoCmd.RankType.RankType_EndlessTower;
+      case 4: return global::ProtoCmd.RankType.RankType_LocalEndlessTower;
+      case 5: return global::ProtoCmd.RankType.RankType_DailyRecharge;
+      case 6: return global::ProtoCmd.RankType.RankType_DailyConsume;
+      case 7: return global::ProtoCmd.RankType.RankType_WeekRecharge;
+      case 8: return global::ProtoCmd.RankType.RankType_WingLevel;
+      case 9: return global::ProtoCmd.RankType.RankType_OrangeEdge;
+      case 10: return global::ProtoCmd.RankType.RankType_BlessDiamond;
+      case 11: return global::ProtoCmd.RankType.RankType_Belief;
+      case 12: return global::ProtoCmd.RankType.RankType_AresLevel;
       default: reader.ThrowEnumException(typeof(global::ProtoCmd.RankType), number); return default(global::ProtoCmd.RankType);
     }
   }

@@ -561,10 +561,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						ProtoWriter.ThrowEnumException(writer, __val);
 						break;
 					case ProtoCmd.WorldBossMask.WorldBossMask_Close:
-						ProtoWriter.WriteInt32((int)0, writer);
+						ProtoWriter.WriteInt32(0, writer);
 						break;
 					case ProtoCmd.WorldBossMask.WorldBossMask_Open:
-						ProtoWriter.WriteInt32((int)1, writer);
+						ProtoWriter.WriteInt32(1, writer);
 						break;
 				}
 			}
@@ -580,10 +580,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						ProtoWriter.ThrowEnumException(writer, __val);
 						break;
 					case ProtoCmd.WorldBossMask.WorldBossMask_Close:
-						ProtoWriter.WriteInt32((int)0, writer);
+						ProtoWriter.WriteInt32(0, writer);
 						break;
 					case ProtoCmd.WorldBossMask.WorldBossMask_Open:
-						ProtoWriter.WriteInt32((int)1, writer);
+						ProtoWriter.WriteInt32(1, writer);
 						break;
 				}
 			}
@@ -613,9 +613,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						{
 							default:
 								reader.ThrowEnumException(typeof(ProtoCmd.WorldBossMask), __raw); break;
-							case (int)0: __value = ProtoCmd.WorldBossMask.WorldBossMask_Close;
+							case 0: __value = ProtoCmd.WorldBossMask.WorldBossMask_Close;
 								break;
-							case (int)1: __value = ProtoCmd.WorldBossMask.WorldBossMask_Open;
+							case 1: __value = ProtoCmd.WorldBossMask.WorldBossMask_Open;
 								break;
 						}
 						instance.rank_mask = __value;
@@ -635,9 +635,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						{
 							default:
 								reader.ThrowEnumException(typeof(ProtoCmd.WorldBossMask), __raw); break;
-							case (int)0: __value = ProtoCmd.WorldBossMask.WorldBossMask_Close;
+							case 0: __value = ProtoCmd.WorldBossMask.WorldBossMask_Close;
 								break;
-							case (int)1: __value = ProtoCmd.WorldBossMask.WorldBossMask_Open;
+							case 1: __value = ProtoCmd.WorldBossMask.WorldBossMask_Open;
 								break;
 						}
 						instance.luck_mask = __value;
@@ -681,10 +681,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						ProtoWriter.ThrowEnumException(writer, __val);
 						break;
 					case ProtoCmd.WorldBossType.WorldBossType_Rank:
-						ProtoWriter.WriteInt32((int)1, writer);
+						ProtoWriter.WriteInt32(1, writer);
 						break;
 					case ProtoCmd.WorldBossType.WorldBossType_Luck:
-						ProtoWriter.WriteInt32((int)2, writer);
+						ProtoWriter.WriteInt32(2, writer);
 						break;
 				}
 			}
@@ -713,9 +713,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						{
 							default:
 								reader.ThrowEnumException(typeof(ProtoCmd.WorldBossType), __raw); break;
-							case (int)1: __value = ProtoCmd.WorldBossType.WorldBossType_Rank;
+							case 1: __value = ProtoCmd.WorldBossType.WorldBossType_Rank;
 								break;
-							case (int)2: __value = ProtoCmd.WorldBossType.WorldBossType_Luck;
+							case 2: __value = ProtoCmd.WorldBossType.WorldBossType_Luck;
 								break;
 						}
 						instance.type = __value;
