@@ -718,7 +718,7 @@ using ProtoCmd;
 				// The nested message is written through the ChatParams overload of Write between
 				// StartSubItem and EndSubItem. The writer uses the token to fill in the length
 				// prefix for the nested bytes.
-				Write((global::ProtoCmd.ChatParams)value, writer);
+				Write(value, writer);
 				// EndSubItem must get the same token that StartSubItem returned, and must run
 				// exactly once. Skipping it or mismatching tokens leaves the length prefix
 				// unresolved and the output unusable.

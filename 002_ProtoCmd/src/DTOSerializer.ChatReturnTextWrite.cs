@@ -28,7 +28,7 @@ public sealed partial class DTOSerializer : TypeModel
                 ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
                 // The value is a varint of 7 bits per byte. For example, 5 takes one byte, 300
                 // takes two, and uint.MaxValue takes five.
-                ProtoWriter.WriteUInt32((uint)type, dest);
+                ProtoWriter.WriteUInt32(type, dest);
             }
             {
                 // The enum is read once into a local, so the check against the default and the

@@ -36,7 +36,7 @@ public sealed partial class DTOSerializer : TypeModel
                     // 3) | 0 = 0x08.
                     ProtoWriter.WriteFieldHeader((1), (WireType.Variant), dest);
 					{
-						ProtoCmd.ErrorCode tryEnum_0 = (ProtoCmd.ErrorCode)(temp0.ret);
+						ProtoCmd.ErrorCode tryEnum_0 = temp0.ret;
 						// Only the listed numbers pass; every case writes back the same number it
 						// matched. Values in the gaps, such as 39, 82, 92 to 99 or 108 to 129,
 						// reach the default branch and throw. A new ErrorCode member is rejected
@@ -2638,9 +2638,9 @@ public sealed partial class DTOSerializer : TypeModel
             // tell the two apart.
             if ((((nil.item) != (null))))
             {
-                List<ProtoCmd.CompassItem> T0 = ((List<ProtoCmd.CompassItem>)(nil.item));
+                List<ProtoCmd.CompassItem> T0 = nil.item;
                 // The count is read once before the loop, and each pass indexes T0 directly.
-                int i0 = ((int)(T0.Count));
+                int i0 = T0.Count;
                 for(int i1 = ((int)(0)); i1 < i0; i1++) {
                 #region Field # 2.
                 {
