@@ -14,13 +14,13 @@ public sealed partial class DTOSerializer : TypeModel {
             // Holds the decoded error code until it is stored. It starts at the enum's default,
             // but it is only written to the message when field 2 is read.
             global::ProtoCmd.ErrorCode val__errCode = default(global::ProtoCmd.ErrorCode);
-            int green;
+            int field;
             // ReadFieldHeader returns 0 at the end of this message or group, which ends the loop.
             // Each pass handles exactly one field, so every case must consume its field's payload
             // before it breaks.
-            while ((green = source.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                switch (green)
+                switch (field)
                 {
                     // Field 1 is the message type, read as an unsigned 32-bit varint and stored
                     // unchanged.

@@ -8,10 +8,10 @@ public sealed partial class DTOSerializer : TypeModel
 {
     private static RspGuildWarRankCmd Read(RspGuildWarRankCmd instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (_)
+            switch (field)
             {
                 case 1:
                     // The instance is created only when a field arrives. NoteObject registers it
@@ -82,10 +82,10 @@ public sealed partial class DTOSerializer : TypeModel
 
     private static ReqGuildWarSetReadyCmd Read(ReqGuildWarSetReadyCmd instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (_)
+            switch (field)
             {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new ReqGuildWarSetReadyCmd(), source);
@@ -114,10 +114,10 @@ public sealed partial class DTOSerializer : TypeModel
 
     private static RspGuildWarSetReadyCmd Read(RspGuildWarSetReadyCmd instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (_)
+            switch (field)
             {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new RspGuildWarSetReadyCmd(), source);
@@ -142,8 +142,8 @@ public sealed partial class DTOSerializer : TypeModel
 
     private static GetOtherWorldRankListClientCmd Read(GetOtherWorldRankListClientCmd instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             // This message has no known fields, so every field read lands in extension data.
             if(instance == null) ProtoReader.NoteObject(instance = new GetOtherWorldRankListClientCmd(), source);
@@ -189,10 +189,10 @@ public sealed partial class DTOSerializer : TypeModel
 
     private static SendOtherWorldScoreRankListCmd Read(SendOtherWorldScoreRankListCmd instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (_)
+            switch (field)
             {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new SendOtherWorldScoreRankListCmd(), source);
@@ -242,11 +242,11 @@ public sealed partial class DTOSerializer : TypeModel
 
     private static GuildMember Read(GuildMember instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             byte[] result;
-            switch (_)
+            switch (field)
             {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new GuildMember(), source);
@@ -301,10 +301,10 @@ public sealed partial class DTOSerializer : TypeModel
 
     private static GuildGroup Read(GuildGroup instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (_)
+            switch (field)
             {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new GuildGroup(), source);
@@ -337,8 +337,8 @@ public sealed partial class DTOSerializer : TypeModel
 
     private static ReqGetGuildGroupDataCmd Read(ReqGetGuildGroupDataCmd instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             // This message has no known fields, so all input is kept as extension data.
             if(instance == null) ProtoReader.NoteObject(instance = new ReqGetGuildGroupDataCmd(), source);
@@ -378,10 +378,10 @@ public sealed partial class DTOSerializer : TypeModel
 
     private static RspGetGuildGroupDataCmd Read(RspGetGuildGroupDataCmd instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (_)
+            switch (field)
             {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new RspGetGuildGroupDataCmd(), source);
@@ -423,10 +423,10 @@ public sealed partial class DTOSerializer : TypeModel
 
     private static ReqSetAutoJoinGuildCmd Read(ReqSetAutoJoinGuildCmd instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (_)
+            switch (field)
             {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new ReqSetAutoJoinGuildCmd(), source);
@@ -450,8 +450,8 @@ public sealed partial class DTOSerializer : TypeModel
 
     private static RspSetAutoJoinGuildCmd Read(RspSetAutoJoinGuildCmd instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             // This message has no known fields, so all input is kept as extension data.
             if(instance == null) ProtoReader.NoteObject(instance = new RspSetAutoJoinGuildCmd(), source);
@@ -479,10 +479,10 @@ public sealed partial class DTOSerializer : TypeModel
 
     private static RspJoinGuildCmd Read(RspJoinGuildCmd instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (_)
+            switch (field)
             {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new RspJoinGuildCmd(), source);
@@ -520,10 +520,10 @@ public sealed partial class DTOSerializer : TypeModel
 
     private static ReqChangeNameCmd Read(ReqChangeNameCmd instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (_)
+            switch (field)
             {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new ReqChangeNameCmd(), source);
@@ -556,10 +556,10 @@ public sealed partial class DTOSerializer : TypeModel
 
     private static ReqStrongHoldSetTargetCmd Read(ReqStrongHoldSetTargetCmd instance, ProtoReader source)
     {
-        int _;
-        while ((_ = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (_)
+            switch (field)
             {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new ReqStrongHoldSetTargetCmd(), source);
