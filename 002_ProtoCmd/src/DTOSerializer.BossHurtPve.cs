@@ -282,12 +282,12 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 		}
 		// This message carries me as a single sub-message under field 2, while RspWBossHurtCmd
 		// sends field 2 as a repeated list of the same WBossHurt layout.
-		ProtoCmd.WBossHurt local2 = a.me;
-		if(local2 != null)
+		ProtoCmd.WBossHurt me = a.me;
+		if(me != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken sub = ProtoBuf.ProtoWriter.StartSubItem((object)local2, b);
-			Write(local2, b);
+			ProtoBuf.SubItemToken sub = ProtoBuf.ProtoWriter.StartSubItem((object)me, b);
+			Write(me, b);
 			ProtoBuf.ProtoWriter.EndSubItem(sub, b);
 		}
 		uint num = a.num;
@@ -332,9 +332,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 						// rather than a new one, so scalar fields from the later occurrence
 						// overwrite earlier ones and fields it lacks keep their earlier values,
 						// which is protobuf merge behaviour.
-						ProtoCmd.WBossHurt local1 = a.me;
+						ProtoCmd.WBossHurt me = a.me;
 						ProtoBuf.SubItemToken sub = ProtoBuf.ProtoReader.StartSubItem(b);
-						ProtoCmd.WBossHurt local2 = Read(local1, b);
+						ProtoCmd.WBossHurt local2 = Read(me, b);
 						ProtoBuf.ProtoReader.EndSubItem(sub, b);
 						ProtoCmd.WBossHurt @local = local2;
 						if(@local != null)

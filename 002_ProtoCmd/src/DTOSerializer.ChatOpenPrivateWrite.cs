@@ -13,19 +13,19 @@ using ProtoBuf.Meta;
         // here instead of being written, because this method only knows the base fields and any
         // fields a subclass added would be silently dropped.
         if(obj.GetType() != typeof(global::ProtoCmd.ChatOpenPrivateWndClientCmd)) ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ChatOpenPrivateWndClientCmd), obj.GetType());
-            string value2 = obj.playerName;
+            string playerName = obj.playerName;
             // A null name and an empty name are both left out, so the receiver cannot tell them
             // apart. Both decode as the reader's default for field 1.
-            if(value2!=null && value2 != "") {
+            if(playerName!=null && playerName != "") {
         // Field 1 is length-delimited (tag byte 0x0A = (1 << 3) | 2), followed by the UTF-8 byte
         // length and then the bytes.
         ProtoWriter.WriteFieldHeader(1,WireType.String, dest);
-        ProtoWriter.WriteString(value2, dest);
+        ProtoWriter.WriteString(playerName, dest);
             }
             // playerinfo is optional. When it is null, field 2 is omitted rather than written as
             // an empty sub-message.
-            global::ProtoCmd.ChatDestPlayerInfo value3 = obj.playerinfo;
-            if(value3 != null) {
+            global::ProtoCmd.ChatDestPlayerInfo playerinfo = obj.playerinfo;
+            if(playerinfo != null) {
         // Field 2 uses the length-delimited wire type (tag byte 0x12 = (2 << 3) | 2), because a
         // nested message is carried as a byte block.
         ProtoWriter.WriteFieldHeader(2,WireType.String, dest);
@@ -33,11 +33,11 @@ using ProtoBuf.Meta;
                 // token must come from this StartSubItem call. The nested length is settled at
                 // EndSubItem, so a missing or mismatched end corrupts the framing of everything
                 // written after it.
-                var tok2 = ProtoWriter.StartSubItem(value3, dest);
+                var tok2 = ProtoWriter.StartSubItem(playerinfo, dest);
                 {
                     // This call resolves to the Write overload for ChatDestPlayerInfo, which
                     // writes the nested fields inside the open sub-item.
-                    Write(value3, dest);
+                    Write(playerinfo, dest);
                 }
                 // This closes the sub-item opened above with the same token. If the nested write
                 // throws, this line is skipped and the destination is left with an unfinished
@@ -46,11 +46,11 @@ using ProtoBuf.Meta;
             }
             // errCode is an enum, so it goes on the wire as a varint of the mapped number below,
             // not as a string or a length-delimited value.
-            global::ProtoCmd.ErrorCode value4 = obj.errCode;
+            global::ProtoCmd.ErrorCode errCode = obj.errCode;
             // The zero value of the enum counts as "not set" and is left out entirely, so a reader
             // sees field 3 as absent and falls back to its own default. This follows the proto
             // convention that default-valued fields are not sent.
-            if(value4 != 0) {
+            if(errCode != 0) {
         // The field header for field 3 is written before the switch picks a value. If the default
         // branch throws, the destination already holds this header (tag byte 0x18 = (3 << 3) | 0)
         // with no varint after it. Output from a failed call must therefore be thrown away, not
@@ -60,7 +60,7 @@ using ProtoBuf.Meta;
         // underlying value of a member never reaches the wire; only the literal in its case does.
         // Reordering or renumbering the enum leaves the encoding unchanged, but changing a literal
         // here changes what the receiver decodes.
-        switch(value4) {
+        switch(errCode) {
                                     case global::ProtoCmd.ErrorCode.ERR_SUCCESS:
                 // The wire value 0 is written explicitly here. This case is only reached when
                 // ERROR_UNKNOWN's underlying value is nonzero, because the check above filters out
@@ -2020,7 +2020,7 @@ using ProtoBuf.Meta;
                 // member added to the enum without a matching case, and an integer cast to
                 // ErrorCode that names no member. Adding a member therefore needs a new case, or
                 // serialization fails at runtime.
-                ProtoWriter.ThrowEnumException(dest, value4);
+                ProtoWriter.ThrowEnumException(dest, errCode);
                 break;
         }
         }

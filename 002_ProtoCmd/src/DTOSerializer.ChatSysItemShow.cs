@@ -16,19 +16,19 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(value, b);
         }
-        uint value2 = a.itemid;
-        if (value2 != (uint)0) {
+        uint itemid = a.itemid;
+        if (itemid != (uint)0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteUInt32(value2, b);
+            ProtoBuf.ProtoWriter.WriteUInt32(itemid, b);
         }
-        string value3 = a.data;
+        string data = a.data;
         // Null and the empty string are both left off the wire, so after a round trip an empty
         // data reads back as whatever the new object holds, not necessarily "".
-        if (value3 == null || value3 == "") {
+        if (data == null || data == "") {
             // nothing to write
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(value3, b);
+            ProtoBuf.ProtoWriter.WriteString(data, b);
         }
         // Appended last, after the known fields, so any unknown fields kept from an earlier read
         // go back out unchanged.
@@ -106,10 +106,10 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(value, b);
         }
-        uint value2 = a.sendplayerid;
-        if (value2 != (uint)0) {
+        uint sendplayerid = a.sendplayerid;
+        if (sendplayerid != (uint)0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteUInt32(value2, b);
+            ProtoBuf.ProtoWriter.WriteUInt32(sendplayerid, b);
         }
         // Ids are written unpacked, one field-3 header each, and in list order; a null list writes
         // nothing, and so does an empty one.
@@ -120,12 +120,12 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.WriteUInt32(value3, b);
             }
         }
-        string value4 = a.data;
-        if (value4 == null || value4 == "") {
+        string data = a.data;
+        if (data == null || data == "") {
             // nothing to write
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(value4, b);
+            ProtoBuf.ProtoWriter.WriteString(data, b);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
     }

@@ -10,51 +10,51 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
-        uint val0 = @object.playerid;
-        if(val0 != (uint)0) {
+        uint playerid = @object.playerid;
+        if(playerid != (uint)0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(playerid, dest);
         }
-        string val1 = @object.playername;
+        string playername = @object.playername;
         // Null and empty text are both left out; after a round trip an empty name reads back as
         // whatever the property holds by default.
-        if(val1 != null && val1 != "") {
+        if(playername != null && playername != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(playername, dest);
         }
-        uint val2 = @object.role;
-        if(val2 != (uint)0) {
+        uint role = @object.role;
+        if(role != (uint)0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(role, dest);
         }
-        uint val3 = @object.level;
-        if(val3 != (uint)0) {
+        uint level = @object.level;
+        if(level != (uint)0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(level, dest);
         }
-        uint val4 = @object.vip;
-        if(val4 != (uint)0) {
+        uint vip = @object.vip;
+        if(vip != (uint)0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(vip, dest);
         }
-        string val5 = @object.data;
-        if(val5 != null && val5 != "") {
+        string data = @object.data;
+        if(data != null && data != "") {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val5, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(data, dest);
         }
-        bool val6 = @object.is_recruit;
+        bool isRecruit = @object.is_recruit;
         // False is never written, so a missing field 8 means not a recruit.
-        if(val6) {
+        if(isRecruit) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val6, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isRecruit, dest);
         }
-        global::ProtoCmd.ChatParams val7 = @object.chat_params;
-        if(val7 != null) {
+        global::ProtoCmd.ChatParams chatParams = @object.chat_params;
+        if(chatParams != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
             // The nested params are length-prefixed through the token; EndSubItem must follow the
             // inner Write so the length covers exactly those bytes.
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val7, dest);
-            Write(val7, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(chatParams, dest);
+            Write(chatParams, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Unknown fields kept from an earlier read are written back after the known ones, so a
@@ -85,9 +85,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 case 3: {
                     if(@object == null) { @object = new global::ProtoCmd.CommonChatClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(@object, source); }
-                    string val0 = source.ReadString();
+                    string playername = source.ReadString();
                     // A null read leaves the current name untouched rather than clearing it.
-                    if(val0 != null) @object.playername = val0;
+                    if(playername != null) @object.playername = playername;
                     break;
                 }
                 case 4: {
@@ -110,8 +110,8 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 case 7: {
                     if(@object == null) { @object = new global::ProtoCmd.CommonChatClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(@object, source); }
-                    string val1 = source.ReadString();
-                    if(val1 != null) @object.data = val1;
+                    string data = source.ReadString();
+                    if(data != null) @object.data = data;
                     break;
                 }
                 case 8: {
@@ -124,9 +124,9 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
                     if(@object == null) { @object = new global::ProtoCmd.CommonChatClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(@object, source); }
                     // Existing params are passed in so a repeated field 9 merges into the same
                     // object instead of replacing it.
-                    global::ProtoCmd.ChatParams val2 = @object.chat_params;
+                    global::ProtoCmd.ChatParams chatParams = @object.chat_params;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::ProtoCmd.ChatParams currentVal; currentVal = Read(val2, source);
+                    global::ProtoCmd.ChatParams currentVal; currentVal = Read(chatParams, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // If the nested read yields nothing, the previous params are kept.
                     if(currentVal != null) @object.chat_params = currentVal;

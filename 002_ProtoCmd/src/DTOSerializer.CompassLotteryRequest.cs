@@ -6,12 +6,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
 		// Only the exact type is accepted; a subclass would lose its extra members here, so it is
 		// rejected rather than written as the base message.
 		if (value.GetType() != typeof(global::ProtoCmd.ReqCompassLotteryClientCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ReqCompassLotteryClientCmd), value.GetType());
-		uint tmp4 = value.is_full;
+		uint isFull = value.is_full;
 		// Zero is the default and is omitted, so a zero is_full costs no bytes and reads back as
 		// zero.
-		if (tmp4 != 0U) {
+		if (isFull != 0U) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteUInt32(tmp4, writer);
+			ProtoWriter.WriteUInt32(isFull, writer);
 		} else {}
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
@@ -23,8 +23,8 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel {
 					global::ProtoCmd.ReqCompassLotteryClientCmd tmp = new global::ProtoCmd.ReqCompassLotteryClientCmd();ProtoReader.NoteObject(tmp, reader);
 					value = tmp;
 				}
-				uint tmp11 = reader.ReadUInt32();
-				value.is_full = tmp11;
+				uint isFull = reader.ReadUInt32();
+				value.is_full = isFull;
 				break;
 			default:
 				if(value == null) {

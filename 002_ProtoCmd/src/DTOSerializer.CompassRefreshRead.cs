@@ -2058,12 +2058,12 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
 				{
 					// Packed form of field 3. It is bracketed by StartSubItem and EndSubItem like
 					// field 2.
-					ProtoBuf.SubItemToken item2 = ProtoBuf.ProtoReader.StartSubItem(source);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 					{
 						item_num.Add(source.ReadUInt32());
 					}
-					ProtoBuf.ProtoReader.EndSubItem(item2, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
 				}
 				continue;
 			}

@@ -22,20 +22,20 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					var tmp2 = new global::ProtoCmd.RsqPvAiFightLog();
+					var created = new global::ProtoCmd.RsqPvAiFightLog();
 					// The new instance is registered with the reader before any field is read into
 					// it, so a nested reference back to it can resolve to this same object.
-					ProtoReader.NoteObject(tmp2, reader);
-					obj = tmp2;
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
 			{
-				var tmp1 = new global::ProtoCmd.RsqPvAiFightLog();
-				ProtoReader.NoteObject(tmp1, reader);
-				obj = tmp1;
+				var created = new global::ProtoCmd.RsqPvAiFightLog();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			var tmp0 = obj.records;
 			if (tmp0 == null)
@@ -52,11 +52,11 @@ public sealed partial class DTOSerializer : TypeModel
 				// obj.records was null, the new list is never stored back on obj, so the elements
 				// do not reach the returned message.
 				var newItem = tmp0;
-				var tmp3 = ProtoReader.StartSubItem(reader);
+				var token = ProtoReader.StartSubItem(reader);
 				// Each element is read into a fresh instance (null is passed), so items are never
 				// merged into earlier ones.
 				var tmp4 = Read((global::ProtoCmd.PvAiFightLog)null, reader);
-				ProtoReader.EndSubItem(tmp3, reader);
+				ProtoReader.EndSubItem(token, reader);
 				newItem.Add(tmp4);
 			}
 			while (reader.TryReadFieldHeader(num));
@@ -65,9 +65,9 @@ public sealed partial class DTOSerializer : TypeModel
 		// keep the return value non-null.
 		if (obj == null)
 		{
-			var tmp5 = new global::ProtoCmd.RsqPvAiFightLog();
-			ProtoReader.NoteObject(tmp5, reader);
-			obj = tmp5;
+			var created = new global::ProtoCmd.RsqPvAiFightLog();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -103,9 +103,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					var tmp1 = new global::ProtoCmd.ReqSwapRankCmd();
-					ProtoReader.NoteObject(tmp1, reader);
-					obj = tmp1;
+					var created = new global::ProtoCmd.ReqSwapRankCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.me = reader.ReadUInt32();
 				continue;
@@ -114,26 +114,26 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					var tmp3 = new global::ProtoCmd.ReqSwapRankCmd();
-					ProtoReader.NoteObject(tmp3, reader);
-					obj = tmp3;
+					var created = new global::ProtoCmd.ReqSwapRankCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.ai = reader.ReadUInt32();
 				continue;
 			}
 			if (obj == null)
 			{
-				var tmp4 = new global::ProtoCmd.ReqSwapRankCmd();
-				ProtoReader.NoteObject(tmp4, reader);
-				obj = tmp4;
+				var created = new global::ProtoCmd.ReqSwapRankCmd();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			var tmp5 = new global::ProtoCmd.ReqSwapRankCmd();
-			ProtoReader.NoteObject(tmp5, reader);
-			obj = tmp5;
+			var created = new global::ProtoCmd.ReqSwapRankCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -149,9 +149,9 @@ public sealed partial class DTOSerializer : TypeModel
 		if (tmp0 != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			var tmp1 = ProtoWriter.StartSubItem(tmp0, writer);
+			var token = ProtoWriter.StartSubItem(tmp0, writer);
 			Write(tmp0, writer);
-			ProtoWriter.EndSubItem(tmp1, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -164,16 +164,16 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					var tmp2 = new global::ProtoCmd.RspSwapRankCmd();
-					ProtoReader.NoteObject(tmp2, reader);
-					obj = tmp2;
+					var created = new global::ProtoCmd.RspSwapRankCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The existing player is passed in, so a repeated field 1 merges into the same
 				// sub-object instead of replacing it, following protobuf merge rules.
 				var tmp0 = obj.player;
-				var tmp1 = ProtoReader.StartSubItem(reader);
+				var token = ProtoReader.StartSubItem(reader);
 				var tmp3 = Read(tmp0, reader);
-				ProtoReader.EndSubItem(tmp1, reader);
+				ProtoReader.EndSubItem(token, reader);
 				var tmp4 = tmp3;
 				// Keeps the current value if the nested read returns null.
 				if (tmp4 != null)
@@ -182,17 +182,17 @@ public sealed partial class DTOSerializer : TypeModel
 			}
 			if (obj == null)
 			{
-				var tmp5 = new global::ProtoCmd.RspSwapRankCmd();
-				ProtoReader.NoteObject(tmp5, reader);
-				obj = tmp5;
+				var created = new global::ProtoCmd.RspSwapRankCmd();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			var tmp6 = new global::ProtoCmd.RspSwapRankCmd();
-			ProtoReader.NoteObject(tmp6, reader);
-			obj = tmp6;
+			var created = new global::ProtoCmd.RspSwapRankCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -219,17 +219,17 @@ public sealed partial class DTOSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				var tmp0 = new global::ProtoCmd.ReqTopRankCmd();
-				ProtoReader.NoteObject(tmp0, reader);
-				obj = tmp0;
+				var created = new global::ProtoCmd.ReqTopRankCmd();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			var tmp1 = new global::ProtoCmd.ReqTopRankCmd();
-			ProtoReader.NoteObject(tmp1, reader);
-			obj = tmp1;
+			var created = new global::ProtoCmd.ReqTopRankCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -244,9 +244,9 @@ public sealed partial class DTOSerializer : TypeModel
 		if (tmp0 != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			var tmp1 = ProtoWriter.StartSubItem(tmp0, writer);
+			var token = ProtoWriter.StartSubItem(tmp0, writer);
 			Write(tmp0, writer);
-			ProtoWriter.EndSubItem(tmp1, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -259,14 +259,14 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					var tmp2 = new global::ProtoCmd.RspTopRankCmd();
-					ProtoReader.NoteObject(tmp2, reader);
-					obj = tmp2;
+					var created = new global::ProtoCmd.RspTopRankCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				var tmp0 = obj.rank;
-				var tmp1 = ProtoReader.StartSubItem(reader);
+				var token = ProtoReader.StartSubItem(reader);
 				var tmp3 = Read(tmp0, reader);
-				ProtoReader.EndSubItem(tmp1, reader);
+				ProtoReader.EndSubItem(token, reader);
 				var tmp4 = tmp3;
 				if (tmp4 != null)
 					obj.rank = tmp4;
@@ -274,17 +274,17 @@ public sealed partial class DTOSerializer : TypeModel
 			}
 			if (obj == null)
 			{
-				var tmp5 = new global::ProtoCmd.RspTopRankCmd();
-				ProtoReader.NoteObject(tmp5, reader);
-				obj = tmp5;
+				var created = new global::ProtoCmd.RspTopRankCmd();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			var tmp6 = new global::ProtoCmd.RspTopRankCmd();
-			ProtoReader.NoteObject(tmp6, reader);
-			obj = tmp6;
+			var created = new global::ProtoCmd.RspTopRankCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -304,17 +304,17 @@ public sealed partial class DTOSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				var tmp0 = new global::ProtoCmd.ReqFreeQueryPlayerCmd();
-				ProtoReader.NoteObject(tmp0, reader);
-				obj = tmp0;
+				var created = new global::ProtoCmd.ReqFreeQueryPlayerCmd();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			var tmp1 = new global::ProtoCmd.ReqFreeQueryPlayerCmd();
-			ProtoReader.NoteObject(tmp1, reader);
-			obj = tmp1;
+			var created = new global::ProtoCmd.ReqFreeQueryPlayerCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -334,17 +334,17 @@ public sealed partial class DTOSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				var tmp0 = new global::ProtoCmd.ReqDeathTowerRankingClientCmd();
-				ProtoReader.NoteObject(tmp0, reader);
-				obj = tmp0;
+				var created = new global::ProtoCmd.ReqDeathTowerRankingClientCmd();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			var tmp1 = new global::ProtoCmd.ReqDeathTowerRankingClientCmd();
-			ProtoReader.NoteObject(tmp1, reader);
-			obj = tmp1;
+			var created = new global::ProtoCmd.ReqDeathTowerRankingClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -382,40 +382,40 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					var tmp1 = new global::ProtoCmd.DeathTowerRankingInfo();
-					ProtoReader.NoteObject(tmp1, reader);
-					obj = tmp1;
+					var created = new global::ProtoCmd.DeathTowerRankingInfo();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				var tmp0 = reader.ReadString();
+				var name = reader.ReadString();
 				// A null string is never assigned, so the existing name stays as it was.
-				if (tmp0 != null)
-					obj.name = tmp0;
+				if (name != null)
+					obj.name = name;
 				continue;
 			}
 			if (field == 2)
 			{
 				if (obj == null)
 				{
-					var tmp3 = new global::ProtoCmd.DeathTowerRankingInfo();
-					ProtoReader.NoteObject(tmp3, reader);
-					obj = tmp3;
+					var created = new global::ProtoCmd.DeathTowerRankingInfo();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.fin_layer_cnt = reader.ReadUInt32();
 				continue;
 			}
 			if (obj == null)
 			{
-				var tmp4 = new global::ProtoCmd.DeathTowerRankingInfo();
-				ProtoReader.NoteObject(tmp4, reader);
-				obj = tmp4;
+				var created = new global::ProtoCmd.DeathTowerRankingInfo();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			var tmp5 = new global::ProtoCmd.DeathTowerRankingInfo();
-			ProtoReader.NoteObject(tmp5, reader);
-			obj = tmp5;
+			var created = new global::ProtoCmd.DeathTowerRankingInfo();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -447,9 +447,9 @@ public sealed partial class DTOSerializer : TypeModel
 			foreach (var item in tmp2)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				var tmp4 = ProtoWriter.StartSubItem(item, writer);
+				var token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
-				ProtoWriter.EndSubItem(tmp4, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -463,9 +463,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					var tmp3 = new global::ProtoCmd.RspDeathTowerRankingClientCmd();
-					ProtoReader.NoteObject(tmp3, reader);
-					obj = tmp3;
+					var created = new global::ProtoCmd.RspDeathTowerRankingClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.fin_layer_cnt = reader.ReadUInt32();
 				continue;
@@ -474,9 +474,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					var tmp6 = new global::ProtoCmd.RspDeathTowerRankingClientCmd();
-					ProtoReader.NoteObject(tmp6, reader);
-					obj = tmp6;
+					var created = new global::ProtoCmd.RspDeathTowerRankingClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.left_refresh_cnt = reader.ReadUInt32();
 				continue;
@@ -485,9 +485,9 @@ public sealed partial class DTOSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					var tmp9 = new global::ProtoCmd.RspDeathTowerRankingClientCmd();
-					ProtoReader.NoteObject(tmp9, reader);
-					obj = tmp9;
+					var created = new global::ProtoCmd.RspDeathTowerRankingClientCmd();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// New items are appended after whatever obj.info already held, so reading into an
 				// existing object accumulates entries. When info was null, the new list is not
@@ -503,9 +503,9 @@ public sealed partial class DTOSerializer : TypeModel
 				do
 				{
 					var newItem = tmp8;
-					var tmp10 = ProtoReader.StartSubItem(reader);
+					var token = ProtoReader.StartSubItem(reader);
 					var tmp11 = Read((global::ProtoCmd.DeathTowerRankingInfo)null, reader);
-					ProtoReader.EndSubItem(tmp10, reader);
+					ProtoReader.EndSubItem(token, reader);
 					newItem.Add(tmp11);
 				}
 				while (reader.TryReadFieldHeader(num));
@@ -513,17 +513,17 @@ public sealed partial class DTOSerializer : TypeModel
 			}
 			if (obj == null)
 			{
-				var tmp12 = new global::ProtoCmd.RspDeathTowerRankingClientCmd();
-				ProtoReader.NoteObject(tmp12, reader);
-				obj = tmp12;
+				var created = new global::ProtoCmd.RspDeathTowerRankingClientCmd();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			var tmp13 = new global::ProtoCmd.RspDeathTowerRankingClientCmd();
-			ProtoReader.NoteObject(tmp13, reader);
-			obj = tmp13;
+			var created = new global::ProtoCmd.RspDeathTowerRankingClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -547,17 +547,17 @@ public sealed partial class DTOSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				var tmp0 = new global::ProtoCmd.ReqChallengeNextLayerClientCmd();
-				ProtoReader.NoteObject(tmp0, reader);
-				obj = tmp0;
+				var created = new global::ProtoCmd.ReqChallengeNextLayerClientCmd();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			var tmp1 = new global::ProtoCmd.ReqChallengeNextLayerClientCmd();
-			ProtoReader.NoteObject(tmp1, reader);
-			obj = tmp1;
+			var created = new global::ProtoCmd.ReqChallengeNextLayerClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -577,17 +577,17 @@ public sealed partial class DTOSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				var tmp0 = new global::ProtoCmd.ReqRefreshDeathTowerClientCmd();
-				ProtoReader.NoteObject(tmp0, reader);
-				obj = tmp0;
+				var created = new global::ProtoCmd.ReqRefreshDeathTowerClientCmd();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			var tmp1 = new global::ProtoCmd.ReqRefreshDeathTowerClientCmd();
-			ProtoReader.NoteObject(tmp1, reader);
-			obj = tmp1;
+			var created = new global::ProtoCmd.ReqRefreshDeathTowerClientCmd();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}

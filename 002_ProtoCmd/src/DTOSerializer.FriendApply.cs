@@ -34,9 +34,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.RequestFriendListClientCmd local2 = new ProtoCmd.RequestFriendListClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        obj = local2;
+                        ProtoCmd.RequestFriendListClientCmd created = new ProtoCmd.RequestFriendListClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -46,9 +46,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         // An empty payload still yields a new, default-valued instance, never null.
         if (obj == null)
         {
-            ProtoCmd.RequestFriendListClientCmd local3 = new ProtoCmd.RequestFriendListClientCmd();
-            ProtoBuf.ProtoReader.NoteObject(local3, source);
-            obj = local3;
+            ProtoCmd.RequestFriendListClientCmd created = new ProtoCmd.RequestFriendListClientCmd();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -185,9 +185,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.RefreshFriendListClientCmd local6 = new ProtoCmd.RefreshFriendListClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local6, source);
-                        obj = local6;
+                        ProtoCmd.RefreshFriendListClientCmd created = new ProtoCmd.RefreshFriendListClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     List<ProtoCmd.FriendData> friendList = obj.friend_list;
                     if (friendList == null)
@@ -217,9 +217,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.RefreshFriendListClientCmd local7 = new ProtoCmd.RefreshFriendListClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local7, source);
-                        obj = local7;
+                        ProtoCmd.RefreshFriendListClientCmd created = new ProtoCmd.RefreshFriendListClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     List<ProtoCmd.PlayerBaseData> inviteList = obj.invite_list;
                     if (inviteList == null)
@@ -241,9 +241,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.RefreshFriendListClientCmd local8 = new ProtoCmd.RefreshFriendListClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local8, source);
-                        obj = local8;
+                        ProtoCmd.RefreshFriendListClientCmd created = new ProtoCmd.RefreshFriendListClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     List<ProtoCmd.PlayerBaseData> applyList = obj.apply_list;
                     if (applyList == null)
@@ -265,9 +265,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.RefreshFriendListClientCmd local9 = new ProtoCmd.RefreshFriendListClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local9, source);
-                        obj = local9;
+                        ProtoCmd.RefreshFriendListClientCmd created = new ProtoCmd.RefreshFriendListClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     List<ProtoCmd.NewsData> news = obj.news;
                     if (news == null)
@@ -289,9 +289,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.RefreshFriendListClientCmd local10 = new ProtoCmd.RefreshFriendListClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local10, source);
-                        obj = local10;
+                        ProtoCmd.RefreshFriendListClientCmd created = new ProtoCmd.RefreshFriendListClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     List<ProtoCmd.PlayerBaseData> recommendFriend = obj.recommend_friend;
                     if (recommendFriend == null)
@@ -313,9 +313,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.RefreshFriendListClientCmd local2 = new ProtoCmd.RefreshFriendListClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        obj = local2;
+                        ProtoCmd.RefreshFriendListClientCmd created = new ProtoCmd.RefreshFriendListClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -324,9 +324,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoCmd.RefreshFriendListClientCmd local11 = new ProtoCmd.RefreshFriendListClientCmd();
-            ProtoBuf.ProtoReader.NoteObject(local11, source);
-            obj = local11;
+            ProtoCmd.RefreshFriendListClientCmd created = new ProtoCmd.RefreshFriendListClientCmd();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -383,9 +383,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.UpdateFriendDataClientCmd local2 = new ProtoCmd.UpdateFriendDataClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        obj = local2;
+                        ProtoCmd.UpdateFriendDataClientCmd created = new ProtoCmd.UpdateFriendDataClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -394,9 +394,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoCmd.UpdateFriendDataClientCmd local3 = new ProtoCmd.UpdateFriendDataClientCmd();
-            ProtoBuf.ProtoReader.NoteObject(local3, source);
-            obj = local3;
+            ProtoCmd.UpdateFriendDataClientCmd created = new ProtoCmd.UpdateFriendDataClientCmd();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -463,9 +463,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        ProtoCmd.FriendInviteClientCmd local2 = new ProtoCmd.FriendInviteClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        obj = local2;
+                        ProtoCmd.FriendInviteClientCmd created = new ProtoCmd.FriendInviteClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     obj.playerid = source.ReadUInt32();
                     break;
@@ -473,9 +473,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                     if (obj == null)
                     {
-                        ProtoCmd.FriendInviteClientCmd local3 = new ProtoCmd.FriendInviteClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local3, source);
-                        obj = local3;
+                        ProtoCmd.FriendInviteClientCmd created = new ProtoCmd.FriendInviteClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // A later occurrence of field 3 overwrites an earlier one. The last value on
                     // the wire wins.
@@ -486,9 +486,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.FriendInviteClientCmd local4 = new ProtoCmd.FriendInviteClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local4, source);
-                        obj = local4;
+                        ProtoCmd.FriendInviteClientCmd created = new ProtoCmd.FriendInviteClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -497,9 +497,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoCmd.FriendInviteClientCmd local5 = new ProtoCmd.FriendInviteClientCmd();
-            ProtoBuf.ProtoReader.NoteObject(local5, source);
-            obj = local5;
+            ProtoCmd.FriendInviteClientCmd created = new ProtoCmd.FriendInviteClientCmd();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -553,9 +553,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.AddFriendInviteClientCmd local2 = new ProtoCmd.AddFriendInviteClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        obj = local2;
+                        ProtoCmd.AddFriendInviteClientCmd created = new ProtoCmd.AddFriendInviteClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -564,9 +564,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoCmd.AddFriendInviteClientCmd local3 = new ProtoCmd.AddFriendInviteClientCmd();
-            ProtoBuf.ProtoReader.NoteObject(local3, source);
-            obj = local3;
+            ProtoCmd.AddFriendInviteClientCmd created = new ProtoCmd.AddFriendInviteClientCmd();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -610,9 +610,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.CancelFriendInviteClientCmd local2 = new ProtoCmd.CancelFriendInviteClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        obj = local2;
+                        ProtoCmd.CancelFriendInviteClientCmd created = new ProtoCmd.CancelFriendInviteClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -621,9 +621,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoCmd.CancelFriendInviteClientCmd local3 = new ProtoCmd.CancelFriendInviteClientCmd();
-            ProtoBuf.ProtoReader.NoteObject(local3, source);
-            obj = local3;
+            ProtoCmd.CancelFriendInviteClientCmd created = new ProtoCmd.CancelFriendInviteClientCmd();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -664,9 +664,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.DelFriendInviteClientCmd local2 = new ProtoCmd.DelFriendInviteClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        obj = local2;
+                        ProtoCmd.DelFriendInviteClientCmd created = new ProtoCmd.DelFriendInviteClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -675,9 +675,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoCmd.DelFriendInviteClientCmd local3 = new ProtoCmd.DelFriendInviteClientCmd();
-            ProtoBuf.ProtoReader.NoteObject(local3, source);
-            obj = local3;
+            ProtoCmd.DelFriendInviteClientCmd created = new ProtoCmd.DelFriendInviteClientCmd();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -731,9 +731,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.AddFriendApplyClientCmd local2 = new ProtoCmd.AddFriendApplyClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        obj = local2;
+                        ProtoCmd.AddFriendApplyClientCmd created = new ProtoCmd.AddFriendApplyClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -742,9 +742,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoCmd.AddFriendApplyClientCmd local3 = new ProtoCmd.AddFriendApplyClientCmd();
-            ProtoBuf.ProtoReader.NoteObject(local3, source);
-            obj = local3;
+            ProtoCmd.AddFriendApplyClientCmd created = new ProtoCmd.AddFriendApplyClientCmd();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -785,9 +785,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.DelFriendApplyClientCmd local2 = new ProtoCmd.DelFriendApplyClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        obj = local2;
+                        ProtoCmd.DelFriendApplyClientCmd created = new ProtoCmd.DelFriendApplyClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -796,9 +796,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoCmd.DelFriendApplyClientCmd local3 = new ProtoCmd.DelFriendApplyClientCmd();
-            ProtoBuf.ProtoReader.NoteObject(local3, source);
-            obj = local3;
+            ProtoCmd.DelFriendApplyClientCmd created = new ProtoCmd.DelFriendApplyClientCmd();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -846,9 +846,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        ProtoCmd.AgreeFriendApplyClientCmd local2 = new ProtoCmd.AgreeFriendApplyClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        obj = local2;
+                        ProtoCmd.AgreeFriendApplyClientCmd created = new ProtoCmd.AgreeFriendApplyClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // With no field 2 present, is_agree stays at its default of false.
                     obj.is_agree = source.ReadBoolean();
@@ -858,9 +858,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        ProtoCmd.AgreeFriendApplyClientCmd local3 = new ProtoCmd.AgreeFriendApplyClientCmd();
-                        ProtoBuf.ProtoReader.NoteObject(local3, source);
-                        obj = local3;
+                        ProtoCmd.AgreeFriendApplyClientCmd created = new ProtoCmd.AgreeFriendApplyClientCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -869,9 +869,9 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            ProtoCmd.AgreeFriendApplyClientCmd local4 = new ProtoCmd.AgreeFriendApplyClientCmd();
-            ProtoBuf.ProtoReader.NoteObject(local4, source);
-            obj = local4;
+            ProtoCmd.AgreeFriendApplyClientCmd created = new ProtoCmd.AgreeFriendApplyClientCmd();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }

@@ -278,7 +278,7 @@ public sealed partial class DTOSerializer : TypeModel {
                     }
                 case 2:
                     {
-                        byte[] val3;
+                        byte[] name;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildBaseData __newInstance = new global::ProtoCmd.GuildBaseData();
@@ -289,10 +289,10 @@ public sealed partial class DTOSerializer : TypeModel {
                         // rather than replacing it. So a repeated field 2, or reading into an
                         // instance that already has a name, joins the byte sequences together. The
                         // member is reassigned only when the result is not null.
-                        val3 = global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
-                        if (val3 != null)
+                        name = global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
+                        if (name != null)
                         {
-                            instance.name = val3;
+                            instance.name = name;
                         }
                         break;
                     }
@@ -375,7 +375,7 @@ public sealed partial class DTOSerializer : TypeModel {
                     }
                 case 10:
                     {
-                        byte[] val11;
+                        byte[] leaderName;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildBaseData __newInstance = new global::ProtoCmd.GuildBaseData();
@@ -384,16 +384,16 @@ public sealed partial class DTOSerializer : TypeModel {
                         }
                         // Same append rule as name: leader_name bytes accumulate across repeated
                         // occurrences and across reads into the same instance.
-                        val11 = global::ProtoBuf.ProtoReader.AppendBytes(instance.leader_name, source);
-                        if (val11 != null)
+                        leaderName = global::ProtoBuf.ProtoReader.AppendBytes(instance.leader_name, source);
+                        if (leaderName != null)
                         {
-                            instance.leader_name = val11;
+                            instance.leader_name = leaderName;
                         }
                         break;
                     }
                 case 11:
                     {
-                        byte[] val12;
+                        byte[] announce;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildBaseData __newInstance = new global::ProtoCmd.GuildBaseData();
@@ -402,16 +402,16 @@ public sealed partial class DTOSerializer : TypeModel {
                         }
                         // announce follows the same append rule, so a caller reusing an instance
                         // gets the old and new announcements joined together.
-                        val12 = global::ProtoBuf.ProtoReader.AppendBytes(instance.announce, source);
-                        if (val12 != null)
+                        announce = global::ProtoBuf.ProtoReader.AppendBytes(instance.announce, source);
+                        if (announce != null)
                         {
-                            instance.announce = val12;
+                            instance.announce = announce;
                         }
                         break;
                     }
                 case 12:
                     {
-                        byte[] val13;
+                        byte[] aresName;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildBaseData __newInstance = new global::ProtoCmd.GuildBaseData();
@@ -419,10 +419,10 @@ public sealed partial class DTOSerializer : TypeModel {
                             instance = __newInstance;
                         }
                         // ares_name follows the same append rule as the other byte members.
-                        val13 = global::ProtoBuf.ProtoReader.AppendBytes(instance.ares_name, source);
-                        if (val13 != null)
+                        aresName = global::ProtoBuf.ProtoReader.AppendBytes(instance.ares_name, source);
+                        if (aresName != null)
                         {
-                            instance.ares_name = val13;
+                            instance.ares_name = aresName;
                         }
                         break;
                     }
@@ -535,7 +535,7 @@ public sealed partial class DTOSerializer : TypeModel {
                     }
                 case 2:
                     {
-                        byte[] val3;
+                        byte[] name;
                         if (instance == null)
                         {
                             global::ProtoCmd.MemberData __newInstance = new global::ProtoCmd.MemberData();
@@ -543,10 +543,10 @@ public sealed partial class DTOSerializer : TypeModel {
                             instance = __newInstance;
                         }
                         // Bytes append to any name already present, as in GuildBaseData.
-                        val3 = global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
-                        if (val3 != null)
+                        name = global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
+                        if (name != null)
                         {
-                            instance.name = val3;
+                            instance.name = name;
                         }
                         break;
                     }
@@ -791,7 +791,7 @@ public sealed partial class DTOSerializer : TypeModel {
                     }
                 case 7:
                     {
-                        byte[] val8;
+                        byte[] name;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildQueryData __newInstance = new global::ProtoCmd.GuildQueryData();
@@ -800,26 +800,26 @@ public sealed partial class DTOSerializer : TypeModel {
                         }
                         // name is field 7 in this message, not 2. Bytes append to any existing
                         // value.
-                        val8 = global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
-                        if (val8 != null)
+                        name = global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
+                        if (name != null)
                         {
-                            instance.name = val8;
+                            instance.name = name;
                         }
                         break;
                     }
                 case 8:
                     {
-                        byte[] val9;
+                        byte[] leaderName;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildQueryData __newInstance = new global::ProtoCmd.GuildQueryData();
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        val9 = global::ProtoBuf.ProtoReader.AppendBytes(instance.leader_name, source);
-                        if (val9 != null)
+                        leaderName = global::ProtoBuf.ProtoReader.AppendBytes(instance.leader_name, source);
+                        if (leaderName != null)
                         {
-                            instance.leader_name = val9;
+                            instance.leader_name = leaderName;
                         }
                         break;
                     }
@@ -977,7 +977,7 @@ public sealed partial class DTOSerializer : TypeModel {
                     }
                 case 5:
                     {
-                        byte[] val6;
+                        byte[] name;
                         if (instance == null)
                         {
                             global::ProtoCmd.GuildPlayerApplyData __newInstance = new global::ProtoCmd.GuildPlayerApplyData();
@@ -986,10 +986,10 @@ public sealed partial class DTOSerializer : TypeModel {
                         }
                         // name is field 5 in this message, unlike field 2 in MemberData. Bytes
                         // append to any existing name.
-                        val6 = global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
-                        if (val6 != null)
+                        name = global::ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
+                        if (name != null)
                         {
-                            instance.name = val6;
+                            instance.name = name;
                         }
                         break;
                     }

@@ -41,27 +41,27 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
                 // The instance is created lazily on the first field so a caller-supplied obj is
                 // merged into rather than replaced; NoteObject registers it with the reader for
                 // reference tracking before any child is read.
-                if(obj == null) { global::ProtoCmd.RspPlayerRankGuildClientCmd tmp0 = new global::ProtoCmd.RspPlayerRankGuildClientCmd(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
-                var tmp1 = obj.data;
+                if(obj == null) { global::ProtoCmd.RspPlayerRankGuildClientCmd created = new global::ProtoCmd.RspPlayerRankGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
+                var data = obj.data;
                 // The list fetched here is never assigned back to obj.data, so when data was null
                 // the parsed items land only in a new local list and the message keeps a null
                 // data.
-                if(tmp1 == null) { tmp1 = new global::System.Collections.Generic.List<global::ProtoCmd.PlayerRankGuildData>(); }
+                if(data == null) { data = new global::System.Collections.Generic.List<global::ProtoCmd.PlayerRankGuildData>(); }
                 int fieldNumber = reader.FieldNumber;
                 // Packed-style runs of field 1 are read in one loop: TryReadFieldHeader consumes
                 // the next header only when it repeats the same field number, otherwise the outer
                 // loop sees it.
                 do {
-                    var tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var tmpItem = Read(default(global::ProtoCmd.PlayerRankGuildData), reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tmp2, reader);
-                    tmp1.Add(tmpItem);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    data.Add(tmpItem);
                 } while(reader.TryReadFieldHeader(fieldNumber));
                 break;
             }
             default:
             {
-                if(obj == null) { global::ProtoCmd.RspPlayerRankGuildClientCmd tmp2 = new global::ProtoCmd.RspPlayerRankGuildClientCmd(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+                if(obj == null) { global::ProtoCmd.RspPlayerRankGuildClientCmd created = new global::ProtoCmd.RspPlayerRankGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 // Any field number not listed above is kept as extension data instead of being
                 // skipped, so it can be written out again unchanged.
                 reader.AppendExtensionData(obj);
@@ -70,7 +70,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // An empty payload never enters the switch, so the instance is created here; Read always
         // returns a non-null message, even for zero bytes.
-        if(obj == null) { global::ProtoCmd.RspPlayerRankGuildClientCmd tmp3 = new global::ProtoCmd.RspPlayerRankGuildClientCmd(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+        if(obj == null) { global::ProtoCmd.RspPlayerRankGuildClientCmd created = new global::ProtoCmd.RspPlayerRankGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     private static void Write(global::ProtoCmd.ReqBlessRankGuildClientCmd obj, ProtoWriter writer)
@@ -86,12 +86,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         int num; while((num = reader.ReadFieldHeader()) > 0) switch(num) {
             default:
             {
-                if(obj == null) { global::ProtoCmd.ReqBlessRankGuildClientCmd tmp0 = new global::ProtoCmd.ReqBlessRankGuildClientCmd(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
+                if(obj == null) { global::ProtoCmd.ReqBlessRankGuildClientCmd created = new global::ProtoCmd.ReqBlessRankGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 reader.AppendExtensionData(obj);
                 break;
             }
         }
-        if(obj == null) { global::ProtoCmd.ReqBlessRankGuildClientCmd tmp1 = new global::ProtoCmd.ReqBlessRankGuildClientCmd(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+        if(obj == null) { global::ProtoCmd.ReqBlessRankGuildClientCmd created = new global::ProtoCmd.ReqBlessRankGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     private static void Write(global::ProtoCmd.RspBlessRankGuildClientCmd obj, ProtoWriter writer)
@@ -117,28 +117,28 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         int num; while((num = reader.ReadFieldHeader()) > 0) switch(num) {
             case 1:
             {
-                if(obj == null) { global::ProtoCmd.RspBlessRankGuildClientCmd tmp0 = new global::ProtoCmd.RspBlessRankGuildClientCmd(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
-                var tmp1 = obj.data;
+                if(obj == null) { global::ProtoCmd.RspBlessRankGuildClientCmd created = new global::ProtoCmd.RspBlessRankGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
+                var data = obj.data;
                 // As above, a new list built here is not stored on obj, so items are kept only
                 // when obj.data already held a list.
-                if(tmp1 == null) { tmp1 = new global::System.Collections.Generic.List<global::ProtoCmd.GuildBlessRankData>(); }
+                if(data == null) { data = new global::System.Collections.Generic.List<global::ProtoCmd.GuildBlessRankData>(); }
                 int fieldNumber = reader.FieldNumber;
                 do {
-                    var tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var tmpItem = Read(default(global::ProtoCmd.GuildBlessRankData), reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tmp2, reader);
-                    tmp1.Add(tmpItem);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    data.Add(tmpItem);
                 } while(reader.TryReadFieldHeader(fieldNumber));
                 break;
             }
             default:
             {
-                if(obj == null) { global::ProtoCmd.RspBlessRankGuildClientCmd tmp2 = new global::ProtoCmd.RspBlessRankGuildClientCmd(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+                if(obj == null) { global::ProtoCmd.RspBlessRankGuildClientCmd created = new global::ProtoCmd.RspBlessRankGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 reader.AppendExtensionData(obj);
                 break;
             }
         }
-        if(obj == null) { global::ProtoCmd.RspBlessRankGuildClientCmd tmp3 = new global::ProtoCmd.RspBlessRankGuildClientCmd(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+        if(obj == null) { global::ProtoCmd.RspBlessRankGuildClientCmd created = new global::ProtoCmd.RspBlessRankGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     private static void Write(global::ProtoCmd.ReqTakeBlessRewardGuildClientCmd obj, ProtoWriter writer)
@@ -151,12 +151,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         int num; while((num = reader.ReadFieldHeader()) > 0) switch(num) {
             default:
             {
-                if(obj == null) { global::ProtoCmd.ReqTakeBlessRewardGuildClientCmd tmp0 = new global::ProtoCmd.ReqTakeBlessRewardGuildClientCmd(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
+                if(obj == null) { global::ProtoCmd.ReqTakeBlessRewardGuildClientCmd created = new global::ProtoCmd.ReqTakeBlessRewardGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 reader.AppendExtensionData(obj);
                 break;
             }
         }
-        if(obj == null) { global::ProtoCmd.ReqTakeBlessRewardGuildClientCmd tmp1 = new global::ProtoCmd.ReqTakeBlessRewardGuildClientCmd(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+        if(obj == null) { global::ProtoCmd.ReqTakeBlessRewardGuildClientCmd created = new global::ProtoCmd.ReqTakeBlessRewardGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     private static void Write(global::ProtoCmd.SendMineInfoGuildClientCmd obj, ProtoWriter writer)
@@ -192,23 +192,23 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         int num; while((num = reader.ReadFieldHeader()) > 0) switch(num) {
             case 1:
             {
-                if(obj == null) { global::ProtoCmd.SendMineInfoGuildClientCmd tmp0 = new global::ProtoCmd.SendMineInfoGuildClientCmd(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
-                var tmp1 = obj.data;
+                if(obj == null) { global::ProtoCmd.SendMineInfoGuildClientCmd created = new global::ProtoCmd.SendMineInfoGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
+                var data = obj.data;
                 // The new list is not stored back on obj, so with a null data the mine entries
                 // read here are not kept on the message.
-                if(tmp1 == null) { tmp1 = new global::System.Collections.Generic.List<global::ProtoCmd.GuildMineData>(); }
+                if(data == null) { data = new global::System.Collections.Generic.List<global::ProtoCmd.GuildMineData>(); }
                 int fieldNumber = reader.FieldNumber;
                 do {
-                    var tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var tmpItem = Read(default(global::ProtoCmd.GuildMineData), reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tmp2, reader);
-                    tmp1.Add(tmpItem);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    data.Add(tmpItem);
                 } while(reader.TryReadFieldHeader(fieldNumber));
                 break;
             }
             case 2:
             {
-                if(obj == null) { global::ProtoCmd.SendMineInfoGuildClientCmd tmp2 = new global::ProtoCmd.SendMineInfoGuildClientCmd(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+                if(obj == null) { global::ProtoCmd.SendMineInfoGuildClientCmd created = new global::ProtoCmd.SendMineInfoGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { // work_time
                     // Varints that decode past the 32-bit range are not accepted by ReadUInt32.
                     obj.work_time = reader.ReadUInt32();
@@ -217,12 +217,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             }
             default:
             {
-                if(obj == null) { global::ProtoCmd.SendMineInfoGuildClientCmd tmp3 = new global::ProtoCmd.SendMineInfoGuildClientCmd(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+                if(obj == null) { global::ProtoCmd.SendMineInfoGuildClientCmd created = new global::ProtoCmd.SendMineInfoGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 reader.AppendExtensionData(obj);
                 break;
             }
         }
-        if(obj == null) { global::ProtoCmd.SendMineInfoGuildClientCmd tmp4 = new global::ProtoCmd.SendMineInfoGuildClientCmd(); ProtoReader.NoteObject(tmp4, reader); obj = tmp4; }
+        if(obj == null) { global::ProtoCmd.SendMineInfoGuildClientCmd created = new global::ProtoCmd.SendMineInfoGuildClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     private static void Write(global::ProtoCmd.ReqGuildMinePetWorkClientCmd obj, ProtoWriter writer)
@@ -248,7 +248,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         int num; while((num = reader.ReadFieldHeader()) > 0) switch(num) {
             case 1:
             {
-                if(obj == null) { global::ProtoCmd.ReqGuildMinePetWorkClientCmd tmp0 = new global::ProtoCmd.ReqGuildMinePetWorkClientCmd(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
+                if(obj == null) { global::ProtoCmd.ReqGuildMinePetWorkClientCmd created = new global::ProtoCmd.ReqGuildMinePetWorkClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { // mine_idx
                     obj.mine_idx = reader.ReadUInt32();
                 }
@@ -256,7 +256,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             }
             case 2:
             {
-                if(obj == null) { global::ProtoCmd.ReqGuildMinePetWorkClientCmd tmp1 = new global::ProtoCmd.ReqGuildMinePetWorkClientCmd(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+                if(obj == null) { global::ProtoCmd.ReqGuildMinePetWorkClientCmd created = new global::ProtoCmd.ReqGuildMinePetWorkClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { // pet_id
                     obj.pet_id = reader.ReadUInt32();
                 }
@@ -264,12 +264,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             }
             default:
             {
-                if(obj == null) { global::ProtoCmd.ReqGuildMinePetWorkClientCmd tmp2 = new global::ProtoCmd.ReqGuildMinePetWorkClientCmd(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+                if(obj == null) { global::ProtoCmd.ReqGuildMinePetWorkClientCmd created = new global::ProtoCmd.ReqGuildMinePetWorkClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 reader.AppendExtensionData(obj);
                 break;
             }
         }
-        if(obj == null) { global::ProtoCmd.ReqGuildMinePetWorkClientCmd tmp3 = new global::ProtoCmd.ReqGuildMinePetWorkClientCmd(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+        if(obj == null) { global::ProtoCmd.ReqGuildMinePetWorkClientCmd created = new global::ProtoCmd.ReqGuildMinePetWorkClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     private static void Write(global::ProtoCmd.ReqGuildMineOperateClientCmd obj, ProtoWriter writer)
@@ -294,7 +294,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         int num; while((num = reader.ReadFieldHeader()) > 0) switch(num) {
             case 1:
             {
-                if(obj == null) { global::ProtoCmd.ReqGuildMineOperateClientCmd tmp0 = new global::ProtoCmd.ReqGuildMineOperateClientCmd(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
+                if(obj == null) { global::ProtoCmd.ReqGuildMineOperateClientCmd created = new global::ProtoCmd.ReqGuildMineOperateClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { // op_type
                     obj.op_type = reader.ReadUInt32();
                 }
@@ -302,7 +302,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             }
             case 2:
             {
-                if(obj == null) { global::ProtoCmd.ReqGuildMineOperateClientCmd tmp1 = new global::ProtoCmd.ReqGuildMineOperateClientCmd(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+                if(obj == null) { global::ProtoCmd.ReqGuildMineOperateClientCmd created = new global::ProtoCmd.ReqGuildMineOperateClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { // mine_idx
                     obj.mine_idx = reader.ReadUInt32();
                 }
@@ -310,12 +310,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             }
             default:
             {
-                if(obj == null) { global::ProtoCmd.ReqGuildMineOperateClientCmd tmp2 = new global::ProtoCmd.ReqGuildMineOperateClientCmd(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+                if(obj == null) { global::ProtoCmd.ReqGuildMineOperateClientCmd created = new global::ProtoCmd.ReqGuildMineOperateClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 reader.AppendExtensionData(obj);
                 break;
             }
         }
-        if(obj == null) { global::ProtoCmd.ReqGuildMineOperateClientCmd tmp3 = new global::ProtoCmd.ReqGuildMineOperateClientCmd(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+        if(obj == null) { global::ProtoCmd.ReqGuildMineOperateClientCmd created = new global::ProtoCmd.ReqGuildMineOperateClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     private static void Write(global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd obj, ProtoWriter writer)
@@ -340,7 +340,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         int num; while((num = reader.ReadFieldHeader()) > 0) switch(num) {
             case 1:
             {
-                if(obj == null) { global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd tmp0 = new global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
+                if(obj == null) { global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd created = new global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { // start
                     obj.start = reader.ReadUInt32();
                 }
@@ -348,7 +348,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             }
             case 2:
             {
-                if(obj == null) { global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd tmp1 = new global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+                if(obj == null) { global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd created = new global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { // end
                     obj.end = reader.ReadUInt32();
                 }
@@ -356,12 +356,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             }
             default:
             {
-                if(obj == null) { global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd tmp2 = new global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+                if(obj == null) { global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd created = new global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 reader.AppendExtensionData(obj);
                 break;
             }
         }
-        if(obj == null) { global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd tmp3 = new global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+        if(obj == null) { global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd created = new global::ProtoCmd.ReqGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     private static void Write(global::ProtoCmd.GBossRank obj, ProtoWriter writer)
@@ -417,7 +417,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         int num; while((num = reader.ReadFieldHeader()) > 0) switch(num) {
             case 1:
             {
-                if(obj == null) { global::ProtoCmd.GBossRank tmp0 = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
+                if(obj == null) { global::ProtoCmd.GBossRank created = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { // id
                     obj.id = reader.ReadUInt32();
                 }
@@ -425,7 +425,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             }
             case 2:
             {
-                if(obj == null) { global::ProtoCmd.GBossRank tmp1 = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+                if(obj == null) { global::ProtoCmd.GBossRank created = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { // name
                     // AppendBytes appends to any bytes already in obj.name, so a repeated field 2
                     // concatenates rather than replaces; a null result leaves the old value.
@@ -436,7 +436,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             }
             case 3:
             {
-                if(obj == null) { global::ProtoCmd.GBossRank tmp2 = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+                if(obj == null) { global::ProtoCmd.GBossRank created = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { // hurt
                     // hurt is a 32-bit unsigned value; a damage total above 4294967295 cannot be
                     // carried in this field.
@@ -446,7 +446,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             }
             case 4:
             {
-                if(obj == null) { global::ProtoCmd.GBossRank tmp3 = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+                if(obj == null) { global::ProtoCmd.GBossRank created = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { // rank
                     obj.rank = reader.ReadUInt32();
                 }
@@ -454,7 +454,7 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             }
             case 5:
             {
-                if(obj == null) { global::ProtoCmd.GBossRank tmp4 = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(tmp4, reader); obj = tmp4; }
+                if(obj == null) { global::ProtoCmd.GBossRank created = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { // index
                     obj.index = reader.ReadUInt32();
                 }
@@ -462,12 +462,12 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
             }
             default:
             {
-                if(obj == null) { global::ProtoCmd.GBossRank tmp5 = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(tmp5, reader); obj = tmp5; }
+                if(obj == null) { global::ProtoCmd.GBossRank created = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(created, reader); obj = created; }
                 reader.AppendExtensionData(obj);
                 break;
             }
         }
-        if(obj == null) { global::ProtoCmd.GBossRank tmp6 = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(tmp6, reader); obj = tmp6; }
+        if(obj == null) { global::ProtoCmd.GBossRank created = new global::ProtoCmd.GBossRank(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     private static void Write(global::ProtoCmd.RspGetGuildBossHurtRankClientCmd obj, ProtoWriter writer)
@@ -493,28 +493,28 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         int num; while((num = reader.ReadFieldHeader()) > 0) switch(num) {
             case 1:
             {
-                if(obj == null) { global::ProtoCmd.RspGetGuildBossHurtRankClientCmd tmp0 = new global::ProtoCmd.RspGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(tmp0, reader); obj = tmp0; }
-                var tmp1 = obj.gbossrank;
+                if(obj == null) { global::ProtoCmd.RspGetGuildBossHurtRankClientCmd created = new global::ProtoCmd.RspGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
+                var gbossrank = obj.gbossrank;
                 // As in the other list fields, a list created here is not assigned to
                 // obj.gbossrank, so rank entries are kept only if the list already existed.
-                if(tmp1 == null) { tmp1 = new global::System.Collections.Generic.List<global::ProtoCmd.GBossRank>(); }
+                if(gbossrank == null) { gbossrank = new global::System.Collections.Generic.List<global::ProtoCmd.GBossRank>(); }
                 int fieldNumber = reader.FieldNumber;
                 do {
-                    var tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var tmpItem = Read(default(global::ProtoCmd.GBossRank), reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tmp2, reader);
-                    tmp1.Add(tmpItem);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    gbossrank.Add(tmpItem);
                 } while(reader.TryReadFieldHeader(fieldNumber));
                 break;
             }
             default:
             {
-                if(obj == null) { global::ProtoCmd.RspGetGuildBossHurtRankClientCmd tmp2 = new global::ProtoCmd.RspGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+                if(obj == null) { global::ProtoCmd.RspGetGuildBossHurtRankClientCmd created = new global::ProtoCmd.RspGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
                 reader.AppendExtensionData(obj);
                 break;
             }
         }
-        if(obj == null) { global::ProtoCmd.RspGetGuildBossHurtRankClientCmd tmp3 = new global::ProtoCmd.RspGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+        if(obj == null) { global::ProtoCmd.RspGetGuildBossHurtRankClientCmd created = new global::ProtoCmd.RspGetGuildBossHurtRankClientCmd(); ProtoReader.NoteObject(created, reader); obj = created; }
         return obj;
     }
     private static void Write(global::ProtoCmd.RefreshTreasureListClientCmd obj, ProtoWriter writer)

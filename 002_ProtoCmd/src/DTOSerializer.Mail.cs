@@ -67,9 +67,9 @@ public sealed partial class DTOSerializer : TypeModel
 				do { 
 // StartSubItem limits the reader to this attachment's length-prefixed bytes. EndSubItem must
 // follow with the same token, or the reader is left positioned inside the item.
-var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 var newItem = Read((ProtoCmd.AttachmentData)null, source);
-global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
+global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 		attachment.Add(newItem);
 } while (source.TryReadFieldHeader(fieldNumber1));
 				continue;
@@ -135,9 +135,9 @@ if(val1 != default(uint))
 				if (mail == null) {mail = new global::System.Collections.Generic.List<ProtoCmd.MailData>();}
 				int fieldNumber1 = source.FieldNumber;
 				do { 
-var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 var newItem = Read((ProtoCmd.MailData)null, source);
-global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
+global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 		mail.Add(newItem);
 } while (source.TryReadFieldHeader(fieldNumber1));
 				continue;
@@ -171,11 +171,11 @@ if(value.data != null)
 			case 1:
 				if(value == null){value = new ProtoCmd.UpdateMailDataClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(value, source);}
 				var _data = value.data;
-				var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				// The existing data object is passed in, so a repeated field 1 merges into it
 				// instead of replacing it. A null result leaves value.data as it was.
 				var _data_ = Read(_data, source);
-				global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				// Assignment happens only for a non-null result, so a missing or null sub-message
 				// keeps the previous data.
 				if(_data_ != null) value.data = _data_;
@@ -457,9 +457,9 @@ if(val2 != default(uint))
 				if (attrs == null) {attrs = new global::System.Collections.Generic.List<ProtoCmd.RuneAttr>();}
 				int fieldNumber1 = source.FieldNumber;
 				do { 
-var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 var newItem = Read((ProtoCmd.RuneAttr)null, source);
-global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
+global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 		attrs.Add(newItem);
 } while (source.TryReadFieldHeader(fieldNumber1));
 				continue;

@@ -393,11 +393,11 @@ public sealed partial class DTOSerializer : TypeModel
 				break;
 			case 2:
 				if (obj == null) { obj = new ProtoCmd.BidData(); ProtoReader.NoteObject(obj, source); }
-				string val0 = source.ReadString();
+				string playername = source.ReadString();
 
 				// ReadString is not expected to give null here; the check keeps the field's
 				// default in that case.
-				if(val0 != null) obj.playername = val0;
+				if(playername != null) obj.playername = playername;
 				break;
 			case 3:
 				if (obj == null) { obj = new ProtoCmd.BidData(); ProtoReader.NoteObject(obj, source); }

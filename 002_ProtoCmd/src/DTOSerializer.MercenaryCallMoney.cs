@@ -403,10 +403,10 @@ public sealed partial class DTOSerializer : TypeModel {
         }
         {
             // A separate name is needed because val is already declared as ulong in this scope.
-            uint val2 = obj.action;
-            if (val2 != default(uint)) {
+            uint action = obj.action;
+            if (action != default(uint)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+                ProtoBuf.ProtoWriter.WriteUInt32(action, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);

@@ -324,7 +324,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
   private static ProtoCmd.OfferRewardData Read(ProtoCmd.OfferRewardData obj, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      ProtoCmd.OfferRewardState tmp1;
+      ProtoCmd.OfferRewardState state;
 
       switch (num) {
         case 1:
@@ -339,18 +339,18 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel {
           if (obj == null) { obj = new ProtoCmd.OfferRewardData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
           // The enum is sent as a plain int32 varint and checked before the cast. Without the
           // check, an unnamed OfferRewardState value could be stored.
-          int tmp4 = reader.ReadInt32();
-          if (tmp4 >= 0 && tmp4 <= 4) {
-            tmp1 = (ProtoCmd.OfferRewardState)tmp4;
+          int wireValue = reader.ReadInt32();
+          if (wireValue >= 0 && wireValue <= 4) {
+            state = (ProtoCmd.OfferRewardState)wireValue;
           } else {
             // The reader applies the same 0 through 4 range, so the two sides must change together
             // if OfferRewardState gains members.
-            reader.ThrowEnumException(typeof(ProtoCmd.OfferRewardState), tmp4);
-            // The compiler cannot see that the call above never returns normally, so tmp1 needs a
+            reader.ThrowEnumException(typeof(ProtoCmd.OfferRewardState), wireValue);
+            // The compiler cannot see that the call above never returns normally, so state needs a
             // value here for definite assignment. This value is not meant to reach obj.state.
-            tmp1 = default(ProtoCmd.OfferRewardState);
+            state = default(ProtoCmd.OfferRewardState);
           }
-          obj.state = tmp1;
+          obj.state = state;
           break;
         case 4:
           if (obj == null) { obj = new ProtoCmd.OfferRewardData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }

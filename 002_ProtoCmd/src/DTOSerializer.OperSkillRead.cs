@@ -23,23 +23,23 @@ sealed public partial class DTOSerializer : TypeModel {
                     if (instance == null) { global::ProtoCmd.OperSkillClientCmd newinstance = new global::ProtoCmd.OperSkillClientCmd() ; ProtoBuf.ProtoReader.NoteObject(newinstance, source); instance = newinstance; }
                     // Read as a 32-bit varint. A value that does not fit raises an error in the
                     // reader instead of being truncated.
-                    int num29 = source.ReadInt32();
-                    // This cast only gives value28 a definite value for the compiler. Every
+                    int wireValue = source.ReadInt32();
+                    // This cast only gives type a definite value for the compiler. Every
                     // accepted number is assigned again below, and any other number throws, so the
                     // raw cast never reaches instance.type.
-                    global::ProtoCmd.OperSkillClientCmd.Type value28 = (global::ProtoCmd.OperSkillClientCmd.Type)num29;
+                    global::ProtoCmd.OperSkillClientCmd.Type type = (global::ProtoCmd.OperSkillClientCmd.Type)wireValue;
                     // Only 1 (Use) and 2 (AddExp) are accepted. Zero, negatives and any other
                     // value throw, so a message carrying field 1 can never leave type outside
                     // these two members.
-                    switch (num29)
+                    switch (wireValue)
                     {
-                        case 1: value28 = global::ProtoCmd.OperSkillClientCmd.Type.DoubleSkill; break;
-                        case 2: value28 = global::ProtoCmd.OperSkillClientCmd.Type.SwitchSkill; break;
-                        default: source.ThrowEnumException(typeof(global::ProtoCmd.OperSkillClientCmd.Type), num29); break;
+                        case 1: type = global::ProtoCmd.OperSkillClientCmd.Type.DoubleSkill; break;
+                        case 2: type = global::ProtoCmd.OperSkillClientCmd.Type.SwitchSkill; break;
+                        default: source.ThrowEnumException(typeof(global::ProtoCmd.OperSkillClientCmd.Type), wireValue); break;
                     }
                     // Assigned only after validation succeeds, so a rejected value leaves the
                     // previous type untouched on a merged instance.
-                    instance.type = value28;
+                    instance.type = type;
                     continue;
                 case 2:
                     // This is the same lazy creation as for field 1. Each field branch needs its

@@ -231,8 +231,8 @@ public sealed partial class DTOSerializer : TypeModel
                         continue;
                     case 6:
                         if(obj == null) { obj = new ProtoCmd.PetData(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        var tmp6 = obj.attr;
-                        if(tmp6 == null) tmp6 = new List<ProtoCmd.PetAttr>();
+                        var attr = obj.attr;
+                        if(attr == null) attr = new List<ProtoCmd.PetAttr>();
                         // The current field number is captured so that adjacent entries with the
                         // same number are read in this one loop. TryReadFieldHeader consumes the
                         // next header only when it matches. Otherwise it leaves the header for the
@@ -248,7 +248,7 @@ public sealed partial class DTOSerializer : TypeModel
                             // entry's length prefix. That keeps a short or unknown-laden entry
                             // from spilling into the parent.
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmp6.Add(item6);
+                            attr.Add(item6);
                              } while (reader.TryReadFieldHeader(field6));
                         continue;
                     case 7:
@@ -336,14 +336,14 @@ public sealed partial class DTOSerializer : TypeModel
                         continue;
                     case 3:
                         if(obj == null) { obj = new ProtoCmd.RefreshPetListClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        var tmp3 = obj.pet;
-                        if(tmp3 == null) tmp3 = new List<ProtoCmd.PetData>();
+                        var pet = obj.pet;
+                        if(pet == null) pet = new List<ProtoCmd.PetData>();
                         int field3 = reader.FieldNumber;
                             do { 
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var item3 = Read(default(ProtoCmd.PetData), reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmp3.Add(item3);
+                            pet.Add(item3);
                              } while (reader.TryReadFieldHeader(field3));
                         continue;
                     default:
@@ -387,12 +387,12 @@ public sealed partial class DTOSerializer : TypeModel
                 {
                     case 1:
                         if(obj == null) { obj = new ProtoCmd.UpdatePetDataClientCmd(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        var tmp1 = obj.pet;
+                        var pet = obj.pet;
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The existing obj.pet is passed in. A second field 1 then fills the same
                         // PetData, with later scalars overwriting earlier ones, as embedded
                         // messages merge in the protocol-buffer format.
-                        var tmp2 = Read(tmp1, reader);
+                        var tmp2 = Read(pet, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // The Read overload for PetData always returns an instance, so pet is
                         // assigned whenever field 1 appears.

@@ -530,7 +530,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
     {
         // These hold the mapped enum value for each case. They reach the object only after the
         // read number matched a member, because the unmatched path throws first.
-        global::ProtoCmd.ClientMachineType val3 = default(global::ProtoCmd.ClientMachineType);
+        global::ProtoCmd.ClientMachineType mtype = default(global::ProtoCmd.ClientMachineType);
         global::ProtoCmd.ClientPlatformType val4 = default(global::ProtoCmd.ClientPlatformType);
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -548,31 +548,31 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                         switch (read)
                         {
                             case (int)ProtoCmd.ClientMachineType.ClientMachineType_Unknow:
-                                val3 = ProtoCmd.ClientMachineType.ClientMachineType_Unknow;
+                                mtype = ProtoCmd.ClientMachineType.ClientMachineType_Unknow;
                                 break;
                             case (int)ProtoCmd.ClientMachineType.ClientMachine_WINDOWS:
-                                val3 = ProtoCmd.ClientMachineType.ClientMachine_WINDOWS;
+                                mtype = ProtoCmd.ClientMachineType.ClientMachine_WINDOWS;
                                 break;
                             case (int)ProtoCmd.ClientMachineType.ClientMachine_IOS:
-                                val3 = ProtoCmd.ClientMachineType.ClientMachine_IOS;
+                                mtype = ProtoCmd.ClientMachineType.ClientMachine_IOS;
                                 break;
                             case (int)ProtoCmd.ClientMachineType.ClientMachine_BIG_IOS:
-                                val3 = ProtoCmd.ClientMachineType.ClientMachine_BIG_IOS;
+                                mtype = ProtoCmd.ClientMachineType.ClientMachine_BIG_IOS;
                                 break;
                             case (int)ProtoCmd.ClientMachineType.ClientMachine_MAC:
-                                val3 = ProtoCmd.ClientMachineType.ClientMachine_MAC;
+                                mtype = ProtoCmd.ClientMachineType.ClientMachine_MAC;
                                 break;
                             case (int)ProtoCmd.ClientMachineType.ClientMachine_AIR:
-                                val3 = ProtoCmd.ClientMachineType.ClientMachine_AIR;
+                                mtype = ProtoCmd.ClientMachineType.ClientMachine_AIR;
                                 break;
                             case (int)ProtoCmd.ClientMachineType.ClientMachine_ANDROID:
-                                val3 = ProtoCmd.ClientMachineType.ClientMachine_ANDROID;
+                                mtype = ProtoCmd.ClientMachineType.ClientMachine_ANDROID;
                                 break;
                             case (int)ProtoCmd.ClientMachineType.ClientMachine_ASSIST:
-                                val3 = ProtoCmd.ClientMachineType.ClientMachine_ASSIST;
+                                mtype = ProtoCmd.ClientMachineType.ClientMachine_ASSIST;
                                 break;
                             case (int)ProtoCmd.ClientMachineType.ClientMachine_BIG_ANDROID:
-                                val3 = ProtoCmd.ClientMachineType.ClientMachine_BIG_ANDROID;
+                                mtype = ProtoCmd.ClientMachineType.ClientMachine_BIG_ANDROID;
                                 break;
                             // An unknown machine number throws instead of being kept as extension
                             // data. A peer that sends a member not listed here fails the whole
@@ -582,7 +582,7 @@ public sealed partial class DTOSerializer : ProtoBuf.Meta.TypeModel
                                 break;
                         }
                         // A repeated field 1 leaves the last matched value in mtype.
-                        value.mtype = val3;
+                        value.mtype = mtype;
                         break;
                     }
                 case 2:

@@ -14,11 +14,11 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
         // Only the exact type is written here; a derived instance would lose its extra members, so
         // it is rejected with an exception instead.
         if (Cast.GetType() != typeof(ProtoCmd.RequestAcceptQuestQuestClientCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RequestAcceptQuestQuestClientCmd), Cast.GetType());
-        global::System.UInt32 val0 = ((ProtoCmd.RequestAcceptQuestQuestClientCmd)(object)Cast).quest_id;
-        if (val0 != (global::System.UInt32)0)
+        global::System.UInt32 questId = ((ProtoCmd.RequestAcceptQuestQuestClientCmd)(object)Cast).quest_id;
+        if (questId != (global::System.UInt32)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(questId, dest);
         }
         // Unknown fields captured on read are written back after field 1, so data from newer
         // message versions survives a round trip.
@@ -59,11 +59,11 @@ public sealed partial class DTOSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(ProtoCmd.RequestFinishQuestQuestClientCmd Cast, global::ProtoBuf.ProtoWriter dest)
     {
         if (Cast.GetType() != typeof(ProtoCmd.RequestFinishQuestQuestClientCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoCmd.RequestFinishQuestQuestClientCmd), Cast.GetType());
-        global::System.UInt32 val0 = ((ProtoCmd.RequestFinishQuestQuestClientCmd)(object)Cast).quest_id;
-        if (val0 != (global::System.UInt32)0)
+        global::System.UInt32 questId = ((ProtoCmd.RequestFinishQuestQuestClientCmd)(object)Cast).quest_id;
+        if (questId != (global::System.UInt32)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(questId, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoCmd.RequestFinishQuestQuestClientCmd)(object)Cast), dest);
     }

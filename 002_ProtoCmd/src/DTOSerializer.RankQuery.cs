@@ -357,12 +357,12 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              byte[] val2;
+              byte[] name;
               // AppendBytes receives the current array, so a repeated field 4 in one message
               // extends the existing bytes instead of replacing them. A null result leaves name as
               // it was.
-              val2 = ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
-              if (val2 != null) instance.name = val2;
+              name = ProtoBuf.ProtoReader.AppendBytes(instance.name, source);
+              if (name != null) instance.name = name;
               break;
             }
           case 5:
@@ -412,28 +412,28 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              global::ProtoCmd.AIStateType val3;
-              int val2;
-              val2 = source.ReadInt32();
-              switch(val2)
+              global::ProtoCmd.AIStateType state;
+              int wireValue;
+              wireValue = source.ReadInt32();
+              switch(wireValue)
               {
                 case 0:
-                  val3 = ProtoCmd.AIStateType.AIState_None;
+                  state = ProtoCmd.AIStateType.AIState_None;
                   break;
                 case 1:
-                  val3 = ProtoCmd.AIStateType.AIState_Querying;
+                  state = ProtoCmd.AIStateType.AIState_Querying;
                   break;
                 case 2:
-                  val3 = ProtoCmd.AIStateType.AIState_Fighting;
+                  state = ProtoCmd.AIStateType.AIState_Fighting;
                   break;
-                // A wire number outside 0 to 2 throws. The following assignment only gives val3 a
+                // A wire number outside 0 to 2 throws. The following assignment only gives state a
                 // definite value for the compiler.
                 default:
-                  source.ThrowEnumException(typeof(global::ProtoCmd.AIStateType), val2);
-                  val3 = default(global::ProtoCmd.AIStateType);
+                  source.ThrowEnumException(typeof(global::ProtoCmd.AIStateType), wireValue);
+                  state = default(global::ProtoCmd.AIStateType);
                   break;
               }
-              instance.state = val3;
+              instance.state = state;
               break;
             }
           case 10:
@@ -443,11 +443,11 @@ public sealed partial class DTOSerializer : TypeModel {
                   instance = new global::ProtoCmd.PlayerRankBase();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-              byte[] val4;
+              byte[] guildname;
               // Same rule as name: repeated field 10 entries are concatenated onto the existing
               // guildname bytes.
-              val4 = ProtoBuf.ProtoReader.AppendBytes(instance.guildname, source);
-              if (val4 != null) instance.guildname = val4;
+              guildname = ProtoBuf.ProtoReader.AppendBytes(instance.guildname, source);
+              if (guildname != null) instance.guildname = guildname;
               break;
             }
           default:
@@ -749,10 +749,10 @@ public sealed partial class DTOSerializer : TypeModel {
               SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
               val = Read(val, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  global::ProtoCmd.PlayerRankBase val2;
-              val2 = val;
+                  global::ProtoCmd.PlayerRankBase player;
+              player = val;
               // Read always returns an object, so player is set whenever field 1 appears.
-              if (val2 != null) instance.player = val2;
+              if (player != null) instance.player = player;
               break;
             }
           case 2:

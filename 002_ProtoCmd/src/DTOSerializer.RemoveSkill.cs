@@ -7,13 +7,13 @@ public sealed partial class DTOSerializer : TypeModel
 	{
 		// Subtypes are rejected because only this exact type's fields would be written.
 		if (obj.GetType() != typeof(RemoveSkillClientCmd)) TypeModel.ThrowUnexpectedSubtype(typeof(RemoveSkillClientCmd), obj.GetType());
-		uint val0 = obj.skill_id;
+		uint skillId = obj.skill_id;
 		// Zero is never written, as proto3 default omission: a skill_id of 0 produces no bytes and
 		// reads back as 0 on a fresh object.
-		if (val0 != default(uint))
+		if (skillId != default(uint))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(skillId, dest);
 		}
 		// Unknown fields captured by Read are written back here, so a round trip keeps them.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

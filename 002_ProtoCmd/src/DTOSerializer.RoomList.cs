@@ -79,9 +79,9 @@ public sealed partial class DTOSerializer : TypeModel
                 // StartSubItem reserves the length prefix and EndSubItem fills it in after the
                 // nested Write. The two must stay paired around the call, or the outer message is
                 // corrupted.
-                var tmp0 = ProtoWriter.StartSubItem(obj0, dest);
+                var token = ProtoWriter.StartSubItem(obj0, dest);
                 Write(obj0, dest);
-                ProtoWriter.EndSubItem(tmp0, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         uint __val7 = obj.extra;
@@ -254,9 +254,9 @@ public sealed partial class DTOSerializer : TypeModel
         if (__val != null)
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            var tmp0 = ProtoWriter.StartSubItem(__val, dest);
+            var token = ProtoWriter.StartSubItem(__val, dest);
             Write(__val, dest);
-            ProtoWriter.EndSubItem(tmp0, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         global::ProtoCmd.RoomType __val0 = obj.type;
         // Friend is the enum default and is never written. A reader that sees no field 2 keeps the
@@ -414,9 +414,9 @@ public sealed partial class DTOSerializer : TypeModel
                 // Entries must be non-null, because Write calls GetType on each one.
                 global::ProtoCmd.RoomBase obj0 = __val[i];
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                var tmp0 = ProtoWriter.StartSubItem(obj0, dest);
+                var token = ProtoWriter.StartSubItem(obj0, dest);
                 Write(obj0, dest);
-                ProtoWriter.EndSubItem(tmp0, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         global::ProtoCmd.RoomType __val0 = obj.type;

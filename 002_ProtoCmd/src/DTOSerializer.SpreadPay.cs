@@ -163,16 +163,16 @@ public sealed partial class DTOSerializer : TypeModel {
             P::ProtoWriter.WriteFieldHeader(3, P::WireType.String, writer);
             // StartSubItem and EndSubItem bracket the nested message so its length prefix can be
             // filled in once its size is known.
-            P::SubItemToken tmp4 = P::ProtoWriter.StartSubItem(tmp3, writer);
+            P::SubItemToken token = P::ProtoWriter.StartSubItem(tmp3, writer);
             Write(tmp3, writer);
-            P::ProtoWriter.EndSubItem(tmp4, writer);
+            P::ProtoWriter.EndSubItem(token, writer);
         } }
         List<ProtoCmd.SpreadAttrInfo> tmp5 = obj.attr;
         if (tmp5 != null) { foreach(ProtoCmd.SpreadAttrInfo tmp6 in tmp5) {
             P::ProtoWriter.WriteFieldHeader(4, P::WireType.String, writer);
-            P::SubItemToken tmp7 = P::ProtoWriter.StartSubItem(tmp6, writer);
+            P::SubItemToken token = P::ProtoWriter.StartSubItem(tmp6, writer);
             Write(tmp6, writer);
-            P::ProtoWriter.EndSubItem(tmp7, writer);
+            P::ProtoWriter.EndSubItem(token, writer);
         } }
         P::ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -251,9 +251,9 @@ public sealed partial class DTOSerializer : TypeModel {
         List<ProtoCmd.SpreadDetailInfo> tmp0 = obj.spread;
         if (tmp0 != null) { foreach(ProtoCmd.SpreadDetailInfo tmp1 in tmp0) {
             P::ProtoWriter.WriteFieldHeader(1, P::WireType.String, writer);
-            P::SubItemToken tmp2 = P::ProtoWriter.StartSubItem(tmp1, writer);
+            P::SubItemToken token = P::ProtoWriter.StartSubItem(tmp1, writer);
             Write(tmp1, writer);
-            P::ProtoWriter.EndSubItem(tmp2, writer);
+            P::ProtoWriter.EndSubItem(token, writer);
         } }
         List<uint> tmp3 = obj.skill_id;
         if (tmp3 != null) { foreach(uint tmp4 in tmp3) {

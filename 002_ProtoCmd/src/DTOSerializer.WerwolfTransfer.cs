@@ -68,12 +68,12 @@ continue;
       return obj;		}
   static void Write(global::ProtoCmd.ResponseWerwolfTransferClientCmd obj, global::ProtoBuf.ProtoWriter writer) {
     if (((object)obj).GetType() != typeof(global::ProtoCmd.ResponseWerwolfTransferClientCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.ResponseWerwolfTransferClientCmd), obj.GetType());
-    uint tmp1 = obj.ret;
+    uint ret = obj.ret;
     // A ret of 0 is left off the wire. On read, the missing field leaves ret at 0, so the value
     // still round-trips. An empty message therefore means ret 0.
-    if(tmp1 != default(uint)) {
+    if(ret != default(uint)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt32(tmp1, writer);
+      global::ProtoBuf.ProtoWriter.WriteUInt32(ret, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -104,11 +104,11 @@ continue;
       return obj;		}
   static void Write(global::ProtoCmd.WerwolfRestoreClientCmd obj, global::ProtoBuf.ProtoWriter writer) {
     if (((object)obj).GetType() != typeof(global::ProtoCmd.WerwolfRestoreClientCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.WerwolfRestoreClientCmd), obj.GetType());
-    uint tmp5 = obj.player_id;
+    uint playerId = obj.player_id;
     // Unlike ret, player_id is written even when it is 0, so the field is always present on the
     // wire.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteUInt32(tmp5, writer);
+    global::ProtoBuf.ProtoWriter.WriteUInt32(playerId, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   static global::ProtoCmd.WerwolfRestoreClientCmd Read(global::ProtoCmd.WerwolfRestoreClientCmd obj, global::ProtoBuf.ProtoReader reader) {
@@ -139,9 +139,9 @@ continue;
   static void Write(global::ProtoCmd.SyncMoonClientCmd obj, global::ProtoBuf.ProtoWriter writer) {
     if (((object)obj).GetType() != typeof(global::ProtoCmd.SyncMoonClientCmd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoCmd.SyncMoonClientCmd), obj.GetType());
     // moon is written unconditionally, including 0, in the same way as player_id.
-    uint tmp9 = obj.moon;
+    uint moon = obj.moon;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteUInt32(tmp9, writer);
+    global::ProtoBuf.ProtoWriter.WriteUInt32(moon, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   static global::ProtoCmd.SyncMoonClientCmd Read(global::ProtoCmd.SyncMoonClientCmd obj, global::ProtoBuf.ProtoReader reader) {
