@@ -738,7 +738,7 @@ public class BeginnerGuideMgr
     public EnWndID GetNextOpenFunction()
     {
         // -1 means guides are disabled or no matching function step was found.
-        EnWndID key = (EnWndID) (-1);
+        EnWndID key = EnWndID.eGameUI_None;
         if (GlobalRuntimeDataMgr.GetInstance().m_bOpenBeginnerGuide)
         {
             uint curFuncGuide = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint) (int) CommonAttrKey.GUIDE_FUNCOPEN_LV);

@@ -6,7 +6,7 @@ public class MallUI : WndBase
 {
 	private ProtoCmd.MallType m_iCurStoreType;
 
-	private EnWndID m_wndCurId = (EnWndID)(-1);
+	private EnWndID m_wndCurId = EnWndID.eGameUI_None;
 
 	public Transform m_transItemRoot;
 
