@@ -634,7 +634,7 @@ public class BeginnerGuideMgr
             FightProp prop = PlayerManager.Instance.GetMainPlayerProp();
             if (prop == null)
                 return false;
-            int equId = prop.GetEquThisIdByPart(7);
+            int equId = prop.GetEquThisIdByPart((int)ProtoCmd.EquipPostion.EquipPosition_Wing);
             if (BagDataMgr.Contains(equId))
             {
                 return true;
@@ -1128,7 +1128,7 @@ public class BeginnerGuideMgr
                     FightProp prop = PlayerManager.Instance.GetMainPlayerProp();
                     if (prop == null)
                         return false;
-                    int equId = prop.GetEquThisIdByPart(7);
+                    int equId = prop.GetEquThisIdByPart((int)ProtoCmd.EquipPostion.EquipPosition_Wing);
                     if (BagDataMgr.Contains(equId))
                     {
                         return true;

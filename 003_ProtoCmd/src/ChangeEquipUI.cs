@@ -320,7 +320,7 @@ public class ChangeEquipUI : MonoBehaviour
 		m_lstSmallPoint.Clear();
 		List<BagItemInfo> bagListInfo = getBagListInfo();
 		int count = bagListInfo.Count;
-		m_labelBagLimit.text = "(" + count + "/" + BagDataMgr.GetInstance().GetBagMaxNumByType(5) + ")";
+		m_labelBagLimit.text = "(" + count + "/" + BagDataMgr.GetInstance().GetBagMaxNumByType((int)ProtoCmd.PackageSubType.PackageSubType_EquipCommon) + ")";
 		int pageCount = 0;
 		// There is always at least one page, even with an empty bag, so m_lstSmallPoint[0] below
 		// exists. Otherwise it is ceil(count / 15), for example 31 items give 3 pages.
