@@ -70,8 +70,8 @@ public class BloodUI : WndBase
     {
         base.OnInitUIData();
         SkillLearnNetWork.GetInstance().SendGetReSearchList();
-        uint today = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(1001u);
-        uint today_mail = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(1002u);
+        uint today = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_GENE_RESEARCH_ROB_COUNT);
+        uint today_mail = CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_GENE_RESEARCH_BE_ROB_COUNT);
         int total = GlobalValueMgr.GetInt("RESEARCH_ROB_MAX_NUM", 0);
         // ItemOther clears this one-shot guard after a rob request. Only reopening the window sets
         // it back.
@@ -131,7 +131,7 @@ public class BloodUI : WndBase
     {
         // The cost shown is 0 at level 1 or below, and 30 * level above that. For example, level 3
         // shows 90, and the next level shown is level + 1.
-        int level = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(1000u);
+        int level = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_GENE_RESEARCH_COUNT);
 
         string str;
         if (level <= 1)
@@ -151,7 +151,7 @@ public class BloodUI : WndBase
 
     void OnClickBegin2(GameObject go)
     {
-        int level = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(1000u);
+        int level = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_GENE_RESEARCH_COUNT);
 
         string str;
         if (level <= 1)
@@ -171,7 +171,7 @@ public class BloodUI : WndBase
 
     void OnClickBegin3(GameObject go)
     {
-        int level = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(1000u);
+        int level = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_GENE_RESEARCH_COUNT);
 
         string str;
         if (level <= 1)

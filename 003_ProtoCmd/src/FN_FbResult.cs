@@ -604,7 +604,7 @@ public class NewFbResultMain : WndBase
                     sprites[2].gameObject.transform.localEulerAngles = new Vector3(0f, 0f, 180f);
                 }
                 uiGameObjs[6].SetActive(true);
-                labels[14].text = ((int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(8400u)).ToString();
+                labels[14].text = ((int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_RS_PVP_SCORE)).ToString();
                 labels[15].text = score.ToString();
                 // The extra-score label is shown only for positive values.
                 if (extra_score > 0)

@@ -164,7 +164,7 @@ public class LegionMineUI : WndBase
 	
 	private void UpdateLeftWorkTimes()
 	{
-		workTimes.text = string.Format(LanguageMgr.Instance.GetText("CAN_WORK_TIME") , CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(641));
+		workTimes.text = string.Format(LanguageMgr.Instance.GetText("CAN_WORK_TIME") , CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_PLAYER_MERCENARY_WORK_TIMES));
 	}
 	
 	/**

@@ -435,7 +435,7 @@ public class MallUI : WndBase
 		{
 			MallTypeAreaGrid.gameObject.SetActive(true);
 			FightProp fightProp3 = PlayerManager.Instance.GetMainPlayerProp();
-			int commonAttrFromMemoryByKey = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(8400u);
+			int commonAttrFromMemoryByKey = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_RS_PVP_SCORE);
 			MallIntegralAreaLabel.text = string.Format(LanguageMgr.Instance.GetText("PVP_SCORE_NOW"), commonAttrFromMemoryByKey);
 			LoadMallTypeAreaItem();
 			LoadPropItemPrefab();
@@ -815,7 +815,7 @@ public class MallUI : WndBase
 			}
 			updateMallItems();
 			FightProp fightProp = PlayerManager.Instance.GetMainPlayerProp();
-			int commonAttrFromMemoryByKey = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey(8400u);
+			int commonAttrFromMemoryByKey = (int)CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)ProtoCmd.GameAttr.ATTR_RS_PVP_SCORE);
 			MallIntegralAreaLabel.text = string.Format(LanguageMgr.Instance.GetText("PVP_SCORE_NOW"), commonAttrFromMemoryByKey);
 			MallTypeAreaGrid.gameObject.SetActive(true);
 			BackGround.gameObject.SetActive(true);
