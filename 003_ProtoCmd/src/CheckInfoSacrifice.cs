@@ -50,13 +50,13 @@ public class CheckInfoSacrifice : WndBase
         // Only careers 1, 2 and 4 have icons. Any other value keeps the current texture.
         switch (role)
         {
-            case 1:
+            case (int)RoleClass.ROLE_FIGHTER:
                 this.m_spriteHeadIcon.mainTexture = Resources.Load("Textures/Arena/role1", typeof(Texture2D)) as Texture2D;
                 break;
-            case 2:
+            case (int)RoleClass.ROLE_ASSASSIN:
                 this.m_spriteHeadIcon.mainTexture = Resources.Load("Textures/Arena/role2", typeof(Texture2D)) as Texture2D;
                 break;
-            case 4:
+            case (int)RoleClass.ROLE_MASTER:
                 this.m_spriteHeadIcon.mainTexture = Resources.Load("Textures/Arena/role4", typeof(Texture2D)) as Texture2D;
                 break;
             default:

@@ -161,13 +161,13 @@ public class CheckInfoSoul : WndBase
     {
         switch (rev.basedata.role)
         {
-            case 1:
+            case (uint)RoleClass.ROLE_FIGHTER:
                 this.m_spriteHeadIcon.mainTexture = Resources.Load("Textures/Arena/role1", typeof(Texture2D)) as Texture2D;
                 break;
-            case 2:
+            case (uint)RoleClass.ROLE_ASSASSIN:
                 this.m_spriteHeadIcon.mainTexture = Resources.Load("Textures/Arena/role2", typeof(Texture2D)) as Texture2D;
                 break;
-            case 4:
+            case (uint)RoleClass.ROLE_MASTER:
                 this.m_spriteHeadIcon.mainTexture = Resources.Load("Textures/Arena/role4", typeof(Texture2D)) as Texture2D;
                 break;
             default:
@@ -224,13 +224,13 @@ public class CheckInfoSoul : WndBase
 
         switch (fp.career)
         {
-            case 1:
+            case (int)RoleClass.ROLE_FIGHTER:
                 this.m_spriteHeadIcon.mainTexture = Resources.Load("Textures/Arena/role1", typeof(Texture2D)) as Texture2D;
                 break;
-            case 2:
+            case (int)RoleClass.ROLE_ASSASSIN:
                 this.m_spriteHeadIcon.mainTexture = Resources.Load("Textures/Arena/role2", typeof(Texture2D)) as Texture2D;
                 break;
-            case 4:
+            case (int)RoleClass.ROLE_MASTER:
                 this.m_spriteHeadIcon.mainTexture = Resources.Load("Textures/Arena/role4", typeof(Texture2D)) as Texture2D;
                 break;
             default:

@@ -525,17 +525,17 @@ public class ItemTipsUI : WndBase
 				string profession = string.Empty;
 				// Only role masks 2, 16 and 4 map to a profession name. Any other value leaves the
 				// profession part empty after the prefix.
-				if (info.itemData.m_RoleMask == 2)
+				if (info.itemData.m_RoleMask == (int)RoleMask.RM_FIGHTER)
 				{
 					string roleName = LanguageMgr.Instance.GetText("PROFESSION_FIGHTER");
 				    profession = roleName;
 				}
-			    else if (info.itemData.m_RoleMask == 16)
+			    else if (info.itemData.m_RoleMask == (int)RoleMask.RM_MASTER)
 				{
 					string roleName = LanguageMgr.Instance.GetText("PROFESSION_MAGE");
 					profession = roleName;
 				}
-				else if(info.itemData.m_RoleMask == 4)
+				else if(info.itemData.m_RoleMask == (int)RoleMask.RM_FISHER)
 				{
 					string roleName = LanguageMgr.Instance.GetText("PROFESSION_ASSASSIN");
 					profession = roleName;
