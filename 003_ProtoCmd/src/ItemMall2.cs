@@ -237,26 +237,26 @@ public class ItemMall2 : MonoBehaviour
             || storeType == MallType.MallType_Mount
             || CommonTool.IsStaticShop(storeType) )
         {
-            if (m_mallData.money_type == 0)
+            if (m_mallData.money_type == (uint)MoneyType.MoneyType_Money)
             {
                 color = GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Money < m_mallData.price ? Color.red : Color.white;
                 // 图片
                 m_spriteCurrency.atlas = IconMgr.GetInstance().LoadAtlasByIconId(11);
                 m_spriteCurrency.spriteName = IconMgr.GetInstance().GetSpriteName(11);
             }
-            else if (m_mallData.money_type == 1)
+            else if (m_mallData.money_type == (uint)MoneyType.MoneyType_Diamond)
             {
                 color = GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond < m_mallData.price ? Color.red : Color.white;
                 m_spriteCurrency.atlas = IconMgr.GetInstance().LoadAtlasByIconId(12);
                 m_spriteCurrency.spriteName = IconMgr.GetInstance().GetSpriteName(12);
             }
-            else if (m_mallData.money_type == 2)
+            else if (m_mallData.money_type == (uint)MoneyType.MoneyType_ArenaCredits)
             {
                 color =  PlayerManager.Instance.GetPlayerProp(PlayerManager.Instance.m_uintMainActorId).AthleticsPoint < m_mallData.price ? Color.red : Color.white;
                 m_spriteCurrency.atlas = IconMgr.GetInstance().LoadAtlasByIconId(14);
                 m_spriteCurrency.spriteName = IconMgr.GetInstance().GetSpriteName(14);
             }
-            else if(m_mallData.money_type == 8)
+            else if(m_mallData.money_type == (uint)MoneyType.MoneyType_WishScore)
             {
                 color = PlayerManager.Instance.GetPlayerProp(PlayerManager.Instance.m_uintMainActorId).m_uWishScore < m_mallData.price ? Color.red : Color.white;
                 m_spriteCurrency.atlas = IconMgr.GetInstance().LoadAtlasByIconId(61);
@@ -265,35 +265,35 @@ public class ItemMall2 : MonoBehaviour
             
             // A money_type2 value not handled below leaves the second currency sprite as the last
             // data set it.
-            if (m_mallData.money_type2 == 0)
+            if (m_mallData.money_type2 == (uint)MoneyType.MoneyType_Money)
             {                
                 m_spriteCurrency2.gameObject.SetActive(true);
                 color2 = GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Money < m_mallData.price2 ? Color.red : Color.white;
                 m_spriteCurrency2.atlas = IconMgr.GetInstance().LoadAtlasByIconId(11);
                 m_spriteCurrency2.spriteName = IconMgr.GetInstance().GetSpriteName(11);
             }
-            else if (m_mallData.money_type2 == 1)
+            else if (m_mallData.money_type2 == (uint)MoneyType.MoneyType_Diamond)
             {
                 m_spriteCurrency2.gameObject.SetActive(true);
                 color2 = GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond < m_mallData.price2 ? Color.red : Color.white;
                 m_spriteCurrency2.atlas = IconMgr.GetInstance().LoadAtlasByIconId(12);
                 m_spriteCurrency2.spriteName = IconMgr.GetInstance().GetSpriteName(12);
             }
-            else if (m_mallData.money_type2 == 2)
+            else if (m_mallData.money_type2 == (uint)MoneyType.MoneyType_ArenaCredits)
             {
                 m_spriteCurrency2.gameObject.SetActive(true);
                 color2 = PlayerManager.Instance.GetPlayerProp(PlayerManager.Instance.m_uintMainActorId).AthleticsPoint < m_mallData.price2 ? Color.red : Color.white;
                 m_spriteCurrency2.atlas = IconMgr.GetInstance().LoadAtlasByIconId(14);
                 m_spriteCurrency2.spriteName = IconMgr.GetInstance().GetSpriteName(14);
             }
-            else if (m_mallData.money_type2 == 8)
+            else if (m_mallData.money_type2 == (uint)MoneyType.MoneyType_WishScore)
             {
                 m_spriteCurrency2.gameObject.SetActive(true);
                 color2 = PlayerManager.Instance.GetPlayerProp(PlayerManager.Instance.m_uintMainActorId).m_uWishScore < m_mallData.price2 ? Color.red : Color.white;
                 m_spriteCurrency2.atlas = IconMgr.GetInstance().LoadAtlasByIconId(61);
                 m_spriteCurrency2.spriteName = IconMgr.GetInstance().GetSpriteName(61);
             }
-            else if (m_mallData.money_type2 == 999)
+            else if (m_mallData.money_type2 == (uint)MoneyType.MoneyType_None)
             {
                 // 999 means the item has no second currency, so its sprite, line and labels are
                 // all cleared.
@@ -310,35 +310,35 @@ public class ItemMall2 : MonoBehaviour
             m_spriteCurrency.atlas = IconMgr.GetInstance().LoadAtlasByIconId(14);
             m_spriteCurrency.spriteName = IconMgr.GetInstance().GetSpriteName(14);
             
-            if (m_mallData.money_type2 == 0)
+            if (m_mallData.money_type2 == (uint)MoneyType.MoneyType_Money)
             {
                 m_spriteCurrency2.gameObject.SetActive(true);
                 color2 = GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Money < m_mallData.price2 ? Color.red : Color.white;
                 m_spriteCurrency2.atlas = IconMgr.GetInstance().LoadAtlasByIconId(11);
                 m_spriteCurrency2.spriteName = IconMgr.GetInstance().GetSpriteName(11);
             }
-            else if (m_mallData.money_type2 == 1)
+            else if (m_mallData.money_type2 == (uint)MoneyType.MoneyType_Diamond)
             {
                 m_spriteCurrency2.gameObject.SetActive(true);
                 color2 = GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond < m_mallData.price2 ? Color.red : Color.white;
                 m_spriteCurrency2.atlas = IconMgr.GetInstance().LoadAtlasByIconId(12);
                 m_spriteCurrency2.spriteName = IconMgr.GetInstance().GetSpriteName(12);
             }
-            else if (m_mallData.money_type2 == 2)
+            else if (m_mallData.money_type2 == (uint)MoneyType.MoneyType_ArenaCredits)
             {
                 m_spriteCurrency2.gameObject.SetActive(true);
                 color2 = PlayerManager.Instance.GetPlayerProp(PlayerManager.Instance.m_uintMainActorId).AthleticsPoint < m_mallData.price2 ? Color.red : Color.white;
                 m_spriteCurrency2.atlas = IconMgr.GetInstance().LoadAtlasByIconId(14);
                 m_spriteCurrency2.spriteName = IconMgr.GetInstance().GetSpriteName(14);
             }
-            else if(m_mallData.money_type2 == 8)
+            else if(m_mallData.money_type2 == (uint)MoneyType.MoneyType_WishScore)
             {
                 m_spriteCurrency2.gameObject.SetActive(true);
                 color2 = PlayerManager.Instance.GetPlayerProp(PlayerManager.Instance.m_uintMainActorId).m_uWishScore < m_mallData.price2 ? Color.red : Color.white;
                 m_spriteCurrency2.atlas = IconMgr.GetInstance().LoadAtlasByIconId(61);
                 m_spriteCurrency2.spriteName = IconMgr.GetInstance().GetSpriteName(61);
             }
-            else if (m_mallData.money_type2 == 999)
+            else if (m_mallData.money_type2 == (uint)MoneyType.MoneyType_None)
             {
                 m_spriteCurrency2.gameObject.SetActive(false);
                 m_spriteLine2.SetActive(false);

@@ -451,7 +451,7 @@ public class skillmainUI2 : WndBase
             int attackSection = skill.attackSection;
             switch (info.reviseType)
             {
-                case 1: //攻击系数
+                case (int)ReviseType.RT_HITHP: //攻击系数
                     float num = 0;
                     float buff = 0;
                     // Each hit modulus grows by its own per-level value. Hits past the end of
@@ -490,7 +490,7 @@ public class skillmainUI2 : WndBase
                         tSkillNumList[0] = (num / 100).ToString() + strColor + "(" + buff / 100 + ")[-]";
                     }
                     return tSkillNumList;
-                case 2: //技能CD
+                case (int)ReviseType.RT_SKILLCD: //技能CD
                     float cd = DictMgr.GetInstance().SkillInfoDic[m_iSkillID].m_fSkillCD;
                     // Revise values here are divided by 1000 to add to the CD. For example, CD 8,
                     // value -1000, level 2 gives 6.0, shown as "6.0(-1.0)".
@@ -500,9 +500,9 @@ public class skillmainUI2 : WndBase
                     string[] tcd = new string[1];
                     tcd[0] = cd.ToString("0.0") + strColor + "(" + (info.reviseValues[0] / 1000).ToString("0.0") + ")[-]";
                     return tcd;
-                case 3: //技能传入数值修正
+                case (int)ReviseType.RT_BUFFVALUE: //技能传入数值修正
                     break;
-                case 4: //技能buff数值修正
+                case (int)ReviseType.RT_BUFFVALUE2: //技能buff数值修正
                     break;
                 case 5: //技能命中教育修正
 
@@ -533,7 +533,7 @@ public class skillmainUI2 : WndBase
                             // prints a null argument as an empty string.
                             switch (info.reviseType)
                             {
-                                case 4: //技能buff数值修正
+                                case (int)ReviseType.RT_BUFFVALUE2: //技能buff数值修正
                                     // The "+" sign depends on the total value, not on the
                                     // per-level increment, so a negative increment on a positive
                                     // total reads "(+-0.5)".
@@ -546,7 +546,7 @@ public class skillmainUI2 : WndBase
                                         hitbufflist[i] = (num / 1000).ToString("0.0") + strColor + "(" + (info.reviseValues[0] / 1000).ToString("0.0") + ")[-]";
                                     }
                                     break;
-                                case 3: //技能传入数值修正
+                                case (int)ReviseType.RT_BUFFVALUE: //技能传入数值修正
                                     // Type 3 always shows absolute values, so both a negative
                                     // total and a negative increment appear as positive numbers.
                                     hitbufflist[i] = Math.Abs(num) + strColor + "(+" + Math.Abs(info.reviseValues[0]) + ")[-]";
@@ -581,7 +581,7 @@ public class skillmainUI2 : WndBase
                             float num = DictMgr.GetInstance().BuffInfoDic[buffid].affectValue + info.reviseValues[0] * skillLevel;
                             switch (info.reviseType)
                             {
-                                case 4: //技能buff数值修正
+                                case (int)ReviseType.RT_BUFFVALUE2: //技能buff数值修正
                                     if (num > 0)
                                     {
                                         usebufflist[i] = (num / 1000).ToString("0.0") + strColor + "(+" + (info.reviseValues[0] / 1000).ToString("0.0") + ")[-]";
@@ -591,7 +591,7 @@ public class skillmainUI2 : WndBase
                                         usebufflist[i] = (num / 1000).ToString("0.0") + strColor + "(" + (info.reviseValues[0] / 1000).ToString("0.0") + ")[-]";
                                     }
                                     break;
-                                case 3: //技能传入数值修正
+                                case (int)ReviseType.RT_BUFFVALUE: //技能传入数值修正
                                     usebufflist[i] = Math.Abs(num) + strColor + "(+" + Math.Abs(info.reviseValues[0]) + ")[-]";
                                     break;
                             }
