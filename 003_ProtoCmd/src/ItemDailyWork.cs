@@ -94,7 +94,7 @@ public class ItemDailyWork : ItemTask
             if (selfId == 14 || selfId == 15)
             {
                 string t = LanguageMgr.Instance.GetText("TXET_DAILY_PHYSICAL");
-                TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, t);
+                TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, t);
                 return;
             }
             // The frame UI is returned first, then the target window below is opened.

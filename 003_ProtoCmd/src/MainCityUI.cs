@@ -545,7 +545,7 @@ public class MainCityUI : WndBase
 			GameObject vParentObj = m_arrayDirection[vTemp.m_iIconPosType];
 			GameObject vTempObj = NGUITools.AddChild(vParentObj, CommonTool.LoadResource("Prefabs/UI_New/MainUI/MainUIBtn") as GameObject);
 			// 如果是左侧菜单按钮则水平翻转
-			if (vTemp.m_iIconPosType == 1 || vTemp.m_iIconPosType == 4 || vTemp.m_iIconPosType == 5)
+			if (vTemp.m_iIconPosType == 1 || vTemp.m_iIconPosType == (int)MainUIIconPosType.BTN_LEFT || vTemp.m_iIconPosType == (int)MainUIIconPosType.BTN_RIGHT_UP)
 			{
 				Vector3 vScaleTemp = vTempObj.transform.localScale;
 				vScaleTemp.x = -vScaleTemp.x;
@@ -1016,7 +1016,7 @@ public class MainCityUI : WndBase
 			}
 			else
 			{
-				GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(vFBDoorPos, 0), false);
+				GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(vFBDoorPos, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO), false);
 			}
 		}
 	}
@@ -1037,7 +1037,7 @@ public class MainCityUI : WndBase
 			}
 			else
 			{
-				GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(vBigWorldDoorPos, 0), false);
+				GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(vBigWorldDoorPos, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO), false);
 			}
 		}
 	}
@@ -1050,7 +1050,7 @@ public class MainCityUI : WndBase
 		{
 			Vector3 vFBDoorPos = m_goToLegionObj.transform.position;
 			vFBDoorPos = CommonTool.GetTerrainPosByXAndY(vFBDoorPos.x, vFBDoorPos.z);
-			GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(vFBDoorPos, 0), false);
+			GlobalRuntimeDataMgr.GetInstance().fingerGesturesReceiver.ParseCmdEvent(new ActorCmdEvent(vFBDoorPos, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO), false);
 		}
 	}
 	
@@ -1432,7 +1432,7 @@ public class MainCityUI : WndBase
 				{
 					Debug.Log("taget " + vTarget);
 					label_XunLu.gameObject.SetActive(true);
-                    ParseCmdEvent(new ActorCmdEvent(vTarget, 0), false);
+                    ParseCmdEvent(new ActorCmdEvent(vTarget, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO), false);
 					PlayerManager.Instance.GetMainActorView().IsAutoTask = true;
 					// Kept so OnUpdatePlayerModelOver can restart the walk after the player model
 					// reloads. Vector3.zero means no target.
@@ -1476,7 +1476,7 @@ public class MainCityUI : WndBase
 		// 说明从伊斯特雷莫进来之后是停留在主城的
 		if (PlayerManager.Instance.GetMainActorView().IsAutoTask && curFindTargetPos != Vector3.zero)
 		{
-			ParseCmdEvent(new ActorCmdEvent(curFindTargetPos, 0), false);
+			ParseCmdEvent(new ActorCmdEvent(curFindTargetPos, (int)ActorCmdEvent.EnumActorCmdType.MOVE_TO), false);
 		}
 	}
 	
@@ -1984,7 +1984,7 @@ public class MainCityUI : WndBase
         }
         else
         {
-            TipsMessageMgr.GetInstance().DisplayTipsByCustom(18004, LanguageMgr.Instance.GetText("AUTO_134"));
+            TipsMessageMgr.GetInstance().DisplayTipsByCustom((int)TipsCustomType.CST_OPTION, LanguageMgr.Instance.GetText("AUTO_134"));
         }
     }
     private void ShowPrivateMsg(ProtoCmd.ChatPrivateClientCmd rev)
