@@ -347,7 +347,7 @@ public class NewFbResultMain : WndBase
     {
         Debug.LogWarning("副本结算类型出现为: " + resultData.type + "   dev   ");
         // PvP, WorldBoss, Normal and PvAI show no exp bar or level.
-        if (resultData.type == 4u || resultData.type == 7u || resultData.type == 1u || resultData.type == 8u)
+        if (resultData.type == 4u || resultData.type == 7u || resultData.type == (uint)FbType.Normal || resultData.type == 8u)
         {
             sliderExp.gameObject.SetActive(false);
             labels[5].gameObject.SetActive(false);
