@@ -71,7 +71,7 @@ public class LegionMineData
 			}
 			else
 			{
-				dataList.Add(new SimpleItemData(11,money));
+				dataList.Add(new SimpleItemData((int)GameStruct.EnumMoneyType.MONEY,money));
 			}
 		}
 		
@@ -83,7 +83,7 @@ public class LegionMineData
 			}
 			else
 			{
-				dataList.Add(new SimpleItemData(24,legionMoney));
+				dataList.Add(new SimpleItemData((int)GameStruct.EnumMoneyType.GUILD_FUND,legionMoney));
 			}
 		}
 		

@@ -171,7 +171,7 @@ public class RewardTable
                 // Each currency gets a small-icon id, and useBigIcon swaps it for a big-icon id:
                 // 11 becomes 1, 12 becomes 2, 14 becomes 4, 6 becomes 29 and 28 becomes 7. Legion
                 // exp (45) and legion money (24) have no big variant.
-                SimpleItemData a = new SimpleItemData(11, int.Parse(iRewardMoney));
+                SimpleItemData a = new SimpleItemData((int)GameStruct.EnumMoneyType.MONEY, int.Parse(iRewardMoney));
                 if (useBigIcon)
                 {
                     a.m_iBaseId = 1;
@@ -180,7 +180,7 @@ public class RewardTable
             }
             if (iRewardDiamond != "0") // 钻石
             {
-                SimpleItemData b = new SimpleItemData(12, int.Parse(iRewardDiamond));
+                SimpleItemData b = new SimpleItemData((int)GameStruct.EnumMoneyType.DIAMOND, int.Parse(iRewardDiamond));
                 if (useBigIcon)
                 {
                     b.m_iBaseId = 2;
@@ -198,7 +198,7 @@ public class RewardTable
             }
             if (m_iContribution != 0) // 贡献值
             {
-                SimpleItemData contri = new SimpleItemData(6, m_iContribution);
+                SimpleItemData contri = new SimpleItemData((int)GameStruct.EnumMoneyType.GUILD_CONTRIBUTION, m_iContribution);
                 if (useBigIcon)
                 {
                     contri.m_iBaseId = 29;
@@ -207,17 +207,17 @@ public class RewardTable
             }
             if (i_legionExp != 0) // 战功
             {
-                SimpleItemData legionExp = new SimpleItemData(45, i_legionExp);
+                SimpleItemData legionExp = new SimpleItemData((int)GameStruct.EnumMoneyType.GUILD_EXP, i_legionExp);
                 lst.Add(legionExp);
             }
             if (i_legionMoney != 0) // 神魔币
             {
-                SimpleItemData legionMoney = new SimpleItemData(24, i_legionMoney);
+                SimpleItemData legionMoney = new SimpleItemData((int)GameStruct.EnumMoneyType.GUILD_FUND, i_legionMoney);
                 lst.Add(legionMoney);
             }
             if (m_iRep != 0) // 威名
             {
-                SimpleItemData rep = new SimpleItemData(28, m_iRep);
+                SimpleItemData rep = new SimpleItemData((int)GameStruct.EnumMoneyType.PRESTIGE, m_iRep);
                 if (useBigIcon)
                 {
                     rep.m_iBaseId = 7;
