@@ -55,10 +55,10 @@ public class CaiPiaoResultListUI : MonoBehaviour
         dragPanel.clipRange = new Vector4(0, -38.6f, dragPanel.clipRange.z, dragPanel.clipRange.w);
 
         //销毁光刻数字
-        int num = grid.gameObject.transform.childCount;
+        int childCount = grid.gameObject.transform.childCount;
         // Destroy is deferred to the end of the frame, so each row is detached from the grid first
         // (walking backwards) and a reposition in the same frame no longer counts it.
-        for (int i = num - 1; i >= 0; i--)
+        for (int i = childCount - 1; i >= 0; i--)
         {
             Transform child = grid.gameObject.transform.GetChild(i);
             child.parent = null;

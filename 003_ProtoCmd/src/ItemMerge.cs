@@ -77,9 +77,9 @@ public class ItemMerge : MonoBehaviour {
     {
         int resource_item = GetResourceItem(baseId);
         BagItemInfo resource_info = BagDataMgr.GetInstance().GetBagItemInfoByBaseID(resource_item);
-        int num = resource_info == null ? 0 : resource_info.num;
-        Lebel_Icon_Resource.text = num.ToString() + "/" + m_iCompoundCount;
-        Lebel_Icon_Resource.color = num < m_iCompoundCount ? Color.red : Color.white;
+        int owned = resource_info == null ? 0 : resource_info.num;
+        Lebel_Icon_Resource.text = owned.ToString() + "/" + m_iCompoundCount;
+        Lebel_Icon_Resource.color = owned < m_iCompoundCount ? Color.red : Color.white;
 
         int input_num = 0;
         // Only the text before the first '|' is read; unparsable or empty text counts as 0.

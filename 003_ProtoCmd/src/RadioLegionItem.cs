@@ -28,10 +28,10 @@ public class RadioLegionItem : MonoBehaviour
     private void onSelectItem(GameObject go)
     {
         // Reports 0 when the box ends up unchecked, meaning no member is selected.
-        uint num = this.m_ckSelect.isChecked ? this.m_imemeberId : ((uint) 0);
+        uint memberId = this.m_ckSelect.isChecked ? this.m_imemeberId : ((uint) 0);
         if (this.m_OnSelect != null)
         {
-            this.m_OnSelect(num);
+            this.m_OnSelect(memberId);
         }
     }
 }
