@@ -274,12 +274,12 @@ public class NeoTopWeeklyPrizeUI : WndBase
         m_panelList[index].ResetPosition();
     }
 
-    private NeoWeeklyPrizeElement CreateItem(int index, int num)
+    private NeoWeeklyPrizeElement CreateItem(int index, int order)
     {
         GameObject item = CommonTool.AddGameObject(m_itemPrefab, m_gridList[index].gameObject);
         // Names are padded to two digits so they sort in creation order: 9 becomes "09" and 10
         // stays "10".
-        item.name = num < 10 ? "0" + num : num.ToString();
+        item.name = order < 10 ? "0" + order : order.ToString();
         return item.GetComponent<NeoWeeklyPrizeElement>();
     }
 }

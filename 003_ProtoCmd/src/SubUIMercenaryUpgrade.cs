@@ -250,9 +250,9 @@ public class SubUIMercenaryUpgrade : MonoBehaviour
             }
             // The server gets one id per item consumed in this run. Example: bag holds 10 and 3
             // remain, so 7 ids are sent in one request.
-            int num = count - m_iTmpItemCount;
+            int usedCount = count - m_iTmpItemCount;
             List<uint> selItemIds = new List<uint>();
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < usedCount; i++)
             {
                 selItemIds.Add((uint)m_curSelUpgradeCostItem.m_iBaseId);
             }

@@ -634,13 +634,13 @@ public class WeaponUI : WndBase
             weaponList = WeaponMgr.GetInstance().GetWeaponList();
 
             count = weaponList.Count;
-            int num = count;
+            int bagCount = count;
             // The equipped weapon is not counted against the bag limit when it heads the list.
             if ( count > 0 && weaponList[0].IsEquipOnBody() )
             {
-                num = count - 1;
+                bagCount = count - 1;
             }
-            m_labelBagLimitation.text = "(" + num.ToString() + "/" +
+            m_labelBagLimitation.text = "(" + bagCount.ToString() + "/" +
                 BagDataMgr.GetInstance().GetBagMaxNumByType((int)ProtoCmd.PackageSubType.PackageSubType_Weapon).ToString() + ")";
         }
         else
