@@ -786,13 +786,13 @@ public class CharacterGenerator
 		}
 		
 	
-		SkinnedMeshRenderer smr1 = root.GetComponent<SkinnedMeshRenderer>();
-		smr1.sharedMesh = new Mesh();
-		smr1.sharedMesh.CombineMeshes(combine.ToArray(), false, false);		
+		SkinnedMeshRenderer rootSmr = root.GetComponent<SkinnedMeshRenderer>();
+		rootSmr.sharedMesh = new Mesh();
+		rootSmr.sharedMesh.CombineMeshes(combine.ToArray(), false, false);		
 		
 
-		smr1.bones = bones.ToArray();
-		smr1.materials = materials.ToArray();
+		rootSmr.bones = bones.ToArray();
+		rootSmr.materials = materials.ToArray();
 		return root;
 	}
 	

@@ -83,7 +83,7 @@ public class MallUI : WndBase
 
 	private void updateMallItems()
 	{
-		bool flag = false;
+		bool hasPetItem = false;
 		for (int i = 0; i < m_lstCurItems.Count; i++)
 		{
 			m_lstCurItems[i].Refresh();
@@ -92,13 +92,13 @@ public class MallUI : WndBase
 				StaticMallItemData staticMallItemData = (StaticMallItemData)m_lstCurItems[i].m_mallData;
 				if (SpriteDataMgr.GetInstance().PetDic.ContainsKey((int)(staticMallItemData.item_baseid - 100u)))
 				{
-					flag = true;
+					hasPetItem = true;
 				}
 			}
 		}
 		// In the brothermail shop, the area blocks are rebuilt whenever any shown static item's id
 		// matches a PetDic key, because such items are left out of the grouping.
-		if (flag && m_iCurStoreType == ProtoCmd.MallType.MallType_Brother)
+		if (hasPetItem && m_iCurStoreType == ProtoCmd.MallType.MallType_Brother)
 		{
 			// Children are copied out first, because destroying them while indexing by childCount
 			// would shift the indices.
@@ -865,16 +865,16 @@ public class MallUI : WndBase
 		case EnWndMsgID.WND_MSG_SHOP_REFRESH:
 		{
 			// objParam must be a boxed uint here.
-			uint num = (uint)objParam;
+			uint storeType = (uint)objParam;
 			// Refreshes for other shop types are ignored, so a late reply cannot redraw the wrong
 			// shop.
-			if (num == (uint)m_iCurStoreType)
+			if (storeType == (uint)m_iCurStoreType)
 			{
 				InitItem(m_iCurStoreType);
 			}
 			else
 			{
-				Debug.Log("request to refresh storeType:" + num + ", curType:" + m_iCurStoreType);
+				Debug.Log("request to refresh storeType:" + storeType + ", curType:" + m_iCurStoreType);
 			}
 			break;
 		}
