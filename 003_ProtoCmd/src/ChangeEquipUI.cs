@@ -168,32 +168,32 @@ public class ChangeEquipUI : MonoBehaviour
 		{
 			return 0;
 		}
-		EquipAttrType equipAttrType = (EquipAttrType)info1.additionAttr.attr_pair[attrIndex].type;
-		EquipAttrType equipAttrType2 = (EquipAttrType)info2.additionAttr.attr_pair[attrIndex].type;
-		int val = (int)info1.additionAttr.attr_pair[attrIndex].val;
-		int val2 = (int)info2.additionAttr.attr_pair[attrIndex].val;
-		if (equipAttrType == equipAttrType2)
+		EquipAttrType attrType1 = (EquipAttrType)info1.additionAttr.attr_pair[attrIndex].type;
+		EquipAttrType attrType2 = (EquipAttrType)info2.additionAttr.attr_pair[attrIndex].type;
+		int value1 = (int)info1.additionAttr.attr_pair[attrIndex].val;
+		int value2 = (int)info2.additionAttr.attr_pair[attrIndex].val;
+		if (attrType1 == attrType2)
 		{
-			int num = val2 - val;
-			if (num != 0)
+			int diff = value2 - value1;
+			if (diff != 0)
 			{
-				return num;
+				return diff;
 			}
 			return 0;
 		}
-		if (equipAttrType == type1)
+		if (attrType1 == type1)
 		{
 			return -1;
 		}
-		if (equipAttrType2 == type1)
+		if (attrType2 == type1)
 		{
 			return 1;
 		}
-		if (equipAttrType == type2)
+		if (attrType1 == type2)
 		{
 			return -1;
 		}
-		if (equipAttrType2 == type2)
+		if (attrType2 == type2)
 		{
 			return 1;
 		}
@@ -205,44 +205,44 @@ public class ChangeEquipUI : MonoBehaviour
 	/// </summary>
 	private int sortByAssassin(BagItemInfo info1, BagItemInfo info2)
 	{
-		int num = sortByAttr(info1, info2, 0, EquipAttrType.EquipAttrType_Agile, EquipAttrType.EquipAttrType_Power);
-		if (num == 0)
+		int result = sortByAttr(info1, info2, 0, EquipAttrType.EquipAttrType_Agile, EquipAttrType.EquipAttrType_Power);
+		if (result == 0)
 		{
-			num = sortByAttr(info1, info2, 1, EquipAttrType.EquipAttrType_Agile, EquipAttrType.EquipAttrType_Power);
-			if (num == 0)
+			result = sortByAttr(info1, info2, 1, EquipAttrType.EquipAttrType_Agile, EquipAttrType.EquipAttrType_Power);
+			if (result == 0)
 			{
-				num = sortByAttr(info1, info2, 2, EquipAttrType.EquipAttrType_Agile, EquipAttrType.EquipAttrType_Power);
+				result = sortByAttr(info1, info2, 2, EquipAttrType.EquipAttrType_Agile, EquipAttrType.EquipAttrType_Power);
 			}
 		}
-		return num;
+		return result;
 	}
 
 	private int sortByFighter(BagItemInfo info1, BagItemInfo info2)
 	{
-		int num = sortByAttr(info1, info2, 0, EquipAttrType.EquipAttrType_Power, EquipAttrType.EquipAttrType_Agile);
-		if (num == 0)
+		int result = sortByAttr(info1, info2, 0, EquipAttrType.EquipAttrType_Power, EquipAttrType.EquipAttrType_Agile);
+		if (result == 0)
 		{
-			num = sortByAttr(info1, info2, 1, EquipAttrType.EquipAttrType_Power, EquipAttrType.EquipAttrType_Agile);
-			if (num == 0)
+			result = sortByAttr(info1, info2, 1, EquipAttrType.EquipAttrType_Power, EquipAttrType.EquipAttrType_Agile);
+			if (result == 0)
 			{
-				num = sortByAttr(info1, info2, 2, EquipAttrType.EquipAttrType_Power, EquipAttrType.EquipAttrType_Agile);
+				result = sortByAttr(info1, info2, 2, EquipAttrType.EquipAttrType_Power, EquipAttrType.EquipAttrType_Agile);
 			}
 		}
-		return num;
+		return result;
 	}
 
 	private int sortByMaster(BagItemInfo info1, BagItemInfo info2)
 	{
-		int num = sortByAttr(info1, info2, 0, EquipAttrType.EquipAttrType_Intell, EquipAttrType.EquipAttrType_Agile);
-		if (num == 0)
+		int result = sortByAttr(info1, info2, 0, EquipAttrType.EquipAttrType_Intell, EquipAttrType.EquipAttrType_Agile);
+		if (result == 0)
 		{
-			num = sortByAttr(info1, info2, 1, EquipAttrType.EquipAttrType_Intell, EquipAttrType.EquipAttrType_Agile);
-			if (num == 0)
+			result = sortByAttr(info1, info2, 1, EquipAttrType.EquipAttrType_Intell, EquipAttrType.EquipAttrType_Agile);
+			if (result == 0)
 			{
-				num = sortByAttr(info1, info2, 2, EquipAttrType.EquipAttrType_Intell, EquipAttrType.EquipAttrType_Agile);
+				result = sortByAttr(info1, info2, 2, EquipAttrType.EquipAttrType_Intell, EquipAttrType.EquipAttrType_Agile);
 			}
 		}
-		return num;
+		return result;
 	}
 
 	private void onSetEquipItemData(GameObject obj, object data)
@@ -262,9 +262,9 @@ public class ChangeEquipUI : MonoBehaviour
 			bool mask = false;
 			// CheckEquipIsBestThanCurEquip also fills mask. The mask is shown only when the result
 			// is positive.
-			int num = instance.CheckEquipIsBestThanCurEquip(bagItemInfo, ref mask);
-			component.SetTipsEquipSprite(num);
-			if (num > 0)
+			int better = instance.CheckEquipIsBestThanCurEquip(bagItemInfo, ref mask);
+			component.SetTipsEquipSprite(better);
+			if (better > 0)
 			{
 				component.SetMaskEnabel(mask);
 			}
@@ -293,10 +293,10 @@ public class ChangeEquipUI : MonoBehaviour
 	private void onDragMoveFinish()
 	{
 		string name = m_goEquipPanel.GetComponent<UICenterOnChild>().centeredObject.name;
-		int num = int.Parse(name.Substring(name.IndexOf("_") + 1));
+		int page = int.Parse(name.Substring(name.IndexOf("_") + 1));
 		for (int i = 0; i < m_lstSmallPoint.Count; i++)
 		{
-			if (i == num)
+			if (i == page)
 			{
 				m_lstSmallPoint[i].spriteName = "icon_fanye_big";
 			}
@@ -567,9 +567,9 @@ public class ChangeEquipUI : MonoBehaviour
 				Debug.LogError("No find in baglist, id: " + m_SelPropItem.m_iBagId);
 				return;
 			}
-			bool flag = GearUIMgr.GetInstance().Equip(m_SelPropItem.m_iBagId);
+			bool equipped = GearUIMgr.GetInstance().Equip(m_SelPropItem.m_iBagId);
 			// The button stays disabled until onEquipOver re-enables it.
-			if (flag)
+			if (equipped)
 			{
 				m_goBtnChangeEquip.GetComponent<UIImageButton>().isEnabled = false;
 			}
@@ -611,7 +611,7 @@ public class ChangeEquipUI : MonoBehaviour
 			Debug.LogError("No find in baglist, id: " + id);
 			return;
 		}
-		bool flag = GearUIMgr.GetInstance().Equip(id);
+		bool equipped = GearUIMgr.GetInstance().Equip(id);
 	}
 
 	/// <summary>
