@@ -183,9 +183,9 @@ public class BagDataMgr
     /// </summary>
     public int GetBagMaxNumByType(int packType)
     {
-        int num;
-        m_dicBagMaxNum.TryGetValue(packType, out num);
-        return num;
+        int maxNum;
+        m_dicBagMaxNum.TryGetValue(packType, out maxNum);
+        return maxNum;
     }
 
     /// <summary>

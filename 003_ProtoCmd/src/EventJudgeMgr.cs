@@ -247,9 +247,9 @@ public class EventJudgeMgr
     {
         bool bFlag = false;
         // Counts every entry in m_mapSceneView, whichever object the judge targets.
-        int num = MonsterManager.Instance.m_mapSceneView.Count;
+        int monsterCount = MonsterManager.Instance.m_mapSceneView.Count;
 
-        if (CompareValue(m_FbJudege.m_JudgeOperate, num, m_FbJudege.m_JudgeParam))
+        if (CompareValue(m_FbJudege.m_JudgeOperate, monsterCount, m_FbJudege.m_JudgeParam))
         {
             bFlag = true;
         }

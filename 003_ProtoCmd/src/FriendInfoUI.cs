@@ -99,7 +99,7 @@ internal class FriendInfoUI : WndBase
             }
             m_listItemFriendsInfo.Clear();
         }
-        int num = 0;
+        int index = 0;
         for (int i = 0; i < listFriend.Count; i++)
         {
             GameObject goFriendItem = null;
@@ -115,11 +115,11 @@ internal class FriendInfoUI : WndBase
             script.InitItem(listFriend[i]);
             // Zero padding ("Item_00", "Item_01", …) keeps alphabetical name order equal to list
             // order for up to 100 rows.
-            goFriendItem.name = "Item_" + num.ToString("00");
+            goFriendItem.name = "Item_" + index.ToString("00");
             goFriendItem.transform.localScale = Vector3.one;
             goFriendItem.transform.localPosition = new Vector3(0, 0, -50);
             m_listItemFriendsInfo.Add(script);
-            num++;
+            index++;
         }
         m_gridList.repositionNow = true;
 
