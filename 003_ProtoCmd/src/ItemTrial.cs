@@ -198,7 +198,7 @@ public class ItemTrial : MonoBehaviour
             int vIPlvl = (int)PlayerManager.Instance.GetMainPlayerProp().VIPlvl;
             // Sweep is offered when m_bCanSwap is set and either the level condition or the VIP
             // condition is met. A zero condition is unset; with both unset, sweep is offered.
-            bool flag = data.m_bCanSwap && ((data.m_OpenSweepCondition > 0 && data.m_OpenSweepCondition <= level) || ((int)data.vipLevel > 0 && (int)data.vipLevel <= vIPlvl) || (data.m_OpenSweepCondition <= 0 && (int)data.vipLevel <= 0));
+            bool canSweep = data.m_bCanSwap && ((data.m_OpenSweepCondition > 0 && data.m_OpenSweepCondition <= level) || ((int)data.vipLevel > 0 && (int)data.vipLevel <= vIPlvl) || (data.m_OpenSweepCondition <= 0 && (int)data.vipLevel <= 0));
             string text = string.Empty;
             // When both conditions are above zero, one combined text is used. Otherwise at most
             // one of the two ifs below matches. When both are zero, labelOpenTime keeps its
@@ -221,8 +221,8 @@ public class ItemTrial : MonoBehaviour
                     labelOpenTime.text = string.Format(text, (int)data.vipLevel);
                 }
             }
-            m_buttonSweep.SetActive(flag);
-            labelOpenTime.gameObject.SetActive(!flag);
+            m_buttonSweep.SetActive(canSweep);
+            labelOpenTime.gameObject.SetActive(!canSweep);
             // The button stays visible but cannot be clicked when no tries are left.
             m_buttonSweep.GetComponent<UIImageButton>().isEnabled = ActivityMgr.Instance.HasActivityHasLeftTime(data);
         }
@@ -698,12 +698,12 @@ public class ItemTrial : MonoBehaviour
     {
         int result = 0;
         int[] levelList = data.levelList.ToArray();
-        foreach (int num in levelList)
+        foreach (int levelId in levelList)
         {
-            if (!ActivityMgr.Instance.CanLevelOpen(num)){ 
+            if (!ActivityMgr.Instance.CanLevelOpen(levelId)){ 
                 break;
             }
-            result = num;
+            result = levelId;
         }
         return result;
     }

@@ -1023,16 +1023,16 @@ public class VipWingMain : WndBase {
 
 	private bool shouldCreteNewPlayerModel()
 	{
-		bool flag = false;
+		bool rebuild = false;
 		// The model is rebuilt when no piece is worn in part 7 or its base id differs from the
 		// cached iWindID. The cache is updated in both cases.
 		int wearWingBaseId = PlayerManager.Instance.GetMainPlayerProp().GetEquItemInfoByPart((int)ProtoCmd.EquipPostion.EquipPosition_Wing).m_baseId;
 		if(wearWingBaseId == 0 || iWindID != wearWingBaseId)
 		{
-			flag = true;
+			rebuild = true;
 		}
 		iWindID = wearWingBaseId;
-		return flag;
+		return rebuild;
 	}
 
 	private void updatePlayerModelByChangeWingsState()

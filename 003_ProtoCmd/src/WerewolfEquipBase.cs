@@ -291,15 +291,15 @@ public class WerewolfEquipBase : BaseTips
 
         // For example level 8 gives two Six stars followed by four Five stars. Level 4 gives four
         // Five stars and two Idle. From level 12 up, all six are Six.
-        int num = level > MAX_STAR_NUM ? level - MAX_STAR_NUM : 0;
+        int goldCount = level > MAX_STAR_NUM ? level - MAX_STAR_NUM : 0;
 
         for (int i = 0; i < MAX_STAR_NUM; i++)
         {
             StarLevel state = StarLevel.Idle;
 
-            if (num > 0)
+            if (goldCount > 0)
             {
-                state = i < num ? StarLevel.Gold : StarLevel.Silver;
+                state = i < goldCount ? StarLevel.Gold : StarLevel.Silver;
             }
             else
             {
