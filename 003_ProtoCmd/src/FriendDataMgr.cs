@@ -42,15 +42,15 @@ internal class FriendDataMgr
     }
     public int GetOnlineNum()
     {
-        int num = 0;
+        int onlineCount = 0;
         foreach (ProtoCmd.FriendData item in mFriendDataList)
         {
             if (item.online)
             {
-                num++;
+                onlineCount++;
             }
         }
-        return num;
+        return onlineCount;
     }
 
     public List<ProtoCmd.FriendData> GetFriendList()

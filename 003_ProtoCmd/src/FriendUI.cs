@@ -110,9 +110,9 @@ internal class FriendUI : WndBase
         int itemId = BagDataMgr.GetInstance().BagItemDic[SelgiftId].m_baseId;
         // int.Parse throws FormatException on empty or non-numeric text and OverflowException on
         // values outside int range.
-        int num = int.Parse(inputGift.text);
+        int giftCount = int.Parse(inputGift.text);
 
-        FriendNetWork.GetInstance().SendGift(playerName, itemId, num);
+        FriendNetWork.GetInstance().SendGift(playerName, itemId, giftCount);
     }
 
     void OnShutGift(GameObject go)

@@ -36,12 +36,12 @@ public class UILegionRanking : MonoBehaviour {
             return;
         }
         // Ranks are numbered from 1 in the list order given, with no re-sorting.
-        int num = 1;
+        int rank = 1;
         foreach (ProtoCmd.GuildLevelRankData LegionData in rankingdata) {
             GameObject go = PropItemMgr.Instance.GetGameObject(m_ContentGrid, m_goItemPrefab);
             LegionRankingItem item = go.GetComponent<LegionRankingItem>();
-            item.InitData(LegionData, num);
-            num += 1;
+            item.InitData(LegionData, rank);
+            rank += 1;
         }
         m_goNoData.SetActive(false);
         // Row striping follows the grid's child order after repositioning, not the data index.
