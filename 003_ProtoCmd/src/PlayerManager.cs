@@ -130,9 +130,9 @@ public class PlayerManager : MonoBehaviour
 		{
 			// The modulo keeps the index in range, e.g. a draw of 47 with 3 candidates picks index
 			// 2.
-			int num = UnityEngine.Random.Range(0, 100);
-			num %= list.Count;
-			result = list[num];
+			int index = UnityEngine.Random.Range(0, 100);
+			index %= list.Count;
+			result = list[index];
 		}
 		return result;
 	}
@@ -159,9 +159,9 @@ public class PlayerManager : MonoBehaviour
 		}
 		if (list.Count > 0)
 		{
-			int num = UnityEngine.Random.Range(0, 100);
-			num %= list.Count;
-			result = list[num];
+			int index = UnityEngine.Random.Range(0, 100);
+			index %= list.Count;
+			result = list[index];
 		}
 		return result;
 	}
@@ -503,16 +503,16 @@ public class PlayerManager : MonoBehaviour
 
 	public int GetOtherPlayerCount()
 	{
-		int num = 0;
+		int count = 0;
 		// Delayed players without a view are counted too.
 		foreach (uint current in this.m_mapBasePropDic.Keys)
 		{
 			if (this.m_uintMainActorId != current)
 			{
-				num++;
+				count++;
 			}
 		}
-		return num;
+		return count;
 	}
 
 	public void PushDelayPlayer(uint id)

@@ -962,21 +962,21 @@ public class SpiritQuaUpMain : MonoBehaviour
     /// </summary>
     public void initSpiritUIData(int iSpiritId, int iLev, int iQua)
     {
-        int num = 0;
+        int key = 0;
         if (iQua < 5)
         {
-            num = iSpiritId * 10 + iQua;
+            key = iSpiritId * 10 + iQua;
             this.bIfSkillGet = false;
         }
         else
         {
-            num = iSpiritId * 10 + 4;
+            key = iSpiritId * 10 + 4;
             // Level 27 lights all nine stat orbs with their effects (3*8+3 = 27) and shows only
             // the skill label.
             iLev = 27;
             this.bIfSkillGet = true;
         }
-        int iSkillId = DictMgr.GetInstance().SpiritNewDic[num].iSkillId;
+        int iSkillId = DictMgr.GetInstance().SpiritNewDic[key].iSkillId;
         this.labels[9].text = DictMgr.GetInstance().SkillInfoDic[iSkillId].m_strSkillName;
         string skillIcon = this.getSkillIcon(iSkillId);
         // Must run before initUIData, which reads iSkillNamePos to place the skill label.
