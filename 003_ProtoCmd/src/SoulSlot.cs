@@ -54,9 +54,9 @@ public class SoulSlot : SoulBase
             else
             {
                 //半个周期内为变大，另外半个周期变小
-                float flag = (Time.realtimeSinceStartup - startTime) < durtime * 0.5 ? (1.8f / durtime) : (-0.8f / durtime);
+                float speed = (Time.realtimeSinceStartup - startTime) < durtime * 0.5 ? (1.8f / durtime) : (-0.8f / durtime);
                 //速度将粒子缩放，scale+ number/Time
-                float number = flag * Time.deltaTime;
+                float number = speed * Time.deltaTime;
                 foreach (ParticleSystem target in psList)
                 {
                     //如果太小就直接乘，否则就加

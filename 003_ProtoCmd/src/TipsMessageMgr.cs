@@ -760,8 +760,8 @@ public class TipsMessageMgr : WndBase
         }
 
 
-        GameObject goParent1 = UIManager.GetInstance().CenterZ0Anchor;
-        GameObject itemTips = CommonTool.AddGameObject("Prefabs/UI_New/TipsManager/TipsInfo", new Vector3(21.6f, 74.4f, 150.0f), Vector3.one, Quaternion.identity, true, goParent1);
+        GameObject goParent = UIManager.GetInstance().CenterZ0Anchor;
+        GameObject itemTips = CommonTool.AddGameObject("Prefabs/UI_New/TipsManager/TipsInfo", new Vector3(21.6f, 74.4f, 150.0f), Vector3.one, Quaternion.identity, true, goParent);
         TipsInfo tipsInfo = itemTips.GetComponent<TipsInfo>();
 
         // The tip is added to the tail inactive. GetTipActiveState then re-activates the head,

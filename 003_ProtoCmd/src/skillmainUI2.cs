@@ -452,7 +452,7 @@ public class skillmainUI2 : WndBase
             switch (info.reviseType)
             {
                 case (int)ReviseType.RT_HITHP: //攻击系数
-                    float num = 0;
+                    float total = 0;
                     float buff = 0;
                     // Each hit modulus grows by its own per-level value. Hits past the end of
                     // reviseValues reuse the last value. buff sums the per-level increments only.
@@ -468,26 +468,26 @@ public class skillmainUI2 : WndBase
                             skillNumList[i] += info.reviseValues[info.reviseValues.Count - 1] * skillLevel;
                             buff += info.reviseValues[info.reviseValues.Count - 1];
                         }
-                        num += skillNumList[i];
+                        total += skillNumList[i];
                     }
                     // A skill with one modulus but several attack sections is scaled as a whole.
                     // For example, modulus {120}, reviseValues {10}, level 3, attackSection 2
-                    // gives num (120+30)*2 = 300 and buff 20, shown as "3(+0.2)" after the divide
+                    // gives total (120+30)*2 = 300 and buff 20, shown as "3(+0.2)" after the divide
                     // by 100.
                     if(attackSection>1 && skillNumList.Count==1)//击的数量
                     {
-                        num = num * attackSection;
+                        total = total * attackSection;
                         buff = buff * attackSection;
                     }
-                    numList.Add(num / 100);
+                    numList.Add(total / 100);
                     string[] tSkillNumList = new string[1];
                     if (buff > 0)
                     {
-                        tSkillNumList[0] = (num / 100).ToString() + strColor + "(+" + buff / 100 + ")[-]";
+                        tSkillNumList[0] = (total / 100).ToString() + strColor + "(+" + buff / 100 + ")[-]";
                     }
                     else
                     {
-                        tSkillNumList[0] = (num / 100).ToString() + strColor + "(" + buff / 100 + ")[-]";
+                        tSkillNumList[0] = (total / 100).ToString() + strColor + "(" + buff / 100 + ")[-]";
                     }
                     return tSkillNumList;
                 case (int)ReviseType.RT_SKILLCD: //技能CD
@@ -527,7 +527,7 @@ public class skillmainUI2 : WndBase
                         {
                             ReviseInfo info = DictMgr.GetInstance().ReviseInfoDic[buffModId];
                             Debug.Log("buffId " + buffid + "  m_buffMod " + buffModId);
-                            float num = DictMgr.GetInstance().BuffInfoDic[buffid].affectValue + info.reviseValues[0] * skillLevel;
+                            float buffValue = DictMgr.GetInstance().BuffInfoDic[buffid].affectValue + info.reviseValues[0] * skillLevel;
                             // A buff whose revise type is neither 3 nor 4, or whose buff or revise
                             // entry is absent, leaves its slot in the array null. string.Format
                             // prints a null argument as an empty string.
@@ -537,19 +537,19 @@ public class skillmainUI2 : WndBase
                                     // The "+" sign depends on the total value, not on the
                                     // per-level increment, so a negative increment on a positive
                                     // total reads "(+-0.5)".
-                                    if (num > 0)
+                                    if (buffValue > 0)
                                     {
-                                        hitbufflist[i] = (num / 1000).ToString("0.0") + strColor + "(+" + (info.reviseValues[0] / 1000).ToString("0.0") + ")[-]";
+                                        hitbufflist[i] = (buffValue / 1000).ToString("0.0") + strColor + "(+" + (info.reviseValues[0] / 1000).ToString("0.0") + ")[-]";
                                     }
                                     else
                                     {
-                                        hitbufflist[i] = (num / 1000).ToString("0.0") + strColor + "(" + (info.reviseValues[0] / 1000).ToString("0.0") + ")[-]";
+                                        hitbufflist[i] = (buffValue / 1000).ToString("0.0") + strColor + "(" + (info.reviseValues[0] / 1000).ToString("0.0") + ")[-]";
                                     }
                                     break;
                                 case (int)ReviseType.RT_BUFFVALUE: //技能传入数值修正
                                     // Type 3 always shows absolute values, so both a negative
                                     // total and a negative increment appear as positive numbers.
-                                    hitbufflist[i] = Math.Abs(num) + strColor + "(+" + Math.Abs(info.reviseValues[0]) + ")[-]";
+                                    hitbufflist[i] = Math.Abs(buffValue) + strColor + "(+" + Math.Abs(info.reviseValues[0]) + ")[-]";
                                     break;
                             }
                         }
@@ -578,21 +578,21 @@ public class skillmainUI2 : WndBase
                         {
                             ReviseInfo info = DictMgr.GetInstance().ReviseInfoDic[buffModId];
                             Debug.Log("buffId " + buffid + "  m_buffMod " + buffModId);
-                            float num = DictMgr.GetInstance().BuffInfoDic[buffid].affectValue + info.reviseValues[0] * skillLevel;
+                            float buffValue = DictMgr.GetInstance().BuffInfoDic[buffid].affectValue + info.reviseValues[0] * skillLevel;
                             switch (info.reviseType)
                             {
                                 case (int)ReviseType.RT_BUFFVALUE2: //技能buff数值修正
-                                    if (num > 0)
+                                    if (buffValue > 0)
                                     {
-                                        usebufflist[i] = (num / 1000).ToString("0.0") + strColor + "(+" + (info.reviseValues[0] / 1000).ToString("0.0") + ")[-]";
+                                        usebufflist[i] = (buffValue / 1000).ToString("0.0") + strColor + "(+" + (info.reviseValues[0] / 1000).ToString("0.0") + ")[-]";
                                     }
                                     else
                                     {
-                                        usebufflist[i] = (num / 1000).ToString("0.0") + strColor + "(" + (info.reviseValues[0] / 1000).ToString("0.0") + ")[-]";
+                                        usebufflist[i] = (buffValue / 1000).ToString("0.0") + strColor + "(" + (info.reviseValues[0] / 1000).ToString("0.0") + ")[-]";
                                     }
                                     break;
                                 case (int)ReviseType.RT_BUFFVALUE: //技能传入数值修正
-                                    usebufflist[i] = Math.Abs(num) + strColor + "(+" + Math.Abs(info.reviseValues[0]) + ")[-]";
+                                    usebufflist[i] = Math.Abs(buffValue) + strColor + "(+" + Math.Abs(info.reviseValues[0]) + ")[-]";
                                     break;
                             }
                         }
