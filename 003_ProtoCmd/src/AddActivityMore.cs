@@ -237,8 +237,8 @@ public class AddActivityMore : MonoBehaviour
     {
         AudioManager.PlayAudioByKey("UICLIPS_COMMON_MAIN_BUTTON");
         // Never drops below m_addUnit; with m_addUnit 1, going from 1 gives 0, which becomes 1.
-        int num = int.Parse(m_LabelNum.text) - m_addUnit;
-        m_LabelNum.text = (num <= 0 ? m_addUnit : num).ToString();
+        int count = int.Parse(m_LabelNum.text) - m_addUnit;
+        m_LabelNum.text = (count <= 0 ? m_addUnit : count).ToString();
         updatCost();
     }
 

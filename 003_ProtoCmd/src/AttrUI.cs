@@ -84,9 +84,9 @@ public class AttrUI : MonoBehaviour
 
 
         //洗练属性 最多 6条
-        int num = itemInfo.additionAttr.num;
+        int attrCount = itemInfo.additionAttr.num;
         ClearList();
-        for (var i = 0; i < num; i++)
+        for (var i = 0; i < attrCount; i++)
         {
             var itemObj = PropItemMgr.Instance.GetGameObject(m_grid.gameObject, m_Item);
             var item = itemObj.GetComponent<ItemAttr>();
@@ -104,7 +104,7 @@ public class AttrUI : MonoBehaviour
         }
 
         //洗练属性 可以增加 锁住栏位
-        if (CanSel && num < 6)
+        if (CanSel && attrCount < 6)
         {
             var itemObj = PropItemMgr.Instance.GetGameObject(m_grid.gameObject, m_Item);
             var item = itemObj.GetComponent<ItemAttr>();
@@ -131,24 +131,24 @@ public class AttrUI : MonoBehaviour
             CurSelItem = item;
             CurSelItem.SetState(true);
         }
-        var itemList2 = m_grid.RepositionForList();
+        var rows = m_grid.RepositionForList();
         // ItemSortDic is rebuilt only in non-select mode; select mode leaves the previous order in
         // place.
         if(CanSel == false)
         {
             ItemSortDic.Clear();
         }
-        for (var i = 0; i < itemList2.Count; i++)
+        for (var i = 0; i < rows.Count; i++)
         { 
             if (CanSel == false)
             {
-                ItemSortDic[i] = itemList2[i].GetComponent<ItemAttr>();              
+                ItemSortDic[i] = rows[i].GetComponent<ItemAttr>();              
                 // Every second row (index 1, 3, …) gets the alternate background.
                 ItemSortDic[i].SetBg((i + 1) % 2 == 0 ? true : false);  
             }
             else
             { 
-                itemList2[i].GetComponent<ItemAttr>().SetBg((i + 1) % 2 == 0 ? true : false); 
+                rows[i].GetComponent<ItemAttr>().SetBg((i + 1) % 2 == 0 ? true : false); 
             }           
         }
 

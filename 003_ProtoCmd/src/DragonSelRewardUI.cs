@@ -271,15 +271,15 @@ public class DragonSelRewardUI : MonoBehaviour
     {
         // Key is count * 10 + difficulty; 3 rewards at difficulty 2 gives 32. DragonDropDic needs
         // an entry for every pair from 11 to 44.
-        int num = iNum * 10 + iDifficulty;
-        labels[(int)LabelKind.CostGold].text = DictMgr.GetInstance().DragonDropDic[num].iCostMoney.ToString();
-        labels[(int)LabelKind.CostDiamond].text = DictMgr.GetInstance().DragonDropDic[num].iCostDiamond.ToString();
-        labels[(int)LabelKind.CostStrength].text = DictMgr.GetInstance().DragonDropDic[num].iCostStrength.ToString();
+        int key = iNum * 10 + iDifficulty;
+        labels[(int)LabelKind.CostGold].text = DictMgr.GetInstance().DragonDropDic[key].iCostMoney.ToString();
+        labels[(int)LabelKind.CostDiamond].text = DictMgr.GetInstance().DragonDropDic[key].iCostDiamond.ToString();
+        labels[(int)LabelKind.CostStrength].text = DictMgr.GetInstance().DragonDropDic[key].iCostStrength.ToString();
     }
 
     void initDropInfo()
     {
-        int num = iNum * 10 + iDifficulty;
+        int key = iNum * 10 + iDifficulty;
         // Six fixed slots, A to F in order, so goDropItems needs at least six entries.
         for (int i = 0; i < 6; ++i)
         {
@@ -290,54 +290,54 @@ public class DragonSelRewardUI : MonoBehaviour
 
             if (i == 0)
             {
-                if (GlobalDataMgr.instance.ItemDic.ContainsKey(DictMgr.GetInstance().DragonDropDic[num].iDropItemA))
+                if (GlobalDataMgr.instance.ItemDic.ContainsKey(DictMgr.GetInstance().DragonDropDic[key].iDropItemA))
                 {
-                    ItemData tempItem = GlobalDataMgr.instance.ItemDic[DictMgr.GetInstance().DragonDropDic[num].iDropItemA];
+                    ItemData tempItem = GlobalDataMgr.instance.ItemDic[DictMgr.GetInstance().DragonDropDic[key].iDropItemA];
                     propItem.SetData(tempItem);
                     goDropItems[i].SetActive(true);
                 }
             }
             else if (i == 1)
             {
-                if (GlobalDataMgr.instance.ItemDic.ContainsKey(DictMgr.GetInstance().DragonDropDic[num].iDropItemB))
+                if (GlobalDataMgr.instance.ItemDic.ContainsKey(DictMgr.GetInstance().DragonDropDic[key].iDropItemB))
                 {
-                    ItemData tempItem = GlobalDataMgr.instance.ItemDic[DictMgr.GetInstance().DragonDropDic[num].iDropItemB];
+                    ItemData tempItem = GlobalDataMgr.instance.ItemDic[DictMgr.GetInstance().DragonDropDic[key].iDropItemB];
                     propItem.SetData(tempItem);
                     goDropItems[i].SetActive(true);
                 }
             }
             else if (i == 2)
             {
-                if (GlobalDataMgr.instance.ItemDic.ContainsKey(DictMgr.GetInstance().DragonDropDic[num].iDropItemC))
+                if (GlobalDataMgr.instance.ItemDic.ContainsKey(DictMgr.GetInstance().DragonDropDic[key].iDropItemC))
                 {
-                    ItemData tempItem = GlobalDataMgr.instance.ItemDic[DictMgr.GetInstance().DragonDropDic[num].iDropItemC];
+                    ItemData tempItem = GlobalDataMgr.instance.ItemDic[DictMgr.GetInstance().DragonDropDic[key].iDropItemC];
                     propItem.SetData(tempItem);
                     goDropItems[i].SetActive(true);
                 }
             }
             else if (i == 3)
             {
-                if (GlobalDataMgr.instance.ItemDic.ContainsKey(DictMgr.GetInstance().DragonDropDic[num].iDropItemD))
+                if (GlobalDataMgr.instance.ItemDic.ContainsKey(DictMgr.GetInstance().DragonDropDic[key].iDropItemD))
                 {
-                    ItemData tempItem = GlobalDataMgr.instance.ItemDic[DictMgr.GetInstance().DragonDropDic[num].iDropItemD];
+                    ItemData tempItem = GlobalDataMgr.instance.ItemDic[DictMgr.GetInstance().DragonDropDic[key].iDropItemD];
                     propItem.SetData(tempItem);
                     goDropItems[i].SetActive(true);
                 }
             }
             else if (i == 4)
             {
-                if (GlobalDataMgr.instance.ItemDic.ContainsKey(DictMgr.GetInstance().DragonDropDic[num].iDropItemE))
+                if (GlobalDataMgr.instance.ItemDic.ContainsKey(DictMgr.GetInstance().DragonDropDic[key].iDropItemE))
                 {
-                    ItemData tempItem = GlobalDataMgr.instance.ItemDic[DictMgr.GetInstance().DragonDropDic[num].iDropItemE];
+                    ItemData tempItem = GlobalDataMgr.instance.ItemDic[DictMgr.GetInstance().DragonDropDic[key].iDropItemE];
                     propItem.SetData(tempItem);
                     goDropItems[i].SetActive(true);
                 }
             }
             else if (i == 5)
             {
-                if (GlobalDataMgr.instance.ItemDic.ContainsKey(DictMgr.GetInstance().DragonDropDic[num].iDropItemF))
+                if (GlobalDataMgr.instance.ItemDic.ContainsKey(DictMgr.GetInstance().DragonDropDic[key].iDropItemF))
                 {
-                    ItemData tempItem = GlobalDataMgr.instance.ItemDic[DictMgr.GetInstance().DragonDropDic[num].iDropItemF];
+                    ItemData tempItem = GlobalDataMgr.instance.ItemDic[DictMgr.GetInstance().DragonDropDic[key].iDropItemF];
                     propItem.SetData(tempItem);
                     goDropItems[i].SetActive(true);
                 }
