@@ -390,8 +390,8 @@ public class NewFbResultMain : WndBase
             return;
         }
         iChooseResItem++;
-        int num = iTargetCount - iChooseResItem;
-        labels[6].text = string.Format(LanguageMgr.Instance.GetText("THE_NUMBER_OF_SETTLEMENT_FLOP"), iTargetCount.ToString(), num.ToString());
+        int remaining = iTargetCount - iChooseResItem;
+        labels[6].text = string.Format(LanguageMgr.Instance.GetText("THE_NUMBER_OF_SETTLEMENT_FLOP"), iTargetCount.ToString(), remaining.ToString());
         go.gameObject.GetComponent<ItemResultRandom>().RotateSomeObjs();
         // After the last allowed flip, the remaining cards are revealed 0.75 s later.
         if (iChooseResItem == iTargetCount)
@@ -440,14 +440,14 @@ public class NewFbResultMain : WndBase
     private void showAllRandomItems()
     {
         AudioManager.PlayAudioByKey("UICLIPS_PAI_ZIDONG");
-        int num = iChooseResItem;
+        int nextIndex = iChooseResItem;
         for (int i = 0; i < 5; i++)
         {
             ItemResultRandom component = goResultDropItems[i].gameObject.GetComponent<ItemResultRandom>();
             if (!component.HaveState() && !component.bGetSpriteIcon)
             {
                 // Only the first pass assigns, because bGetSpriteIcon is set at once.
-                for (int j = num; j < 5; j++)
+                for (int j = nextIndex; j < 5; j++)
                 {
                     if (!component.bGetSpriteIcon)
                     {
@@ -455,7 +455,7 @@ public class NewFbResultMain : WndBase
                         component.bGetSpriteIcon = true;
                     }
                 }
-                num++;
+                nextIndex++;
             }
         }
         for (int k = 0; k < 5; k++)
@@ -955,15 +955,15 @@ public class NewFbResultMain : WndBase
     private void setFbMallItem(int iMId, int iNum)
     {
         PropItem propItem = PropItemMgr.Instance.AddPropItem<PropItem>(PropItemType.Base, uiGameObjs[1], true);
-        int num = iMId;
-        if (GlobalDataMgr.instance.ItemDic.ContainsKey(num))
+        int itemId = iMId;
+        if (GlobalDataMgr.instance.ItemDic.ContainsKey(itemId))
         {
-            ItemData data = GlobalDataMgr.instance.ItemDic[num];
+            ItemData data = GlobalDataMgr.instance.ItemDic[itemId];
             propItem.SetData(data);
         }
         else
         {
-            Debug.LogError("No this item id : " + num + "   dev   ");
+            Debug.LogError("No this item id : " + itemId + "   dev   ");
         }
         propItem.SetLabelCount(iNum.ToString());
         list_FbResultItem.Add(propItem.gameObject);

@@ -842,8 +842,8 @@ public class FlowerCharmDialog : WndBase
                 "oncompleteparams", oncompleteparams));
                 // The fade uses the same duration as the move, so the sprite becomes invisible
                 // just as it reaches the portrait.
-                TweenAlpha tweenAlpha1 = TweenAlpha.Begin(go, m_fFlyFlowerEggTime, 0.0f);
-                tweenAlpha1.method = UITweener.Method.EaseIn;
+                TweenAlpha tweenAlpha = TweenAlpha.Begin(go, m_fFlyFlowerEggTime, 0.0f);
+                tweenAlpha.method = UITweener.Method.EaseIn;
         }
     }
     /// <summary>

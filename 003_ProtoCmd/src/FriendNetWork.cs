@@ -352,28 +352,28 @@ public class FriendNetWork
             }
            
  
-            ProtoCmd.CommonChatClientCmd cmd2 = new ProtoCmd.CommonChatClientCmd();
-            cmd2.type = (uint)ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel;
+            ProtoCmd.CommonChatClientCmd chatCmd = new ProtoCmd.CommonChatClientCmd();
+            chatCmd.type = (uint)ProtoCmd.ChatType_Client.ChatType_C_Client_PrivateChannel;
             // The destination name goes in brackets before the text, while playername below always
             // holds the sender.
-            cmd2.data = "[" + cmd.destPlayerName + "]" + cmd.data;
-            cmd2.is_recruit = false;
-            cmd2.level = cmd.src_level;
+            chatCmd.data = "[" + cmd.destPlayerName + "]" + cmd.data;
+            chatCmd.is_recruit = false;
+            chatCmd.level = cmd.src_level;
             // The chat log entry is keyed by the other party. If the local uid is 100 and the
             // message runs from 100 to 200, playerid becomes 200; from 200 to 100 it is also 200.
             uint id = PlayerManager.Instance.GetMainPlayerProp().uid;
             if (id == cmd.src_playerid)
             {
-                cmd2.playerid = cmd.dest_playerid;
+                chatCmd.playerid = cmd.dest_playerid;
             }
             else
             {
-                cmd2.playerid = cmd.src_playerid;
+                chatCmd.playerid = cmd.src_playerid;
             }
-            cmd2.playername = cmd.srcPlayername;
-            cmd2.role = cmd.src_role;
-            cmd2.vip = cmd.src_vip;
-            ChatMessageData data = new ChatMessageData(cmd2);
+            chatCmd.playername = cmd.srcPlayername;
+            chatCmd.role = cmd.src_role;
+            chatCmd.vip = cmd.src_vip;
+            ChatMessageData data = new ChatMessageData(chatCmd);
             ChatNetWork.GetInstance().ChatList.Add(data);
             if (UIManager.GetInstance().hasWndUI(EnWndID.eChat_Main))
             {
