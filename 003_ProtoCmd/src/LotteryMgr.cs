@@ -207,15 +207,15 @@ public class LotteryMgr : BaseLogic
 
     public override int CheckSubFunctionPrompt(PromptSubType type)
     {
-        int num = 0;
+        int promptValue = 0;
         switch (type)
         {
             case PromptSubType.LotteryPlatformUI:
-                num = GetLotteryPromptValue();
+                promptValue = GetLotteryPromptValue();
                 break;
         }
 
-        return num;
+        return promptValue;
     }
     public override void UpdatePromptByWndID(EnWndID wId, bool updateUI = false)
     {

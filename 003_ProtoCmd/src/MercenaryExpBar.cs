@@ -75,15 +75,15 @@ public class MercenaryExpBar : MonoBehaviour
     {
         m_Factor += m_fSpeed * Time.deltaTime;
         float t = Mathf.Clamp01(m_Factor);
-        int num = (int)(m_iFromValue * (1f - t) + m_iToValue *  t);
+        int exp = (int)(m_iFromValue * (1f - t) + m_iToValue *  t);
         
-        setExp(num);
+        setExp(exp);
         // Finishing waits until the factor passes 1, so the last displayed frame already shows the
         // full amount before onAddExp commits it.
         if (m_Factor > 1f)
         {
-            num = m_iToValue;
-            onAddExp(num);
+            exp = m_iToValue;
+            onAddExp(exp);
             enabled = false;
 
             if (m_onOver != null)

@@ -36,30 +36,30 @@ class PraiseFriendUI : WndBase
         }
         m_listPraise.Clear();
         Object prefabItem = Resources.Load(this.m_strItemPrefabPath);
-        int num = 0;
+        int index = 0;
         if (listNewsData.Count <= 20)
         {
             for (int i = 0; i < listNewsData.Count; i++)
             {
-                this.AddItemToGrid(prefabItem, num, listNewsData[i]);
-                num++;
+                this.AddItemToGrid(prefabItem, index, listNewsData[i]);
+                index++;
             }
         }
         else
         {
             for (int i = listNewsData.Count - 1; i > listNewsData.Count - 21; i--)
             {
-                this.AddItemToGrid(prefabItem, num, listNewsData[i]);
-                num++;
+                this.AddItemToGrid(prefabItem, index, listNewsData[i]);
+                index++;
             }
         }
         this.m_gridForList.repositionNow = true;
     }
-    void AddItemToGrid(Object oj, int num, NewsData data)
+    void AddItemToGrid(Object oj, int index, NewsData data)
     {
         GameObject item = NGUITools.AddChild(this.m_gridForList.gameObject, (GameObject)oj);
         // Zero-padded so that name order matches number order, from Item_00 to Item_19.
-        item.name = "Item_" + num.ToString("00");
+        item.name = "Item_" + index.ToString("00");
         ItemPraise itemPraise = item.GetComponent<ItemPraise>();
         itemPraise.InitItem(data);
         m_listPraise.Add(itemPraise);
