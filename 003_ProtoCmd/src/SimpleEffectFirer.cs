@@ -139,8 +139,8 @@ public class SimpleEffectFirer : MonoBehaviour
         else if (effectSet.IsRandomDir)
         {
             // Random yaw within ±randomDirRange degrees.
-            float flag = 1.0F;
-            float angle = Random.Range(-effectSet.randomDirRange, effectSet.randomDirRange) * flag;
+            float scale = 1.0F;
+            float angle = Random.Range(-effectSet.randomDirRange, effectSet.randomDirRange) * scale;
             spawnGameObj.transform.Rotate(Vector3.up, angle);
         }
         //特效的子物体需要被激活，不然不产生伤害效果，因为只有激活时才会产生作用

@@ -54,12 +54,12 @@ public class UILegionFight : WndBase
             string strFightMax = LanguageMgr.Instance.GetText("TEXT_LEGION_FIGHT_TIMES");
             // Remaining fights are the attribute at index 1 minus the one at index 0, e.g. 5 - 2
             // gives 3.
-            int num = (int)(lstAttrData[1].value - lstAttrData[0].value);
-            // The score text is filled in here, so the later Format only supplies num to the
+            int remaining = (int)(lstAttrData[1].value - lstAttrData[0].value);
+            // The score text is filled in here, so the later Format only supplies remaining to the
             // placeholder in the appended times text.
             string content = LanguageMgr.Instance.GetText("TEXT_LEGION_CUR_USER_INTEGRAL", LegionMgr.Instance.untMyGuildScore);
             content = content + "   " + strFightMax;
-            m_labelFightTimes.text = string.Format(content, num);
+            m_labelFightTimes.text = string.Format(content, remaining);
             strFightMax = LanguageMgr.Instance.GetText("TEXT_LEGION_FIGHT_FIGHTTIMES_PROMPT");
             m_labelFightPrompt.text = string.Format(strFightMax, lstAttrData[1].value);
         }
@@ -112,7 +112,7 @@ public class UILegionFight : WndBase
             GameObject childGo = PropItemMgr.Instance.GetGameObject(m_goLegionList, m_goLegionPrefab);
             LegionFightLegionItem item = childGo.GetComponent<LegionFightLegionItem>();
             int myIndex = (int)CommonAttrMgr.GetInstance().GetCommonGuildAttrFromMemoryByKey(104u);
-            string strName1 = item.InitData(dataMy, myIndex);
+            string strMyName = item.InitData(dataMy, myIndex);
         }
         // Backgrounds are set after repositioning, so their alternation follows the shown order,
         // including the appended own row.
