@@ -27,10 +27,10 @@ public class AchieveData
         Icon = data.GetDataByRowAndName(col, "Icon");
         rewardType = int.Parse(data.GetDataByRowAndName(col, "RewardType"));
         rewardValue = int.Parse(data.GetDataByRowAndName(col, "RewardValue"));
-        int num = System.Int32.Parse(data.GetDataByRowAndName(col, "CanRead"));
+        int canReadValue = System.Int32.Parse(data.GetDataByRowAndName(col, "CanRead"));
         Activity = int.Parse(data.GetDataByRowAndName(col, "Activity"));
         // Any nonzero CanRead value counts as readable.
-        if (num == 0)
+        if (canReadValue == 0)
         {
             canRead = false;
         }

@@ -147,15 +147,15 @@ public class Card
     /// </summary>
     public int GetCommNum()
     {
-        int num = 0;
+        int total = 0;
         foreach (Card card in SacrificeCSVMgr.GetInstance().FindCardListByType(ECardType.EN_CARD_TYPE_COMM))
         {
             if (card != this && card.data.quality == data.quality)
             {
-                num += card.Num;
+                total += card.Num;
             }
         }
-        return num;
+        return total;
     }
 
     /// <summary>

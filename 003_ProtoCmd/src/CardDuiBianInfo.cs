@@ -59,8 +59,8 @@ public class CardDuiBianInfo : MonoBehaviour
         {
             // combinationId must hold at least one id, because index 0 is read before the loop.
             int cnt = fm.fmCsvInfo.combinationId.Length;
-            string str1 = string.Empty;
-            string str2 = string.Empty;
+            string firstAttrText = string.Empty;
+            string secondAttrText = string.Empty;
             bool bLight = false;
             int id = fm.fmCsvInfo.combinationId[0];
             CombinationCSVInfo curCombInfo = DictMgr.GetInstance().m_CombinationDict[id];
@@ -77,14 +77,14 @@ public class CardDuiBianInfo : MonoBehaviour
                     if (i < cnt - 1)
                     {
                         curCombInfo = DictMgr.GetInstance().m_CombinationDict[fm.fmCsvInfo.combinationId[i + 1]];
-                        str1 += "[ffffff]" + combInfo.attrValue1 + "%/" + "[-]";
-                        str2 += "[ffffff]" + combInfo.attrValue2 + "/" + "[-]";
+                        firstAttrText += "[ffffff]" + combInfo.attrValue1 + "%/" + "[-]";
+                        secondAttrText += "[ffffff]" + combInfo.attrValue2 + "/" + "[-]";
                     }
                     else
                     {
                         curCombInfo = combInfo;
-                        str1 += "[ffffff]" + combInfo.attrValue1 + "%" + "[-]";
-                        str2 += "[ffffff]" + combInfo.attrValue2 + "" + "[-]";
+                        firstAttrText += "[ffffff]" + combInfo.attrValue1 + "%" + "[-]";
+                        secondAttrText += "[ffffff]" + combInfo.attrValue2 + "" + "[-]";
                     }
                      
                 }
@@ -93,13 +93,13 @@ public class CardDuiBianInfo : MonoBehaviour
                     // Tiers not yet reached are listed in grey.
                     if (i < cnt - 1)
                     {
-                        str1 += "[646464]" + combInfo.attrValue1 + "%/" + "[-]";
-                        str2 += "[646464]" + combInfo.attrValue2 + "/" + "[-]";
+                        firstAttrText += "[646464]" + combInfo.attrValue1 + "%/" + "[-]";
+                        secondAttrText += "[646464]" + combInfo.attrValue2 + "/" + "[-]";
                     }
                     else
                     {
-                        str1 += "[646464]" + combInfo.attrValue1 + "%" + "[-]";
-                        str2 += "[646464]" + combInfo.attrValue2 + "" + "[-]";
+                        firstAttrText += "[646464]" + combInfo.attrValue1 + "%" + "[-]";
+                        secondAttrText += "[646464]" + combInfo.attrValue2 + "" + "[-]";
                     }
                 }
             }
@@ -108,13 +108,13 @@ public class CardDuiBianInfo : MonoBehaviour
             {
                 // The header reads orange count over the target of curCombInfo, such as "(3/5)".
                 // Attribute names come from that tier alone, while the values list every tier.
-                lb_line.text += "[ffffff](" + maxOrangeStar + "/" + curCombInfo.target + ")" + "\n" + CommonTool.GetEquipBaseAttrName((uint)curCombInfo.attrKey1) + ":" + str1;
-                lb_line.text += "\n" + "[ffffff]" + CommonTool.GetEquipBaseAttrName((uint)curCombInfo.attrKey2) + ":" + str2;            
+                lb_line.text += "[ffffff](" + maxOrangeStar + "/" + curCombInfo.target + ")" + "\n" + CommonTool.GetEquipBaseAttrName((uint)curCombInfo.attrKey1) + ":" + firstAttrText;
+                lb_line.text += "\n" + "[ffffff]" + CommonTool.GetEquipBaseAttrName((uint)curCombInfo.attrKey2) + ":" + secondAttrText;            
             }
             else
             {
-                lb_line.text += "[646464](" + maxOrangeStar + "/" + curCombInfo.target + ")" + "\n" + CommonTool.GetEquipBaseAttrName((uint)curCombInfo.attrKey1) + ":" + str1;
-                lb_line.text += "\n" + "[646464]" + CommonTool.GetEquipBaseAttrName((uint)curCombInfo.attrKey2) + ":" + str2;
+                lb_line.text += "[646464](" + maxOrangeStar + "/" + curCombInfo.target + ")" + "\n" + CommonTool.GetEquipBaseAttrName((uint)curCombInfo.attrKey1) + ":" + firstAttrText;
+                lb_line.text += "\n" + "[646464]" + CommonTool.GetEquipBaseAttrName((uint)curCombInfo.attrKey2) + ":" + secondAttrText;
             }
         }        
     }
