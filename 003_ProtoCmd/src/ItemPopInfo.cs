@@ -106,7 +106,7 @@ public class ItemPopInfo : MonoBehaviour
         GameObject[] btnlist = new GameObject[] { m_goButtonShowEquipment, m_goButtonAddFriend, m_goButtonDelFriend, m_goButtonAddBlackFriend, m_goButtonDelBlackFriend, m_goButtonPrivateChat, m_btnFight, m_btnInvateToLegion, m_btnSendFlower, m_btnThrowEgg };
         float ypos = 0;
         float xpos = 0;
-        int num = 0;
+        int placed = 0;
         foreach (GameObject btn in btnlist)
         {
             if (btn != null && btn.activeSelf)
@@ -114,8 +114,8 @@ public class ItemPopInfo : MonoBehaviour
                 Bounds bb = NGUIMath.CalculateRelativeWidgetBounds(gameObject.transform, btn.transform);
                 btn.transform.localPosition = new Vector3(xpos, ypos, btn.transform.localPosition.z);
                 ypos -= bb.size.y;
-                num++;
-                if (num % 4 == 0)
+                placed++;
+                if (placed % 4 == 0)
                 {
                     xpos += bb.size.x;
                     ypos = 0;

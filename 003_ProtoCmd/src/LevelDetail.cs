@@ -548,8 +548,8 @@ public class LevelDetail : WndBase
         int LevelID = m_worldMgr.mapCach.currentMapLevel.levelInfo.id;
 		EWorldMapLeveType LevelType = m_worldMgr.mapCach.currentMapLevel.levelType;
 
-        int star1 = info.canQuickClearStarLv;
-        if (star1 == 0)
+        int requiredStar = info.canQuickClearStarLv;
+        if (requiredStar == 0)
         {
             this.button_QuickClear.SetActive(false);
             this.multiQuickClearCheckBoxParent.SetActive(false);
@@ -558,7 +558,7 @@ public class LevelDetail : WndBase
         {
             // Sweeping requires at least canQuickClearStarLv stars and is never offered on boss
             // levels. A threshold of 0 hides sweeping entirely.
-            bool bCanQuick = star >= star1 && (LevelType != EWorldMapLeveType.EN_TYPE_BOSS);
+            bool bCanQuick = star >= requiredStar && (LevelType != EWorldMapLeveType.EN_TYPE_BOSS);
             this.button_QuickClear.SetActive(bCanQuick);
             this.multiQuickClearCheckBoxParent.SetActive(bCanQuick);
             //批量扫荡

@@ -42,12 +42,12 @@ public class MagicDicsMgr
     {
         foreach (KeyValuePair<uint, Interactive_Base> item in InteractiveObjectManager.Instance.map_InteractiveObject)
         {
-            int num = NGUITools.RandomRange(62, 66);
+            int buffId = NGUITools.RandomRange(62, 66);
             if ((int)item.Value.i_ID == id)
             {
-                PlayerManager.Instance.GetMainActorView().buffManager.AddBuff(num);
+                PlayerManager.Instance.GetMainActorView().buffManager.AddBuff(buffId);
             }
-            item.Value.GetComponent<HUDTextPoint>().ShowPlayerName("[ff0101]" + DictMgr.GetInstance().BuffInfoDic[num].buffName + "[-]");
+            item.Value.GetComponent<HUDTextPoint>().ShowPlayerName("[ff0101]" + DictMgr.GetInstance().BuffInfoDic[buffId].buffName + "[-]");
         }
     }
 
@@ -74,8 +74,8 @@ public class MagicDicsMgr
 
     public void GetTowerAttr()
     {
-        int num = DictMgr.GetInstance().m_ActivityDic[58010].nTimeId;
-        CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)num);
+        int timeId = DictMgr.GetInstance().m_ActivityDic[58010].nTimeId;
+        CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)timeId);
         List<uint> list = new List<uint>();
         list.Add((uint)DictMgr.GetInstance().m_ActivityDic[58010].nTimeId);
         // The tower window gets two attribute keys: nTimeId and nTimeId + 4000.
@@ -86,8 +86,8 @@ public class MagicDicsMgr
 
     public void GetBossAttr()
     {
-        int num = DictMgr.GetInstance().m_ActivityDic[57010].nTimeId;
-        CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)num);
+        int timeId = DictMgr.GetInstance().m_ActivityDic[57010].nTimeId;
+        CommonAttrMgr.GetInstance().GetCommonAttrFromMemoryByKey((uint)timeId);
         List<uint> list = new List<uint>();
         list.Add((uint)DictMgr.GetInstance().m_ActivityDic[57010].nTimeId);
         List<ProtoCmd.AttrInfo> commonAttrListFromMemory = CommonAttrMgr.GetInstance().GetCommonAttrListFromMemory(list);
