@@ -34,8 +34,8 @@ public class NoticeTagItem : MonoBehaviour
     {
         if(m_ItemData.m_bNew)
         {
-            int flag = NoticeUIMgr.GetInstance().GetTagIsRead(m_ItemData.m_strTag);
-            if(flag == 0)
+            int readState = NoticeUIMgr.GetInstance().GetTagIsRead(m_ItemData.m_strTag);
+            if(readState == 0)
             {
                 m_goNew.SetActive(true);
                 return;

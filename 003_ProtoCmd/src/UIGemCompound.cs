@@ -90,10 +90,10 @@ public class UIGemCompound : MonoBehaviour
       BagItemInfo bagInfo = BagDataMgr.Get(m_iBagId);
       // Integer division: 8 gems give 2 merges and leave 2. A bulk merge closes the window, while
       // a single merge leaves it open so RefreshData can update it.
-      int num = bagInfo.num / 3;
-      if (num > 0)
+      int mergeCount = bagInfo.num / 3;
+      if (mergeCount > 0)
       {
-          GearUIMgr.GetInstance().GemCompound(bagInfo.m_baseId,num);
+          GearUIMgr.GetInstance().GemCompound(bagInfo.m_baseId,mergeCount);
           onCloseClick(null);
       }
       else {

@@ -107,23 +107,23 @@ public class UILegionMain : MonoBehaviour
     public void updatePrompt()
     {
         PromptMgr mgr = PromptMgr.Instance;
-        bool flag = mgr.GetSubFunctionPrompt(PromptSubType.Legion_Apply);
-        setBtnPrompt(m_btnBaseInfo, flag);
-        flag = mgr.GetSubFunctionPrompt(PromptSubType.Legion_Mine);
-        setBtnPrompt(m_btnDigOre, flag);
-        flag = mgr.GetSubFunctionPrompt(PromptSubType.Legion_Augur);
-        setBtnPrompt(m_btnDivination, flag);
-        flag = mgr.GetSubFunctionPrompt(PromptSubType.Legion_Fight);
-        setBtnPrompt(m_btnBossFight, flag);
+        bool hasPrompt = mgr.GetSubFunctionPrompt(PromptSubType.Legion_Apply);
+        setBtnPrompt(m_btnBaseInfo, hasPrompt);
+        hasPrompt = mgr.GetSubFunctionPrompt(PromptSubType.Legion_Mine);
+        setBtnPrompt(m_btnDigOre, hasPrompt);
+        hasPrompt = mgr.GetSubFunctionPrompt(PromptSubType.Legion_Augur);
+        setBtnPrompt(m_btnDivination, hasPrompt);
+        hasPrompt = mgr.GetSubFunctionPrompt(PromptSubType.Legion_Fight);
+        setBtnPrompt(m_btnBossFight, hasPrompt);
         // The badge shows if either the fight or the boss alert is set; the boss check runs only
         // when the fight alert is off.
-        if (!flag)
+        if (!hasPrompt)
         {
-            flag = mgr.GetSubFunctionPrompt(PromptSubType.Legion_Boss);
-            setBtnPrompt(m_btnBossFight, flag);
+            hasPrompt = mgr.GetSubFunctionPrompt(PromptSubType.Legion_Boss);
+            setBtnPrompt(m_btnBossFight, hasPrompt);
         }
-        flag = mgr.GetSubFunctionPrompt(PromptSubType.Legion_Shop);
-        setBtnPrompt(m_btnShop, flag);
+        hasPrompt = mgr.GetSubFunctionPrompt(PromptSubType.Legion_Shop);
+        setBtnPrompt(m_btnShop, hasPrompt);
     }
 
     void setBtnPrompt(GameObject obj, bool isPrompt)
