@@ -177,6 +177,8 @@ namespace Game.Tests
 					game.Receive("SendDelBuffClientCmd_S {\"buff_id\":9}", () => !hud.m_buffTimer.gameObject.activeSelf);
 
 					// A game timer shows as a countdown in the row until the server deletes it; a second one sits beside it.
+					// Its countdown steps on wall-clock seconds, so the rows are filled early in one.
+					while (System.DateTimeOffset.UtcNow.Millisecond > 500) System.Threading.Thread.Sleep(10);
 					game.Receive("SyncGameTimerCmd_S {\"timer_id\":3,\"left_time\":90}", () => hud.stateTimerContainer.stateTimerElementList.Count == 1);
 					game.Receive("SyncGameTimerCmd_S {\"timer_id\":4,\"left_time\":20}", () => hud.stateTimerContainer.stateTimerElementList.Count == 2);
 					GameObject first = hud.stateTimerContainer.stateTimerPool[3], second = hud.stateTimerContainer.stateTimerPool[4];
