@@ -125,7 +125,7 @@ public class TipsMessageMgr : WndBase
         rev = (ProtoCmd.FbSettlementDataCmd)objParam;
         float value = 0.55f;
         if (GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.MainCity
-            || GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.LegionScene)
+            && GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.LegionScene)
             Invoke("showFbUI", value);
     }
 
@@ -136,14 +136,14 @@ public class TipsMessageMgr : WndBase
         multiPvPRev = (ProtoCmd.FbBattleFieldSettlementDataCmd)objParam;
         float value = 0.55f;
         if (GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.MainCity
-            || GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.LegionScene)
+            && GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.LegionScene)
             Invoke("showMultiPvPUI", value);
     }
 
     private void showMultiPvPUI()
     {
         if (GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.MainCity
-            || GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.LegionScene)
+            && GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.LegionScene)
         {
             UIManager.GetInstance().ShowWndUI(EnWndID.eTeamActPvP_Result, true);
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eTeamActPvP_Result, EnWndMsgID.WND_MSG_RESULTMULTIPVP, multiPvPRev);
@@ -153,7 +153,7 @@ public class TipsMessageMgr : WndBase
     private void showFbUI()
     {
         if (GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.MainCity
-            || GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.LegionScene)
+            && GlobalRuntimeDataMgr.GetInstance().GetGameState() != GlobalRuntimeDataMgr.GameState.LegionScene)
         {
             UIManager.GetInstance().ShowWndUI(EnWndID.eUnderground_Result, true);
             UIManager.GetInstance().SendMsgToWndUI(EnWndID.eUnderground_Result, EnWndMsgID.FbSettlementData, rev);

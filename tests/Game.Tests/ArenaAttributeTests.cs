@@ -159,6 +159,23 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void MultiPlayerResult_InTheMainCityOrTheLegionScene_OpensNoResultWindow()
+		{
+			new GameObject("TipsMessageMgr").AddComponent<TipsMessageMgr>();
+			RecordingWnd head = RecordingWnd.Open(EnWndID.eFightHead);
+			RecordingWnd result = RecordingWnd.Open(EnWndID.eTeamActPvP_Result);
+			foreach (var state in new[] { GlobalRuntimeDataMgr.GameState.MainCity, GlobalRuntimeDataMgr.GameState.LegionScene })
+			{
+				GlobalRuntimeDataMgr.GetInstance().SetGameState(state);
+				head.Msgs.Clear();
+				m_game.Receive("FbBattleFieldSettlementDataCmd_S {}", () => head.Msgs.Count > 0);
+				// Past the tips delay of 0.55 s.
+				EngineLoop.RunFrames(30);
+				Assert.Empty(result.Msgs);
+			}
+		}
+
+		[Fact]
 		public void DragonRewardChoice_PricesTheCountAndDifficultyChosen_AndCreatesTheDragonRoomWithThem()
 		{
 			// Drop table rows by count * 10 + difficulty.
