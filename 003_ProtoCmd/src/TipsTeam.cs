@@ -49,13 +49,14 @@ public class TipsTeam : MonoBehaviour
         {
             if (subType == ProtoCmd.RoomSubType.RoomSubType_SingleQueue)
             {
-                // Only the arena matching state is recorded. The click handler reads it to choose
+                // Only the arena's sub-state is recorded. The click handler reads it to choose
                 // between the quick-arena and booty windows.
                 subTeamType = subType;
                 labelInfo.text = LanguageMgr.Instance.GetText("ZHANCHANG_PVP") + " " + LanguageMgr.Instance.GetText("TEXT_BATTLEGROUND_PIPEIZHONG");
             }
             else
             {
+                subTeamType = subType;
                 labelInfo.text = LanguageMgr.Instance.GetText("ZHANCHANG_PVP") + " " + iNum.ToString() + "/3";
             }
         }

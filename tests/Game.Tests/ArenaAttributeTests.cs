@@ -216,6 +216,28 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void ArenaTeamTip_OpensTheQuickArenaWhileMatching_AndTheBootyWindowOnceItShowsMembers()
+		{
+			RecordingWnd quick = RecordingWnd.Open(EnWndID.eQuickArena);
+			RecordingWnd booty = RecordingWnd.Open(EnWndID.eBooty);
+			quick.gameObject.SetActive(false);
+			booty.gameObject.SetActive(false);
+			TipsTeam tip = PrefabWindow.Widget<TipsTeam>(new GameObject("TipsTeam"));
+			EngineLoop.RunFrames(1);
+
+			tip.InitLabelInfo(RoomType.RoomType_MultiPVP, 1, RoomSubType.RoomSubType_SingleQueue);
+			UIEventListener.Get(tip.goSprite).onClick(tip.goSprite);
+			Assert.True(quick.gameObject.activeSelf);
+			quick.gameObject.SetActive(false);
+
+			// The same tip, re-initialised with the room's member count.
+			tip.InitLabelInfo(RoomType.RoomType_MultiPVP, 2);
+			UIEventListener.Get(tip.goSprite).onClick(tip.goSprite);
+			Assert.True(booty.gameObject.activeSelf);
+			Assert.False(quick.gameObject.activeSelf);
+		}
+
+		[Fact]
 		public void LockedRoom_ItsRowOpensThePasscodeBoxOfItsTypesTeamWindow_WhichJoinsWithTheRoomsId()
 		{
 			TeamPvPMain teams = PrefabWindow.Create<TeamPvPMain>(UIManager.GetInstance(), EnWndID.eTeamArmyMain);
