@@ -361,6 +361,9 @@ public class FieldSceneNetwork
         EntityViewProp mainView = PlayerManager.Instance.GetMainActorView();
         snd.hp = (uint)(mainView.attProp.MaxHp - mainView.attProp.HP);
         snd.max_combo = (uint)mainView.Controller.maxComboCount;
+        // No file names a command of the clear's own: it goes out as the kill-all-monster notice,
+        // whose request carries the same two fields.
+        GameNetwork.Instance.SendCmd(CmdNumber.KillAllMonsterClientCmd_C, snd);
     }
 
     public void ReturnPvPResult()

@@ -201,5 +201,22 @@ namespace Game.Tests
 
 			Assert.Equal(1, handled);
 		}
+
+		[Fact]
+		public void EnemyClearedNotice_ReachesTheServer()
+		{
+			// The main player's model with its data and controller, as the player manager holds it.
+			PlayerManager players = new GameObject("PlayerManager").AddComponent<PlayerManager>();
+			EntityViewProp view = new GameObject("MainActor").AddComponent<EntityViewProp>();
+			players.m_uintMainActorId = 7;
+			players.AddSceneView(7, view);
+			view.attProp = new FightProp(7);
+			view.gameObject.AddComponent<Animator>();
+			view.gameObject.AddComponent<ActorController>().Init(view);
+			Connect();
+
+			FieldSceneNetwork.GetInstance().SendEnemyHasCleared();
+			WaitPrinted("KillAllMonsterClientCmd_C ");
+		}
 	}
 }
