@@ -132,8 +132,8 @@ public class CardSlot
         }
         else if (state == ECardSlotState.EN_CARD_STATE_FILL)
         {
-            this.card = card;
             this.card.HoldState = ECardHoldState.EN_CARD_STATE_UNHOLD;
+            this.card = card;
             // The slot is already FILL, so this assignment raises no update event when a card is
             // replaced.
             State = ECardSlotState.EN_CARD_STATE_FILL;

@@ -601,5 +601,22 @@ namespace Game.Tests
 				}
 			}
 		}
+
+		[Fact]
+		public void ACardPutIntoAFilledSlotReleasesTheCardItReplaces()
+		{
+			ReadCsvTools table = new ReadCsvTools("d\nID,Name,Type,Quality,Element,ChipID,Icon,Fight,UpgradeNum,Power,Agile,Intell,Hp,Attack,Defense,Crit,Dodge,Luck,Pierce,Combination,Skill\nt\n"
+				+ "1101,Wolf,2,2,3,50110,900,1200,20,1,2,3,4,5,6,7,8,9,10,,\n1201,Bear,2,2,3,50120,900,1200,20,1,2,3,4,5,6,7,8,9,10,,\n", 2, 4, 1);
+			Card wolf = new Card(new CardCSVInfo(table, 0), ECardState.EN_CARD_STATE_CALLED);
+			Card bear = new Card(new CardCSVInfo(table, 1), ECardState.EN_CARD_STATE_CALLED);
+			CardSlot slot = new CardSlot(Vector3.zero, ECardType.EN_CARD_TYPE_BEAST);
+
+			slot.EquipCard(wolf);
+			slot.EquipCard(bear);
+			Assert.Same(bear, slot.Card);
+			Assert.Equal(ECardHoldState.EN_CARD_STATE_UNHOLD, wolf.HoldState);
+			Assert.Equal(ECardHoldState.EN_CARD_STATE_HOLD, bear.HoldState);
+		}
+
 	}
 }
