@@ -700,7 +700,7 @@ public class GameItemNetWork
         }
         else if (msg.oldloc.z == (int)PackageSubType.PackageSubType_WerwolfEquip && msg.loc.z == (int)PackageSubType.PackageSubType_WerwolfCommon)
         {
-            PlayerManager.Instance.GetMainPlayerProp().SetWerewolfEquipByPart(msg.loc.x, (int)msg.thisid);
+            PlayerManager.Instance.GetMainPlayerProp().SetWerewolfEquipByPart(msg.oldloc.x, 0);
             if (UIManager.GetInstance().hasWndUI(EnWndID.eGear_Werewolf_Main))
             {
                 UIManager.GetInstance().SendMsgToWndUI(EnWndID.eGear_Werewolf_Main, EnWndMsgID.WND_MSG_ROLEDATA_REFRESHEQUIPINFO, (int)msg.thisid);

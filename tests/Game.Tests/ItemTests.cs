@@ -618,5 +618,26 @@ namespace Game.Tests
 			Assert.Equal(ECardHoldState.EN_CARD_STATE_HOLD, bear.HoldState);
 		}
 
+		[Fact]
+		public void AWerewolfItemMovedToTheAttireBagLeavesItsSlotEmpty()
+		{
+			using (LoopbackGame game = new LoopbackGame())
+			{
+				FightProp prop = SceneManagers();
+				int wolfEquip = (int)ProtoCmd.PackageSubType.PackageSubType_WerwolfEquip;
+				int attire = (int)ProtoCmd.PackageSubType.PackageSubType_WerwolfCommon;
+				try
+				{
+					game.Receive("AddDataItemClientCmd_S {\"data\":" + Item(9971, 2011001, 1, attire, 7) + "}", () => BagDataMgr.Contains(9971));
+					game.Receive("RefreshLocationItemClientCmd_S {\"thisid\":9971,\"loc\":{\"x\":2,\"z\":" + wolfEquip + "},\"oldloc\":{\"x\":7,\"z\":" + attire + "}}", () => prop.GetAllWerewolfEquipmetID()[2] == 9971);
+					game.Receive("RefreshLocationItemClientCmd_S {\"thisid\":9971,\"loc\":{\"x\":1,\"z\":" + attire + "},\"oldloc\":{\"x\":2,\"z\":" + wolfEquip + "}}", () => BagDataMgr.Get(9971).posOfBag == 1);
+					Assert.Equal(new int[6], prop.GetAllWerewolfEquipmetID());
+				}
+				finally
+				{
+					BagDataMgr.RemoveBagInfo(9971);
+				}
+			}
+		}
 	}
 }
