@@ -71,7 +71,8 @@ public class CardFMOverViewUI : MonoBehaviour
             tfClone.localEulerAngles = Vector3.zero;
             tfClone.localScale = Vector3.one;
             CardFmTemplate ft = source.GetComponent<CardFmTemplate>();
-            ft.Init(fm, dragPanel, detailDelegate);
+            // detailDelegate is read at the click: the parent UI adds to it in its own Start.
+            ft.Init(fm, dragPanel, fmId => { if (detailDelegate != null) detailDelegate(fmId); });
             // Every formation's attribute updates refresh the totals. OnDestroy removes each of
             // these subscriptions.
             fm.updateHandler += EventUpdateCallBack;

@@ -639,5 +639,30 @@ namespace Game.Tests
 				}
 			}
 		}
+
+		[Fact]
+		public void AFormationTileOpensTheDetailTheParentAsksForAfterTheOverviewStarted()
+		{
+			CardFormation fm = new CardFormation(new CardFMCSVInfo(new ReadCsvTools("d\nID,Name,OpenLv,Combination,Slots\nt\n7,Cross,30,,\n", 2, 4, 1), 0), ECardFMState.EN_CARD_FM_STATE_UNLOCK);
+			SacrificeCSVMgr.GetInstance().cardFMDict[7] = fm;
+			try
+			{
+				// the overview as its prefab holds it, with the formation tile it copies
+				CardFMOverViewUI overview = PrefabWindow.Widget<CardFMOverViewUI>(new GameObject("CardFMOverViewUI"));
+				overview.fmInfo = PrefabWindow.Widget<CardFMInfo>(new GameObject("fmInfo"));
+				PrefabWindow.Widget<CardFmTemplate>(overview.cardFMTemplate);
+				EngineLoop.RunFrames(1);
+
+				// the parent window's Start, which may run after the overview's
+				List<int> opened = new List<int>();
+				overview.detailDelegate += id => opened.Add(id);
+				Click(overview.gridRoot.transform.GetChild(0).GetComponent<CardFmTemplate>().btn_Fm);
+				Assert.Equal(new[] { 7 }, opened);
+			}
+			finally
+			{
+				SacrificeCSVMgr.GetInstance().cardFMDict.Remove(7);
+			}
+		}
 	}
 }
