@@ -117,7 +117,6 @@ public class WeaponUI : WndBase
                 Vector3.one, Quaternion.identity, true, m_goWeaponLayer, "UIWeaponStrenthen");
 
             m_uiWeaponStrengthen = go.GetComponent<UIWeaponWash>();
-            // The move-animation callback is attached only on this first creation.
             m_uiWeaponStrengthen.m_moveAniCallback = onSpitiStoneOperateShowOver;
         }
         else if (!WeaponStrengthMgr.Instance.StrenthenOver)
@@ -127,6 +126,7 @@ public class WeaponUI : WndBase
              Vector3.one, Quaternion.identity, true, m_goWeaponLayer, "UIWeaponStrenthen");
 
             m_uiWeaponStrengthen = go.GetComponent<UIWeaponWash>();
+            m_uiWeaponStrengthen.m_moveAniCallback = onSpitiStoneOperateShowOver;
         }
 
         SetWeaponPointVisiable(false);
