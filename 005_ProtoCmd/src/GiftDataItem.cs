@@ -111,6 +111,9 @@ public class GiftDataItem
             case RoleClass.ROLE_ASSASSIN:
                 index = 1;
                 break;
+            case RoleClass.ROLE_ARCHER:
+                index = 2;
+                break;
             case RoleClass.ROLE_MASTER:
                 index = 3;
                 break;
