@@ -50,7 +50,7 @@ public class ItemBusiness : MonoBehaviour
         // trader window.
         if (m_id == PlayerManager.Instance.m_uintMainActorId)
         {
-            Msgbox.Show(MessageBox.EnMsgBoxType.YesNo, true, LanguageMgr.Instance.GetText("SHOP_MERCHANT_TITLE_CHALLENGE"), LanguageMgr.Instance.GetText("SHOP_MERCHANT_EXPLAIN_03"));
+            Msgbox.Show(MessageBox.EnMsgBoxType.YesNo, true, LanguageMgr.Instance.GetText("SHOP_MERCHANT_TITLE_CHALLENGE"), LanguageMgr.Instance.GetText("SHOP_MERCHANT_EXPLAIN_03"), FastBusiness);
         }
         else
         {
