@@ -31,9 +31,8 @@ public struct TimerInfo
 		timerType		= int.Parse(data.GetDataByRowAndName(nRow, "Type"));
 		ownerType		= int.Parse(data.GetDataByRowAndName(nRow, "Owner"));
 		targetType		= int.Parse(data.GetDataByRowAndName(nRow, "Target"));
-		// needPay is worked out from the same "Target" cell as targetType, so any target above 0
-		// sets it.
-		needPay			= (int.Parse(data.GetDataByRowAndName(nRow, "Target")) > 0);
+		// needPay is worked out from the "Price" cell, so any price above 0 sets it.
+		needPay			= (int.Parse(data.GetDataByRowAndName(nRow, "Price")) > 0);
 		price			= int.Parse(data.GetDataByRowAndName(nRow, "Price"));
 		lifeTime		= int.Parse(data.GetDataByRowAndName(nRow, "Time"));
 		actionType		= int.Parse(data.GetDataByRowAndName(nRow, "Action"));

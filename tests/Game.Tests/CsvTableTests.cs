@@ -140,6 +140,26 @@ namespace Game.Tests
 			}
 		}
 
+		// A timer is paid for when it has a price, whatever its target.
+		[Fact]
+		public void TimerRowNeedsPayOnlyWhenItHasAPrice()
+		{
+			WriteTable("Timer", "ID,Name,Desc,Type,Owner,Target,Price,Time,Action,param1,param2,param3,Icon",
+				"91001,Free,,1,1,2,0,60,1,,,,", "91002,Paid,,1,1,0,50,60,1,,,,");
+			try
+			{
+				DictMgr.GetInstance().LoadTimerInfoData();
+
+				Assert.False(DictMgr.GetInstance().m_dicTimerInfoData[91001].needPay);
+				Assert.True(DictMgr.GetInstance().m_dicTimerInfoData[91002].needPay);
+			}
+			finally
+			{
+				DictMgr.GetInstance().m_dicTimerInfoData.Remove(91001);
+				DictMgr.GetInstance().m_dicTimerInfoData.Remove(91002);
+			}
+		}
+
 		// A row's crick column says whether the hit is critical and its log column the target kind (1 a monster).
 		[Fact]
 		public void HurtPerformanceRowIsFoundByItsTargetKindAndCriticalHit()
