@@ -361,7 +361,7 @@ public class ItemMall2 : MonoBehaviour
         else if (storeType == MallType.MallType_Guild && bIfOutside)
         {
             FightProp mainPlayerProp = PlayerManager.Instance.GetMainPlayerProp();
-            color = mainPlayerProp.m_iLegionContribution < m_mallData.price ? Color.red : Color.white;
+            color = mainPlayerProp.m_iLegionContribution < guildStoreData.iOutsideShopPrice ? Color.red : Color.white;
 
             m_spriteCurrency.atlas = IconMgr.GetInstance().LoadAtlasByIconId(23);
             m_spriteCurrency.spriteName = IconMgr.GetInstance().GetSpriteName(24);
@@ -377,7 +377,7 @@ public class ItemMall2 : MonoBehaviour
         else if (storeType == MallType.MallType_Guild && !bIfOutside)
         {
             FightProp mainPlayerProp = PlayerManager.Instance.GetMainPlayerProp();
-            color = mainPlayerProp.m_iLegionContribution < m_mallData.price ? Color.red : Color.white;
+            color = mainPlayerProp.m_iLegionContribution < guildStoreData.iInsideShopPrice ? Color.red : Color.white;
 
             m_spriteCurrency.atlas = IconMgr.GetInstance().LoadAtlasByIconId(23);
             m_spriteCurrency.spriteName = IconMgr.GetInstance().GetSpriteName(23);
