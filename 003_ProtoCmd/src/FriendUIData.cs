@@ -492,7 +492,7 @@ public class FriendUIData
     {
         ProtoCmd.UpdateNewsDataClientCmd cmd = (ProtoCmd.UpdateNewsDataClientCmd)GameNetwork.Instance.AnalysisMessage(message, typeof(ProtoCmd.UpdateNewsDataClientCmd));
         // Unknown news is appended, while known news gets its praise flag and text updated.
-        if (!m_listNewMessage.Contains(cmd.news))
+        if (!m_listNewMessage.Exists(n => n.id == cmd.news.id))
         {
             m_listNewMessage.Add(cmd.news);
         }

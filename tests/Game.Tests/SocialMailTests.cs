@@ -162,7 +162,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void PraiseAndGift_TheyGoOut_AndTheServersDeletedNewsLeavesTheList()
+		public void PraiseAndGift_TheyGoOut_AndTheServersDeletedOrPraisedNewsLeavesTheList()
 		{
 			FriendUIData data = FriendUIData.GetSingleton();
 			// A row of the news window, as its prefab holds it.
@@ -181,6 +181,10 @@ namespace Game.Tests
 			data.m_listNewMessage = new List<NewsData> { new NewsData { id = 3 }, new NewsData { id = 4 } };
 			m_Game.Receive("DeleteNewsClientCmd_S {\"news_id\":[3]}", () => data.m_listNewMessage.Count == 1);
 			Assert.Equal(4u, data.m_listNewMessage[0].id);
+			// The server's update of listed news marks it praised, and praised news leaves the list.
+			data.m_listNewMessage.Add(new NewsData { id = 5 });
+			m_Game.Receive("UpdateNewsDataClientCmd_S {\"news\":{\"id\":5,\"is_praise\":true}}", () => data.m_listNewMessage.Count != 2);
+			Assert.Equal(4u, data.m_listNewMessage.Single().id);
 		}
 
 		[Fact]
