@@ -382,7 +382,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void BountyWindow_RedrawsOnTheUpdateFromTheServer()
+		public void BountyWindow_RedrawsOnTheUpdateFromTheServer_AndOpensTheChestOnTheLuckDraw()
 		{
 			using (LoopbackGame game = new LoopbackGame())
 			{
@@ -395,6 +395,9 @@ namespace Game.Tests
 				// The free refresh is due (refresh time 0 has passed).
 				game.Receive("UpdateOfferRewardExtraDataClientCmd_S {\"extra_data\":{}}", () => ui.m_labelFreeRefresh.gameObject.activeSelf);
 				Assert.False(ui.m_labelRefreshWanted.gameObject.activeSelf);
+				// The draw's reply opens the chest and shows the reward.
+				game.Receive("RspOfferRewardLuckDrawClientCmd_S {\"type\":20,\"item_id\":5,\"value\":2}", () => ui.m_spriteLuckyBox.spriteName == "chest_open");
+				Assert.True(ui.m_panelRewardRoot.activeSelf);
 			}
 		}
 
