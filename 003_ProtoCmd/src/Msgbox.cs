@@ -67,10 +67,12 @@ public class Msgbox
             msg.gameObject.SetActive(true);
         }
         msg.currentBoxType = eType;
-        // While any box is showing, the earliest one in the showing list is reconfigured with this
-        // call's texts, so only one box is on screen.
+        // While any box is showing, the box just taken goes back to the pool and the earliest one
+        // in the showing list is reconfigured with this call's texts, so only one box is on screen.
         if (msg != null && m_ShowingMessageBox.Count >= 1)
         {
+            msg.gameObject.SetActive(false);
+            m_MessageBoxPool.Enqueue(msg);
             msg = m_ShowingMessageBox[0];
         }
 
@@ -124,7 +126,10 @@ public class Msgbox
             return null;
         }
         //放入正在显示的队列
-        m_ShowingMessageBox.Add(msg);
+        if (!m_ShowingMessageBox.Contains(msg))
+        {
+            m_ShowingMessageBox.Add(msg);
+        }
 
         // Setting transform.parent keeps world position and scale, so local position and scale are
         // reset afterwards to sit at the anchor's centre at unit size.
@@ -163,6 +168,8 @@ public class Msgbox
         msg.currentBoxType = eType;
         if (msg != null && m_ShowingMessageBoxActivity.Count >= 1)
         {
+            msg.gameObject.SetActive(false);
+            m_MessageBoxPoolActivity.Enqueue(msg);
             msg = m_ShowingMessageBoxActivity[0];
         }
 
@@ -239,7 +246,10 @@ public class Msgbox
             return null;
         }
         //放入正在显示的队列
-        m_ShowingMessageBoxActivity.Add(msg);
+        if (!m_ShowingMessageBoxActivity.Contains(msg))
+        {
+            m_ShowingMessageBoxActivity.Add(msg);
+        }
 
         UIManager.GetInstance().BringUIToTop(msg.gameObject);
 

@@ -335,6 +335,39 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void Msgbox_AShowWhileABoxIsUpRefillsThatBox_AndLeavesThePooledBoxesForLaterShows()
+		{
+			Msgbox.DestroyAll();
+			NewUIManager();
+			MessageBox first = PrefabWindow.PooledMessageBox(), second = PrefabWindow.PooledMessageBox();
+			var clicks = new List<MessageBox.EnButtonClick>();
+			Assert.Same(first, Msgbox.Show(MessageBox.EnMsgBoxType.eMsgOnly, true, "Note", "The mail was sent.", clicks.Add));
+			Assert.Same(first, Msgbox.Show(MessageBox.EnMsgBoxType.YesNo, true, "Sell", "Sell the sword?", clicks.Add));
+			Assert.False(second.gameObject.activeSelf);
+			first.BtnYes.gameObject.SendMessage("OnClick");
+			Assert.False(first.gameObject.activeSelf);
+			// Hidden once, the box is no longer up: the next Show takes the other pooled box.
+			Assert.Same(second, Msgbox.Show(MessageBox.EnMsgBoxType.eMsgOnly, true, "Note", "The mail was sent.", clicks.Add));
+			second.BtnOk.gameObject.SendMessage("OnClick");
+			Assert.Equal(new[] { MessageBox.EnButtonClick.eYes, MessageBox.EnButtonClick.eOk }, clicks);
+
+			// The purchase-style box keeps to the same rules.
+			AddActivityMore buy1 = PrefabWindow.Widget<AddActivityMore>(new GameObject("MessageBox2")), buy2 = PrefabWindow.Widget<AddActivityMore>(new GameObject("MessageBox2"));
+			foreach (AddActivityMore buy in new[] { buy1, buy2 })
+			{
+				buy.m_goLabelAndSprite.AddComponent<UILabelAndSprite>();
+				Widget<UILabel>("label", buy.m_goLabelAndSprite);
+				Msgbox.Hide(buy);
+			}
+			Assert.Same(buy1, Msgbox.ShowMode(AddActivityMore.EnMsgBoxType.eMsgOnly, true, "Note", "Sold out.", 0, 0, null));
+			Assert.Same(buy1, Msgbox.ShowMode(AddActivityMore.EnMsgBoxType.eMsgOnly, true, "Note", "Sold out.", 0, 0, null));
+			Assert.False(buy2.gameObject.activeSelf);
+			Msgbox.Hide(buy1);
+			Assert.Same(buy2, Msgbox.ShowMode(AddActivityMore.EnMsgBoxType.eMsgOnly, true, "Note", "Sold out.", 0, 0, null));
+			Msgbox.DestroyAll();
+		}
+
+		[Fact]
 		public void DisplayTipsById_PutsAKnownNoticeColouredOnItsTypesQueue_AndAnUnknownOneOnlyOnWindowsOnScreen()
 		{
 			NewUIManager();
