@@ -52,13 +52,12 @@ public class CommonTool
     private const string APP_VERSION_FILE_PATH = @"Assets/Scripts/Common/GameCommon/GameVersion.cs";
     /// <summary>
     /// Order matters: the bumped value must be in version_App before UpdateAppVersion_app writes
-    /// it. ApplicationVersion assigns version_App itself, so the value ReadAppVersion stored is
-    /// replaced before the bump.
+    /// it. The bump starts from the value ReadAppVersion stored.
     /// </summary>
     public static void BuildVersion()
     {
         ReadAppVersion();
-        version_App = UpdateVersion(ApplicationVersion);
+        version_App = UpdateVersion(version_App);
         UpdateAppVersion_app();
     }
 

@@ -368,6 +368,26 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void BuildVersion_BumpsTheBuildNumberOfTheVersionInTheVersionFile()
+		{
+			string folder = Path.Combine(m_folder, "Assets", "Scripts", "Common", "GameCommon");
+			Directory.CreateDirectory(folder);
+			File.WriteAllText(Path.Combine(folder, "GameVersion.cs"), "class GameVersion\n{\n\t\tpublic const string APP_VERSION = \"1.0.0101.7\";\n}\n");
+			string current = Directory.GetCurrentDirectory();
+			try
+			{
+				Directory.SetCurrentDirectory(m_folder);
+				CommonTool.BuildVersion();
+				CommonTool.BuildVersion();
+			}
+			finally
+			{
+				Directory.SetCurrentDirectory(current);
+			}
+			Assert.EndsWith(".9\";", File.ReadAllLines(Path.Combine(folder, "GameVersion.cs"))[2]);
+		}
+
+		[Fact]
 		public void DisplayTipsById_PutsAKnownNoticeColouredOnItsTypesQueue_AndAnUnknownOneOnlyOnWindowsOnScreen()
 		{
 			NewUIManager();
