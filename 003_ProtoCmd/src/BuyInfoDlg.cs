@@ -81,6 +81,9 @@ public class BuyInfoDlg : MonoBehaviour
             m_goBuyInfo02.SetActive(true);
             // Every new item starts at a quantity of 1.
             m_iBuyCount = 1;
+            // Guild entries are priced in contribution alone, with no second price.
+            m_iCurrencyType = (int)ProtoCmd.MoneyType.MoneyType_Contrib;
+            m_iCurrencyType2 = (int)ProtoCmd.MoneyType.MoneyType_None;
             
             m_iPrice = buyItemData.iOutsideShopPrice;
 

@@ -453,6 +453,26 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void TheBuyDialogShowsAGuildEntryWithItsOnePriceAlone_AfterAMallItemWithASecondPrice()
+		{
+			// The shipped item table (the Talisman), which GlobalDataMgr reads once.
+			PlayerLoop.ResourcesFolder = EngineLoop.ResourcesFolder;
+			NewUIManager();
+			BuyInfoDlg dlg = PrefabWindow.Widget<BuyInfoDlg>(new GameObject("BuyInfoDlg"));
+			ItemMall2 item = PrefabWindow.Widget<ItemMall2>(new GameObject("ItemMall2"));
+			item.m_mallData = new StaticMallItemData { item_baseid = 1800001, price = 100, money_type = 1, price2 = 50, money_type2 = 0, m_iDiscouts = 100 };
+			dlg.SetData(ProtoCmd.MallType.MallType_Common, item, true);
+			Assert.True(dlg.m_spriteCurrency3.gameObject.activeSelf);
+
+			item.guildStoreData = (GuildStoreInfo)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(GuildStoreInfo));
+			item.guildStoreData.iItemBaseId = 1800001;
+			item.guildStoreData.iOutsideShopPrice = 30;
+			dlg.SetNewData(ProtoCmd.MallType.MallType_Guild, item, true);
+			Assert.False(dlg.m_spriteCurrency3.gameObject.activeSelf);
+			Assert.Equal(string.Empty, dlg.m_labelCost3.text);
+		}
+
+		[Fact]
 		public void DiamondCounter_FollowsTheMoneyTheServerSends_AndItsPlusOpensTheTopUpWindow()
 		{
 			ulong diamond = GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Diamond, coin = GlobalRuntimeDataMgr.g_GlobalPlayerMoney.Money;
