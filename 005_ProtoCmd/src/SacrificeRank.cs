@@ -54,13 +54,15 @@ public class SacrificeRank {
 		case RoleClass.ROLE_ASSASSIN:
 			re = 1;
 			break;
+		case RoleClass.ROLE_ARCHER:
+			re = 2;
+			break;
 		case RoleClass.ROLE_MASTER:
 			re = 3;
 			break;
 		}
 
-		// Only the fighter, assassin and mage cases set an index; every other role falls through
-		// to -1.
+		// Only the four role classes set an index; every other role falls through to -1.
 		if (re != -1) {
 			return m_lstRoleReward[re];
 		}

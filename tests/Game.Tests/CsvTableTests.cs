@@ -160,6 +160,26 @@ namespace Game.Tests
 			}
 		}
 
+		// A sacrifice rank row's four class rewards go to the fighter, assassin, archer and mage in that order.
+		[Fact]
+		public void SacrificeRankRowGivesEachRoleItsClassReward()
+		{
+			WriteTable("SacrificeRank", "ID,Min,Max,CareerItem,RewardID1,RewardNum1,RewardID2,RewardNum2,RewardID3,RewardNum3",
+				"91001,1,10,11;12;13;14,0,0,0,0,0,0");
+			try
+			{
+				DictMgr.GetInstance().LoadSacrificeRankGift();
+
+				SacrificeRank rank = DictMgr.GetInstance().m_dicSacRank[91001];
+				Assert.Equal(13, rank.GetRoleRewardId(RoleClass.ROLE_ARCHER));
+				Assert.Equal(14, rank.GetRoleRewardId(RoleClass.ROLE_MASTER));
+			}
+			finally
+			{
+				DictMgr.GetInstance().m_dicSacRank.Remove(91001);
+			}
+		}
+
 		// A row's crick column says whether the hit is critical and its log column the target kind (1 a monster).
 		[Fact]
 		public void HurtPerformanceRowIsFoundByItsTargetKindAndCriticalHit()
