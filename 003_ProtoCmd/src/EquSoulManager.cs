@@ -240,7 +240,7 @@ public class EquSoulManager : BaseLogic
     public void InitNetWork()
     {
         GameNetwork.m_service.RegParseFun(OnRevAllSoulData, ProtoCmd.CmdNumber.RefreshAllRuneDataClientCmd_S);//符文数据
-        GameNetwork.m_service.RegParseFun(OnRevPrayResult, ProtoCmd.CmdNumber.RespondRuneOperateClientCmd_S);//祈愿结果
+        GameNetwork.m_service.RegParseFun(OnRevPrayResult, ProtoCmd.CmdNumber.RespondRuneOperateClientCmd_S);//符文操作
         GameNetwork.m_service.RegParseFun(OnRevUpdateChips, ProtoCmd.CmdNumber.UpdateRuneChipNumClientCmd_S);//魔晶数量
         GameNetwork.m_service.RegParseFun(OnRevUpdateEnergy, ProtoCmd.CmdNumber.UpdateIntellClientCmd_S);//晶体水晶总数
         GameNetwork.m_service.RegParseFun(OnRevRemoveSoul, ProtoCmd.CmdNumber.RemoveRuneClientCmd_S);//从背包移除符文
@@ -248,7 +248,7 @@ public class EquSoulManager : BaseLogic
         GameNetwork.m_service.RegParseFun(OnRevMarkSoul, ProtoCmd.CmdNumber.UpdateMarkRuneDataClientCmd_S);//标记后刷新
         GameNetwork.m_service.RegParseFun(OnRevUpdateLinkAttr, ProtoCmd.CmdNumber.RefreshRuneLinkAttrClientCmd_S);//开启连接属性
 
-        GameNetwork.m_service.RegParseFun(OnPrayRespone, ProtoCmd.CmdNumber.ResultPrayClientCmd_S);//符文操作
+        GameNetwork.m_service.RegParseFun(OnPrayRespone, ProtoCmd.CmdNumber.ResultPrayClientCmd_S);//祈愿结果
     }
 
 
