@@ -1,6 +1,6 @@
 /// <summary>
 /// A formation's state: not set up, locked (the player's level has not opened it; formations start so until the
-/// server sends them), or open (the server sent it, or the player's level rose).
+/// server sends them), or open (the server sent it, or the player's level reached its open level).
 /// </summary>
 public enum ECardFMState
 {

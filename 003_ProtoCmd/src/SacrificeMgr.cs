@@ -262,8 +262,11 @@ public class SacrificeMgr : BaseLogic
         Dictionary<int, CardFormation> dic = SacrificeCSVMgr.GetInstance().cardFMDict;
         foreach (KeyValuePair<int, CardFormation> kvp in dic)
         {
-            // Every level-up marks every formation as unlocked.
-            kvp.Value.State = ECardFMState.EN_CARD_FM_STATE_UNLOCK;
+            // A level-up opens the formations whose open level the new level has reached.
+            if (kvp.Value.fmCsvInfo.openLv <= (int)data)
+            {
+                kvp.Value.State = ECardFMState.EN_CARD_FM_STATE_UNLOCK;
+            }
         }
     }
     /// <summary>

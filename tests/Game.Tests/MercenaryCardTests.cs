@@ -191,6 +191,9 @@ namespace Game.Tests
 
 				// The login's formations: the open one with its cards, and the wolf skills loaded.
 				CardFormation fm = cards.FindFMById(7);
+				// A level-up short of the formation's open level (30) leaves it locked.
+				EventsMgr.GetInstance().TriigerEvent("PLAYER_UPGRADE", 20);
+				Assert.Equal(ECardFMState.EN_CARD_FM_LOCK, fm.State);
 				m_game.Receive("SendAllSpreadsClientCmd_S {\"spread\":[{\"id\":7,\"card\":[{\"slot\":0,\"comp_id\":1101}]},{\"id\":99}],\"skill_id\":[3001]}",
 					() => fm.State == ECardFMState.EN_CARD_FM_STATE_UNLOCK);
 				Assert.Same(wolf, fm.slotList[0].Card);
