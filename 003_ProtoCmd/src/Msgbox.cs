@@ -230,6 +230,7 @@ public class Msgbox
         }
         else if (AddActivityMore.EnMsgBoxType.eMsgOnly == eType)
         {
+            msg.m_goLabelAndSprite.SetActive(true);
             msg.m_goLabelAndSprite.GetComponent<UILabelAndSprite>().AddString(strMsg, false, 0);
             msg.LableTitle.text = strTitle;
             msg.MsgBoxCallback = callBack;
@@ -319,7 +320,7 @@ public class Msgbox
         // can dequeue a destroyed box.
         foreach (MessageBox box in m_ShowingMessageBox)
         {
-            if (box.gameObject != null)
+            if (box != null)
             {
                 GameObject.Destroy(box.gameObject);
             }
@@ -328,7 +329,7 @@ public class Msgbox
 
         foreach (MessageBox box in m_MessageBoxPool)
         {
-            if (box.gameObject != null)
+            if (box != null)
             {
                 GameObject.Destroy(box.gameObject);
             }
@@ -337,7 +338,7 @@ public class Msgbox
 
         foreach (AddActivityMore box in m_ShowingMessageBoxActivity)
         {
-            if (box.gameObject != null)
+            if (box != null)
             {
                 GameObject.Destroy(box.gameObject);
             }
@@ -346,7 +347,7 @@ public class Msgbox
 
         foreach (AddActivityMore box in m_MessageBoxPoolActivity)
         {
-            if (box.gameObject != null)
+            if (box != null)
             {
                 GameObject.Destroy(box.gameObject);
             }

@@ -364,6 +364,10 @@ namespace Game.Tests
 			Assert.False(buy2.gameObject.activeSelf);
 			Msgbox.Hide(buy1);
 			Assert.Same(buy2, Msgbox.ShowMode(AddActivityMore.EnMsgBoxType.eMsgOnly, true, "Note", "Sold out.", 0, 0, null));
+			// A box last shown as a purchase with no message shows the message of the Ok box that refills it.
+			Assert.Same(buy2, Msgbox.ShowMode(AddActivityMore.EnMsgBoxType.YesNo, true, "Buy", "", 10, 5, null));
+			Assert.Same(buy2, Msgbox.ShowMode(AddActivityMore.EnMsgBoxType.eMsgOnly, true, "Note", "Sold out.", 0, 0, null));
+			Assert.True(buy2.m_goLabelAndSprite.activeSelf);
 			Msgbox.DestroyAll();
 		}
 
